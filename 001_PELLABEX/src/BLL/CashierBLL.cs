@@ -1,0 +1,89 @@
+namespace PELLABEX.BLL
+{
+    public class CashierBLL
+    {
+        /// <summary>
+        /// Static fixed table of ten slots shared by all instances; empty slots hold null.
+        /// </summary>
+        private static Cashier[] cashierColleciton;
+
+        static CashierBLL()
+        {
+            cashierColleciton = new Cashier[10];        
+        }
+        public Cashier Load(string name)
+        {
+            for (int i = 0; i < 10;i++ )
+            {
+                Cashier c = cashierColleciton[i];
+                if (c != null && c.Name == name)
+                {
+                    return c;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Fails when the name is taken or all ten slots are filled.
+        /// </summary>
+        public bool Add(Cashier g)
+        {
+            bool r = false;
+            if (Load(g.Name) == null)
+            {
+                for (int i = 0; i < 10;i++ )
+                {
+                    if (cashierColleciton[i] == null)
+                    {
+                        cashierColleciton[i] = g;
+                        r = true;
+                        break;
+                    }
+                }
+            }
+            return r;
+        }
+
+        /// <summary>
+        /// Copies gender and password onto the stored entry matched by name; the result stays false
+        /// even when a match is updated.
+        /// </summary>
+        public bool Update(Cashier g)
+        {
+            bool r = false;
+            for (int i = 0; i < 10;i++ )
+            {
+                Cashier c = cashierColleciton[i];
+                if (c != null && c.Name == g.Name)
+                {
+                    c.Gender = g.Gender;
+                    c.Password = g.Password;
+                }
+            }
+            return r;
+        }
+        /// <summary>
+        /// Removal is by cashier name; the freed slot can be reused by a later Add.
+        /// </summary>
+        public bool Delete(string goodsCode)
+        {
+            bool r = false;
+            Cashier g = Load(goodsCode);
+            if (g != null)
+            {
+                for (int i = 0; i < 10; i++)
+                {
+                    if (cashierColleciton[i] == g)
+                    {
+                        cashierColleciton[i] = null;
+                        break;
+                    }
+                }
+                r = true;
+            }
+            return r;
+        }
+
+    }
+}

@@ -1,0 +1,14 @@
+using PELLABEX.Template.Tabs;
+using NLog;
+
+namespace PELLABEX.Template.Report
+{
+    public partial class TakeoutOrderControl : AbstractTabItem
+	{
+        /// <summary>
+        /// Static, so every tab instance shares one logger named after this class.
+        /// </summary>
+        static NLog.Logger logger = LogManager.GetCurrentClassLogger();
+
+	}
+}

@@ -1,0 +1,236 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using PELLABEX.Common;
+using PELLABEX.Core.Order;
+using PELLABEX.Entity;
+
+namespace PELLABEX.Template.Report
+{
+partial class TakeoutOrderControl
+{
+
+        public float TakeoutOrderDetail(System.Drawing.Graphics graphics, System.Drawing.SolidBrush brush, ref float num, float defaultHeight, float leftOffSet, float rowWidth, System.Drawing.StringFormat formatMV, System.Drawing.StringFormat formatLV, System.Drawing.StringFormat formatRV)
+        {
+            object obj = this._currentOrderObject;
+            PELLABEX.Core.Order.TakeoutOrder.TakeoutOrder takeoutOrder = obj as PELLABEX.Core.Order.TakeoutOrder.TakeoutOrder;
+            if (takeoutOrder != null)
+            {
+                if (this.transportList != null && this.transportList.Count > 0)
+                {
+                    if (takeoutOrder.OrderStatus == PELLABEX.Entity.TakeoutOrderStatus.Print || takeoutOrder.OrderStatus == PELLABEX.Entity.TakeoutOrderStatus.Delivery)
+                    {
+                        this.panelTransport.Visible = true;
+                        if (takeoutOrder.OrderStatus == PELLABEX.Entity.TakeoutOrderStatus.Print)
+                        {
+                            this.btnTransportAdd.Visible = true;
+                            this.btnTransportOrder.Visible = false;
+                        }
+                        else
+                        {
+                            if (!string.IsNullOrEmpty(takeoutOrder.ExpressName) && takeoutOrder.ExpressName == "达达快送")
+                            {
+                                this.btnTransportAdd.Visible = false;
+                                this.btnTransportOrder.Visible = true;
+                            }
+                            else
+                                this.panelTransport.Visible = false;
+                        }
+                    }
+                    else
+                        this.panelTransport.Visible = false;
+                }
+                else
+                    this.panelTransport.Visible = false;
+                SolidBrush redBrush = new SolidBrush(Color.Gray);
+                num += 10f;
+                SizeF sizeF = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
+                num += sizeF.Height;
+                graphics.DrawString(string.Format("【微店订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
+                num += 40f;
+                string str1 = takeoutOrder.OrderStatus.ToString();
+                if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
+                    str1 = takeoutOrder.ReturnStatus.ToString();
+                graphics.DrawString(string.Format("--{0}--", (object)str1), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                num += defaultHeight;
+                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("订单编号：{0}", (object)takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                string str2 = takeoutOrder.CreateDate;
+                if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
+                    str2 = PELLABEX.Common.Utils.DateTimeUtils.GetFormatDateTime(takeoutOrder.CreateDate, (string)null);
+                graphics.DrawString(string.Format("下单时间：{0}", (object)str2), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                if (takeoutOrder.PostWay == PELLABEX.Entity.PostWay.HuangBaoWaiMai && !string.IsNullOrEmpty(takeoutOrder.ExpressName) && takeoutOrder.ExpressName == "达达快送")
+                {
+                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.ExpressName.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    num += defaultHeight;
+                    graphics.DrawString(string.Format("配送状态：{0}", (object)takeoutOrder.DeliveryStatus.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    num += defaultHeight;
+                    graphics.DrawString(string.Format("配送单号：{0}", (object)takeoutOrder.ExpressNo.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    num += defaultHeight;
+                }
+                else if (takeoutOrder.PostWay == PELLABEX.Entity.PostWay.StoreDelivery)
+                {
+                    string strName = string.Empty;
+                    string strDeliveryWorkerNo = takeoutOrder.DeliveryWorkerNo;
+                    if (!string.IsNullOrWhiteSpace(strDeliveryWorkerNo))
+                    {
+                        Worker worker = DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WORKER, false).FirstOrDefault<Worker>((Func<Worker, bool>)(x => x.No == takeoutOrder.DeliveryWorkerNo));
+                        if (worker != null)
+                            strName = worker.Name;
+                    }
+                    graphics.DrawString(string.Format("配送方式：{0}", (object)"商家自配送"), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    num += defaultHeight;
+                    if (!string.IsNullOrWhiteSpace(strName))
+                    {
+                        graphics.DrawString(string.Format("配送员：{0}", (object)strName), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                        num += defaultHeight;
+                    }
+                }
+                else
+                {
+                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    num += defaultHeight;
+                }
+                if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
+                {
+                    SizeF sizeF2 = graphics.MeasureString(string.Format("退货原因：{0}", (object)takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                    graphics.DrawString(string.Format("退货原因：{0}", (object)takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF2.Height), formatLV);
+                    num += sizeF2.Height;
+                }
+                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
+                graphics.DrawString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
+                num += sizeF3.Height;
+                float[] array = new float[4]{ 120f, 60f, 50f, 50f };
+                graphics.FillRectangle((Brush)new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")), 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
+                SolidBrush solidBrush = new SolidBrush(Color.White);
+                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
+                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
+                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
+                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
+                num += defaultHeight;
+                foreach (PELLABEX.Core.Order.OrderItem orderItem in takeoutOrder.Items)
+                {
+                    orderItem.Quantity = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Quantity, 2);
+                    orderItem.Price = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Price, 2);
+                    orderItem.Amount = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Amount, 2);
+                    orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
+                    if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
+                        orderItem.TotalReceivableAmonut = orderItem.ReceivableAmount;
+                    string s1 = orderItem.ProductName;
+                    if (!string.IsNullOrWhiteSpace(orderItem.SpecName))
+                        s1 = s1 + "(" + orderItem.SpecName + ")";
+                    SizeF sizeF2 = (SizeF)graphics.MeasureString(s1, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    float height = sizeF2.Height;
+                    graphics.DrawString(s1, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
+                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
+                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
+                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
+                    num += height;
+                    if (orderItem.Flavors != null && orderItem.Flavors.Count > 0)
+                    {
+                        orderItem.FlavorNames = string.Join(",", orderItem.Flavors.ConvertAll<string>((Converter<FlavorItem, string>)(m => m.ToString())).ToArray());
+                        SizeF flavorSize = graphics.MeasureString(orderItem.FlavorNames, PELLABEX.Common.Constant.SMALL_FONT, this.panelOrderDetail.Width);
+                        float height2 = flavorSize.Height;
+                        graphics.DrawString(orderItem.FlavorNames, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)redBrush, new RectangleF(leftOffSet, num, (float)this.panelOrderDetail.Width, height2), formatLV);
+                        num += height2;
+                    }
+                    this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                }
+                graphics.DrawString(string.Format("原价金额：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.Amount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                graphics.DrawString(string.Format("优惠合计：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DiscountAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                graphics.DrawString(string.Format("配送费用：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.FreightAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("本单预计收入：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.ReceivableAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("姓名：{0}", (object)takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                string str3 = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
+                graphics.DrawString(string.Format("电话：{0}", (object)str3), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
+                num += sizeF4.Height + 3f;
+            }
+            return num;
+        }
+
+
+        public void GroupbyOrderDetail(System.Drawing.Graphics graphics, System.Drawing.SolidBrush brush, ref float num, float defaultHeight, float leftOffSet, float rowWidth, System.Drawing.StringFormat formatMV, System.Drawing.StringFormat formatLV, System.Drawing.StringFormat formatRV)
+        {
+            object obj = this._currentOrderObject;
+            var takeoutOrder = obj as PELLABEX.Core.Order.TakeoutOrder.GroupbyOrder;
+            if (takeoutOrder != null)
+            {
+                num += 10f;
+                SizeF sizeF = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
+                num += sizeF.Height;
+                graphics.DrawString(string.Format("【拼团订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
+                num += 40f;
+                graphics.DrawString(string.Format("--{0}--", (object)takeoutOrder.GroupOrderStatus.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                num += defaultHeight;
+                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("订单编号：{0}", (object)takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                graphics.DrawString(string.Format("下单时间：{0}", (object)takeoutOrder.CreateDate), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                
+                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    num += defaultHeight;
+                
+                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
+                graphics.DrawString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
+                num += sizeF3.Height;
+                float[] array = new float[4] { 120f, 60f, 50f, 50f };
+                graphics.FillRectangle((Brush)new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")), 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
+                SolidBrush solidBrush = new SolidBrush(Color.White);
+                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
+                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
+                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
+                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
+                num += defaultHeight;
+                foreach (PELLABEX.Core.Order.OrderItem orderItem in takeoutOrder.Items)
+                {
+                    orderItem.Quantity = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Quantity, 2);
+                    orderItem.Price = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Price, 2);
+                    orderItem.Amount = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Amount, 2);
+                    orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
+                    string s1 = orderItem.ProductName;
+                    SizeF sizeF2 = (SizeF)graphics.MeasureString(s1, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    float height = sizeF2.Height;
+                    graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
+                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
+                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
+                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
+                    num += height;
+                    this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                }
+                graphics.DrawString(string.Format("原价金额：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.Amount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                graphics.DrawString(string.Format("优惠合计：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DiscountAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                graphics.DrawString(string.Format("配送费用：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DeliverFee, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("本单预计收入：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.ReceivableAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                num += defaultHeight;
+                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("姓名：{0}", (object)takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                string str3 = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
+                graphics.DrawString(string.Format("电话：{0}", (object)str3), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                num += defaultHeight;
+                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.Address), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
+                num += sizeF4.Height + 3f;
+            }
+        }
+    }
+}

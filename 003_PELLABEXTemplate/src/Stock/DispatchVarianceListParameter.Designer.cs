@@ -1,0 +1,474 @@
+using PELLABEX.Component;
+
+namespace PELLABEX.Template.Stock
+{
+    partial class DispatchVarianceListParameter
+    {
+        private System.ComponentModel.IContainer components = null;
+        
+        private PELLABEX.Entity.DispatchVarianceTypeEnum _ticketType;
+
+        private PELLABEX.Component.DoubleBufferPanelX panelMain;
+
+        private PELLABEX.Component.DoubleBufferPanelX panelFilter;
+        private DatePickerEx dateRange;
+        private TouchButtonX touchButtonX1;
+
+        private string[] _type = new string[] {"全部单据类型","多收", "少收"};
+        private string[] _refStatus = new string[] { "全部单据状态","未处理", "部分处理", "全部处理"};
+        private TouchButtonX touchButtonX2;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl superGridControl1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn27;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn15;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn16;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn18;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn22;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn23;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn24;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn25;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn26;
+        private PagerControl pagerControl1;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTicketNo;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbRefStatus;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbType;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn2;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn3;
+        private ReportTopControl reportTopControl1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        
+        private void InitializeComponent()
+        {
+            DevComponents.DotNetBar.SuperGrid.Style.Background background1 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background2 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background3 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background4 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            this.panelFilter = new PELLABEX.Component.DoubleBufferPanelX();
+            this.cmbType = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbRefStatus = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.txtTicketNo = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.touchButtonX2 = new PELLABEX.Component.TouchButtonX();
+            this.touchButtonX1 = new PELLABEX.Component.TouchButtonX();
+            this.dateRange = new PELLABEX.Component.DatePickerEx();
+            this.superGridControl1 = new DevComponents.DotNetBar.SuperGrid.SuperGridControl();
+            this.gridColumn27 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn15 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn3 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn16 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn18 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn2 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn1 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn22 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn23 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn24 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn25 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn26 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.pagerControl1 = new PELLABEX.Component.PagerControl();
+            this.reportTopControl1 = new PELLABEX.Component.ReportTopControl();
+            this.panelMain = new PELLABEX.Component.DoubleBufferPanelX();
+            this.panelFilter.SuspendLayout();
+            this.panelMain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelFilter
+            // 
+            this.panelFilter.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelFilter.Controls.Add(this.cmbType);
+            this.panelFilter.Controls.Add(this.cmbRefStatus);
+            this.panelFilter.Controls.Add(this.txtTicketNo);
+            this.panelFilter.Controls.Add(this.touchButtonX2);
+            this.panelFilter.Controls.Add(this.touchButtonX1);
+            this.panelFilter.Controls.Add(this.dateRange);
+            this.panelFilter.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelFilter.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelFilter.Location = new System.Drawing.Point(10, 10);
+            this.panelFilter.Name = "panelFilter";
+            this.panelFilter.Size = new System.Drawing.Size(942, 130);
+            this.panelFilter.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelFilter.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelFilter.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.None;
+            this.panelFilter.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panelFilter.Style.GradientAngle = 90;
+            this.panelFilter.TabIndex = 5;
+            // 
+            // cmbType
+            // 
+            this.cmbType.DisplayMember = "Text";
+            this.cmbType.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbType.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cmbType.ForeColor = System.Drawing.Color.Black;
+            this.cmbType.FormattingEnabled = true;
+            this.cmbType.ItemHeight = 24;
+            this.cmbType.Location = new System.Drawing.Point(660, 0);
+            this.cmbType.Name = "cmbType";
+            this.cmbType.Size = new System.Drawing.Size(160, 30);
+            this.cmbType.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbType.TabIndex = 84;
+            this.cmbType.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonFocused;
+            this.cmbType.WatermarkText = "单据类型";
+            // 
+            // cmbRefStatus
+            // 
+            this.cmbRefStatus.DisplayMember = "Text";
+            this.cmbRefStatus.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbRefStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRefStatus.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cmbRefStatus.ForeColor = System.Drawing.Color.Black;
+            this.cmbRefStatus.FormattingEnabled = true;
+            this.cmbRefStatus.ItemHeight = 24;
+            this.cmbRefStatus.Location = new System.Drawing.Point(490, 0);
+            this.cmbRefStatus.Name = "cmbRefStatus";
+            this.cmbRefStatus.Size = new System.Drawing.Size(160, 30);
+            this.cmbRefStatus.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbRefStatus.TabIndex = 68;
+            this.cmbRefStatus.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonFocused;
+            this.cmbRefStatus.WatermarkText = "单据状态";
+            // 
+            // txtTicketNo
+            // 
+            this.txtTicketNo.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.txtTicketNo.Border.Class = "TextBoxBorder";
+            this.txtTicketNo.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtTicketNo.ButtonCustom.Symbol = "\uF11C";
+            this.txtTicketNo.ButtonCustom.Visible = true;
+            this.txtTicketNo.DisabledBackColor = System.Drawing.Color.White;
+            this.txtTicketNo.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtTicketNo.ForeColor = System.Drawing.Color.Black;
+            this.txtTicketNo.Location = new System.Drawing.Point(0, 40);
+            this.txtTicketNo.Name = "txtTicketNo";
+            this.txtTicketNo.PreventEnterBeep = true;
+            this.txtTicketNo.Size = new System.Drawing.Size(380, 29);
+            this.txtTicketNo.TabIndex = 52;
+            this.txtTicketNo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonFocused;
+            this.txtTicketNo.WatermarkFont = new System.Drawing.Font("微软雅黑", 12F);
+            this.txtTicketNo.WatermarkText = "单据编号";
+            this.txtTicketNo.ButtonCustomClick += new System.EventHandler(this.OnTicketNoKeyBoardClick);
+            // 
+            // touchButtonX2
+            // 
+            this.touchButtonX2.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX2.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX2.CanvasColor = System.Drawing.SystemColors.Control;
+            this.touchButtonX2.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.touchButtonX2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.touchButtonX2.DisabledBackColor = System.Drawing.Color.Empty;
+            this.touchButtonX2.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX2.KeyCode = "";
+            this.touchButtonX2.Location = new System.Drawing.Point(280, 80);
+            this.touchButtonX2.Lock = false;
+            this.touchButtonX2.LockSize = new System.Drawing.Size(26, 26);
+            this.touchButtonX2.Name = "touchButtonX2";
+            this.touchButtonX2.Notify = false;
+            this.touchButtonX2.NotifyColor = System.Drawing.Color.Red;
+            this.touchButtonX2.NotifySize = new System.Drawing.Size(30, 16);
+            this.touchButtonX2.NotifyText = "99+";
+            this.touchButtonX2.Size = new System.Drawing.Size(100, 40);
+            this.touchButtonX2.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.touchButtonX2.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX2.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX2.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.touchButtonX2.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX2.Style.BorderWidth = 2;
+            this.touchButtonX2.Style.CornerDiameter = 4;
+            this.touchButtonX2.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.touchButtonX2.Style.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX2.Style.ForeColor.Color = System.Drawing.Color.White;
+            this.touchButtonX2.Style.GradientAngle = 90;
+            this.touchButtonX2.SymbolColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.touchButtonX2.SymbolSize = 0F;
+            this.touchButtonX2.TabIndex = 24;
+            this.touchButtonX2.Text = "搜索";
+            this.touchButtonX2.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnQueryTouchClick);
+            // 
+            // touchButtonX1
+            // 
+            this.touchButtonX1.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(117)))), ((int)(((byte)(163)))), ((int)(((byte)(239)))));
+            this.touchButtonX1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(117)))), ((int)(((byte)(163)))), ((int)(((byte)(239)))));
+            this.touchButtonX1.CanvasColor = System.Drawing.SystemColors.Control;
+            this.touchButtonX1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.touchButtonX1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.touchButtonX1.DisabledBackColor = System.Drawing.Color.Empty;
+            this.touchButtonX1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX1.KeyCode = "";
+            this.touchButtonX1.Location = new System.Drawing.Point(511, 80);
+            this.touchButtonX1.Lock = false;
+            this.touchButtonX1.LockSize = new System.Drawing.Size(26, 26);
+            this.touchButtonX1.Name = "touchButtonX1";
+            this.touchButtonX1.Notify = false;
+            this.touchButtonX1.NotifyColor = System.Drawing.Color.Red;
+            this.touchButtonX1.NotifySize = new System.Drawing.Size(30, 16);
+            this.touchButtonX1.NotifyText = "99+";
+            this.touchButtonX1.Size = new System.Drawing.Size(100, 40);
+            this.touchButtonX1.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.touchButtonX1.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(117)))), ((int)(((byte)(163)))), ((int)(((byte)(239)))));
+            this.touchButtonX1.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(117)))), ((int)(((byte)(163)))), ((int)(((byte)(239)))));
+            this.touchButtonX1.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.touchButtonX1.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(117)))), ((int)(((byte)(163)))), ((int)(((byte)(239)))));
+            this.touchButtonX1.Style.BorderWidth = 2;
+            this.touchButtonX1.Style.CornerDiameter = 4;
+            this.touchButtonX1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.touchButtonX1.Style.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX1.Style.ForeColor.Color = System.Drawing.Color.White;
+            this.touchButtonX1.Style.GradientAngle = 90;
+            this.touchButtonX1.SymbolColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.touchButtonX1.SymbolSize = 0F;
+            this.touchButtonX1.TabIndex = 15;
+            this.touchButtonX1.Text = "查看明细";
+            this.touchButtonX1.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnAddTouchClick);
+            // 
+            // dateRange
+            // 
+            this.dateRange.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.dateRange.DayTitle = "今天";
+            this.dateRange.End = new System.DateTime(2020, 12, 5, 23, 59, 59, 0);
+            this.dateRange.ForeColor = System.Drawing.Color.Black;
+            this.dateRange.Location = new System.Drawing.Point(0, 0);
+            this.dateRange.Name = "dateRange";
+            this.dateRange.Size = new System.Drawing.Size(480, 29);
+            this.dateRange.Start = new System.DateTime(2020, 12, 5, 0, 0, 0, 0);
+            this.dateRange.TabIndex = 1;
+            // 
+            // superGridControl1
+            // 
+            this.superGridControl1.BackColor = System.Drawing.Color.White;
+            this.superGridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superGridControl1.FilterExprColors.SysFunction = System.Drawing.Color.DarkRed;
+            this.superGridControl1.ForeColor = System.Drawing.Color.Black;
+            this.superGridControl1.LicenseKey = "F962CEC7-CD8F-4911-A9E9-CAB39962FC1F";
+            this.superGridControl1.Location = new System.Drawing.Point(10, 140);
+            this.superGridControl1.Name = "superGridControl1";
+            this.superGridControl1.PrimaryGrid.AllowEdit = false;
+            this.superGridControl1.PrimaryGrid.AutoGenerateColumns = false;
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn27);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn15);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn3);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn16);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn18);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn2);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn1);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn22);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn23);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn24);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn25);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn26);
+            this.superGridControl1.PrimaryGrid.DefaultRowHeight = 30;
+            background1.Color1 = System.Drawing.Color.FromArgb(213, 234, 255);
+            background1.Color2 = System.Drawing.Color.FromArgb(213, 234, 255);
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.Selected.Background = background1;
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.Selected.TextColor = System.Drawing.Color.Black;
+            background2.Color1 = System.Drawing.Color.FromArgb(213, 234, 255);
+            background2.Color2 = System.Drawing.Color.FromArgb(213, 234, 255);
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background = background2;
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.TextColor = System.Drawing.Color.Black;
+            background3.Color1 = System.Drawing.Color.FromArgb(213, 234, 255);
+            background3.Color2 = System.Drawing.Color.FromArgb(213, 234, 255);
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.RowStyles.Selected.Background = background3;
+            background4.Color1 = System.Drawing.Color.FromArgb(213, 234, 255);
+            background4.Color2 = System.Drawing.Color.FromArgb(213, 234, 255);
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.RowStyles.SelectedMouseOver.Background = background4;
+            this.superGridControl1.PrimaryGrid.InitialSelection = DevComponents.DotNetBar.SuperGrid.RelativeSelection.Top;
+            this.superGridControl1.PrimaryGrid.MouseEditMode = DevComponents.DotNetBar.SuperGrid.MouseEditMode.SingleClick;
+            this.superGridControl1.PrimaryGrid.MultiSelect = false;
+            this.superGridControl1.PrimaryGrid.RowHeaderIndexOffset = 1;
+            this.superGridControl1.PrimaryGrid.SelectionGranularity = DevComponents.DotNetBar.SuperGrid.SelectionGranularity.Row;
+            this.superGridControl1.PrimaryGrid.ShowRowGridIndex = true;
+            this.superGridControl1.PrimaryGrid.TopLeftHeaderSelectBehavior = DevComponents.DotNetBar.SuperGrid.TopLeftHeaderSelectBehavior.NoSelection;
+            this.superGridControl1.PrimaryGrid.UseAlternateRowStyle = true;
+            this.superGridControl1.Size = new System.Drawing.Size(942, 500);
+            this.superGridControl1.TabIndex = 19;
+            this.superGridControl1.Text = "superGridControl1";
+            this.superGridControl1.CellDoubleClick += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridCellDoubleClickEventArgs>(this.OnCellDoubleClick);
+            // 
+            // gridColumn27
+            // 
+            this.gridColumn27.DataPropertyName = "Id";
+            this.gridColumn27.HeaderText = "单据ID";
+            this.gridColumn27.Name = "id";
+            this.gridColumn27.Visible = false;
+            // 
+            // gridColumn15
+            // 
+            this.gridColumn15.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn15.DataPropertyName = "No";
+            this.gridColumn15.HeaderText = "单号";
+            this.gridColumn15.Name = "no";
+            this.gridColumn15.Width = 240;
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn3.DataPropertyName = "TypeDisplay";
+            this.gridColumn3.HeaderText = "差异类型";
+            this.gridColumn3.Name = "type";
+            // 
+            // gridColumn16
+            // 
+            this.gridColumn16.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn16.DataPropertyName = "RefStatusStr";
+            this.gridColumn16.HeaderText = "单据状态";
+            this.gridColumn16.Name = "refStatus";
+            // 
+            // gridColumn18
+            // 
+            this.gridColumn18.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn18.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn18.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn18.DataPropertyName = "StoreName";
+            this.gridColumn18.HeaderText = "收货门店";
+            this.gridColumn18.Name = "storeName";
+            this.gridColumn18.Width = 180;
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn2.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn2.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn2.DataPropertyName = "WarehouseName";
+            this.gridColumn2.HeaderText = "收货仓库";
+            this.gridColumn2.Name = "warehouseName";
+            this.gridColumn2.Width = 180;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn1.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn1.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn1.DataPropertyName = "DispatchStoreNameDisplay";
+            this.gridColumn1.HeaderText = "发货门店";
+            this.gridColumn1.Name = "dispatchStoreName";
+            this.gridColumn1.Width = 180;
+            // 
+            // gridColumn22
+            // 
+            this.gridColumn22.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn22.DataPropertyName = "SetMan";
+            this.gridColumn22.HeaderText = "制单人";
+            this.gridColumn22.Name = "setMan";
+            // 
+            // gridColumn23
+            // 
+            this.gridColumn23.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn23.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn23.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn23.DataPropertyName = "SetDate";
+            this.gridColumn23.HeaderText = "制单时间";
+            this.gridColumn23.Name = "setDate";
+            this.gridColumn23.Width = 180;
+            // 
+            // gridColumn24
+            // 
+            this.gridColumn24.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn24.DataPropertyName = "CheckMan";
+            this.gridColumn24.HeaderText = "审核人";
+            this.gridColumn24.Name = "checkMan";
+            // 
+            // gridColumn25
+            // 
+            this.gridColumn25.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn25.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn25.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn25.DataPropertyName = "CheckDate";
+            this.gridColumn25.HeaderText = "审核时间";
+            this.gridColumn25.Name = "checkDate";
+            this.gridColumn25.Width = 180;
+            // 
+            // gridColumn26
+            // 
+            this.gridColumn26.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn26.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn26.DataPropertyName = "Description";
+            this.gridColumn26.HeaderText = "备注描述";
+            this.gridColumn26.Name = "description";
+            this.gridColumn26.Width = 160;
+            // 
+            // pagerControl1
+            // 
+            this.pagerControl1.BackColor = System.Drawing.Color.Transparent;
+            this.pagerControl1.CurrentPage = 1;
+            this.pagerControl1.DataSource = null;
+            this.pagerControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pagerControl1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.pagerControl1.ForeFont = new System.Drawing.Font("微软雅黑", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.pagerControl1.Location = new System.Drawing.Point(0, 690);
+            this.pagerControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.pagerControl1.Name = "pagerControl1";
+            this.pagerControl1.RecordCount = 0;
+            this.pagerControl1.RowsPerPage = 15;
+            this.pagerControl1.Size = new System.Drawing.Size(962, 35);
+            this.pagerControl1.TabIndex = 23;
+            this.pagerControl1.TotalPage = 0;
+            this.pagerControl1.PageChangeWithObject += new System.Action<object>(this.OnQueryPageChangeWithObject);
+            // 
+            // reportTopControl1
+            // 
+            this.reportTopControl1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.reportTopControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.reportTopControl1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.reportTopControl1.Location = new System.Drawing.Point(0, 0);
+            this.reportTopControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.reportTopControl1.Name = "reportTopControl1";
+            this.reportTopControl1.ShowBtnReferesh = false;
+            this.reportTopControl1.ShowFunction = false;
+            this.reportTopControl1.Size = new System.Drawing.Size(962, 40);
+            this.reportTopControl1.TabIndex = 47;
+            this.reportTopControl1.Title = "";
+            // 
+            // panelMain
+            // 
+            this.panelMain.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelMain.Controls.Add(this.superGridControl1);
+            this.panelMain.Controls.Add(this.panelFilter);
+            this.panelMain.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Location = new System.Drawing.Point(0, 40);
+            this.panelMain.Margin = new System.Windows.Forms.Padding(0);
+            this.panelMain.Name = "panelMain";
+            this.panelMain.Padding = new System.Windows.Forms.Padding(10);
+            this.panelMain.Size = new System.Drawing.Size(962, 650);
+            this.panelMain.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelMain.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panelMain.Style.GradientAngle = 90;
+            this.panelMain.TabIndex = 0;
+            this.panelMain.Text = "doubleBufferPanelX1";
+            // 
+            // DispatchVarianceListParameter
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.FromArgb(239, 244, 247);
+            this.Controls.Add(this.panelMain);
+            this.Controls.Add(this.reportTopControl1);
+            this.Controls.Add(this.pagerControl1);
+            this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Name = "DispatchVarianceListParameter";
+            this.Size = new System.Drawing.Size(962, 725);
+            this.panelFilter.ResumeLayout(false);
+            this.panelMain.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,589 @@
+namespace PELLABEX.Template.Stock
+{
+    partial class InventoryApplyListParameter
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            DevComponents.DotNetBar.SuperGrid.Style.Background background1 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background2 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background3 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background4 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            this.panelFilter = new PELLABEX.Component.DoubleBufferPanelX();
+            this.cmbWarehouse = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cmbStatus = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.txtTicketNo = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.touchButtonX4 = new PELLABEX.Component.TouchButtonX();
+            this.touchButtonX2 = new PELLABEX.Component.TouchButtonX();
+            this.cmbRange = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.touchButtonX1 = new PELLABEX.Component.TouchButtonX();
+            this.dateRange = new PELLABEX.Component.DatePickerEx();
+            this.superGridControl1 = new DevComponents.DotNetBar.SuperGrid.SuperGridControl();
+            this.gridColumn27 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn15 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn16 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn17 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn18 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn19 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn20 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn21 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn22 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn23 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn1 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.pagerControl1 = new PELLABEX.Component.PagerControl();
+            this.reportTopControl1 = new PELLABEX.Component.ReportTopControl();
+            this.panelMain = new PELLABEX.Component.DoubleBufferPanelX();
+            this.btnGenerDiff = new PELLABEX.Component.TouchButtonX();
+            this.panelFilter.SuspendLayout();
+            this.panelMain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelFilter
+            // 
+            this.panelFilter.CanvasColor = System.Drawing.SystemColors.Control;
+            this.panelFilter.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelFilter.Controls.Add(this.btnGenerDiff);
+            this.panelFilter.Controls.Add(this.cmbWarehouse);
+            this.panelFilter.Controls.Add(this.cmbStatus);
+            this.panelFilter.Controls.Add(this.txtTicketNo);
+            this.panelFilter.Controls.Add(this.touchButtonX4);
+            this.panelFilter.Controls.Add(this.touchButtonX2);
+            this.panelFilter.Controls.Add(this.cmbRange);
+            this.panelFilter.Controls.Add(this.touchButtonX1);
+            this.panelFilter.Controls.Add(this.dateRange);
+            this.panelFilter.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelFilter.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelFilter.Location = new System.Drawing.Point(10, 10);
+            this.panelFilter.Name = "panelFilter";
+            this.panelFilter.Size = new System.Drawing.Size(942, 138);
+            // 
+            // 
+            // 
+            this.panelFilter.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelFilter.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.panelFilter.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelFilter.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.None;
+            this.panelFilter.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedText;
+            this.panelFilter.Style.GradientAngle = 90;
+            this.panelFilter.TabIndex = 5;
+            // 
+            // cmbWarehouse
+            // 
+            this.cmbWarehouse.DisplayMember = "Text";
+            this.cmbWarehouse.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbWarehouse.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbWarehouse.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cmbWarehouse.ForeColor = System.Drawing.Color.Black;
+            this.cmbWarehouse.FormattingEnabled = true;
+            this.cmbWarehouse.ItemHeight = 24;
+            this.cmbWarehouse.Location = new System.Drawing.Point(497, 0);
+            this.cmbWarehouse.Name = "cmbWarehouse";
+            this.cmbWarehouse.Size = new System.Drawing.Size(160, 30);
+            this.cmbWarehouse.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbWarehouse.TabIndex = 85;
+            this.cmbWarehouse.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonEmpty;
+            this.cmbWarehouse.WatermarkText = "盘点仓库";
+            // 
+            // cmbStatus
+            // 
+            this.cmbStatus.DisplayMember = "Text";
+            this.cmbStatus.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbStatus.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cmbStatus.ForeColor = System.Drawing.Color.Black;
+            this.cmbStatus.FormattingEnabled = true;
+            this.cmbStatus.ItemHeight = 24;
+            this.cmbStatus.Location = new System.Drawing.Point(284, 40);
+            this.cmbStatus.Name = "cmbStatus";
+            this.cmbStatus.Size = new System.Drawing.Size(181, 30);
+            this.cmbStatus.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbStatus.TabIndex = 68;
+            this.cmbStatus.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonEmpty;
+            this.cmbStatus.WatermarkText = "盘点状态";
+            // 
+            // txtTicketNo
+            // 
+            this.txtTicketNo.BackColor = System.Drawing.Color.White;
+            // 
+            // 
+            // 
+            this.txtTicketNo.Border.Class = "TextBoxBorder";
+            this.txtTicketNo.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtTicketNo.ButtonCustom.Symbol = "\uF11C";
+            this.txtTicketNo.ButtonCustom.Visible = true;
+            this.txtTicketNo.DisabledBackColor = System.Drawing.Color.White;
+            this.txtTicketNo.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtTicketNo.ForeColor = System.Drawing.Color.Black;
+            this.txtTicketNo.Location = new System.Drawing.Point(0, 40);
+            this.txtTicketNo.Name = "txtTicketNo";
+            this.txtTicketNo.PreventEnterBeep = true;
+            this.txtTicketNo.Size = new System.Drawing.Size(268, 29);
+            this.txtTicketNo.TabIndex = 52;
+            this.txtTicketNo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonEmpty;
+            this.txtTicketNo.WatermarkFont = new System.Drawing.Font("微软雅黑", 12F);
+            this.txtTicketNo.WatermarkText = "盘点批号";
+            this.txtTicketNo.ButtonCustomClick += new System.EventHandler(this.OnTicketNoKeyBoardClick);
+            // 
+            // touchButtonX4
+            // 
+            this.touchButtonX4.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(131)))), ((int)(((byte)(80)))));
+            this.touchButtonX4.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(131)))), ((int)(((byte)(80)))));
+            this.touchButtonX4.CanvasColor = System.Drawing.SystemColors.Control;
+            this.touchButtonX4.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.touchButtonX4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.touchButtonX4.DisabledBackColor = System.Drawing.Color.Empty;
+            this.touchButtonX4.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX4.KeyCode = "";
+            this.touchButtonX4.Location = new System.Drawing.Point(336, 83);
+            this.touchButtonX4.Lock = false;
+            this.touchButtonX4.LockSize = new System.Drawing.Size(26, 26);
+            this.touchButtonX4.Name = "touchButtonX4";
+            this.touchButtonX4.Notify = false;
+            this.touchButtonX4.NotifyColor = System.Drawing.Color.Red;
+            this.touchButtonX4.NotifySize = new System.Drawing.Size(30, 16);
+            this.touchButtonX4.NotifyText = "99+";
+            this.touchButtonX4.Size = new System.Drawing.Size(100, 40);
+            // 
+            // 
+            // 
+            this.touchButtonX4.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.touchButtonX4.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(131)))), ((int)(((byte)(80)))));
+            this.touchButtonX4.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(131)))), ((int)(((byte)(80)))));
+            this.touchButtonX4.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.touchButtonX4.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(233)))), ((int)(((byte)(131)))), ((int)(((byte)(80)))));
+            this.touchButtonX4.Style.BorderWidth = 2;
+            this.touchButtonX4.Style.CornerDiameter = 4;
+            this.touchButtonX4.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.touchButtonX4.Style.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX4.Style.ForeColor.Color = System.Drawing.Color.White;
+            this.touchButtonX4.Style.GradientAngle = 90;
+            this.touchButtonX4.SymbolColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.touchButtonX4.SymbolSize = 0F;
+            this.touchButtonX4.TabIndex = 32;
+            this.touchButtonX4.Text = "删除";
+            this.touchButtonX4.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnDeleteTouchClick);
+            // 
+            // touchButtonX2
+            // 
+            this.touchButtonX2.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(179)))), ((int)(((byte)(253)))));
+            this.touchButtonX2.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(179)))), ((int)(((byte)(253)))));
+            this.touchButtonX2.CanvasColor = System.Drawing.SystemColors.Control;
+            this.touchButtonX2.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.touchButtonX2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.touchButtonX2.DisabledBackColor = System.Drawing.Color.Empty;
+            this.touchButtonX2.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX2.KeyCode = "";
+            this.touchButtonX2.Location = new System.Drawing.Point(504, 83);
+            this.touchButtonX2.Lock = false;
+            this.touchButtonX2.LockSize = new System.Drawing.Size(26, 26);
+            this.touchButtonX2.Name = "touchButtonX2";
+            this.touchButtonX2.Notify = false;
+            this.touchButtonX2.NotifyColor = System.Drawing.Color.Red;
+            this.touchButtonX2.NotifySize = new System.Drawing.Size(30, 16);
+            this.touchButtonX2.NotifyText = "99+";
+            this.touchButtonX2.Size = new System.Drawing.Size(100, 40);
+            // 
+            // 
+            // 
+            this.touchButtonX2.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.touchButtonX2.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(179)))), ((int)(((byte)(253)))));
+            this.touchButtonX2.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(179)))), ((int)(((byte)(253)))));
+            this.touchButtonX2.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.touchButtonX2.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(179)))), ((int)(((byte)(253)))));
+            this.touchButtonX2.Style.BorderWidth = 2;
+            this.touchButtonX2.Style.CornerDiameter = 4;
+            this.touchButtonX2.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.touchButtonX2.Style.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX2.Style.ForeColor.Color = System.Drawing.Color.White;
+            this.touchButtonX2.Style.GradientAngle = 90;
+            this.touchButtonX2.SymbolColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.touchButtonX2.SymbolSize = 0F;
+            this.touchButtonX2.TabIndex = 24;
+            this.touchButtonX2.Text = "搜索";
+            this.touchButtonX2.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnQueryTouchClick);
+            // 
+            // cmbRange
+            // 
+            this.cmbRange.DisplayMember = "Text";
+            this.cmbRange.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRange.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cmbRange.ForeColor = System.Drawing.Color.Black;
+            this.cmbRange.FormattingEnabled = true;
+            this.cmbRange.ItemHeight = 24;
+            this.cmbRange.Location = new System.Drawing.Point(673, 0);
+            this.cmbRange.Name = "cmbRange";
+            this.cmbRange.Size = new System.Drawing.Size(183, 30);
+            this.cmbRange.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbRange.TabIndex = 17;
+            this.cmbRange.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonEmpty;
+            this.cmbRange.WatermarkText = "盘点范围";
+            // 
+            // touchButtonX1
+            // 
+            this.touchButtonX1.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX1.CanvasColor = System.Drawing.SystemColors.Control;
+            this.touchButtonX1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.touchButtonX1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.touchButtonX1.DisabledBackColor = System.Drawing.Color.Empty;
+            this.touchButtonX1.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX1.KeyCode = "";
+            this.touchButtonX1.Location = new System.Drawing.Point(168, 83);
+            this.touchButtonX1.Lock = false;
+            this.touchButtonX1.LockSize = new System.Drawing.Size(26, 26);
+            this.touchButtonX1.Name = "touchButtonX1";
+            this.touchButtonX1.Notify = false;
+            this.touchButtonX1.NotifyColor = System.Drawing.Color.Red;
+            this.touchButtonX1.NotifySize = new System.Drawing.Size(30, 16);
+            this.touchButtonX1.NotifyText = "99+";
+            this.touchButtonX1.Size = new System.Drawing.Size(100, 40);
+            // 
+            // 
+            // 
+            this.touchButtonX1.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.touchButtonX1.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX1.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX1.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.touchButtonX1.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(186)))), ((int)(((byte)(180)))));
+            this.touchButtonX1.Style.BorderWidth = 2;
+            this.touchButtonX1.Style.CornerDiameter = 4;
+            this.touchButtonX1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.touchButtonX1.Style.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.touchButtonX1.Style.ForeColor.Color = System.Drawing.Color.White;
+            this.touchButtonX1.Style.GradientAngle = 90;
+            this.touchButtonX1.SymbolColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.touchButtonX1.SymbolSize = 0F;
+            this.touchButtonX1.TabIndex = 15;
+            this.touchButtonX1.Text = "新增";
+            this.touchButtonX1.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnAddTouchClick);
+            // 
+            // dateRange
+            // 
+            this.dateRange.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.dateRange.DayTitle = "今天";
+            this.dateRange.End = new System.DateTime(2025, 12, 13, 23, 59, 59, 0);
+            this.dateRange.ForeColor = System.Drawing.Color.Black;
+            this.dateRange.Location = new System.Drawing.Point(0, 0);
+            this.dateRange.Name = "dateRange";
+            this.dateRange.ShowTitle = true;
+            this.dateRange.Size = new System.Drawing.Size(480, 29);
+            this.dateRange.Start = new System.DateTime(2025, 12, 13, 0, 0, 0, 0);
+            this.dateRange.TabIndex = 1;
+            // 
+            // superGridControl1
+            // 
+            this.superGridControl1.BackColor = System.Drawing.Color.White;
+            this.superGridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.superGridControl1.FilterExprColors.SysFunction = System.Drawing.Color.DarkRed;
+            this.superGridControl1.ForeColor = System.Drawing.Color.Black;
+            this.superGridControl1.LicenseKey = "F962CEC7-CD8F-4911-A9E9-CAB39962FC1F";
+            this.superGridControl1.Location = new System.Drawing.Point(10, 148);
+            this.superGridControl1.Name = "superGridControl1";
+            // 
+            // 
+            // 
+            this.superGridControl1.PrimaryGrid.AllowEdit = false;
+            this.superGridControl1.PrimaryGrid.AutoGenerateColumns = false;
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn27);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn15);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn16);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn17);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn18);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn19);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn20);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn21);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn22);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn23);
+            this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn1);
+            this.superGridControl1.PrimaryGrid.DefaultRowHeight = 30;
+            background1.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            background1.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.Selected.Background = background1;
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.Selected.TextColor = System.Drawing.Color.Black;
+            background2.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            background2.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background = background2;
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.TextColor = System.Drawing.Color.Black;
+            background3.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            background3.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.RowStyles.Selected.Background = background3;
+            background4.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            background4.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(213)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.superGridControl1.PrimaryGrid.DefaultVisualStyles.RowStyles.SelectedMouseOver.Background = background4;
+            this.superGridControl1.PrimaryGrid.InitialSelection = DevComponents.DotNetBar.SuperGrid.RelativeSelection.ActiveCellWithIndicators;
+            this.superGridControl1.PrimaryGrid.MouseEditMode = DevComponents.DotNetBar.SuperGrid.MouseEditMode.F2Key;
+            this.superGridControl1.PrimaryGrid.MultiSelect = false;
+            this.superGridControl1.PrimaryGrid.RowHeaderIndexOffset = 1;
+            this.superGridControl1.PrimaryGrid.SelectionGranularity = DevComponents.DotNetBar.SuperGrid.SelectionGranularity.Row;
+            this.superGridControl1.PrimaryGrid.ShowRowGridIndex = true;
+            this.superGridControl1.PrimaryGrid.TopLeftHeaderSelectBehavior = DevComponents.DotNetBar.SuperGrid.TopLeftHeaderSelectBehavior.SelectAll;
+            this.superGridControl1.PrimaryGrid.UseAlternateRowStyle = true;
+            this.superGridControl1.Size = new System.Drawing.Size(942, 492);
+            this.superGridControl1.TabIndex = 19;
+            this.superGridControl1.Text = "superGridControl1";
+            // 
+            // gridColumn27
+            // 
+            this.gridColumn27.DataPropertyName = "Id";
+            this.gridColumn27.HeaderText = "单据ID";
+            this.gridColumn27.Name = "id";
+            this.gridColumn27.Visible = false;
+            // 
+            // gridColumn15
+            // 
+            this.gridColumn15.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn15.DataPropertyName = "No";
+            this.gridColumn15.HeaderText = "盘点批号";
+            this.gridColumn15.Name = "no";
+            this.gridColumn15.Width = 240;
+            // 
+            // gridColumn16
+            // 
+            this.gridColumn16.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn16.DataPropertyName = "StatusStr";
+            this.gridColumn16.HeaderText = "进度";
+            this.gridColumn16.Name = "status";
+            // 
+            // gridColumn17
+            // 
+            this.gridColumn17.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn17.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn17.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn17.DataPropertyName = "WarehouseName";
+            this.gridColumn17.HeaderText = "仓库名称";
+            this.gridColumn17.Name = "warehouseName";
+            this.gridColumn17.Width = 180;
+            // 
+            // gridColumn18
+            // 
+            this.gridColumn18.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn18.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn18.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn18.DataPropertyName = "WarehouseNo";
+            this.gridColumn18.HeaderText = "仓库编号";
+            this.gridColumn18.Name = "warehouseNo";
+            this.gridColumn18.Width = 120;
+            // 
+            // gridColumn19
+            // 
+            this.gridColumn19.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn19.DataPropertyName = "TypeStr";
+            this.gridColumn19.HeaderText = "盘点范围";
+            this.gridColumn19.Name = "type";
+            // 
+            // gridColumn20
+            // 
+            this.gridColumn20.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn20.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn20.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn20.DataPropertyName = "CheckMan";
+            this.gridColumn20.HeaderText = "审核人";
+            this.gridColumn20.Name = "checkMan";
+            this.gridColumn20.Width = 120;
+            // 
+            // gridColumn21
+            // 
+            this.gridColumn21.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn21.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn21.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn21.DataPropertyName = "CheckDate";
+            this.gridColumn21.HeaderText = "审核时间";
+            this.gridColumn21.Name = "checkDate";
+            this.gridColumn21.Width = 180;
+            // 
+            // gridColumn22
+            // 
+            this.gridColumn22.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn22.DataPropertyName = "SetMan";
+            this.gridColumn22.HeaderText = "创建人";
+            this.gridColumn22.Name = "setMan";
+            // 
+            // gridColumn23
+            // 
+            this.gridColumn23.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            this.gridColumn23.CellStyles.Default.AllowMultiLine = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn23.CellStyles.Default.AllowWrap = DevComponents.DotNetBar.SuperGrid.Style.Tbool.True;
+            this.gridColumn23.DataPropertyName = "SetDate";
+            this.gridColumn23.HeaderText = "创建时间";
+            this.gridColumn23.Name = "setDate";
+            this.gridColumn23.Width = 180;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.DataPropertyName = "Description";
+            this.gridColumn1.HeaderText = "备注说明";
+            this.gridColumn1.Name = "description";
+            this.gridColumn1.Width = 160;
+            // 
+            // pagerControl1
+            // 
+            this.pagerControl1.BackColor = System.Drawing.Color.Transparent;
+            this.pagerControl1.CurrentPage = 1;
+            this.pagerControl1.DataSource = null;
+            this.pagerControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pagerControl1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.pagerControl1.ForeFont = new System.Drawing.Font("微软雅黑", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.pagerControl1.Location = new System.Drawing.Point(0, 690);
+            this.pagerControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.pagerControl1.Name = "pagerControl1";
+            this.pagerControl1.RecordCount = 0;
+            this.pagerControl1.RowsPerPage = 15;
+            this.pagerControl1.SelfPageSize = false;
+            this.pagerControl1.Size = new System.Drawing.Size(962, 35);
+            this.pagerControl1.TabIndex = 23;
+            this.pagerControl1.TotalPage = 0;
+            this.pagerControl1.PageChangeWithObject += new System.Action<object>(this.OnQueryPageChangeWithObject);
+            // 
+            // reportTopControl1
+            // 
+            this.reportTopControl1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.reportTopControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.reportTopControl1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.reportTopControl1.Location = new System.Drawing.Point(0, 0);
+            this.reportTopControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.reportTopControl1.Name = "reportTopControl1";
+            this.reportTopControl1.ShowBtnReferesh = false;
+            this.reportTopControl1.ShowFunction = false;
+            this.reportTopControl1.Size = new System.Drawing.Size(962, 40);
+            this.reportTopControl1.TabIndex = 41;
+            this.reportTopControl1.Title = "";
+            // 
+            // panelMain
+            // 
+            this.panelMain.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelMain.Controls.Add(this.superGridControl1);
+            this.panelMain.Controls.Add(this.panelFilter);
+            this.panelMain.DisabledBackColor = System.Drawing.Color.Empty;
+            this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMain.Location = new System.Drawing.Point(0, 40);
+            this.panelMain.Name = "panelMain";
+            this.panelMain.Padding = new System.Windows.Forms.Padding(10);
+            this.panelMain.Size = new System.Drawing.Size(962, 650);
+            // 
+            // 
+            // 
+            this.panelMain.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panelMain.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(223)))), ((int)(((byte)(227)))));
+            this.panelMain.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedText;
+            this.panelMain.Style.GradientAngle = 90;
+            this.panelMain.TabIndex = 27;
+            this.panelMain.Text = "doubleBufferPanelX1";
+            // 
+            // btnGenerDiff
+            // 
+            this.btnGenerDiff.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.btnGenerDiff.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.btnGenerDiff.CanvasColor = System.Drawing.SystemColors.Control;
+            this.btnGenerDiff.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnGenerDiff.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnGenerDiff.DisabledBackColor = System.Drawing.Color.Empty;
+            this.btnGenerDiff.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnGenerDiff.KeyCode = "";
+            this.btnGenerDiff.Location = new System.Drawing.Point(672, 83);
+            this.btnGenerDiff.Lock = false;
+            this.btnGenerDiff.LockSize = new System.Drawing.Size(26, 26);
+            this.btnGenerDiff.Name = "btnGenerDiff";
+            this.btnGenerDiff.Notify = false;
+            this.btnGenerDiff.NotifyColor = System.Drawing.Color.Red;
+            this.btnGenerDiff.NotifySize = new System.Drawing.Size(30, 16);
+            this.btnGenerDiff.NotifyText = "99+";
+            this.btnGenerDiff.Size = new System.Drawing.Size(148, 40);
+            // 
+            // 
+            // 
+            this.btnGenerDiff.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.btnGenerDiff.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.btnGenerDiff.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.btnGenerDiff.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.btnGenerDiff.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.btnGenerDiff.Style.BorderWidth = 2;
+            this.btnGenerDiff.Style.CornerDiameter = 4;
+            this.btnGenerDiff.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.btnGenerDiff.Style.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnGenerDiff.Style.ForeColor.Color = System.Drawing.Color.White;
+            this.btnGenerDiff.Style.GradientAngle = 90;
+            this.btnGenerDiff.SymbolColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.btnGenerDiff.SymbolSize = 0F;
+            this.btnGenerDiff.TabIndex = 98;
+            this.btnGenerDiff.Text = "生成盘点差异";
+            this.btnGenerDiff.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.btnGenerDiff_TouchClick);
+            this.btnGenerDiff.Click += new System.EventHandler(this.btnGenerDiff_Click);
+            // 
+            // InventoryApplyListParameter
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.Controls.Add(this.panelMain);
+            this.Controls.Add(this.reportTopControl1);
+            this.Controls.Add(this.pagerControl1);
+            this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Name = "InventoryApplyListParameter";
+            this.Size = new System.Drawing.Size(962, 725);
+            this.panelFilter.ResumeLayout(false);
+            this.panelMain.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private PELLABEX.Component.DoubleBufferPanelX panelFilter;
+        // 盘点日期范围
+        private PELLABEX.Component.DatePickerEx dateRange;
+        private PELLABEX.Component.TouchButtonX touchButtonX1;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbRange;
+        // 查询按钮
+        private PELLABEX.Component.TouchButtonX touchButtonX2;
+        private PELLABEX.Component.TouchButtonX touchButtonX4;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl superGridControl1;
+        private PELLABEX.Component.PagerControl pagerControl1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn27;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn15;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn16;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn17;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn18;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn19;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn20;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn21;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn22;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn23;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtTicketNo;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbStatus;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn1;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbWarehouse;
+        private PELLABEX.Component.ReportTopControl reportTopControl1;
+        private PELLABEX.Component.DoubleBufferPanelX panelMain;
+        private string[] _status = new string[] { "全部盘点状态", "新建", "盘点中", "差异生成", "审核完成" };
+        private string[] _range = new string[] { "请选择盘点范围", "全场", "单品", "品类", "品牌" };
+        private PELLABEX.Component.TouchButtonX btnGenerDiff;
+    }
+}

@@ -1,0 +1,216 @@
+using System;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.EventsManager;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.NUI.Adapter;
+
+namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
+{
+    /// <summary>
+    /// 班次管理
+    /// </summary>
+    public class DepositShiftItem : AbstractTabItem
+    {
+        private string _title = "";
+        private bool _isExist;
+        private ModuleKeyCode _code;
+        private WebBrowserControl _webBrowserControl;
+        private System.ComponentModel.IContainer components;
+        private DoubleBufferPanelX mainPanel;
+        private ReportTopControl reportTopControl;
+        /// <summary>
+        /// Tab hosting the staff deposit shift web page. The browser control is created once here,
+        /// and each Reload asks for the page again.
+        /// </summary>
+        public DepositShiftItem()
+        {
+            InitializeComponent();
+            reportTopControl.ShowBtnReferesh = true;
+            reportTopControl.BackToClick += BackToTouchClick;
+            reportTopControl.RefereshClick += OnRefereshClick;
+            var _to = "webBrowserControl";
+            // Any existing control under the same key is removed first, so only one browser sits
+            // in the panel.
+            if (mainPanel.Controls.ContainsKey(_to))
+                mainPanel.Controls.RemoveByKey(_to);
+            this._webBrowserControl = GetWebBrowserControl(_to, ModuleKeyCode.StaffDepositShift, dock: System.Windows.Forms.DockStyle.Fill);
+            this.mainPanel.Controls.Add(this._webBrowserControl);
+            // The handler is removed before it is added, so the same handler is not registered
+            // twice for the title message.
+            MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
+            MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
+        }
+
+        public override void Reload(object args = null)
+        {
+            LoadBrowser(ModuleKeyCode.StaffDepositShift);
+        }
+
+        #region 加载WEB
+        /// <summary>获取浏览器 </summary>
+        public void LoadBrowser(ModuleKeyCode code)
+        {
+            this._code = code;
+            this._title = this._code.ToString();
+            this.reportTopControl.Title = this._code.ToString();
+
+            // The offline check and the empty-address check run before the _isExist guard. A
+            // failed attempt therefore leaves the flag unset, and the next Reload tries again.
+            if (!Global.Instance.Online)
+            {
+                ShowToastNotify(this, "网络异常，请检查网络");
+                return;
+            }
+            var url = PermissionUtils.GetWebModuleUrl(code);
+            if (string.IsNullOrEmpty(url))
+            {
+                ShowToastNotify(this, "请求失败，没有配置访问地址");
+                return;
+            }
+            // Only the first successful Reload loads the page. Later tab switches keep the current
+            // page, and the refresh button is the way to reload it.
+            if (_isExist) return;
+            _isExist = true;
+            // Without the Chromium runtime nothing is loaded, yet _isExist stays true. Reload will
+            // not try again after that, but refresh still can.
+            if (Global.Instance.ChromiumRuntime)
+            {
+                var httpUrl = WebBrowUtils.GetUrl(url);
+                _webBrowserControl.LoadUrl(httpUrl);
+            }
+        }
+        /// <summary>
+        /// 刷新功能
+        /// </summary>
+        private void OnRefereshClick(object sender, EventArgs e)
+        {
+            RefereshBrow();
+        }
+
+        /// <summary>
+        /// 刷新浏览器
+        /// </summary>
+        public void RefereshBrow()
+        {
+            if (!Global.Instance.Online)
+            {
+                ShowToastNotify(this, "网络异常，请检查网络");
+                return;
+            }
+            // This uses the stored _code, so it points at whatever module the last LoadBrowser
+            // call set. Before any LoadBrowser call, _code holds the enum default.
+            var url = PermissionUtils.GetWebModuleUrl(this._code);
+            if (string.IsNullOrEmpty(url))
+            {
+                ShowToastNotify(this, "请求失败，没有配置访问地址");
+                return;
+            }
+            // Unlike LoadBrowser there is no _isExist guard here, so every click loads the page
+            // again.
+            if (Global.Instance.ChromiumRuntime)
+            {
+                var httpUrl = WebBrowUtils.GetUrl(url);
+                _webBrowserControl.LoadUrl(httpUrl);
+            }
+        }
+        /// <summary>
+        /// 浏览器返回修改标题
+        /// </summary>
+        protected void BrowserRefereshTitle(object sender, MsgEventArgs args)
+        {
+            // Message events may arrive off the UI thread, so the work is marshalled onto the
+            // control before it runs.
+            this.UIControlSafeInvoke(() =>
+            {
+                if (args.Data is string _data)
+                {
+                    try
+                    {
+                        if (string.IsNullOrEmpty(_data)) return;
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show($"技师管理-刷新标题解析参数失败");
+                    }
+                }
+            });
+        }
+
+        #endregion
+
+        public override void BackToTouchClick(object sender, EventArgs e)
+        {
+            base.BackToTouchClick(sender, e);
+            // The base handling runs first, then the appointment menu is shown in the parent
+            // panel. If the parent is not a DoubleBufferPanelX, the cast passes null.
+            CacheManager.ShowMainMenuItem<BespeakModuleControl>(this.Parent as DoubleBufferPanelX, MainMenuItem.Appointment);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 自动生成代码
+        private void InitializeComponent()
+        {
+            this.mainPanel = new PELLABEX.Component.DoubleBufferPanelX();
+            this.reportTopControl = new PELLABEX.Component.ReportTopControl();
+            this.SuspendLayout();
+            // 
+            // mainPanel
+            // 
+            this.mainPanel.CanvasColor = System.Drawing.SystemColors.Control;
+            this.mainPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManager;
+            this.mainPanel.DisabledBackColor = System.Drawing.Color.Empty;
+            this.mainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainPanel.Font = new System.Drawing.Font("微软雅黑", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.mainPanel.Location = new System.Drawing.Point(0, 40);
+            this.mainPanel.Name = "mainPanel";
+            this.mainPanel.Size = new System.Drawing.Size(962, 685);
+            this.mainPanel.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.mainPanel.Style.BackColor1.Color = System.Drawing.Color.Transparent;
+            this.mainPanel.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.mainPanel.Style.BorderColor.Color = System.Drawing.SystemColors.ActiveBorder;
+            this.mainPanel.Style.BorderSide = DevComponents.DotNetBar.eBorderSide.Left;
+            this.mainPanel.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.mainPanel.Style.GradientAngle = 90;
+            this.mainPanel.TabIndex = 52;
+            // 
+            // reportTopControl
+            // 
+            this.reportTopControl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(244)))), ((int)(((byte)(247)))));
+            this.reportTopControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.reportTopControl.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.reportTopControl.ForeColor = System.Drawing.Color.Transparent;
+            this.reportTopControl.Location = new System.Drawing.Point(0, 0);
+            this.reportTopControl.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.reportTopControl.Name = "reportTopControl";
+            this.reportTopControl.ShowFunction = false;
+            this.reportTopControl.Size = new System.Drawing.Size(962, 40);
+            this.reportTopControl.TabIndex = 51;
+            this.reportTopControl.Title = "班次管理";
+            // 
+            // DepositShiftItem
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.mainPanel);
+            this.Controls.Add(this.reportTopControl);
+            this.Name = "DepositShiftItem";
+            this.Size = new System.Drawing.Size(962, 725);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+    }
+}

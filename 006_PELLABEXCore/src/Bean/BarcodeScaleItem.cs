@@ -1,0 +1,9 @@
+namespace PELLABEX.Core.Bean
+{
+  internal class BarcodeScaleItem
+  {
+    public BarcodeScaleItem()
+    {
+    }
+  }
+}

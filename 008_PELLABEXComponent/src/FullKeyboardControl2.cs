@@ -1,0 +1,398 @@
+namespace PELLABEX.Component
+{
+    using DevComponents.DotNetBar.Keyboard;
+    using Entity;
+    using NLog;
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Drawing.Text;
+    using PELLABEX.Common;
+    using PELLABEX.Common.Utils;
+    using PELLABEX.Common.EventsManager;
+
+    [ToolboxItem(true)]
+    public class FullKeyboardControl2 : KeyboardControl
+    {
+        public bool isInit = false;
+        public FullKeyboardControl2()
+        {
+            // The colour table is filled here, while IsCashierKeyBoard still holds its initializer
+            // value of true, because property initializers run before the constructor body.
+            this.Init();
+            // Theme changes refill the same _ColorTableCustom instance in place. That instance is
+            // the one handed to base.ColorTable and to the renderer, so the new colours take
+            // effect without rebuilding either.
+            MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify, null, false);
+        }
+
+        private void ThemeChangeEventNotify(object sender, MsgEventArgs e)
+        {
+            RenderColor();
+        }
+
+        private Logger logger = LogManager.GetCurrentClassLogger();
+
+        public bool IsCaps { get; set; }
+
+        private VirtualKeyboardColorTable _ColorTableCustom = new VirtualKeyboardColorTable();
+        /// <summary>
+        /// Mariana with a cashier keyboard gets fixed colours. Every other combination reads the
+        /// vip_keyboard_* entries for the current theme from SkinConfig. PressedKeysColor is the
+        /// same in both branches.
+        /// </summary>
+        private void RenderColor()
+        {
+            if (Global.Instance.Theme == ThemeEnum.Mariana && IsCashierKeyBoard)
+            {
+                _ColorTableCustom.BackgroundColor = ColorTranslator.FromHtml("#3F4A57");
+                _ColorTableCustom.DarkKeysColor = ColorTranslator.FromHtml("#6B707B");
+                _ColorTableCustom.KeysColor = ColorTranslator.FromHtml("#9096A3");
+                _ColorTableCustom.LightKeysColor = System.Drawing.Color.Transparent;
+                _ColorTableCustom.PressedKeysColor = ColorTranslator.FromHtml("#00BAB4");
+                _ColorTableCustom.TextColor = System.Drawing.Color.White;
+
+                _ColorTableCustom.DownKeysColor = System.Drawing.Color.White;
+                _ColorTableCustom.DownTextColor = System.Drawing.Color.White;
+
+                _ColorTableCustom.TopBarTextColor = ColorTranslator.FromHtml("#3F4A57");
+                _ColorTableCustom.ToggleTextColor = ColorTranslator.FromHtml("#3F4A57");
+               
+            }
+            else
+            {
+                _ColorTableCustom.BackgroundColor = GetThemeColor("vip_keyboard_background_color");
+                _ColorTableCustom.DarkKeysColor = Color.White;
+                _ColorTableCustom.KeysColor = GetThemeColor("vip_keyboard_key_bg_color");
+                _ColorTableCustom.LightKeysColor = Color.White;
+                _ColorTableCustom.PressedKeysColor = ColorTranslator.FromHtml("#00BAB4");
+                _ColorTableCustom.TextColor = GetThemeColor("vip_keyboard_fore_color");
+                _ColorTableCustom.DownKeysColor = ColorTranslator.FromHtml("#00BAB4");
+                _ColorTableCustom.DownTextColor = System.Drawing.Color.White;
+                _ColorTableCustom.TopBarTextColor = System.Drawing.Color.Black;
+                _ColorTableCustom.ToggleTextColor = System.Drawing.Color.DarkRed;
+            }
+        }
+
+        private Color GetThemeColor(string color)
+        {
+            return SkinConfig.Instance.GetColor((ThemeEnum)Global.Instance.Theme, ThemeGroupEnum.Control, color);
+        }
+
+        protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
+        {
+            // The renderer is built on the first paint rather than in the constructor. By then,
+            // designer-set values such as IsCashierKeyBoard, DefaultFont and DefaultFont2 have
+            // been assigned. The isInit flag keeps it from being rebuilt on every paint.
+            if (isInit == false)
+            {
+                isInit = true;
+
+                ThreeDRenderer2 threeDRenderer2 = new ThreeDRenderer2(this.IsCashierKeyBoard);
+                // This shares the colour table instance, so later RenderColor calls reach this
+                // renderer too.
+                threeDRenderer2.ColorTable = _ColorTableCustom;
+                threeDRenderer2.DefaultFont = this.DefaultFont;
+                threeDRenderer2.DefaultFont2 = this.DefaultFont2;
+                base.Renderer = threeDRenderer2;
+                // Requests a repaint so the next paint goes through the new renderer.
+                this.Invalidate();
+            }
+            base.OnPaint(e);
+        }
+
+        /// <summary>
+        /// 收银界面用法
+        /// </summary>
+        public bool IsCashierKeyBoard { get; set; } = true;
+
+        private void Init()
+        {
+            // The layouts must exist before colours are applied and before OnVisibleChanged picks
+            // a layout index.
+            base.Keyboard = CreateFullKeyboard();
+            // RenderColor must run before the table is assigned so the control never shows an
+            // empty table.
+            RenderColor();
+            base.ColorTable = _ColorTableCustom;
+
+            base.IsTopBarVisible = false;
+
+            base.Size = new Size(600, 300);
+            this.Invalidate();
+
+            // Every key press goes through OnSendingKey, which decides what is actually typed.
+            base.SendingKey += new KeyCancelEventHandler(this.OnSendingKey);
+        }
+
+        /// <summary>
+        /// 默认字体
+        /// </summary>
+        [Browsable(true)]
+        public Font DefaultFont { get; set; } = new Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular);
+        /// <summary>
+        /// 默认字体
+        /// </summary>
+        [Browsable(true)]
+        public Font DefaultFont2 { get; set; } = new Font("微软雅黑", 15f, System.Drawing.FontStyle.Regular);
+
+        /// <summary>
+        /// Layout 0 is lower case and layout 1 is upper case. OnVisibleChanged relies on this
+        /// order. Captions such as 退格, 清除, 空格, 输入法 and 关闭 are matched literally in OnSendingKey, so
+        /// renaming one here means changing that switch too.
+        /// </summary>
+        private Keyboard CreateFullKeyboard()
+        {
+            Keyboard keyboard = new Keyboard();
+            LinearKeyboardLayout item = new LinearKeyboardLayout();
+            keyboard.Layouts.Add(item);
+            item.AddKey("1", null, "");
+            item.AddKey("2", null, "");
+            item.AddKey("3", null, "");
+            item.AddKey("4", null, "");
+            item.AddKey("5", null, "");
+            item.AddKey("6", null, "");
+            item.AddKey("7", null, "");
+            item.AddKey("8", null, "");
+            item.AddKey("9", null, "");
+            item.AddKey("0", null, "");
+
+            item.AddLine();
+            item.AddKey("q", null, "");
+            item.AddKey("w", null, "");
+            item.AddKey("e", null, "");
+            item.AddKey("r", null, "");
+            item.AddKey("t", null, "");
+            item.AddKey("y", null, "");
+            item.AddKey("u", null, "");
+            item.AddKey("i", null, "");
+            item.AddKey("o", null, "");
+            item.AddKey("p", null, "");
+
+            item.AddLine();
+            item.AddKey("a", null, "");
+            item.AddKey("s", null, "");
+            item.AddKey("d", null, "");
+            item.AddKey("f", null, "");
+            item.AddKey("g", null, "");
+            item.AddKey("h", null, "");
+            item.AddKey("j", null, "");
+            item.AddKey("k", null, "");
+            item.AddKey("l", null, "");
+            item.AddKey("退格", null, "");
+
+            item.AddLine();
+            item.AddKey("z", null, "");
+            item.AddKey("x", null, "");
+            item.AddKey("c", null, "");
+            item.AddKey("v", null, "");
+            item.AddKey("b", null, "");
+            item.AddKey("n", null, "");
+            item.AddKey("m", null, "");
+            item.AddKey(",", null, "");
+            item.AddKey(".", null, "");
+            item.AddKey("清除", null, "");
+
+            item.AddLine();
+            // The last argument differs between layouts: 1 here and 0 in the upper-case layout.
+            // These match the layout indexes chosen in OnVisibleChanged. The widths in this row
+            // (10, 30, 13, 13, 17) set how much of the row each key takes.
+            item.AddKey("Caps", null, "", 10, 10, KeyStyle.Normal, 1);
+            // OnSendingKey matches "{LEFT}" and "{RIGHT}", not "<" and ">", so the second argument
+            // is the text that must stay in step with the switch.
+            item.AddKey("<", "{LEFT}", "");
+            item.AddKey(">", "{RIGHT}", "");
+            item.AddKey("空格", null, "", 30);
+            item.AddKey("输入法", null, "", 13);
+            item.AddKey("关闭", null, "", 13);
+            item.AddKey("确定", "{ENTER}", "", 17, 10, KeyStyle.Pressed);
+            item.AddLine();
+
+            //大写
+            LinearKeyboardLayout item2 = new LinearKeyboardLayout();
+            keyboard.Layouts.Add(item2);
+            item2.AddKey("1", null, "");
+            item2.AddKey("2", null, "");
+            item2.AddKey("3", null, "");
+            item2.AddKey("4", null, "");
+            item2.AddKey("5", null, "");
+            item2.AddKey("6", null, "");
+            item2.AddKey("7", null, "");
+            item2.AddKey("8", null, "");
+            item2.AddKey("9", null, "");
+            item2.AddKey("0", null, "");
+
+            item2.AddLine();
+            item2.AddKey("Q", null, "");
+            item2.AddKey("W", null, "");
+            item2.AddKey("E", null, "");
+            item2.AddKey("R", null, "");
+            item2.AddKey("T", null, "");
+            item2.AddKey("Y", null, "");
+            item2.AddKey("U", null, "");
+            item2.AddKey("I", null, "");
+            item2.AddKey("O", null, "");
+            item2.AddKey("P", null, "");
+
+            item2.AddLine();
+            item2.AddKey("A", null, "");
+            item2.AddKey("S", null, "");
+            item2.AddKey("D", null, "");
+            item2.AddKey("F", null, "");
+            item2.AddKey("G", null, "");
+            item2.AddKey("H", null, "");
+            item2.AddKey("J", null, "");
+            item2.AddKey("K", null, "");
+            item2.AddKey("L", null, "");
+            item2.AddKey("退格", null, "");
+
+            item2.AddLine();
+            item2.AddKey("Z", null, "");
+            item2.AddKey("X", null, "");
+            item2.AddKey("C", null, "");
+            item2.AddKey("V", null, "");
+            item2.AddKey("B", null, "");
+            item2.AddKey("N", null, "");
+            item2.AddKey("M", null, "");
+            item2.AddKey(",", null, "");
+            item2.AddKey(".", null, "");
+            item2.AddKey("清除", null, "");
+
+            item2.AddLine();
+            item2.AddKey("Caps", null, "", 10, 10, KeyStyle.Pressed, 0);
+            item2.AddKey("<", "{LEFT}", "");
+            item2.AddKey(">", "{RIGHT}", "");
+            item2.AddKey("空格", null, "", 30);
+            item2.AddKey("输入法", null, "", 13);
+            item2.AddKey("关闭", null, "", 13);
+            item2.AddKey("确定", "{ENTER}", "", 17, 10, KeyStyle.Pressed);
+
+            item2.AddLine();
+            return keyboard;
+        }
+
+        /// <summary>
+        /// Setting e.Cancel stops the base control from sending the key itself. Any case that
+        /// leaves it false lets the base control send the key as well.
+        /// </summary>
+        private void OnSendingKey(object sender, KeyboardKeyCancelEventArgs e)
+        {
+            string strKey = e.Key;
+            switch (strKey)
+            {
+                case "输入法":
+                    // Switches the input method with Ctrl+Shift instead of typing anything.
+                    InputSimulatorUtils.SendCtrlShift();
+                    e.Cancel = true;
+                    break;
+
+                case "清除":
+                    if (this.ClearClick != null)
+                    {
+                        // Listeners hear about the clear before the field is cleared.
+                        this.ClearClick(sender, EventArgs.Empty);
+                    }
+                    InputSimulatorUtils.SendClear();
+                    e.Cancel = true;
+                    break;
+
+                case "关闭":
+                    {
+                        LogManager.GetCurrentClassLogger().Info("fullkeyboardControl关闭");
+                        if (this.CloseClick != null)
+                        {
+                            this.CloseClick(sender, EventArgs.Empty);
+                        }
+                        e.Cancel = true;
+                    }
+                    break;
+
+                case "Caps":
+                    // Only the system caps lock state is flipped here. The visible layout changes
+                    // only on the next visibility change.
+                    bool isdown = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CAPITAL);
+                    InputSimulatorUtils.SetState(InputSimulatorUtils.VirtualKeys.CAPITAL, !isdown);
+                    e.Cancel = true;
+                    break;
+
+                // Enter is deliberately not cancelled. EnterClick runs first, then the base
+                // control still sends {ENTER} to the focused field.
+                case "{ENTER}":
+                    if (this.EnterClick != null)
+                    {
+                        this.EnterClick(sender, EventArgs.Empty);
+                    }
+                    break;
+
+                case "空格":
+                    InputSimulatorUtils.SendKey(KeyCodes.Map["space"]);
+                    e.Cancel = true;
+                    break;
+
+                case "退格":
+                    InputSimulatorUtils.SendKey(KeyCodes.Map["back"]);
+                    e.Cancel = true;
+                    break;
+
+                case "{LEFT}":
+                    InputSimulatorUtils.SendKey(KeyCodes.Map["left"]);
+                    e.Cancel = true;
+                    break;
+
+                case "{RIGHT}":
+                    InputSimulatorUtils.SendKey(KeyCodes.Map["right"]);
+                    e.Cancel = true;
+                    break;
+
+                case ",":
+                    InputSimulatorUtils.SendKey(KeyCodes.Map["oem_comma"]);
+                    e.Cancel = true;
+                    break;
+                case ".":
+                    InputSimulatorUtils.SendKey(KeyCodes.Map["oem_period"]);
+                    e.Cancel = true;
+                    break;
+                default:
+                    {
+                        // Lower-casing lets the upper-case layout share the lower-case
+                        // KeyCodes.Map entries. Caps lock state decides the case of the typed
+                        // letter.
+                        var key = strKey.ToLower();
+                        if (KeyCodes.Map.ContainsKey(key))
+                        {
+                            logger.Info("收银界面软键盘键入按键：" + key);
+                            InputSimulatorUtils.SendKey(KeyCodes.Map[key]);
+                            e.Cancel = true;
+                        }
+                        else
+                        {
+                            // Keys missing from the map are not cancelled, so the base control
+                            // sends them unchanged.
+                            logger.Info("KeyCodes.Map不包含按键：" + key);
+                        }
+                        break;
+                    }
+            }
+        }
+
+        public event EventHandler EnterClick;
+        public event EventHandler CloseClick;
+        public event EventHandler ClearClick;
+
+        /// <summary>
+        /// Each time the keyboard is shown or hidden, the layout is re-synced.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+
+            var tmp = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CAPITAL);
+            // IsCaps true forces the upper-case layout. When it is false, the system caps lock
+            // state decides.
+            if (IsCaps)
+                tmp = IsCaps;
+            this.Keyboard.CurrentLayoutIndex = (tmp ? 1 : 0);
+        }
+    }
+}

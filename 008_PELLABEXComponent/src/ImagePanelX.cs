@@ -1,0 +1,7 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using System.Windows.Forms;
+
+namespace PELLABEX.Component
+{
+}

@@ -1,0 +1,7 @@
+using DevComponents.DotNetBar;
+using PELLABEX.Common;
+using PELLABEX.Common.Theme.Themes;
+
+namespace PELLABEX.Component
+{
+}

@@ -1,0 +1,16 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using System.ComponentModel;
+using System.Drawing.Text;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Configer;
+using PELLABEX.Common.Theme.Themes;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component.Properties;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+
+namespace PELLABEX.Component
+{
+}

@@ -1,0 +1,15 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using PELLABEX.Common;
+using PELLABEX.Common.Configer;
+using PELLABEX.Common.Theme.Themes;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component.Properties;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace PELLABEX.Component
+{
+}

@@ -1,0 +1,13 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using PELLABEX.Common;
+using PELLABEX.Common.Theme.Themes;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component.Properties;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+using System.Drawing.Drawing2D;
+
+namespace PELLABEX.Component
+{
+}

@@ -1,0 +1,24 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Metro;
+using PELLABEX.Common;
+using PELLABEX.Common.Configer;
+using PELLABEX.Common.DataBase.Dao;
+using PELLABEX.Common.Theme.Themes;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component.Properties;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+using Janus.Windows.UI.Dock;
+using NLog.LayoutRenderers.Wrappers;
+using System.ComponentModel;
+
+namespace PELLABEX.Component
+{
+    /// <summary>
+    /// A metro tile that carries the product category it stands for.
+    /// </summary>
+    public class SideBarItemX : MetroTileItem
+    {
+        public ProductCategory ProductCategory { get; set; }
+    }
+}

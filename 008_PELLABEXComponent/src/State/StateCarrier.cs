@@ -1,0 +1,9 @@
+using DevComponents.DotNetBar;
+using PELLABEX.Component.StateControl;
+using System.Drawing.Drawing2D;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+
+namespace PELLABEX.Component.State
+{
+}

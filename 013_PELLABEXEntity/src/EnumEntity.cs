@@ -1,0 +1,223 @@
+namespace PELLABEX.Entity
+{
+    /// <summary>
+    /// CRUD权限
+    /// </summary>
+    public enum ADUQEnum
+    {
+        /// <summary>
+        /// 增
+        /// </summary>
+        增 = 0,
+        /// <summary>
+        /// 删除
+        /// </summary>
+        删,
+        /// <summary>
+        /// 更改
+        /// </summary>
+        改,
+        /// <summary>
+        /// 查询
+        /// </summary>
+        查
+    }
+
+    /// <summary>
+    /// The numeric values identify providers in stored settings, so existing numbers must not be
+    /// reused or shifted. None is 0, so default(AIApiType) means no provider.
+    /// </summary>
+    public enum AIApiType
+    {
+        None = 0,
+        /// <summary>
+        /// 友通 夜眼
+        /// </summary>
+        YoToo = 1,
+        /// <summary>
+        /// 识方
+        /// </summary>
+        ShiFang = 2,
+        /// <summary>
+        /// 触至链
+        /// </summary>
+        ChuangZhiLian = 3,
+        /// <summary>
+        /// OSai
+        /// </summary>
+        OSai = 4,
+        /// <summary>
+        /// 阿里人眼
+        /// </summary>
+        AliDeepEye = 5,
+    }
+
+    /// <summary>
+    /// AI 接口类型（云端/本地）
+    /// </summary>
+    public enum AISourceType
+    {
+        /// <summary>
+        /// The explicit 0 makes an unset value read as None rather than Local.
+        /// </summary>
+        None = 0,
+        Local = 1,
+        Cloud = 2,
+    }
+
+    /// <summary>
+    /// AI识别模式
+    /// </summary>
+    public enum AISteelyardBrandEnum
+    {
+        None = 0,
+        /// <summary>
+        /// 动力引航
+        /// </summary>
+        动力引航 = 1,
+    }
+
+    /// <summary>
+    /// 身份类型
+    /// </summary>
+    public enum ApiType
+    {
+        /// <summary>
+        /// Numbering starts at 1, so default(ApiType), which is 0, is not a named member. Check for
+        /// it before using the value.
+        /// </summary>
+        Business = 1,
+        Card = 2,
+        WaiMai = 3,
+        Transport = 4,
+    }
+
+    /// <summary>
+    /// 要货类型
+    /// </summary>
+    public enum AskGoodsTypeEnum
+    {
+        /// <summary>
+        /// The values are implicit: 0 and 1 in declaration order. Reordering these members changes
+        /// any stored value.
+        /// </summary>
+        总部直配,
+        店间调拨,
+    }
+
+    /// <summary>
+    /// 条码电子秤品牌
+    /// </summary>
+    public enum BarCodeScaleBrandEnum
+    {
+        /// <summary>
+        /// The numbers are not in declaration order. The member assigned 7 sits between 2 and 3, so
+        /// always add new members with an explicit, unused number and never renumber.
+        /// </summary>
+        None = 0,
+        顶尖LS6X系列 = 1,
+        托利多bPlus = 2,
+        托利多bCom = 7,
+        大华TM系列 = 3,
+        辉宏1800 = 4,
+        辉宏1811 = 5,
+        容大RLS1XXX系列 = 6,
+        寺岗SM系列 = 8,
+        托利多RL00 = 9,
+        大华TM15A = 10,
+        迪宝系列 = 11,
+        佰伦斯系列 = 12,
+        壹佳一 = 13,
+        友声JHMA = 14,
+        大华TM30F6 = 15,
+        辉衡HR系列 = 16,
+    }
+
+    /// <summary>
+    /// Two separate enums, with different casing, cover the barcode kind and the code content. They
+    /// are not interchangeable even where their numbers coincide.
+    /// </summary>
+    public enum BarCodeTypeEnum
+    {
+        金额码 = 0,
+        重量码 = 1,
+    }
+
+    public enum BarcodeScaleStatus
+    {
+        未检测 = 0,
+        在线 = 1,
+        离线 = 2,
+    }
+
+    public enum BarcodeTypeEnum
+    {
+        条形码 = 0,
+        二维码 = 1,
+    }
+
+    public enum BargainSource
+    {
+        /// <summary>
+        /// 0 is a named member, so an unset field reads as that member and not as "unknown".
+        /// </summary>
+        零价商品 = 0,
+        改价 = 1,
+        改小计 = 2,
+    }
+    /// <summary>
+    /// 读卡器品牌
+    /// </summary>
+    public enum CardReadBrandEnum
+    {
+        None = 0,
+        明华RFEYEU010 = 1,
+        龙飞 = 2,
+        明泰URFR330 = 3,
+        明华URDEBWSH1 = 4,
+        Q8U200 = 5,
+    }
+
+    /// <summary>
+    /// 钱箱连接方式
+    /// </summary>
+    public enum CashBoxConnectTypeEnum
+    {
+        /// <summary>
+        /// No member has the value 0, so default(CashBoxConnectTypeEnum) is not a valid connection
+        /// type.
+        /// </summary>
+        通过收银打印机连接 = 1,
+        通过收银秤连接 = 2,
+    }
+    /// <summary>
+    /// 收银动作
+    /// </summary>
+    public enum CashierAction
+    {
+        /// <summary>
+        /// Starts at 1. The value 0 is not defined and should be treated as unset.
+        /// </summary>
+        收银 = 1,
+        退货 = 2
+    }
+
+    /// <summary>
+    /// 收银机菜单项模式
+    /// </summary>
+    public enum CashierMenuItemModeEnum
+    {
+        /// <summary>
+        /// The explicit values 0 to 7 pin each checkout mode. 0 is normal checkout, so an unset
+        /// mode falls back to it.
+        /// </summary>
+        正常收银 = 0,
+        练习模式 = 1,
+        调价模式 = 2,
+        快速盘点 = 3,
+        无单退货 = 4,
+        报损 = 5,
+        预包装模式 = 6,
+        换货模式 = 7,
+    }
+}

@@ -1,0 +1,51 @@
+using System.ComponentModel;
+
+namespace PELLABEX.Entity
+{
+    /// <summary>
+    /// 线上-支付方式枚举
+    /// </summary>
+    public enum PayTypeEnum
+    {
+        /// <summary>
+        /// None is 0; real methods start at 1. Codes are stored with payments, so keep every number
+        /// fixed and append new methods after 17.
+        /// </summary>
+        None = 0,
+        [Description("扫码支付")]
+        扫码支付 = 1,
+        [Description("银联云闪付")]
+        银联云闪付 = 2,
+        [Description("现金")]
+        现金 = 3,
+        [Description("抹零")]
+        抹零 = 4,
+        [Description("银行卡")]
+        银行卡 = 5,
+        [Description("代金券")]
+        代金券 = 6,
+        [Description("积分付款")]
+        积分付款 = 7,
+        [Description("礼品卡")]
+        礼品卡 = 8,
+        [Description("会员零钱")]
+        会员零钱=9,
+        [Description("自定义")]
+        自定义=10,
+        [Description("其他")]
+        其他 =11,
+        [Description("储值卡")]
+        储值卡 = 12,
+        [Description("数字人民币")]
+        数字人民币 = 13,
+        [Description("翼支付")]
+        翼支付 = 14,
+
+        [Description("终端支付")]
+        终端支付 = 15,
+        [Description("美团外卖")]
+        美团外卖=16,
+        [Description("抖音券")]
+        抖音券 = 17
+    }
+}

@@ -1,0 +1,26 @@
+namespace PELLABEX.Entity
+{
+    /// <summary>
+    /// 枚举:多品牌接口
+    /// kBrandSCommon 通用标签打印
+    /// kBrandSTSC  TSC打印机
+    /// kBrandSBOSTER 博思特打印机
+    /// kBrandSZMXGL 致明兴光路
+    /// KbrandSLXPPLA 立象打印
+    /// KbrandSLXPPLB 立象打印
+    /// </summary>
+    public enum PrinterBrandEnum
+    {
+        /// <summary>
+        /// 通用 is 0, the default brand.
+        /// </summary>
+        通用 = 0,
+        TSC = 1,
+        博思得 = 2,
+
+        致明兴 = 3,
+        立象PPLA = 4,
+        立象PPLB = 5,
+        新北洋 = 6
+    }
+}

@@ -1,0 +1,15 @@
+using System.ComponentModel;
+
+namespace PELLABEX.Entity
+{
+    public enum PrinterSensorTypeEnum
+    {
+        /// <summary>
+        /// 0 gap sensor is the default.
+        /// </summary>
+        [Description("垂直间距感测器")]
+        垂直间距感测器 = 0,
+        [Description("黑标感测器")]
+        黑标感测器 = 1,
+    }
+}

@@ -1,0 +1,14 @@
+namespace PELLABEX.Entity
+{
+    /// <summary>
+    /// 商品报价记录单据类型
+    /// </summary>
+    public enum QuotePurchaseTicketTypeEnum
+    {
+        /// <summary>
+        /// 0 is purchase order, 1 receipt.
+        /// </summary>
+        采购订单=0,
+        采购入库单=1,
+    }
+}

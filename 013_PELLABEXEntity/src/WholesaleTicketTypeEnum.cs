@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace PELLABEX.Entity
+{
+    /// <summary>
+    /// 批发业务的单据类型
+    /// </summary>
+    public enum WholesaleTicketTypeEnum
+    {
+        /// <summary>
+        /// Only one type, at 0.
+        /// </summary>
+        [Description("批发出库单")]
+        批发出库单=0,
+    }
+}
