@@ -21,6 +21,24 @@ namespace PELLABEX.Entity
         [Description("混合版")]
         混合版 =3,
         [Description("无人值守")]
-        无人值守 = 4
+        无人值守 = 4,
+        // 调用方使用的收银界面名：同一界面取原值
+        TrainingMode = 5,
+        LeisureCashierSurface = 扫码白版,
+        White = 扫码白版,
+        彩色扫码 = 扫码白版,
+        Hot = 扫码黑版,
+        NewCashierSurface = 扫码黑版,
+        Scan = 扫码黑版,
+        黑白扫码 = 扫码黑版,
+        Unattend = 无人值守,
+        Unattended = 无人值守,
+        Blend = 混合版,
+        BlendCashierSurface = 混合版,
+        混合 = 混合版,
+        Cashier = 触摸版,
+        CashierMenu = 触摸版,
+        NormalCashierSurface = 触摸版,
+        触摸 = 触摸版,
     }
 }

@@ -10,7 +10,7 @@ namespace PELLABEX.Entity
     [JsonObject(MemberSerialization.OptIn)]
     [Serializable]
     [TableName("pos_config")]
-    [PrimaryKey("group", "keys", AutoIncrement = false)]
+    [PrimaryKey("group,keys", AutoIncrement = false)]
     public class Config : BaseEntity
     {
         /// <summary>

@@ -20,7 +20,33 @@ namespace PELLABEX.Entity
         /// <summary>
         /// 查询
         /// </summary>
-        查
+        查,
+        // 调用方使用的名称：A/D/U/Q 即增删改查
+        D = 删,
+        A = 增,
+        ADD = 增,
+        Add = 增,
+        create = 增,
+        添加 = 增,
+        EDIT = 改,
+        Edit = 改,
+        Modify = 改,
+        U = 改,
+        UPDATE = 改,
+        Update = 改,
+        edit = 改,
+        修改 = 改,
+        Check = 查,
+        DETAIL = 查,
+        Detail = 查,
+        Details = 查,
+        Q = 查,
+        QUERY = 查,
+        Query = 查,
+        VIEW = 查,
+        View = 查,
+        view = 查,
+        查看 = 查,
     }
 
     /// <summary>
@@ -50,6 +76,25 @@ namespace PELLABEX.Entity
         /// 阿里人眼
         /// </summary>
         AliDeepEye = 5,
+        // 调用方使用的识别通道名：同一通道取原值（通道一 YoToo，二 ShiFang，三 ChuangZhiLian，四 OSai）
+        ALI = AliDeepEye,
+        AliyunIot = AliDeepEye,
+        NewAi = AliDeepEye,
+        CHUANGZIHANG = ChuangZhiLian,
+        Steelyard = ChuangZhiLian,
+        XChuangZhiLian = ChuangZhiLian,
+        创智链AI = ChuangZhiLian,
+        Ai4U = OSai,
+        OSAI = OSai,
+        OSaiAI = OSai,
+        傲视AI = OSai,
+        Cloud = ShiFang,
+        SHIFANG = ShiFang,
+        ShiFangAI = ShiFang,
+        食方AI = ShiFang,
+        CYRATRO = YoToo,
+        NNom = YoToo,
+        YottAI = YoToo,
     }
 
     /// <summary>
@@ -219,5 +264,35 @@ namespace PELLABEX.Entity
         报损 = 5,
         预包装模式 = 6,
         换货模式 = 7,
+        // 调用方使用的收银模式名：同一模式取原值
+        夜店 = 8,
+        电子烟 = 9,
+        酒吧 = 10,
+        ChainPlus = 快速盘点,
+        FastCheck = 快速盘点,
+        Manual = 快速盘点,
+        Mode3 = 快速盘点,
+        PADDLEWND = 快速盘点,
+        SUNDRYWND = 报损,
+        StockLoss = 报损,
+        TRADESYNTHEWND = 换货模式,
+        RECHARGE = 无单退货,
+        MENU = 正常收银,
+        None = 正常收银,
+        Normal = 正常收银,
+        基础功能模式 = 正常收银,
+        CATEGORY = 练习模式,
+        MODE_LIAN_XI_LOCK = 练习模式,
+        NUOMI = 练习模式,
+        Practice = 练习模式,
+        PracticeNumber = 练习模式,
+        PractiseMode = 练习模式,
+        TrainMode = 练习模式,
+        TrainingModel = 练习模式,
+        练习 = 练习模式,
+        AdjustPrice = 调价模式,
+        TOPUPWND = 调价模式,
+        DEMOLITION = 预包装模式,
+        Prepack = 预包装模式,
     }
 }

@@ -36,6 +36,25 @@ namespace PELLABEX.Entity
         换货退款=9,
         [Description("会员充值退款")]
         会员充值退款=10,
-
+        // 调用方使用的业务类型名：同一业务取原值
+        CardRecharge = 会员充值,
+        MemberCard = 会员充值,
+        MemberCardRecharge = 会员充值,
+        Recharge = 会员充值,
+        RechargeError = 会员充值错冲,
+        Consumer = 销售,
+        LocalOrder = 销售,
+        OnLinePay_Salse = 销售,
+        OrderPayment = 销售,
+        PayLogCheck = 销售,
+        Sale = 销售,
+        SalseOrderPay = 销售,
+        SingleConsumer = 销售,
+        消费支付 = 销售,
+        MemberCardRefund = 销售退款,
+        OriginalSingle = 销售退款,
+        Refund = 销售退款,
+        RefundTrade = 销售退款,
+        SalesReturn = 销售退款,
     }
 }

@@ -19,6 +19,23 @@ namespace PELLABEX.Entity
         系统自动添加=4,
         按单换货 = 5,
         AI商品点击 = 6,
-        RFID扫描 = 7
+        RFID扫描 = 7,
+        // 调用方使用的加入方式名：同一方式取原值
+        All = NONE,
+        Custom = NONE,
+        Amount = 扫描金额码,
+        Payed_Qr = 扫描金额码,
+        Combo = 按单换货,
+        Join = 按单换货,
+        Auto = 系统自动添加,
+        COUPON = 系统自动添加,
+        EnumGroup = 系统自动添加,
+        Gift = 系统自动添加,
+        POINT = 系统自动添加,
+        Split = 系统自动添加,
+        Y11 = 系统自动添加,
+        做法 = 系统自动添加,
+        None = 触摸点击,
+        Salesman = 触摸点击,
     }
 }

@@ -46,6 +46,28 @@ namespace PELLABEX.Entity
         [Description("美团外卖")]
         美团外卖=16,
         [Description("抖音券")]
-        抖音券 = 17
+        抖音券 = 17,
+        // 调用方使用的支付类型名：同一支付类型取原值
+        Discount = 代金券,
+        SmallChange = 会员零钱,
+        swxp = 会员零钱,
+        Other = 其他,
+        DuoLaBao = 扫码支付,
+        JHFPAY = 扫码支付,
+        ScanCodePay = 扫码支付,
+        ShangZhongHui = 扫码支付,
+        YinShouFu = 扫码支付,
+        fp = 扫码支付,
+        MaLing = 抹零,
+        szxp = 数字人民币,
+        Cash = 现金,
+        GiftCard = 礼品卡,
+        Point = 积分付款,
+        sp = 积分付款,
+        mtp = 终端支付,
+        mt = 美团外卖,
+        UnionTemplate = 银联云闪付,
+        bp = 银联云闪付,
+        BankCard = 银行卡,
     }
 }

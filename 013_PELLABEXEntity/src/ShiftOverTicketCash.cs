@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using NPoco;
-using ZalroNia.Retail.Infrastructure.Data;
 using System;
 
 namespace PELLABEX.Entity

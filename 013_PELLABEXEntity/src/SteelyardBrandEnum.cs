@@ -67,5 +67,26 @@ namespace PELLABEX.Entity
         海信CL一5000B = 24,
         [Description("耀华一XK3190")]
         耀华一XK3190 = 25,
+        // 调用方使用的秤品牌名：同一型号取原值，新型号取新值
+        大华地磅系列665A = 27,
+        大华ACSⅠB系列 = 28,
+        通用EPL = 29,
+        通用Base64 = 30,
+        托门思CAS = 31,
+        托门思CZ = 32,
+        托金 = 33,
+        威兰达 = 34,
+        雅西康 = 35,
+        拓思 = 36,
+        九州GCS = 37,
+        凯士PRPLUSⅡ = 凯士PRPLUS216,
+        凯士PRPLUS = 凯士PRPLUS404,
+        大华ACSⅠ_30Ab = 大华ACS一30Ab,
+        大华ACSⅠA系列 = 大华ACS一A系列,
+        大华地磅系列265A = 大华地磅,
+        容大电子秤 = 容大PC秤,
+        海信CL = 海信CL一5000B,
+        顶尖_PBXB = 顶尖PBX,
+        顶尖PS1DNF = 顶尖PS1X,
     }
 }

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using ZalroNia.Retail.Infrastructure.Data;
 using System;
 
 namespace PELLABEX.Entity

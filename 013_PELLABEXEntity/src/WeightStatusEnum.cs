@@ -21,5 +21,24 @@ namespace PELLABEX.Entity
         [Description("超载")]
         超载=5,
         未启用 =6,
+        // 调用方使用的称重状态名：同一状态取原值
+        BELOWZERO = 异常,
+        BarcodeRecognition = 待称重,
+        Debugging = 待称重,
+        Init = 待称重,
+        WaitCalibration = 待称重,
+        None = 未启用,
+        Calibrationing = 称重中,
+        CommistionIng = 称重中,
+        UNSTABLE = 称重中,
+        Unstable = 称重中,
+        Free = 稳定,
+        NormalStable = 稳定,
+        Stable = 稳定,
+        Stabled = 稳定,
+        WELLWEIGHED = 稳定,
+        OVERZERO = 负载,
+        OVERLOAD = 超载,
+        OVERWEIGHT = 超载,
     }
 }

@@ -15,7 +15,7 @@ namespace PELLABEX.Entity
     [Serializable]
     [JsonObject(MemberSerialization.OptIn)]
     [TableName("pos_worker")]
-    [PrimaryKey("id", "no", AutoIncrement = false)]
+    [PrimaryKey("id,no", AutoIncrement = false)]
     public class Worker : BaseEntity
     {
 

@@ -290,39 +290,9 @@ namespace PELLABEX.Entity.Waimai
         public bool RePrint { get; set; }
 
         /// <summary>
-        /// 退单状态:OptJD-操作酒店发起，CustomerJD-顾客发起，NotUser-无人接听，Other-其他状况
+        /// 退单状态
         /// </summary>
         [JsonProperty(PropertyName = "refundStatus")]
         public MeituanRefundStatus RefundStatus { get; set; }
-    }
-
-    /// <summary>
-    /// By default Json.NET writes these as the ordinals 0 to 3, so reordering or inserting members
-    /// changes what stored or sent numbers mean. RefundStatus is not nullable, so an order without
-    /// the key reads as OptJD. The Description texts are empty, so anything that displays them
-    /// shows nothing.
-    /// </summary>
-    public enum MeituanRefundStatus
-    {
-        /// <summary>
-        /// 操作酒店发起
-        /// </summary>
-        [Description("")]
-        OptJD,
-        /// <summary>
-        /// 顾客发起
-        /// </summary>
-        [Description("")]
-        CustomerJD,
-        /// <summary>
-        /// 无人接听
-        /// </summary>
-        [Description("")]
-        NotUser,
-        /// <summary>
-        /// 其他状况
-        /// </summary>
-        [Description("")]
-        Other
     }
 }
