@@ -43,9 +43,9 @@ namespace PELLABEX
             Console.WriteLine("收银员的析构方法被调用了");
         }
         /// <summary>
-        /// Spelt differently from ToString, so it is only reached by calling this name.
+        /// Name, gender and password, one a line.
         /// </summary>
-        public string ToSTring()
+        public override string ToString()
         {
             return string.Format("收银员姓名:{0}\n收银员性别：{1}\n收银员密码：{2}", name, gender, password);
         }

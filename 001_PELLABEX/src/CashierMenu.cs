@@ -49,7 +49,7 @@ namespace PELLABEX
                 password = Console.ReadLine();
                 cashier.Gender = gender;
                 cashier.Password = password;
-                // The success message does not depend on Update's result, which is always false.
+                // The success message does not depend on Update's result.
                 bll.Update(cashier);
                 flag = true;
             }

@@ -46,8 +46,7 @@ namespace PELLABEX.BLL
         }
 
         /// <summary>
-        /// Copies gender and password onto the stored entry matched by name; the result stays false
-        /// even when a match is updated.
+        /// Copies gender and password onto the stored entry matched by name; true when one matched.
         /// </summary>
         public bool Update(Cashier g)
         {
@@ -59,6 +58,7 @@ namespace PELLABEX.BLL
                 {
                     c.Gender = g.Gender;
                     c.Password = g.Password;
+                    r = true;
                 }
             }
             return r;

@@ -43,6 +43,11 @@ namespace PELLABEX.BLL
         int Seconds = 0;
 
         /// <summary>
+        /// The score of the game in play, shown by GassControl beside the countdown.
+        /// </summary>
+        public static int marks = 0;
+
+        /// <summary>
         /// Meaning arrays pair with the word arrays by index: py with PrimaryData, my with
         /// MiddleData, hy with HighData.
         /// </summary>
@@ -109,6 +114,8 @@ namespace PELLABEX.BLL
                 line = sr.ReadLine();
 
             }
+            // Closed so that the next game can open Text.txt again.
+            sr.Close();
         }
         public int AcceptCategory()
         {
@@ -261,6 +268,7 @@ namespace PELLABEX.BLL
                     inCorrectCnt++;
                 else
                     correctCnt++;
+                marks = correctCnt;
 
 
 

@@ -27,7 +27,7 @@ namespace PELLABEX.BLL
             return (operation.Update(g));          
         }
         /// <summary>
-        /// Deletes by goods code; the result reflects the rewrite of the file.
+        /// Deletes by goods code; false when no goods has that code.
         /// </summary>
         public bool Delete(string goodsCode)
         {

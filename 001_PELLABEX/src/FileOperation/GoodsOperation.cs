@@ -59,16 +59,15 @@ namespace PELLABEX.FileOperation
         public bool Add(Goods obj)
         {
             bool r = false;
-            // The line is appended before the memory check, so a duplicate code gets written to
-            // the file yet refused in memory.
+            // A duplicate code is refused in memory and not written to the file.
             using (FileStream fs = new FileStream(fileName, FileMode.Append, FileAccess.Write))
             {
                 using (StreamWriter sw = new StreamWriter(fs, Encoding.Default))
                 {
                     string info = string.Format("{0}:{1}:{2}:{3}",obj.GoodsCode,obj.GoodsName,obj.GoodsModule,obj.GoodsPrice);
-                    sw.WriteLine(info);
-                    MOP.Add(obj);
-                    r = true;
+                    r = MOP.Add(obj);
+                    if (r)
+                        sw.WriteLine(info);
                 }
             }
             return r;
@@ -101,13 +100,14 @@ namespace PELLABEX.FileOperation
             return r;
         }
         /// <summary>
-        /// The file is rewritten even when the code was not found.
+        /// The file is rewritten even when the code was not found; false when it was not found.
         /// </summary>
         public bool Remove(string code)
         {
             //调用内存操作的Remove方法
-            MOP.Remove(code);
-            return WriteFile();        
+            bool r = MOP.Remove(code);
+            WriteFile();
+            return r;
         }
 
         public bool Exists(string code)
