@@ -1,0 +1,15 @@
+// Stand-in for the KrPosSpSDK payment terminal SDK (a device SDK, not served by the package
+// registry). The serial client and its frames are in the tree (PELLABEX.Core.Terminal.KRSJ.api);
+// this holds only the order type that a refund names.
+namespace KrPosSpSDK
+{
+    /// <summary>Which order number a refund refers to.</summary>
+    public enum OrderType
+    {
+        /// <summary>The refund names the original order number (oriOrderNo).</summary>
+        Internal,
+        /// <summary>The refund names the outside order id (outOrderId).</summary>
+        Extend,
+        Out
+    }
+}
