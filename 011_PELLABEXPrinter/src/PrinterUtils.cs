@@ -10,6 +10,7 @@ using System.Threading;
 using NLog;
 using System.Text;
 using QRCoder;
+using PELLABEX.Common.Utils;
 
 namespace PELLABEX.Printer
 {
@@ -851,11 +852,9 @@ namespace PELLABEX.Printer
                             // column's dots.
                             cmd[0] = 0x00; cmd[1] = 0x00; cmd[2] = 0x00;
                         }
-                        // This replaces the 3-byte column buffer with a 1-byte line feed. For any
-                        // band after the first, indexes 1 and 2 of cmd then go out of range. So in
-                        // practice only single-band images convert without an exception.
-                        cmd = new byte[] { 0x0A };
-                        writer.Write(cmd);
+                        // Each band ends with a line feed; the 3-byte column buffer stays in place
+                        // for the next band.
+                        writer.Write((byte)0x0A);
                     }
                     writer.Flush();
                     bmp.Dispose();

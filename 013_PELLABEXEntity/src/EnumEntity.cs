@@ -5,6 +5,18 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum ADUQEnum
     {
+        Check = 查,
+        DETAIL = 查,
+        Detail = 查,
+        Details = 查,
+        EDIT = 改,
+        Edit = 改,
+        Modify = 改,
+        U = 改,
+        UPDATE = 改,
+        Update = 改,
+        A = 增,
+        ADD = 增,
         /// <summary>
         /// 增
         /// </summary>
@@ -21,25 +33,13 @@ namespace PELLABEX.Entity
         /// 查询
         /// </summary>
         查,
-        // 调用方使用的名称：A/D/U/Q 即增删改查
+        // 调用方使用的名称：A/D/U/Q 即增删改查（部分别名写在原名之前，使 ToString 仍返回原名）
         D = 删,
-        A = 增,
-        ADD = 增,
         Add = 增,
         create = 增,
         添加 = 增,
-        EDIT = 改,
-        Edit = 改,
-        Modify = 改,
-        U = 改,
-        UPDATE = 改,
-        Update = 改,
         edit = 改,
         修改 = 改,
-        Check = 查,
-        DETAIL = 查,
-        Detail = 查,
-        Details = 查,
         Q = 查,
         QUERY = 查,
         Query = 查,
@@ -56,6 +56,7 @@ namespace PELLABEX.Entity
     public enum AIApiType
     {
         None = 0,
+        CYRATRO = YoToo,
         /// <summary>
         /// 友通 夜眼
         /// </summary>
@@ -64,10 +65,13 @@ namespace PELLABEX.Entity
         /// 识方
         /// </summary>
         ShiFang = 2,
+        CHUANGZIHANG = ChuangZhiLian,
         /// <summary>
         /// 触至链
         /// </summary>
         ChuangZhiLian = 3,
+        Ai4U = OSai,
+        OSAI = OSai,
         /// <summary>
         /// OSai
         /// </summary>
@@ -76,23 +80,19 @@ namespace PELLABEX.Entity
         /// 阿里人眼
         /// </summary>
         AliDeepEye = 5,
-        // 调用方使用的识别通道名：同一通道取原值（通道一 YoToo，二 ShiFang，三 ChuangZhiLian，四 OSai）
+        // 调用方使用的识别通道名：同一通道取原值（通道一 YoToo，二 ShiFang，三 ChuangZhiLian，四 OSai）（部分别名写在原名之前，使 ToString 仍返回原名）
         ALI = AliDeepEye,
         AliyunIot = AliDeepEye,
         NewAi = AliDeepEye,
-        CHUANGZIHANG = ChuangZhiLian,
         Steelyard = ChuangZhiLian,
         XChuangZhiLian = ChuangZhiLian,
         创智链AI = ChuangZhiLian,
-        Ai4U = OSai,
-        OSAI = OSai,
         OSaiAI = OSai,
         傲视AI = OSai,
         Cloud = ShiFang,
         SHIFANG = ShiFang,
         ShiFangAI = ShiFang,
         食方AI = ShiFang,
-        CYRATRO = YoToo,
         NNom = YoToo,
         YottAI = YoToo,
     }
@@ -108,6 +108,10 @@ namespace PELLABEX.Entity
         None = 0,
         Local = 1,
         Cloud = 2,
+        // 调用方使用的图片来源名：同一来源取原值
+        CLOUD = Cloud,
+        LOCAL = Local,
+        NONE = None,
     }
 
     /// <summary>
@@ -127,14 +131,37 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum ApiType
     {
+        AUTH = Business,
+        AlwaysUseMaster = Business,
+        ApiV2 = Business,
+        App = Business,
+        BUSI = Business,
+        Base = Business,
+        BusinessApi = Business,
+        ERP = Business,
+        Eleven = Business,
+        Http = Business,
+        ITEM = Business,
+        JAVA = Business,
         /// <summary>
         /// Numbering starts at 1, so default(ApiType), which is 0, is not a named member. Check for
         /// it before using the value.
         /// </summary>
         Business = 1,
+        Cbd = Card,
         Card = 2,
         WaiMai = 3,
         Transport = 4,
+        // 调用方使用的接口名：业务接口取 Business，会员接口取 Card（部分别名写在原名之前，使 ToString 仍返回原名）
+        LAN = Business,
+        ORDER = Business,
+        OpenInfo = Business,
+        Public = Business,
+        Retail = Business,
+        SaleDataInfo = Business,
+        saas = Business,
+        内部接口 = Business,
+        Vip = Card,
     }
 
     /// <summary>
@@ -142,12 +169,17 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum AskGoodsTypeEnum
     {
+        dy = 店间调拨,
+        PurchaseAskGoods = 总部直配,
+        top = 总部直配,
         /// <summary>
         /// The values are implicit: 0 and 1 in declaration order. Reordering these members changes
         /// any stored value.
         /// </summary>
-        总部直配,
+        总部直配 = 0,
         店间调拨,
+        // 调用方使用的要货类型名：同一类型取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        AskGoods = 店间调拨,
     }
 
     /// <summary>
@@ -186,13 +218,20 @@ namespace PELLABEX.Entity
     {
         金额码 = 0,
         重量码 = 1,
+        // 调用方使用的条码类型名：同一类型取原值；FourBitCode 为四位码
+        FourBitCode = 2,
+        变重商品 = 重量码,
+        定重商品 = 金额码,
     }
 
     public enum BarcodeScaleStatus
     {
         未检测 = 0,
+        Normal = 在线,
         在线 = 1,
         离线 = 2,
+        // 调用方使用的条码秤状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        Fault = 离线,
     }
 
     public enum BarcodeTypeEnum
@@ -209,6 +248,8 @@ namespace PELLABEX.Entity
         零价商品 = 0,
         改价 = 1,
         改小计 = 2,
+        // 调用方使用的议价来源名：收银菜单议价即改价
+        CashierMenu = 改价,
     }
     /// <summary>
     /// 读卡器品牌
@@ -217,10 +258,15 @@ namespace PELLABEX.Entity
     {
         None = 0,
         明华RFEYEU010 = 1,
+        LF = 龙飞,
         龙飞 = 2,
         明泰URFR330 = 3,
         明华URDEBWSH1 = 4,
         Q8U200 = 5,
+        // 调用方使用的读卡器品牌名：同一品牌取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        MH = 明华RFEYEU010,
+        MWIC = 明华URDEBWSH1,
+        LM = 明泰URFR330,
     }
 
     /// <summary>
@@ -228,23 +274,44 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum CashBoxConnectTypeEnum
     {
+        正向收银打印机 = 通过收银打印机连接,
+        通过打印机 = 通过收银打印机连接,
         /// <summary>
         /// No member has the value 0, so default(CashBoxConnectTypeEnum) is not a valid connection
         /// type.
         /// </summary>
         通过收银打印机连接 = 1,
+        收银秤 = 通过收银秤连接,
         通过收银秤连接 = 2,
+        // 调用方使用的钱箱连接方式名：同一方式取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        通过电子称 = 通过收银秤连接,
     }
     /// <summary>
     /// 收银动作
     /// </summary>
     public enum CashierAction
     {
+        Add = 收银,
+        SALE = 收银,
         /// <summary>
         /// Starts at 1. The value 0 is not defined and should be treated as unset.
         /// </summary>
         收银 = 1,
-        退货 = 2
+        GoodsReturn = 退货,
+        REFUND = 退货,
+        退货 = 2,
+        // 调用方使用的收银动作名：同一动作取原值；换货、修改、挂账为新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        No = 0,
+        Exchange = 3,
+        Update = 4,
+        CREDIT = 5,
+        Sales = 收银,
+        Trade = 收银,
+        REFUND_SINGLE = 退货,
+        RETURN = 退货,
+        Refund = 退货,
+        Return = 退货,
+        ReturnGoods = 退货,
     }
 
     /// <summary>
@@ -252,19 +319,26 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum CashierMenuItemModeEnum
     {
+        MENU = 正常收银,
+        None = 正常收银,
+        Normal = 正常收银,
         /// <summary>
         /// The explicit values 0 to 7 pin each checkout mode. 0 is normal checkout, so an unset
         /// mode falls back to it.
         /// </summary>
         正常收银 = 0,
+        CATEGORY = 练习模式,
+        MODE_LIAN_XI_LOCK = 练习模式,
+        NUOMI = 练习模式,
         练习模式 = 1,
         调价模式 = 2,
         快速盘点 = 3,
         无单退货 = 4,
+        SUNDRYWND = 报损,
         报损 = 5,
         预包装模式 = 6,
         换货模式 = 7,
-        // 调用方使用的收银模式名：同一模式取原值
+        // 调用方使用的收银模式名：同一模式取原值（部分别名写在原名之前，使 ToString 仍返回原名）
         夜店 = 8,
         电子烟 = 9,
         酒吧 = 10,
@@ -273,17 +347,10 @@ namespace PELLABEX.Entity
         Manual = 快速盘点,
         Mode3 = 快速盘点,
         PADDLEWND = 快速盘点,
-        SUNDRYWND = 报损,
         StockLoss = 报损,
         TRADESYNTHEWND = 换货模式,
         RECHARGE = 无单退货,
-        MENU = 正常收银,
-        None = 正常收银,
-        Normal = 正常收银,
         基础功能模式 = 正常收银,
-        CATEGORY = 练习模式,
-        MODE_LIAN_XI_LOCK = 练习模式,
-        NUOMI = 练习模式,
         Practice = 练习模式,
         PracticeNumber = 练习模式,
         PractiseMode = 练习模式,

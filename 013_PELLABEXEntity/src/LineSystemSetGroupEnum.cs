@@ -21,6 +21,8 @@ namespace PELLABEX.Entity
         [Description("系统参数")]
         SYSTEM = 4,
         [Description("批发管理")]
-        WHOLESALE=5
+        WHOLESALE=5,
+        // 调用方使用的线上设置分组名
+        independent_web = 6,
     }
 }

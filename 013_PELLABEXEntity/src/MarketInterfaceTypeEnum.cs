@@ -12,11 +12,14 @@ namespace PELLABEX.Entity
         /// </summary>
         [Description("")]
         None = 0,
+        KING_DEE = 金蝶EAS,
         [Description("金蝶EAS")]
         金蝶EAS = 1,
+        IXVELIO = 正大创新,
         [Description("正大创新")]
         正大创新 = 2,
         [Description("离线会员")]
         离线会员 = 3,
+        // 调用方使用的商场接口名：同一接口取原值（部分别名写在原名之前，使 ToString 仍返回原名）
     }
 }

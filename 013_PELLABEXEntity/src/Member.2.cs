@@ -85,6 +85,27 @@ namespace PELLABEX.Entity
         [Column("isNoPwd")]
         public int IsNoPwd { get; set; }
 
+        /// <summary>
+        /// 是否免密（IsNoPwd 的另一名称）
+        /// </summary>
+        [JsonIgnore]
+        [Ignore]
+        public int IsNp { get => IsNoPwd; set => IsNoPwd = value; }
+
+        /// <summary>
+        /// 单笔支付限额，随会员卡查询结果返回，不存表
+        /// </summary>
+        [JsonProperty(PropertyName = "limitPayAmount")]
+        [Ignore]
+        public decimal LimitPayAmount { get; set; }
+
+        /// <summary>
+        /// 是否结转（1 结转），随会员卡查询结果返回，不存表
+        /// </summary>
+        [JsonProperty(PropertyName = "carryOn")]
+        [Ignore]
+        public int CarryOn { get; set; }
+
         [JsonProperty(PropertyName = "npAmount")]
         [Column("npAmount")]
         public decimal NpAmount { get; set; }

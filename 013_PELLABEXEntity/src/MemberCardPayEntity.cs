@@ -34,6 +34,11 @@ namespace PELLABEX.Entity
         /// </summary>
         public bool IsNoPwd { get; set; }
         /// <summary>
+        /// 是否免密（IsNoPwd 的另一名称）
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public bool IsNp { get => IsNoPwd; set => IsNoPwd = value; }
+        /// <summary>
         /// 密码
         /// </summary>
         public string Passwd { get; set; }

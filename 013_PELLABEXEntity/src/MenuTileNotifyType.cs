@@ -5,10 +5,20 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum MenuTileNotifyType
     {
+        DOT = 数量,
+        NoToDo = 数量,
         /// <summary>
         /// 0 shows a count badge, 1 shows a name.
         /// </summary>
         数量=0,
         名字=1,
+        // 调用方使用的通知类型名：同一类型取原值；Yellow 为状态提示（部分别名写在原名之前，使 ToString 仍返回原名）
+        Yellow = 2,
+        POS_UP_QUEUE_PRINTER_STATUS = Yellow,
+        Text = 名字,
+        TitleData = 名字,
+        修改名字 = 名字,
+        Notify = 数量,
+        Number = 数量,
     }
 }

@@ -10,6 +10,9 @@ namespace PELLABEX.Entity
         /// </summary>
         dialog = 0,  // 弹窗
         desktopMsg =1,  //桌面消息
-        toast = 2 //自动提示 
+        toast = 2, //自动提示
+        // 调用方使用的提示方式名：同一方式取原值
+        DialogFrom = dialog,
+        Toast = toast,
     }
 }

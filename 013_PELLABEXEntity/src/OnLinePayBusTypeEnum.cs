@@ -7,16 +7,27 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OnLinePayBusTypeEnum
     {
+        Consumer = 销售,
+        LocalOrder = 销售,
+        OnLinePay_Salse = 销售,
+        OrderPayment = 销售,
+        PayLogCheck = 销售,
+        Sale = 销售,
+        SalseOrderPay = 销售,
         /// <summary>
         /// 购买PLUS会员 and 购买礼品卡 both equal 6, so they compare equal and a value of 6 converts to
         /// whichever name the runtime picks; 7 and 8 sit between them in the list.
         /// </summary>
         [Description("销售")]
         销售=0,
+        CardRecharge = 会员充值,
         [Description("会员充值")]
         会员充值=1,
         [Description("消费积分独立充值")]
         消费积分独立充值=2,
+        MemberCardRefund = 销售退款,
+        OriginalSingle = 销售退款,
+        Refund = 销售退款,
         [Description("销售退款")]
         销售退款=3,
         [Description("消费积分独立退款")]
@@ -36,24 +47,13 @@ namespace PELLABEX.Entity
         换货退款=9,
         [Description("会员充值退款")]
         会员充值退款=10,
-        // 调用方使用的业务类型名：同一业务取原值
-        CardRecharge = 会员充值,
+        // 调用方使用的业务类型名：同一业务取原值（部分别名写在原名之前，使 ToString 仍返回原名）
         MemberCard = 会员充值,
         MemberCardRecharge = 会员充值,
         Recharge = 会员充值,
         RechargeError = 会员充值错冲,
-        Consumer = 销售,
-        LocalOrder = 销售,
-        OnLinePay_Salse = 销售,
-        OrderPayment = 销售,
-        PayLogCheck = 销售,
-        Sale = 销售,
-        SalseOrderPay = 销售,
         SingleConsumer = 销售,
         消费支付 = 销售,
-        MemberCardRefund = 销售退款,
-        OriginalSingle = 销售退款,
-        Refund = 销售退款,
         RefundTrade = 销售退款,
         SalesReturn = 销售退款,
     }

@@ -7,33 +7,14 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OnLinePayPayStatusEnum
     {
+        INIT = 初始,
+        New = 初始,
+        Pay_Status_Prepare = 初始,
         /// <summary>
         /// 初始 is described as in progress; 0 is also the default.
         /// </summary>
         [Description("正在")]
         初始=0,
-        [Description("成功")]
-        成功=1,
-        [Description("失败")]
-        失败=2,
-        [Description("超时")]
-        超时 = 3,
-        // 调用方使用的支付状态名：同一状态取原值；DIS_USE 为作废的支付记录
-        DIS_USE = 4,
-        INIT = 初始,
-        New = 初始,
-        Pay_Status_Prepare = 初始,
-        UnPaid = 初始,
-        WaitPay = 初始,
-        Waitting = 初始,
-        EXCEPTION = 失败,
-        Fail = 失败,
-        Failed = 失败,
-        Failure = 失败,
-        PayFail = 失败,
-        Payfail = 失败,
-        fail = 失败,
-        payError = 失败,
         HasPayed = 成功,
         Paid = 成功,
         PaySuccess = 成功,
@@ -42,8 +23,27 @@ namespace PELLABEX.Entity
         Valued = 成功,
         paySuc = 成功,
         paySuccess = 成功,
-        success = 成功,
+        [Description("成功")]
+        成功=1,
+        EXCEPTION = 失败,
+        Fail = 失败,
+        Failed = 失败,
+        Failure = 失败,
+        PayFail = 失败,
+        Payfail = 失败,
+        [Description("失败")]
+        失败=2,
         CONNECTION = 超时,
+        [Description("超时")]
+        超时 = 3,
+        // 调用方使用的支付状态名：同一状态取原值；DIS_USE 为作废的支付记录（部分别名写在原名之前，使 ToString 仍返回原名）
+        DIS_USE = 4,
+        UnPaid = 初始,
+        WaitPay = 初始,
+        Waitting = 初始,
+        fail = 失败,
+        payError = 失败,
+        success = 成功,
         Pay_Status_Submission = 超时,
         UnKnown = 超时,
         WaitConfirm = 超时,

@@ -5,10 +5,24 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OnlinePayQuoteStatusEnum
     {
+        NotQuote = 未使用,
+        NotUse = 未使用,
+        NotUsed = 未使用,
         /// <summary>
         /// 0 means the quote has not been used.
         /// </summary>
         未使用 = 0,
-        已使用 = 1
+        Completed = 已使用,
+        已使用 = 1,
+        // 调用方使用的引用状态名：同一状态取原值；Doing 为使用中（部分别名写在原名之前，使 ToString 仍返回原名）
+        Doing = 2,
+        Quote_Useing = Doing,
+        PAY_SUCCESS = 已使用,
+        Quote = 已使用,
+        Quoted = 已使用,
+        Success = 已使用,
+        Used = 已使用,
+        Quote_No_Use = 未使用,
+        Unuse = 未使用,
     }
 }

@@ -8,16 +8,12 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OrderRowType
     {
+        Product = 普通,
         /// <summary>
         /// Starts at 1, matching the 1/2/3 codes in the summary.
         /// </summary>
         [Description("普通")]
         普通=1,
-        [Description("捆绑主")]
-        捆绑主 = 2,
-        [Description("捆绑明细")]
-        捆绑明 = 3,
-        // 调用方使用的行类型名：归并到普通、捆绑主、捆绑明
         COUPON = 捆绑主,
         CombinationParent = 捆绑主,
         Combo = 捆绑主,
@@ -31,14 +27,19 @@ namespace PELLABEX.Entity
         Returned = 捆绑主,
         SUSPEND = 捆绑主,
         SoldWeight = 捆绑主,
+        [Description("捆绑主")]
+        捆绑主 = 2,
+        BUNDLE = 捆绑明,
+        Combination = 捆绑明,
+        [Description("捆绑明细")]
+        捆绑明 = 3,
+        // 调用方使用的行类型名：归并到普通、捆绑主、捆绑明（部分别名写在原名之前，使 ToString 仍返回原名）
         Suit = 捆绑主,
         VIRTUAL_PARENT = 捆绑主,
         deficiency = 捆绑主,
         套头 = 捆绑主,
         套餐 = 捆绑主,
         套餐头 = 捆绑主,
-        BUNDLE = 捆绑明,
-        Combination = 捆绑明,
         MealChild = 捆绑明,
         Package = 捆绑明,
         PromotionExtra = 捆绑明,
@@ -47,7 +48,6 @@ namespace PELLABEX.Entity
         SuitItemDetail = 捆绑明,
         捆绑 = 捆绑明,
         配料 = 捆绑明,
-        Product = 普通,
         Retail = 普通,
     }
 }

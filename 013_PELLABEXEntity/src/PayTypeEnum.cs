@@ -12,14 +12,20 @@ namespace PELLABEX.Entity
         /// fixed and append new methods after 17.
         /// </summary>
         None = 0,
+        DuoLaBao = 扫码支付,
+        JHFPAY = 扫码支付,
+        ScanCodePay = 扫码支付,
         [Description("扫码支付")]
         扫码支付 = 1,
+        UnionTemplate = 银联云闪付,
         [Description("银联云闪付")]
         银联云闪付 = 2,
         [Description("现金")]
         现金 = 3,
+        MaLing = 抹零,
         [Description("抹零")]
         抹零 = 4,
+        BankCard = 银行卡,
         [Description("银行卡")]
         银行卡 = 5,
         [Description("代金券")]
@@ -32,6 +38,7 @@ namespace PELLABEX.Entity
         会员零钱=9,
         [Description("自定义")]
         自定义=10,
+        Other = 其他,
         [Description("其他")]
         其他 =11,
         [Description("储值卡")]
@@ -47,18 +54,13 @@ namespace PELLABEX.Entity
         美团外卖=16,
         [Description("抖音券")]
         抖音券 = 17,
-        // 调用方使用的支付类型名：同一支付类型取原值
+        // 调用方使用的支付类型名：同一支付类型取原值（部分别名写在原名之前，使 ToString 仍返回原名）
         Discount = 代金券,
         SmallChange = 会员零钱,
         swxp = 会员零钱,
-        Other = 其他,
-        DuoLaBao = 扫码支付,
-        JHFPAY = 扫码支付,
-        ScanCodePay = 扫码支付,
         ShangZhongHui = 扫码支付,
         YinShouFu = 扫码支付,
         fp = 扫码支付,
-        MaLing = 抹零,
         szxp = 数字人民币,
         Cash = 现金,
         GiftCard = 礼品卡,
@@ -66,8 +68,6 @@ namespace PELLABEX.Entity
         sp = 积分付款,
         mtp = 终端支付,
         mt = 美团外卖,
-        UnionTemplate = 银联云闪付,
         bp = 银联云闪付,
-        BankCard = 银行卡,
     }
 }

@@ -15,6 +15,12 @@ namespace PELLABEX.Entity
     public class PaymentParameter : BaseEntity
     {
         /// <summary>
+        /// 创建时间（CreateDate 的另一名称）
+        /// </summary>
+        [Ignore]
+        public string CreateTime { get => CreateDate; set => CreateDate = value; }
+
+        /// <summary>
         /// 租户Id
         /// </summary>
         [JsonProperty(PropertyName = "tenantId")]

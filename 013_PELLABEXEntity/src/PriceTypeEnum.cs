@@ -5,38 +5,39 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum PriceTypeEnum
     {
+        BASE = 零售价,
         /// <summary>
         /// 零售价 is 0, the default price kind.
         /// </summary>
         零售价 = 0,
         会员价 = 1,
+        IN_PRICE_ENTRY = 进价,
         进价 =2,
+        MIN = 最低售价,
         最低售价 =3,
         配送价= 4,
+        Batch = 批发价,
+        BatchPrice = 批发价,
+        PFJ = 批发价,
+        Wholesale = 批发价,
+        WholesalePrice = 批发价,
         批发价=5,
+        Other = 外送价,
         外送价 = 6,
         成本价 = 7,
-        // 调用方使用的价格类型名：按所取的商品价格归并；AllowNegative 为取零售价的另一选项
+        // 调用方使用的价格类型名：按所取的商品价格归并；AllowNegative 为取零售价的另一选项（部分别名写在原名之前，使 ToString 仍返回原名）
         AllowNegative = 8,
         AISales = AllowNegative,
         REMOVE = AllowNegative,
         VIP = 会员价,
         Vip = 会员价,
         VipPrice = 会员价,
-        Other = 外送价,
         OtherPrice = 外送价,
         QTJ = 外送价,
         AVERAGEPRICE = 成本价,
         CostPrice = 成本价,
-        Batch = 批发价,
-        BatchPrice = 批发价,
-        PFJ = 批发价,
-        Wholesale = 批发价,
-        WholesalePrice = 批发价,
-        MIN = 最低售价,
         MinPrice = 最低售价,
         SaleMin = 最低售价,
-        IN_PRICE_ENTRY = 进价,
         PUR = 进价,
         PURCHASE = 进价,
         PurPrice = 进价,
@@ -46,7 +47,6 @@ namespace PELLABEX.Entity
         POST = 配送价,
         Post = 配送价,
         PostPrice = 配送价,
-        BASE = 零售价,
         SaleCurrent = 零售价,
         SalePrice = 零售价,
     }

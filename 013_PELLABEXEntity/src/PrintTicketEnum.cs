@@ -8,21 +8,30 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum PrintTicketEnum
     {
+        无 = None,
         /// <summary>
         /// Codes are grouped in bands: 1 to 7 sales, 20s members, 40s delivery platforms, 50s
         /// reports, 100s labels, 200s kitchen, 300s logistics. Values are explicit, so new tickets
         /// need unused numbers within their band.
         /// </summary>
         None=0,
+        Basic = 结账单,
+        SalesReceipt = 结账单,
         结账单=1,
+        ShiftTicket = 交班单,
         交班单=2,
         收银报表=3,
+        RefundReceipt = 退款单,
         退款单=4,
+        DEPOSIT = 寄存单,
+        Deposit_Ticket_Print = 寄存单,
         寄存单=5,
         挂单 = 6,
         快速盘点单=7,
 
         会员开户单=20,
+        MEMBER_RECHARGE = 会员卡充值,
+        VipRecharge = 会员卡充值,
         会员卡充值=21,
         会员卡补换单=22,
         会员卡券核销单=23,
@@ -30,6 +39,7 @@ namespace PELLABEX.Entity
         积分兑换单=25,
         会员计次充值=26,
         会员计次消费=27,
+        RechargeGift = 会员兑换礼品,
         会员兑换礼品=28,
         会员兑换储值=29,
         会员卡退卡=30,
@@ -41,6 +51,7 @@ namespace PELLABEX.Entity
         美团外卖小票=40,
         [Description("饿了么外卖小票")]
         饿了么外卖小票=41,
+        WECHAT_ORDER_TICKET = 微信订单小票,
         [Description("微信订单小票")]
         微信订单小票=42,
 
@@ -66,8 +77,15 @@ namespace PELLABEX.Entity
         包装价签=100,
         水吧贴杯签=101,
 
+        Bill = 厨打单,
+        Chuda = 厨打单,
+        chuda_order = 厨打单,
         厨打单=200,
+        KitcherTicket = 出品单,
+        WorkOrder = 出品单,
         出品单=201,
+        ChudaTicket = 厨打标签,
+        OrderSheet = 厨打标签,
         厨打标签=202,
 
         拣货小票 = 300,
@@ -77,55 +95,37 @@ namespace PELLABEX.Entity
         要货单 = 304,
         批发订单 = 305,
 
+        ErrorMemberRecharge = 会员卡错冲小票,
         会员卡错冲小票 = 306,
 
         报损单= 307,
+        JP308商品汇总单 = 商品汇总,
         商品汇总 = 308,
 
+        DepositOrder = 取货单,
+        PickUp = 取货单,
         取货单 = 309,
 
         会员退次卡 = 310,
-        // 调用方使用的票据名：同一票据取原值
+        // 调用方使用的票据名：同一票据取原值（部分别名写在原名之前，使 ToString 仍返回原名）
         POS = 8,
-        POINT_ORDER_TICKET = 43,
-        无 = None,
         DeliveryPointOrderTicket = POINT_ORDER_TICKET,
         积分单发货 = POINT_ORDER_TICKET,
-        ShiftTicket = 交班单,
-        RechargeGift = 会员兑换礼品,
-        MEMBER_RECHARGE = 会员卡充值,
-        VipRecharge = 会员卡充值,
-        ErrorMemberRecharge = 会员卡错冲小票,
+        POINT_ORDER_TICKET = 43,
         IndependentRecharge = 会员卡错冲小票,
         VipRechargeReversalStat = 会员卡错冲小票,
         MemberTimesConsume = 会员计次消费,
         PRINT_TIMES_REFUND = 会员退次卡,
-        KitcherTicket = 出品单,
-        WorkOrder = 出品单,
         Dispatch = 出库单,
         PRINT_DISPATCH_TICKET = 出库单,
         PACKAGE_SALE_MODE = 包装价签,
-        Bill = 厨打单,
-        Chuda = 厨打单,
-        chuda_order = 厨打单,
-        ChudaTicket = 厨打标签,
-        OrderSheet = 厨打标签,
-        DepositOrder = 取货单,
-        PickUp = 取货单,
-        JP308商品汇总单 = 商品汇总,
-        DEPOSIT = 寄存单,
-        Deposit_Ticket_Print = 寄存单,
-        WECHAT_ORDER_TICKET = 微信订单小票,
         QUICK_INVENTORY = 快速盘点单,
         FRML2 = 报损单,
         GUA_ORDER = 挂单,
-        Basic = 结账单,
-        SalesReceipt = 结账单,
         销售小票 = 结账单,
         MEI_TUAN_TICKET = 美团外卖小票,
         打印接单小票 = 美团外卖小票,
         SaleDailyStatement = 营业日报,
-        RefundReceipt = 退款单,
         DISPATCH_RETURN_TICKET = 配送退货单,
         个性化退货小票纸张 = 配送退货单,
         ELEME_TICKET = 饿了么外卖小票,

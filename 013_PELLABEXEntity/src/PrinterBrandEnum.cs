@@ -19,8 +19,14 @@ namespace PELLABEX.Entity
         博思得 = 2,
 
         致明兴 = 3,
+        Argox = 立象PPLA,
         立象PPLA = 4,
         立象PPLB = 5,
-        新北洋 = 6
+        新北洋 = 6,
+        // 调用方使用的打印机品牌名：同一品牌取原值，新品牌取新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        Godex = 7,
+        Zebra = 8,
+        CSL = 9,
+        Easson = 10,
     }
 }

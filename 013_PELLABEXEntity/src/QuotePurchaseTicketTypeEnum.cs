@@ -10,5 +10,8 @@ namespace PELLABEX.Entity
         /// </summary>
         采购订单=0,
         采购入库单=1,
+        // 调用方使用的引用采购单据名：同一类型取原值
+        RETURN = 采购入库单,
+        Receipt = 采购入库单,
     }
 }

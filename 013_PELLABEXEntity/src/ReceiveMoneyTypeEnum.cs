@@ -34,5 +34,7 @@ namespace PELLABEX.Entity
 
         [Description("储值卡支付")]
         储值卡支付=8,
+        // 调用方使用的收款类型名
+        CardAmount = 储值卡,
     }
 }

@@ -17,6 +17,13 @@ namespace PELLABEX.Entity
         [Description("开户")]
         开户会员 = 2,
         复制销售单=3,
-
+        // 调用方使用的重载目标名：同一目标取原值
+        查询扫描会员码 = 4,
+        AccountRecharge = 充值,
+        RETURN = 复制销售单,
+        Cashier = 应用会员,
+        收银查询会员 = 应用会员,
+        Other = 开户会员,
+        查询会员 = 开户会员,
     }
 }

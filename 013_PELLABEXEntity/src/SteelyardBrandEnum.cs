@@ -22,6 +22,7 @@ namespace PELLABEX.Entity
         顶尖OS2 = 18,
         [Description("顶尖PBX一秤主动发")]
         顶尖PBX一秤主动发 = 14,
+        凯士PRPLUS = 凯士PRPLUS404,
         [Description("凯士PRPLUS404秤")]
         凯士PRPLUS404 = 2,
         [Description("凯士PRPLUS216秤")]
@@ -53,6 +54,7 @@ namespace PELLABEX.Entity
         大华ACS一A系列 = 15,
         [Description("大华BCS系列")]
         大华地磅 = 16,
+        大华ACSⅠ_30Ab = 大华ACS一30Ab,
         [Description("大华ACS一30Ab")]
         大华ACS一30Ab = 17,
         [Description("大华TCS一300Ab")]
@@ -67,7 +69,7 @@ namespace PELLABEX.Entity
         海信CL一5000B = 24,
         [Description("耀华一XK3190")]
         耀华一XK3190 = 25,
-        // 调用方使用的秤品牌名：同一型号取原值，新型号取新值
+        // 调用方使用的秤品牌名：同一型号取原值，新型号取新值（部分别名写在原名之前，使 ToString 仍返回原名）
         大华地磅系列665A = 27,
         大华ACSⅠB系列 = 28,
         通用EPL = 29,
@@ -80,8 +82,6 @@ namespace PELLABEX.Entity
         拓思 = 36,
         九州GCS = 37,
         凯士PRPLUSⅡ = 凯士PRPLUS216,
-        凯士PRPLUS = 凯士PRPLUS404,
-        大华ACSⅠ_30Ab = 大华ACS一30Ab,
         大华ACSⅠA系列 = 大华ACS一A系列,
         大华地磅系列265A = 大华地磅,
         容大电子秤 = 容大PC秤,

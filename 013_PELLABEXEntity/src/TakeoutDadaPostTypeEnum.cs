@@ -18,6 +18,7 @@ namespace PELLABEX.Entity
         已发货=1,  //已发第三方物流订单，尚未接单；
         [Description("待揽件/已接单")] 
         待取货=2,  //骑士已接单，等待骑士取货；
+        Delivery = 配送中,
         [Description("配送中")] 
         配送中=3,  //骑士已取货，配送中；
         [Description("已完成")] 
@@ -36,5 +37,6 @@ namespace PELLABEX.Entity
         骑士到店=100,  //骑士已到店；
         [Description("已取消")] 
         系统故障订单发布失败=1000,  //系统故障导致订单发布失败；
+        // 调用方使用的配送状态名（部分别名写在原名之前，使 ToString 仍返回原名）
     }
 }    

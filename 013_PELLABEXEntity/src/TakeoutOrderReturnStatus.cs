@@ -7,6 +7,7 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum TakeoutOrderReturnStatus
     {
+        All = NONE,
         /// <summary>
         /// NONE is 0; 商家驳回 (6) has no Description.
         /// </summary>
@@ -14,15 +15,28 @@ namespace PELLABEX.Entity
         NONE=0,
         [Description("新建")]
         新建=1,
+        Agreed = 待退回,
+        NEED_RETURN = 待退回,
         [Description("已申请")]
         待退回=2,
+        AlreadyReturn = 已退回待处理,
         [Description("已退回")]
         已退回待处理=3,
+        Completed = 退货完成,
+        Success = 退货完成,
         [Description("退货完成")]
         退货完成=4,
         [Description("已取消")]
         已取消=5,
 
-        商家驳回=6
+        商家驳回=6,
+        // 调用方使用的退货状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        None = NONE,
+        未退款 = NONE,
+        RETURN_NOT_ARGEED_BY_SELLER = 商家驳回,
+        Rejected = 商家驳回,
+        Closed = 已取消,
+        Ask = 新建,
+        NEED_REFUND = 新建,
     }
 }

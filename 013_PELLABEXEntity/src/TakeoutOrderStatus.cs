@@ -13,18 +13,24 @@ namespace PELLABEX.Entity
         /// </summary>
         [Description("NONE")]
         NONE=-2,
+        REBUCKLING = 取消订单,
         [Description("取消订单")]
         取消订单 =-1,
+        CONFIRMED = 已关闭,
         [Description("已关闭订单")]
         已关闭 =0,
         [Description("待支付")]
         待支付=1,
+        RECEVIED = 待接单,
         [Description("待接单")]
         待接单=2,
+        ACCEPTED = 待发货,
         [Description("待发货")]
         待发货=3,
+        Delivery = 待收货,
         [Description("已送达")]
         待收货=4,
+        COMPLETED = 已完成,
         [Description("已完成")]
         已完成=5,
         [Description("已退单")]
@@ -32,6 +38,17 @@ namespace PELLABEX.Entity
         [Description("待自提")]
         待自提=11,
         [Description("退单申请")]
-        退货申请=6
+        退货申请=6,
+        // 调用方使用的外卖订单状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        已删除 = 已关闭,
+        REFUNDED = 已退单,
+        Confirm = 待发货,
+        Print = 待发货,
+        已确认 = 待发货,
+        Receive = 待接单,
+        WAITE_ACCEPT = 待接单,
+        CREATED = 待支付,
+        READYOFGOODS = 待自提,
+        REFUNDING = 退货申请,
     }
 }

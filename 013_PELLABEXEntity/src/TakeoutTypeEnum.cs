@@ -4,6 +4,7 @@ namespace PELLABEX.Entity
 {
     public enum TakeoutTypeEnum
     {
+        Takeout = None,
         /// <summary>
         /// Values are sparse and partly negative (已取消 -1); 1 is unused.
         /// </summary>
@@ -11,6 +12,7 @@ namespace PELLABEX.Entity
         None=0,
         [Description("待处理")]
         待处理=2,
+        POST = 待发货,
         [Description("待发货")]
         待发货=3,
         [Description("已发货")]
@@ -19,8 +21,10 @@ namespace PELLABEX.Entity
         已取消=-1,
         [Description("已完成")]
         已完成=5,
+        已退款 = 已退单,
         [Description("已退单")]
         已退单=12,
+        ZITI_WEIDIAN = 待自提,
         [Description("待自提")]
         待自提=11,
         [Description("退单申请")]
@@ -29,7 +33,19 @@ namespace PELLABEX.Entity
         待配送 = 13,
         [Description("已配送")]
         已配送=14,
+        拒绝接单 = 后台取消,
         [Description("后台取消")]
         后台取消 = 15,
+        // 调用方使用的外卖单类型名：同一类型取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        待接单 = 1,
+        减库存通知微店自动退货推送消息 = 16,
+        所有 = None,
+        美团订单 = None,
+        已接单 = 待发货,
+        ORDER_WAITDEAL = 待处理,
+        DOOR = 待配送,
+        RETURN_APPLY = 退单申请,
+        微店退款单 = 退单申请,
+        退款中 = 退单申请,
     }
 }

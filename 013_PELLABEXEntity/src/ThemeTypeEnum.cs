@@ -14,5 +14,9 @@ namespace PELLABEX.Entity
         quarorix=0,
         [Description("galtelor")]
         galtelor=1,
+        // 调用方使用的主题模式名：默认取 quarorix，另一模式取 galtelor
+        暗主题 = galtelor,
+        电子烟 = galtelor,
+        Default = quarorix,
     }
 }

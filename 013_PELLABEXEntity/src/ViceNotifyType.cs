@@ -3,6 +3,9 @@ using System.ComponentModel;
 namespace PELLABEX.Entity
 {public enum ViceNotifyType
     {
+        ELECTRONIC_CHECKSTAND_UPDATE_ORDER = UPDATEORDERALLITEM,
+        ORDER = UPDATEORDERALLITEM,
+        OrderData = UPDATEORDERALLITEM,
         /// <summary>
         /// Values 0 to 9 are implicit in order; later members are explicit. The pairs 10/11 and
         /// 12/13 share descriptions but are distinct commands, so match by value.
@@ -30,6 +33,7 @@ namespace PELLABEX.Entity
 
         [Description("主屏通知副屏显示收款码")]
         SHOWPAYSCANCODE = 10,
+        CloseQr = CLOSEPAYSCANCODE,
         [Description("主屏通知副屏关闭收款码")]
         CLOSEPAYSCANCODE=11,
 
@@ -38,5 +42,10 @@ namespace PELLABEX.Entity
         SHOWMARKETPAYSCANCODE = 12,
         [Description("主屏通知副屏关闭收款码")]
         CLOSEMARKETPAYSCANCODE =13,
+        // 调用方使用的副屏通知名：同一通知取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        ShowQr = SHOWPAYSCANCODE,
+        UpdateOrderObject = UPDATEORDERALLITEM,
+        ELECTRONIC_CHECKSTAND_UPDATE_PRICE = UPDATEORDERITEM,
+        ShowOrderInfo = UPDATESUMMARY,
     }
 }

@@ -7,6 +7,9 @@ namespace PELLABEX.Entity
         /// </summary>
         None=0,
         迪杰=1,
-        MAOLINK=2
+        MAOLINK=2,
+        // 调用方使用的视频叠加品牌名：新品牌取新值
+        LAMAIBE = 3,
+        XWTECH = 4,
     }
 }

@@ -5,40 +5,40 @@ namespace PELLABEX.Entity
 {
     public enum WeightStatusEnum
     {
+        Free = 稳定,
+        NormalStable = 稳定,
+        Stable = 稳定,
+        Stabled = 稳定,
+        WELLWEIGHED = 稳定,
         /// <summary>
         /// 0 means stable, so an unset status reads as stable; 未启用 has no Description.
         /// </summary>
         [Description("稳定")]
         稳定=0,
+        BarcodeRecognition = 待称重,
+        Debugging = 待称重,
         [Description("待称重")]
         待称重=1,
+        Calibrationing = 称重中,
         [Description("称重中")]
         称重中=2,
         [Description("异常")]
         异常=3,
         [Description("负载")]
         负载=4,
+        OVERLOAD = 超载,
         [Description("超载")]
         超载=5,
         未启用 =6,
-        // 调用方使用的称重状态名：同一状态取原值
+        // 调用方使用的称重状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
         BELOWZERO = 异常,
-        BarcodeRecognition = 待称重,
-        Debugging = 待称重,
         Init = 待称重,
         WaitCalibration = 待称重,
         None = 未启用,
-        Calibrationing = 称重中,
         CommistionIng = 称重中,
         UNSTABLE = 称重中,
         Unstable = 称重中,
-        Free = 稳定,
-        NormalStable = 稳定,
-        Stable = 稳定,
-        Stabled = 稳定,
-        WELLWEIGHED = 稳定,
         OVERZERO = 负载,
-        OVERLOAD = 超载,
         OVERWEIGHT = 超载,
     }
 }

@@ -12,5 +12,7 @@ namespace PELLABEX.Entity
         /// </summary>
         [Description("批发出库单")]
         批发出库单=0,
+        // 调用方使用的批发单据名
+        Wholesale = 批发出库单,
     }
 }

@@ -1,4 +1,5 @@
 using JHFPay;
+using OrderStaus = PELLABEX.Payment.JHF.JHFPayUtils.JHFPayTypeStatusEnum;
 
 namespace PELLABEX.Payment.JHF
 {

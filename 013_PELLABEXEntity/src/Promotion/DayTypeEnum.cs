@@ -16,5 +16,9 @@ namespace PELLABEX.Entity.Promotion
         每周 =1,
         [Description("每月")]
         每月 =2,
+        // 调用方使用的日期类型名：同一类型取原值
+        EveryDay = 不限,
+        EveryWeek = 每周,
+        EveryMonth = 每月,
     }
 }

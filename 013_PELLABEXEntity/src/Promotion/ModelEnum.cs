@@ -16,5 +16,9 @@ namespace PELLABEX.Entity.Promotion
         特价 = 1,
         [Description("买满送")]
         买满送 = 2,
+        // 调用方使用的促销方式名：同一方式取原值
+        Gift = 买满送,
+        Dynamic = 折扣,
+        SpecialPrice = 特价,
     }
 }

@@ -12,11 +12,16 @@ namespace PELLABEX.Entity.Waimai
         /// </summary>
         [Description("NONE")]
         None = 0,
+        Applied = Apply,
+        申请中 = Apply,
         [Description("申请")]
         Apply = 1,
+        已同意 = Agree,
         [Description("同意")]
         Agree = 2,
         [Description("拒绝")]
         Reject = 3,
+        // 调用方使用的退单状态名：同一状态取原值；Noapplies 为另一种待处理的申请（部分别名写在原名之前，使 ToString 仍返回原名）
+        Noapplies = 4,
     }
 }

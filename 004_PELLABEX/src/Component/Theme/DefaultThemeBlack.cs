@@ -1,4 +1,4 @@
-using PELLABEX.Common.Theme;
+using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Properties;
 
 namespace PELLABEX.Component.Theme

@@ -1,0 +1,196 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using NLog;
+using NPoco;
+using PELLABEX.Entity;
+
+namespace PELLABEX.Common
+{
+    /// <summary>
+    /// 内存缓存：各类基础资料从本地库读入后按数据类型保存；同一类型在不同的 DataCacheEnum 名下共用一份
+    /// </summary>
+    public class DataCacheManager
+    {
+        private static readonly Logger logger = LogManager.GetCurrentClassLogger();
+
+        private static readonly ConcurrentDictionary<Type, IList> _caches = new ConcurrentDictionary<Type, IList>();
+        private static readonly object _productLock = new object();
+
+        /// <summary>
+        /// 商品缓存已经加载完成
+        /// </summary>
+        public static bool ProductCacheIsOk { get; private set; }
+
+        /// <summary>
+        /// 需要刷新库存数量
+        /// </summary>
+        public static bool IsRefreshStockQuantity { get; set; }
+
+        /// <summary>
+        /// 当前订单中的商品条码，刷新库存时只刷新这些商品
+        /// </summary>
+        public static List<string> OrderBarcodes { get; set; } = new List<string>();
+
+        /// <summary>
+        /// 可售商品(门店状态为正常 0 或停购 2)，含规格与门店价格
+        /// </summary>
+        private const string PRODUCT_EXT_SQL = @"select p.`createUser`, p.`createDate`, p.`modifyUser`, p.`modifyDate`, p.`id`, p.`tenantId`, p.`categoryId`, p.`categoryPath`,
+                p.`type`, p.`no`, p.`barCode`, p.`subNo`, p.`otherNo`, p.`name`, p.`english`, p.`rem`,
+                p.`shortName`, p.`unitId`, p.`brandId`, p.`storageType`, p.`storageAddress`, p.`purchaseControl`, p.`purchaserCycle`, p.`validDays`,
+                p.`productArea`, p.`status`, p.`spNum`, p.`batchStockFlag`, p.`weightFlag`, p.`weightWay`, p.`steelyardCode`, p.`labelPrintFlag`,
+                p.`returnType`, p.`returnRate`, p.`pointValue`, p.`introduction`, p.`purchaseTax`, p.`saleTax`, p.`lyRate`, p.`allCode`,
+                p.`deleteFlag`, p.`allowEditSup`, p.`quickInventoryFlag`, p.`posSellFlag`, p.`ext1`, p.`ext2`, p.`ext3`, p.`ext4`,
+                p.`aiFlag`, p.`colorIds`, p.`sizeIds`, p.`extendInfo`, p.`colorSizeFlag`, p.`specNoRule`, p.`extProperty1`, p.`extProperty2`,
+                p.`extProperty3`, p.`extProperty4`, sp.`supplierId`, sp.`managerType`, sp.`promotionFlag`, sp.`stockFlag`, sp.`foreDiscount`, sp.`foreGift`,
+                sp.`branchPrice`, sp.`foreBargain`, sp.`pointFlag`, sp.`purPrice`, sp.`salePrice`, sp.`minPrice`, sp.`vipPrice`, sp.`vipPrice2`,
+                sp.`vipPrice3`, sp.`vipPrice4`, sp.`vipPrice5`, sp.`postPrice`, sp.`batchPrice`, sp.`batchPrice2`, sp.`batchPrice3`, sp.`batchPrice4`,
+                sp.`batchPrice5`, sp.`batchPrice6`, sp.`otherPrice`, sp.`mallFlag`,
+                ps.specification as specName, ps.id as specId, ps.isDefault,
+                pc.name as categoryName, pc.code as categoryNo, pu.name as unitName, pb.name as brandName, su.name as supplierName
+            from pos_product p
+            inner join pos_product_spec ps on p.id = ps.productId
+            inner join pos_store_product sp on ps.id = sp.specId
+            left join pos_product_unit pu on p.unitId = pu.id
+            left join pos_product_category pc on p.categoryId = pc.id
+            left join pos_product_brand pb on p.brandId = pb.id
+            left join pos_supplier su on sp.supplierId = su.id
+            where p.deleteFlag = 0 and ps.deleteFlag = 0 and sp.status in (0, 2)
+            order by p.categoryId, p.barCode";
+
+        /// <summary>
+        /// 取缓存；reload 为真或尚未缓存时从本地库读取
+        /// </summary>
+        public static List<T> GetCacheList<T>(DataCacheEnum key, bool reload = false)
+        {
+            IList cached;
+            if (!reload && _caches.TryGetValue(typeof(T), out cached))
+            {
+                return (List<T>)cached;
+            }
+            var list = Load<T>();
+            _caches[typeof(T)] = list;
+            if (typeof(T) == typeof(ProductExt))
+            {
+                ProductCacheIsOk = true;
+            }
+            return list;
+        }
+
+        private static List<T> Load<T>()
+        {
+            try
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    if (typeof(T) == typeof(ProductExt))
+                    {
+                        return db.Fetch<T>(PRODUCT_EXT_SQL);
+                    }
+                    var table = typeof(T).GetCustomAttributes(typeof(TableNameAttribute), true).FirstOrDefault() as TableNameAttribute;
+                    if (table == null)
+                    {
+                        logger.Warn("{0}没有对应的数据表，缓存为空", typeof(T).Name);
+                        return new List<T>();
+                    }
+                    return db.Fetch<T>("select * from " + table.Value);
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "加载{0}缓存异常", typeof(T).Name);
+                return new List<T>();
+            }
+        }
+
+        /// <summary>
+        /// 清空全部缓存
+        /// </summary>
+        public static void ClearData()
+        {
+            _caches.Clear();
+            ProductCacheIsOk = false;
+        }
+
+        /// <summary>
+        /// 在后台线程中重新加载商品缓存；resetFlag 为真时加载期间 ProductCacheIsOk 为假，
+        /// 为假时加载期间仍使用旧的缓存
+        /// </summary>
+        public static void CacheProductExtSilent(bool resetFlag = true)
+        {
+            lock (_productLock)
+            {
+                if (resetFlag)
+                {
+                    ProductCacheIsOk = false;
+                }
+                GetCacheList<ProductExt>(DataCacheEnum.LIST_PRODUCTEXT, true);
+                UpdateCacheProductSpecialPrice();
+            }
+        }
+
+        /// <summary>
+        /// 可售商品(商品缓存只含可售商品)
+        /// </summary>
+        public static List<ProductExt> GetCanSaleProduct()
+        {
+            return GetCacheList<ProductExt>(DataCacheEnum.LIST_PRODUCTEXT);
+        }
+
+        /// <summary>
+        /// 按促销商品的特价更新缓存商品的特价
+        /// </summary>
+        public static void UpdateCacheProductSpecialPrice()
+        {
+            var products = GetCacheList<ProductExt>(DataCacheEnum.LIST_PRODUCTEXT);
+            List<PromotionProduct> promotions;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                promotions = db.Fetch<PromotionProduct>("select * from pos_promotion_product where specialPrice > 0");
+            }
+            var bySpec = promotions.Where(x => x.SpecId != null).GroupBy(x => x.SpecId).ToDictionary(g => g.Key, g => g.Min(x => x.SpecialPrice));
+            foreach (var product in products)
+            {
+                decimal price;
+                if (product.SpecId != null && bySpec.TryGetValue(product.SpecId, out price))
+                {
+                    product.SpecialPrice = price;
+                    product.PromotionNow = true;
+                }
+                else
+                {
+                    product.SpecialPrice = 0;
+                    product.PromotionNow = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 促销券
+        /// </summary>
+        public static List<PromotionTicket> CachePromotionTicket()
+        {
+            return GetCacheList<PromotionTicket>(DataCacheEnum.LIST_PROMOTION_TICKET);
+        }
+
+        /// <summary>
+        /// 线上销售参数(pos_line_sales_setting)，没有时为 null
+        /// </summary>
+        public static string GetLineSalesSetting(string key)
+        {
+            var item = GetCacheList<LineSalesSetting>(DataCacheEnum.LIST_LINE_SALES_SETTING).FirstOrDefault(x => x.SetKey == key);
+            return item == null ? null : item.SetValue;
+        }
+
+        /// <summary>
+        /// 线上系统参数(pos_line_system_set)，没有时为 null
+        /// </summary>
+        public static string GetLineSystemSet(string group, string key)
+        {
+            var item = GetCacheList<LineSystemSet>(DataCacheEnum.LIST_LINE_SYSTEM_SET).FirstOrDefault(x => x.GroupName == group && x.SetKey == key);
+            return item == null ? null : item.SetValue;
+        }
+    }
+}

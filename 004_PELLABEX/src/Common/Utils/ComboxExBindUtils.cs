@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DevComponents.AdvTree;
+using DevComponents.DotNetBar.Controls;
+using PELLABEX.Entity;
+
+namespace PELLABEX.Common.Utils
+{
+    /// <summary>
+    /// 下拉框的绑定参数
+    /// </summary>
+    public class ComboxListParamer<T>
+    {
+        /// <summary>
+        /// 数据来自哪一项缓存
+        /// </summary>
+        public DataCacheEnum CacheEnum { get; set; }
+
+        /// <summary>
+        /// 下拉框
+        /// </summary>
+        public ComboBoxEx CmbEx { get; set; }
+
+        /// <summary>
+        /// 放在第一项的对象(如“全部门店”)，为空时不加
+        /// </summary>
+        public T Entity { get; set; }
+
+        public EventHandler SelectIndexChanged { get; set; }
+
+        public string DisplayMember { get; set; } = "Name";
+
+        public string ValueMember { get; set; } = "Id";
+    }
+
+    /// <summary>
+    /// 把缓存中的资料绑定到下拉框与类别树
+    /// </summary>
+    public class ComboxExBindUtils
+    {
+        /// <summary>
+        /// 绑定下拉框；reload 为真时重新从本地库读取
+        /// </summary>
+        public static void BindListSource<T>(ComboxListParamer<T> param, bool reload = false)
+        {
+            BindList(param, DataCacheManager.GetCacheList<T>(param.CacheEnum, reload));
+        }
+
+        /// <summary>
+        /// 采购入库单的供应商
+        /// </summary>
+        public static void BindListSourceByPurchaseReceiptSupplier(ComboxListParamer<Supplier> param, bool reload = false)
+        {
+            BindList(param, DataCacheManager.GetCacheList<Supplier>(param.CacheEnum, reload));
+        }
+
+        private static void BindList<T>(ComboxListParamer<T> param, List<T> source)
+        {
+            var combo = param.CmbEx;
+            if (combo == null)
+            {
+                return;
+            }
+            var list = new List<T>();
+            if (param.Entity != null)
+            {
+                list.Add(param.Entity);
+            }
+            list.AddRange(source);
+
+            if (param.SelectIndexChanged != null)
+            {
+                combo.SelectedIndexChanged -= param.SelectIndexChanged;
+            }
+            combo.DataSource = null;
+            combo.DisplayMember = string.IsNullOrEmpty(param.DisplayMember) ? "Name" : param.DisplayMember;
+            combo.ValueMember = string.IsNullOrEmpty(param.ValueMember) ? "Id" : param.ValueMember;
+            combo.DataSource = list;
+            if (list.Count > 0)
+            {
+                combo.SelectedIndex = 0;
+            }
+            if (param.SelectIndexChanged != null)
+            {
+                combo.SelectedIndexChanged += param.SelectIndexChanged;
+            }
+        }
+
+        /// <summary>
+        /// 商品类别树：第一项“全部类别”(Tag 为空)，各节点的 Tag 为 ProductCategory
+        /// </summary>
+        public static void BindCategoryDataSource(ComboTree tree)
+        {
+            while (tree.Nodes.Count > 0)
+            {
+                tree.Nodes.RemoveAt(0);
+            }
+            var root = BuildCategoryNodes();
+            tree.Nodes.Add(root);
+            tree.SelectedNode = root;
+        }
+
+        public static void BindCategoryDataSource(AdvTree tree)
+        {
+            while (tree.Nodes.Count > 0)
+            {
+                tree.Nodes.RemoveAt(0);
+            }
+            var root = BuildCategoryNodes();
+            tree.Nodes.Add(root);
+            tree.SelectedNode = root;
+        }
+
+        private static Node BuildCategoryNodes()
+        {
+            var categories = DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.LIST_PRODUCT_CATEGORY)
+                .Where(x => x.DeleteFlag == 0).OrderBy(x => x.OrderNo).ThenBy(x => x.Code).ToList();
+            var ids = new HashSet<string>(categories.Select(x => x.Id));
+            var root = new Node("全部类别");
+            root.Expanded = true;
+            AddChildren(root, categories, x => string.IsNullOrEmpty(x.ParentId) || x.ParentId == "0" || !ids.Contains(x.ParentId));
+            return root;
+        }
+
+        private static void AddChildren(Node parent, List<ProductCategory> categories, Func<ProductCategory, bool> isChild)
+        {
+            foreach (var category in categories.Where(isChild).ToList())
+            {
+                var node = new Node(category.Name) { Tag = category };
+                parent.Nodes.Add(node);
+                var id = category.Id;
+                AddChildren(node, categories, x => x.ParentId == id && x.Id != id);
+            }
+        }
+    }
+}

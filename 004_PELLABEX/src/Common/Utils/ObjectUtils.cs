@@ -1,0 +1,63 @@
+using System;
+using System.Reflection;
+
+namespace PELLABEX.Common.Utils
+{
+    /// <summary>
+    /// 对象复制
+    /// </summary>
+    public class ObjectUtils
+    {
+        /// <summary>
+        /// 深复制(经 JSON 往返)
+        /// </summary>
+        public static T Copy<T>(T source)
+        {
+            if (source == null)
+            {
+                return default(T);
+            }
+            var json = Newtonsoft.Json.JsonConvert.SerializeObject(source, new Newtonsoft.Json.JsonSerializerSettings
+            {
+                ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore,
+                ContractResolver = new Newtonsoft.Json.Serialization.DefaultContractResolver()
+            });
+            return (T)Newtonsoft.Json.JsonConvert.DeserializeObject(json, source.GetType(), new Newtonsoft.Json.JsonSerializerSettings
+            {
+                ContractResolver = new Newtonsoft.Json.Serialization.DefaultContractResolver()
+            });
+        }
+
+        /// <summary>
+        /// 深复制
+        /// </summary>
+        public static T DeepCloneByEmit<T>(T source)
+        {
+            return Copy(source);
+        }
+
+        /// <summary>
+        /// 把 source 的可读公开属性值复制到 target 的同名可写属性
+        /// </summary>
+        public static void CopyTo(object source, object target)
+        {
+            if (source == null || target == null)
+            {
+                return;
+            }
+            var targetType = target.GetType();
+            foreach (var p in source.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!p.CanRead || p.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                var t = targetType.GetProperty(p.Name, BindingFlags.Public | BindingFlags.Instance);
+                if (t != null && t.CanWrite && t.PropertyType.IsAssignableFrom(p.PropertyType))
+                {
+                    t.SetValue(target, p.GetValue(source, null), null);
+                }
+            }
+        }
+    }
+}

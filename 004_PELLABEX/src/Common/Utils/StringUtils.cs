@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+
+namespace PELLABEX.Common.Utils
+{
+    /// <summary>
+    /// 文本的取值与长度计算；打印长度中汉字等宽字符计 2，其余计 1
+    /// </summary>
+    public class StringUtils
+    {
+        public static string GetString(object value)
+        {
+            return value == null || value == DBNull.Value ? string.Empty : value.ToString();
+        }
+
+        public static int GetInt(object value)
+        {
+            return TryConvertUtil.ToInt(value, 0);
+        }
+
+        public static decimal GetDecimal(object value)
+        {
+            return TryConvertUtil.ToDecimal(value, 0m);
+        }
+
+        public static double GetDouble(object value, double defaultValue = 0D)
+        {
+            double result;
+            var s = GetString(value).Trim();
+            return double.TryParse(s, out result) ? result : defaultValue;
+        }
+
+        /// <summary>
+        /// 从字典取值并转换为 T；没有该键或不能转换时返回 defaultValue
+        /// </summary>
+        public static T GetDictionaryValue<T>(IDictionary<string, object> dict, string key, object defaultValue)
+        {
+            object value;
+            if (dict == null || key == null || !dict.TryGetValue(key, out value) || value == null)
+            {
+                return defaultValue == null ? default(T) : (T)Convert.ChangeType(defaultValue, typeof(T));
+            }
+            try
+            {
+                if (value is T t)
+                {
+                    return t;
+                }
+                var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+                return (T)Convert.ChangeType(value.ToString(), type);
+            }
+            catch
+            {
+                return defaultValue == null ? default(T) : (T)Convert.ChangeType(defaultValue, typeof(T));
+            }
+        }
+
+        /// <summary>
+        /// 打印长度：宽字符计 2
+        /// </summary>
+        public static int GetStringLen(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return 0;
+            }
+            int length = 0;
+            foreach (var c in text)
+            {
+                length += c > 0xFF ? 2 : 1;
+            }
+            return length;
+        }
+
+        public static int GetPrintStringLength(string text)
+        {
+            return GetStringLen(text);
+        }
+
+        /// <summary>
+        /// 按打印长度把文本切成多行，每行不超过 length
+        /// </summary>
+        public static List<string> GetStringSplit(string text, int length)
+        {
+            var result = new List<string>();
+            if (string.IsNullOrEmpty(text))
+            {
+                return result;
+            }
+            if (length <= 0)
+            {
+                result.Add(text);
+                return result;
+            }
+            var line = new System.Text.StringBuilder();
+            int lineLength = 0;
+            foreach (var c in text)
+            {
+                int w = c > 0xFF ? 2 : 1;
+                if (lineLength + w > length && line.Length > 0)
+                {
+                    result.Add(line.ToString());
+                    line.Clear();
+                    lineLength = 0;
+                }
+                line.Append(c);
+                lineLength += w;
+            }
+            if (line.Length > 0)
+            {
+                result.Add(line.ToString());
+            }
+            return result;
+        }
+
+        public static bool IsMobilePhone(string text)
+        {
+            return !string.IsNullOrEmpty(text) && Regex.IsMatch(text, @"^1\d{10}$");
+        }
+
+        public static bool IsNumber(string text)
+        {
+            return !string.IsNullOrEmpty(text) && Regex.IsMatch(text, @"^\d+$");
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace PELLABEX.Printer
+{
+    /// <summary>
+    /// Which printer SDK drives a USB printer.
+    /// </summary>
+    public enum DynamicLibrary
+    {
+        通用打印模式 = 0,
+        北洋打印机专用 = 1,
+        烨科 = 2,
+    }
+}
