@@ -317,7 +317,13 @@ namespace PELLABEX.Entity
         /// </summary>
         LIST_CUSTOMER,
         // 调用方使用的缓存名：同一缓存（按所存实体类型）取同一键（部分别名写在原名之前，使 ToString 仍返回原名）
+        /// <summary>
+        /// 促销活动（PromotionEntity）
+        /// </summary>
         LIST_PROMOTION_ENTITY,
+        /// <summary>
+        /// 会员卡介质类型
+        /// </summary>
         LIST_MEDIUM_TYPE,
         Param_HotSellingProduct = LIST_HOTSELLING,
         SystemSet = LIST_LINE_SYSTEM_SET,

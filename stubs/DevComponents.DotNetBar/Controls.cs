@@ -36,9 +36,7 @@ namespace DevComponents.DotNetBar
         public int ImageTextSpacing { get; set; }
         public Color SingleLineColor { get; set; } = Color.Empty;
         public eBorderSide BorderSide { get; set; } = eBorderSide.Bottom;
-        public eBorderType BorderType { get; set; } = eBorderType.None;
         public bool EnableMarkup { get; set; } = true;
-        public bool ShowFocusRectangle { get; set; }
         public bool FontBold
         {
             get { return _fontBold; }
@@ -52,8 +50,6 @@ namespace DevComponents.DotNetBar
             Graphics g = e.Graphics;
             Rectangle r = ClientRectangle;
             BackgroundStyle.PaintBack(g, r);
-            if (BorderType != eBorderType.None)
-                StylePainter.Sides(g, r, SingleLineColor.IsEmpty ? SystemColors.ControlDark : SingleLineColor, 1, BorderSide);
             Rectangle c = BackgroundStyle.Content(new Rectangle(r.X + PaddingLeft, r.Y + PaddingTop, r.Width - PaddingLeft - PaddingRight, r.Height - PaddingTop - PaddingBottom));
             Color fore = Enabled ? (!BackgroundStyle.TextColor.IsEmpty ? BackgroundStyle.TextColor : ForeColor) : SystemColors.GrayText;
             string text = EnableMarkup ? BaseItem.PlainText(Text) : Text;
@@ -219,8 +215,6 @@ namespace DevComponents.DotNetBar
         public Rectangle ExpandedBounds { get; set; }
         public int TitleHeight { get { return _titleHeight; } set { _titleHeight = value; PerformLayout(); Invalidate(); } }
 
-        public event EventHandler ExpandedChanged;
-
         public bool Expanded
         {
             get { return _expanded; }
@@ -231,7 +225,6 @@ namespace DevComponents.DotNetBar
                 _expanded = value;
                 if (HideControlsWhenCollapsed) foreach (Control c in Controls) c.Visible = value;
                 Height = value ? (ExpandedBounds.Height > _titleHeight ? ExpandedBounds.Height : Height) : _titleHeight;
-                ExpandedChanged?.Invoke(this, EventArgs.Empty);
                 Invalidate();
             }
         }

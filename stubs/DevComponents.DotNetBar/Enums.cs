@@ -3,7 +3,7 @@ using System;
 
 namespace DevComponents.DotNetBar
 {
-    public enum eBackgroundImagePosition { Stretch, Center, Tile, TopLeft, TopRight, BottomLeft, BottomRight }
+    public enum eBackgroundImagePosition { Stretch, Center, TopRight, BottomLeft }
 
     [Flags]
     public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8, All = Left | Right | Top | Bottom }
@@ -33,46 +33,49 @@ namespace DevComponents.DotNetBar
 
     public enum eHorizontalItemsAlignment { Left, Center, Right }
 
-    public enum eHotTrackingStyle { Default, None, Image }
+    public enum eHotTrackingStyle { Image }
 
     public enum eImagePosition { Left, Right, Top, Bottom }
 
-    public enum eItemAlignment { Near, Center, Far }
+    public enum eItemAlignment { Center, Far }
 
-    public enum eMenuVisibility { VisibleAlways, VisibleIfRecentlyUsed }
+    public enum eMenuVisibility { VisibleAlways }
 
-    public enum eNotificationMarkPosition { TopRight, TopLeft, BottomRight, BottomLeft }
+    public enum eNotificationMarkPosition { TopRight, TopLeft, BottomRight }
 
     public enum eOrientation { Horizontal, Vertical }
 
-    public enum eSelectionMode { None, One, MultiSimple, MultiExtended, CheckBox }
+    // One (a single selection) is the list's default.
+    public enum eSelectionMode { One, MultiExtended, CheckBox }
 
-    public enum eShortcut { None, F2, AltDown, CtrlShiftIns }
+    public enum eShortcut { F2, AltDown, CtrlShiftIns }
 
     public enum eStyleBackgroundImage { Stretch, Center, Centered, Tile, TopCenter, BottomLeft }
 
     public enum eStyleBorderType { None, Solid, Dash, Dot, Double, Etched }
 
-    public enum eStyleTextAlignment { Near, Center, Far }
+    public enum eStyleTextAlignment { Near, Center }
 
     public enum eSymbolSet { Awesome, Material }
 
-    public enum eTabStripAlignment { Top, Bottom, Left, Right }
+    // Top (tabs above the panels) is the control's default.
+    public enum eTabStripAlignment { Top, Left }
 
-    public enum eToastGlowColor { None, Blue, Green, Red, Orange }
+    public enum eToastGlowColor { Blue, Green, Red }
 
-    public enum eToastPosition { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
+    public enum eToastPosition { TopLeft, TopCenter, MiddleCenter, BottomCenter }
 
-    public enum eWatermarkBehavior { HideOnFocus, HideNonEmpty, HideNonFocus, HideNonFocused, AlwaysVisible }
+    // HideNonFocus and HideNonFocused hide the watermark while the box has the focus; HideNonEmpty once it holds text.
+    public enum eWatermarkBehavior { HideNonFocused, HideNonFocus, HideNonEmpty, AlwaysVisible }
 
     public enum eProgressBarItemColor { Normal, Error, Paused }
 
-    public enum eSuperTabStyle { Office2007, OneNote2007 }
+    public enum eSuperTabStyle { OneNote2007 }
 
-    public enum eFlyoutDisplayMode { Manual, MouseClick, MouseHover }
+    public enum eFlyoutDisplayMode { Manual }
 
     [Flags]
-    public enum eFlyoutCloseMode { Manual = 0, ClickOutside = 1, ParentFormDeactivate = 2, ParentResize = 4 }
+    public enum eFlyoutCloseMode { ClickOutside = 1, ParentFormDeactivate = 2, ParentResize = 4 }
 
-    public enum ePointerSide { Top, Bottom, Left, Right }
+    public enum ePointerSide { Top, Right }
 }

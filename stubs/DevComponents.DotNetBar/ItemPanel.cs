@@ -12,6 +12,7 @@ namespace DevComponents.DotNetBar
     public class ItemPanel : Panel
     {
         private BaseItem _hover, _down;
+        private Cursor _ownCursor;
         private BaseRenderer _renderer;
 
         public ItemPanel()
@@ -69,24 +70,42 @@ namespace DevComponents.DotNetBar
 
         public virtual BaseRenderer CreateRenderer() { return new ItemPanelRenderer(); }
 
-        public void RecalcLayout()
+        private bool _dirty = true;
+        private static readonly Bitmap _measureBitmap = new Bitmap(1, 1);
+
+        /// <summary>Marks the layout stale; it is redone before the next paint or hit test.</summary>
+        internal void NeedLayout()
+        {
+            _dirty = true;
+            Invalidate();
+        }
+
+        private void EnsureLayout()
+        {
+            if (_dirty) RecalcLayout();
+        }
+
+        /// <summary>Lays the items out now.</summary>
+        internal void RecalcLayout()
         {
             if (IsDisposed) return;
-            using (Graphics g = CreateGraphics())
+            _dirty = false;
+            lock (_measureBitmap)
+            using (Graphics g = Graphics.FromImage(_measureBitmap))
             {
                 Rectangle area = BackgroundStyle.Content(new Rectangle(Padding.Left, Padding.Top, Math.Max(0, ClientSize.Width - Padding.Horizontal), Math.Max(0, ClientSize.Height - Padding.Vertical)));
                 if (AutoScroll) area.Offset(AutoScrollPosition);
                 bool stretch = ResizeItemsToFit && LayoutOrientation == eOrientation.Vertical;
                 Size used = ItemLayout.Arrange(g, Font, Items, area, LayoutOrientation, MultiLine, ItemSpacing, HorizontalItemAlignment, stretch, true);
-                if (AutoScroll) AutoScrollMinSize = new Size(LayoutOrientation == eOrientation.Horizontal && MultiLine ? 0 : used.Width, used.Height);
+                if (AutoScroll) AutoScrollMinSize = new Size(LayoutOrientation == eOrientation.Horizontal && MultiLine ? 0 : used.Width, used.Height + BackgroundStyle.PaddingBottom);
             }
             Invalidate();
         }
 
         public new void Refresh() { RecalcLayout(); base.Refresh(); }
 
-        protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); RecalcLayout(); }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); RecalcLayout(); }
+        protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); NeedLayout(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); NeedLayout(); }
         protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); RecalcLayout(); }
         protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); if (AutoScroll) RecalcLayout(); }
 
@@ -98,6 +117,7 @@ namespace DevComponents.DotNetBar
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            EnsureLayout();
             var p = new ItemPaintArgs(this, e.Graphics, null);
             foreach (BaseItem item in Items)
                 if (item.Visible && item.Bounds.IntersectsWith(e.ClipRectangle)) ItemLayout.PaintItem(p, item);
@@ -105,8 +125,9 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>The item under a point, deepest first.</summary>
-        public BaseItem HitTest(Point pt)
+        internal BaseItem HitTest(Point pt)
         {
+            EnsureLayout();
             for (int i = Items.Count - 1; i >= 0; i--)
             {
                 BaseItem hit = Items[i].HitTest(pt);
@@ -122,7 +143,9 @@ namespace DevComponents.DotNetBar
             if (hit == _hover) return;
             _hover?.DoMouseLeave();
             _hover = hit;
-            if (hit != null) { hit.DoMouseEnter(); if (hit.Cursor != null) Cursor = hit.Cursor; }
+            hit?.DoMouseEnter();
+            if (_ownCursor == null) _ownCursor = Cursor;
+            Cursor = hit?.Cursor ?? _ownCursor;
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -204,7 +227,7 @@ namespace DevComponents.DotNetBar
             {
                 if (CheckBoxesVisible || SelectionMode == eSelectionMode.CheckBox)
                     item.CheckState = item.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
-                bool multi = SelectionMode == eSelectionMode.MultiExtended || SelectionMode == eSelectionMode.MultiSimple;
+                bool multi = SelectionMode == eSelectionMode.MultiExtended;
                 if (!multi || (ModifierKeys & Keys.Control) == 0)
                     foreach (BaseItem i in Items) if (i is ListBoxItem l && l != item) l.IsSelected = false;
                 item.IsSelected = multi ? !item.IsSelected || (ModifierKeys & Keys.Control) == 0 : true;

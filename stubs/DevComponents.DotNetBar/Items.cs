@@ -28,7 +28,6 @@ namespace DevComponents.DotNetBar
         public string Name { get; set; } = "";
         public virtual string Text { get { return _text; } set { _text = value ?? ""; Refresh(); } }
         public object Tag { get; set; }
-        public string Tooltip { get; set; }
         public string Description { get; set; }
         public bool GlobalItem { get; set; }
         public bool Enabled { get; set; } = true;
@@ -42,7 +41,6 @@ namespace DevComponents.DotNetBar
         public bool ContainerNewLineAfter { get; set; }
         public eItemAlignment ItemAlignment { get; set; }
         public bool IsDisposed { get; private set; }
-        public bool AutoCollapseOnClick { get; set; } = true;
 
         public SubItemsCollection SubItems { get; }
         public BaseItem Parent { get; internal set; }
@@ -50,8 +48,6 @@ namespace DevComponents.DotNetBar
         /// <summary>Where the item was last laid out, in its host's coordinates.</summary>
         public Rectangle Bounds { get; set; }
         public Rectangle DisplayRectangle => Bounds;
-        public int LeftInternal => Bounds.Left;
-        public int TopInternal => Bounds.Top;
 
         private Control _container;
         /// <summary>The control that hosts this item (directly or through its parents).</summary>
@@ -69,8 +65,6 @@ namespace DevComponents.DotNetBar
         public event EventHandler Click;
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
-        public event EventHandler MouseEnter;
-        public event EventHandler MouseLeave;
 
         protected override void Dispose(bool disposing)
         {
@@ -83,17 +77,15 @@ namespace DevComponents.DotNetBar
         public void Invalidate() { Refresh(); }
 
         /// <summary>Asks the host to lay its items out again.</summary>
-        public void NeedRecalc()
+        internal void NeedRecalc()
         {
             Control c = ContainerControl;
-            if (c is ItemPanel p) p.RecalcLayout();
+            if (c is ItemPanel p) p.NeedLayout();
             else c?.Invalidate();
         }
 
-        public void RecalcSize() { NeedRecalc(); }
-
         /// <summary>Raises Click as a mouse click on the item does.</summary>
-        public virtual void RaiseClick()
+        internal void RaiseClick()
         {
             if (!Enabled) return;
             OnClick();
@@ -104,8 +96,8 @@ namespace DevComponents.DotNetBar
             Click?.Invoke(this, EventArgs.Empty);
         }
 
-        internal void DoMouseEnter() { IsMouseOver = true; OnMouseEnter(); MouseEnter?.Invoke(this, EventArgs.Empty); Refresh(); }
-        internal void DoMouseLeave() { IsMouseOver = false; IsMouseDown = false; OnMouseLeave(); MouseLeave?.Invoke(this, EventArgs.Empty); Refresh(); }
+        internal void DoMouseEnter() { IsMouseOver = true; OnMouseEnter(); Refresh(); }
+        internal void DoMouseLeave() { IsMouseOver = false; IsMouseDown = false; OnMouseLeave(); Refresh(); }
         internal void DoMouseDown(MouseEventArgs e) { IsMouseDown = true; MouseDown?.Invoke(this, e); Refresh(); }
         internal void DoMouseUp(MouseEventArgs e) { IsMouseDown = false; MouseUp?.Invoke(this, e); Refresh(); }
 
@@ -191,7 +183,7 @@ namespace DevComponents.DotNetBar
 
         private void Changed()
         {
-            if (_ownerControl is ItemPanel p) p.RecalcLayout();
+            if (_ownerControl is ItemPanel p) p.NeedLayout();
             else if (_ownerControl is SuperTabControl st) st.TabsChanged();
             else if (_ownerControl != null) _ownerControl.Invalidate();
             else _ownerItem?.NeedRecalc();
@@ -249,17 +241,13 @@ namespace DevComponents.DotNetBar
         public Color SymbolColor { get; set; } = Color.Empty;
         public float SymbolSize { get; set; }
         public eSymbolSet SymbolSet { get; set; }
-        public eButtonStyle ButtonStyle { get; set; } = eButtonStyle.Default;
         public eShortcut Shortcut { get; set; }
         public string OptionGroup { get; set; }
         public bool AutoCheckOnClick { get; set; }
         public bool ButtonGroup { get; set; }
         public eButtonColor ColorTable { get; set; }
         public Color ForeColor { get; set; } = Color.Empty;
-        public Color HotForeColor { get; set; } = Color.Empty;
         public bool FontBold { get; set; }
-        public int ImagePaddingHorizontal { get; set; }
-        public int ImagePaddingVertical { get; set; }
 
         public bool Checked
         {
@@ -323,8 +311,6 @@ namespace DevComponents.DotNetBar
                 StylePainter.Text(g, PlainText(Text), f ?? p.Font, Enabled ? fore : SystemColors.GrayText, tr, StringAlignment.Center, StringAlignment.Center, true);
         }
     }
-
-    public enum eButtonStyle { Default, ImageAndText, TextOnlyAlways, ImageOnly }
 
     /// <summary>A text item with an optional background style and image.</summary>
     public class LabelItem : BaseItem

@@ -14,21 +14,19 @@ namespace DevComponents.DotNetBar.Keyboard
     /// <summary>A key: what it shows, what it sends and the layout it switches to.</summary>
     public class Key
     {
-        public Key(string caption, string info, string hint, int width, int height, KeyStyle style, int changeToLayout, int changeToLayoutEx)
+        public Key(string caption, string info, int width, int height, KeyStyle style, int changeToLayout)
         {
-            Caption = caption; Info = info; Hint = hint; Width = width; Height = height; Style = style;
-            ChangeToLayout = changeToLayout; ChangeToLayoutEx = changeToLayoutEx;
+            Caption = caption; Info = info; Width = width; Height = height; Style = style; ChangeToLayout = changeToLayout;
         }
 
         public string Caption { get; set; }
         /// <summary>What the key sends; the caption when null.</summary>
         public string Info { get; set; }
-        public string Hint { get; set; }
         public int Width { get; set; }
         public int Height { get; set; }
         public KeyStyle Style { get; set; }
+        /// <summary>The layout a press switches to, or -1.</summary>
         public int ChangeToLayout { get; set; }
-        public int ChangeToLayoutEx { get; set; }
         public Rectangle Bounds { get; internal set; }
         public string Value => Info ?? Caption;
     }
@@ -47,9 +45,10 @@ namespace DevComponents.DotNetBar.Keyboard
     {
         private readonly List<List<Key>> _lines = new List<List<Key>> { new List<Key>() };
 
+        /// <summary>Adds a key to the last line; hint and the last argument are kept by callers only.</summary>
         public Key AddKey(string caption, string info = null, string hint = null, int width = 10, int height = 10, KeyStyle style = KeyStyle.Normal, int changeToLayout = -1, int changeToLayoutEx = -1)
         {
-            var key = new Key(caption, info, hint, width, height, style, changeToLayout, changeToLayoutEx);
+            var key = new Key(caption, info, width, height, style, changeToLayout);
             _lines[_lines.Count - 1].Add(key);
             Keys.Add(key);
             return key;
@@ -102,7 +101,7 @@ namespace DevComponents.DotNetBar.Keyboard
             set { _current = value; Changed?.Invoke(this, EventArgs.Empty); }
         }
 
-        public KeyboardLayout CurrentLayout => _current >= 0 && _current < Layouts.Count ? Layouts[_current] : null;
+        internal KeyboardLayout CurrentLayout => _current >= 0 && _current < Layouts.Count ? Layouts[_current] : null;
     }
 
     public class KeyboardKeyCancelEventArgs : CancelEventArgs
@@ -253,7 +252,6 @@ namespace DevComponents.DotNetBar.Keyboard
         }
 
         public event KeyCancelEventHandler SendingKey;
-        public event EventHandler KeyboardClosed;
 
         public Keyboard Keyboard
         {
@@ -335,7 +333,7 @@ namespace DevComponents.DotNetBar.Keyboard
             {
                 _closeDown = false;
                 Invalidate();
-                if (CloseBounds.Contains(e.Location)) { Visible = false; KeyboardClosed?.Invoke(this, EventArgs.Empty); }
+                if (CloseBounds.Contains(e.Location)) Visible = false;
                 return;
             }
             Key k = _down;

@@ -10,9 +10,10 @@ namespace DevComponents.DotNetBar.Layout
 {
     public enum eLayoutSizeType { Absolute, Percent, Percentage = Percent }
 
-    public enum eTextAlignment { Default, Left, Center, Right, Far = Right }
+    // Default: left, vertically centred.
+    public enum eTextAlignment { Default, Center, Far }
 
-    public enum eTextLineAlignment { Default, Top, Center, Bottom }
+    public enum eTextLineAlignment { Default, Center }
 
     /// <summary>Style of a layout item's caption.</summary>
     public class SimpleStyle
@@ -112,8 +113,8 @@ namespace DevComponents.DotNetBar.Layout
                 Rectangle b = item.Bounds;
                 int tw = item.TextSize.Width > 0 ? item.TextSize.Width : TextRenderer.MeasureText(item.Text, item.Style.Font ?? Font).Width + 4;
                 var tr = new Rectangle(b.X + item.Padding.Left, b.Y, tw, b.Height);
-                StringAlignment a = item.TextAlignment == eTextAlignment.Center ? StringAlignment.Center : item.TextAlignment == eTextAlignment.Right ? StringAlignment.Far : StringAlignment.Near;
-                StringAlignment l = item.TextLineAlignment == eTextLineAlignment.Top ? StringAlignment.Near : item.TextLineAlignment == eTextLineAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center;
+                StringAlignment a = item.TextAlignment == eTextAlignment.Center ? StringAlignment.Center : item.TextAlignment == eTextAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
+                StringAlignment l = StringAlignment.Center;
                 StylePainter.Text(e.Graphics, item.Text, item.Style.Font ?? Font, item.Style.TextColor.IsEmpty ? ForeColor : item.Style.TextColor, tr, a, l, false);
             }
             base.OnPaint(e);

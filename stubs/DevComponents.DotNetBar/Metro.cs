@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Metro
 {
-    public enum eMetroTileColor { Default, Magenta, Blue, Green, Orange, Gray }
+    public enum eMetroTileColor { Default, Magenta }
 
     [Flags]
     public enum eMetroTileCheckBehavior
@@ -120,7 +120,7 @@ namespace DevComponents.DotNetBar.Metro
             }
             if (Checked)
                 using (var pen = new Pen(SystemColors.Highlight, 3)) g.DrawRectangle(pen, r.X + 1, r.Y + 1, r.Width - 3, r.Height - 3);
-            if (!string.IsNullOrEmpty(NotificationMarkText) || (NotificationMarkText != null && NotificationMarkSize > 0 && false))
+            if (!string.IsNullOrEmpty(NotificationMarkText))
                 PaintMark(g, r, p.Font);
         }
 
@@ -130,8 +130,8 @@ namespace DevComponents.DotNetBar.Metro
             {
                 Size ts = Size.Ceiling(g.MeasureString(NotificationMarkText, f));
                 int d = Math.Max(NotificationMarkSize, Math.Max(ts.Width, ts.Height));
-                int x = NotificationMarkPosition == eNotificationMarkPosition.TopLeft || NotificationMarkPosition == eNotificationMarkPosition.BottomLeft ? r.X + 2 : r.Right - d - 2;
-                int y = NotificationMarkPosition == eNotificationMarkPosition.BottomRight || NotificationMarkPosition == eNotificationMarkPosition.BottomLeft ? r.Bottom - d - 2 : r.Y + 2;
+                int x = NotificationMarkPosition == eNotificationMarkPosition.TopLeft ? r.X + 2 : r.Right - d - 2;
+                int y = NotificationMarkPosition == eNotificationMarkPosition.BottomRight ? r.Bottom - d - 2 : r.Y + 2;
                 var mr = new Rectangle(x, y, d, d);
                 using (var br = new SolidBrush(NotificationMarkColor)) g.FillEllipse(br, mr);
                 StylePainter.Text(g, NotificationMarkText, f, Color.White, mr, StringAlignment.Center, StringAlignment.Center, false);
@@ -156,14 +156,7 @@ namespace DevComponents.DotNetBar.Metro
 
         private static Color DefaultTileColor(eMetroTileColor c)
         {
-            switch (c)
-            {
-                case eMetroTileColor.Magenta: return Color.FromArgb(216, 0, 115);
-                case eMetroTileColor.Green: return Color.FromArgb(96, 169, 23);
-                case eMetroTileColor.Orange: return Color.FromArgb(250, 104, 0);
-                case eMetroTileColor.Gray: return Color.Gray;
-                default: return Color.FromArgb(27, 161, 226);
-            }
+            return c == eMetroTileColor.Magenta ? Color.FromArgb(216, 0, 115) : Color.FromArgb(27, 161, 226);
         }
     }
 

@@ -56,7 +56,8 @@ namespace DevComponents.DotNetBar
 
 namespace DevComponents.DotNetBar.Rendering
 {
-    public enum eRendererType { Default, ColorTable, Custom }
+    // Default: the renderer's own colours; ColorTable: the colours of m_ColorTable.
+    public enum eRendererType { Default, ColorTable }
 
     /// <summary>Colours of a tab or panel part in one state.</summary>
     public class TabStateColors

@@ -12,12 +12,12 @@ namespace DevComponents.DotNetBar
         private static readonly Dictionary<Control, List<Control>> _open = new Dictionary<Control, List<Control>>();
 
         public static eToastPosition DefaultToastPosition { get; set; } = eToastPosition.BottomCenter;
-        public static eToastGlowColor DefaultToastGlowColor { get; set; } = eToastGlowColor.Blue;
+        public static eToastGlowColor DefaultToastGlowColor { get; set; }
         public static int DefaultTimeoutInterval { get; set; } = 2000;
         public static Font ToastFont { get; set; }
         public static Color ToastBackColor { get; set; } = Color.FromArgb(64, 64, 64);
         public static Color ToastForeColor { get; set; } = Color.White;
-        public static int ToastMargin { get; set; } = 20;
+        private const int ToastMargin = 20;
 
         public static void Show(Control parent, string message) { Show(parent, message, null, DefaultTimeoutInterval, DefaultToastGlowColor, DefaultToastPosition); }
         public static void Show(Control parent, string message, int timeoutInterval) { Show(parent, message, null, timeoutInterval, DefaultToastGlowColor, DefaultToastPosition); }
@@ -66,16 +66,9 @@ namespace DevComponents.DotNetBar
         {
             int m = ToastMargin;
             int x = (area.Width - s.Width) / 2, y = (area.Height - s.Height) / 2;
-            switch (p)
-            {
-                case eToastPosition.TopLeft: case eToastPosition.MiddleLeft: case eToastPosition.BottomLeft: x = m; break;
-                case eToastPosition.TopRight: case eToastPosition.MiddleRight: case eToastPosition.BottomRight: x = area.Width - s.Width - m; break;
-            }
-            switch (p)
-            {
-                case eToastPosition.TopLeft: case eToastPosition.TopCenter: case eToastPosition.TopRight: y = m; break;
-                case eToastPosition.BottomLeft: case eToastPosition.BottomCenter: case eToastPosition.BottomRight: y = area.Height - s.Height - m; break;
-            }
+            if (p == eToastPosition.TopLeft) x = m;
+            if (p == eToastPosition.TopLeft || p == eToastPosition.TopCenter) y = m;
+            else if (p == eToastPosition.BottomCenter) y = area.Height - s.Height - m;
             return new Point(Math.Max(0, x), Math.Max(0, y));
         }
     }

@@ -81,16 +81,11 @@ namespace PELLABEX.Common
         }
 
         /// <summary>
-        /// 打开本地数据库，调用方负责释放
+        /// 打开本地数据库，调用方负责释放；连接由 NPoco 按需打开，释放时关闭
         /// </summary>
         public Database OpenDataBase
         {
-            get
-            {
-                var connection = new SqliteConnection(ConnectionString);
-                connection.Open();
-                return new Database(connection, DatabaseType.SQLite);
-            }
+            get { return new Database(ConnectionString, DatabaseType.SQLite, SqliteFactory.Instance); }
         }
 
         /// <summary>
@@ -178,7 +173,8 @@ namespace PELLABEX.Common
         }
 
         /// <summary>
-        /// 授权是否有效：有商户、门店、POS，且登记的是本机
+        /// 授权是否有效：有商户、门店、POS，且登记的是本机(计算机名、硬盘与 CPU 序列号相同)；
+        /// 切换租户时清空这些登记项，授权即失效
         /// </summary>
         public bool CheckAuthc(Authc authc)
         {
@@ -191,7 +187,8 @@ namespace PELLABEX.Common
                 return false;
             }
             var device = DeviceUtils.Instance;
-            return (authc.DiskSerialNumber ?? string.Empty) == (device.DiskID ?? string.Empty)
+            return (authc.CompterName ?? string.Empty) == (device.ComputerName ?? string.Empty)
+                && (authc.DiskSerialNumber ?? string.Empty) == (device.DiskID ?? string.Empty)
                 && (authc.CpuSerialNumber ?? string.Empty) == (device.CpuID ?? string.Empty);
         }
 

@@ -257,6 +257,11 @@ namespace PELLABEX.Common
                 throw new System.Collections.Generic.KeyNotFoundException("主题对象不存在");
         }
 
+        public Color GetColor(int theme, ThemeGroupEnum section, string key)
+        {
+            return GetColor((ThemeEnum)theme, section, key);
+        }
+
         #endregion
     }
 }

@@ -10,15 +10,13 @@ namespace DevComponents.Editors
 {
     public enum eHorizontalAlignment { Left, Center, Right }
     public enum eDateTimePickerFormat { Long, Short, Time, Custom }
-    public enum eTextAlignment { Left, Center, Right, Far }
+    public enum eTextAlignment { Left, Center, Far }
 
     /// <summary>Settings of one of an input's buttons.</summary>
     public class InputButtonSettings
     {
         public bool Visible { get; set; }
         public eShortcut Shortcut { get; set; }
-        public string Symbol { get; set; }
-        public string Text { get; set; }
     }
 
     /// <summary>An item of a combo box list: shows its Text.</summary>
@@ -43,11 +41,9 @@ namespace DevComponents.Editors
 
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonFreeText { get; } = new InputButtonSettings();
-        public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();
         public eDotNetBarStyle Style { get; set; }
         public bool InputMouseWheelEnabled { get; set; } = true;
         public bool MouseWheelValueChangeEnabled { get; set; } = true;
-        public bool ShowUpDown { get { return Controls.Count > 0 && Controls[0].Visible; } set { if (Controls.Count > 0) Controls[0].Visible = value; } }
 
         public eHorizontalAlignment InputHorizontalAlignment
         {
@@ -126,7 +122,6 @@ namespace DevComponents.Editors.DateTimeAdv
 
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
-        public InputButtonSettings ButtonClear { get; } = new InputButtonSettings();
         public MonthCalendarSettings MonthCalendar { get; } = new MonthCalendarSettings();
         public eDotNetBarStyle Style { get; set; }
         public bool IsPopupCalendarOpen { get; set; }

@@ -105,7 +105,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridGetDetailRowHeightEventArgs(GridPanel gridPanel, GridRow gridRow, Size sizeNeeded) : base(gridPanel) { GridRow = gridRow; SizeNeeded = sizeNeeded; }
         public GridRow GridRow { get; private set; }
         public Size SizeNeeded { get; private set; }
-        public int PreDetailHeight { get; set; }
         public int PostDetailHeight { get; set; }
     }
 

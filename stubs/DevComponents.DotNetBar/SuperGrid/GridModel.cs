@@ -14,8 +14,6 @@ namespace DevComponents.DotNetBar.SuperGrid
     /// <summary>A list that tells its owner when it changes.</summary>
     public class CustomCollection<T> : Collection<T>
     {
-        public event EventHandler CollectionChanged;
-
         public void AddRange(IEnumerable<T> items)
         {
             foreach (T item in items.ToList()) { Attach(item); Items.Add(item); }
@@ -30,7 +28,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         protected virtual void Attach(T item) { }
         /// <summary>An item leaves the list.</summary>
         protected virtual void Detach(T item) { }
-        protected virtual void OnChanged() { CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected virtual void OnChanged() { }
     }
 
     public abstract class GridElement
@@ -68,8 +66,6 @@ namespace DevComponents.DotNetBar.SuperGrid
     {
         private readonly GridContainer _Owner;
         internal GridItemsCollection(GridContainer owner) { _Owner = owner; }
-
-        public GridElement this[string name] { get { return this.FirstOrDefault(e => (e as GridRow)?.Name == name); } }
 
         protected override void Attach(GridElement item)
         {
@@ -118,8 +114,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         /// <summary>Index within the parent's rows.</summary>
         public int Index { get { return Parent is GridContainer c ? c.Rows.IndexOf(this) : -1; } }
         public int RowIndex { get { return Index; } }
-        /// <summary>Position among all the rows of the grid, counted from 0.</summary>
-        public int GridIndex { get { GridPanel p = GridPanel; return p == null ? -1 : p.AllRows().IndexOf(this); } }
 
         public bool IsActive { get { GridPanel p = GridPanel; return p != null && p.ActiveRow == this; } }
 
@@ -180,11 +174,8 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         public GridCellCollection Cells { get { return _Cells; } }
         public string Name { get; set; }
-        public int DataItemIndex { get; internal set; } = -1;
         public CellVisualStyles CellStyles { get; set; } = new CellVisualStyles();
-        public RowVisualStyles RowStyles { get; set; } = new RowVisualStyles();
         public int EffectivePostDetailRowHeight { get; set; }
-        public bool IsDeleted { get; set; }
 
         public GridCell FirstVisibleCell { get { return VisibleCells().FirstOrDefault(); } }
         public GridCell LastVisibleCell { get { return VisibleCells().LastOrDefault(); } }
@@ -246,7 +237,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         }
 
         public object EditorValue { get { return _Value; } set { Value = value; } }
-        public string FormattedValue { get { return SuperGridControl.FormatValue(this, _Value); } }
+        internal string FormattedValue { get { return SuperGridControl.FormatValue(this, _Value); } }
         public CellVisualStyles CellStyles { get; set; } = new CellVisualStyles();
         public bool ReadOnly { get; set; }
         public bool AllowEdit { get; set; } = true;
@@ -262,7 +253,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public bool IsValueNull { get { return _Value == null || _Value == DBNull.Value; } }
         public bool IsValueExpression { get { return false; } }
         public string NullString { get { return GridColumn?.NullString ?? ""; } }
-        public bool IsReadOnly
+        internal bool IsReadOnly
         {
             get
             {
@@ -288,11 +279,9 @@ namespace DevComponents.DotNetBar.SuperGrid
         public void CellRender(IGridCellEditControl editor, Graphics g)
         {
             if (editor is Control c && Bounds.Width > 0 && Bounds.Height > 0)
-                SuperGridControl.RenderControl(c, g, Bounds);
+                SuperGrid?.RenderControl(c, g, Bounds);
         }
 
-        public void SetActive() { GridPanel?.SetActiveRow(GridRow); SuperGrid?.SetActiveCellInternal(this); }
-        public void SetActive(bool active) { if (active) SetActive(); }
         public bool BeginEdit(bool selectAll) { return SuperGrid != null && SuperGrid.BeginEditCell(this); }
         public void EndEdit() { SuperGrid?.EndEditCell(true); }
         public void CancelEdit() { SuperGrid?.EndEditCell(false); }
@@ -302,7 +291,7 @@ namespace DevComponents.DotNetBar.SuperGrid
     {
         private int _Width = 100;
         private Type _EditorType;
-        private IGridCellEditControl _EditControl;
+        private IGridCellEditControl _EditControl, _RenderControl;
         private string _Name;
 
         public GridColumn() { }
@@ -311,7 +300,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public string Name { get { return _Name; } set { _Name = value; } }
         public string HeaderText { get; set; }
         public string DataPropertyName { get; set; }
-        public int Width { get { return _Width; } set { _Width = value; InvalidateLayout(); } }
+        public int Width { get { return _Width; } set { if (_Width == value) return; _Width = value; InvalidateLayout(); SuperGrid?.OnColumnResizedInternal(this); } }
         public int MinimumWidth { get; set; }
         public int FillWeight { get; set; } = 100;
         public ColumnAutoSizeMode AutoSizeMode { get; set; }
@@ -325,7 +314,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public object DefaultNewRowCellValue { get; set; }
         public Alignment InfoImageAlignment { get; set; }
         public bool ShowCustomFilterHelp { get; set; }
-        public bool ShowPanelFilterExpr { get; set; }
         public CellMergeMode CellMergeMode { get; set; }
         public FilterMatchType FilterMatchType { get; set; }
         public int FilterPopupMaxItems { get; set; }
@@ -336,14 +324,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         public CellVisualStyles CellStyles { get; set; } = new CellVisualStyles();
         public ColumnHeaderVisualStyles HeaderStyles { get; set; } = new ColumnHeaderVisualStyles();
         public object[] EditorParams { get; set; }
-        public object[] RenderParams { get; set; }
         public Type RenderType { get; set; }
         public int ColumnIndex { get { GridPanel p = GridPanel; return p == null ? -1 : p.Columns.IndexOf(this); } }
 
         public Type EditorType
         {
             get { return _EditorType; }
-            set { _EditorType = value; _EditControl = null; }
+            set { _EditorType = value; _EditControl = null; _RenderControl = null; }
         }
 
         /// <summary>The edit control of the column's cells, made from EditorType (and EditorParams).</summary>
@@ -360,7 +347,20 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
         }
 
-        public IGridCellEditControl RenderControl { get { return EditControl; } }
+        /// <summary>A second control of the editor's kind (or RenderType) that paints the cells not being edited.</summary>
+        internal IGridCellEditControl RenderControl
+        {
+            get
+            {
+                if (_RenderControl == null)
+                {
+                    Type t = RenderType ?? _EditorType ?? typeof(GridTextBoxXEditControl);
+                    object[] args = RenderType != null ? null : EditorParams;
+                    _RenderControl = (IGridCellEditControl)(args != null ? Activator.CreateInstance(t, args) : Activator.CreateInstance(t));
+                }
+                return _RenderControl;
+            }
+        }
     }
 
     public class GridColumnCollection : CustomCollection<GridColumn>
@@ -369,8 +369,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         internal GridColumnCollection(GridPanel panel) { _Panel = panel; }
 
         public GridColumn this[string name] { get { return this.FirstOrDefault(c => c.Name == name); } }
-
-        public int GetDisplayIndex(GridColumn column) { return IndexOf(column); }
 
         protected override void Attach(GridColumn item) { item.Parent = _Panel; }
         protected override void Detach(GridColumn item) { item.Parent = null; }
@@ -389,8 +387,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public string Text { get { return _Text; } set { _Text = value; InvalidateLayout(); } }
         public int RowHeight { get; set; }
         public bool AllowSelection { get; set; }
-        public TextRowVisualStyles RowStyles { get; set; } = new TextRowVisualStyles();
-        public Image Image { get; set; }
         public RowHeaderVisibility RowHeaderVisibility { get; set; }
     }
 

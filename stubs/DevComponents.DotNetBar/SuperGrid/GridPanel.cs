@@ -19,7 +19,6 @@ namespace DevComponents.DotNetBar.SuperGrid
     public class GridPanel : GridContainer
     {
         private object _DataSource;
-        private string _DataMember;
         private IBindingList _BoundList;
         private PropertyDescriptorCollection _Properties;
         private GridContainer _ActiveRow;
@@ -107,12 +106,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             set { _DataSource = value; Bind(); }
         }
 
-        public string DataMember
-        {
-            get { return _DataMember; }
-            set { _DataMember = value; if (_DataSource != null) Bind(); }
-        }
-
         /// <summary>Makes a row the active one (null clears it), telling the grid's RowActivating and RowActivated handlers.</summary>
         public bool SetActiveRow(GridContainer row)
         {
@@ -173,11 +166,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             return new SelectedElementCollection(AllRows().Where(r => r.IsSelected).Cast<GridElement>());
         }
 
-        public SelectedElementCollection GetSelectedCells()
-        {
-            return new SelectedElementCollection(AllRows().OfType<GridRow>().SelectMany(r => r.Cells).Where(c => c.IsSelected).Cast<GridElement>());
-        }
-
         public GridCell GetCell(int rowIndex, int columnIndex)
         {
             List<GridContainer> rows = AllRows();
@@ -232,7 +220,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
             object source = _DataSource;
             if (source is DataSet ds)
-                source = string.IsNullOrEmpty(_DataMember) ? (ds.Tables.Count > 0 ? ds.Tables[0] : null) : ds.Tables[_DataMember];
+                source = ds.Tables.Count > 0 ? ds.Tables[0] : null;
             if (source is IListSource ls) source = ls.GetList();
             if (source == null) return null;
             if (source is IList list) return list;
@@ -261,7 +249,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 for (int i = 0; i < list.Count; i++)
                 {
                     object item = list[i];
-                    var row = new GridRow { DataItem = item, DataItemIndex = i };
+                    var row = new GridRow { DataItem = item };
                     foreach (GridColumn c in Columns)
                     {
                         PropertyDescriptor p = FindProperty(c);

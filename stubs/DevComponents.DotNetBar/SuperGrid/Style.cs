@@ -88,20 +88,18 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
         private BorderColor _BorderColor;
         private BorderPattern _BorderPattern;
         private Thickness _BorderThickness;
-        private Padding _Padding, _Margin;
+        private Padding _Padding;
 
         public Background Background { get { return _Background ?? (_Background = new Background()); } set { _Background = value; } }
         public BorderColor BorderColor { get { return _BorderColor ?? (_BorderColor = new BorderColor()); } set { _BorderColor = value; } }
         public BorderPattern BorderPattern { get { return _BorderPattern ?? (_BorderPattern = new BorderPattern()); } set { _BorderPattern = value; } }
         public Thickness BorderThickness { get { return _BorderThickness ?? (_BorderThickness = new Thickness()); } set { _BorderThickness = value; } }
         public Padding Padding { get { return _Padding ?? (_Padding = new Padding()); } set { _Padding = value; } }
-        public Padding Margin { get { return _Margin ?? (_Margin = new Padding()); } set { _Margin = value; } }
         public Font Font { get; set; }
         public Color TextColor { get; set; }
         public Alignment Alignment { get; set; }
         public Tbool AllowWrap { get; set; }
         public Tbool AllowMultiLine { get; set; }
-        public Image Image { get; set; }
         public Alignment ImageAlignment { get; set; }
 
         /// <summary>Lays the set values of <paramref name="over"/> on top of this one.</summary>
@@ -117,7 +115,6 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
             if (over.Alignment != Alignment.NotSet) Alignment = over.Alignment;
             if (over.AllowWrap != Tbool.NotSet) AllowWrap = over.AllowWrap;
             if (over.AllowMultiLine != Tbool.NotSet) AllowMultiLine = over.AllowMultiLine;
-            if (over.Image != null) { Image = over.Image; ImageAlignment = over.ImageAlignment; }
             ApplyOwn(over);
         }
 
@@ -229,7 +226,6 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
         private GridPanelVisualStyle _GridPanelStyle;
         public CellVisualStyles CellStyles { get; set; } = new CellVisualStyles();
         public CellVisualStyles AlternateColumnCellStyles { get; set; } = new CellVisualStyles();
-        public CellVisualStyles AlternateRowCellStyles { get; set; } = new CellVisualStyles();
         public ColumnHeaderVisualStyles ColumnHeaderStyles { get; set; } = new ColumnHeaderVisualStyles();
         public ColumnHeaderRowVisualStyles ColumnHeaderRowStyles { get; set; } = new ColumnHeaderRowVisualStyles();
         public RowVisualStyles RowStyles { get; set; } = new RowVisualStyles();

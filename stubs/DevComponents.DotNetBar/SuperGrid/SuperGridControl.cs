@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid.Style;
@@ -14,9 +15,6 @@ namespace DevComponents.DotNetBar.SuperGrid
     public class FilterExprColors
     {
         public Color SysFunction { get; set; }
-        public Color UserFunction { get; set; }
-        public Color Operator { get; set; }
-        public Color Group { get; set; }
     }
 
     public class SuperGridControl : Control
@@ -74,16 +72,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         public bool HScrollBarVisible { get; set; } = true;
         public bool ShowCustomFilterHelp { get; set; }
         public VScrollBar VScrollBar { get { return _VScroll; } }
-        public HScrollBar HScrollBar { get { return _HScroll; } }
         /// <summary>The cell being edited now, or null.</summary>
-        public GridCell EditingCell { get { return _Editor == null ? null : _EditorPanel.GridCell; } }
+        internal GridCell EditingCell { get { return _Editor == null ? null : _EditorPanel.GridCell; } }
         public bool VScrollBarVisible { get; set; } = true;
         public GridContainer ActiveRow { get { return _PrimaryGrid.ActiveRow; } }
         public GridCell ActiveCell { get { return _ActiveCell; } }
-        public GridPanel ActiveGrid { get { return _PrimaryGrid; } }
         /// <summary>The edit control that is editing a cell now, or null.</summary>
-        public IGridCellEditControl EditingControl { get { return _Editor; } }
-        public bool IsEditorActive { get { return _Editor != null; } }
+        internal IGridCellEditControl EditingControl { get { return _Editor; } }
 
         public int VScrollOffset
         {
@@ -114,7 +109,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public event EventHandler<GridRowActivatedEventArgs> RowActivated;
         public event EventHandler<GridRowActivatingEventArgs> RowActivating;
         public event EventHandler<GridRowClickEventArgs> RowClick;
-        public event EventHandler<GridRowClickEventArgs> RowDoubleClick;
         public event EventHandler<GridRowEventArgs> RowMouseLeave;
         public event EventHandler<GridRowAddedEventArgs> RowAdded;
         public event EventHandler<GridColumnEventArgs> ColumnResized;
@@ -143,6 +137,8 @@ namespace DevComponents.DotNetBar.SuperGrid
             CellValueChanged?.Invoke(this, new GridCellValueChangedEventArgs(cell.GridPanel, cell, oldValue, newValue));
         }
 
+        internal void OnColumnResizedInternal(GridColumn column) { ColumnResized?.Invoke(this, new GridColumnEventArgs(column.GridPanel, column)); }
+
         internal void OnDataBindingComplete(GridPanel panel) { DataBindingComplete?.Invoke(this, new GridDataBindingCompleteEventArgs(panel)); }
 
         private void OnGridScroll(ScrollEventArgs e) { Scroll?.Invoke(this, new GridScrollEventArgs(_PrimaryGrid, e)); }
@@ -157,12 +153,10 @@ namespace DevComponents.DotNetBar.SuperGrid
         public void InvalidateRender() { Invalidate(); }
         public GridCell GetCell(int rowIndex, int columnIndex) { return _PrimaryGrid.GetCell(rowIndex, columnIndex); }
         public SelectedElementCollection GetSelectedRows() { return _PrimaryGrid.GetSelectedRows(); }
-        public SelectedElementCollection GetSelectedCells() { return _PrimaryGrid.GetSelectedCells(); }
         public void ScrollToBottom() { VScrollOffset = int.MaxValue; }
-        public void ScrollToTop() { VScrollOffset = 0; }
 
         /// <summary>Scrolls so that a row can be seen.</summary>
-        public void EnsureVisible(GridContainer row)
+        internal void EnsureVisible(GridContainer row)
         {
             EnsureLayout();
             if (row == null || !_VScroll.Visible || row.Bounds.Height == 0) return;
@@ -191,12 +185,12 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         private Font FontOf(VisualStyle s) { return s?.Font ?? Font; }
 
-        private int TextRowHeight(GridTextRow row, TextRowVisualStyles own, TextRowVisualStyles panel, TextRowVisualStyles control)
+        private int TextRowHeight(GridTextRow row, TextRowVisualStyles panel, TextRowVisualStyles control)
         {
             if (!row.Visible || string.IsNullOrEmpty(row.Text)) return 0;
             if (row.RowHeight > 0) return row.RowHeight;
             var s = new TextRowVisualStyle();
-            control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false); own.ApplyTo(s, false, false);
+            control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false);
             return TextHeight(FontOf(s)) + 8;
         }
 
@@ -234,12 +228,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         private void PerformGridLayout()
         {
             _LayoutValid = true;
+            if (_HoverPanel.Visible) { CloseHover(); _HotCell = null; }
             GridPanel p = _PrimaryGrid;
             DefaultVisualStyles pd = p.DefaultVisualStyles, cd = DefaultVisualStyles;
             int top = 0;
-            foreach (var t in new[] { Tuple.Create((GridTextRow)p.Caption, p.Caption.RowStyles, pd.CaptionStyles, cd.CaptionStyles), Tuple.Create((GridTextRow)p.Title, p.Title.RowStyles, pd.TitleStyles, cd.TitleStyles), Tuple.Create((GridTextRow)p.Header, p.Header.RowStyles, pd.HeaderStyles, cd.HeaderStyles) })
+            foreach (var t in new[] { Tuple.Create((GridTextRow)p.Caption, pd.CaptionStyles, cd.CaptionStyles), Tuple.Create((GridTextRow)p.Title, pd.TitleStyles, cd.TitleStyles), Tuple.Create((GridTextRow)p.Header, pd.HeaderStyles, cd.HeaderStyles) })
             {
-                int h = TextRowHeight(t.Item1, t.Item2, t.Item3, t.Item4);
+                int h = TextRowHeight(t.Item1, t.Item2, t.Item3);
                 t.Item1.Bounds = new Rectangle(0, top, ClientSize.Width, h);
                 t.Item1.Size = t.Item1.Bounds.Size;
                 top += h;
@@ -247,7 +242,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             int headerHeight = ColumnHeaderHeight;
             p.ColumnHeader.Bounds = new Rectangle(0, top, ClientSize.Width, headerHeight);
             top += headerHeight;
-            int footer = TextRowHeight(p.Footer, p.Footer.RowStyles, pd.FooterStyles, cd.FooterStyles);
+            int footer = TextRowHeight(p.Footer, pd.FooterStyles, cd.FooterStyles);
 
             // Row heights (with the detail space asked for by GetDetailRowHeight).
             List<GridContainer> rows = p.VisibleRows();
@@ -256,15 +251,15 @@ namespace DevComponents.DotNetBar.SuperGrid
             for (int i = 0; i < rows.Count; i++)
             {
                 int h = RowHeight(rows[i]);
-                int post = 0, pre = 0;
+                int post = 0;
                 if (GetDetailRowHeight != null && rows[i] is GridRow detailRow)
                 {
                     var e = new GridGetDetailRowHeightEventArgs(p, detailRow, new Size(ClientSize.Width, h));
                     GetDetailRowHeight(this, e);
-                    post = e.PostDetailHeight; pre = e.PreDetailHeight;
+                    post = e.PostDetailHeight;
                 }
                 if (rows[i] is GridRow gr) gr.EffectivePostDetailRowHeight = post;
-                heights[i] = h + post + pre;
+                heights[i] = h + post;
                 _ContentHeight += heights[i];
             }
 
@@ -394,7 +389,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             p.DefaultVisualStyles.CellStyles.ApplyTo(s, selected, over, ro, ns);
             int ci = col == null ? -1 : _VisibleColumns.IndexOf(col);
             if (ci % 2 == 1) { DefaultVisualStyles.AlternateColumnCellStyles.ApplyTo(s, selected, over, ro, ns); p.DefaultVisualStyles.AlternateColumnCellStyles.ApplyTo(s, selected, over, ro, ns); }
-            if (p.UseAlternateRowStyle && row != null && row.GridIndex % 2 == 1) { DefaultVisualStyles.AlternateRowCellStyles.ApplyTo(s, selected, over, ro, ns); p.DefaultVisualStyles.AlternateRowCellStyles.ApplyTo(s, selected, over, ro, ns); }
             col?.CellStyles.ApplyTo(s, selected, over, ro, ns);
             row?.CellStyles.ApplyTo(s, selected, over, ro, ns);
             cell.CellStyles.ApplyTo(s, selected, over, ro, ns);
@@ -429,7 +423,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         private void PaintBox(Graphics g, Rectangle r, VisualStyle s, string text)
         {
             s.Background?.Fill(g, r);
-            if (s.Image != null) g.DrawImage(s.Image, r.X + 2, r.Y + (r.Height - s.Image.Height) / 2);
             if (!string.IsNullOrEmpty(text))
                 using (var b = new SolidBrush(s.TextColor.IsEmpty ? ForeColor : s.TextColor))
                 using (StringFormat f = Format(s))
@@ -474,9 +467,9 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (!panelStyle.Background.IsEmpty) panelStyle.Background.Fill(g, ClientRectangle);
             else using (var b = new SolidBrush(BackColor)) g.FillRectangle(b, ClientRectangle);
 
-            PaintTextRow(g, p.Caption, p.Caption.RowStyles, pd.CaptionStyles, cd.CaptionStyles);
-            PaintTextRow(g, p.Title, p.Title.RowStyles, pd.TitleStyles, cd.TitleStyles);
-            PaintTextRow(g, p.Header, p.Header.RowStyles, pd.HeaderStyles, cd.HeaderStyles);
+            PaintTextRow(g, p.Caption, pd.CaptionStyles, cd.CaptionStyles);
+            PaintTextRow(g, p.Title, pd.TitleStyles, cd.TitleStyles);
+            PaintTextRow(g, p.Header, pd.HeaderStyles, cd.HeaderStyles);
 
             List<GridContainer> rows = p.VisibleRows();
             PlaceCells(rows);
@@ -494,7 +487,6 @@ namespace DevComponents.DotNetBar.SuperGrid
                 var rs = new RowVisualStyle();
                 cd.RowStyles.ApplyTo(rs, row.IsSelected, row == _HotRow);
                 pd.RowStyles.ApplyTo(rs, row.IsSelected, row == _HotRow);
-                (row as GridRow)?.RowStyles.ApplyTo(rs, row.IsSelected, row == _HotRow);
                 rs.Background?.Fill(g, rb);
                 if (row is GridRow gr)
                 {
@@ -547,7 +539,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 DrawLine(g, lines.HeaderLineColor, lines.HeaderHLinePattern == LinePattern.NotSet ? LinePattern.Solid : lines.HeaderHLinePattern, 0, hb.Bottom - 1, _RowsArea.Width, hb.Bottom - 1);
             }
 
-            PaintTextRow(g, p.Footer, p.Footer.RowStyles, pd.FooterStyles, cd.FooterStyles);
+            PaintTextRow(g, p.Footer, pd.FooterStyles, cd.FooterStyles);
             PaintBorder(g, new Rectangle(Point.Empty, ClientSize), panelStyle.BorderColor, panelStyle.BorderPattern);
             base.OnPaint(e);
         }
@@ -570,11 +562,11 @@ namespace DevComponents.DotNetBar.SuperGrid
             return s;
         }
 
-        private void PaintTextRow(Graphics g, GridTextRow row, TextRowVisualStyles own, TextRowVisualStyles panel, TextRowVisualStyles control)
+        private void PaintTextRow(Graphics g, GridTextRow row, TextRowVisualStyles panel, TextRowVisualStyles control)
         {
             if (row.Bounds.Height <= 0) return;
             var s = new TextRowVisualStyle { Font = Font, TextColor = ForeColor };
-            control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false); own.ApplyTo(s, false, false);
+            control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false);
             PaintBox(g, row.Bounds, s, row.Text);
         }
 
@@ -598,24 +590,37 @@ namespace DevComponents.DotNetBar.SuperGrid
                 ButtonRenderer.DrawButton(g, br, System.Windows.Forms.VisualStyles.PushButtonState.Normal);
                 PaintBox(g, br, new CellVisualStyle { Font = s.Font, TextColor = s.TextColor, Alignment = Alignment.MiddleCenter }, cell.FormattedValue);
             }
-            else if (editor != null && c.EditControl.CellEditMode == CellEditMode.NonModal && c.EditControl is Control ctl)
+            else if (editor != null && c.RenderControl.CellEditMode == CellEditMode.NonModal && c.RenderControl is Control ctl)
             {
-                if (ctl.Parent == _HoverPanel && _HoverPanel.Visible && _HoverPanel.GridCell == cell) return;
-                c.EditControl.InitializeContext(cell, s);
+                if (_HoverPanel.Visible && _HoverPanel.GridCell == cell) return;
+                c.RenderControl.InitializeContext(cell, s);
                 RenderControl(ctl, g, r);
             }
             else PaintBox(g, r, s, cell.FormattedValue);
         }
 
-        /// <summary>Draws a control, sized to the bounds, into the graphics.</summary>
-        internal static void RenderControl(Control c, Graphics g, Rectangle bounds)
+        /// <summary>Draws a control and its children, sized to the bounds, into the graphics.</summary>
+        internal void RenderControl(Control c, Graphics g, Rectangle bounds)
         {
             if (bounds.Width <= 0 || bounds.Height <= 0) return;
             c.Size = bounds.Size;
-            using (var bmp = new Bitmap(bounds.Width, bounds.Height))
+            c.PerformLayout();
+            PaintTree(c, g, bounds.Location);
+        }
+
+        private void PaintTree(Control c, Graphics g, Point origin)
+        {
+            GraphicsState state = g.Save();
+            g.TranslateTransform(origin.X, origin.Y);
+            g.IntersectClip(new Rectangle(0, 0, c.Width, c.Height));
+            var pe = new PaintEventArgs(g, new Rectangle(0, 0, c.Width, c.Height));
+            InvokePaintBackground(c, pe);
+            InvokePaint(c, pe);
+            g.Restore(state);
+            for (int i = c.Controls.Count - 1; i >= 0; i--)
             {
-                c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bounds.Size));
-                g.DrawImage(bmp, bounds.Location);
+                Control child = c.Controls[i];
+                if (child.Visible) PaintTree(child, g, new Point(origin.X + child.Left, origin.Y + child.Top));
             }
         }
 
@@ -709,7 +714,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             base.OnMouseDoubleClick(e);
             GridContainer row = RowAt(e.Location);
             if (row == null) return;
-            if (row is GridRow dr) RowDoubleClick?.Invoke(this, new GridRowClickEventArgs(_PrimaryGrid, dr, e));
             GridCell cell = CellAt(row, e.Location);
             if (cell == null) return;
             var dc = new GridCellDoubleClickEventArgs(_PrimaryGrid, cell, e);
@@ -875,7 +879,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (commit)
             {
                 editor.EndEdit();
-                cell.Value = editor.EditorValue;
+                cell.Value = AsTypeOf(cell.Value, editor.EditorValue);
                 EndEdit?.Invoke(this, new GridEditEventArgs(cell.GridPanel, cell, editor));
             }
             else
@@ -889,6 +893,16 @@ namespace DevComponents.DotNetBar.SuperGrid
             CloseEdit?.Invoke(this, new GridCloseEditEventArgs(cell.GridPanel, cell));
             if (refocus) Focus();
             Invalidate();
+        }
+
+        /// <summary>An edited value keeps the type the cell held (a double typed into a decimal cell stays decimal) when it converts.</summary>
+        private static object AsTypeOf(object old, object value)
+        {
+            if (old == null || value == null || old == DBNull.Value || old.GetType() == value.GetType() || !(old is IConvertible) || !(value is IConvertible)) return value;
+            try { return Convert.ChangeType(value, old.GetType()); }
+            catch (FormatException) { return value; }
+            catch (InvalidCastException) { return value; }
+            catch (OverflowException) { return value; }
         }
 
         private void OnEditorKeyDown(object sender, KeyEventArgs e)

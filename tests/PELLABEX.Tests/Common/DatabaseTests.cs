@@ -72,6 +72,27 @@ namespace PELLABEX.Tests.Common
         }
 
         [Fact]
+        public void OperationLogIsSavedInTheBackground()
+        {
+            var memo = "log " + Guid.NewGuid();
+            LogUtils.WriteLog(PELLABEX.Core.Utils.LogAction.Operation, ModuleKeyCode.LoginSystem, memo, tradeNo: "T1", amount: 2.5m);
+
+            Log saved = null;
+            for (int i = 0; i < 50 && saved == null; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    saved = db.FirstOrDefault<Log>("where memo = @0", memo);
+                }
+            }
+            Assert.NotNull(saved);
+            Assert.Equal("Operation", saved.Action);
+            Assert.Equal("LoginSystem", saved.Module);
+            Assert.Equal(2.5m, saved.Amount);
+        }
+
+        [Fact]
         public void FailedTransactionLeavesNothing()
         {
             var queue = new System.Collections.Concurrent.ConcurrentQueue<string>();

@@ -58,6 +58,23 @@ namespace PELLABEX.Tests.Common
         }
 
         [Fact]
+        public void DynamicJsonReadsNestedArrays()
+        {
+            var queue = new ConcurrentQueue<string>();
+            dynamic json = DynamicJson.Parse("{\"global\":{\"all\":[\"alter a\",\"alter b\"]}}");
+            if (json.IsDefined("global"))
+            {
+                var global = json["global"];
+                Assert.False(global.IsDefined("none"));
+                foreach (var sql in global["all"])
+                {
+                    queue.Enqueue(sql);
+                }
+            }
+            Assert.Equal(new[] { "alter a", "alter b" }, queue.ToArray());
+        }
+
+        [Fact]
         public void TryConvertFallsBackToTheDefault()
         {
             Assert.Equal(5, TryConvertUtil.ToInt("abc", 5));

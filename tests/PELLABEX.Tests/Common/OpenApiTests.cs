@@ -97,6 +97,7 @@ namespace PELLABEX.Tests.Common
             Assert.Equal(expected, OpenApiUtils.Instance.Sign(api, param));
             param.Add("sign", "whatever");
             Assert.Equal(expected, OpenApiUtils.Instance.Sign(api, param));
+            Assert.Equal(Md5Utils.MD5("sb2s").ToUpper(), OpenApiUtils.Instance.Sign(api, param, new List<string> { "a" }));
             param["a"] = "changed";
             Assert.NotEqual(expected, OpenApiUtils.Instance.Sign(api, param));
         }

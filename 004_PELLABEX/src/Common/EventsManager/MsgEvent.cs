@@ -115,7 +115,22 @@ namespace PELLABEX.Common.EventsManager
     }
 
     /// <summary>
-    /// 同时作为命名空间名与类名使用：EventsManager.MsgEvent、EventsManager.MsgEventArgs
+    /// 消息参数
+    /// </summary>
+    public class MsgEventArgs : global::PELLABEX.EventsManager.MsgEventArgs
+    {
+        public MsgEventArgs(string subject, object data = null) : base(subject, data)
+        {
+        }
+    }
+}
+
+namespace PELLABEX
+{
+    /// <summary>
+    /// Callers write EventsManager.MsgEvent and EventsManager.MsgEventArgs, some importing the
+    /// namespace PELLABEX.Common.EventsManager and some only PELLABEX.Common. A type cannot share
+    /// the name of that namespace, so it stands in PELLABEX, which every caller's namespace encloses.
     /// </summary>
     public class EventsManager
     {
@@ -143,16 +158,6 @@ namespace PELLABEX.Common.EventsManager
             /// 消息数据
             /// </summary>
             public object Data { get; set; }
-        }
-    }
-
-    /// <summary>
-    /// 消息参数
-    /// </summary>
-    public class MsgEventArgs : EventsManager.MsgEventArgs
-    {
-        public MsgEventArgs(string subject, object data = null) : base(subject, data)
-        {
         }
     }
 }

@@ -6,7 +6,7 @@ namespace PELLABEX.Common.MsgCenter
     /// 消息中心的消息
     /// </summary>
     [Serializable]
-    public class MsgEntity
+    public class MsgEntity : EventArgs
     {
         /// <summary>
         /// 主题

@@ -41,6 +41,11 @@ namespace PELLABEX.Common.Properties
             get { return (System.Drawing.Bitmap)ResourceManager.GetObject("arrow_bottom_disable", resourceCulture); }
         }
 
+        public static System.Drawing.Bitmap arrow_bottom_enable
+        {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("arrow_bottom_enable", resourceCulture); }
+        }
+
         public static System.Drawing.Bitmap arrow_left_disable
         {
             get { return (System.Drawing.Bitmap)ResourceManager.GetObject("arrow_left_disable", resourceCulture); }

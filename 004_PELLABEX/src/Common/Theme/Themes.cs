@@ -8,6 +8,11 @@ namespace PELLABEX.Common.Theme.Themes
     /// </summary>
     public class Themes
     {
+        /// <summary>
+        /// 导航分类文字的字号
+        /// </summary>
+        public const float FONT_SIZE2 = 12f;
+
         public Themes()
         {
             BlackImage = Resource.product;

@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace PELLABEX.Common.Transport
 {
     // Every server reply has the same envelope: {"code":0,"msg":"...","data":...}; code 0 is success.
-    // Paged data is {"pageNumber","pageSize","pageCount","totalCount","list","sumData"}.
+    // Paged data is {"pageNumber","pageSize","pageCount","totalCount","list","sumData","ticket"}.
 
     /// <summary>
     /// 服务端应答(无数据)
@@ -92,6 +92,12 @@ namespace PELLABEX.Common.Transport
         /// </summary>
         [JsonProperty(PropertyName = "sumData")]
         public object SumData { get; set; }
+
+        /// <summary>
+        /// 单据明细查询时的单据头
+        /// </summary>
+        [JsonProperty(PropertyName = "ticket")]
+        public T Ticket { get; set; }
     }
 
     /// <summary>

@@ -37,14 +37,26 @@ namespace PELLABEX.Common.Utils
     /// <summary>
     /// 把缓存中的资料绑定到下拉框与类别树
     /// </summary>
-    public class ComboxExBindUtils
+    public static class ComboxExBindUtils
     {
         /// <summary>
         /// 绑定下拉框；reload 为真时重新从本地库读取
         /// </summary>
-        public static void BindListSource<T>(ComboxListParamer<T> param, bool reload = false)
+        public static void BindListSource<T>(this ComboxListParamer<T> param, bool reload = false)
         {
             BindList(param, DataCacheManager.GetCacheList<T>(param.CacheEnum, reload));
+        }
+
+        /// <summary>
+        /// 绑定下拉框(参数中未给下拉框时使用 combo)
+        /// </summary>
+        public static void BindListSource<T>(this ComboBoxEx combo, ComboxListParamer<T> param, bool reload = false)
+        {
+            if (param.CmbEx == null)
+            {
+                param.CmbEx = combo;
+            }
+            BindListSource(param, reload);
         }
 
         /// <summary>
@@ -92,10 +104,7 @@ namespace PELLABEX.Common.Utils
         /// </summary>
         public static void BindCategoryDataSource(ComboTree tree)
         {
-            while (tree.Nodes.Count > 0)
-            {
-                tree.Nodes.RemoveAt(0);
-            }
+            tree.Nodes.Clear();
             var root = BuildCategoryNodes();
             tree.Nodes.Add(root);
             tree.SelectedNode = root;
@@ -103,10 +112,7 @@ namespace PELLABEX.Common.Utils
 
         public static void BindCategoryDataSource(AdvTree tree)
         {
-            while (tree.Nodes.Count > 0)
-            {
-                tree.Nodes.RemoveAt(0);
-            }
+            tree.Nodes.Clear();
             var root = BuildCategoryNodes();
             tree.Nodes.Add(root);
             tree.SelectedNode = root;

@@ -1,5 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 
@@ -8,7 +10,7 @@ namespace PELLABEX.Common.Utils
     /// <summary>
     /// 动态 JSON 对象：成员与索引访问，IsDefined 判断成员是否存在；解析与序列化交给 Newtonsoft.Json
     /// </summary>
-    public class DynamicJson : DynamicObject
+    public class DynamicJson : DynamicObject, IEnumerable
     {
         private readonly JToken _token;
 
@@ -103,8 +105,24 @@ namespace PELLABEX.Common.Utils
             return base.TryInvokeMember(binder, args, out result);
         }
 
+        /// <summary>
+        /// 数组的元素(值为其本身，对象与数组仍为 DynamicJson)；对象为其各属性的值
+        /// </summary>
+        public IEnumerator GetEnumerator()
+        {
+            foreach (var item in _token.Children())
+            {
+                yield return Wrap(item is JProperty property ? property.Value : item);
+            }
+        }
+
         public override bool TryConvert(ConvertBinder binder, out object result)
         {
+            if (binder.Type.IsInstanceOfType(this))
+            {
+                result = this;
+                return true;
+            }
             result = _token.ToObject(binder.Type);
             return true;
         }

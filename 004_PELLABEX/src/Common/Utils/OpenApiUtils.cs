@@ -141,36 +141,32 @@ namespace PELLABEX.Common.Utils
         }
 
         /// <summary>
-        /// 签名：MD5(secret + 按名称排序的 名称值... + secret)，大写十六进制；sign 与空值不参与
+        /// 签名：MD5(secret + 按名称排序的 名称值... + secret)，大写十六进制；
+        /// sign、空值与 excludes 中的参数不参与
         /// </summary>
-        public string Sign(OpenApi api, SortedList<string, string> parameters)
-        {
-            return Sign(api == null ? null : api.AppSecret, parameters, null);
-        }
-
-        /// <summary>
-        /// 无应用密钥的签名，pairs 返回参与签名的 名称=值
-        /// </summary>
-        public string Sign(SortedList<string, string> parameters, List<string> pairs)
-        {
-            return Sign(null, parameters, pairs);
-        }
-
-        private static string Sign(string secret, SortedList<string, string> parameters, List<string> pairs)
+        public string Sign(OpenApi api, SortedList<string, string> parameters, List<string> excludes = null)
         {
             var builder = new StringBuilder();
+            var secret = api == null ? null : api.AppSecret;
             builder.Append(secret ?? string.Empty);
             foreach (var kv in parameters)
             {
-                if (kv.Key == "sign" || string.IsNullOrEmpty(kv.Value))
+                if (kv.Key == "sign" || string.IsNullOrEmpty(kv.Value) || (excludes != null && excludes.Contains(kv.Key)))
                 {
                     continue;
                 }
                 builder.Append(kv.Key).Append(kv.Value);
-                pairs?.Add(kv.Key + "=" + kv.Value);
             }
             builder.Append(secret ?? string.Empty);
             return Md5Utils.MD5(builder.ToString()).ToUpper();
+        }
+
+        /// <summary>
+        /// 无应用密钥的签名(注册前)
+        /// </summary>
+        public string Sign(SortedList<string, string> parameters, List<string> excludes)
+        {
+            return Sign(null, parameters, excludes);
         }
     }
 }

@@ -1,7 +1,7 @@
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Properties;
 
-namespace PELLABEX.Component.Theme
+namespace PELLABEX.Component.Skin
 {
     /// <summary>
     /// Theme built from the shared Resource images. Slots not assigned here keep whatever the

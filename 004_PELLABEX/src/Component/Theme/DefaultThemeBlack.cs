@@ -1,7 +1,7 @@
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Properties;
 
-namespace PELLABEX.Component.Theme
+namespace PELLABEX.Component.Skin
 {
     /// <summary>
     /// Black supplies the tiles and arrows. The menu check images, logo and close image are the

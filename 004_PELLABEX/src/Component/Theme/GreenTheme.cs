@@ -1,7 +1,7 @@
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Properties;
 
-namespace PELLABEX.Component.Theme
+namespace PELLABEX.Component.Skin
 {
     /// <summary>
     /// Green supplies the tiles and the left and right arrows. The top and bottom arrows come from

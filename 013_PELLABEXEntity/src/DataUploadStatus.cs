@@ -1,0 +1,13 @@
+namespace PELLABEX.Entity
+{
+    /// <summary>
+    /// 数据上传状态
+    /// </summary>
+    public static class DataUploadStatus
+    {
+        /// <summary>
+        /// 未上传
+        /// </summary>
+        public const int Default = 0;
+    }
+}
