@@ -73,11 +73,11 @@ namespace PELLABEX.Common
         }
 
         /// <summary>
-        /// 本地数据库的连接串
+        /// 本地数据库的连接串；文件不存在时打开失败，不会生成空库(空库会让 InitData 以为库已建好)
         /// </summary>
         public static string ConnectionString
         {
-            get { return string.Format("Data Source={0};Version=3;", DataBaseFile); }
+            get { return string.Format("Data Source={0};Version=3;FailIfMissing=True;", DataBaseFile); }
         }
 
         /// <summary>
@@ -95,11 +95,68 @@ namespace PELLABEX.Common
         #endregion
 
         #region 登录信息
-        public StoreInfo Store { get; set; }
+        private StoreInfo _store = null;
+        private bool _storeLoaded = false;
+        private Authc _authc = null;
+        private bool _authcLoaded = false;
+
+        /// <summary>
+        /// 授权的门店；第一次读取时从本地库加载
+        /// </summary>
+        public StoreInfo Store
+        {
+            get
+            {
+                if (!_storeLoaded)
+                {
+                    try
+                    {
+                        InstallStoreInfo();
+                    }
+                    catch (Exception ex)
+                    {
+                        _storeLoaded = true;
+                        logger.Warn(ex, "加载门店信息异常");
+                    }
+                }
+                return _store;
+            }
+            set
+            {
+                _store = value;
+                _storeLoaded = true;
+            }
+        }
 
         public Worker Worker { get; set; }
 
-        public Authc Authc { get; set; }
+        /// <summary>
+        /// 本机的授权；第一次读取时从本地库加载
+        /// </summary>
+        public Authc Authc
+        {
+            get
+            {
+                if (!_authcLoaded)
+                {
+                    try
+                    {
+                        InitAuthc();
+                    }
+                    catch (Exception ex)
+                    {
+                        _authcLoaded = true;
+                        logger.Warn(ex, "加载授权信息异常");
+                    }
+                }
+                return _authc;
+            }
+            set
+            {
+                _authc = value;
+                _authcLoaded = true;
+            }
+        }
 
         public ShiftLog Shift { get; set; }
 
@@ -162,13 +219,15 @@ namespace PELLABEX.Common
         /// </summary>
         public void InstallStoreInfo()
         {
-            if (this.Authc == null)
+            var authc = this.Authc;
+            if (authc == null)
             {
+                this.Store = null;
                 return;
             }
             using (var db = OpenDataBase)
             {
-                this.Store = db.FirstOrDefault<StoreInfo>("select * from pos_store_info where id = @0", this.Authc.StoreId);
+                this.Store = db.FirstOrDefault<StoreInfo>("select * from pos_store_info where id = @0", authc.StoreId);
             }
         }
 

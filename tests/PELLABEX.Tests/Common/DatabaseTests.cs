@@ -46,6 +46,26 @@ namespace PELLABEX.Tests.Common
         }
 
         [Fact]
+        public void ReadingWithoutADatabaseCreatesNoEmptyFile()
+        {
+            var empty = Path.Combine(Path.GetTempPath(), "pellabex-empty-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(empty);
+            try
+            {
+                Global.DataDir = empty;
+                Assert.False(SqliteUtils.Execute("select 1"));
+                Assert.False(File.Exists(Global.DataBaseFile));
+                InitData.InitDataBase();
+                Assert.True(SqliteUtils.Execute("select * from pos_config"));
+            }
+            finally
+            {
+                Global.DataDir = _db.Folder;
+                Directory.Delete(empty, true);
+            }
+        }
+
+        [Fact]
         public void EntityIsStoredAndReadBack()
         {
             var worker = new Worker

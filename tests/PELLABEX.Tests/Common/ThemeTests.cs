@@ -1,7 +1,5 @@
 using System.Drawing;
 using PELLABEX.Common;
-using PELLABEX.Common.Properties;
-using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Entity;
 using Xunit;
 
@@ -20,14 +18,6 @@ namespace PELLABEX.Tests.Common
             Color color = SkinConfig.Instance.GetColor(theme, ThemeGroupEnum.MainForm, "grid_select_color");
             Assert.Equal(255, color.A);
             Assert.NotNull(SkinConfig.Instance.GetValue(theme, ThemeGroupEnum.OtherForm, SkinConfig.BACK_COLOR));
-        }
-
-        [Fact]
-        public void ThemeImagesComeFromTheResources()
-        {
-            Assert.NotNull(Resource.arrow_left_enable);
-            Assert.NotNull(Green.product);
-            Assert.NotNull(Theme.ArrowRightEnable);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
@@ -31,11 +32,23 @@ namespace PELLABEX.Common.Utils
                 throw new InvalidOperationException("没有配置服务端地址(pos_urls)");
             }
             using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(timeout <= 0 ? 10 : timeout) })
-            using (var content = new FormUrlEncodedContent(parameters ?? new SortedList<string, string>()))
+            using (var content = new StringContent(FormBody(parameters), Encoding.UTF8, "application/x-www-form-urlencoded"))
             {
                 var response = client.PostAsync(url, content).Result;
                 return response.Content.ReadAsStringAsync().Result;
             }
+        }
+
+        /// <summary>
+        /// 表单正文(FormUrlEncodedContent 不接受很长的值，如上传的单据)
+        /// </summary>
+        private static string FormBody(IEnumerable<KeyValuePair<string, string>> parameters)
+        {
+            if (parameters == null)
+            {
+                return string.Empty;
+            }
+            return string.Join("&", parameters.Select(x => WebUtility.UrlEncode(x.Key) + "=" + WebUtility.UrlEncode(x.Value ?? string.Empty)));
         }
 
         /// <summary>
@@ -61,7 +74,7 @@ namespace PELLABEX.Common.Utils
                     }
                     else
                     {
-                        request.Content = new FormUrlEncodedContent(param.ToDictionary(x => x.Key, x => x.Value == null ? string.Empty : x.Value.ToString()));
+                        request.Content = new StringContent(FormBody(param.Select(x => new KeyValuePair<string, string>(x.Key, x.Value == null ? string.Empty : x.Value.ToString()))), Encoding.UTF8, "application/x-www-form-urlencoded");
                     }
                 }
                 var response = client.SendAsync(request).Result;
