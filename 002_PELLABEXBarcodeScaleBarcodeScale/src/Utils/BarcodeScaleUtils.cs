@@ -74,6 +74,8 @@ namespace PELLABEX.BarcodeScale.Utils
                     return new MBLBarcodeScale();
                 case BarCodeScaleBrandEnum.壹佳一:
                     return new YiJiaYiBarcodeScale();
+                case BarCodeScaleBrandEnum.大华TM15A:
+                    return new DHTMBarcodeScaleTM15A();
                 default:
                     return null;
             }

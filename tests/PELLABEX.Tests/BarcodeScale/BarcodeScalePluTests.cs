@@ -110,6 +110,25 @@ namespace PELLABEX.Tests.BarcodeScale
         }
 
         [Fact]
+        public void Dahua_writes_fixed_width_rows_for_five_digit_barcodes_and_skips_prices_over_five_digits()
+        {
+            var products = new List<ProductExt>
+            {
+                P("12345", "7", 12.5m, 1, 30, "苹果红富士特级大果十个", "山东"),
+                P("123456", "8", 1m, 1, 1, "六位码"),
+                P("22222", "9", 1000m, 1, 1, "太贵"),
+                P("33333", "123456", 0.5m, 0, 1500, "梨"),
+            };
+            Assert.True(new DHTMBarcodeScaleTM15A().GeneratePLUFile(null, products, default(BarCodeTypeEnum), "2", 2, 3));
+            var lines = File.ReadAllLines(Path.Combine(Global.Instance.DhFileDataPath, "dhBz5.txt"), Encoding.GetEncoding("GBK"));
+            Assert.Equal(new[]
+            {
+                "00007" + "12345" + "01250" + "0" + "030" + "2" + "00000" + "0" + "A苹果红富士特级大果" + "B山东",
+                "12345" + "33333" + "00050" + "1" + "999" + "2" + "00000" + "0" + "A梨" + "B",
+            }, lines);
+        }
+
+        [Fact]
         public void Upload_of_a_brand_without_driver_fails_and_releases_the_scale()
         {
             var item = new BarcodeScaleItem { Id = "s1", Name = "秤1", BrandName = "顶尖LS6X系列", IpAddress = "127.0.0.1" };

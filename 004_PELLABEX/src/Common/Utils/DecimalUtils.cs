@@ -26,14 +26,14 @@ namespace PELLABEX.Common.Utils
         /// <summary>
         /// 元转分
         /// </summary>
-        public static decimal Yuan2Fen(this decimal yuan)
+        public static string Yuan2Fen(this decimal yuan)
         {
-            return ToRound(yuan * 100m, 0);
+            return ToRound(yuan * 100m, 0).ToString("0");
         }
 
         public static int Yuan2FenToInt(this decimal yuan)
         {
-            return (int)Yuan2Fen(yuan);
+            return (int)ToRound(yuan * 100m, 0);
         }
     }
 }

@@ -7,14 +7,14 @@ namespace PELLABEX.Common.Utils
     /// <summary>
     /// 文本的取值与长度计算；打印长度中汉字等宽字符计 2，其余计 1
     /// </summary>
-    public class StringUtils
+    public static class StringUtils
     {
         public static string GetString(object value)
         {
             return value == null || value == DBNull.Value ? string.Empty : value.ToString();
         }
 
-        public static int GetInt(object value)
+        public static int GetInt(this object value)
         {
             return TryConvertUtil.ToInt(value, 0);
         }
