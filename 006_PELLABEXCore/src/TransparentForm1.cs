@@ -10,7 +10,7 @@ namespace PELLABEX.Core
     /// "TransparentForm1" hook on the source control is released while open and registered again on
     /// close.
     /// </summary>
-    public class TransparentForm1 : BaseForm
+    public class TransparentForm : BaseForm
     {
         private BaseForm _form;
         private object _sourceControl = null;
@@ -23,10 +23,10 @@ namespace PELLABEX.Core
         private Action<TransparentEventArgs> _notify;
         
         /// <summary>
-        /// Private, so instances come only from CreateInstrance. Manual start position lets the
+        /// Protected, so instances come from CreateInstrance or a named variant. Manual start position lets the
         /// Location set in ShowForm take effect instead of a default placement.
         /// </summary>
-        private TransparentForm1()
+        protected TransparentForm()
         {
             InitializeComponent();
 
@@ -98,9 +98,9 @@ namespace PELLABEX.Core
         /// <summary>
         /// Returns a fresh overlay; display it with ShowForm or ShowDialogForm.
         /// </summary>
-        public static TransparentForm1 CreateInstrance()
+        public static TransparentForm CreateInstrance()
         {
-            return new TransparentForm1();
+            return new TransparentForm();
         }
 
         #endregion

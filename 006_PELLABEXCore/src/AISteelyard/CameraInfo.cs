@@ -1,7 +1,6 @@
 using PELLABEX.Core.AISteelyard.ChuangZhiLianAI;
-using System.Collections.Generic;
 using PELLABEX.Core.AISteelyard.OSaiAI;
-using PELLABEX.Core.ElsaRen;
+using System.Collections.Generic;
 
 namespace PELLABEX.Core.AISteelyard
 {

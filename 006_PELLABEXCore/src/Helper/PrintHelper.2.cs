@@ -24,7 +24,7 @@ namespace PELLABEX.Core.Helper
         /// <param name="pobject"></param>
         /// <param name="printBmpTicket"></param>
         /// <returns></returns>
-        private static List<PrintContent> GetPrintContents(OrderObject orderObjects, PrintTicketEnum ticket, PrinterObject pobject, int printBmpTicket)
+        private static List<PrintContent> GetPrintContents(OrderObject orderObjects, PrintTicketEnum ticket, PrinterObject pobject, int printBmpTicket = 0)
         {
             //克隆
             var orderObject = orderObjects.DeepCloneByEmit();
@@ -179,7 +179,7 @@ namespace PELLABEX.Core.Helper
                         Number = x.Quantity.ToString(),
                         Price = x.Price.ToString(),
                         Size = x.SizeSpec != null ? x.SizeSpec.No : "",
-                        Total = x.ReceivableAmonut.ToString(),
+                        Total = x.ReceivableAmonut,
                         DiscountReason = x.RetailPrice.ToString(), //原零售价
                         VipDiscount = x.MemberPromotionDis,
                         DiscountReasonRemark = x.WorkerInfo //折扣备注

@@ -39,7 +39,7 @@ namespace PELLABEX.Core.Helper
                 VariableValue value = new VariableValue();  //构造小票默认数据源
 
                 value.Key = "默认数据源";
-                value.DataType = Printer.DataType.DataRow;
+                value.DataType = PELLABEX.Printer.DataType.DataRow;
                 Dictionary<string, string> ticketInfo = new Dictionary<string, string>();
                 ticketInfo.Add("@序号@", orderObject.OrderNo);
                 string tradeNo = orderObject.TradeNo;
@@ -122,7 +122,7 @@ namespace PELLABEX.Core.Helper
                 #region  会员卡信息
                 value = new VariableValue();
                 value.Key = "会员卡信息";
-                value.DataType = Printer.DataType.DataRow;
+                value.DataType = PELLABEX.Printer.DataType.DataRow;
                 ticketInfo = new Dictionary<string, string>();
                 // When the order is not a member order, only the print flag is written. The
                 // template must use @是否打印会员@ to hide the member fields that are missing in that
@@ -153,7 +153,7 @@ namespace PELLABEX.Core.Helper
                 #region 点单列表
                 value = new VariableValue();
                 value.Key = "点单列表";
-                value.DataType = Printer.DataType.DataTable;        //数据表
+                value.DataType = PELLABEX.Printer.DataType.DataTable;        //数据表
                 List<Dictionary<string, string>> items = new List<Dictionary<string, string>>();
                 decimal productAmount = 0; //备用,数量
                 decimal totalProductAmount = 0;    //备用,金额
@@ -276,7 +276,7 @@ namespace PELLABEX.Core.Helper
                 #region 支付方式列表
                 value = new VariableValue();
                 value.Key = "支付方式列表";
-                value.DataType = Printer.DataType.DataTable;
+                value.DataType = PELLABEX.Printer.DataType.DataTable;
                 items = new List<Dictionary<string, string>>();
 
                 // Payments made with the rounding-off pay mode are left out of the payment list.
@@ -409,7 +409,7 @@ namespace PELLABEX.Core.Helper
             VariableValue value = new VariableValue();  //构造小票默认数据源
 
             value.Key = "默认数据源";
-            value.DataType = Printer.DataType.DataRow;
+            value.DataType = PELLABEX.Printer.DataType.DataRow;
             Dictionary<string, string> ticketInfo = new Dictionary<string, string>();
             //基础信息
             ticketInfo.Add("@门店名称@", Global.Instance.Store.PrintName);
@@ -483,7 +483,7 @@ namespace PELLABEX.Core.Helper
             #region 兑换列表
             value = new VariableValue();
             value.Key = "兑换礼品列表";
-            value.DataType = Printer.DataType.DataTable;        //数据表
+            value.DataType = PELLABEX.Printer.DataType.DataTable;        //数据表
             List<Dictionary<string, string>> items = new List<Dictionary<string, string>>();
             if (pointOrder.Items !=null && pointOrder.Items.Count > 0)
             {

@@ -1,4 +1,3 @@
-using Grpc.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,19 +6,9 @@ using PELLABEX.Entity;
 using PELLABEX.Common;
 using PELLABEX.Core.Utils;
 using PELLABEX.Printer;
-using PELLABEX.Printer.Properties;
-using PELLABEX.Payment.RetailerHelper;
-using PELLABEX.Payment.RetailerHelper.TXMiniAppPay.MiniAppRetrunInfoModel;
 using NPoco;
-using OpenCvSharp;
-using PELLABEX.Payment.RetailerHelper.TXMiniAppPay;
-using PELLABEX.Printer.Euclength;
-using PELLABEX.Common.Interface;
 using PELLABEX.BarcodeScale;
-using JHFPay.Api.Domain;
-using JHFPay.Api.Service;
 using TcpClient = System.Net.Sockets.TcpClient;
-using PELLABEX.Common.PrintManager;
 using PELLABEX.Common.Utils;
 
 namespace PELLABEX.Core.Helper

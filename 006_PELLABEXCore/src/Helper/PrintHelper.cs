@@ -1,9 +1,6 @@
-using JHF;
 using PELLABEX.Core.Service;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Service.Sql;
 using PELLABEX.Common;
-using PELLABEX.Common.DomainServices;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Order;
@@ -19,7 +16,6 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using PELLABEX.Common.PingPlus.Model;
 using System.Drawing.Imaging;
 using PELLABEX.Printer;
 using Newtonsoft.Json;
@@ -32,6 +28,7 @@ namespace PELLABEX.Core.Helper
     /// </summary>
     public partial class PrintHelper
     {
+        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         private static List<PrinterContent> contents;
 
         #region 钱箱

@@ -4,7 +4,6 @@ using PELLABEX.Common.Enums;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Order;
-using PELLABEX.Entity.Sync;
 using FluentScheduler;
 using NLog;
 

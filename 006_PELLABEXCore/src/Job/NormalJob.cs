@@ -1,6 +1,5 @@
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Periperals;
 using PELLABEX.Core.Order;
 using FluentScheduler;
 

@@ -10,8 +10,6 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Core.Privilin.Saas.Request;
 using PELLABEX.Core.Privilin.Enum;
 using PELLABEX.Core.Privilin.Saas;
-using PELLABEX.Core.Privilin.OffLine;
-using PELLABEX.Core.Privilin.OffLine.Request;
 using PELLABEX.Core.Bean;
 using PELLABEX.Entity.Privilin;
 using FluentScheduler;

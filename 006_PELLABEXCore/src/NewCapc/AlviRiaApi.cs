@@ -4,9 +4,7 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.PosTerminal;
 using PELLABEX.Entity;
-using Grpc.Core;
 using KrPosSpSDK;
-using MQTTnet;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NLog;
@@ -20,7 +18,6 @@ using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Security.Principal;
 using System.Windows.Forms;
-using OpenCvSharp.Extensions;
 
 namespace PELLABEX.Core.NewCapc
 {

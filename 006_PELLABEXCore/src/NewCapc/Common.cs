@@ -11,6 +11,7 @@ namespace PELLABEX.Core.NewCapc
         /// Values are the command bytes sent to the reader, so 162 and 164 must not change.
         /// </summary>
         None = 0,
+        NONE = None,
         /// <summary>
         /// 请求消费
         /// </summary>
@@ -36,6 +37,7 @@ namespace PELLABEX.Core.NewCapc
         /// 消费成功。
         /// </summary>
         成功 = 0,
+        SUCCESS = 成功,
 
         /// <summary>
         /// 数据出错

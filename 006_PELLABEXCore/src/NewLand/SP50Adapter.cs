@@ -1,4 +1,3 @@
-using PELLABEX.Entity.NewLand;
 using NLog;
 using System;
 using System.Runtime.InteropServices;

@@ -827,6 +827,55 @@ namespace PELLABEX.Core.Order
         /// </summary>
         [JsonProperty(PropertyName = "splitFlag"), Ignore]
         public bool SplitFlag { get; set; }
+        /// <summary>
+        /// 定制商品标志, 加工商品标志(1), 组合码批次: lines with any of these set are left out of
+        /// per-member promotion limits. JSON only.
+        /// </summary>
+        [JsonProperty(PropertyName = "customizedGoodsFlag"), Ignore]
+        public int CustomizedGoodsFlag { get; set; }
+        [JsonProperty(PropertyName = "productArithFlag"), Ignore]
+        public int ProductArithFlag { get; set; }
+        [JsonProperty(PropertyName = "combineCodeSn"), Ignore]
+        public string CombineCodeSn { get; set; }
+        /// <summary>
+        /// 款式、颜色、尺码 of an apparel line, JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "article"), Ignore]
+        public OrderItemAttribute Article { get; set; }
+        [JsonProperty(PropertyName = "color"), Ignore]
+        public OrderItemAttribute Color { get; set; }
+        [JsonProperty(PropertyName = "sizeSpec"), Ignore]
+        public OrderItemAttribute SizeSpec { get; set; }
+        /// <summary>
+        /// 款号: the line's barcode
+        /// </summary>
+        [Ignore]
+        public string ArticleNo { get { return BarCode; } }
+        /// <summary>
+        /// 原零售价: the sale price
+        /// </summary>
+        [Ignore]
+        public decimal RetailPrice { get { return SalePrice; } }
+        /// <summary>
+        /// 应收金额 (the ticket's spelling of ReceivableAmount)
+        /// </summary>
+        [Ignore]
+        public decimal ReceivableAmonut { get { return ReceivableAmount; } }
+        /// <summary>
+        /// 会员优惠金额: the member promotions' discount
+        /// </summary>
+        [Ignore]
+        public decimal MemberPromotionDis { get { return Promotions == null ? 0 : Promotions.FindAll(x => x.PromotionType == PromotionType.会员等级优惠).Sum(x => x.DiscountAmount); } }
+        /// <summary>
+        /// 折扣备注: the bargain reason
+        /// </summary>
+        [Ignore]
+        public string WorkerInfo { get { return BargainReason; } }
+        /// <summary>
+        /// 导购员代码 (SalesCode)
+        /// </summary>
+        [Ignore]
+        public string SalesNo { get { return SalesCode; } }
         [JsonProperty(PropertyName = "stockQuantity"), Ignore]
         public decimal StockQuantity { get; set; }
         [JsonProperty(PropertyName = "tempRate"), Ignore]

@@ -1,8 +1,6 @@
 using PELLABEX.Common;
-using PELLABEX.Common.Config;
 using PELLABEX.Common.Transport;
 using PELLABEX.Entity;
-using PELLABEX.Payment.Payment;
 using Newtonsoft.Json;
 using NLog;
 using NPoco;
@@ -11,16 +9,10 @@ using System;
 using System.Collections.Generic;
 using PELLABEX.Printer;
 using System.Data.SqlTypes;
-using PELLABEX.Printer.DataSource;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.Printer.PrinterSetting;
 using PELLABEX.BarcodeScale;
-using PELLABEX.ClientSocket.AClientSocket;
-using PELLABEX.RestApiService.RestApi;
 using DevComponents.DotNetBar.Controls;
 using System.Windows.Forms;
-using PELLABEX.RestApiService.RestApi.Enums;
-using PELLABEX.Core.Members;
 
 
 namespace PELLABEX.Core.Order
@@ -323,6 +315,11 @@ namespace PELLABEX.Core.Order
         /// </summary>
         [JsonProperty(PropertyName = "coupon"), Ignore]
         public ElecCoupon Coupon { get; set; }
+        /// <summary>
+        /// 支付所用的卡, JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "card"), Ignore]
+        public OrderPayCard Card { get; set; }
         /// <summary>
         /// 税率
         /// </summary>

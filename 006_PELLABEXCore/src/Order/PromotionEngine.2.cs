@@ -2,7 +2,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Service;
 using NLog;
 using System;
 using System.Collections.Generic;

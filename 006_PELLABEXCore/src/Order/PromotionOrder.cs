@@ -1,4 +1,3 @@
-using PELLABEX.Common.Net.Messages;
 using PELLABEX.Entity;
 using Newtonsoft.Json;
 using NPoco;

@@ -1,7 +1,6 @@
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Db.Entitys;
 using Google.Protobuf;
 using NLog;
 using NPoco;

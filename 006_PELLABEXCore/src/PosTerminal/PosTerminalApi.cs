@@ -1,6 +1,5 @@
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Extension;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Bean;
 using PELLABEX.Entity;

@@ -1,6 +1,4 @@
 using PELLABEX.Common;
-using PELLABEX.JHFPAY;
-using PELLABEX.Sys;
 using NLog;
 using System;
 using System.Collections.Generic;

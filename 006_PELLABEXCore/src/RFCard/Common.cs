@@ -22,6 +22,7 @@ namespace PELLABEX.Core.RFCard
         /// reader.
         /// </summary>
         None = 0,
+        无 = None,
         /// <summary>
         /// 请求消费
         /// </summary>

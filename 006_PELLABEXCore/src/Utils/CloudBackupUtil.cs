@@ -1,6 +1,7 @@
 using PELLABEX.Common;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
+using PELLABEX.Entity;
 using Newtonsoft.Json;
 using NLog;
 using System;

@@ -53,6 +53,20 @@ namespace PELLABEX.Core.Utils
             else { return "0"; }
         }
 
+        /// <summary>
+        /// 折扣率, 保留2位
+        /// </summary>
+        public static decimal ToDiscountPrice(this decimal d)
+        {
+            return Math.Round(d, 2, MidpointRounding.AwayFromZero);
+        }
+        /// <summary>
+        /// 文本转金额, 不能转换时为0
+        /// </summary>
+        public static decimal ToDecimal(this string v)
+        {
+            return TryConvertUtil.ToDecimal(v);
+        }
         public static decimal ToStrDecimal(this string v, int s = 2)
         {
             if (!string.IsNullOrWhiteSpace(v))

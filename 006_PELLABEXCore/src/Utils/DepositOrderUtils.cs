@@ -1,13 +1,8 @@
 using PELLABEX.Common;
-using PELLABEX.Common.ExtensionUtils;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
-using PELLABEX.DB.Local;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Deposit;
-using PELLABEX.Entity.local;
-using PELLABEX.Entity.Settings;
-using PELLABEX.Entity.Task;
 using NLog;
 using NPoco;
 using System;

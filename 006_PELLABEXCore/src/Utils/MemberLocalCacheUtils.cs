@@ -1,5 +1,4 @@
 using PELLABEX.Common;
-using PELLABEX.Common.Tasks;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Order;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PELLABEX.Common;
-using PELLABEX.Common.Member;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Order;
 using PELLABEX.Entity;
@@ -14,7 +13,6 @@ namespace PELLABEX.Core.Utils
     /// </summary>
     public partial class OrderUtils
     {
-        public static OrderUtils Instance { get; } = new OrderUtils();
 
         /// <summary>
         /// 计算单品 
@@ -161,6 +159,7 @@ namespace PELLABEX.Core.Utils
                         master.Promotions = new List<PromotionItem>();
                         master.Price = master.SalePrice;
                         master.BargainReason = null;
+                        master.Promotions.Add(minBargainPromotion);
                         CalculateItem(master, minBargainPromotion);
                     }
                 }

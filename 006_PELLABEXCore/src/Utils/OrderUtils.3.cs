@@ -10,11 +10,6 @@ namespace PELLABEX.Core.Utils
 {
     public partial class OrderUtils
     {
-        /// <summary>
-        /// The shared instance provides the rounding-off calculation used by single-item rounding.
-        /// </summary>
-        public static OrderUtils Instance
-        { get; }
 
         #region 计算单品价格 - CalculateItem
         /// <summary>
@@ -441,10 +436,10 @@ namespace PELLABEX.Core.Utils
                             if (master.JoinType == OrderItemJoinType.COUPON)
                                 return;
                             //已退货数量
-                            decimal rQuantity = master.Quantity - master.RefundQuantity;
-                            logger.Info("参与线上优惠<{0}>的数量<{1}>,优惠价格<{2}>", promotion.PromotionPlan, rQuantity, promotion.BargainPrice);
+                            decimal rQuantity8 = master.Quantity - master.RefundQuantity;
+                            logger.Info("参与线上优惠<{0}>的数量<{1}>,优惠价格<{2}>", promotion.PromotionPlan, rQuantity8, promotion.BargainPrice);
                             //订单原总金额
-                            promotion.Amount = DecimalUtils.ToRound(rQuantity * master.Price, 2);
+                            promotion.Amount = DecimalUtils.ToRound(rQuantity8 * master.Price, 2);
                             promotion.Price = master.Price;
 
                             //优惠金额 = 商品小计-前N项优惠-饭店N项优惠
@@ -454,13 +449,13 @@ namespace PELLABEX.Core.Utils
                                 // For point sales, the discount is the line Amount less the new
                                 // total, so the amount offset by points stays inside the due
                                 // amount.
-                                promotion.DiscountAmount = master.Amount - (promotion.BargainPrice * rQuantity).ToRound(2);
+                                promotion.DiscountAmount = master.Amount - (promotion.BargainPrice * rQuantity8).ToRound(2);
 
                             }
                             else {
                                 // Otherwise the discount is the per-unit gap from the list sale
                                 // price times the quantity that takes part.
-                                promotion.DiscountAmount = ((master.SalePrice - promotion.BargainPrice) * rQuantity).ToRound(2);
+                                promotion.DiscountAmount = ((master.SalePrice - promotion.BargainPrice) * rQuantity8).ToRound(2);
                             }
                             if (master.SalePrice == 0)
                             {

@@ -9,23 +9,6 @@ namespace PELLABEX.Core.Utils
 {
     public partial class OrderUtils
     {
-        private static OrderUtils _instance = null;
-        /// <summary>
-        /// The instance is created lazily on first access and then reused.
-        /// </summary>
-        public static OrderUtils Instance
-        {
-            get
-            {
-                if (_instance == null)
-                {
-                    _instance = new OrderUtils();
-                }
-                return _instance;
-            }
-        }
-
-        public static OrderObject Order = null;
 
         /// <summary>
         /// 小票结算前

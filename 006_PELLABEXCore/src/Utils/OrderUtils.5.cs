@@ -19,23 +19,6 @@ namespace PELLABEX.Core.Utils
 {
     public partial class OrderUtils
     {
-        #region Singleton
-
-        private static OrderUtils _instance = null;
-
-        public static OrderUtils Instance
-        {
-            get
-            {
-                if (null == _instance)
-                {
-                    _instance = new OrderUtils();
-                }
-                return _instance;
-            }
-        }
-
-        #endregion Singleton
 
         #region 优惠券核销
 

@@ -19,15 +19,6 @@ namespace PELLABEX.Core.Utils
     {
         public decimal RefundAmount;
 
-        public static OrderUtils Instance
-        {
-            get
-            {
-                // OrderUtils is reached through this shared instance from SingletonCreator, so
-                // RefundAmount is one field shared by every caller that goes through Instance.
-                return SingletonCreator.CreatorInstance<OrderUtils>();
-            }
-        }
 
         /// <summary>
         /// 保存异常订单

@@ -4,7 +4,6 @@ namespace PELLABEX.Core.Utils
     using Common.Transport;
     using Common.Utils;
     using Entity;
-    using HttpApi;
     using Order;
     using NLog;
     using System;

@@ -229,7 +229,7 @@ namespace PELLABEX.Core.Utils
             try
             {
 
-                string storeId = Global.Instance.Worker.AreaRuleFlag;
+                string storeId = Convert.ToString(Global.Instance.Worker.AreaRuleFlag);
                 List<StoreInfo> storeInfos = DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.STORE);
                 // Passes 1 for isForStock, so the remote check on whether stock entry is allowed
                 // is skipped.

@@ -13,14 +13,9 @@ namespace PELLABEX.Core.Utils
     /// <summary>
     /// 库存管理(盘点/调拨等)
     /// </summary>
-    public class StockUtils
+    public partial class StockUtils
     {
         private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
-        /// <summary>
-        /// This is a shared single instance. The class has no instance fields, so each call builds
-        /// its own parameter list and request body.
-        /// </summary>
-        public static StockUtils Instance { get; } = new StockUtils();
         #region 报表
         /// <summary>
         /// 盘点差异-商品明细

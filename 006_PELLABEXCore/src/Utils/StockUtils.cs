@@ -1,11 +1,8 @@
 using PELLABEX.Common;
 using PELLABEX.Core.Bean;
-using PELLABEX.Common.Db;
 using PELLABEX.Common.HttpApi;
-using PELLABEX.Common.Transport.Request;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.subsidiary;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -18,6 +15,9 @@ namespace PELLABEX.Core.Utils
 {
     public partial class StockUtils
     {
+        private static StockUtils _instance = null;
+        private static readonly object _lock = new object();
+
         /// <summary>
         /// The instance is created lazily under double-checked locking. The first null test avoids
         /// taking the lock on every access, and the second stops two threads that both passed the

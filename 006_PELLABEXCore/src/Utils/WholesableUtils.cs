@@ -1,6 +1,5 @@
 using PELLABEX.Common;
 using PELLABEX.Common.HttpApi;
-using PELLABEX.Common.Parser;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;

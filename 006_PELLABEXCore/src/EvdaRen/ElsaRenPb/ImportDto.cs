@@ -129,7 +129,7 @@ public sealed partial class PluStatusInfo : pb::IMessage<PluStatusInfo>
     /// This initial value must stay equal to the default tested in GetHashCode, InternalWriteTo,
     /// CalculateSize and MergeFrom, or unset messages start to serialise a field 5.
     /// </summary>
-    private global::EvdaRen.ElsaRenPb.PriceUnitType priceUnit_ = global::EvdaRen.ElsaRenPb.PriceUnitType.KILOGRAM;
+    private global::EvdaRen.ElsaRenPb.PriceUnitType priceUnit_ = global::EvdaRen.ElsaRenPb.PriceUnitType.Weight;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -228,7 +228,7 @@ public sealed partial class PluStatusInfo : pb::IMessage<PluStatusInfo>
       if (IsSale != false) hash ^= IsSale.GetHashCode();
       if (IsLock != false) hash ^= IsLock.GetHashCode();
       if (Price != 0L) hash ^= Price.GetHashCode();
-      if (PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.KILOGRAM) hash ^= PriceUnit.GetHashCode();
+      if (PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.Weight) hash ^= PriceUnit.GetHashCode();
       if (ImageUrl.Length != 0) hash ^= ImageUrl.GetHashCode();
       if (TareWeight != 0L) hash ^= TareWeight.GetHashCode();
       if (Expand.Length != 0) hash ^= Expand.GetHashCode();
@@ -286,7 +286,7 @@ public sealed partial class PluStatusInfo : pb::IMessage<PluStatusInfo>
       // KILOGRAM is the initial value of priceUnit_ and is treated as the default. A message
       // priced per kilogram therefore carries no field 5 at all, and a reader without this field
       // assumes KILOGRAM.
-      if (PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.KILOGRAM) {
+      if (PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.Weight) {
         output.WriteRawTag(40);
         output.WriteEnum((int) PriceUnit);
       }
@@ -331,7 +331,7 @@ public sealed partial class PluStatusInfo : pb::IMessage<PluStatusInfo>
         // above 15 would need two.
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Price);
       }
-      if (PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.KILOGRAM) {
+      if (PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.Weight) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PriceUnit);
       }
       if (ImageUrl.Length != 0) {
@@ -376,7 +376,7 @@ public sealed partial class PluStatusInfo : pb::IMessage<PluStatusInfo>
       if (other.Price != 0L) {
         Price = other.Price;
       }
-      if (other.PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.KILOGRAM) {
+      if (other.PriceUnit != global::EvdaRen.ElsaRenPb.PriceUnitType.Weight) {
         PriceUnit = other.PriceUnit;
       }
       if (other.ImageUrl.Length != 0) {

@@ -84,7 +84,7 @@ namespace EvdaRen.ElsaRenPb {
 
     /// <summary>Field number for the "group_flag" field.</summary>
     public const int GroupFlagFieldNumber = 3;
-    private global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType groupFlag_ = global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.Client;
+    private global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType groupFlag_ = global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.DisableSync;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType GroupFlag {
       get { return groupFlag_; }
@@ -201,7 +201,7 @@ namespace EvdaRen.ElsaRenPb {
       // Equals treats as equal hash alike.
       if (Instance.Length != 0) hash ^= Instance.GetHashCode();
       if (Port != 0) hash ^= Port.GetHashCode();
-      if (GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.Client) hash ^= GroupFlag.GetHashCode();
+      if (GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.DisableSync) hash ^= GroupFlag.GetHashCode();
       if (GroupKey.Length != 0) hash ^= GroupKey.GetHashCode();
       if (GroupName.Length != 0) hash ^= GroupName.GetHashCode();
       if (SystemOS.Length != 0) hash ^= SystemOS.GetHashCode();
@@ -238,7 +238,7 @@ namespace EvdaRen.ElsaRenPb {
       // Client is the field's default and is never written, so a receiver cannot tell a host sent
       // as Client from one that left the field out. Every other role costs a tag byte plus the
       // enum varint.
-      if (GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.Client) {
+      if (GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.DisableSync) {
         output.WriteRawTag(24);
         output.WriteEnum((int) GroupFlag);
       }
@@ -279,7 +279,7 @@ namespace EvdaRen.ElsaRenPb {
         // Port 8080 needs two varint bytes, so it adds 3 with its tag; ports under 128 add 2.
         size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Port);
       }
-      if (GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.Client) {
+      if (GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.DisableSync) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GroupFlag);
       }
       if (GroupKey.Length != 0) {
@@ -317,7 +317,7 @@ namespace EvdaRen.ElsaRenPb {
       if (other.Port != 0) {
         Port = other.Port;
       }
-      if (other.GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.Client) {
+      if (other.GroupFlag != global::EvdaRen.ElsaRenPb.LocalSyncGroupFlagType.DisableSync) {
         GroupFlag = other.GroupFlag;
       }
       if (other.GroupKey.Length != 0) {

@@ -405,7 +405,7 @@ namespace EvdaRen.ElsaRenPb {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.PeripheralsConnectionHost) hash ^= Key.GetHashCode();
+      if (Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.MinIdentifyWeight) hash ^= Key.GetHashCode();
       if (valCase_ == ValOneofCase.StrVal) hash ^= StrVal.GetHashCode();
       if (valCase_ == ValOneofCase.Int32Val) hash ^= Int32Val.GetHashCode();
       if (valCase_ == ValOneofCase.Int64Val) hash ^= Int64Val.GetHashCode();
@@ -436,7 +436,7 @@ namespace EvdaRen.ElsaRenPb {
       // PeripheralsConnectionHost is treated as the key's default and is never written; this check
       // in CalculateSize and MergeFrom must stay the same, or the computed size and the bytes
       // written will disagree.
-      if (Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.PeripheralsConnectionHost) {
+      if (Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.MinIdentifyWeight) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Key);
       }
@@ -489,7 +489,7 @@ namespace EvdaRen.ElsaRenPb {
     public int CalculateSize() {
       int size = 0;
       // Each tag fits in one byte because every field number is below 16.
-      if (Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.PeripheralsConnectionHost) {
+      if (Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.MinIdentifyWeight) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Key);
       }
       if (valCase_ == ValOneofCase.StrVal) {
@@ -534,7 +534,7 @@ namespace EvdaRen.ElsaRenPb {
       }
       // A source whose key is PeripheralsConnectionHost never overwrites this key, so merging
       // cannot reset it to that value.
-      if (other.Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.PeripheralsConnectionHost) {
+      if (other.Key != global::EvdaRen.ElsaRenPb.ExpandParamsKeyType.MinIdentifyWeight) {
         Key = other.Key;
       }
       // Only the source's value case is copied; a source with no value leaves this oneof as it

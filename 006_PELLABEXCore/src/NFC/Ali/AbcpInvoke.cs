@@ -1,5 +1,4 @@
 using PELLABEX.Common.Utils;
-using PELLABEX.Entity.LocalDB.Backup;
 using NLog;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.Privilin.BiduFaceApi;
 using PELLABEX.Entity;
 using NLog;
 using OpenCvSharp;
@@ -372,7 +371,7 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                     // A stored face counts as a match only when a score exists and it is at least
                     // threshold. With the default of 80, a score of 80 matches and 79.9 does not.
                     // More than one customer can match.
-                    if (result.ScoreList != null && result.ScoreList.Length != 0 && result.ScoreList[0] >= threshold)
+                    if (result.ScoreList != null && result.ScoreList.Length != 0 && result.ScoreList[0].Scores[0] >= threshold)
                     {
                         faceListRlt.Add(face);
                     }

@@ -8,6 +8,18 @@ namespace PELLABEX.Core.Terminal.A903_A732
         public int returnCode { get; set; }
         public string returnMessage { get; set; }
         public string retjson { get; set; }
+
+        /// <summary>
+        /// returnCode under the name the refund page reads: 0 is success.
+        /// </summary>
+        public int StatusCode => returnCode;
+
+        public string Msg => returnMessage;
+
+        /// <summary>
+        /// 终端退款金额(分), from the reply in retjson
+        /// </summary>
+        public int RefundAmount => string.IsNullOrWhiteSpace(retjson) ? 0 : (Newtonsoft.Json.JsonConvert.DeserializeObject<PayReverseResult>(retjson)?.amount ?? 0);
     }
 
 

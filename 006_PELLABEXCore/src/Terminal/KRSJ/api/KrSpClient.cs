@@ -1,6 +1,5 @@
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Terminal.KRSJ.api;
-using PELLABEX.Sys;
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;

@@ -1,3 +1,4 @@
+using KrPosSpSDK;
 using PELLABEX.Core.Terminal.KRSJ.api;
 using System.Collections.Generic;
 using System.IO.Ports;

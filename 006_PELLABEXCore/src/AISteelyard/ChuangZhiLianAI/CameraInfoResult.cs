@@ -1,0 +1,12 @@
+namespace PELLABEX.Core.AISteelyard.ChuangZhiLianAI
+{
+    /// <summary>
+    /// 推优相机: one camera the recognition service reports.
+    /// </summary>
+    public class CameraInfoResult
+    {
+        public uint Id { get; set; }
+
+        public string Name { get; set; }
+    }
+}

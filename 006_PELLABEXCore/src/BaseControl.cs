@@ -1,0 +1,101 @@
+using DevComponents.DotNetBar;
+using NLog;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PELLABEX.Core
+{
+    /// <summary>
+    /// 控件基类: the base of the till's panels. It applies the theme once loaded, carries the
+    /// hook-key entry points and shows short toast messages over itself.
+    /// </summary>
+    public class BaseControl : UserControl
+    {
+        protected static readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
+
+        public BaseControl()
+        {
+            this.AutoScaleMode = AutoScaleMode.None;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!this.DesignMode)
+            {
+                this.ApplyTheme();
+            }
+        }
+
+        /// <summary>
+        /// 应用主题, overridden by the panels that take the theme's colours and images
+        /// </summary>
+        public virtual void ApplyTheme()
+        {
+        }
+
+        #region 热键
+
+        public virtual void RegisterHook(string msg = null)
+        {
+        }
+
+        public virtual void UnRegisterHook(string msg = null)
+        {
+        }
+
+        protected virtual void AppHookKeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region 提示
+
+        public void ShowToastNotify(Control control, string msg)
+        {
+            ToastNotification.Show(control, msg);
+        }
+
+        public void ShowToastNotify(Control control, string msg, int timeout)
+        {
+            ToastNotification.Show(control, msg, timeout);
+        }
+
+        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string foreColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Image image = null)
+        {
+            Color oldBack = ToastNotification.ToastBackColor;
+            Color oldFore = ToastNotification.ToastForeColor;
+            try
+            {
+                ToastNotification.ToastBackColor = BaseForm.ParseColor(backColor, oldBack);
+                ToastNotification.ToastForeColor = BaseForm.ParseColor(foreColor, oldFore);
+                ToastNotification.Show(control, msg, image, ToastNotification.DefaultTimeoutInterval, glowColor, position);
+            }
+            finally
+            {
+                ToastNotification.ToastBackColor = oldBack;
+                ToastNotification.ToastForeColor = oldFore;
+            }
+        }
+
+        public void CloseToastNotify(Control control)
+        {
+            ToastNotification.Close(control);
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// 主界面菜单页的基类: a panel shown for one of the main window's menus.
+    /// </summary>
+    public class BaseTabItem : BaseControl
+    {
+        /// <summary>
+        /// 该页对应的菜单
+        /// </summary>
+        public MainMenuItem MainMenu { get; set; }
+    }
+}

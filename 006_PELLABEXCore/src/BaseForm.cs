@@ -1,0 +1,163 @@
+using DevComponents.DotNetBar;
+using NLog;
+using PELLABEX.Common.EventsManager;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PELLABEX.Core
+{
+    /// <summary>
+    /// 窗体基类: the base of the till's dialogs. A dialog reports back through AcceptButtonClick,
+    /// CancelButtonClick and NotifyChanged (raised by OnAcceptButtonClick, OnCancelButtonClick and
+    /// OnNotifyChanged), hears the network state ("system:network") while it is open, and shows
+    /// short toast messages over itself.
+    /// </summary>
+    public class BaseForm : Form
+    {
+        protected static readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
+
+        private const string NETWORK_SUBJECT = "system:network";
+
+        public event TransparentEventHandler AcceptButtonClick;
+        public event TransparentEventHandler CancelButtonClick;
+        public event TransparentEventHandler NotifyChanged;
+
+        public BaseForm()
+        {
+            this.AutoScaleMode = AutoScaleMode.None;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!this.DesignMode)
+            {
+                MsgEvent.Receive(NETWORK_SUBJECT, this.NetworkEventNotify, this);
+            }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            MsgEvent.RemoveListener(NETWORK_SUBJECT, this.NetworkEventNotify);
+            base.OnFormClosed(e);
+        }
+
+        #region 事件
+
+        protected virtual void OnAcceptButtonClick(TransparentEventArgs args)
+        {
+            this.AcceptButtonClick?.Invoke(this, args);
+        }
+
+        protected virtual void OnCancelButtonClick(TransparentEventArgs args)
+        {
+            this.CancelButtonClick?.Invoke(this, args);
+        }
+
+        protected virtual void OnNotifyChanged(TransparentEventArgs args)
+        {
+            this.NotifyChanged?.Invoke(this, args);
+        }
+
+        /// <summary>
+        /// 网络状态变化, args.Data carries what the network job sent
+        /// </summary>
+        protected virtual void NetworkEventNotify(object sender, MsgEventArgs args)
+        {
+        }
+
+        #endregion
+
+        #region 热键
+
+        /// <summary>
+        /// 注册热键. The form's own hook keys are registered by the overrides; msg names the owner.
+        /// </summary>
+        public virtual void RegisterHook(string msg = null)
+        {
+        }
+
+        /// <summary>
+        /// 取消注册热键
+        /// </summary>
+        public virtual void UnRegisterHook(string msg = null)
+        {
+        }
+
+        /// <summary>
+        /// 热键按下
+        /// </summary>
+        protected virtual void AppHookKeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// 关闭窗体
+        /// </summary>
+        protected virtual void CloseForm()
+        {
+            this.Close();
+        }
+
+        protected virtual void ApplyTheme()
+        {
+        }
+
+        #region 提示
+
+        public void ShowToastNotify(Control control, string msg)
+        {
+            ToastNotification.Show(control, msg);
+        }
+
+        public void ShowToastNotify(Control control, string msg, int timeout)
+        {
+            ToastNotification.Show(control, msg, timeout);
+        }
+
+        /// <summary>
+        /// Toast at a position; backColor and foreColor are "R,G,B" texts, empty for the default.
+        /// </summary>
+        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string foreColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Image image = null)
+        {
+            Color oldBack = ToastNotification.ToastBackColor;
+            Color oldFore = ToastNotification.ToastForeColor;
+            try
+            {
+                ToastNotification.ToastBackColor = ParseColor(backColor, oldBack);
+                ToastNotification.ToastForeColor = ParseColor(foreColor, oldFore);
+                ToastNotification.Show(control, msg, image, ToastNotification.DefaultTimeoutInterval, glowColor, position);
+            }
+            finally
+            {
+                ToastNotification.ToastBackColor = oldBack;
+                ToastNotification.ToastForeColor = oldFore;
+            }
+        }
+
+        public void CloseToastNotify(Control control)
+        {
+            ToastNotification.Close(control);
+        }
+
+        internal static Color ParseColor(string rgb, Color defaultColor)
+        {
+            if (string.IsNullOrWhiteSpace(rgb))
+            {
+                return defaultColor;
+            }
+            var parts = rgb.Split(',');
+            int r, g, b;
+            if (parts.Length == 3 && int.TryParse(parts[0], out r) && int.TryParse(parts[1], out g) && int.TryParse(parts[2], out b))
+            {
+                return Color.FromArgb(r, g, b);
+            }
+            return defaultColor;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+
+namespace PELLABEX.Core
+{
+    /// <summary>
+    /// The result a dialog hands back to whoever opened it: what was done, an optional text and
+    /// the data it produced.
+    /// </summary>
+    public class TransparentEventArgs : EventArgs
+    {
+        public TransparentEventArgs(TransparentAction action, string value = null, object data = null)
+        {
+            this.Action = action;
+            this.Value = value;
+            this.Data = data;
+        }
+
+        /// <summary>
+        /// 动作
+        /// </summary>
+        public TransparentAction Action { get; set; }
+
+        /// <summary>
+        /// 文本(消息或名称)
+        /// </summary>
+        public string Value { get; set; }
+
+        /// <summary>
+        /// 数据
+        /// </summary>
+        public object Data { get; set; }
+    }
+
+    public delegate void TransparentEventHandler(object sender, TransparentEventArgs args);
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using PELLABEX.Entity;
+
+namespace PELLABEX.Core.Utils
+{
+    /// <summary>
+    /// 抖音券核销 through the member service: each coupon comes back with its own status, 2 being
+    /// consumed.
+    /// </summary>
+    public class DouyinUtils
+    {
+        private static readonly DouyinUtils _instance = new DouyinUtils();
+
+        public static DouyinUtils Instance => _instance;
+
+        public Tuple<bool, int, string, List<DouyinCouponConsumeResult>> DouyinCouponConsume(ElecCouponCheckExtendParam param)
+        {
+            var result = ApiCallUtils.Call<List<DouyinCouponConsumeResult>>("抖音券核销", "douyin.coupon.consume", param, ApiType.Card);
+            return new Tuple<bool, int, string, List<DouyinCouponConsumeResult>>(result.Item1, result.Item2, result.Item3, result.Item4 ?? new List<DouyinCouponConsumeResult>());
+        }
+    }
+
+    /// <summary>
+    /// 单张券的核销结果: Status 2 = 已核销
+    /// </summary>
+    public class DouyinCouponConsumeResult
+    {
+        public long CouponId { get; set; }
+
+        public int Status { get; set; }
+
+        public string Msg { get; set; }
+    }
+}

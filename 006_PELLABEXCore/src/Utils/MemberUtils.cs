@@ -1,0 +1,248 @@
+using PELLABEX.Common;
+using PELLABEX.Common.HttpApi;
+using PELLABEX.Common.Transport;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core.Order;
+using PELLABEX.Entity;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace PELLABEX.Core.Utils
+{
+    /// <summary>
+    /// 会员服务(在线): asks the back office's member API ("member.*" on the card API) for
+    /// members, cards, coupons and member payments, and shows member numbers masked.
+    /// MemberApiFactory hands out this service while online and the local cache while offline.
+    /// </summary>
+    public class MemberUtils : MemberApi.AbstractMemberApi
+    {
+        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
+
+        public static MemberUtils Instance { get; } = new MemberUtils();
+
+        #region 接口调用
+
+        /// <summary>
+        /// Posts data to the named member API; Item1 is true when the back office answers code 0.
+        /// </summary>
+        private static Tuple<bool, string, T> Post<T>(string name, object data)
+        {
+            try
+            {
+                OpenApi api = OpenApiUtils.Instance.NextApi(ApiType.Card);
+                SortedList<string, string> param = OpenApiUtils.Instance.NewParameters(api);
+                param.Add("name", name);
+                param.Add("data", JsonUtils.Serialize(data));
+                param.Add("sign", OpenApiUtils.Instance.Sign(api, param));
+                string response = HttpClientUtils.PostAsync(api, api.Url, param, 20);
+                logger.Info("会员接口<{0}>返回结果：{1}", name, response);
+                var resp = JsonUtils.Deserialize<EntityResponse<T>>(response);
+                if (resp == null)
+                {
+                    return new Tuple<bool, string, T>(false, "会员服务无响应", default(T));
+                }
+                return new Tuple<bool, string, T>(resp.Code == 0, resp.Msg, resp.Code == 0 ? resp.Data : default(T));
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "会员接口<{0}>调用异常", name);
+                return new Tuple<bool, string, T>(false, "会员服务调用异常", default(T));
+            }
+        }
+
+        #endregion
+
+        #region 会员支付
+
+        public override Tuple<bool, string, MemberPointPayResponse> MemberPointPayCheck(string tradeNo, string memberId, string mobile, string cardNo, bool isNoPwd, string passwd, int totalAmount, int pointValue, decimal exchangeRate)
+        {
+            return Post<MemberPointPayResponse>("member.point.pay.check", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, tradeNo, memberId, mobile, cardNo, isNoPwd, passwd, totalAmount, pointValue, exchangeRate });
+        }
+
+        public override Tuple<bool, string, MemberPointPayResponse> MemberPointPay(string tradeNo, string memberId, string mobile, string cardNo, bool isNoPwd, string passwd, int totalAmount, int pointValue, decimal exchangeRate)
+        {
+            return Post<MemberPointPayResponse>("member.point.pay", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No, tradeNo, memberId, mobile, cardNo, isNoPwd, passwd, totalAmount, pointValue, exchangeRate });
+        }
+
+        public override Tuple<bool, string, MemberPointPayRefundResponse> MemberPointPayRefund(string refundTradeNo, string tradeNo, string reason, int totalAmount, int pointValue, string memberId, string voucherNo)
+        {
+            return Post<MemberPointPayRefundResponse>("member.point.pay.refund", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No, refundTradeNo, tradeNo, reason, totalAmount, pointValue, memberId, voucherNo });
+        }
+
+        public override Tuple<bool, string, BasePagerResponseData<ElecCoupon>> ElecCouponList(string memberId, string couponNo, int status, int pageNumber, int pageSize)
+        {
+            return Post<BasePagerResponseData<ElecCoupon>>("member.coupon.list", new { memberId, couponNo, status, pageNumber, pageSize });
+        }
+
+        public override Tuple<bool, string, Dictionary<string, object>> OrderElecCouponChargeOff(OrderObject order)
+        {
+            var couponIds = order.Promotions == null ? new List<string>() : order.Promotions.Where(x => !string.IsNullOrEmpty(x.CouponId)).Select(x => x.CouponId).ToList();
+            return Post<Dictionary<string, object>>("member.coupon.chargeoff", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, tradeNo = order.TradeNo, memberId = order.MemberId, couponIds, amount = order.PaidAmount });
+        }
+
+        public override Tuple<bool, string, Dictionary<string, string>> MemberConsumeCheck(MemberCardPayEntity pay)
+        {
+            return Post<Dictionary<string, string>>("member.consume.check", pay);
+        }
+
+        public override Tuple<bool, string, MemberTradePayResponse> MemberConsume(string tradeNo, string memberId, string mobile, string cardNo, bool isNoPwd, string passwd, int totalAmount, int pointValue, bool catchSpecifyException = false)
+        {
+            return Post<MemberTradePayResponse>("member.consume", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No, tradeNo, memberId, mobile, cardNo, isNoPwd, passwd, totalAmount, pointValue });
+        }
+
+        public override Tuple<bool, string, MemberTradeRefundResponse> MemberRefund(string refundTradeNo, string tradeNo, string reason, int totalAmount, int pointValue, string marketRefundNo)
+        {
+            return Post<MemberTradeRefundResponse>("member.refund", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No, refundTradeNo, tradeNo, reason, totalAmount, pointValue, marketRefundNo });
+        }
+
+        public override Tuple<bool, string, MemberTradeRefundResponse> MemberNotOrderRefund(string refundTradeNo, string tradeNo, string reason, int totalAmount, int pointValue, string marketRefundNo, string cardNo)
+        {
+            return Post<MemberTradeRefundResponse>("member.notorder.refund", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No, refundTradeNo, tradeNo, reason, totalAmount, pointValue, marketRefundNo, cardNo });
+        }
+
+        public override Tuple<bool, string, MarketingCountResult> GetOrderMarketingCount(OrderObject order)
+        {
+            return Post<MarketingCountResult>("member.marketing.count", new { tradeNo = order.TradeNo, memberId = order.MemberId, amount = order.PaidAmount });
+        }
+
+        #endregion
+
+        #region 会员查询
+
+        public override Tuple<bool, string, Member> QueryMemberInfo(MemberCardNoType property, string keyword, bool checkState = false, string memberId = "")
+        {
+            keyword = (keyword ?? string.Empty).Trim();
+            var result = Post<Member>("member.info", new { property = (int)property, keyword, memberId, checkState });
+            if (result.Item1 && result.Item3 == null)
+            {
+                return new Tuple<bool, string, Member>(false, "未查询到相关会员信息", null);
+            }
+            return result;
+        }
+
+        public override Tuple<bool, string, MemberCard> QueryMemberCardInfo(MemberCardNoType property, string keyword)
+        {
+            return Post<MemberCard>("member.card.info", new { property = (int)property, keyword = (keyword ?? string.Empty).Trim() });
+        }
+
+        /// <summary>
+        /// 模糊查询会员: a keyword that identifies a member goes to queryMember; otherwise the
+        /// members matching it are listed: one is queried, several are offered to selectMember,
+        /// none is reported through action.
+        /// </summary>
+        public override void SearchLikeMember(string value, Action<string> action, Action<string, MemberCardNoType, string> queryMember, Action<List<Member>> selectMember, Action<object> navigate = null)
+        {
+            try
+            {
+                var way = JudgeCardWay(Global.Instance.Authc?.TenantId, value);
+                if (way != MemberCardNoType.NotMember)
+                {
+                    queryMember?.Invoke(value, way, "");
+                    return;
+                }
+                var list = Post<List<Member>>("member.search", new { keyword = value });
+                if (!list.Item1 || list.Item3 == null || list.Item3.Count == 0)
+                {
+                    action?.Invoke(list.Item1 ? "未查询到相关会员信息" : list.Item2);
+                }
+                else if (list.Item3.Count == 1)
+                {
+                    queryMember?.Invoke(list.Item3[0].Id, MemberCardNoType.MemberId, list.Item3[0].Id);
+                }
+                else
+                {
+                    selectMember?.Invoke(list.Item3);
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "模糊查询会员异常");
+            }
+        }
+
+        /// <summary>
+        /// 判断会员号类型
+        /// </summary>
+        public static MemberCardNoType JudgeCardWay(string tenantId, string voucherNo)
+        {
+            return MemberLocalCacheUtils.JudgeCardWay(tenantId, voucherNo);
+        }
+
+        public static bool GetCardNoType(MemberCardNoType memberCardNoType, bool defaultType = true)
+        {
+            return MemberLocalCacheUtils.GetCardNoType(memberCardNoType, defaultType);
+        }
+
+        #endregion
+
+        #region 积分
+
+        /// <summary>
+        /// 会员本单积分 (Item3), worked out on a copy so the order itself is not changed
+        /// </summary>
+        public Tuple<bool, string, decimal> CalculateMemberOrderPoint(Member member, OrderObject order)
+        {
+            if (member == null || order == null)
+            {
+                return new Tuple<bool, string, decimal>(false, "非会员不积分", 0);
+            }
+            var copy = ObjectUtils.Copy(order);
+            decimal point = OrderUtils.CalculatePoint(copy);
+            return new Tuple<bool, string, decimal>(true, string.Empty, point);
+        }
+
+        #endregion
+
+        #region 显示
+
+        /// <summary>
+        /// 会员号显示: the card face number, else the card number, else the mobile (or the given
+        /// default), masked in the middle
+        /// </summary>
+        public string GetMemberCardNoShow(string cardFaceNo, string cardNo, string mobile = null, string defaultNo = null)
+        {
+            string no = !string.IsNullOrWhiteSpace(cardFaceNo) ? cardFaceNo : !string.IsNullOrWhiteSpace(cardNo) ? cardNo : !string.IsNullOrWhiteSpace(mobile) ? mobile : defaultNo;
+            return Mask(no, 3, 4);
+        }
+
+        /// <summary>
+        /// 会员号显示(不加密)
+        /// </summary>
+        public string GetMemberCardNoShowForNoEncode(string cardFaceNo, string cardNo, string mobile = null)
+        {
+            return !string.IsNullOrWhiteSpace(cardFaceNo) ? cardFaceNo : !string.IsNullOrWhiteSpace(cardNo) ? cardNo : mobile ?? string.Empty;
+        }
+
+        /// <summary>
+        /// 会员姓名显示: the first character, the rest masked
+        /// </summary>
+        public string GetMemberNameShow(string name)
+        {
+            return Mask(name, 1, 0);
+        }
+
+        /// <summary>
+        /// 会员手机号显示: 138****5678
+        /// </summary>
+        public string GetMemberMobileShow(string mobile)
+        {
+            return Mask(mobile, 3, 4);
+        }
+
+        /// <summary>
+        /// Keeps head characters at the front and tail at the end and stars the rest; a text too
+        /// short to hide anything is returned as it is.
+        /// </summary>
+        private static string Mask(string value, int head, int tail)
+        {
+            if (string.IsNullOrEmpty(value) || value.Length <= head + tail)
+            {
+                return value ?? string.Empty;
+            }
+            return value.Substring(0, head) + new string('*', value.Length - head - tail) + value.Substring(value.Length - tail);
+        }
+
+        #endregion
+    }
+}

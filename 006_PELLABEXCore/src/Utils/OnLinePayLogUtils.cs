@@ -1,0 +1,152 @@
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Entity;
+using System;
+using System.Collections.Generic;
+
+namespace PELLABEX.Core.Utils
+{
+    /// <summary>
+    /// 线上支付日志(pos_online_pay_log): every online payment is logged before it is sent, its
+    /// outcome is written back, and the log is marked quoted once an order uses it, so that
+    /// paid-but-unused payments can be found again.
+    /// </summary>
+    public class OnLinePayLogUtils
+    {
+        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
+
+        /// <summary>
+        /// 新建支付日志, returns its id
+        /// </summary>
+        public static string SaveNewPayLog(OnLinePayBusTypeEnum busType, string tradeNo, string payNo, decimal payAmount, decimal point, string authCode, PayChannelEnum payChannel, string payTypeNo, string payTypeName)
+        {
+            var log = new OnLinePayLog
+            {
+                Id = IdWorkerUtils.Instance.NextId(),
+                TenantId = Global.Instance.Authc?.TenantId,
+                StoreId = Global.Instance.Store?.Id,
+                BusType = busType,
+                TradeNo = tradeNo,
+                PayNo = payNo,
+                PayAmount = payAmount,
+                Point = point,
+                AuthCode = authCode,
+                PayChannel = payChannel,
+                PayTypeNo = payTypeNo,
+                PayTypeName = payTypeName,
+                PayStatus = OnLinePayPayStatusEnum.初始,
+                ShiftId = Global.Instance.Shift?.Id,
+                ShiftNo = Global.Instance.Shift?.No,
+                ShiftName = Global.Instance.Shift?.Name,
+                WorkerNo = Global.Instance.Worker?.No,
+                WorkerName = Global.Instance.Worker?.Name,
+                PosNo = Global.Instance.Authc?.PosNo,
+            };
+            try
+            {
+                lock (Global.Instance.SyncLock)
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Insert(log);
+                    }
+                }
+                return log.Id;
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "保存线上支付日志<{0}>异常", payNo);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 更新支付结果; a null argument leaves that field as it is
+        /// </summary>
+        public static bool UpdatePayLogPayStatus(string id, OnLinePayPayStatusEnum payStatus, string statusDesc = null, string voucherNo = null, string tradeNo = null, string payTypeNo = null, string payTypeName = null)
+        {
+            if (string.IsNullOrEmpty(id))
+            {
+                return false;
+            }
+            try
+            {
+                lock (Global.Instance.SyncLock)
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        var log = db.SingleOrDefaultById<OnLinePayLog>(id);
+                        if (log == null)
+                        {
+                            return false;
+                        }
+                        log.PayStatus = payStatus;
+                        log.StatusDesc = statusDesc ?? log.StatusDesc;
+                        log.VoucheNo = string.IsNullOrEmpty(voucherNo) ? log.VoucheNo : voucherNo;
+                        log.TradeNo = string.IsNullOrEmpty(tradeNo) ? log.TradeNo : tradeNo;
+                        log.PayTypeNo = string.IsNullOrEmpty(payTypeNo) ? log.PayTypeNo : payTypeNo;
+                        log.PayTypeName = string.IsNullOrEmpty(payTypeName) ? log.PayTypeName : payTypeName;
+                        log.ModifyDate = DateTimeUtils.GetNowFormat();
+                        db.Update(log);
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "更新线上支付日志<{0}>状态异常", id);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 标记支付日志被订单引用: finds the log by pay number (or voucher number) and records the
+        /// quoting order and pay. Returns the log's id, or null when none matches.
+        /// </summary>
+        public static string UpdatePayLogQuoteStatus(string payNo, string voucherNo, OnlinePayQuoteStatusEnum quoteStatus, string quoteTradeNo, string quotePayNo)
+        {
+            try
+            {
+                lock (Global.Instance.SyncLock)
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        var log = db.FirstOrDefault<OnLinePayLog>("where payNo = @0", payNo ?? string.Empty);
+                        if (log == null && !string.IsNullOrEmpty(voucherNo))
+                        {
+                            log = db.FirstOrDefault<OnLinePayLog>("where voucheNo = @0", voucherNo);
+                        }
+                        if (log == null)
+                        {
+                            return null;
+                        }
+                        log.QuoteStatus = quoteStatus;
+                        log.QuoteTradeNo = quoteTradeNo;
+                        log.QuotePayNo = quotePayNo;
+                        log.QuoteWorkerNo = Global.Instance.Worker?.No;
+                        log.QuoteWorkerName = Global.Instance.Worker?.Name;
+                        log.QuoteDate = DateTimeUtils.GetNowFormat();
+                        db.Update(log);
+                        return log.Id;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "更新线上支付日志<{0}>引用状态异常", payNo);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 查询单据的支付日志
+        /// </summary>
+        public static List<OnLinePayLog> QueryPayLogRecord(OnLinePayBusTypeEnum busType, string tradeNo)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.Fetch<OnLinePayLog>("where busType = @0 and tradeNo = @1", (int)busType, tradeNo);
+            }
+        }
+    }
+}

@@ -1,0 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using Xunit;
+
+namespace PELLABEX.Tests.Core
+{
+    [Collection("Core database")]
+    public class OrderRulesTests
+    {
+        private readonly CoreDatabase _db;
+
+        public OrderRulesTests(CoreDatabase db)
+        {
+            _db = db;
+            _db.Use();
+            _db.SetConfig("malingEnable", null);
+            _db.SetConfig("malingRule", null);
+            OrderUtils.ManualMalingTag = MalingEnums.None;
+        }
+
+        [Fact]
+        public void OrderDiscountTotalsAndChangeAgreeWithTheSettleCheck()
+        {
+            var order = CoreDatabase.NewOrder();
+            var a = CoreDatabase.Line(order, "A", 12.50m, 2);
+            var b = CoreDatabase.Line(order, "B", 3.33m, 3);
+
+            var discount = PromotionUtils.NewPromotion(order, PromotionType.整单折扣);
+            discount.DiscountRate = 0.9m;
+            PromotionUtils.Calculate(order, discount);
+
+            Assert.Equal(2.50m, a.DiscountAmount);
+            Assert.Equal(22.50m, a.ReceivableAmount);
+            Assert.Equal(1.00m, b.DiscountAmount);
+            Assert.Equal(34.99m, order.Amount);
+            Assert.Equal(3.50m, order.DiscountAmount);
+            Assert.Equal(31.49m, order.ReceivableAmount);
+            Assert.Equal(31.49m, order.PaidAmount);
+            Assert.Equal(5m, order.TotalQuantity);
+            Assert.Equal(2, order.ItemCount);
+            Assert.Single(order.Promotions);
+
+            Assert.False(OrderUtils.Instance.CheckOrderFullPay(order));
+            CoreDatabase.Cash(order, 50m);
+            Assert.True(OrderUtils.Instance.CheckOrderFullPay(order));
+            Assert.Equal(31.49m, order.ReceivedAmount);
+            Assert.Equal(18.51m, order.ChangeAmount);
+
+            var check = OrderUtils.Instance.OrderObjectCheckBeforSettle(order);
+            Assert.True(check.Item1, check.Item2);
+        }
+
+        [Fact]
+        public void RoundingOffFollowsTheRuleOrTheManualChoiceAndIsBookedAsAPay()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "M", 23.57m, 1);
+
+            OrderUtils.Calculate(order);
+            Assert.Equal(0m, order.MalingAmount);
+
+            _db.SetConfig("malingEnable", "1");
+            _db.SetConfig("malingRule", "向下抹零到角");
+            OrderUtils.Calculate(order);
+            Assert.Equal(0.07m, order.MalingAmount);
+            Assert.Equal(23.50m, order.PaidAmount);
+
+            OrderUtils.ManualMalingTag = MalingEnums.四舍五入到元;
+            OrderUtils.Calculate(order);
+            Assert.Equal(-0.43m, order.MalingAmount);
+            Assert.Equal(24m, order.PaidAmount);
+
+            OrderUtils.ManualMalingTag = MalingEnums.None;
+            OrderUtils.Calculate(order);
+            CoreDatabase.Cash(order, 50m);
+            Assert.Equal(26.50m, order.ChangeAmount);
+            OrderUtils.Instance.BuilderMalingPayMode(order);
+            var maling = Assert.Single(order.Pays, x => x.No == "06");
+            Assert.Equal(0.07m, maling.PaidAmount);
+            Assert.Equal(23.57m, order.ReceivedAmount);
+            var check = OrderUtils.Instance.OrderObjectCheck(order);
+            Assert.True(check.Item1, check.Item2);
+
+            Assert.Equal(-23.50m, OrderUtils.MalingRound(-23.57m, MalingEnums.向下抹零到角));
+            Assert.Equal(20m, OrderUtils.MalingRound(23.57m, MalingEnums.向下抹零到5元));
+            Assert.Equal(24.00m, OrderUtils.MalingRound(23.57m, MalingEnums.向上抹零到5角));
+        }
+
+        [Fact]
+        public void PromotionEngineDiscountsOnlyTheListedProduct()
+        {
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.Promotion);
+            promotions.Clear();
+            promotions.Add(new PromotionEntity
+            {
+                Ticket = new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_d_s_zjzk" },
+                Products = new List<PromotionProduct> { new PromotionProduct { SpecId = "S1", Discount = 80 } },
+            });
+            try
+            {
+                var order = CoreDatabase.NewOrder();
+                var a = CoreDatabase.Line(order, "S1", 10m, 2);
+                var b = CoreDatabase.Line(order, "S2", 5m, 1);
+
+                Assert.True(PromotionEngine.Calculate(order, a).Item1);
+                Assert.False(PromotionEngine.Calculate(order, b).Item1);
+                OrderUtils.Calculate(a);
+                OrderUtils.Calculate(b);
+                OrderUtils.Calculate(order);
+
+                Assert.Equal(8m, a.Price);
+                Assert.Equal(4m, a.DiscountAmount);
+                Assert.Equal(0m, b.DiscountAmount);
+                Assert.Equal(21m, order.ReceivableAmount);
+                CoreDatabase.Cash(order, 21m);
+                var check = OrderUtils.Instance.OrderObjectCheckBeforSettle(order);
+                Assert.True(check.Item1, check.Item2);
+            }
+            finally
+            {
+                promotions.Clear();
+            }
+        }
+
+        [Fact]
+        public void PointsComeFromPointLinesScaledByThePointEarningPays()
+        {
+            var order = CoreDatabase.NewOrder();
+            order.MemberId = "m1";
+            order.PrePoint = 100m;
+            var a = CoreDatabase.Line(order, "A", 16m, 1);
+            a.PointFlag = 1;
+            a.PointValue = 1m;
+            var b = CoreDatabase.Line(order, "B", 5m, 1);
+            b.PointFlag = 0;
+            OrderUtils.Calculate(order);
+
+            Assert.Equal(16m, OrderUtils.CalculatePoint(order));
+
+            order.Pays.Add(new OrderPay { No = "01", PaidAmount = 10m, PointFlag = 1 });
+            order.Pays.Add(new OrderPay { No = "10", PaidAmount = 11m, PointFlag = 0 });
+            Assert.Equal(7.62m, OrderUtils.CalculatePoint(order));
+            Assert.Equal(7.62m, a.AddPoint);
+            Assert.Equal(0m, b.AddPoint);
+            Assert.Equal(107.62m, order.AftPoint);
+        }
+
+        [Fact]
+        public void FinishingAnOrderStoresItTakesTheStockAndTheUploadMarksItSent()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", PosNo = "01" };
+            var order = CoreDatabase.NewOrder();
+            var product = new ProductExt { Id = "p-S9", SpecId = "S9", BarCode = "6900000000099", StockFlag = 1, StockQuantity = 10m };
+            var line = CoreDatabase.Line(order, "S9", 4m, 2);
+            line.StockFlag = 1;
+            line.ProductExt = product;
+            OrderUtils.Calculate(order);
+            CoreDatabase.Cash(order, 10m);
+            bool refreshed = false;
+            StockUtils.RefreshStockQuantity = x => refreshed = x;
+            Global.Instance.UploadData4Order = false;
+            try
+            {
+                var finish = OrderUtils.Instance.OrderObjectFinished(order, false);
+                Assert.True(finish.Item1, finish.Item2);
+            }
+            finally
+            {
+                StockUtils.RefreshStockQuantity = null;
+            }
+
+            Assert.Equal(8m, product.StockQuantity);
+            Assert.True(refreshed);
+            Assert.Contains("6900000000099", DataCacheManager.OrderBarcodes);
+            Assert.True(Global.Instance.UploadData4Order);
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal(0, db.ExecuteScalar<int>("select uploadStatus from pos_order where id = @0", order.Id));
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(1) from pos_order_item where orderId = @0", order.Id));
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(1) from pos_order_pay where orderId = @0", order.Id));
+            }
+
+            int port = FreePort();
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_urls");
+                db.Execute("delete from pos_apis");
+                db.Insert(new Urls { Id = "u1", ApiType = "Business", Protocol = "http", Url = "127.0.0.1:" + port, ContextPath = "/api", Enable = 1 });
+                db.Insert(new Apis { Id = "a1", ApiType = "Business", AppKey = "key1", AppSecret = "secret1", Version = "2.0" });
+            }
+            OpenApiUtils.Instance.Refresh();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            string body = null;
+            var server = Task.Run(() =>
+            {
+                var ctx = listener.GetContext();
+                using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                {
+                    body = reader.ReadToEnd();
+                }
+                var reply = Encoding.UTF8.GetBytes("{\"code\":0,\"msg\":\"ok\"}");
+                ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                ctx.Response.Close();
+            });
+            try
+            {
+                Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
+                server.Wait(5000);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+            Assert.Contains("upload.business.order", WebUtility.UrlDecode(body));
+            Assert.Contains(order.TradeNo, WebUtility.UrlDecode(body));
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal(1, db.ExecuteScalar<int>("select uploadStatus from pos_order where id = @0", order.Id));
+            }
+        }
+
+        private static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+    }
+}
