@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using NLog;
+using PELLABEX.Common;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -33,6 +34,19 @@ namespace PELLABEX.Core
         /// </summary>
         public virtual void ApplyTheme()
         {
+        }
+
+        /// <summary>
+        /// 网络检查: false, with a toast, while the till is offline
+        /// </summary>
+        protected bool LoadNetwork()
+        {
+            if (!Global.Instance.Online)
+            {
+                ShowToastNotify(this, "网络连接不可用，请检查网络");
+                return false;
+            }
+            return true;
         }
 
         #region 热键

@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using NLog;
+using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using System;
 using System.Drawing;
@@ -105,6 +106,63 @@ namespace PELLABEX.Core
         protected virtual void ApplyTheme()
         {
         }
+
+        /// <summary>
+        /// 网络检查: false, with a toast, while the till is offline
+        /// </summary>
+        protected bool LoadNetwork()
+        {
+            if (!Global.Instance.Online)
+            {
+                ShowToastNotify(this, "网络连接不可用，请检查网络");
+                return false;
+            }
+            return true;
+        }
+
+        #region 背景
+
+        /// <summary>
+        /// 背景渐变色: the first colour at the top, the second at the bottom (the same colour
+        /// twice paints a plain background)
+        /// </summary>
+        public Color[] BackColors { get; set; } = new Color[] { SystemColors.Control, SystemColors.Control };
+
+        /// <summary>
+        /// 圆角窗体
+        /// </summary>
+        public bool IsRoundRect { get; set; }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            if (BackColors == null || BackColors.Length < 2 || BackColors[0] == BackColors[1] || ClientRectangle.Width == 0 || ClientRectangle.Height == 0)
+            {
+                base.OnPaintBackground(e);
+                return;
+            }
+            using (var brush = new System.Drawing.Drawing2D.LinearGradientBrush(ClientRectangle, BackColors[0], BackColors[1], 90f))
+            {
+                e.Graphics.FillRectangle(brush, ClientRectangle);
+            }
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (IsRoundRect && Width > 0 && Height > 0)
+            {
+                const int radius = 10;
+                var path = new System.Drawing.Drawing2D.GraphicsPath();
+                path.AddArc(0, 0, radius * 2, radius * 2, 180, 90);
+                path.AddArc(Width - radius * 2, 0, radius * 2, radius * 2, 270, 90);
+                path.AddArc(Width - radius * 2, Height - radius * 2, radius * 2, radius * 2, 0, 90);
+                path.AddArc(0, Height - radius * 2, radius * 2, radius * 2, 90, 90);
+                path.CloseFigure();
+                Region = new Region(path);
+            }
+        }
+
+        #endregion
 
         #region 提示
 

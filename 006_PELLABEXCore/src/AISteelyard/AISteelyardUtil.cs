@@ -31,14 +31,14 @@ namespace PELLABEX.Core.AISteelyard
         /// <summary>
         /// 当前识别通道
         /// </summary>
-        public static AIApiType aIApiType = (AIApiType)TryConvertUtil.ToInt(Global.Instance.GlobalConfigStringValue("aiapitype"), 0);
+        public static AIApiType aIApiType = (AIApiType)ConfigInt("aiapitype", 0);
 
         public static AIApiType CurrentApiType => aIApiType;
 
         /// <summary>
         /// 触发识别的最小重量(克)
         /// </summary>
-        public static int MinWeight = TryConvertUtil.ToInt(Global.Instance.GlobalConfigStringValue("weightMinNums"), 20);
+        public static int MinWeight = ConfigInt("weightMinNums", 20);
 
         /// <summary>
         /// 手动识别中(收银员按了识别键，等待标记)
@@ -59,6 +59,23 @@ namespace PELLABEX.Core.AISteelyard
             { AIApiType.OSai, new Tuple<string, string>("OSai", "OSaiService") },
             { AIApiType.YoToo, new Tuple<string, string>("ElsaRen", "ElsaRenService") },
         };
+
+        /// <summary>
+        /// A setting read when the class is first used; the default when the settings cannot be
+        /// read yet.
+        /// </summary>
+        private static int ConfigInt(string key, int defaultValue)
+        {
+            try
+            {
+                return TryConvertUtil.ToInt(Global.Instance.GlobalConfigStringValue(key), defaultValue);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "读取AI识别设置{0}异常", key);
+                return defaultValue;
+            }
+        }
 
         public static void SetAiType(AIApiType apiType, bool save)
         {

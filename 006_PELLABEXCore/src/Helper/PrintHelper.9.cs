@@ -167,6 +167,14 @@ namespace PELLABEX.Core.Helper
         }
 
         /// <summary>
+        /// 商品标签(包装价签) of one line
+        /// </summary>
+        public static void PrintItemLabel(OrderObject order, OrderItem item)
+        {
+            PrintData(PrintTicketEnum.包装价签, "商品标签", order?.TradeNo, item);
+        }
+
+        /// <summary>
         /// 打印交班单; false when no shift printer is set up or the print failed
         /// </summary>
         public static bool PrintShiftOver(ShiftOverTicket ticket, string title)

@@ -321,6 +321,40 @@ namespace PELLABEX.Core.Order
         [JsonProperty(PropertyName = "card"), Ignore]
         public OrderPayCard Card { get; set; }
         /// <summary>
+        /// 会员卡支付的付款方式编码
+        /// </summary>
+        public const string CardPay = "02";
+        /// <summary>
+        /// 卡类型(储值卡、礼品卡...), JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "cardType"), Ignore]
+        public string CardType { get; set; }
+        /// <summary>
+        /// 支付渠道返回码, JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "code"), Ignore]
+        public string Code { get; set; }
+        /// <summary>
+        /// 原支付单号(退款时), JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "orgPayNo"), Ignore]
+        public string OrgPayNo { get; set; }
+        /// <summary>
+        /// 退款单号, JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "refundNo"), Ignore]
+        public string RefundNo { get; set; }
+        /// <summary>
+        /// 商户(退款时支付终端返回), JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "market"), Ignore]
+        public string Market { get; set; }
+        /// <summary>
+        /// 是否在电脑端退款(不经支付终端), JSON only
+        /// </summary>
+        [JsonProperty(PropertyName = "pcOut"), Ignore]
+        public bool PcOut { get; set; }
+        /// <summary>
         /// 税率
         /// </summary>
         [JsonProperty(PropertyName = "rate"), Ignore]

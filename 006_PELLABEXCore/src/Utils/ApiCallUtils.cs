@@ -24,6 +24,7 @@ namespace PELLABEX.Core.Utils
                 var param = OpenApiUtils.Instance.NewParameters(api);
                 param.Add("name", apiName);
                 param.Add("data", JsonUtils.Serialize(data ?? new Dictionary<string, object>()));
+                param.Add("sign", OpenApiUtils.Instance.Sign(api, param));
                 var response = HttpClientUtils.PostAsync(api, api.Url, param, timeout);
                 logger.Info(functionName + "返回结果：{0}", response);
                 var serverResponse = JsonUtils.Deserialize<EntityResponse<T>>(response);

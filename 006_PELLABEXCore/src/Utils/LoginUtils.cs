@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using PELLABEX.Common;
 using PELLABEX.Common.Transport;
@@ -79,6 +80,7 @@ namespace PELLABEX.Core.Utils
                 var param = OpenApiUtils.Instance.NewParameters(api);
                 param.Add("name", apiName);
                 param.Add("data", JsonUtils.Serialize(data));
+                param.Add("sign", OpenApiUtils.Instance.Sign(api, param));
                 var response = HttpClientUtils.PostAsync(api, api.Url, param, 20);
                 logger.Info(functionName + "返回结果：{0}", response);
                 var serverResponse = JsonUtils.Deserialize<EntityResponse<T>>(response);
@@ -225,7 +227,7 @@ namespace PELLABEX.Core.Utils
         /// </summary>
         internal static class PasswordHash
         {
-            private static readonly Type BCryptType = Type.GetType("BCrypt.Net.BCrypt, BCrypt.Net-Next");
+            private static readonly Type BCryptType = Type.GetType("BCrypt.Net.BCrypt, BCrypt-Net-Next");
 
             public static bool Verify(string text, string hash)
             {
@@ -236,8 +238,8 @@ namespace PELLABEX.Core.Utils
                 }
                 try
                 {
-                    var method = BCryptType.GetMethod("Verify", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string), typeof(string) }, null);
-                    return method != null && (bool)method.Invoke(null, new object[] { text, hash });
+                    var result = Invoke("Verify", text, hash);
+                    return result is bool ok && ok;
                 }
                 catch (Exception ex)
                 {
@@ -248,8 +250,28 @@ namespace PELLABEX.Core.Utils
 
             public static string Hash(string text)
             {
-                var method = BCryptType?.GetMethod("HashPassword", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(string) }, null);
-                return method?.Invoke(null, new object[] { text }) as string;
+                return BCryptType == null ? null : Invoke("HashPassword", text) as string;
+            }
+
+            /// <summary>
+            /// Calls the static method whose leading parameters are the given strings; its
+            /// optional parameters keep their defaults.
+            /// </summary>
+            private static object Invoke(string name, params string[] args)
+            {
+                foreach (var method in BCryptType.GetMethods(BindingFlags.Public | BindingFlags.Static))
+                {
+                    var parameters = method.GetParameters();
+                    if (method.Name != name || parameters.Length < args.Length
+                        || parameters.Take(args.Length).Any(p => p.ParameterType != typeof(string))
+                        || parameters.Skip(args.Length).Any(p => !p.IsOptional))
+                    {
+                        continue;
+                    }
+                    var values = parameters.Select((p, i) => i < args.Length ? args[i] : p.DefaultValue).ToArray();
+                    return method.Invoke(null, values);
+                }
+                return null;
             }
         }
     }

@@ -194,6 +194,148 @@ namespace PELLABEX.Core.Utils
 
         #endregion
 
+        #region 会员查询(续)
+
+        /// <summary>
+        /// 按手机号查会员列表
+        /// </summary>
+        public Tuple<bool, string, BasePagerResponseData<Member>> QueryMemberInfoByMobile(string mobile)
+        {
+            return Post<BasePagerResponseData<Member>>("member.list", new { mobile, pageNumber = 1, pageSize = 20 });
+        }
+
+        /// <summary>
+        /// 会员等级(本地缓存)
+        /// </summary>
+        public MemberLevel GetMemberLevel(string levelNo)
+        {
+            return (DataCacheManager.GetCacheList<MemberLevel>(DataCacheEnum.MemberLevel) ?? new List<MemberLevel>()).FirstOrDefault(x => x.No == levelNo);
+        }
+
+        /// <summary>
+        /// 会员搜索框提示文字
+        /// </summary>
+        public string GetWaterText()
+        {
+            return GetCardNoType(MemberCardNoType.收银会员按手机搜索, false) ? "请输入会员卡号、手机号或姓名" : "请输入会员卡号或手机号";
+        }
+
+        #endregion
+
+        #region 会员零钱、积分
+
+        /// <summary>
+        /// 找零存入会员零钱
+        /// </summary>
+        public Tuple<bool, int, string, MemberSmallChangePayResponse> MemberChangeAmountSave(string memberId, decimal amount, string tradeNo, string mobile)
+        {
+            var result = Post<MemberSmallChangePayResponse>("member.smallchange.save", new { memberId, amount, tradeNo, mobile, shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No });
+            return new Tuple<bool, int, string, MemberSmallChangePayResponse>(result.Item1, result.Item1 ? 0 : -1, result.Item2, result.Item3);
+        }
+
+        /// <summary>
+        /// 会员零钱支付
+        /// </summary>
+        public Tuple<bool, string, MemberSmallChangePayResponse> MemberChangeAmountPay(string memberId, decimal amount, string payNo, string mobile)
+        {
+            return Post<MemberSmallChangePayResponse>("member.smallchange.pay", new { memberId, amount, payNo, mobile, shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No });
+        }
+
+        /// <summary>
+        /// 会员积分调整; type 1 adds, otherwise deducts
+        /// </summary>
+        public Tuple<bool, string, Dictionary<string, object>> MemberPointAdjust(string memberId, string reason, int type, decimal point)
+        {
+            return Post<Dictionary<string, object>>("member.point.adjust", new { memberId, reason, type, point, shopNo = Global.Instance.Store?.Code, workerNo = Global.Instance.Worker?.No });
+        }
+
+        /// <summary>
+        /// 刷卡加积分: the points a swipe of the member's card earns, per the member level
+        /// </summary>
+        public Tuple<bool, string, decimal> LoadMemberAddPoint(Member member)
+        {
+            return Post<decimal>("member.swipe.point", new { memberId = member?.Id, levelNo = member?.MemberLevelNo });
+        }
+
+        #endregion
+
+        #region 电子券
+
+        /// <summary>
+        /// 电子券可用性: marks each coupon enabled or not for the order (dates, the order's
+        /// amount against the coupon's least cost, the store) with the reason; true when any is
+        /// usable
+        /// </summary>
+        public bool CheckCouponEffect(List<ElecCoupon> coupons, OrderObject order)
+        {
+            if (coupons == null || order == null)
+            {
+                return false;
+            }
+            var now = DateTime.Now;
+            foreach (var coupon in coupons)
+            {
+                DateTime begin, end;
+                coupon.Enable = true;
+                coupon.Reason = null;
+                if (coupon.IsFreeze == 1)
+                {
+                    coupon.Enable = false;
+                    coupon.Reason = "券已冻结";
+                }
+                else if (DateTime.TryParse(coupon.BeginEffectiveTime, out begin) && begin > now)
+                {
+                    coupon.Enable = false;
+                    coupon.Reason = "券未到使用时间";
+                }
+                else if (DateTime.TryParse(coupon.EndEffectiveTime, out end) && end < now)
+                {
+                    coupon.Enable = false;
+                    coupon.Reason = "券已过期";
+                }
+                else if (coupon.LeastCost > 0 && order.ReceivableAmount < coupon.LeastCost)
+                {
+                    coupon.Enable = false;
+                    coupon.Reason = string.Format("订单满{0}元可用", coupon.LeastCost);
+                }
+                else if (coupon.ConsumeStoreList != null && coupon.ConsumeStoreList.Count > 0 && !coupon.ConsumeStoreList.Exists(x => x.StoreId == Global.Instance.Store?.Id))
+                {
+                    coupon.Enable = false;
+                    coupon.Reason = "本门店不可用";
+                }
+            }
+            return coupons.Exists(x => x.Enable);
+        }
+
+        /// <summary>
+        /// 使用代金券: the coupon's value, up to the amount due, as an order promotion shared over
+        /// the lines
+        /// </summary>
+        public Tuple<bool, string> ApplyDiscountCoupon(OrderObject order, ElecCoupon coupon)
+        {
+            if (order == null || coupon == null)
+            {
+                return new Tuple<bool, string>(false, "没有可用的优惠券");
+            }
+            if (!CheckCouponEffect(new List<ElecCoupon> { coupon }, order))
+            {
+                return new Tuple<bool, string>(false, coupon.Reason);
+            }
+            var promotion = PromotionUtils.NewPromotion(order, PromotionType.优惠券);
+            promotion.CouponId = coupon.CouponId;
+            promotion.CouponNo = coupon.CouponNo;
+            promotion.CouponName = coupon.Name;
+            promotion.SourceSign = coupon.SourceSign;
+            promotion.Reason = coupon.Name;
+            promotion.DiscountAmount = Math.Min(coupon.DiscountValue, order.ReceivableAmount);
+            promotion.BargainPrice = order.ReceivableAmount - promotion.DiscountAmount;
+            PromotionUtils.Calculate(order, promotion);
+            coupon.Selected = true;
+            return new Tuple<bool, string>(true, string.Empty);
+        }
+
+        #endregion
+
         #region 显示
 
         /// <summary>

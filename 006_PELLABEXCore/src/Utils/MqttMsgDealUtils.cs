@@ -124,6 +124,7 @@ namespace PELLABEX.Core.Utils
                     terminalType = MqttClientUtils.ClientType,
                     versionNum = Assembly.GetEntryAssembly()?.GetName().Version?.ToString() ?? string.Empty
                 }));
+                param.Add("sign", OpenApiUtils.Instance.Sign(api, param));
                 var response = HttpClientUtils.PostAsync(api, api.Url, param, 20);
                 var result = JsonUtils.Deserialize<EntityResponse<VersionObject>>(response);
                 if (result != null && result.Code == 0)

@@ -148,5 +148,39 @@ namespace PELLABEX.Core.Utils
                 return db.Fetch<OnLinePayLog>("where busType = @0 and tradeNo = @1", (int)busType, tradeNo);
             }
         }
+
+        /// <summary>
+        /// 支付日志转为扫码结果
+        /// </summary>
+        public static ScanPayResult TransPaylog2ScanPay(OnLinePayLog log)
+        {
+            if (log == null)
+            {
+                return null;
+            }
+            return new ScanPayResult
+            {
+                TradeNo = log.TradeNo,
+                PayNo = log.PayNo,
+                VoucherNo = log.VoucheNo,
+                PayType = log.PayTypeNo,
+                PaidAmount = log.PayAmount,
+                StatusDesc = log.StatusDesc,
+            };
+        }
+
+        /// <summary>
+        /// 会员支付退款日志: logs the refund of a member-side pay under the refund pay number, with
+        /// the refund order's number, and returns its id
+        /// </summary>
+        public static string AddMemberPayLog(PELLABEX.Core.Order.OrderPay pay, string refundPayNo, PELLABEX.Core.Order.OrderObject orgOrder, PELLABEX.Core.Order.OrderObject refundOrder, OnLinePayPayStatusEnum status, bool isPoint)
+        {
+            string id = SaveNewPayLog(OnLinePayBusTypeEnum.销售退款, refundOrder?.TradeNo ?? orgOrder?.TradeNo, refundPayNo, Math.Abs(pay.PaidAmount), isPoint ? Math.Abs(pay.CardChangePoint) : 0, string.Empty, pay.PayChannel, pay.No, pay.Name);
+            if (id != null && status != OnLinePayPayStatusEnum.初始)
+            {
+                UpdatePayLogPayStatus(id, status);
+            }
+            return id;
+        }
     }
 }

@@ -135,6 +135,14 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
+        /// 会员价: the line of the current order (OrderUtils.Order) gets the member price
+        /// </summary>
+        public static void UseMemberAmount(OrderItem item)
+        {
+            OrderUtils.Instance.ApplyVipDiscount(item, OrderUtils.Order, true, null);
+        }
+
+        /// <summary>
         /// 会员已购买的促销商品数量(当日、当月、累计), for promotions limited per member. Item4 holds
         /// the quantities when Item1 is true.
         /// </summary>

@@ -135,6 +135,59 @@ namespace PELLABEX.Tests.Core
         }
 
         [Fact]
+        public void CouponNeedsItsLeastCostAndIsSharedOverTheLines()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "A", 20m, 1);
+            OrderUtils.Calculate(order);
+            var coupon = new ElecCoupon { CouponId = "c1", CouponNo = "NO1", Name = "满30减10", DiscountValue = 10m, LeastCost = 30m, Enable = true };
+
+            var refused = MemberUtils.Instance.ApplyDiscountCoupon(order, coupon);
+            Assert.False(refused.Item1);
+            Assert.False(coupon.Enable);
+            Assert.Equal(20m, order.ReceivableAmount);
+
+            var b = CoreDatabase.Line(order, "B", 20m, 1);
+            OrderUtils.Calculate(order);
+            Assert.True(MemberUtils.Instance.ApplyDiscountCoupon(order, coupon).Item1);
+            Assert.True(coupon.Selected);
+            Assert.Equal(30m, order.ReceivableAmount);
+            Assert.Equal(5m, b.DiscountAmount);
+            Assert.Equal("c1", Assert.Single(order.Promotions).CouponId);
+            CoreDatabase.Cash(order, 30m);
+            var check = OrderUtils.Instance.OrderObjectCheckBeforSettle(order);
+            Assert.True(check.Item1, check.Item2);
+        }
+
+        [Fact]
+        public void WholeOrderRefundMirrorsTheSaleAndPassesTheSettleCheck()
+        {
+            var sale = CoreDatabase.NewOrder();
+            CoreDatabase.Line(sale, "A", 12.50m, 2);
+            CoreDatabase.Line(sale, "B", 3.33m, 3);
+            var discount = PromotionUtils.NewPromotion(sale, PromotionType.整单折扣);
+            discount.DiscountRate = 0.9m;
+            PromotionUtils.Calculate(sale, discount);
+            CoreDatabase.Cash(sale, 50m);
+
+            var refund = OrderUtils.Instance.InstallCommonOrderRefund(sale, "整单退货");
+
+            Assert.NotEqual(sale.Id, refund.Id);
+            Assert.Equal(sale.TradeNo, refund.OrgTradeNo);
+            Assert.Equal(-34.99m, refund.Amount);
+            Assert.Equal(-3.50m, refund.DiscountAmount);
+            Assert.Equal(-31.49m, refund.ReceivableAmount);
+            Assert.Equal(-31.49m, refund.ReceivedAmount);
+            Assert.Equal(0m, refund.ChangeAmount);
+            Assert.Equal(-5m, refund.TotalQuantity);
+            Assert.All(refund.Items, x => Assert.Contains(sale.Items, s => s.Id == x.OrgItemId));
+            Assert.Equal(-31.49m, refund.Items.Sum(x => x.ItemPayList.Sum(p => p.ShareAmount)));
+            Assert.Equal(34.99m, sale.Amount);
+            var check = OrderUtils.Instance.OrderObjectCheckBeforSettle(refund);
+            Assert.True(check.Item1, check.Item2);
+        }
+
+        [Fact]
         public void PointsComeFromPointLinesScaledByThePointEarningPays()
         {
             var order = CoreDatabase.NewOrder();

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using PELLABEX.Common;
+using PELLABEX.Core.Order;
+using PELLABEX.Entity;
+using NLog;
+
+namespace PELLABEX.Core.Utils
+{
+    /// <summary>
+    /// 退单提交: saves the refund order against its original order, and books a payment refunded
+    /// on its own (a mobile payment refunded separately) on the original pay.
+    /// </summary>
+    public static class OrderOperatorUtils
+    {
+        private static readonly Logger logger = LogManager.GetCurrentClassLogger();
+
+        /// <summary>
+        /// 保存退单; the owner is the form the refund runs from.
+        /// </summary>
+        public static OperatorResult ReturnOrder(object owner, OrderObject refundOrder, OrderObject orgOrder)
+        {
+            try
+            {
+                var saved = OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
+                return new OperatorResult { Result = saved ? SubmitResult.正常 : SubmitResult.异常 };
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "退单{0}保存异常", refundOrder?.TradeNo);
+                return new OperatorResult { Result = SubmitResult.异常 };
+            }
+        }
+
+        /// <summary>
+        /// 单独退款的支付: adds the refunded amount to the original pay it came from (by OrgPayId,
+        /// else by pay number).
+        /// </summary>
+        public static OperatorResult ModifyReturnPay(OrderObject refundOrder, OrderObject orgOrder, OrderPay pay)
+        {
+            try
+            {
+                var orgPay = orgOrder?.Pays?.FirstOrDefault(x => x.Id == pay.OrgPayId)
+                             ?? orgOrder?.Pays?.FirstOrDefault(x => x.PayNo == pay.PayNo);
+                if (orgPay == null)
+                {
+                    return new OperatorResult { Result = SubmitResult.异常 };
+                }
+                orgPay.RefundAmount += Math.Abs(pay.PaidAmount);
+                lock (Global.Instance.SyncLock)
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Update(orgPay, new[] { "ramount" });
+                    }
+                }
+                return new OperatorResult { Result = SubmitResult.正常 };
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "退单{0}支付更新异常", refundOrder?.TradeNo);
+                return new OperatorResult { Result = SubmitResult.异常 };
+            }
+        }
+    }
+}

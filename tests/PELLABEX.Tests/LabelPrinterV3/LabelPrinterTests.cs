@@ -1,0 +1,91 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using LabelPrinterV3.Entity;
+using LabelPrinterV3.Utils;
+using PELLABEX.Common.Utils;
+using PELLABEX.Entity;
+using Xunit;
+
+namespace PELLABEX.Tests.LabelPrinterV3
+{
+    public class LabelPrinterTests
+    {
+        private static PrinterObject UsbPrinter()
+        {
+            var printer = new PrinterObject { PortType = PortType.USB, Dpi = 203, BarcodeFormat = "CODE_128", BarcodeFormat8 = "EAN_8", BarcodeFormat13 = "EAN_13" };
+            printer.Data["drive"] = "";
+            printer.Data["port"] = "COM1";
+            printer.Data["lpt"] = "LPT1";
+            return printer;
+        }
+
+        private static PrinterTemplate Template()
+        {
+            var template = new PrinterTemplate();
+            template.Control.BqWidth = 40;
+            template.Control.BqHeight = 30;
+            template.Control.LabelColumnNum = 1;
+            template.ContentList.Add(new PrinterContent
+            {
+                Name = "textBoxExt1",
+                Text = "品名:#品名#",
+                X = 10,
+                Y = 20,
+                Width = 120,
+                Height = 23,
+                Font = new FontEntity { FamilyName = "宋体", EmSize = 12 },
+                Align = HorizontalAlignment.Center,
+                ForeColor = Color.Red,
+                BackColor = Color.White,
+            });
+            return template;
+        }
+
+        [Fact]
+        public void SdkPrintWithoutTheMakersLibraryFailsWithAMessage()
+        {
+            var data = new List<Hashtable> { new Hashtable { { "Name", "苹果" }, { "BarCode", "6901234567892" } } };
+            var paramTable = new Hashtable { { "#品名#", "#Name#" } };
+
+            foreach (var brand in new[] { PrinterBrandEnum.立象PPLA, PrinterBrandEnum.立象PPLB, PrinterBrandEnum.博思得, PrinterBrandEnum.致明兴 })
+            {
+                var result = BarcodePrinterUtils.DoPrint(brand, Template(), data, UsbPrinter(), paramTable);
+                Assert.False(result.Item1);
+                Assert.False(string.IsNullOrEmpty(result.Item2));
+            }
+            // Brands printed through commands or the driver have no SDK printer.
+            Assert.Null(BarcodePrinterUtils.DoPrint(PrinterBrandEnum.TSC, Template(), data, UsbPrinter(), paramTable));
+        }
+
+        [Fact]
+        public void InstallCheckReportsMissingSdkAndOffersItsDownload()
+        {
+            var check = BarcodePrinterUtils.CheckInstall(PrinterBrandEnum.博思得);
+            Assert.False(check.Item1);
+            var url = BarcodePrinterUtils.GetInstallUrl(PrinterBrandEnum.博思得);
+            Assert.True(url.Item1);
+            Assert.False(string.IsNullOrEmpty(url.Item2));
+
+            Assert.Null(BarcodePrinterUtils.CheckInstall(PrinterBrandEnum.通用));
+            Assert.False(BarcodePrinterUtils.GetInstallUrl(PrinterBrandEnum.通用).Item1);
+        }
+
+        [Fact]
+        public void SavedTemplateLoadsBackTheSameLayout()
+        {
+            var json = JsonUtils.Serialize(Template());
+            var loaded = JsonUtils.Deserialize<PrinterTemplate>(json);
+
+            Assert.Equal(40m, loaded.Control.BqWidth);
+            var content = Assert.Single(loaded.ContentList);
+            Assert.Equal("品名:#品名#", content.Text);
+            Assert.Equal(10, content.X);
+            Assert.Equal(120, content.Width);
+            Assert.Equal(12f, content.Font.EmSize);
+            Assert.Equal(HorizontalAlignment.Center, content.Align);
+            Assert.Equal(Color.Red.ToArgb(), content.ForeColor.ToArgb());
+        }
+    }
+}
