@@ -1,6 +1,7 @@
 using DevComponents.DotNetBar;
 using NLog;
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -13,7 +14,7 @@ namespace PELLABEX.Core
     /// </summary>
     public class BaseControl : UserControl
     {
-        protected static readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
+        protected readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
 
         public BaseControl()
         {
@@ -47,6 +48,34 @@ namespace PELLABEX.Core
                 return false;
             }
             return true;
+        }
+
+        /// <summary>
+        /// 模块字体: a module's FontSize holds a ModuleFont name (小字, 正常, 大字); 默认 or an
+        /// unknown name gives the normal size
+        /// </summary>
+        protected Font GetSystemFont(string fontSize)
+        {
+            ModuleFont moduleFont;
+            if (!Enum.TryParse(fontSize, out moduleFont) || moduleFont == ModuleFont.默认)
+            {
+                moduleFont = ModuleFont.正常;
+            }
+            return Global.Instance.GetSystemFont((SystemFont)(int)moduleFont);
+        }
+
+        /// <summary>
+        /// 焦点不在文本框中: false while the focused control (followed down through nested
+        /// containers) is a text input, so that keys are left to it
+        /// </summary>
+        protected bool IsNotInText()
+        {
+            Control active = this.ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+            {
+                active = ((ContainerControl)active).ActiveControl;
+            }
+            return !(active is TextBoxBase);
         }
 
         #region 热键

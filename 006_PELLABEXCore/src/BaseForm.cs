@@ -1,7 +1,10 @@
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
 using NLog;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -16,7 +19,7 @@ namespace PELLABEX.Core
     /// </summary>
     public class BaseForm : Form
     {
-        protected static readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
+        protected readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
 
         private const string NETWORK_SUBJECT = "system:network";
 
@@ -103,6 +106,14 @@ namespace PELLABEX.Core
             this.Close();
         }
 
+        /// <summary>
+        /// 练习模式: true while the till runs in practice mode, where nothing is saved or charged.
+        /// </summary>
+        protected bool TrainingModeEnable()
+        {
+            return Global.Instance.CashierMenuItemMode == CashierMenuItemModeEnum.Practice;
+        }
+
         protected virtual void ApplyTheme()
         {
         }
@@ -159,6 +170,68 @@ namespace PELLABEX.Core
                 path.AddArc(0, Height - radius * 2, radius * 2, radius * 2, 90, 90);
                 path.CloseFigure();
                 Region = new Region(path);
+            }
+        }
+
+        #endregion
+
+        #region 提示信息、表格
+
+        /// <summary>
+        /// 提示信息: the message in the given label (logged as well), red when error is set
+        /// </summary>
+        protected void ShowMessage(Control label, string message, bool error = false)
+        {
+            LOGGER.Debug(message);
+            label.UIControlSafeInvoke(() =>
+            {
+                label.ForeColor = error ? Color.Red : SystemColors.ControlText;
+                label.Text = message;
+                label.Refresh();
+            }, false, false);
+        }
+
+        /// <summary>
+        /// 表格配色: the grid in the theme's POS colours (module background, title_color headers
+        /// with title_font_color text, grid_select_color for hovered and selected rows, font_color
+        /// cell text), no alternate rows and no row header; showBorder draws a title_color border.
+        /// </summary>
+        protected void RenderingSuperGird(SuperGridControl grid, bool showBorder = false)
+        {
+            if (grid == null)
+            {
+                return;
+            }
+            Func<string, Color> color = key => SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.POS, key);
+            Color back = color("module_back_color"), title = color("title_color"), select = color("grid_select_color");
+            Color titleFore = color("title_font_color"), fore = color("font_color");
+            var styles = grid.PrimaryGrid.DefaultVisualStyles;
+            grid.BackColor = back;
+            grid.PrimaryGrid.UseAlternateRowStyle = false;
+            grid.PrimaryGrid.RowHeaderWidth = 0;
+            styles.GridPanelStyle.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(back, back);
+            styles.GridPanelStyle.HeaderHLinePattern = DevComponents.DotNetBar.SuperGrid.Style.LinePattern.None;
+            styles.GridPanelStyle.HeaderLineColor = Color.Transparent;
+            styles.GridPanelStyle.BorderPattern.All = showBorder ? DevComponents.DotNetBar.SuperGrid.Style.LinePattern.Solid : DevComponents.DotNetBar.SuperGrid.Style.LinePattern.None;
+            if (showBorder)
+            {
+                styles.GridPanelStyle.BorderColor.All = title;
+            }
+            for (int state = 0; state < 4; state++)
+            {
+                bool normal = state == 0;
+                var header = state == 0 ? styles.ColumnHeaderStyles.Default : state == 1 ? styles.ColumnHeaderStyles.MouseOver : state == 2 ? styles.ColumnHeaderStyles.Selected : styles.ColumnHeaderStyles.SelectedMouseOver;
+                var headerRow = state == 0 ? styles.ColumnHeaderRowStyles.Default : state == 1 ? styles.ColumnHeaderRowStyles.MouseOver : state == 2 ? styles.ColumnHeaderRowStyles.Selected : styles.ColumnHeaderRowStyles.SelectedMouseOver;
+                var cell = state == 0 ? styles.CellStyles.Default : state == 1 ? styles.CellStyles.MouseOver : state == 2 ? styles.CellStyles.Selected : styles.CellStyles.SelectedMouseOver;
+                var row = state == 0 ? styles.RowStyles.Default : state == 1 ? styles.RowStyles.MouseOver : state == 2 ? styles.RowStyles.Selected : styles.RowStyles.SelectedMouseOver;
+                header.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(title, title);
+                header.TextColor = titleFore;
+                header.Font = new Font("微软雅黑", 12F);
+                headerRow.WhiteSpaceBackground = new DevComponents.DotNetBar.SuperGrid.Style.Background(title, title);
+                cell.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(normal ? back : select, normal ? back : select);
+                cell.TextColor = fore;
+                cell.Font = new Font("微软雅黑", 12F);
+                row.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(normal ? back : select, normal ? back : select);
             }
         }
 

@@ -111,7 +111,7 @@ namespace PELLABEX.Core
         /// null, or if a form named form.Name is already open; the lookup is by name, so another
         /// instance with that name also blocks.
         /// </summary>
-        public void ShowForm(object sourceControl, IWin32Window owner, Control overlay, BaseForm form, double opacity = 0.5, Action<TransparentEventArgs> accept = null, Action<TransparentEventArgs> notify = null,Action<TransparentEventArgs> cancel = null, Action<object, EventArgs> keyboardHookAction = null, string layerColor = null)
+        public void ShowForm(object sourceControl, IWin32Window owner, Control overlay, BaseForm form, double opacity = 0.5, Action<TransparentEventArgs> accept = null, Action<TransparentEventArgs> notify = null,Action<TransparentEventArgs> cancel = null, string layerColor = null, Action<object, EventArgs> keyboardHookAction = null)
         {
             if (owner == null)
                 return;
@@ -200,7 +200,7 @@ namespace PELLABEX.Core
         /// <summary>
         /// Same checks and wiring as ShowForm, but the child is shown modally from OnActivated.
         /// </summary>
-        public void ShowDialogForm(object sourceControl, IWin32Window owner, Control overlay, BaseForm form, double opacity = 0.5, Action<TransparentEventArgs> accept = null, Action<TransparentEventArgs> notify = null,Action<TransparentEventArgs> cancel = null, Action<object, EventArgs> keyboardHookAction = null, string layerColor = null)
+        public void ShowDialogForm(object sourceControl, IWin32Window owner, Control overlay, BaseForm form, double opacity = 0.5, Action<TransparentEventArgs> accept = null, Action<TransparentEventArgs> notify = null,Action<TransparentEventArgs> cancel = null, string layerColor = null, Action<object, EventArgs> keyboardHookAction = null)
         {
             if (owner == null)
                 return;

@@ -5,6 +5,11 @@ namespace PELLABEX.Core
     /// </summary>
     public class TransparentFormExt2 : TransparentFormExt
     {
+        /// <summary>
+        /// Overlay opacity 0.8.
+        /// </summary>
+        public const double CONST_Bittans_ZeroPoint8 = 0.8;
+
         public static new TransparentFormExt2 CreateInstrance()
         {
             return new TransparentFormExt2();

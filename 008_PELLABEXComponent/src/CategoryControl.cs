@@ -12,6 +12,7 @@ namespace PELLABEX.Component
   using PELLABEX.Common;
   using PELLABEX.Common.EventsManager;
   using PELLABEX.Common.Utils;
+  using PELLABEX.Component.Category.Horizontal;
   using PELLABEX.Core;
   using PELLABEX.Core.Bean;
   using PELLABEX.Core.Utils;

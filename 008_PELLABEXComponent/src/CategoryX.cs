@@ -7,9 +7,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
+using PELLABEX.Component.Category.Horizontal;
 using PELLABEX.Component.Properties;
 using PELLABEX.Core;
 using PELLABEX.Entity;
@@ -345,19 +345,4 @@ namespace PELLABEX.Component
 
         public bool HasNextPage => PageNumber < PageCount;
     }
-
-    /// <summary>
-    /// Carries the category stored in the tile's Tag when the selection changes.
-    /// </summary>
-    public class CategoryEventArgs : EventArgs
-    {
-        public ProductCategory Data;
-
-        public CategoryEventArgs(ProductCategory data)
-        {
-            Data = data;
-        }
-    }
-
-    public delegate void CategoryEventHandler(object sender, CategoryEventArgs e);
 }

@@ -6,6 +6,7 @@ namespace PELLABEX.Component
     using PELLABEX.Common.EventsManager;
     using PELLABEX.Common.Utils;
     using PELLABEX.Component.Properties;
+    using Resources = PELLABEX.Component.Properties.Resources;
     using PELLABEX.Core.Bean;
     using PELLABEX.Core.Utils;
     using PELLABEX.Entity;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Utilities;
 using PELLABEX.Core;
 using PELLABEX.Entity;
 using DotNetBar = DevComponents.DotNetBar;
@@ -329,12 +328,12 @@ namespace PELLABEX.Component
             ShowConfirmCommon(owner, title, message, messageBoxButtons);
         }
 
-        public static bool ShowConfirm(IWin32Window owner, string title, string message, PaintEventHandler paintEventHandler = null, bool showTitle = true)
+        public static bool ShowConfirm(IWin32Window owner, string title, string message, PaintEventHandler paintEventHandler = null, bool showTitle = true, bool isCenterScreen = false, bool dialogResult = true)
         {
             // Unlike ShowAlert, this overload does not reset _closeAction. A callback from an
             // earlier ShowAlert can still run.
             _paintEventHandler = paintEventHandler;
-            return ShowConfirmCommon(owner, title, message, MessageBoxButtons.OKCancel, showTitle:showTitle);
+            return ShowConfirmCommon(owner, title, message, MessageBoxButtons.OKCancel, showTitle:showTitle, isCenterScreen: isCenterScreen, dialogResult: dialogResult);
         }
 
         private static Action _exceptionHelperAction = null;
@@ -359,7 +358,7 @@ namespace PELLABEX.Component
         /// <param name="acceptText"></param>
         /// <param name="cancelText"></param>
         /// <returns></returns>
-        private static bool ShowConfirmCommon(IWin32Window owner, string title, string message, MessageBoxButtons messageBoxButtons = MessageBoxButtons.OKCancel, string acceptText = "", string cancelText = "",bool showTitle=true)
+        private static bool ShowConfirmCommon(IWin32Window owner, string title, string message, MessageBoxButtons messageBoxButtons = MessageBoxButtons.OKCancel, string acceptText = "", string cancelText = "",bool showTitle=true, bool isCenterScreen = false, bool dialogResult = true)
         {
            // This must be set before the dialog is constructed, because the constructor renders
            // colours from it.
@@ -388,10 +387,15 @@ namespace PELLABEX.Component
             // An empty or null acceptText selects the standard captions for the button set.
             // Otherwise the supplied captions are used.
             var dialog = string.IsNullOrEmpty(acceptText) ? new DialogForm2(title, message, messageBoxButtons,showTitle) : new DialogForm2(title, message, acceptText, cancelText, messageBoxButtons,showTitle);
+            if (isCenterScreen)
+            {
+                dialog.StartPosition = FormStartPosition.CenterScreen;
+            }
 
             // ShowDialog returns OK only for the accept path. Yes, Retry, No and Cancel all give
-            // false.
-            var isOk = true;
+            // false. A dialog handed to the owner's thread has no answer yet: dialogResult is
+            // returned then.
+            var isOk = dialogResult;
             if (form != null && form.InvokeRequired)
             {
                 form.BeginInvoke(new Action(() =>

@@ -5,7 +5,6 @@ using Newtonsoft.Json.Linq;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Entity;
 using DevComponents.DotNetBar.Rendering;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
-using PELLABEX.Common.DataBase.Dao;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using MetroSelectedEventArgs = Janus.Windows.UI.Tab.MetroSelectedEventArgs;
 using Rectangle = System.Drawing.Rectangle;
 
 namespace PELLABEX.Component

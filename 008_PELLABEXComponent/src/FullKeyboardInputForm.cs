@@ -38,7 +38,7 @@ namespace PELLABEX.Component
         private Action<string> _action;
         private IWin32Window _owner;
 
-        protected void ThemeChangeEventNotify(object sender, Common.EventsManager.MsgEventArgs args)
+        protected void ThemeChangeEventNotify(object sender, EventsManager.MsgEventArgs args)
         {
             RenderingBackColor();
         }

@@ -9,7 +9,6 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.NUI.Adapter.ViewModel;
 
 namespace PELLABEX.Component
 {

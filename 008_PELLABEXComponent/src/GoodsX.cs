@@ -1,6 +1,4 @@
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
-using PELLABEX.Common.DataBase.Dao;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
@@ -15,7 +13,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Security.AccessControl;
 using System.Windows.Forms;
-using MetroSelectedEventArgs = Janus.Windows.UI.Tab.MetroSelectedEventArgs;
 
 namespace PELLABEX.Component
 {

@@ -7,11 +7,9 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
 using PELLABEX.Core;
-using PELLABEX.Core.General;
 using PELLABEX.Core.Order.TakeoutOrder;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Waimai;
-using PELLABEX.NUI.Adapter.ThreeParty;
 
 namespace PELLABEX.Component
 {

@@ -1,7 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.Rendering;
-using PELLABEX.Common.Configer;
+using PELLABEX.Common;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;

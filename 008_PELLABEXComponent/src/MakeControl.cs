@@ -7,6 +7,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Core;
+using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 

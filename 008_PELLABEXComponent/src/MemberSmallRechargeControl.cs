@@ -8,6 +8,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Common;
 using PELLABEX.Core;
+using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;

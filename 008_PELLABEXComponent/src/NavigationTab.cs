@@ -16,7 +16,7 @@ namespace PELLABEX.Component
     /// <summary>
     /// A tab strip tab that carries a group name, so tabs can be grouped.
     /// </summary>
-    public class NavigationTab : TabStripTab
+    public class NavigationTab : TabStripTab, ITabItem
     {
         public string GroupName { get; set; }
     }

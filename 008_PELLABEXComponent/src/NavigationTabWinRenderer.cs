@@ -4,6 +4,7 @@ using DevComponents.DotNetBar.TabStrip;
 using PELLABEX.Common;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
+using PELLABEX.Entity;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 

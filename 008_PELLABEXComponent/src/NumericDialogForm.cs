@@ -5,13 +5,11 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PELLABEX.Core;
-using PELLABEX.NUI.Adapter.Entity;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.NUI.Adapter;
 using PELLABEX.Common;
 using PELLABEX.Common.Model;
 using PELLABEX.Entity;
-using PELLABEX.Entity.EntityMapper;
 using System.Drawing;
  
 

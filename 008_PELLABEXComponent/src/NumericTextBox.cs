@@ -21,6 +21,21 @@ namespace PELLABEX.Component
         private const int WM_GETTEXTLENGTH = 14;
         public bool IsShortcutEnable { get; set; }
 
+        /// <summary>
+        /// Makes Enter a key of the box itself, so OnEnterClick sees it before a form's accept
+        /// button does.
+        /// </summary>
+        public bool IsEnterInputKey { get; set; }
+
+        protected override bool IsInputKey(Keys keyData)
+        {
+            if (IsEnterInputKey && keyData == Keys.Return)
+            {
+                return true;
+            }
+            return base.IsInputKey(keyData);
+        }
+
         public NumericTextBox()
         {
             ButtonCustomClick += NumericTextBox_ButtonCustomClick;

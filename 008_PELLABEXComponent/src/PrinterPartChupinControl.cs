@@ -7,6 +7,7 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using PELLABEX.Core.Helper;
 // ReSharper disable All
 

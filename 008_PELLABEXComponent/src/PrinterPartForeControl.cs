@@ -3,6 +3,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using PELLABEX.Core;
 using PELLABEX.Entity;
 using NPoco;

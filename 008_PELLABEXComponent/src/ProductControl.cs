@@ -11,6 +11,7 @@ using PELLABEX.Common.Utils;
 using System.Linq;
 using DevComponents.DotNetBar.Keyboard;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;

@@ -8,6 +8,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using PELLABEX.Common;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using PELLABEX.Core.Bean;
 
 namespace PELLABEX.Component

@@ -7,7 +7,6 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.AISteelyard;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Frame;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
@@ -22,9 +21,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using System.Diagnostics;
 using static PELLABEX.Core.AISteelyard.AISteelyardUtil;
-using PELLABEX.Common.Print;
 
 namespace PELLABEX.Component
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;

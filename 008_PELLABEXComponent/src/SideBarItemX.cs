@@ -1,14 +1,11 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Common;
-using PELLABEX.Common.Configer;
-using PELLABEX.Common.DataBase.Dao;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using Janus.Windows.UI.Dock;
 using NLog.LayoutRenderers.Wrappers;
 using System.ComponentModel;
 

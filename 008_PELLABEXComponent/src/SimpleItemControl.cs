@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PELLABEX.Common;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using PELLABEX.Core;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Entity;

@@ -1,4 +1,5 @@
 using DevComponents.DotNetBar;
+using System;
 
 namespace PELLABEX.Component
 {

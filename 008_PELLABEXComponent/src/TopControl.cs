@@ -1,9 +1,7 @@
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Core;
-using PELLABEX.Core.Model;
 using PELLABEX.Entity;
-using PELLABEX.Entity.VModel;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -130,6 +130,12 @@ namespace PELLABEX.Component
         }
         #endregion 构造
 
+        /// <summary>
+        /// The background style the designer sets (its corner type); the button paints from Style.
+        /// </summary>
+        [System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+
         #region 事件
         public delegate void EventHandler(object sender, TouchButtonXEventArgs e);
 

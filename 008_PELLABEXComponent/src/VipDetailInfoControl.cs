@@ -8,8 +8,6 @@ namespace PELLABEX.Component
     using DevComponents.DotNetBar.Metro;
     using DevComponents.DotNetBar.SuperGrid;
     using PELLABEX.Common;
-    using PELLABEX.Common.Data;
-    using PELLABEX.Common.Locale;
     using PELLABEX.Common.Utils;
     using PELLABEX.Core;
     using PELLABEX.Entity;

@@ -9,7 +9,7 @@ using DevComponents.DotNetBar;
 using PELLABEX.Common;
 using PELLABEX.Core;
 using PELLABEX.Component.Properties;
-using PELLABEX.Core.Business;
+using Resources = PELLABEX.Component.Properties.Resources;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;

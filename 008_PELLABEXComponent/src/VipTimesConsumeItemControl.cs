@@ -7,12 +7,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using PELLABEX.Common;
-using PELLABEX.Common.Platform;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
-using PELLABEX.Core.Log;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Platform;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Component.Forms;

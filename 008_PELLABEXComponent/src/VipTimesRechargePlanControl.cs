@@ -1,6 +1,7 @@
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using PELLABEX.Common;
 using System.Linq.Expressions;
 using PELLABEX.Component.Properties;
+using Resources = PELLABEX.Component.Properties.Resources;
 using PELLABEX.Core.Utils;
 using System.ComponentModel;
 using PELLABEX.Common.Utils;

@@ -15,7 +15,7 @@ namespace PELLABEX.Core.Utils
     /// members, cards, coupons and member payments, and shows member numbers masked.
     /// MemberApiFactory hands out this service while online and the local cache while offline.
     /// </summary>
-    public class MemberUtils : MemberApi.AbstractMemberApi
+    public partial class MemberUtils : MemberApi.AbstractMemberApi
     {
         private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
@@ -202,6 +202,30 @@ namespace PELLABEX.Core.Utils
         public Tuple<bool, string, BasePagerResponseData<Member>> QueryMemberInfoByMobile(string mobile)
         {
             return Post<BasePagerResponseData<Member>>("member.list", new { mobile, pageNumber = 1, pageSize = 20 });
+        }
+
+        /// <summary>
+        /// 会员近期购买商品: rows with barCode, productName and quantity
+        /// </summary>
+        public Tuple<bool, string, BasePagerResponseData<Dictionary<string, object>>> GetMemberPurchasedProductList(string memberId, int pageSize, int pageNumber)
+        {
+            return Post<BasePagerResponseData<Dictionary<string, object>>>("member.purchased.product.list", new { memberId, pageNumber, pageSize });
+        }
+
+        /// <summary>
+        /// 会员常购商品(按购买数量): rows with barCode, productName and quantity
+        /// </summary>
+        public Tuple<bool, string, BasePagerResponseData<Dictionary<string, object>>> GetMemberPurchasedProductSortList(string memberId, int pageSize, int pageNumber)
+        {
+            return Post<BasePagerResponseData<Dictionary<string, object>>>("member.purchased.product.sort", new { memberId, pageNumber, pageSize });
+        }
+
+        /// <summary>
+        /// 会员常购品牌(按购买数量): rows with brandName and quantity
+        /// </summary>
+        public Tuple<bool, string, BasePagerResponseData<Dictionary<string, object>>> GetMemberPurchasedBrandSortList(string memberId, int pageSize, int pageNumber)
+        {
+            return Post<BasePagerResponseData<Dictionary<string, object>>>("member.purchased.brand.sort", new { memberId, pageNumber, pageSize });
         }
 
         /// <summary>

@@ -150,6 +150,55 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
+        /// 重新查询支付结果: asks again whether the logged pay went through. A log already paid
+        /// is answered from the log; a member-card pay (pay type "02") is asked of the member
+        /// service by its pay number and counts as paid only when the answer says so (status "1",
+        /// "success" or "paid"); other channels' query interfaces are not available here,
+        /// so they answer (false, message, null). A pay found paid is marked paid on the log.
+        /// Returns (paid, message, the pay as a scan result); null when there is no log.
+        /// </summary>
+        public static Tuple<bool, string, ScanPayResult> ReQueryPayStatus(OnLinePayLog payLog, PELLABEX.Core.Order.OrderObject order = null)
+        {
+            if (payLog == null)
+            {
+                return null;
+            }
+            if (payLog.PayStatus == OnLinePayPayStatusEnum.成功)
+            {
+                return new Tuple<bool, string, ScanPayResult>(true, "已支付", TransPaylog2ScanPay(payLog));
+            }
+            if (payLog.PayTypeNo != "02")
+            {
+                logger.Info("支付[{0}]的查询接口不可用，{1}", payLog.PayTypeName, payLog.PayNo);
+                return new Tuple<bool, string, ScanPayResult>(false, payLog.PayTypeName + "支付查询接口不可用", null);
+            }
+            var result = ApiCallUtils.Call<Dictionary<string, object>>("储值卡支付查询", "member.trade.query", new Dictionary<string, object>
+            {
+                { "payNo", payLog.PayNo },
+                { "tradeNo", order != null ? order.TradeNo : payLog.TradeNo },
+                { "storeId", Global.Instance.Authc?.StoreId },
+                { "posNo", Global.Instance.Authc?.PosNo }
+            }, ApiType.Card);
+            if (!result.Item1 || result.Item4 == null)
+            {
+                return new Tuple<bool, string, ScanPayResult>(false, result.Item3, null);
+            }
+            var data = result.Item4;
+            string Text(string key) => data.TryGetValue(key, out var value) && value != null ? value.ToString() : null;
+            var status = Text("status") ?? Text("payStatus");
+            var paid = status == "1" || "success".Equals(status, StringComparison.OrdinalIgnoreCase) || "paid".Equals(status, StringComparison.OrdinalIgnoreCase);
+            if (!paid)
+            {
+                return new Tuple<bool, string, ScanPayResult>(false, "订单交易未完成", null);
+            }
+            var voucherNo = Text("voucherNo") ?? payLog.VoucheNo;
+            UpdatePayLogPayStatus(payLog.Id, OnLinePayPayStatusEnum.成功, "查询支付成功", voucherNo);
+            payLog.PayStatus = OnLinePayPayStatusEnum.成功;
+            payLog.VoucheNo = voucherNo;
+            return new Tuple<bool, string, ScanPayResult>(true, result.Item3, TransPaylog2ScanPay(payLog));
+        }
+
+        /// <summary>
         /// 支付日志转为扫码结果
         /// </summary>
         public static ScanPayResult TransPaylog2ScanPay(OnLinePayLog log)

@@ -19,6 +19,14 @@ namespace PELLABEX.Core.Utils
         #region 换货、退货中的单据
 
         /// <summary>
+        /// 当前单据 (OrderUtils.Order), which the checks started outside a sale page are given
+        /// </summary>
+        public OrderObject CommonOrder
+        {
+            get { return Order; }
+        }
+
+        /// <summary>
         /// 换货的原单
         /// </summary>
         public OrderObject OrgOrderObject { get; set; }

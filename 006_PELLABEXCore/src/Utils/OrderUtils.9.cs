@@ -256,7 +256,7 @@ namespace PELLABEX.Core.Utils
         /// <summary>
         /// POS可售商品(PosSellFlag 为 1), reload 为 true 时先重新加载商品缓存
         /// </summary>
-        public static List<ProductExt> GetPosCanSaleProduct(bool reload)
+        public static List<ProductExt> GetPosCanSaleProduct(bool reload = false)
         {
             if (reload)
             {

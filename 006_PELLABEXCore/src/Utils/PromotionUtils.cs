@@ -175,5 +175,14 @@ namespace PELLABEX.Core.Utils
                 return new Tuple<bool, int, string, QueryPromotionSaleQuantityResponse>(false, -1, "查询会员促销商品购买数量异常", null);
             }
         }
+
+        /// <summary>
+        /// 促销查询报表: the promotion plans of the store matching the filter, a row per product
+        /// (or category, brand) they cover. Returns (succeeded, code, message, the page).
+        /// </summary>
+        public static Tuple<bool, int, string, BasePagerResponseData<PromotionQueryRptInfo>> PromotionQueryRpt(PELLABEX.Entity.Promotion.PromotionQueryParam param)
+        {
+            return ApiCallUtils.Call<BasePagerResponseData<PromotionQueryRptInfo>>("促销查询", "promotion.query.rpt", param, ApiType.Business);
+        }
     }
 }

@@ -49,7 +49,7 @@ namespace PELLABEX.Component.Forms
             this.unSelectAll = new DevComponents.DotNetBar.ButtonItem();
             this.touchButtonX2 = new PELLABEX.Component.TouchButtonX();
             this.txtKeyword = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.topControl1 = new PELLABEX.Component.Forms.newTopControl();
+            this.topControl1 = new PELLABEX.Component.newTopControl();
             ((System.ComponentModel.ISupportInitialize)(this.treeCategory)).BeginInit();
             this.doubleBufferPanelX1.SuspendLayout();
             this.doubleBufferPanelX2.SuspendLayout();
@@ -504,6 +504,6 @@ namespace PELLABEX.Component.Forms
         private DevComponents.DotNetBar.ButtonItem selectAll;
         private DevComponents.DotNetBar.ButtonItem selectReverse;
         private DevComponents.DotNetBar.ButtonItem unSelectAll;
-        private Forms.newTopControl topControl1;
+        private PELLABEX.Component.newTopControl topControl1;
     }
 }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Core;
-using PELLABEX.Common.Extension;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;
 

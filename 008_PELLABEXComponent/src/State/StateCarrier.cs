@@ -1,5 +1,4 @@
 using DevComponents.DotNetBar;
-using PELLABEX.Component.StateControl;
 using System.Drawing.Drawing2D;
 using System.Security.Cryptography;
 using System.Windows.Forms;

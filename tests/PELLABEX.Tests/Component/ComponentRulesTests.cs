@@ -7,6 +7,7 @@ using PELLABEX.Component;
 using PELLABEX.Component.Category.Vertical;
 using PELLABEX.Entity;
 using Xunit;
+using EnumAdjust = LabelPrinterV3.Component.EnumAdjust;
 
 namespace PELLABEX.Tests.Component
 {

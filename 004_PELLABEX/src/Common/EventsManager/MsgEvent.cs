@@ -48,6 +48,32 @@ namespace PELLABEX.Common.EventsManager
         }
 
         /// <summary>
+        /// 登记接收者，handler 取 MsgEventArgs 的某一种(基类或本类)，只收到该类型的参数。
+        /// 取本类时与上面相同；取基类时按 owner 移除
+        /// </summary>
+        public static void Receive<T>(string subject, EventHandler<T> handler, object owner = null, bool receiveOnUIThread = true) where T : EventArgs
+        {
+            if (handler == null)
+            {
+                return;
+            }
+            var direct = handler as EventHandler<MsgEventArgs>;
+            if (direct != null)
+            {
+                Receive(subject, direct, owner, receiveOnUIThread);
+                return;
+            }
+            Receive(subject, (sender, args) =>
+            {
+                var typed = args as T;
+                if (typed != null)
+                {
+                    handler(sender, typed);
+                }
+            }, owner, receiveOnUIThread);
+        }
+
+        /// <summary>
         /// 移除接收者；handler 为空时移除 owner 登记的全部接收者
         /// </summary>
         public static void RemoveListener(string subject, EventHandler<MsgEventArgs> handler, object owner = null)
@@ -158,6 +184,20 @@ namespace PELLABEX
             /// 消息数据
             /// </summary>
             public object Data { get; set; }
+        }
+    }
+
+    /// <summary>
+    /// The bus with the argument type named by the caller (EventsManager&lt;MsgEventArgs&gt;.MsgEvent.Receive).
+    /// </summary>
+    public class EventsManager<T> where T : EventArgs
+    {
+        public class MsgEvent
+        {
+            public static void Receive(string subject, EventHandler<T> handler, object owner = null, bool receiveOnUIThread = true)
+            {
+                global::PELLABEX.Common.EventsManager.MsgEvent.Receive<T>(subject, handler, owner, receiveOnUIThread);
+            }
         }
     }
 }

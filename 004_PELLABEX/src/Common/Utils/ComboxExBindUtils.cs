@@ -40,6 +40,39 @@ namespace PELLABEX.Common.Utils
     public static class ComboxExBindUtils
     {
         /// <summary>
+        /// 以列表绑定下拉框：显示 displayMember，取值 valueMember（缺省 Text / Value）
+        /// </summary>
+        public static void BindDataTable<T>(this ComboBoxEx combo, IList<T> list, string displayMember = "Text", string valueMember = "Value")
+        {
+            combo.DataSource = null;
+            combo.DisplayMember = displayMember;
+            combo.ValueMember = valueMember;
+            combo.DataSource = list;
+        }
+
+        /// <summary>
+        /// 选中属性 propertyName 的值等于 value 的项；null 与空文本视为相同
+        /// </summary>
+        public static void SetSelectedItem(this ComboBoxEx combo, string propertyName, object value)
+        {
+            var wanted = Convert.ToString(value) ?? string.Empty;
+            for (int i = 0; i < combo.Items.Count; i++)
+            {
+                var item = combo.Items[i];
+                var property = item?.GetType().GetProperty(propertyName);
+                if (property == null)
+                {
+                    continue;
+                }
+                if ((Convert.ToString(property.GetValue(item, null)) ?? string.Empty) == wanted)
+                {
+                    combo.SelectedIndex = i;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
         /// 绑定下拉框；reload 为真时重新从本地库读取
         /// </summary>
         public static void BindListSource<T>(this ComboxListParamer<T> param, bool reload = false)
@@ -102,7 +135,7 @@ namespace PELLABEX.Common.Utils
         /// <summary>
         /// 商品类别树：第一项“全部类别”(Tag 为空)，各节点的 Tag 为 ProductCategory
         /// </summary>
-        public static void BindCategoryDataSource(ComboTree tree)
+        public static void BindCategoryDataSource(this ComboTree tree)
         {
             tree.Nodes.Clear();
             var root = BuildCategoryNodes();
@@ -110,7 +143,7 @@ namespace PELLABEX.Common.Utils
             tree.SelectedNode = root;
         }
 
-        public static void BindCategoryDataSource(AdvTree tree)
+        public static void BindCategoryDataSource(this AdvTree tree)
         {
             tree.Nodes.Clear();
             var root = BuildCategoryNodes();

@@ -9,19 +9,29 @@ namespace PELLABEX.Common.Utils
     /// </summary>
     public static class StringUtils
     {
-        public static string GetString(object value)
+        public static string GetString(this object value, string defaultValue = "")
         {
-            return value == null || value == DBNull.Value ? string.Empty : value.ToString();
+            return value == null || value == DBNull.Value ? defaultValue : value.ToString();
         }
 
-        public static int GetInt(this object value)
+        public static int GetInt(this object value, int defaultValue = 0)
         {
-            return TryConvertUtil.ToInt(value, 0);
+            return TryConvertUtil.ToInt(value, defaultValue);
         }
 
-        public static decimal GetDecimal(object value)
+        public static decimal GetDecimal(this object value, decimal defaultValue = 0m)
         {
-            return TryConvertUtil.ToDecimal(value, 0m);
+            return TryConvertUtil.ToDecimal(value, defaultValue);
+        }
+
+        public static int ToInt(this object value, int defaultValue = 0)
+        {
+            return TryConvertUtil.ToInt(value, defaultValue);
+        }
+
+        public static long ToLong(this object value, long defaultValue = 0L)
+        {
+            return TryConvertUtil.ToLong(value, defaultValue);
         }
 
         public static double GetDouble(object value, double defaultValue = 0D)

@@ -149,7 +149,7 @@ namespace PELLABEX.Component.Category.Horizontal
                         subCategory.PageNumber = 1;
                         subCategory.BindDataSource(newProductCategory);
                     }
-                }, isAsync: true, isContainsDispose: true);
+                }, async: true);
             });
         }
 

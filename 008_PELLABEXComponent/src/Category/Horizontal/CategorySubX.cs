@@ -4,7 +4,6 @@ using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component.Category.Vertical;
 using PELLABEX.Core;
-using PELLABEX.Core.Http;
 using PELLABEX.Entity;
 using NLog;
 using System;

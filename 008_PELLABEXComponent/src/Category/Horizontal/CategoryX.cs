@@ -109,7 +109,7 @@ namespace PELLABEX.Component.Category.Horizontal
         {
             base.ApplyTheme();
             this.itemPanel1.BackColor = this.itemPanel2.BackColor = this.BackColor = GetThemeColor("BackColor");
-            this.itemPanel.BackColor = base.GetThemeColor("right_category_container_back_color");
+            this.itemPanel.BackColor = GetThemeColor("right_category_container_back_color");
 
             // All tiles are reset to the normal colours first, and the selected tile is restyled
             // afterwards. Reversing the order would overwrite the highlight.

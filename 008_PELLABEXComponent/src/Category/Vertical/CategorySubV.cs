@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Metro.ColorTables;
 using PELLABEX.Common;
 using PELLABEX.Common.Theme.Themes;
 using PELLABEX.Common.Utils;

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Component.Forms;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Component
+{
+    /// <summary>
+    /// A supervisor authorises an operation by scanning the code of his account
+    /// (tenantId=..&amp;no=..&amp;passwd=..&amp;time=..): the dialog accepts it for the signed-in tenant's
+    /// own, current code and says why it refuses any other.
+    /// </summary>
+    public class AuthDialogTests : IDisposable
+    {
+        private readonly CoreDatabase _db = new CoreDatabase();
+
+        public AuthDialogTests()
+        {
+            Global.Instance.Worker.TenantId = "T1";
+            Global.Instance.Store = new StoreInfo { Id = "st1", Name = "一号店" };
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new Worker { Id = "w2", No = "2001", Name = "店长", TenantId = "T1", Passwd = "ab12cd" });
+            }
+            DataCacheManager.GetCacheList<Worker>(DataCacheEnum.Worker, true);
+        }
+
+        public void Dispose()
+        {
+            _db.Dispose();
+        }
+
+        private static string Code(string tenantId, string no, string passwd, DateTime time)
+        {
+            return string.Format("tenantId={0}&no={1}&passwd={2}&time={3:yyyy-MM-dd HH:mm:ss}", tenantId, no, passwd, time);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Accept(AuthDialogForm form, string code)
+        {
+            Field<Control>(form, "txtWorkerNo").Text = code;
+            var handle = Field<Control>(form, "lblInfo").Handle;
+            form.GetType().GetMethod("OnTouchClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, new TouchButtonXEventArgs("accept") });
+        }
+
+        [Fact]
+        public void TheSupervisorsCurrentCodeAuthorisesWithHisPermissions()
+        {
+            using (var form = new AuthDialogForm("折扣"))
+            {
+                var answers = new List<TransparentEventArgs>();
+                form.AcceptButtonClick += (sender, args) => answers.Add(args);
+                Accept(form, Code("T1", "2001", "AB12CD", DateTime.Now));
+
+                var accepted = answers.Find(x => x.Action == TransparentAction.Accept);
+                Assert.NotNull(accepted);
+                var permission = (Tuple<decimal, decimal, List<string>, Worker>)accepted.Data;
+                Assert.Equal("2001", permission.Item4.No);
+            }
+        }
+
+        [Theory]
+        [InlineData("T2", "2001", "ab12cd", 0, "商编不能授权当前登录账户...")]
+        [InlineData("T1", "9999", "ab12cd", 0, "当前门店不存在该用户...")]
+        [InlineData("T1", "2001", "ab12ce", 0, "密码错误")]
+        [InlineData("T1", "2001", "ab12cd", -2, "授权码已过期，请刷新二维码重试...")]
+        public void AnyOtherCodeIsRefusedWithTheReason(string tenantId, string no, string passwd, int minutes, string message)
+        {
+            using (var form = new AuthDialogForm("折扣"))
+            {
+                var answers = new List<TransparentEventArgs>();
+                form.AcceptButtonClick += (sender, args) => answers.Add(args);
+                Accept(form, Code(tenantId, no, passwd, DateTime.Now.AddMinutes(minutes)));
+
+                Assert.Equal(message, Field<Control>(form, "lblInfo").Text);
+                Assert.Empty(answers);
+                Assert.Equal(string.Empty, Field<Control>(form, "txtWorkerNo").Text);
+            }
+        }
+    }
+}
