@@ -30,6 +30,8 @@ namespace PELLABEX.Core
         public BaseForm()
         {
             this.AutoScaleMode = AutoScaleMode.None;
+            // The dialogs' designers give them a transparent background.
+            this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         protected override void OnLoad(EventArgs e)
@@ -104,6 +106,20 @@ namespace PELLABEX.Core
         protected virtual void CloseForm()
         {
             this.Close();
+        }
+
+        /// <summary>
+        /// 焦点不在文本框中: false while the focused control (followed down through nested
+        /// containers) is a text input, so that keys are left to it
+        /// </summary>
+        protected bool IsNotInText()
+        {
+            Control active = this.ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
+            {
+                active = ((ContainerControl)active).ActiveControl;
+            }
+            return !(active is TextBoxBase);
         }
 
         /// <summary>
@@ -250,16 +266,24 @@ namespace PELLABEX.Core
         }
 
         /// <summary>
-        /// Toast at a position; backColor and foreColor are "R,G,B" texts, empty for the default.
+        /// Toast shown for timeout milliseconds at a position.
         /// </summary>
-        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string foreColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Image image = null)
+        public void ShowToastNotify(Control control, string msg, int timeout, eToastPosition position)
+        {
+            ToastNotification.Show(control, msg, null, timeout, eToastGlowColor.Blue, position);
+        }
+
+        /// <summary>
+        /// Toast at a position; backColor and fontColor are "R,G,B" texts, empty for the default.
+        /// </summary>
+        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string fontColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Image image = null)
         {
             Color oldBack = ToastNotification.ToastBackColor;
             Color oldFore = ToastNotification.ToastForeColor;
             try
             {
                 ToastNotification.ToastBackColor = ParseColor(backColor, oldBack);
-                ToastNotification.ToastForeColor = ParseColor(foreColor, oldFore);
+                ToastNotification.ToastForeColor = ParseColor(fontColor, oldFore);
                 ToastNotification.Show(control, msg, image, ToastNotification.DefaultTimeoutInterval, glowColor, position);
             }
             finally

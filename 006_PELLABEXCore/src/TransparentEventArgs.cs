@@ -26,6 +26,15 @@ namespace PELLABEX.Core
         public string Value { get; set; }
 
         /// <summary>
+        /// 按键码: the text under the name the callers that switch on it read
+        /// </summary>
+        public string KeyCode
+        {
+            get { return Value; }
+            set { Value = value; }
+        }
+
+        /// <summary>
         /// 数据
         /// </summary>
         public object Data { get; set; }

@@ -1,6 +1,6 @@
 // Stand-in for the KrPosSpSDK payment terminal SDK (a device SDK, not served by the package
 // registry). The serial client and its frames are in the tree (PELLABEX.Core.Terminal.KRSJ.api);
-// this holds only the order type that a refund names.
+// this holds the order type that a refund names and the client's file logger.
 namespace KrPosSpSDK
 {
     /// <summary>Which order number a refund refers to.</summary>
@@ -10,6 +10,7 @@ namespace KrPosSpSDK
         Internal,
         /// <summary>The refund names the outside order id (outOrderId).</summary>
         Extend,
-        Out
+        /// <summary>The outside order id under the name a refund uses: the same as Extend.</summary>
+        Out = Extend
     }
 }

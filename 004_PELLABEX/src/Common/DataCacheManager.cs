@@ -89,6 +89,10 @@ namespace PELLABEX.Common
                     {
                         return db.Fetch<T>(PRODUCT_EXT_SQL);
                     }
+                    if (typeof(T) == typeof(PromotionEntity))
+                    {
+                        return (List<T>)(IList)LoadPromotions(db);
+                    }
                     var table = typeof(T).GetCustomAttributes(typeof(TableNameAttribute), true).FirstOrDefault() as TableNameAttribute;
                     if (table == null)
                     {
@@ -103,6 +107,30 @@ namespace PELLABEX.Common
                 logger.Error(ex, "加载{0}缓存异常", typeof(T).Name);
                 return new List<T>();
             }
+        }
+
+        /// <summary>
+        /// 促销活动：每张促销单(pos_promotion_ticket)带上按 promotionId 下载到各表的品牌、类别、商品、黑名单、组合规则与赠品
+        /// </summary>
+        private static List<PromotionEntity> LoadPromotions(IDatabase db)
+        {
+            var brands = db.Fetch<PromotionBrand>("select * from pos_promotion_brand").ToLookup(x => x.PromotionId);
+            var categorys = db.Fetch<PromotionCategory>("select * from pos_promotion_category").ToLookup(x => x.PromotionId);
+            var giftProducts = db.Fetch<PromotionGiftProduct>("select * from pos_promotion_gift_product").ToLookup(x => x.PromotionId);
+            var mixRules = db.Fetch<PromotionMixRule>("select * from pos_promotion_mix_rule").ToLookup(x => x.PromotionId);
+            var products = db.Fetch<PromotionProduct>("select * from pos_promotion_product").ToLookup(x => x.PromotionId);
+            var productBlacks = db.Fetch<PromotionProductBlack>("select * from pos_promotion_product_black").ToLookup(x => x.PromotionId);
+            return db.Fetch<PromotionTicket>("select * from pos_promotion_ticket").Select(t => new PromotionEntity
+            {
+                Id = t.Id,
+                Ticket = t,
+                Brands = brands[t.Id].ToList(),
+                Categorys = categorys[t.Id].ToList(),
+                GiftProducts = giftProducts[t.Id].ToList(),
+                MixRules = mixRules[t.Id].ToList(),
+                Products = products[t.Id].ToList(),
+                ProductBlacks = productBlacks[t.Id].ToList()
+            }).ToList();
         }
 
         /// <summary>

@@ -520,6 +520,14 @@ namespace PELLABEX.Common
         {
             logger.Error(ex, title ?? string.Empty);
         }
+
+        /// <summary>
+        /// 记录异常, with the source that reported it in the title
+        /// </summary>
+        public void BugReport(Exception ex, string title, string source)
+        {
+            BugReport(ex, string.Format("[{0}]{1}", source, title));
+        }
         #endregion
     }
 

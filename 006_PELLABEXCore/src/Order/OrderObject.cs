@@ -477,6 +477,12 @@ namespace PELLABEX.Core.Order
         [JsonProperty(PropertyName = "weightContinueItems")]
         [Ignore]
         public List<OrderItem> WeightContinueItems { get; set; } = new List<OrderItem>();
+
+        /// <summary>
+        /// 是否计算库存: off for an order copied from an exception record
+        /// </summary>
+        [Ignore]
+        public bool CalculateStockFlag { get; set; } = true;
         /// <summary>
         /// 会员电子券
         /// </summary>

@@ -2,6 +2,7 @@ using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Bean;
+using PELLABEX.Core.Terminal.KRSJ.api;
 using PELLABEX.Entity;
 using PELLABEX.Printer;
 using Google.Protobuf.WellKnownTypes;

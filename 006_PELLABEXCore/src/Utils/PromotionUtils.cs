@@ -184,5 +184,15 @@ namespace PELLABEX.Core.Utils
         {
             return ApiCallUtils.Call<BasePagerResponseData<PromotionQueryRptInfo>>("促销查询", "promotion.query.rpt", param, ApiType.Business);
         }
+
+        /// <summary>
+        /// 促销档期查询: the store's promotion schedules whose number or name holds the keyword (all
+        /// of them when it is empty). Returns (succeeded, code, message, the page).
+        /// </summary>
+        public static Tuple<bool, int, string, BasePagerResponseData<PELLABEX.Entity.Promotion.PromotionScheduleInfo>> PromotionScheduleQuery(string keyword)
+        {
+            var data = new Dictionary<string, object> { ["storeId"] = Global.Instance.Store?.Id, ["keyword"] = keyword };
+            return ApiCallUtils.Call<BasePagerResponseData<PELLABEX.Entity.Promotion.PromotionScheduleInfo>>("促销档期查询", "promotion.schedule.list", data, ApiType.Business);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Newtonsoft.Json;
 using PELLABEX.Common.Transport;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Purchase;
@@ -171,12 +172,14 @@ namespace PELLABEX.Core.Utils
 
     /// <summary>
     /// The server's calculation of a joint-operation bill: the lines, the totals, and the number
-    /// of a bill of the same supplier still waiting for audit (if any).
+    /// of a bill of the same supplier still waiting for audit (if any). Its base reads only the
+    /// members named for JSON, so these are named too.
     /// </summary>
     public class PurchaseBillLYCalculateData : BasePagerResponseData<PurchaseBillLYDetails>
     {
-        public string ID { get; set; }
+        [JsonProperty(PropertyName = "billNo")]
         public string BillNo { get; set; }
+        [JsonProperty(PropertyName = "responseInfo")]
         public PurchaseBillLYCalculateInfo ResponseInfo { get; set; }
     }
 

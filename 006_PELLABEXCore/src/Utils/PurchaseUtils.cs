@@ -118,6 +118,12 @@ namespace PELLABEX.Core.Utils
             return Call<BasePagerResponseData<PurchaseLists>>("purchase.order.list", param, "采购单列表查询");
         }
 
+        /// <summary>The lines of the purchase order (TicketId).</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<PurchaseTickDetails>> PurchaseOrderDetail(PurchaseListsParam param)
+        {
+            return Call<BasePagerResponseData<PurchaseTickDetails>>("purchase.order.detail", param, "采购单明细查询");
+        }
+
         /// <summary>The audited purchase orders a receipt can be made against.</summary>
         public Tuple<bool, int, string, BasePagerResponseData<PurchaseLists>> PurchaseReceiptLists(PurchaseListsParam param)
         {
@@ -273,6 +279,35 @@ namespace PELLABEX.Core.Utils
         {
             return Summary("purchase.rpt.store.product", "采购汇总-门店商品汇总查询", With(Page(pageNumber, pageSize), "storeId", storeId, "productNo", productNo, "subNo", subNo,
                 "supplierId", supplierId, "startTime", startDate, "endTime", endDate));
+        }
+
+        private Tuple<bool, int, string, BasePagerResponseData<PurchaseDetailInfoList>> Details(string apiName, string action, string ticketNo, string categoryId, string brandId,
+            string codeKey, string code, string productName, string subNo, string storeId, string supplierId, string startDate, string endDate, int pageNumber, int pageSize)
+        {
+            var data = With(Page(pageNumber, pageSize), "ticketNo", ticketNo, "categoryId", categoryId, "brandId", brandId, codeKey, code, "productName", productName,
+                "subNo", subNo, "storeId", storeId, "supplierId", supplierId, "startTime", startDate, "endTime", endDate);
+            return Call<BasePagerResponseData<PurchaseDetailInfoList>>(apiName, data, action);
+        }
+
+        /// <summary>采购入库明细: the received lines of the audited receipts.</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<PurchaseDetailInfoList>> PurchaseReceiptDetail(string ticketNo, string categoryId, string brandId, string barCode, string productName,
+            string subNo, string storeId, string supplierId, string startDate, string endDate, int pageNumber, int pageSize)
+        {
+            return Details("purchase.rpt.receive.detail", "采购入库明细查询", ticketNo, categoryId, brandId, "barCode", barCode, productName, subNo, storeId, supplierId, startDate, endDate, pageNumber, pageSize);
+        }
+
+        /// <summary>采购退货明细: the returned lines of the audited returns.</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<PurchaseDetailInfoList>> PurchaseReturnDetail(string ticketNo, string categoryId, string brandId, string productNo, string productName,
+            string subNo, string storeId, string supplierId, string startDate, string endDate, int pageNumber, int pageSize)
+        {
+            return Details("purchase.rpt.return.detail", "采购退货明细查询", ticketNo, categoryId, brandId, "productNo", productNo, productName, subNo, storeId, supplierId, startDate, endDate, pageNumber, pageSize);
+        }
+
+        /// <summary>采购赠品明细: the gift lines of the audited receipts.</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<PurchaseDetailInfoList>> PurchaseGiftDetail(string ticketNo, string categoryId, string brandId, string productNo, string productName,
+            string subNo, string storeId, string supplierId, string startDate, string endDate, int pageNumber, int pageSize)
+        {
+            return Details("purchase.rpt.gift.detail", "采购赠品明细查询", ticketNo, categoryId, brandId, "productNo", productNo, productName, subNo, storeId, supplierId, startDate, endDate, pageNumber, pageSize);
         }
 
         public Tuple<bool, int, string, BasePagerResponseData<PurchaseCategorySumInfo>> PurchaseRptStoreCategory(PurchaseStoreCategoryParam param)

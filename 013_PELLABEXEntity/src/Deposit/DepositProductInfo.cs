@@ -80,18 +80,18 @@ namespace PELLABEX.Entity.Deposit
         /// 寄存数量
         /// </summary>
         [JsonProperty(PropertyName = "depositQuantity")]
-        public decimal DepositQuantity { get; set; }
+        public string DepositQuantity { get; set; }
 
         /// <summary>
         /// 已取数量
         /// </summary>
         [JsonProperty(PropertyName = "reciveQuantity")]
-        public decimal ReciveQuantity { get; set; }
+        public string ReciveQuantity { get; set; }
 
         /// <summary>
         /// 剩余数量
         /// </summary>
         [JsonProperty(PropertyName = "cquantity")]
-        public decimal Cquantity { get; set; }
+        public string Cquantity { get; set; }
     }
 }

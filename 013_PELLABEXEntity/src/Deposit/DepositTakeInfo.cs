@@ -62,25 +62,25 @@ namespace PELLABEX.Entity.Deposit
         /// 寄存数量
         /// </summary>
         [JsonProperty(PropertyName = "aquantity")]
-        public decimal Aquantity { get; set; }
+        public string Aquantity { get; set; }
 
         /// <summary>
         /// 本次取货数量
         /// </summary>
         [JsonProperty(PropertyName = "quantity")]
-        public decimal Quantity { get; set; }
+        public string Quantity { get; set; }
 
         /// <summary>
         /// 取货后已取数量
         /// </summary>
         [JsonProperty(PropertyName = "afterRquantity")]
-        public decimal AfterRquantity { get; set; }
+        public string AfterRquantity { get; set; }
 
         /// <summary>
         /// 剩余数量
         /// </summary>
         [JsonProperty(PropertyName = "cquantity")]
-        public decimal Cquantity { get; set; }
+        public string Cquantity { get; set; }
 
         /// <summary>
         /// 收银员

@@ -86,23 +86,29 @@ namespace PELLABEX.Entity.Purchase
         /// 单价
         /// </summary>
         [JsonProperty(PropertyName = "price")]
-        public decimal Price { get; set; }
+        public string Price { get; set; }
 
         /// <summary>
         /// 数量
         /// </summary>
         [JsonProperty(PropertyName = "quantity")]
-        public decimal Quantity { get; set; }
+        public string Quantity { get; set; }
 
         /// <summary>
         /// 金额
         /// </summary>
         [JsonProperty(PropertyName = "amount")]
-        public decimal Amount { get; set; }
+        public string Amount { get; set; }
 
         /// <summary>
         /// 扣率
         /// </summary>
+        [JsonProperty(PropertyName = "costPrice")]
+        public string CostPrice { get; set; }
+
+        [JsonProperty(PropertyName = "costAmount")]
+        public string CostAmount { get; set; }
+
         [JsonProperty(PropertyName = "deductionRate")]
         public decimal DeductionRate { get; set; }
 
@@ -110,7 +116,7 @@ namespace PELLABEX.Entity.Purchase
         /// 扣点金额
         /// </summary>
         [JsonProperty(PropertyName = "deductionAmount")]
-        public decimal DeductionAmount { get; set; }
+        public string DeductionAmount { get; set; }
 
         /// <summary>
         /// 状态

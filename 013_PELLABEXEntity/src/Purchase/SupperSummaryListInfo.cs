@@ -38,24 +38,24 @@ namespace PELLABEX.Entity.Purchase
         /// 应付金额
         /// </summary>
         [JsonProperty(PropertyName = "amount")]
-        public decimal Amount { get; set; }
+        public string Amount { get; set; }
 
         /// <summary>
         /// 优惠金额
         /// </summary>
         [JsonProperty(PropertyName = "discountAmount")]
-        public decimal DiscountAmount { get; set; }
+        public string DiscountAmount { get; set; }
 
         /// <summary>
         /// 已付金额
         /// </summary>
         [JsonProperty(PropertyName = "paidAmount")]
-        public decimal PaidAmount { get; set; }
+        public string PaidAmount { get; set; }
 
         /// <summary>
         /// 未付金额
         /// </summary>
         [JsonProperty(PropertyName = "unPaidAmount")]
-        public decimal UnPaidAmount { get; set; }
+        public string UnPaidAmount { get; set; }
     }
 }

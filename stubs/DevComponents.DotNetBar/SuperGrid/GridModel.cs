@@ -186,6 +186,9 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridCell this[string name] { get { return _Cells[name]; } }
         public GridCell this[GridColumn column] { get { return GetCell(column.ColumnIndex); } }
 
+        /// <summary>The cell under the column of that name.</summary>
+        public GridCell GetCell(string name) { return this[name]; }
+
         /// <summary>The cell under a column, made (empty) when the row has fewer cells.</summary>
         public GridCell GetCell(int index)
         {
@@ -307,6 +310,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public ColumnResizeMode ResizeMode { get; set; }
         public ColumnSortMode ColumnSortMode { get; set; }
         public SortIndicator SortIndicator { get; set; }
+        public SortCycle SortCycle { get; set; }
         public bool ReadOnly { get; set; }
         public bool AllowEdit { get; set; } = true;
         public bool AllowSelection { get; set; } = true;

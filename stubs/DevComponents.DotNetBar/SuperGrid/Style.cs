@@ -158,6 +158,8 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
         private Background _WhiteSpaceBackground;
         public RowHeaderVisualStyle RowHeader { get { return _RowHeader ?? (_RowHeader = new RowHeaderVisualStyle()); } set { _RowHeader = value; } }
         public Background WhiteSpaceBackground { get { return _WhiteSpaceBackground ?? (_WhiteSpaceBackground = new Background()); } set { _WhiteSpaceBackground = value; } }
+        private Background _FilterBackground;
+        public Background FilterBackground { get { return _FilterBackground ?? (_FilterBackground = new Background()); } set { _FilterBackground = value; } }
 
         internal override void ApplyOwn(VisualStyle over)
         {

@@ -17,24 +17,28 @@ namespace PELLABEX.Tests.Component
     /// (tenantId=..&amp;no=..&amp;passwd=..&amp;time=..): the dialog accepts it for the signed-in tenant's
     /// own, current code and says why it refuses any other.
     /// </summary>
+    [Collection("Core database")]
     public class AuthDialogTests : IDisposable
     {
-        private readonly CoreDatabase _db = new CoreDatabase();
+        private readonly StoreInfo _store;
 
-        public AuthDialogTests()
+        public AuthDialogTests(CoreDatabase db)
         {
+            db.Use();
             Global.Instance.Worker.TenantId = "T1";
+            _store = Global.Instance.Store;
             Global.Instance.Store = new StoreInfo { Id = "st1", Name = "一号店" };
-            using (var db = Global.Instance.OpenDataBase)
+            using (var database = Global.Instance.OpenDataBase)
             {
-                db.Insert(new Worker { Id = "w2", No = "2001", Name = "店长", TenantId = "T1", Passwd = "ab12cd" });
+                database.Execute("delete from pos_worker where no = @0", "8801");
+                database.Insert(new Worker { Id = "w-auth", No = "8801", Name = "店长", TenantId = "T1", Passwd = "ab12cd" });
             }
             DataCacheManager.GetCacheList<Worker>(DataCacheEnum.Worker, true);
         }
 
         public void Dispose()
         {
-            _db.Dispose();
+            Global.Instance.Store = _store;
         }
 
         private static string Code(string tenantId, string no, string passwd, DateTime time)
@@ -62,20 +66,20 @@ namespace PELLABEX.Tests.Component
             {
                 var answers = new List<TransparentEventArgs>();
                 form.AcceptButtonClick += (sender, args) => answers.Add(args);
-                Accept(form, Code("T1", "2001", "AB12CD", DateTime.Now));
+                Accept(form, Code("T1", "8801", "AB12CD", DateTime.Now));
 
                 var accepted = answers.Find(x => x.Action == TransparentAction.Accept);
                 Assert.NotNull(accepted);
                 var permission = (Tuple<decimal, decimal, List<string>, Worker>)accepted.Data;
-                Assert.Equal("2001", permission.Item4.No);
+                Assert.Equal("8801", permission.Item4.No);
             }
         }
 
         [Theory]
-        [InlineData("T2", "2001", "ab12cd", 0, "商编不能授权当前登录账户...")]
+        [InlineData("T2", "8801", "ab12cd", 0, "商编不能授权当前登录账户...")]
         [InlineData("T1", "9999", "ab12cd", 0, "当前门店不存在该用户...")]
-        [InlineData("T1", "2001", "ab12ce", 0, "密码错误")]
-        [InlineData("T1", "2001", "ab12cd", -2, "授权码已过期，请刷新二维码重试...")]
+        [InlineData("T1", "8801", "ab12ce", 0, "密码错误")]
+        [InlineData("T1", "8801", "ab12cd", -2, "授权码已过期，请刷新二维码重试...")]
         public void AnyOtherCodeIsRefusedWithTheReason(string tenantId, string no, string passwd, int minutes, string message)
         {
             using (var form = new AuthDialogForm("折扣"))

@@ -68,5 +68,17 @@ namespace PELLABEX.Tests.Core
             Assert.False(CheckInputUtils.CheckDecimalValue("1234567890", 9, 2, 0.01M, 9999999999M));
             Assert.False(CheckInputUtils.CheckDecimalValue("abc", 9, 2, 0.01M, 999999999.99M));
         }
+
+        [Fact]
+        public void TerminalRefundNamesTheOrderTheTerminalWasPaidUnder()
+        {
+            // KrsjApi.Refund sends OrderType.Out with the order number ConfirmPay sent as outOrderId.
+            var refund = new PELLABEX.Core.Terminal.KRSJ.api.RefundCommand(KrPosSpSDK.OrderType.Out, "T001", 150, "KR-POS-x86");
+            var pay = new PELLABEX.Core.Terminal.KRSJ.api.ConfirmPayCommand(150, "T001", "KR-POS-x86");
+
+            Assert.Contains("\"outOrderId\": \"T001\"", refund.Data);
+            Assert.Contains("\"refundAmount\":\"150\"", refund.Data);
+            Assert.Contains("\"outOrderId\": \"T001\"", pay.Data);
+        }
     }
 }

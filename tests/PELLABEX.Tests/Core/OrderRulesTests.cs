@@ -101,13 +101,13 @@ namespace PELLABEX.Tests.Core
         [Fact]
         public void PromotionEngineDiscountsOnlyTheListedProduct()
         {
-            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.Promotion);
-            promotions.Clear();
-            promotions.Add(new PromotionEntity
+            // Stored as the download stores them: a ticket and its products by promotionId.
+            using (var db = Global.Instance.OpenDataBase)
             {
-                Ticket = new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_d_s_zjzk" },
-                Products = new List<PromotionProduct> { new PromotionProduct { SpecId = "S1", Discount = 80 } },
-            });
+                db.Insert(new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_d_s_zjzk" });
+                db.Insert(new PromotionProduct { Id = "pp1", PromotionId = "t1", SpecId = "S1", Discount = 80 });
+            }
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
             try
             {
                 var order = CoreDatabase.NewOrder();
@@ -130,6 +130,11 @@ namespace PELLABEX.Tests.Core
             }
             finally
             {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_promotion_ticket");
+                    db.Execute("delete from pos_promotion_product");
+                }
                 promotions.Clear();
             }
         }
@@ -284,6 +289,67 @@ namespace PELLABEX.Tests.Core
             {
                 Assert.Equal(1, db.ExecuteScalar<int>("select uploadStatus from pos_order where id = @0", order.Id));
             }
+        }
+
+        [Fact]
+        public void AShiftIsMarkedSentOnlyOnceTheBackOfficeTakesIt()
+        {
+            new JobFactory();
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_shiftover_ticket");
+                db.Insert(new ShiftOverTicket { Id = "so1", UploadStatus = 0 });
+            }
+            int port = FreePort();
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_urls");
+                db.Execute("delete from pos_apis");
+                db.Insert(new Urls { Id = "u1", ApiType = "Business", Protocol = "http", Url = "127.0.0.1:" + port, ContextPath = "/api", Enable = 1 });
+                db.Insert(new Apis { Id = "a1", ApiType = "Business", AppKey = "key1", AppSecret = "secret1", Version = "2.0" });
+            }
+            OpenApiUtils.Instance.Refresh();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            var bodies = new List<string>();
+            var server = Task.Run(() =>
+            {
+                foreach (var answer in new[] { "{\"code\":1,\"msg\":\"busy\"}", "{\"code\":0,\"msg\":\"ok\"}" })
+                {
+                    var ctx = listener.GetContext();
+                    using (var reader = new StreamReader(ctx.Request.InputStream, Encoding.UTF8))
+                    {
+                        bodies.Add(WebUtility.UrlDecode(reader.ReadToEnd()));
+                    }
+                    var reply = Encoding.UTF8.GetBytes(answer);
+                    ctx.Response.OutputStream.Write(reply, 0, reply.Length);
+                    ctx.Response.Close();
+                }
+            });
+            Func<int> status = () =>
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    return db.ExecuteScalar<int>("select uploadStatus from pos_shiftover_ticket where id = 'so1'");
+                }
+            };
+            try
+            {
+                Assert.Equal(0, LowerLevelUploadJob.UploadShifts());
+                Assert.Equal(0, status());
+                Assert.Equal(1, LowerLevelUploadJob.UploadShifts());
+                Assert.Equal(1, status());
+                Assert.Equal(0, LowerLevelUploadJob.UploadShifts());
+                server.Wait(5000);
+            }
+            finally
+            {
+                listener.Stop();
+            }
+            Assert.Equal(2, bodies.Count);
+            Assert.All(bodies, b => Assert.Contains("upload.business.shift", b));
+            Assert.Contains("so1", bodies[1]);
         }
 
         private static int FreePort()

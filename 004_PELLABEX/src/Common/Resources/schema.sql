@@ -550,6 +550,11 @@ CREATE TABLE IF NOT EXISTS "pos_hook_key" (
     "modifyDate" TEXT,
     "id" TEXT,
     "tenantId" TEXT,
+    "group" TEXT,
+    "menuType" INTEGER,
+    "module" TEXT,
+    "keyCode" TEXT,
+    "defaultKeyCode" TEXT,
     PRIMARY KEY ("id")
 );
 

@@ -98,6 +98,12 @@ namespace PELLABEX.Common.Transport
         /// </summary>
         [JsonProperty(PropertyName = "ticket")]
         public T Ticket { get; set; }
+
+        /// <summary>
+        /// 保存单据时服务端返回的单据Id
+        /// </summary>
+        [JsonProperty(PropertyName = "id")]
+        public string ID { get; set; }
     }
 
     /// <summary>

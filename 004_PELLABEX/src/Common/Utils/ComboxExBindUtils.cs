@@ -81,6 +81,14 @@ namespace PELLABEX.Common.Utils
         }
 
         /// <summary>
+        /// 绑定下拉框，只取缓存中符合 filter 的项
+        /// </summary>
+        public static void BindListSource<T>(this ComboxListParamer<T> param, Func<T, bool> filter, bool reload = false)
+        {
+            BindList(param, DataCacheManager.GetCacheList<T>(param.CacheEnum, reload).Where(filter).ToList());
+        }
+
+        /// <summary>
         /// 绑定下拉框(参数中未给下拉框时使用 combo)
         /// </summary>
         public static void BindListSource<T>(this ComboBoxEx combo, ComboxListParamer<T> param, bool reload = false)

@@ -6,12 +6,12 @@ namespace PELLABEX.Common.Utils
     /// <summary>
     /// 对象复制
     /// </summary>
-    public class ObjectUtils
+    public static class ObjectUtils
     {
         /// <summary>
         /// 深复制(经 JSON 往返)
         /// </summary>
-        public static T Copy<T>(T source)
+        public static T Copy<T>(this T source)
         {
             if (source == null)
             {
@@ -31,7 +31,7 @@ namespace PELLABEX.Common.Utils
         /// <summary>
         /// 深复制
         /// </summary>
-        public static T DeepCloneByEmit<T>(T source)
+        public static T DeepCloneByEmit<T>(this T source)
         {
             return Copy(source);
         }

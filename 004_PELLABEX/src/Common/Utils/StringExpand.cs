@@ -35,7 +35,7 @@ namespace PELLABEX.Common.Utils
         /// <summary>
         /// 两侧填充居中，多出的一格放在右侧
         /// </summary>
-        public static string PadBSide(string text, int totalWidth, char paddingChar)
+        public static string PadBSide(this string text, int totalWidth, char paddingChar)
         {
             text = text ?? string.Empty;
             int pad = totalWidth - BLength(text);

@@ -1,3 +1,4 @@
+using KrPosSpSDK;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Terminal.KRSJ.api;
 using System;
@@ -22,6 +23,27 @@ namespace PELLABEX.Core.Terminal.KRSJ.api
         public event Action<object, KrRcvDataEvent<DataFrame>> RecvData;
 
         private object thisLock = new object();
+
+        private readonly string portName;
+
+        private readonly int baudRate;
+
+        /// <summary>
+        /// A client for the port at the baud rate, opened by Start().
+        /// </summary>
+        public KrSpClient(string portName, int baudRate, KrFileLogger fileLogger)
+        {
+            this.portName = portName;
+            this.baudRate = baudRate;
+        }
+
+        /// <summary>
+        /// Opens the port given to the constructor: 8 data bits, one stop bit, no parity, no handshake.
+        /// </summary>
+        public bool Start()
+        {
+            return Start(portName, baudRate.ToString(), "8", "One", "None", "None");
+        }
 
         /// <summary>
         /// Reads whatever is pending, splits it into frames and raises RecvData once per decoded
