@@ -39,6 +39,9 @@ namespace PELLABEX.Tests.Common
             {
                 db.Execute("delete from pos_urls");
                 db.Execute("delete from pos_apis");
+                // Another server registered first: the request must still go to the Business one, which
+                // the callers also name BusinessApi.
+                db.Insert(new Urls { Id = "u0", ApiType = "WaiMai", Protocol = "http", Url = "127.0.0.1:1", Enable = 1 });
                 db.Insert(new Urls { Id = "u1", ApiType = "Business", Protocol = "http", Url = "127.0.0.1:" + port, ContextPath = "/api", Enable = 1 });
                 db.Insert(new Apis { Id = "a1", ApiType = "Business", AppKey = "key1", AppSecret = "secret1", Version = "2.0" });
             }
@@ -62,7 +65,7 @@ namespace PELLABEX.Tests.Common
             });
             try
             {
-                OpenApi api = OpenApiUtils.Instance.NextApi(ApiType.Business);
+                OpenApi api = OpenApiUtils.Instance.NextApi(ApiType.BusinessApi);
                 SortedList<string, string> param = OpenApiUtils.Instance.NewParameters(api);
                 param.Add("name", "worker.list");
                 param.Add("data", "{\"a\":1}");

@@ -58,9 +58,14 @@ namespace PELLABEX.Common.Utils
             }
         }
 
-        private static bool SameType(string value, string apiType)
+        /// <summary>
+        /// ApiType names several values twice (BusinessApi is Business), and the name ToString gives
+        /// for such a value is any one of them, so a stored type is compared by its value.
+        /// </summary>
+        private static bool SameType(string value, ApiType apiType)
         {
-            return string.Equals(value, apiType, StringComparison.OrdinalIgnoreCase);
+            ApiType stored;
+            return Enum.TryParse(value, true, out stored) && stored == apiType;
         }
 
         /// <summary>
@@ -88,8 +93,8 @@ namespace PELLABEX.Common.Utils
             {
                 urls = _urls;
             }
-            var url = urls.FirstOrDefault(x => SameType(x.ApiType, type)) ?? urls.FirstOrDefault();
-            var api = _apis.FirstOrDefault(x => SameType(x.ApiType, type)) ?? _apis.FirstOrDefault();
+            var url = urls.FirstOrDefault(x => SameType(x.ApiType, apiType)) ?? urls.FirstOrDefault();
+            var api = _apis.FirstOrDefault(x => SameType(x.ApiType, apiType)) ?? _apis.FirstOrDefault();
 
             var address = url == null ? null : BuildAddress(url);
             return new OpenApi
