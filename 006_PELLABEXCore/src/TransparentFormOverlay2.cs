@@ -23,16 +23,16 @@ namespace PELLABEX.Core
 
     /// <summary>
     /// The overlay call form that places the child form at a given screen rectangle (a pop-up
-    /// menu next to the tile that opened it) instead of where the child would open itself.
+    /// menu next to the tile that opened it) instead of where the child would open itself (null: where it opens itself).
     /// </summary>
     public static class TransparentFormPlacement
     {
-        public static void ShowForm(this TransparentFormExt overlayForm, object sourceControl, IWin32Window owner, Control overlay, BaseForm form, Rectangle formBounds, double opacity = 0.5, Action<TransparentEventArgs> accept = null, Action<TransparentEventArgs> notify = null, Action<TransparentEventArgs> cancel = null, string layerColor = null)
+        public static void ShowForm(this TransparentFormExt overlayForm, object sourceControl, IWin32Window owner, Control overlay, BaseForm form, Rectangle? formBounds, double opacity = 0.5, Action<TransparentEventArgs> accept = null, Action<TransparentEventArgs> notify = null, Action<TransparentEventArgs> cancel = null, string layerColor = null)
         {
-            if (form != null)
+            if (form != null && formBounds.HasValue)
             {
                 form.StartPosition = FormStartPosition.Manual;
-                form.Bounds = formBounds;
+                form.Bounds = formBounds.Value;
             }
             overlayForm.ShowForm(sourceControl, owner, overlay, form, opacity, accept, notify, cancel, layerColor);
         }

@@ -271,7 +271,7 @@ namespace PELLABEX.Component
         /// 刷新界面
         /// </summary>
         /// <param name="member"></param>
-        public void RefreshUi(Member member, Action<decimal> addPointShowMsg, bool addPoint = false)
+        public void RefreshUi(Member member, Action<decimal> addPointShowMsg = null, bool addPoint = false)
         {
             decimal point;
             // Every field and button is reset to its empty state first, so a refresh never leaves

@@ -8,8 +8,14 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
+    /// <summary>A control painted with a background style (the base of the item-hosting controls).</summary>
+    public class BaseItemControl : Control
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+    }
+
     /// <summary>A label painted with a background style, image or symbol, padding and aligned text.</summary>
-    public class LabelX : Control
+    public class LabelX : BaseItemControl
     {
         private bool _fontBold;
 
@@ -20,7 +26,6 @@ namespace DevComponents.DotNetBar
 
         public Image Image { get; set; }
 
-        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public StringAlignment TextAlignment { get; set; } = StringAlignment.Near;
         public StringAlignment TextLineAlignment { get; set; } = StringAlignment.Center;
         public bool WordWrap { get; set; }

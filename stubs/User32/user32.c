@@ -3,7 +3,8 @@
  * LoginForm bring their window forward with ShowWindowAsync and SetForegroundWindow). There is
  * no Windows window manager here: a window handle given by Mono's Windows Forms is not a user32
  * window, so both calls report that they did nothing, as user32 does for a handle it does not
- * know. Built beside PELLABEX.exe on Linux and reached through the dllmap in its config.
+ * know. On Linux the POS build compiles it beside PELLABEX.exe as User32.dll and user32.dll, the
+ * names its DllImports give, and Mono loads it from there; Windows builds leave it out.
  */
 int ShowWindowAsync(void *hWnd, int nCmdShow)
 {

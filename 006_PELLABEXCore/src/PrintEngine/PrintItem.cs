@@ -41,7 +41,9 @@ namespace PELLABEX.Core.PrintEngine
         /// <summary>
         /// 打印机ASCall格式
         /// </summary>
-        PrintEsc = 7
+        PrintEsc = 7,
+        // 调用方使用的别名
+        Code128 = Barcode
     }
     /// <summary>
     /// 单元格内容类型
@@ -111,7 +113,12 @@ namespace PELLABEX.Core.PrintEngine
         /// <summary>
         /// 显示省略号
         /// </summary>
-        ShowOmit = 4
+        ShowOmit = 4,
+        // 调用方使用的别名
+        RemoveLeft = CutLeft,
+        RemoveRight = CutRight,
+        NewLine = ChangeLine,
+        Ellipsis = ShowOmit
     }
     /// <summary>
     /// 字体颜色
@@ -164,5 +171,11 @@ namespace PELLABEX.Core.PrintEngine
         /// 3倍高度*3倍宽度
         /// </summary>
         ThreeHeightWidth = 7,
+        // 调用方使用的别名
+        Default = Normal,
+        Height = DoubleHeight,
+        Width = DoubleWidth,
+        Width2Height1 = DoubleWidth,
+        Width2Height2 = DoubleHeightWidth,
     }
 }

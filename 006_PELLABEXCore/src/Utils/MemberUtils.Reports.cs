@@ -188,6 +188,24 @@ namespace PELLABEX.Core.Utils
             return Report<MemberCardRechargeWorkerSummaryInfo>("member.rpt.recharge.worker.summary", param);
         }
 
+        /// <summary>储值卡消费明细</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<MemberCardConsumDetailList>> MemberAmountChangeDetailRptQuery(MemberCardConsumDetailParam param)
+        {
+            return Report<MemberCardConsumDetailList>("member.rpt.card.consume.detail", param);
+        }
+
+        /// <summary>门店储值卡消费汇总</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<MemberStoreConsumeSummmaryList>> MemberStoreConsumeSummaryRptQuery(MemberStoreConsumeSummmaryParam param)
+        {
+            return Report<MemberStoreConsumeSummmaryList>("member.rpt.store.consume.summary", param);
+        }
+
+        /// <summary>储值卡充值汇总</summary>
+        public Tuple<bool, int, string, BasePagerResponseData<MemberCardRechargeSummaryInfo>> MemberRechargeSummaryRptQuery(MemberCardRechargeSummaryParam param)
+        {
+            return Report<MemberCardRechargeSummaryInfo>("member.rpt.recharge.summary", param);
+        }
+
         #endregion
     }
 }

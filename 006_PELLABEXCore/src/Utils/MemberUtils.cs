@@ -266,6 +266,23 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
+        /// 会员零钱退款: gives the refunded change (in yuan) back to the member's small change paid
+        /// under voucherNo
+        /// </summary>
+        public Tuple<bool, string, MemberSmallChangeRefundResponse> MemberChangeSmallAmountRefund(string refundTradeNo, string reason, decimal refundChangeAmount, string memberId, string voucherNo)
+        {
+            return Post<MemberSmallChangeRefundResponse>("member.smallchange.refund", new { refundTradeNo, reason, amount = refundChangeAmount, memberId, voucherNo, shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No });
+        }
+
+        /// <summary>
+        /// 礼品卡退款: refunds totalAmount (in fen) of the gift card pay of tradeNo
+        /// </summary>
+        public Tuple<bool, string, GiftCardTradeRefundResponse> GiftCardRefund(string refundTradeNo, string tradeNo, string reason, int totalAmount, string marketRefundNo)
+        {
+            return Post<GiftCardTradeRefundResponse>("member.giftcard.refund", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, workerNo = Global.Instance.Worker?.No, refundTradeNo, tradeNo, reason, totalAmount, marketRefundNo });
+        }
+
+        /// <summary>
         /// 会员积分调整; type 1 adds, otherwise deducts
         /// </summary>
         public Tuple<bool, string, Dictionary<string, object>> MemberPointAdjust(string memberId, string reason, int type, decimal point)

@@ -37,11 +37,11 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 删除消息; Item4 is the number of notices deleted
+        /// 删除消息; Item4 is the server's answer: "status" ("0" when deleted) and "msg"
         /// </summary>
-        public static Tuple<bool, int, string, int> StoreNoticeDelete(List<string> recipientIds)
+        public static Tuple<bool, int, string, Dictionary<string, object>> StoreNoticeDelete(List<string> recipientIds)
         {
-            return ApiCallUtils.Call<int>("门店消息删除", "store.notice.delete", new Dictionary<string, object> { { "recipientIds", recipientIds } });
+            return ApiCallUtils.Call<Dictionary<string, object>>("门店消息删除", "store.notice.delete", new Dictionary<string, object> { { "recipientIds", recipientIds } });
         }
     }
 }

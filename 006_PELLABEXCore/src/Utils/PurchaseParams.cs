@@ -23,7 +23,8 @@ namespace PELLABEX.Core.Utils
         public string Status { get; set; }
         /// <summary>Whether (and how far) the order has been received against.</summary>
         public string RefStatus { get; set; }
-        public decimal TotalAmount { get; set; }
+        public string Amount { get; set; }
+        public string TotalAmount { get; set; }
         public string PurchaseUser { get; set; }
         public string DeliveryAddress { get; set; }
         public string SetMan { get; set; }

@@ -161,6 +161,18 @@ namespace PELLABEX.Core.Utils
 
         #region 采购退货单
 
+        /// <summary>
+        /// The store's purchase returns made in the period, by number, status and audit status (-1
+        /// for any); the rows have the fields of a dispatch return.
+        /// </summary>
+        public Tuple<bool, int, string, BasePagerResponseData<PELLABEX.Entity.Stock.DispatchReturnTicketLists>> PurchaseReturnTicketLists(string ticketNo, int status, int confirmStatus,
+            int pageNumber, int pageSize, string startDate, string endDate)
+        {
+            var data = With(Page(pageNumber, pageSize), "storeId", Global.Instance.Store?.Id, "ticketNo", ticketNo, "status", status, "confirmStatus", confirmStatus,
+                "startTime", startDate, "endTime", endDate);
+            return Call<BasePagerResponseData<PELLABEX.Entity.Stock.DispatchReturnTicketLists>>("purchase.return.list", data, "采购退货单列表查询");
+        }
+
         public Tuple<bool, int, string, Dictionary<string, object>> PurchaseReturnTicketDetail(string ticketId, int pageNumber, int pageSize)
         {
             var data = Page(pageNumber, pageSize);

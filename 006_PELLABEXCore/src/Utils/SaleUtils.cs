@@ -21,6 +21,14 @@ namespace PELLABEX.Core.Utils
             return param ?? new PayMentParam();
         }
 
+        /// <summary>
+        /// 跨店取货查询: the pick-ups of deposited goods across stores matching the filter.
+        /// </summary>
+        public Tuple<bool, int, string, BasePagerResponseData<CrossPickInfo>> CrossPickRptQuery(CrossPickParam param)
+        {
+            return ApiCallUtils.Call<BasePagerResponseData<CrossPickInfo>>("跨店取货查询", "deposit.cross.pick.rpt", param);
+        }
+
         public Tuple<bool, int, string, BasePagerResponseData<PayMentListInfo>> PayMentOrderList(PayMentParam param)
         {
             return ApiCallUtils.Call<BasePagerResponseData<PayMentListInfo>>("缴款单列表", "payment.order.list", new Dictionary<string, object>

@@ -17,6 +17,24 @@ namespace PELLABEX.Entity.Inventory
         public string Id { get; set; }
 
         /// <summary>
+        /// 商品Id、编码、规格Id、单位
+        /// </summary>
+        [JsonProperty(PropertyName = "productId")]
+        public string ProductId { get; set; }
+
+        [JsonProperty(PropertyName = "productNo")]
+        public string ProductNo { get; set; }
+
+        [JsonProperty(PropertyName = "specId")]
+        public string SpecId { get; set; }
+
+        [JsonProperty(PropertyName = "unitId")]
+        public string UnitId { get; set; }
+
+        [JsonProperty(PropertyName = "unitName")]
+        public string UnitName { get; set; }
+
+        /// <summary>
         /// 条码
         /// </summary>
         [JsonProperty(PropertyName = "barCode")]

@@ -35,6 +35,12 @@ namespace PELLABEX.Entity.Stock
         public string WarehouseName { get; set; }
 
         /// <summary>
+        /// 状态(0 未审核)
+        /// </summary>
+        [JsonProperty(PropertyName = "status")]
+        public int Status { get; set; }
+
+        /// <summary>
         /// 单据状态描述
         /// </summary>
         [JsonProperty(PropertyName = "statusStr")]

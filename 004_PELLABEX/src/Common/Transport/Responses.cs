@@ -147,6 +147,11 @@ namespace PELLABEX.Common.Transport
     [JsonObject(MemberSerialization.OptIn)]
     public class BasePagerResponseData3<T> : BasePagerResponseData<T>
     {
+        /// <summary>
+        /// 批发单列表附带的下拉资料(门店、业务员、配送员、客户、仓库、批发设置)
+        /// </summary>
+        [JsonProperty(PropertyName = "otherData")]
+        public PELLABEX.Entity.Wholesale.WholesaleSellListModel OtherData { get; set; }
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace PELLABEX.Core.AISteelyard.ChuangZhiLianAI
     /// </summary>
     public class CameraInfoResult
     {
-        public uint Id { get; set; }
+        public uint ID { get; set; }
 
         public string Name { get; set; }
     }

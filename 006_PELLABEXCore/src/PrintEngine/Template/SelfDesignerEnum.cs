@@ -14,6 +14,15 @@ namespace PELLABEX.Core.PrintEngine.Template
         品名条码整行数量单价小计 = 1,
         品名数量单价原价小计 = 2,
         品名条码数量单价原价小计 = 3,
-        自定义 = 4
+        自定义 = 4,
+        // 调用方使用的别名: the designer's names and the layouts the style switch sets up
+        商品离数量_品名_离_数量_离_单价_离_小计 = 品名整行数量单价小计,
+        商品离数量_品名_条码_离_数量_离_单价_离_小计 = 品名条码整行数量单价小计,
+        商品_数量_单价_原价_小计 = 品名数量单价原价小计,
+        商品_条码_数量_单价_原价_小计 = 品名条码数量单价原价小计,
+        Horizontal = 品名整行数量单价小计,
+        HorizontalNewLine = 品名条码整行数量单价小计,
+        HorizontalOldPrice = 品名数量单价原价小计,
+        CommonTemplate = 品名条码数量单价原价小计
     }
 }
