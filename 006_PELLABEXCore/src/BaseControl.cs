@@ -128,6 +128,24 @@ namespace PELLABEX.Core
             ToastNotification.Close(control);
         }
 
+        /// <summary>
+        /// 在本控件上提示
+        /// </summary>
+        public void ShowToastNotify(string msg)
+        {
+            ShowToastNotify(this, msg);
+        }
+
+        public void ShowToastNotify(string msg, int timeout)
+        {
+            ShowToastNotify(this, msg, timeout);
+        }
+
+        public void CloseToastNotify()
+        {
+            CloseToastNotify(this);
+        }
+
         #endregion
     }
 

@@ -123,6 +123,15 @@ namespace PELLABEX.Core
         }
 
         /// <summary>
+        /// 设计模式: true while the form is hosted by a designer, where it must not start devices
+        /// or load data
+        /// </summary>
+        protected bool IsDesignMode()
+        {
+            return this.DesignMode || System.ComponentModel.LicenseManager.UsageMode == System.ComponentModel.LicenseUsageMode.Designtime;
+        }
+
+        /// <summary>
         /// 练习模式: true while the till runs in practice mode, where nothing is saved or charged.
         /// </summary>
         protected bool TrainingModeEnable()

@@ -38,6 +38,15 @@ namespace PELLABEX.Core
         /// 数据
         /// </summary>
         public object Data { get; set; }
+
+        /// <summary>
+        /// 返回数据: the data under the name the callers that read a dialog's result use
+        /// </summary>
+        public object ReturnData
+        {
+            get { return Data; }
+            set { Data = value; }
+        }
     }
 
     public delegate void TransparentEventHandler(object sender, TransparentEventArgs args);

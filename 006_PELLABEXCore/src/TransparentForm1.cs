@@ -107,6 +107,15 @@ namespace PELLABEX.Core
         #region Public
 
         /// <summary>
+        /// Shows the overlay and the child modeless with the default opacity; args runs when the
+        /// child accepts.
+        /// </summary>
+        public void ShowForm(object sourceControl, IWin32Window owner, Control overlay, BaseForm form, Action<TransparentEventArgs> args)
+        {
+            ShowForm(sourceControl, owner, overlay, form, 0.5, args);
+        }
+
+        /// <summary>
         /// Shows the overlay and the child modeless. Does nothing if owner, overlay or form is
         /// null, or if a form named form.Name is already open; the lookup is by name, so another
         /// instance with that name also blocks.

@@ -146,7 +146,7 @@ namespace PELLABEX.Component
         {
             // Each null-conditional step means a missing key group or a missing reprint entry
             // leaves the button text unchanged.
-            var printKey = HookKey.Instance.GetHookKeyList(HookKeyGroupEnum.Func)?.Find(f => f.MenuType == HookKeyTypeEnum.Btn && f.Module == ModuleKeyCode.RePrint.ToString())?.KeyCode;
+            var printKey = HookKey.Instance.GetHookKeyList(HookKeyGroupEnum.Func)?.Find(f => f.MenuType == HookKeyTypeEnum.Btn && f.Module.Names(ModuleKeyCode.RePrint))?.KeyCode;
             if (!string.IsNullOrWhiteSpace(printKey))
             {
                 // The Tag "打印({0})" becomes the button text with the hotkey filled in.

@@ -209,7 +209,7 @@ namespace PELLABEX.Component
                     {
                         // This text is the default label for statuses that no case below replaces.
                         // It is the enum name, so it appears in that form, not as localized text.
-                        s = takeoutOrder.OrderStatus.ToString();
+                        s = takeoutOrder.OrderStatus.Name();
 
                         // 颜色须重置
                         this.lblStatusDes.ForeColor = Color.Black;
@@ -285,7 +285,7 @@ namespace PELLABEX.Component
                                 #region 自提
                                 // The post way is compared through its enum name, so renaming that
                                 // enum member changes which branch runs.
-                                if (takeoutOrder.PostWay.ToString() == "自提")
+                                if (takeoutOrder.PostWay == PostWay.自提)
                                 {
                                     s = "待退回";
                                     this.RefreshOneUi("确认", "确认", true);
@@ -306,7 +306,7 @@ namespace PELLABEX.Component
                                 // Only express orders get a confirm action once the goods have
                                 // come back. Every other post way shows the return status name in
                                 // red with no action.
-                                if (takeoutOrder.PostWay.ToString() == "快递")
+                                if (takeoutOrder.PostWay == PostWay.快递)
                                 {
                                     this.lblStatusDes.ForeColor = Color.Black;
                                     s = "已退回,待处理";
@@ -318,7 +318,7 @@ namespace PELLABEX.Component
                                     // This branch does not touch the buttons, so it keeps whatever
                                     // the order-status switch set.
                                     this.lblStatusDes.ForeColor = Color.Red;
-                                    s= takeoutOrder.ReturnStatus.ToString();
+                                    s= takeoutOrder.ReturnStatus.Name();
                                 }
                                 
                                 break;
@@ -328,7 +328,7 @@ namespace PELLABEX.Component
                                 this.RefreshOneUi("确认", "确认", false);
                                 this.RefreshTwoUi("取消", "取消", false);
                                 this.lblStatusDes.ForeColor = Color.Red;
-                                s = takeoutOrder.ReturnStatus.ToString();
+                                s = takeoutOrder.ReturnStatus.Name();
                                 break;
                             default:
                                 break;
@@ -343,7 +343,7 @@ namespace PELLABEX.Component
 
                         if (groupbyorder != null)
                         {
-                            s = groupbyorder.GroupOrderStatus.ToString();
+                            s = groupbyorder.GroupOrderStatus.Name();
 
                             // 颜色须重置
                             this.lblStatusDes.ForeColor = Color.Black;
@@ -401,7 +401,7 @@ namespace PELLABEX.Component
                             TakeoutPointOrder takeoutpointorder = _Row.Tag as TakeoutPointOrder;
                             if (takeoutpointorder != null)
                             {
-                                s = takeoutpointorder.OrderStatus.ToString();
+                                s = takeoutpointorder.OrderStatus.Name();
 
                                 // 颜色须重置
                                 this.lblStatusDes.ForeColor = Color.Black;

@@ -90,7 +90,7 @@ namespace PELLABEX.Component
                 var msgObj = args.Data as MsgEntity;
                 if (msgObj != null)
                 {
-                    if (msgObj.SubSubject == ModuleKeyCode.PosHomeGotoFunctionPrintSm.ToString())
+                    if (msgObj.SubSubject.Names(ModuleKeyCode.PosHomeGotoFunctionPrintSm))
                     {
                         var _tupleList = msgObj.Data as List<object>;
                         if (_tupleList != null)
@@ -109,7 +109,7 @@ namespace PELLABEX.Component
                             }
                         }
                     }
-                    if (msgObj.SubSubject == ModuleKeyCode.PosHomePrepackaging.ToString())
+                    if (msgObj.SubSubject.Names(ModuleKeyCode.PosHomePrepackaging))
                     {
                         var _tupleList = msgObj.Data as List<object>;
                         if (_tupleList != null)

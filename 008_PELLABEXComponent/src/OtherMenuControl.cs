@@ -159,7 +159,7 @@ namespace PELLABEX.Component
                     // This is the only branch that reads _dataSource. RefreshUi makes sure it is
                     // never null, so FindAll returns an empty list when nothing is cached. Area is
                     // compared with the enum's name as a string.
-                    data = _dataSource.FindAll(x => x.Area == ModuleArea.Other.ToString());
+                    data = _dataSource.FindAll(x => x.Area.Names(ModuleArea.Other));
                     break;
             }
             return data;
@@ -169,9 +169,9 @@ namespace PELLABEX.Component
             return new Module
             {
                 Id = IdWorkerUtils.Instance.NextId(),
-                KeyCode = keycode.ToString(),
-                Name = keycode.ToString(),
-                Alias = string.IsNullOrEmpty(alias) ? keycode.ToString() : alias,
+                KeyCode = keycode.Name(),
+                Name = keycode.Name(),
+                Alias = string.IsNullOrEmpty(alias) ? keycode.Name() : alias,
                 PermissionCode = permissionCode,
                 KeyData = keyData,
                 Shortcut = string.Empty,
@@ -180,7 +180,7 @@ namespace PELLABEX.Component
                 Color2 = System.Drawing.ColorTranslator.ToHtml(Color.White),
                 Color3 = Global.Instance.Theme == ThemeEnum.GreenTechness ? "#CD8E24" : "#00BAB4",
                 Color4 = Global.Instance.Theme == ThemeEnum.GreenTechness ? "#CD8E24" : "#00BAB4",
-                FontSize = ModuleFont.Level3.ToString(),
+                FontSize = ModuleFont.Level3.Name(),
                 Enable = 1,
                 Icon = string.Empty
             };
@@ -284,7 +284,7 @@ namespace PELLABEX.Component
                     {
                         if (item is Tuple<ModuleKeyCode, MenuTileNotifyType, string> tuple)
                         {
-                            string keyCode = tuple.Item1.ToString();
+                            string keyCode = tuple.Item1.Name();
                             MenuTileNotifyType notifyType = tuple.Item2;
                             string notifyText = tuple.Item3;
                             foreach (var control in this.Controls)

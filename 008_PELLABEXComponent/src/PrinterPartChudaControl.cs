@@ -155,7 +155,7 @@ namespace PELLABEX.Component
                     var p = checkedItem.Tag as KitPlan;
                     plan.PlanId = p.Id;
                     plan.PrinterType = p.Type;
-                    plan.PrintTicket = PrintTicketEnum.Chuda.ToString();
+                    plan.PrintTicket = PrintTicketEnum.Chuda.Name();
                     // SelectedValue is a string from _quantitys, so this yields 0 to 5.
                     plan.Copies = Convert.ToInt32(cbxCheckOutQuantity.SelectedValue);
                     items.Add(plan);

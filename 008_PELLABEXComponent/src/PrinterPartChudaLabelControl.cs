@@ -150,7 +150,7 @@ namespace PELLABEX.Component
                         target.PrinterType = kitPlan.Type;
                         // Marks these tickets as kitchen label tickets, apart from other ticket
                         // kinds on the same printer.
-                        target.PrintTicket = PrintTicketEnum.ChudaTicket.ToString();
+                        target.PrintTicket = PrintTicketEnum.ChudaTicket.Name();
                         // One copy count from the combo is written to every checked plan.
                         target.Copies = Convert.ToInt32(this.cbxCheckOutQuantity.SelectedValue);
                         items.Add(target);

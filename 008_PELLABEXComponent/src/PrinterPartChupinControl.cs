@@ -157,7 +157,7 @@ namespace PELLABEX.Component
                         var kitplan=(selectedItem.Tag as KitPlan);
                         printerTicket.PlanId = kitplan.Id;
                         printerTicket.PrinterType = kitplan.Type;
-                        printerTicket.PrintTicket = PrintTicketEnum.KitcherTicket.ToString();
+                        printerTicket.PrintTicket = PrintTicketEnum.KitcherTicket.Name();
                         printerTicket.Copies = Convert.ToInt32(cbxCheckOutQuantity.SelectedValue);
 
                         printerTickets.Add(printerTicket);

@@ -222,7 +222,7 @@ namespace PELLABEX.Component
                             // and not an update of the loaded rows.
                             ticket.Id = IdWorkerUtils.Instance.NextId();
                             ticket.TenantId = Global.Instance.Authc.TenantId;
-                            ticket.PrintTicket = printTicket.ToString();
+                            ticket.PrintTicket = printTicket.Name();
                             switch (printTicket)
                             {
                                 case PrintTicketEnum.结账单:

@@ -144,7 +144,7 @@ namespace PELLABEX.Component
                             var _printerTicket = new PrinterTicket();
                             _printerTicket.Id = PELLABEX.Common.Utils.IdWorkerUtils.Instance.NextId();
                             _printerTicket.TenantId = Global.Instance.Authc.TenantId;
-                            _printerTicket.PrintTicket = _printTicketEnum.ToString();
+                            _printerTicket.PrintTicket = _printTicketEnum.Name();
                             _printerTicket.Copies = 1;
                             _printerTickets.Add(_printerTicket);
                         }

@@ -741,7 +741,7 @@ namespace PELLABEX.Component
             container.BackgroundStyle.BackgroundImage = null;
             productNameItem.TileStyle.BackgroundImage = null;
 
-            if (showStock && tempProduct.StockFlag == 1)
+            if ((showStock || ShowOutOfStockFlag) && tempProduct.StockFlag == 1)
             {
                 var picWidth = (int)(ItemWidth * 0.9);
                 var picHeight = 22;
@@ -871,6 +871,14 @@ namespace PELLABEX.Component
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// 绑定商品，沿用当前的价格类型
+        /// </summary>
+        public void BindDataSource(List<ProductExt> dataSource)
+        {
+            BindDataSource(dataSource, _priceType);
         }
 
         /// <summary>

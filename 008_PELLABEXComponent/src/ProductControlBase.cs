@@ -50,6 +50,23 @@ namespace PELLABEX.Component
 
         public abstract void BindDataSource(List<ProductExt> dataSource, PriceTypeEnum priceType, bool newDataSourceFlag = true, bool mallFlag = false, int pageNum = 0, string showPriceType = null);
 
+        /// <summary>
+        /// Shows the stock strip (in the warning colour when out of stock) on stock-managed goods
+        /// whatever the product style setting says.
+        /// </summary>
+        protected bool ShowOutOfStockFlag { get; set; }
+
+        /// <summary>
+        /// 绑定商品 with external paging over pageCount pages and the price that needs the
+        /// worker's permission (priceProp), showing the stock of stock-managed goods when
+        /// showOutOfStockFlag is set.
+        /// </summary>
+        public void BindDataSource(List<ProductExt> dataSource, PriceTypeEnum priceType, bool showOutOfStockFlag, int pageCount, string priceProp)
+        {
+            ShowOutOfStockFlag = showOutOfStockFlag;
+            BindDataSource(dataSource, priceType, true, false, pageCount, priceProp);
+        }
+
         public event ProductEventHandler ProductClick;
 
         protected virtual void OnProductClick(ProductEventArgs e)

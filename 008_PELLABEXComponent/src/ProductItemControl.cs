@@ -51,6 +51,11 @@ namespace PELLABEX.Component
 
         public PriceTypeEnum PriceType { get; set; }
 
+        /// <summary>
+        /// Shows the stock strip on a stock-managed good whatever the product style setting says.
+        /// </summary>
+        public bool ShowOutOfStockFlag { get; set; }
+
         public bool IsAI { get; set; }
 
         public decimal Amount { get; set; }
@@ -384,7 +389,7 @@ namespace PELLABEX.Component
                 }
 
                 //库存显示
-                if (showStock && product.StockFlag == 1)
+                if ((showStock || ShowOutOfStockFlag) && product.StockFlag == 1)
                 {
                     int imgHeight = 22;
                     int imgWidth = (int)(Width - 2);

@@ -566,6 +566,7 @@ namespace PELLABEX.Component
                         item.Tag = s1;
 
                         item.PriceType = _priceType;
+                        item.ShowOutOfStockFlag = ShowOutOfStockFlag;
                         item.Init(s1, day, TileFont, showPriceType);
                         // The old picture is detached before the new one loads, so a tile with no
                         // photo file never shows the previous product's image.

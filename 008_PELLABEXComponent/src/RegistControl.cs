@@ -208,7 +208,7 @@ namespace PELLABEX.Component
                                         var wd = new Entity.Apis
                                         {
                                             TenantId = authc.TenantId,
-                                            ApiType = ApiType.OpenInfo.ToString(),
+                                            ApiType = ApiType.OpenInfo.Name(),
                                             AppKey = code.Data.AppKey,
                                             AppSecret = code.Data.AppSecret,
                                             Locale = "zh-CN",
@@ -221,7 +221,7 @@ namespace PELLABEX.Component
                                         var op = new Entity.Apis
                                         {
                                             TenantId = authc.TenantId,
-                                            ApiType = ApiType.OpenInfo.ToString(),
+                                            ApiType = ApiType.OpenInfo.Name(),
                                             AppKey = code.Data.AppKey,
                                             AppSecret = code.Data.AppSecret,
                                             Locale = "zh-CN",
@@ -234,7 +234,7 @@ namespace PELLABEX.Component
                                         var pt = new Entity.Apis
                                         {
                                             TenantId = authc.TenantId,
-                                            ApiType = ApiType.Public.ToString(),
+                                            ApiType = ApiType.Public.Name(),
                                             AppKey = code.Data.AppKey,
                                             AppSecret = code.Data.AppSecret,
                                             Locale = "zh-CN",

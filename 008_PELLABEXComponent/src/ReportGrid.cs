@@ -233,5 +233,65 @@ namespace PELLABEX.Component
                 this.PrimaryGrid.DefaultVisualStyles.TitleStyles.Default.TextColor = Color.Black;
             }
         }
+
+        /// <summary>
+        /// 表格的数据：一页数据(带 Items、CurrentPage、ItemsPerPage 的分页对象)或一个列表
+        /// </summary>
+        public object bindData { get; set; }
+
+        /// <summary>
+        /// 是否按数据自动生成列
+        /// </summary>
+        public bool AutoGenerateColumns
+        {
+            get { return this.PrimaryGrid.AutoGenerateColumns; }
+            set { this.PrimaryGrid.AutoGenerateColumns = value; }
+        }
+
+        /// <summary>
+        /// 行高
+        /// </summary>
+        public int DefaultRowHeightDelta
+        {
+            get { return this.PrimaryGrid.DefaultRowHeight; }
+            set { this.PrimaryGrid.DefaultRowHeight = value; }
+        }
+
+        private object PageValue(string name)
+        {
+            return bindData?.GetType().GetProperty(name)?.GetValue(bindData, null);
+        }
+
+        /// <summary>
+        /// 当前页码(从1起)；数据不分页时为1
+        /// </summary>
+        public int GetPageIndex()
+        {
+            var page = PageValue("CurrentPage");
+            return page == null ? 1 : Math.Max(1, Convert.ToInt32(page));
+        }
+
+        /// <summary>
+        /// 每页行数；数据不分页时为全部行数
+        /// </summary>
+        public int GetPagerSize()
+        {
+            var size = PageValue("ItemsPerPage");
+            if (size != null)
+            {
+                return Convert.ToInt32(size);
+            }
+            return (bindData as System.Collections.ICollection)?.Count ?? 0;
+        }
+
+        /// <summary>
+        /// 换页后重新绑定：显示 bindData 当前页的行，行号接着前面各页
+        /// </summary>
+        public void GridEx_PageChanged(object sender)
+        {
+            var items = PageValue("Items") ?? (bindData as System.Collections.IEnumerable);
+            this.PrimaryGrid.RowHeaderIndexOffset = (GetPageIndex() - 1) * GetPagerSize() + 1;
+            this.PrimaryGrid.DataSource = items;
+        }
     }
 }

@@ -168,7 +168,7 @@ namespace PELLABEX.Component
                         var tuple = item as Tuple<ModuleKeyCode, MenuTileNotifyType, string>;
                         if (tuple != null)
                         {
-                            var keycode = tuple.Item1.ToString();
+                            var keycode = tuple.Item1.Name();
                             var type = tuple.Item2;
                             var notice = tuple.Item3;
                             // Searches only ItemPanels that are direct children, and tiles one
@@ -244,7 +244,7 @@ namespace PELLABEX.Component
             }
             // Only 正功能 modules, in ascending OrderNo. List.Sort is not stable, so modules with
             // equal OrderNo may swap.
-            var list2 = _dataSource.FindAll(x => x.Area == ModuleArea.正功能.ToString());
+            var list2 = _dataSource.FindAll(x => x.Area.Names(ModuleArea.正功能));
             list2.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
 
             int cnt = 1;
@@ -385,9 +385,9 @@ namespace PELLABEX.Component
         {
             var module = new Module();
             module.Id = IdWorkerUtils.Instance.NextId();
-            module.KeyCode = keycode.ToString();
+            module.KeyCode = keycode.Name();
             module.Name = module.KeyCode;
-            module.Alias = string.IsNullOrEmpty(alias) ? keycode.ToString() : alias;
+            module.Alias = string.IsNullOrEmpty(alias) ? keycode.Name() : alias;
             module.PermissionCode = permissionCode;
             module.KeyData = keyData;
             module.Shortcut = string.Empty;
@@ -425,7 +425,7 @@ namespace PELLABEX.Component
             }
             // The area filter runs after the extra module is added, so that module is kept only if
             // its Area is 支付方式.
-            var list2 = datasource.FindAll(x => x.Area == ModuleArea.支付方式.ToString());
+            var list2 = datasource.FindAll(x => x.Area.Names(ModuleArea.支付方式));
             // With no pay modules the show_paymode_enable setting is saved as "0" and no tile is
             // built.
             if (list2.Count == 0)

@@ -245,7 +245,7 @@ namespace PELLABEX.Component
                     try
                     {
                         // 电子秤状态
-                        lblWeightStatus.Text = status.ToString();
+                        lblWeightStatus.Text = status.Name();
                         switch (status)
                         {
                             case WeightStatusEnum.Free: // 空闲

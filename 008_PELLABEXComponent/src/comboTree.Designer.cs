@@ -28,6 +28,34 @@ namespace PELLABEX.Component
             DoubleBuffered = true;
         }
         /// <summary>
+        /// 以缓存中的门店初始化多选下拉
+        /// </summary>
+        public void BindMultipleComboxList()
+        {
+            Init(DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.Store) ?? new List<StoreInfo>());
+        }
+
+        /// <summary>
+        /// 勾选门店的Id，以逗号分隔；未勾选时为空文本
+        /// </summary>
+        public string GetComboxCheckList()
+        {
+            if (comboTree1.Nodes.Count < 2)
+            {
+                return string.Empty;
+            }
+            var ids = new List<string>();
+            foreach (Node node in comboTree1.Nodes[1].Nodes)
+            {
+                if (node.Checked && node.Tag != null)
+                {
+                    ids.Add(node.Tag.ToString());
+                }
+            }
+            return string.Join(",", ids);
+        }
+
+        /// <summary>
         /// 初始化
         /// </summary>
         /// <param name="storeInfoList"></param>

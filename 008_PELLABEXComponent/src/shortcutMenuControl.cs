@@ -190,7 +190,7 @@ namespace PELLABEX.Component
                         var notifyItem = notifyData as Tuple<ModuleKeyCode, MenuTileNotifyType, string>;
                         if (notifyItem != null)
                         {
-                            var key = notifyItem.Item1.ToString();
+                            var key = notifyItem.Item1.Name();
                             var mtnType = notifyItem.Item2;
                             var data = notifyItem.Item3;
                             foreach (Control control in this.Controls)
@@ -261,7 +261,7 @@ namespace PELLABEX.Component
             // to the panel.
             if (_dataSource == null)
                 return;
-            var shortcutdataSouce = _dataSource.FindAll(x => x.Area == ModuleArea.Left.ToString());
+            var shortcutdataSouce = _dataSource.FindAll(x => x.Area.Names(ModuleArea.Left));
             shortcutdataSouce.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
 
             // The AI modules are removed by Name when the "aiIndentifyenabled" setting is off.
@@ -385,9 +385,9 @@ namespace PELLABEX.Component
         {
             Module module = new Module();
             module.Id = IdWorkerUtils.Instance.NextId();
-            module.KeyCode = keycode.ToString();
+            module.KeyCode = keycode.Name();
             module.Name = module.KeyCode;
-            module.Alias = string.IsNullOrEmpty(alias) ? keycode.ToString() : alias;
+            module.Alias = string.IsNullOrEmpty(alias) ? keycode.Name() : alias;
             module.PermissionCode = permissionCode;
             module.KeyData = keyData;
             module.Shortcut = string.Empty;
@@ -425,7 +425,7 @@ namespace PELLABEX.Component
                 paymodeList.Add(scanPayModel);
             }
 
-            paymodeList = paymodeList.FindAll(x => x.Area == ModuleArea.Right.ToString());
+            paymodeList = paymodeList.FindAll(x => x.Area.Names(ModuleArea.Right));
             // With no Right-area pay modes, the setting is written as off and the panel is left
             // empty. Visibility was already set in RefreshUi before this ran, so this write does
             // not change Visible during this call.
@@ -502,7 +502,7 @@ namespace PELLABEX.Component
             checkOutContainer.TitleStyle.Class = "MetroTileGroupTitle";
             // SingleOrDefault throws if more than one Checkout-area module is named "结账". The
             // match is on Name, not KeyCode.
-            var data = _dataSource.SingleOrDefault(x => x.Area == ModuleArea.Checkout.ToString() && x.Name == ModuleKeyCode.结账.ToString());
+            var data = _dataSource.SingleOrDefault(x => x.Area.Names(ModuleArea.Checkout) && x.Name.Names(ModuleKeyCode.结账));
             if (data != null)
             {
                 var tile = new MetroTileItem();
@@ -625,7 +625,7 @@ namespace PELLABEX.Component
             var lastDatalist = new List<Module>();
             if (_dataSource != null)
             {
-                var lastShortCutDataSouce = _dataSource.FindAll(x => x.Area == ModuleArea.Left.ToString());
+                var lastShortCutDataSouce = _dataSource.FindAll(x => x.Area.Names(ModuleArea.Left));
                 lastShortCutDataSouce.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                 // This skip count must match the insert index used for the "更多" tile. Example:
                 // with 10 slots and 14 left-area modules, 9 are shown plus "更多", and the last 5 by

@@ -6,6 +6,19 @@ namespace PELLABEX.Printer
     public static class FileHelper
     {
         /// <summary>
+        /// Writes the bytes to the file, creating its folder and replacing a file already there.
+        /// </summary>
+        public static void ByteArrayToFile(byte[] data, string fileName)
+        {
+            var folder = Path.GetDirectoryName(fileName);
+            if (!string.IsNullOrEmpty(folder))
+            {
+                Directory.CreateDirectory(folder);
+            }
+            File.WriteAllBytes(fileName, data);
+        }
+
+        /// <summary>
         /// Deletes a file, trying up to retryTimes times (at least once), with a short pause
         /// between tries when wait is set. A file that still cannot be deleted throws only when
         /// throwException is set.

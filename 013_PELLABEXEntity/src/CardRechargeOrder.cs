@@ -139,6 +139,20 @@ namespace PELLABEX.Entity
         public RechargeStatusEnum RechargeStatus { get; set; }
 
         /// <summary>
+        /// 充值类型 (EmRecharge)
+        /// </summary>
+        [JsonProperty(PropertyName = "rechargeClass")]
+        [Column(Name = "rechargeClass")]
+        public int rechargeClass { get; set; }
+
+        /// <summary>
+        /// 是否已核销
+        /// </summary>
+        [JsonProperty(PropertyName = "verificationFlag")]
+        [Column(Name = "verificationFlag")]
+        public bool verificationFlag { get; set; }
+
+        /// <summary>
         /// 充值前金额
         /// </summary>
         [JsonProperty(PropertyName = "preAmount")]
@@ -345,7 +359,7 @@ namespace PELLABEX.Entity
                 // assignment. During JSON deserialization this depends on property order. If
                 // "payStatusStr" appears before "payStatus" in the input, it captures the default
                 // PayStatus instead of the incoming one.
-                payStatus = PayStatus.ToString();
+                payStatus = PayStatus.Name();
             }
         }
 

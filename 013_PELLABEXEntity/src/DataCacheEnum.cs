@@ -7,49 +7,127 @@ namespace PELLABEX.Entity
     {
         PROMOTION = LIST_PROMOTION_ENTITY,
         Promotion = LIST_PROMOTION_ENTITY,
-        WORKER_STORE_RULE = LIST_WORKER_STORE_RULE,
-        WORKER_STORE_RULE_CACHE = LIST_WORKER_STORE_RULE,
-        DC_MemberCard = LIST_MEMBER_CARD,
-        MemberCard = LIST_MEMBER_CARD,
-        DC_Member = LIST_MEMBER,
-        Member = LIST_MEMBER,
-        PRODUCT_CODE_DATA = LIST_PRODUCT_CODE,
-        LOGO = LIST_OEM,
-        OEM_TEMPLATE = LIST_OEM,
-        HOTSELLING = LIST_HOTSELLING,
-        DC_MemberCardType = LIST_MEMBER_CARD_TYPE,
-        MEMBER_CARD_TYPE = LIST_MEMBER_CARD_TYPE,
-        MemberCardType = LIST_MEMBER_CARD_TYPE,
-        会员卡种 = LIST_MEMBER_CARD_TYPE,
-        PAY_PARAMETER_LIST = LIST_PAYMENT_PARAMETER,
-        PaymentParameter = LIST_PAYMENT_PARAMETER,
-        Payment_paramter = LIST_PAYMENT_PARAMETER,
-        AllSupplier = LIST_SUPPLIER,
-        CACHE_ALL_SUPLLIER = LIST_SUPPLIER,
-        COMMON_SUPPLIER_CACHE = LIST_SUPPLIER,
-        PRODUCT_SUPPLIER_LIST = LIST_SUPPLIER,
-        PURCHASE_SUPPLIER = LIST_SUPPLIER,
-        PurchaseReceiptSupplier = LIST_SUPPLIER,
-        SUPPLIER = LIST_SUPPLIER,
-        SUPPLIER_LIST = LIST_SUPPLIER,
-        SUPPLIER_LOAD = LIST_SUPPLIER,
-        Supplier = LIST_SUPPLIER,
-        SupplierCacheKey = LIST_SUPPLIER,
-        BASE_DATA_PRODUCT_BRAND = LIST_PRODUCT_BRAND,
-        BRAND = LIST_PRODUCT_BRAND,
-        BRAND_INFO = LIST_PRODUCT_BRAND,
-        BRAND_LIST = LIST_PRODUCT_BRAND,
-        Brand = LIST_PRODUCT_BRAND,
-        PRODUCT_BRAND = LIST_PRODUCT_BRAND,
-        PRODUCT_BRAND_BY_USER = LIST_PRODUCT_BRAND,
-        PRODUCT_BRAND_LIST = LIST_PRODUCT_BRAND,
-        PURCHASE_PRODUCT_BRAND = LIST_PRODUCT_BRAND,
-        ProductBrand = LIST_PRODUCT_BRAND,
-        ProductBrands = LIST_PRODUCT_BRAND,
-        T_PRODUCT_BRAND = LIST_PRODUCT_BRAND,
-        品牌基础信息 = LIST_PRODUCT_BRAND,
-        WAREHOUE_DATA = LIST_WAREHOUSE_INFO,
-        WAREHOUSE = LIST_WAREHOUSE_INFO,
+        /// <summary>
+        /// 商品类别
+        /// </summary>
+        LIST_PRODUCT_CATEGORY = 1,
+        ALL_CATEGORY_LIST = LIST_PRODUCT_CATEGORY,
+        BASE_DATA_CATEGORY = LIST_PRODUCT_CATEGORY,
+        CACHE_PRODUCT_CATEGORY_REPORT_BUILDER = LIST_PRODUCT_CATEGORY,
+        CATEGORY = LIST_PRODUCT_CATEGORY,
+        Category = LIST_PRODUCT_CATEGORY,
+        CategoryCache = LIST_PRODUCT_CATEGORY,
+        DATA = LIST_PRODUCT_CATEGORY,
+        PRODUCT_CATEGORY = LIST_PRODUCT_CATEGORY,
+        PRODUCT_CATEGORY_ALL = LIST_PRODUCT_CATEGORY,
+        PRODUCT_CATEGORY_OPTIONS = LIST_PRODUCT_CATEGORY,
+        ProductCategory = LIST_PRODUCT_CATEGORY,
+        T_PRODUCT_CATEGORY = LIST_PRODUCT_CATEGORY,
+        /// <summary>
+        /// 商品信息扩展
+        /// </summary>
+        LIST_PRODUCTEXT,
+        BasicProduct = LIST_PRODUCTEXT,
+        DATA_STORE_PRODUCT = LIST_PRODUCTEXT,
+        PRODUCT = LIST_PRODUCTEXT,
+        PRODUCT_CACHE = LIST_PRODUCTEXT,
+        PRODUCT_DATA = LIST_PRODUCTEXT,
+        PRODUCT_EXT = LIST_PRODUCTEXT,
+        Product = LIST_PRODUCTEXT,
+        ProductAssociated = LIST_PRODUCTEXT,
+        ProductBasicData = LIST_PRODUCTEXT,
+        ProductExt = LIST_PRODUCTEXT,
+        ProductList = LIST_PRODUCTEXT,
+        StoreNews = LIST_PRODUCTEXT,
+        /// <summary>
+        /// 资源信息
+        /// </summary>
+        LIST_RESOURCE,
+        /// <summary>
+        /// 完整模块信息
+        /// </summary>
+        LIST_MODULE,
+        CashierSideMenu = LIST_MODULE,
+        MODULE = LIST_MODULE,
+        MODULE_INFO = LIST_MODULE,
+        /// <summary>
+        /// 理由原因
+        /// </summary>
+        LIST_REASON,
+        /// <summary>
+        /// 支付方式
+        /// </summary>
+        LIST_PAYMODE,
+        PAYMODE = LIST_PAYMODE,
+        /// <summary>
+        /// 厨打信息
+        /// </summary>
+        LIST_MAKE_INFO,
+        /// <summary>
+        /// 厨打类别
+        /// </summary>
+        LIST_MAKE_CATEGORY,
+        /// <summary>
+        /// 员工角色
+        /// </summary>
+        LIST_WORKER_ROLE,
+        WORKER_ROLE = LIST_WORKER_ROLE,
+        /// <summary>
+        /// 员工模块
+        /// </summary>
+        LIST_WORKER_MODULE,
+        PosWorkerModule = LIST_WORKER_MODULE,
+        /// <summary>
+        /// 员工列表
+        /// </summary>
+        LIST_WORKER,
+        AllWorker = LIST_WORKER,
+        Cashier = LIST_WORKER,
+        PosUser = LIST_WORKER,
+        WORKER = LIST_WORKER,
+        /// <summary>
+        /// 会员分组
+        /// </summary>
+        LIST_MEMBER_TAG_GROUP,
+        MemberTagGroup = LIST_MEMBER_TAG_GROUP,
+        /// <summary>
+        /// 会员标签
+        /// </summary>
+        LIST_MEMBER_TAG,
+        MemberTag = LIST_MEMBER_TAG,
+        /// <summary>
+        /// 会员类型
+        /// </summary>
+        LIST_MEMBER_TYPE,
+        /// <summary>
+        /// 会员级别
+        /// </summary>
+        LIST_MEMBER_LEVEL,
+        MEMBER_LEVEL = LIST_MEMBER_LEVEL,
+        MEMBER_LEVEL_CACHE = LIST_MEMBER_LEVEL,
+        MemberLevel = LIST_MEMBER_LEVEL,
+        /// <summary>
+        /// 系统参数设置
+        /// </summary>
+        LIST_LINE_SYSTEM_SET,
+        LineSystemSet = LIST_LINE_SYSTEM_SET,
+        /// <summary>
+        /// 优惠卷
+        /// </summary>
+        LIST_PROMOTION_TICKET,
+        ///<summary>
+        ///计次项目
+        /// </summary>
+        LIST_TIMES_COUNT_PROJECT,
+        BespeakProjectLists = LIST_TIMES_COUNT_PROJECT,
+        /// <summary>
+        /// 积分规则
+        /// </summary>
+        LIST_MEMBER_POINT_RULE,
+        /// <summary>
+        /// 门店信息
+        /// </summary>
+        LIST_STORE_INFO,
         AllStore = LIST_STORE_INFO,
         All_Store_Cache = LIST_STORE_INFO,
         BASE_STORE = LIST_STORE_INFO,
@@ -74,143 +152,51 @@ namespace PELLABEX.Entity
         StoreDailyPlanCreate = LIST_STORE_INFO,
         StoreData = LIST_STORE_INFO,
         StoreInfo = LIST_STORE_INFO,
-        BespeakProjectLists = LIST_TIMES_COUNT_PROJECT,
-        LineSystemSet = LIST_LINE_SYSTEM_SET,
-        MEMBER_LEVEL = LIST_MEMBER_LEVEL,
-        MEMBER_LEVEL_CACHE = LIST_MEMBER_LEVEL,
-        MemberLevel = LIST_MEMBER_LEVEL,
-        MemberTag = LIST_MEMBER_TAG,
-        MemberTagGroup = LIST_MEMBER_TAG_GROUP,
-        AllWorker = LIST_WORKER,
-        Cashier = LIST_WORKER,
-        PosUser = LIST_WORKER,
-        WORKER = LIST_WORKER,
-        PosWorkerModule = LIST_WORKER_MODULE,
-        WORKER_ROLE = LIST_WORKER_ROLE,
-        PAYMODE = LIST_PAYMODE,
-        CashierSideMenu = LIST_MODULE,
-        MODULE = LIST_MODULE,
-        MODULE_INFO = LIST_MODULE,
-        BasicProduct = LIST_PRODUCTEXT,
-        DATA_STORE_PRODUCT = LIST_PRODUCTEXT,
-        PRODUCT = LIST_PRODUCTEXT,
-        PRODUCT_CACHE = LIST_PRODUCTEXT,
-        PRODUCT_DATA = LIST_PRODUCTEXT,
-        PRODUCT_EXT = LIST_PRODUCTEXT,
-        Product = LIST_PRODUCTEXT,
-        ProductAssociated = LIST_PRODUCTEXT,
-        ProductBasicData = LIST_PRODUCTEXT,
-        ProductExt = LIST_PRODUCTEXT,
-        ProductList = LIST_PRODUCTEXT,
-        StoreNews = LIST_PRODUCTEXT,
-        ALL_CATEGORY_LIST = LIST_PRODUCT_CATEGORY,
-        BASE_DATA_CATEGORY = LIST_PRODUCT_CATEGORY,
-        CACHE_PRODUCT_CATEGORY_REPORT_BUILDER = LIST_PRODUCT_CATEGORY,
-        CATEGORY = LIST_PRODUCT_CATEGORY,
-        Category = LIST_PRODUCT_CATEGORY,
-        CategoryCache = LIST_PRODUCT_CATEGORY,
-        DATA = LIST_PRODUCT_CATEGORY,
-        PRODUCT_CATEGORY = LIST_PRODUCT_CATEGORY,
-        PRODUCT_CATEGORY_ALL = LIST_PRODUCT_CATEGORY,
-        PRODUCT_CATEGORY_OPTIONS = LIST_PRODUCT_CATEGORY,
-        ProductCategory = LIST_PRODUCT_CATEGORY,
-        T_PRODUCT_CATEGORY = LIST_PRODUCT_CATEGORY,
-        /// <summary>
-        /// 商品类别
-        /// </summary>
-        LIST_PRODUCT_CATEGORY = 1,
-        /// <summary>
-        /// 商品信息扩展
-        /// </summary>
-        LIST_PRODUCTEXT,
-        /// <summary>
-        /// 资源信息
-        /// </summary>
-        LIST_RESOURCE,
-        /// <summary>
-        /// 完整模块信息
-        /// </summary>
-        LIST_MODULE,
-        /// <summary>
-        /// 理由原因
-        /// </summary>
-        LIST_REASON,
-        /// <summary>
-        /// 支付方式
-        /// </summary>
-        LIST_PAYMODE,
-        /// <summary>
-        /// 厨打信息
-        /// </summary>
-        LIST_MAKE_INFO,
-        /// <summary>
-        /// 厨打类别
-        /// </summary>
-        LIST_MAKE_CATEGORY,
-        /// <summary>
-        /// 员工角色
-        /// </summary>
-        LIST_WORKER_ROLE,
-        /// <summary>
-        /// 员工模块
-        /// </summary>
-        LIST_WORKER_MODULE,
-        /// <summary>
-        /// 员工列表
-        /// </summary>
-        LIST_WORKER,
-        /// <summary>
-        /// 会员分组
-        /// </summary>
-        LIST_MEMBER_TAG_GROUP,
-        /// <summary>
-        /// 会员标签
-        /// </summary>
-        LIST_MEMBER_TAG,
-        /// <summary>
-        /// 会员类型
-        /// </summary>
-        LIST_MEMBER_TYPE,
-        /// <summary>
-        /// 会员级别
-        /// </summary>
-        LIST_MEMBER_LEVEL,
-        /// <summary>
-        /// 系统参数设置
-        /// </summary>
-        LIST_LINE_SYSTEM_SET,
-        /// <summary>
-        /// 优惠卷
-        /// </summary>
-        LIST_PROMOTION_TICKET,
-        ///<summary>
-        ///计次项目
-        /// </summary>
-        LIST_TIMES_COUNT_PROJECT,
-        /// <summary>
-        /// 积分规则
-        /// </summary>
-        LIST_MEMBER_POINT_RULE,
-        /// <summary>
-        /// 门店信息
-        /// </summary>
-        LIST_STORE_INFO,
         /// <summary>
         /// 仓库信息
         /// </summary>
         LIST_WAREHOUSE_INFO,
+        WAREHOUE_DATA = LIST_WAREHOUSE_INFO,
+        WAREHOUSE = LIST_WAREHOUSE_INFO,
         /// <summary>
         /// 品牌信息
         /// </summary>
         LIST_PRODUCT_BRAND,
+        BASE_DATA_PRODUCT_BRAND = LIST_PRODUCT_BRAND,
+        BRAND = LIST_PRODUCT_BRAND,
+        BRAND_INFO = LIST_PRODUCT_BRAND,
+        BRAND_LIST = LIST_PRODUCT_BRAND,
+        Brand = LIST_PRODUCT_BRAND,
+        PRODUCT_BRAND = LIST_PRODUCT_BRAND,
+        PRODUCT_BRAND_BY_USER = LIST_PRODUCT_BRAND,
+        PRODUCT_BRAND_LIST = LIST_PRODUCT_BRAND,
+        PURCHASE_PRODUCT_BRAND = LIST_PRODUCT_BRAND,
+        ProductBrand = LIST_PRODUCT_BRAND,
+        ProductBrands = LIST_PRODUCT_BRAND,
+        T_PRODUCT_BRAND = LIST_PRODUCT_BRAND,
+        品牌基础信息 = LIST_PRODUCT_BRAND,
         /// <summary>
         /// 供应商档案
         /// </summary>
         LIST_SUPPLIER,
+        AllSupplier = LIST_SUPPLIER,
+        CACHE_ALL_SUPLLIER = LIST_SUPPLIER,
+        COMMON_SUPPLIER_CACHE = LIST_SUPPLIER,
+        PRODUCT_SUPPLIER_LIST = LIST_SUPPLIER,
+        PURCHASE_SUPPLIER = LIST_SUPPLIER,
+        PurchaseReceiptSupplier = LIST_SUPPLIER,
+        SUPPLIER = LIST_SUPPLIER,
+        SUPPLIER_LIST = LIST_SUPPLIER,
+        SUPPLIER_LOAD = LIST_SUPPLIER,
+        Supplier = LIST_SUPPLIER,
+        SupplierCacheKey = LIST_SUPPLIER,
         /// <summary>
         /// 支付参数
         /// </summary>
         LIST_PAYMENT_PARAMETER,
+        PAY_PARAMETER_LIST = LIST_PAYMENT_PARAMETER,
+        PaymentParameter = LIST_PAYMENT_PARAMETER,
+        Payment_paramter = LIST_PAYMENT_PARAMETER,
         /// <summary>
         /// 打印模板
         /// </summary>
@@ -219,6 +205,10 @@ namespace PELLABEX.Entity
         /// 会员卡类型
         /// </summary>
         LIST_MEMBER_CARD_TYPE,
+        DC_MemberCardType = LIST_MEMBER_CARD_TYPE,
+        MEMBER_CARD_TYPE = LIST_MEMBER_CARD_TYPE,
+        MemberCardType = LIST_MEMBER_CARD_TYPE,
+        会员卡种 = LIST_MEMBER_CARD_TYPE,
         /// <summary>
         /// 线上参数设置
         /// </summary>
@@ -243,6 +233,7 @@ namespace PELLABEX.Entity
         /// 拼团-热卖商品
         /// </summary>
         LIST_HOTSELLING,
+        HOTSELLING = LIST_HOTSELLING,
         /// <summary>
         /// 组合商品方案
         /// </summary>
@@ -284,18 +275,25 @@ namespace PELLABEX.Entity
         /// OEM
         /// </summary>
         LIST_OEM,
+        LOGO = LIST_OEM,
+        OEM_TEMPLATE = LIST_OEM,
         /// <summary>
         /// 品种条码
         /// </summary>
         LIST_PRODUCT_CODE,
+        PRODUCT_CODE_DATA = LIST_PRODUCT_CODE,
         /// <summary>
         /// 会员
         /// </summary>
         LIST_MEMBER,
+        DC_Member = LIST_MEMBER,
+        Member = LIST_MEMBER,
         /// <summary>
         /// 会员卡
         /// </summary>
         LIST_MEMBER_CARD,
+        DC_MemberCard = LIST_MEMBER_CARD,
+        MemberCard = LIST_MEMBER_CARD,
 
         /// <summary>
         /// Numbering is implicit from LIST_PRODUCT_CATEGORY = 1, so each member's value is its
@@ -308,6 +306,8 @@ namespace PELLABEX.Entity
         /// 店员门店权限控制
         /// </summary>
         LIST_WORKER_STORE_RULE,
+        WORKER_STORE_RULE = LIST_WORKER_STORE_RULE,
+        WORKER_STORE_RULE_CACHE = LIST_WORKER_STORE_RULE,
         /// <summary>
         /// 商品组合包
         /// </summary>
@@ -316,7 +316,7 @@ namespace PELLABEX.Entity
         /// 客户档案
         /// </summary>
         LIST_CUSTOMER,
-        // 调用方使用的缓存名：同一缓存（按所存实体类型）取同一键（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的缓存名：同一缓存（按所存实体类型）取同一键（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         /// <summary>
         /// 促销活动（PromotionEntity）
         /// </summary>

@@ -323,5 +323,35 @@ namespace PELLABEX.Entity
         /// </summary>
         [JsonIgnore]
         public int OrderNo { get; set; }
+
+        /// <summary>
+        /// 商品编码
+        /// </summary>
+        [JsonProperty(PropertyName = "productCode")]
+        public String ProductCode { get; set; }
+
+        /// <summary>
+        /// 规格编码
+        /// </summary>
+        [JsonProperty(PropertyName = "specCode")]
+        public String SpecCode { get; set; }
+
+        /// <summary>
+        /// 分类类型
+        /// </summary>
+        [JsonProperty(PropertyName = "categoryType")]
+        public int CategoryType { get; set; }
+
+        /// <summary>
+        /// 批次号[联营]
+        /// </summary>
+        [JsonProperty(PropertyName = "batchNo")]
+        public String BatchNo { get; set; }
+
+        /// <summary>
+        /// 原始零售明细id
+        /// </summary>
+        [JsonProperty(PropertyName = "orgItemId")]
+        public String OrgItemId { get; set; }
     }
 }

@@ -8,41 +8,41 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum DispatchTicketTypeEnum
     {
-        DISPATCH = 店间直调发货单,
-        DispatchTicket = 店间直调发货单,
         /// <summary>
         /// 收货、发货以及直接直发中的《要货配送单》均在该数据
         /// </summary>
         [Description("店间直调发货单")]
         店间直调发货单=0,
+        DISPATCH = 店间直调发货单,
+        DispatchTicket = 店间直调发货单,
         /// <summary>
         /// 商品调回总部 [退货]
         /// </summary>
         [Description("商品调回总部")]
         商品调回总部=1,
-        DispatchRecede = 店间直调退货,
-        RETURN = 店间直调退货,
         /// <summary>
         /// 店间直调退货 [退货]
         /// </summary>
         [Description("店间直调退货")]
         店间直调退货=2,
-        HS = 商品调回申请,
-        PurchaseDispatchReturned = 商品调回申请,
-        TX = 商品调回申请,
+        DispatchRecede = 店间直调退货,
+        RETURN = 店间直调退货,
         /// <summary>
         /// 商品调回申请[退货]
         /// </summary>
         [Description("商品调回申请")]
         商品调回申请=3,
-        DJ = 店间退货申请,
-        DispatchReturned = 店间退货申请,
+        HS = 商品调回申请,
+        PurchaseDispatchReturned = 商品调回申请,
+        TX = 商品调回申请,
         /// <summary>
         /// 店间退货申请[退货]
         /// </summary>
         [Description("店间退货申请")]
         店间退货申请=4,
-        // 调用方使用的单据类型名：按所开的模块（要货、调回、直调、退货）取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        DJ = 店间退货申请,
+        DispatchReturned = 店间退货申请,
+        // 调用方使用的单据类型名：按所开的模块（要货、调回、直调、退货）取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         RECEIVE = 5,
         EXCHANGE = 6,
         PurchaseDispatchTicket = 商品调回总部,

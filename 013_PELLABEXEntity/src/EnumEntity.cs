@@ -5,22 +5,12 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum ADUQEnum
     {
-        Check = 查,
-        DETAIL = 查,
-        Detail = 查,
-        Details = 查,
-        EDIT = 改,
-        Edit = 改,
-        Modify = 改,
-        U = 改,
-        UPDATE = 改,
-        Update = 改,
-        A = 增,
-        ADD = 增,
         /// <summary>
         /// 增
         /// </summary>
         增 = 0,
+        A = 增,
+        ADD = 增,
         /// <summary>
         /// 删除
         /// </summary>
@@ -29,11 +19,21 @@ namespace PELLABEX.Entity
         /// 更改
         /// </summary>
         改,
+        EDIT = 改,
+        Edit = 改,
+        Modify = 改,
+        U = 改,
+        UPDATE = 改,
+        Update = 改,
         /// <summary>
         /// 查询
         /// </summary>
         查,
-        // 调用方使用的名称：A/D/U/Q 即增删改查（部分别名写在原名之前，使 ToString 仍返回原名）
+        Check = 查,
+        DETAIL = 查,
+        Detail = 查,
+        Details = 查,
+        // 调用方使用的名称：A/D/U/Q 即增删改查（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         D = 删,
         Add = 增,
         create = 增,
@@ -56,31 +56,31 @@ namespace PELLABEX.Entity
     public enum AIApiType
     {
         None = 0,
-        CYRATRO = YoToo,
         /// <summary>
         /// 友通 夜眼
         /// </summary>
         YoToo = 1,
+        CYRATRO = YoToo,
         /// <summary>
         /// 识方
         /// </summary>
         ShiFang = 2,
-        CHUANGZIHANG = ChuangZhiLian,
         /// <summary>
         /// 触至链
         /// </summary>
         ChuangZhiLian = 3,
-        Ai4U = OSai,
-        OSAI = OSai,
+        CHUANGZIHANG = ChuangZhiLian,
         /// <summary>
         /// OSai
         /// </summary>
         OSai = 4,
+        Ai4U = OSai,
+        OSAI = OSai,
         /// <summary>
         /// 阿里人眼
         /// </summary>
         AliDeepEye = 5,
-        // 调用方使用的识别通道名：同一通道取原值（通道一 YoToo，二 ShiFang，三 ChuangZhiLian，四 OSai）（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的识别通道名：同一通道取原值（通道一 YoToo，二 ShiFang，三 ChuangZhiLian，四 OSai）（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         ALI = AliDeepEye,
         AliyunIot = AliDeepEye,
         NewAi = AliDeepEye,
@@ -131,6 +131,11 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum ApiType
     {
+        /// <summary>
+        /// Numbering starts at 1, so default(ApiType), which is 0, is not a named member. Check for
+        /// it before using the value.
+        /// </summary>
+        Business = 1,
         AUTH = Business,
         AlwaysUseMaster = Business,
         ApiV2 = Business,
@@ -143,16 +148,11 @@ namespace PELLABEX.Entity
         Http = Business,
         ITEM = Business,
         JAVA = Business,
-        /// <summary>
-        /// Numbering starts at 1, so default(ApiType), which is 0, is not a named member. Check for
-        /// it before using the value.
-        /// </summary>
-        Business = 1,
-        Cbd = Card,
         Card = 2,
+        Cbd = Card,
         WaiMai = 3,
         Transport = 4,
-        // 调用方使用的接口名：业务接口取 Business，会员接口取 Card（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的接口名：业务接口取 Business，会员接口取 Card（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         LAN = Business,
         ORDER = Business,
         OpenInfo = Business,
@@ -169,16 +169,16 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum AskGoodsTypeEnum
     {
-        dy = 店间调拨,
-        PurchaseAskGoods = 总部直配,
-        top = 总部直配,
         /// <summary>
         /// The values are implicit: 0 and 1 in declaration order. Reordering these members changes
         /// any stored value.
         /// </summary>
         总部直配 = 0,
+        PurchaseAskGoods = 总部直配,
+        top = 总部直配,
         店间调拨,
-        // 调用方使用的要货类型名：同一类型取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        dy = 店间调拨,
+        // 调用方使用的要货类型名：同一类型取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         AskGoods = 店间调拨,
     }
 
@@ -227,10 +227,10 @@ namespace PELLABEX.Entity
     public enum BarcodeScaleStatus
     {
         未检测 = 0,
-        Normal = 在线,
         在线 = 1,
+        Normal = 在线,
         离线 = 2,
-        // 调用方使用的条码秤状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的条码秤状态名：同一状态取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Fault = 离线,
     }
 
@@ -258,12 +258,12 @@ namespace PELLABEX.Entity
     {
         None = 0,
         明华RFEYEU010 = 1,
-        LF = 龙飞,
         龙飞 = 2,
+        LF = 龙飞,
         明泰URFR330 = 3,
         明华URDEBWSH1 = 4,
         Q8U200 = 5,
-        // 调用方使用的读卡器品牌名：同一品牌取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的读卡器品牌名：同一品牌取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         MH = 明华RFEYEU010,
         MWIC = 明华URDEBWSH1,
         LM = 明泰URFR330,
@@ -274,16 +274,16 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum CashBoxConnectTypeEnum
     {
-        正向收银打印机 = 通过收银打印机连接,
-        通过打印机 = 通过收银打印机连接,
         /// <summary>
         /// No member has the value 0, so default(CashBoxConnectTypeEnum) is not a valid connection
         /// type.
         /// </summary>
         通过收银打印机连接 = 1,
-        收银秤 = 通过收银秤连接,
+        正向收银打印机 = 通过收银打印机连接,
+        通过打印机 = 通过收银打印机连接,
         通过收银秤连接 = 2,
-        // 调用方使用的钱箱连接方式名：同一方式取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        收银秤 = 通过收银秤连接,
+        // 调用方使用的钱箱连接方式名：同一方式取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         通过电子称 = 通过收银秤连接,
     }
     /// <summary>
@@ -291,16 +291,16 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum CashierAction
     {
-        Add = 收银,
-        SALE = 收银,
         /// <summary>
         /// Starts at 1. The value 0 is not defined and should be treated as unset.
         /// </summary>
         收银 = 1,
+        Add = 收银,
+        SALE = 收银,
+        退货 = 2,
         GoodsReturn = 退货,
         REFUND = 退货,
-        退货 = 2,
-        // 调用方使用的收银动作名：同一动作取原值；换货、修改、挂账为新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的收银动作名：同一动作取原值；换货、修改、挂账为新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         No = 0,
         Exchange = 3,
         Update = 4,
@@ -319,26 +319,26 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum CashierMenuItemModeEnum
     {
-        MENU = 正常收银,
-        None = 正常收银,
-        Normal = 正常收银,
         /// <summary>
         /// The explicit values 0 to 7 pin each checkout mode. 0 is normal checkout, so an unset
         /// mode falls back to it.
         /// </summary>
         正常收银 = 0,
+        MENU = 正常收银,
+        None = 正常收银,
+        Normal = 正常收银,
+        练习模式 = 1,
         CATEGORY = 练习模式,
         MODE_LIAN_XI_LOCK = 练习模式,
         NUOMI = 练习模式,
-        练习模式 = 1,
         调价模式 = 2,
         快速盘点 = 3,
         无单退货 = 4,
-        SUNDRYWND = 报损,
         报损 = 5,
+        SUNDRYWND = 报损,
         预包装模式 = 6,
         换货模式 = 7,
-        // 调用方使用的收银模式名：同一模式取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的收银模式名：同一模式取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         夜店 = 8,
         电子烟 = 9,
         酒吧 = 10,

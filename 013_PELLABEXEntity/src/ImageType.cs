@@ -7,13 +7,13 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum ImageType
     {
-        Image = 填充,
         [Description("填充")]
         填充=0,
+        Image = 填充,
 
         [Description("同比例")]
         同比例=1,
-        // 调用方使用的图片显示方式名：同一方式取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的图片显示方式名：同一方式取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Charts = 同比例,
     }
 }

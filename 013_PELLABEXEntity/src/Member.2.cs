@@ -71,6 +71,13 @@ namespace PELLABEX.Entity
         public int IsConsumePoint { get; set; }
 
         /// <summary>
+        /// 是否默认卡: the card the member query marks as the member's default
+        /// </summary>
+        [JsonProperty(PropertyName = "defaultCard")]
+        [Ignore]
+        public bool DefaultCard { get; set; }
+
+        /// <summary>
         /// Also Ignore: travels in JSON but is never stored in or loaded from the card table.
         /// </summary>
         [JsonProperty(PropertyName = "isStoredValue")]

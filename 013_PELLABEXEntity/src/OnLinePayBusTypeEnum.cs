@@ -7,6 +7,12 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OnLinePayBusTypeEnum
     {
+        /// <summary>
+        /// 购买PLUS会员 and 购买礼品卡 both equal 6, so they compare equal and a value of 6 converts to
+        /// whichever name the runtime picks; 7 and 8 sit between them in the list.
+        /// </summary>
+        [Description("销售")]
+        销售=0,
         Consumer = 销售,
         LocalOrder = 销售,
         OnLinePay_Salse = 销售,
@@ -14,22 +20,16 @@ namespace PELLABEX.Entity
         PayLogCheck = 销售,
         Sale = 销售,
         SalseOrderPay = 销售,
-        /// <summary>
-        /// 购买PLUS会员 and 购买礼品卡 both equal 6, so they compare equal and a value of 6 converts to
-        /// whichever name the runtime picks; 7 and 8 sit between them in the list.
-        /// </summary>
-        [Description("销售")]
-        销售=0,
-        CardRecharge = 会员充值,
         [Description("会员充值")]
         会员充值=1,
+        CardRecharge = 会员充值,
         [Description("消费积分独立充值")]
         消费积分独立充值=2,
+        [Description("销售退款")]
+        销售退款=3,
         MemberCardRefund = 销售退款,
         OriginalSingle = 销售退款,
         Refund = 销售退款,
-        [Description("销售退款")]
-        销售退款=3,
         [Description("消费积分独立退款")]
         消费积分独立退款 = 4,
         [Description("会员计次充值")]
@@ -47,7 +47,7 @@ namespace PELLABEX.Entity
         换货退款=9,
         [Description("会员充值退款")]
         会员充值退款=10,
-        // 调用方使用的业务类型名：同一业务取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的业务类型名：同一业务取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         MemberCard = 会员充值,
         MemberCardRecharge = 会员充值,
         Recharge = 会员充值,

@@ -7,14 +7,16 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OnLinePayPayStatusEnum
     {
-        INIT = 初始,
-        New = 初始,
-        Pay_Status_Prepare = 初始,
         /// <summary>
         /// 初始 is described as in progress; 0 is also the default.
         /// </summary>
         [Description("正在")]
         初始=0,
+        INIT = 初始,
+        New = 初始,
+        Pay_Status_Prepare = 初始,
+        [Description("成功")]
+        成功=1,
         HasPayed = 成功,
         Paid = 成功,
         PaySuccess = 成功,
@@ -23,20 +25,18 @@ namespace PELLABEX.Entity
         Valued = 成功,
         paySuc = 成功,
         paySuccess = 成功,
-        [Description("成功")]
-        成功=1,
+        [Description("失败")]
+        失败=2,
         EXCEPTION = 失败,
         Fail = 失败,
         Failed = 失败,
         Failure = 失败,
         PayFail = 失败,
         Payfail = 失败,
-        [Description("失败")]
-        失败=2,
-        CONNECTION = 超时,
         [Description("超时")]
         超时 = 3,
-        // 调用方使用的支付状态名：同一状态取原值；DIS_USE 为作废的支付记录（部分别名写在原名之前，使 ToString 仍返回原名）
+        CONNECTION = 超时,
+        // 调用方使用的支付状态名：同一状态取原值；DIS_USE 为作废的支付记录（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         DIS_USE = 4,
         UnPaid = 初始,
         WaitPay = 初始,

@@ -5,16 +5,16 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OnlinePayQuoteStatusEnum
     {
-        NotQuote = 未使用,
-        NotUse = 未使用,
-        NotUsed = 未使用,
         /// <summary>
         /// 0 means the quote has not been used.
         /// </summary>
         未使用 = 0,
-        Completed = 已使用,
+        NotQuote = 未使用,
+        NotUse = 未使用,
+        NotUsed = 未使用,
         已使用 = 1,
-        // 调用方使用的引用状态名：同一状态取原值；Doing 为使用中（部分别名写在原名之前，使 ToString 仍返回原名）
+        Completed = 已使用,
+        // 调用方使用的引用状态名：同一状态取原值；Doing 为使用中（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Doing = 2,
         Quote_Useing = Doing,
         PAY_SUCCESS = 已使用,

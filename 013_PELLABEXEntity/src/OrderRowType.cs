@@ -8,12 +8,14 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OrderRowType
     {
-        Product = 普通,
         /// <summary>
         /// Starts at 1, matching the 1/2/3 codes in the summary.
         /// </summary>
         [Description("普通")]
         普通=1,
+        Product = 普通,
+        [Description("捆绑主")]
+        捆绑主 = 2,
         COUPON = 捆绑主,
         CombinationParent = 捆绑主,
         Combo = 捆绑主,
@@ -27,13 +29,11 @@ namespace PELLABEX.Entity
         Returned = 捆绑主,
         SUSPEND = 捆绑主,
         SoldWeight = 捆绑主,
-        [Description("捆绑主")]
-        捆绑主 = 2,
-        BUNDLE = 捆绑明,
-        Combination = 捆绑明,
         [Description("捆绑明细")]
         捆绑明 = 3,
-        // 调用方使用的行类型名：归并到普通、捆绑主、捆绑明（部分别名写在原名之前，使 ToString 仍返回原名）
+        BUNDLE = 捆绑明,
+        Combination = 捆绑明,
+        // 调用方使用的行类型名：归并到普通、捆绑主、捆绑明（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Suit = 捆绑主,
         VIRTUAL_PARENT = 捆绑主,
         deficiency = 捆绑主,

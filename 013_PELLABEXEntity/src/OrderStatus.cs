@@ -7,23 +7,25 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum OrderStatus
     {
-        Created = 等待付款,
-        New = 等待付款,
-        Unterminated = 等待付款,
-        Waiting = 等待付款,
         /// <summary>
         /// The name 等待付款 and its description differ; 0 is the default state. Refund failure states
         /// 6 and 8 are separate from 部分退款.
         /// </summary>
         [Description("等待支付")]
         等待付款=0,
+        Created = 等待付款,
+        New = 等待付款,
+        Unterminated = 等待付款,
+        Waiting = 等待付款,
+        [Description("已支付")]
+        已支付=1,
         CONFIRMED = 已支付,
         Confirmed = 已支付,
         PAID = 已支付,
         Paid = 已支付,
         Payed = 已支付,
-        [Description("已支付")]
-        已支付=1,
+        [Description("已退单")]
+        已退单=2,
         Closed = 已退单,
         PENDING_RETURN = 已退单,
         QUT = 已退单,
@@ -35,30 +37,28 @@ namespace PELLABEX.Entity
         Valid = 已退单,
         VoidPaied = 已退单,
         已退货 = 已退单,
-        [Description("已退单")]
-        已退单=2,
+        [Description("已取消")]
+        已取消=3,
         Cancel = 已取消,
         OrderStatus_3 = 已取消,
         Quit = 已取消,
-        [Description("已取消")]
-        已取消=3,
+        [Description("已完成")]
+        已完成=4,
         Cleared = 已完成,
         Completed = 已完成,
         Finish = 已完成,
         Finished = 已完成,
-        [Description("已完成")]
-        已完成=4,
         [Description("部分退款")]
         部分退款 = 5,
-        Error = 退单失败,
-        REFUND_FAIL = 退单失败,
         [Description("退单失败")]
         退单失败 = 6,
+        Error = 退单失败,
+        REFUND_FAIL = 退单失败,
         [Description("核销退款")]
         核销退款 = 7,
         [Description("在线退款失败")]
         在线退款失败 = 8,
-        // 调用方使用的订单状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的订单状态名：同一状态取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         STATUS_CREATE_REFUND_FAILURE = 在线退款失败,
         Void = 已取消,
         STATUS_COMPLETED = 已完成,

@@ -13,10 +13,10 @@ namespace PELLABEX.Entity
         /// </summary>
         [Description("其他入库")]
         其他入库=0,
-        Out = 其他出库,
         [Description("其他出库")]
         其他出库=1,
-        // 调用方使用的单据类型名：同一类型取原值；组装单、拆分单为新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        Out = 其他出库,
+        // 调用方使用的单据类型名：同一类型取原值；组装单、拆分单为新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         AssemblyTicket = 2,
         DismountTicket = 3,
     }

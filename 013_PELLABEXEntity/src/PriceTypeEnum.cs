@@ -5,27 +5,27 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum PriceTypeEnum
     {
-        BASE = 零售价,
         /// <summary>
         /// 零售价 is 0, the default price kind.
         /// </summary>
         零售价 = 0,
+        BASE = 零售价,
         会员价 = 1,
-        IN_PRICE_ENTRY = 进价,
         进价 =2,
-        MIN = 最低售价,
+        IN_PRICE_ENTRY = 进价,
         最低售价 =3,
+        MIN = 最低售价,
         配送价= 4,
+        批发价=5,
         Batch = 批发价,
         BatchPrice = 批发价,
         PFJ = 批发价,
         Wholesale = 批发价,
         WholesalePrice = 批发价,
-        批发价=5,
-        Other = 外送价,
         外送价 = 6,
+        Other = 外送价,
         成本价 = 7,
-        // 调用方使用的价格类型名：按所取的商品价格归并；AllowNegative 为取零售价的另一选项（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的价格类型名：按所取的商品价格归并；AllowNegative 为取零售价的另一选项（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         AllowNegative = 8,
         AISales = AllowNegative,
         REMOVE = AllowNegative,

@@ -8,39 +8,39 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum PrintTicketEnum
     {
-        无 = None,
         /// <summary>
         /// Codes are grouped in bands: 1 to 7 sales, 20s members, 40s delivery platforms, 50s
         /// reports, 100s labels, 200s kitchen, 300s logistics. Values are explicit, so new tickets
         /// need unused numbers within their band.
         /// </summary>
         None=0,
+        无 = None,
+        结账单=1,
         Basic = 结账单,
         SalesReceipt = 结账单,
-        结账单=1,
-        ShiftTicket = 交班单,
         交班单=2,
+        ShiftTicket = 交班单,
         收银报表=3,
-        RefundReceipt = 退款单,
         退款单=4,
+        RefundReceipt = 退款单,
+        寄存单=5,
         DEPOSIT = 寄存单,
         Deposit_Ticket_Print = 寄存单,
-        寄存单=5,
         挂单 = 6,
         快速盘点单=7,
 
         会员开户单=20,
+        会员卡充值=21,
         MEMBER_RECHARGE = 会员卡充值,
         VipRecharge = 会员卡充值,
-        会员卡充值=21,
         会员卡补换单=22,
         会员卡券核销单=23,
         会员退卡余额单=24,
         积分兑换单=25,
         会员计次充值=26,
         会员计次消费=27,
-        RechargeGift = 会员兑换礼品,
         会员兑换礼品=28,
+        RechargeGift = 会员兑换礼品,
         会员兑换储值=29,
         会员卡退卡=30,
         会员卡换卡=31,
@@ -51,9 +51,9 @@ namespace PELLABEX.Entity
         美团外卖小票=40,
         [Description("饿了么外卖小票")]
         饿了么外卖小票=41,
-        WECHAT_ORDER_TICKET = 微信订单小票,
         [Description("微信订单小票")]
         微信订单小票=42,
+        WECHAT_ORDER_TICKET = 微信订单小票,
 
         [Description("综合统计报表")]
         综合统计报表=50,
@@ -77,16 +77,16 @@ namespace PELLABEX.Entity
         包装价签=100,
         水吧贴杯签=101,
 
+        厨打单=200,
         Bill = 厨打单,
         Chuda = 厨打单,
         chuda_order = 厨打单,
-        厨打单=200,
+        出品单=201,
         KitcherTicket = 出品单,
         WorkOrder = 出品单,
-        出品单=201,
+        厨打标签=202,
         ChudaTicket = 厨打标签,
         OrderSheet = 厨打标签,
-        厨打标签=202,
 
         拣货小票 = 300,
         拣货标签 = 301,
@@ -95,19 +95,19 @@ namespace PELLABEX.Entity
         要货单 = 304,
         批发订单 = 305,
 
-        ErrorMemberRecharge = 会员卡错冲小票,
         会员卡错冲小票 = 306,
+        ErrorMemberRecharge = 会员卡错冲小票,
 
         报损单= 307,
-        JP308商品汇总单 = 商品汇总,
         商品汇总 = 308,
+        JP308商品汇总单 = 商品汇总,
 
+        取货单 = 309,
         DepositOrder = 取货单,
         PickUp = 取货单,
-        取货单 = 309,
 
         会员退次卡 = 310,
-        // 调用方使用的票据名：同一票据取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的票据名：同一票据取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         POS = 8,
         DeliveryPointOrderTicket = POINT_ORDER_TICKET,
         积分单发货 = POINT_ORDER_TICKET,

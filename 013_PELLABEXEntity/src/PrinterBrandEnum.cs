@@ -19,11 +19,11 @@ namespace PELLABEX.Entity
         博思得 = 2,
 
         致明兴 = 3,
-        Argox = 立象PPLA,
         立象PPLA = 4,
+        Argox = 立象PPLA,
         立象PPLB = 5,
         新北洋 = 6,
-        // 调用方使用的打印机品牌名：同一品牌取原值，新品牌取新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的打印机品牌名：同一品牌取原值，新品牌取新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Godex = 7,
         Zebra = 8,
         CSL = 9,

@@ -4,64 +4,64 @@ namespace PELLABEX.Entity
 {
     public enum PromotionType
     {
-        NULL = None,
-        Unknown = None,
         /// <summary>
         /// None is -1 so that 赠送 can be 0. Values are sparse and stored on order rows; do not
         /// renumber.
         /// </summary>
         [Description("")]
         None=-1,
+        NULL = None,
+        Unknown = None,
         [Description("赠送")]
         赠送 = 0,
+        [Description("单品折扣")]
+        单品折扣 = 1,
         Commodity = 单品折扣,
         CommodityDiscount = 单品折扣,
         DirectDiscount = 单品折扣,
         E_Discount_OrderItem_Promotion = 单品折扣,
         E_S_Discout_Promotion = 单品折扣,
         ITEM = 单品折扣,
-        [Description("单品折扣")]
-        单品折扣 = 1,
-        BuyOffer = 优惠券,
-        BuyVipVoucher = 优惠券,
         [Description("优惠券")]
         优惠券 = 2,
+        BuyOffer = 优惠券,
+        BuyVipVoucher = 优惠券,
+        [Description("单品议价")]
+        单品议价 = 6,
         AmendPrice = 单品议价,
         AskBargain = 单品议价,
         Bargain = 单品议价,
-        [Description("单品议价")]
-        单品议价 = 6,
         立减 = 8,
         整单立减 = 9,
         免单 = 10,
+        [Description("会员优惠")]
+        会员等级优惠 = 11,
         LEVEL_DISCOUNT = 会员等级优惠,
         MEMBER = 会员等级优惠,
         MemberPromotion = 会员等级优惠,
         VIP = 会员等级优惠,
-        [Description("会员优惠")]
-        会员等级优惠 = 11,
         做法折扣 = 12,
-        Ling = 抹零分摊,
         抹零分摊= 13,
-        PLUS_MEMBER = PLUS会员价优惠,
+        Ling = 抹零分摊,
         PLUS会员价优惠 =14,
-        DISCOUNT = 整单折扣,
-        ENTIRETY = 整单折扣,
+        PLUS_MEMBER = PLUS会员价优惠,
         [Description("整单折扣")]
         整单折扣 = 21,
-        BARGAIN = 整单议价,
+        DISCOUNT = 整单折扣,
+        ENTIRETY = 整单折扣,
         整单议价 = 26,
+        BARGAIN = 整单议价,
         外卖扣费= 30,
 
-        COMBIN = 捆绑商品分摊,
         捆绑商品分摊=50,
+        COMBIN = 捆绑商品分摊,
 
         //线上促销
-        ONLINE_PROMOTION = 线上促销,
         线上促销=60,
-        SingleMaLing = 单品抹零,
+        ONLINE_PROMOTION = 线上促销,
         单品抹零 =61,
-        // 调用方使用的优惠类型名：同一优惠取原值，新优惠按所在分支取新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        SingleMaLing = 单品抹零,
+        // 调用方使用的优惠类型名：同一优惠取原值，新优惠按所在分支取新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Promotion = 3,
         直接特价 = 4,
         限时特价 = 5,

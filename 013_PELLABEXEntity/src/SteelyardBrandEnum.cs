@@ -22,9 +22,9 @@ namespace PELLABEX.Entity
         顶尖OS2 = 18,
         [Description("顶尖PBX一秤主动发")]
         顶尖PBX一秤主动发 = 14,
-        凯士PRPLUS = 凯士PRPLUS404,
         [Description("凯士PRPLUS404秤")]
         凯士PRPLUS404 = 2,
+        凯士PRPLUS = 凯士PRPLUS404,
         [Description("凯士PRPLUS216秤")]
         凯士PRPLUS216 = 3,
         [Description("龙飞C2秤")]
@@ -54,9 +54,9 @@ namespace PELLABEX.Entity
         大华ACS一A系列 = 15,
         [Description("大华BCS系列")]
         大华地磅 = 16,
-        大华ACSⅠ_30Ab = 大华ACS一30Ab,
         [Description("大华ACS一30Ab")]
         大华ACS一30Ab = 17,
+        大华ACSⅠ_30Ab = 大华ACS一30Ab,
         [Description("大华TCS一300Ab")]
         大华TCS一300Ab = 22,
         [Description("映拓系列")]
@@ -69,7 +69,7 @@ namespace PELLABEX.Entity
         海信CL一5000B = 24,
         [Description("耀华一XK3190")]
         耀华一XK3190 = 25,
-        // 调用方使用的秤品牌名：同一型号取原值，新型号取新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的秤品牌名：同一型号取原值，新型号取新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         大华地磅系列665A = 27,
         大华ACSⅠB系列 = 28,
         通用EPL = 29,

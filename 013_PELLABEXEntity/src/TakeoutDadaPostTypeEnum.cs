@@ -18,9 +18,9 @@ namespace PELLABEX.Entity
         已发货=1,  //已发第三方物流订单，尚未接单；
         [Description("待揽件/已接单")] 
         待取货=2,  //骑士已接单，等待骑士取货；
-        Delivery = 配送中,
         [Description("配送中")] 
         配送中=3,  //骑士已取货，配送中；
+        Delivery = 配送中,
         [Description("已完成")] 
         已完成=4,  //配送完成；
         [Description("已取消")] 
@@ -37,6 +37,6 @@ namespace PELLABEX.Entity
         骑士到店=100,  //骑士已到店；
         [Description("已取消")] 
         系统故障订单发布失败=1000,  //系统故障导致订单发布失败；
-        // 调用方使用的配送状态名（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的配送状态名（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
     }
 }    

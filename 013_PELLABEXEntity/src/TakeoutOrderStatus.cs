@@ -13,33 +13,33 @@ namespace PELLABEX.Entity
         /// </summary>
         [Description("NONE")]
         NONE=-2,
-        REBUCKLING = 取消订单,
         [Description("取消订单")]
         取消订单 =-1,
-        CONFIRMED = 已关闭,
+        REBUCKLING = 取消订单,
         [Description("已关闭订单")]
         已关闭 =0,
+        CONFIRMED = 已关闭,
         [Description("待支付")]
         待支付=1,
-        RECEVIED = 待接单,
         [Description("待接单")]
         待接单=2,
-        ACCEPTED = 待发货,
+        RECEVIED = 待接单,
         [Description("待发货")]
         待发货=3,
-        Delivery = 待收货,
+        ACCEPTED = 待发货,
         [Description("已送达")]
         待收货=4,
-        COMPLETED = 已完成,
+        Delivery = 待收货,
         [Description("已完成")]
         已完成=5,
+        COMPLETED = 已完成,
         [Description("已退单")]
         已退单=12,
         [Description("待自提")]
         待自提=11,
         [Description("退单申请")]
         退货申请=6,
-        // 调用方使用的外卖订单状态名：同一状态取原值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的外卖订单状态名：同一状态取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         已删除 = 已关闭,
         REFUNDED = 已退单,
         Confirm = 待发货,

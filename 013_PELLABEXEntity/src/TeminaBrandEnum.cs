@@ -13,17 +13,17 @@ namespace PELLABEX.Entity
         // 专有
         [Description("银盈通POS485")]
         POS485=1,
-        科益捷 = 客易捷,
         [Description("银盈通客易捷")]
         客易捷=2,
-        A903 = A903_A732,
+        科益捷 = 客易捷,
         [Description("威富通")]
         A903_A732=3,
+        A903 = A903_A732,
         [Description("科融世纪")]
         科融世纪=4,
         [Description("优伟斯RF")]
         RFCard=5,
-        // 调用方使用的终端品牌名：同一品牌取原值，新品牌取新值（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的终端品牌名：同一品牌取原值，新品牌取新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         Privilin = 6,
         Aisino = 7,
         EPCH = 8,

@@ -7,6 +7,11 @@ namespace PELLABEX.Entity
     /// </summary>
     public enum ThemeEnum
     {
+        /// <summary>
+        /// Both default variants exist at 0 and 4.
+        /// </summary>
+        [Description("默认主题白")]
+        默认主题白 =0,
         Apple = 默认主题白,
         Classic = 默认主题白,
         Default = 默认主题白,
@@ -17,11 +22,8 @@ namespace PELLABEX.Entity
         White = 默认主题白,
         WhiteTheme = 默认主题白,
         YELLOW = 默认主题白,
-        /// <summary>
-        /// Both default variants exist at 0 and 4.
-        /// </summary>
-        [Description("默认主题白")]
-        默认主题白 =0,
+        [Description("橙色主题")]
+        橙色主题 = 1,
         AliPay = 橙色主题,
         BLUE = 橙色主题,
         Blue = 橙色主题,
@@ -30,25 +32,23 @@ namespace PELLABEX.Entity
         Theme_Red = 橙色主题,
         律动蓝 = 橙色主题,
         橙主题 = 橙色主题,
-        [Description("橙色主题")]
-        橙色主题 = 1,
+        [Description("绿色主题")]
+        绿色主题 = 2,
         GREEN = 绿色主题,
         GreenTechness = 绿色主题,
         KXLY = 绿色主题,
         Mint = 绿色主题,
-        [Description("绿色主题")]
-        绿色主题 = 2,
+        [Description("黑色主题")]
+        黑色主题 = 3,
         BLACK = 黑色主题,
         Black = 黑色主题,
         Dark = 黑色主题,
-        [Description("黑色主题")]
-        黑色主题 = 3,
+        [Description("默认主题黑")]
+        默认主题黑 = 4,
         Black2 = 默认主题黑,
         Dark_Blue = 默认主题黑,
         MINIGUIBASE = 默认主题黑,
-        [Description("默认主题黑")]
-        默认主题黑 = 4,
-        // 调用方使用的主题名：按所读主题文件归并到上面的五个主题（SkinConfig：YELLOW 读 TouchDefaultTheme，BLUE 读 TouchYellowTheme，GREEN 读 TouchGreenTheme，BLACK 与 MINIGUIBASE 读 TouchDefaultBlack）（部分别名写在原名之前，使 ToString 仍返回原名）
+        // 调用方使用的主题名：按所读主题文件归并到上面的五个主题（SkinConfig：YELLOW 读 TouchDefaultTheme，BLUE 读 TouchYellowTheme，GREEN 读 TouchGreenTheme，BLACK 与 MINIGUIBASE 读 TouchDefaultBlack）（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
         明亮 = 默认主题白,
         白主题 = 默认主题白,
         白色 = 默认主题白,

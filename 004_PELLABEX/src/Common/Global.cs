@@ -293,6 +293,14 @@ namespace PELLABEX.Common
                     this.Worker.Id, auth, type, groupName) > 0;
             }
         }
+
+        /// <summary>
+        /// 同上，操作类型与权限组以枚举给出(存库的为小写名称，如 select、price)
+        /// </summary>
+        public bool WorkerPriceAuth(string auth, PELLABEX.Entity.PermedTypeEnum type, PELLABEX.Entity.PermedPriceEnum groupName)
+        {
+            return WorkerPriceAuth(auth, type.ToString().ToLowerInvariant(), groupName.ToString().ToLowerInvariant());
+        }
         #endregion
 
         #region 参数配置
@@ -486,7 +494,7 @@ namespace PELLABEX.Common
         /// </summary>
         public Font GetSystemFont(SystemFont font)
         {
-            var name = font.ToString();
+            var name = font.Name();
             var style = name.Contains("加粗") ? FontStyle.Bold : FontStyle.Regular;
             var match = Regex.Match(name, @"\d+");
             if (match.Success)

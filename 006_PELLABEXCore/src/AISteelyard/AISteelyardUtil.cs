@@ -236,7 +236,7 @@ namespace PELLABEX.Core.AISteelyard
                 });
                 return new Tuple<bool, string>(sent, sent ? "激活请求已发送" : "食方AI服务未连接");
             }
-            var result = new Tuple<bool, string>(false, $"AI识别服务{aIApiType}未启动，无法激活");
+            var result = new Tuple<bool, string>(false, $"AI识别服务{aIApiType.Name()}未启动，无法激活");
             callback?.Invoke(result);
             return result;
         }
@@ -326,7 +326,7 @@ namespace PELLABEX.Core.AISteelyard
         {
             if (aIApiType != AIApiType.ShiFang)
             {
-                callback?.Invoke(false, $"AI识别服务{aIApiType}未启动");
+                callback?.Invoke(false, $"AI识别服务{aIApiType.Name()}未启动");
                 return;
             }
             var codes = products == null || products.Count == 0 ? new List<string> { "" } : products.Select(p => p.Id).ToList();
@@ -380,7 +380,7 @@ namespace PELLABEX.Core.AISteelyard
         /// </summary>
         public static Tuple<bool, string, List<Point>, Size> GetCameraArea()
         {
-            return new Tuple<bool, string, List<Point>, Size>(false, $"AI识别服务{aIApiType}未启动，无法获取识别区域", new List<Point>(), Size.Empty);
+            return new Tuple<bool, string, List<Point>, Size>(false, $"AI识别服务{aIApiType.Name()}未启动，无法获取识别区域", new List<Point>(), Size.Empty);
         }
 
         public static bool SetCameraArea(List<Point> points)

@@ -11,16 +11,16 @@ namespace PELLABEX.Core.Helper
             return value == null ? string.Empty : Convert.ToInt64(value).ToString();
         }
 
-        /// <summary>The value's [Description], or its name.</summary>
+        /// <summary>The value's [Description], or its name (the original one, not a caller's alias).</summary>
         public static string GetDescription(Enum value)
         {
             if (value == null)
             {
                 return string.Empty;
             }
-            var field = value.GetType().GetField(value.ToString());
+            var field = value.GetType().GetField(PELLABEX.Entity.EnumName.Name(value));
             var attrs = field == null ? null : (DescriptionAttribute[])field.GetCustomAttributes(typeof(DescriptionAttribute), false);
-            return attrs != null && attrs.Length > 0 ? attrs[0].Description : value.ToString();
+            return attrs != null && attrs.Length > 0 ? attrs[0].Description : PELLABEX.Entity.EnumName.Name(value);
         }
     }
 

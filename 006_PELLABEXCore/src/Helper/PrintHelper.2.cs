@@ -51,7 +51,7 @@ namespace PELLABEX.Core.Helper
 
             // The template is looked up with the possibly adjusted width, so this must run after
             // the Char42 check.
-            var tickParamer = GetSalesOrderTemplate(ticket.ToString(), pobject.PageWidth);
+            var tickParamer = GetSalesOrderTemplate(ticket.Name(), pobject.PageWidth);
 
             // Default characters per row are 42 for width 80, 40 for width 76 and 32 for any other
             // width, including 78. A positive PrintCharLength from the template overrides this.

@@ -368,7 +368,7 @@ namespace PELLABEX.Core.Helper
                     foreach (var promotion in orderObject.Promotions)
                     {
                         var d = new Dictionary<string, string>();
-                        d.Add("@优惠名称@", promotion.PromotionType.ToString());
+                        d.Add("@优惠名称@", promotion.PromotionType.Name());
                         // Promotion amounts are written unrounded, unlike the line item amounts.
                         d.Add("@优惠金额@", (promotion.DiscountAmount) + "");
                         d.Add("@是否打印优惠信息@", "true");
@@ -392,7 +392,7 @@ namespace PELLABEX.Core.Helper
                                              x.PromotionType != PromotionType.组合促销))
                                 {
                                     var d = new Dictionary<string, string>();
-                                    d.Add("@优惠名称@", promotion.PromotionType.ToString());
+                                    d.Add("@优惠名称@", promotion.PromotionType.Name());
                                     d.Add("@优惠金额@", (promotion.DiscountAmount) + "");
                                     d.Add("@是否打印优惠信息@", "true");
                                     li.Add(d);
@@ -414,7 +414,7 @@ namespace PELLABEX.Core.Helper
                                 foreach (var promotion in item.Promotions)
                                 {
                                     var d = new Dictionary<string, string>();
-                                    d.Add("@优惠名称@", promotion.PromotionType.ToString());
+                                    d.Add("@优惠名称@", promotion.PromotionType.Name());
                                     d.Add("@优惠金额@", (promotion.DiscountAmount) + "");
                                     d.Add("@是否打印优惠信息@", "true");
                                     li.Add(d);

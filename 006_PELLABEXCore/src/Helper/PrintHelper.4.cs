@@ -92,7 +92,7 @@ namespace PELLABEX.Core.Helper
                 defaultData.Add("@序号@", orderObject.OrderNo);
             }
             defaultData.Add("@是否打印序号@", isOpenTicketsNumber.ToString());
-            defaultData.Add("@营业模式@", orderObject.PostWay.ToString());
+            defaultData.Add("@营业模式@", orderObject.PostWay.Name());
             defaultData.Add("@票号@", orderObject.TradeNo);
             String printName = Global.Instance.Store.PrintName;
             defaultData.Add("@门店名称@", printName);

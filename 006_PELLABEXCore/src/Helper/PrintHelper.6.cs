@@ -576,7 +576,7 @@ namespace PELLABEX.Core.Helper
                         promotionType = (PromotionType)Enum.Parse(typeof(PromotionType), pay["type"].ToString());
 
                         var itemObj = new Dictionary<string, string>();
-                        itemObj.Add("@优惠方式@", promotionType.ToString());
+                        itemObj.Add("@优惠方式@", promotionType.Name());
                         itemObj.Add("@单数@", OrderUtils.ToRound(StringUtils.GetDecimal(pay["quantity"]), 0).ToString());
                         // Discount amounts are never masked.
                         itemObj.Add("@金额@", OrderUtils.ToRound(StringUtils.GetDecimal(pay["amount"]), 2) + "");

@@ -37,7 +37,7 @@ namespace PELLABEX.Core.Helper
             List<PrinterTicket> tickets;
             using (var db = Global.Instance.OpenDataBase)
             {
-                tickets = db.Fetch<PrinterTicket>("where printTicket = @0", ticket.ToString());
+                tickets = db.Fetch<PrinterTicket>("where printTicket = @0", ticket.Name());
             }
             if (tickets.Count == 0)
             {

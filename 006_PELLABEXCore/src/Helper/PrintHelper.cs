@@ -130,7 +130,7 @@ namespace PELLABEX.Core.Helper
                 EventsManager.MsgEvent.Send("msgCenter", new Common.MsgCenter.MsgEntity() 
                 {
                     Subject = "menutitle:notify",
-                    SubSubject = ModuleKeyCode.前台收银.ToString(),
+                    SubSubject = ModuleKeyCode.前台收银.Name(),
                     Operate = Common.MsgCenter.MsgEntityOperate.Refresh,
                     Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.前台收银, MenuTileNotifyType.Yellow, (switchOpen) ? "打印关" : "打印开"),
                 });
@@ -165,7 +165,7 @@ namespace PELLABEX.Core.Helper
                 EventsManager.MsgEvent.Send("msgCenter", new Common.MsgCenter.MsgEntity()
                 {
                     Subject = "menutitle:notify",
-                    SubSubject = ModuleKeyCode.预包装称重称.ToString(),
+                    SubSubject = ModuleKeyCode.预包装称重称.Name(),
                     Operate = Common.MsgCenter.MsgEntityOperate.Refresh,
                     Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.预包装称重称, MenuTileNotifyType.Yellow, (switchOpen) ? "预包装关" : "预包装开"),
                 });

@@ -659,6 +659,21 @@ namespace PELLABEX.Core.Order
         /// </summary>
         [JsonProperty(PropertyName = "batchNo"), Column("batchNo")]
         public string BatchNo { get; set; }
+        /// <summary>
+        /// 商品编码
+        /// </summary>
+        [JsonProperty(PropertyName = "productCode"), Column("productCode")]
+        public string ProductCode { get; set; }
+        /// <summary>
+        /// 原规格编码
+        /// </summary>
+        [JsonProperty(PropertyName = "originalSpecCode"), Column("originalSpecCode")]
+        public string OriginalSpecCode { get; set; }
+        /// <summary>
+        /// 分类类型
+        /// </summary>
+        [JsonProperty(PropertyName = "categoryType"), Column("categoryType")]
+        public int CategoryType { get; set; }
 
         /// <summary>
         /// 计量单位编码

@@ -496,6 +496,53 @@ namespace PELLABEX.Core.Order
         [Ignore]
         public List<OrderBayAmount> OrderBayAmounts { get; set; } = new List<OrderBayAmount>();
 
+        /// <summary>
+        /// 是否需核销退款: a received order whose refund must still be confirmed (asked at shift over)
+        /// </summary>
+        [JsonProperty(PropertyName = "isRefundConfirm"), Column("isRefundConfirm")]
+        public bool IsRefundConfirm { get; set; }
+        /// <summary>
+        /// 业务类型 (EmBusinessType)
+        /// </summary>
+        [JsonProperty(PropertyName = "businessType"), Column("businessType")]
+        public int BusinessType { get; set; }
+        /// <summary>
+        /// 是否已退款
+        /// </summary>
+        [JsonProperty(PropertyName = "isRefund"), Column("isRefund")]
+        public bool IsRefund { get; set; }
+        /// <summary>
+        /// 会员零钱余额(本单之后)
+        /// </summary>
+        [JsonProperty(PropertyName = "aftSmallAmount"), Column("AftSmallAmount")]
+        public decimal AftSmallAmount { get; set; }
+        /// <summary>
+        /// 支付状态, as the exception-order grid shows it
+        /// </summary>
+        [Ignore]
+        public OrderPaymentStatus PayStatus => PaymentStatus;
+        /// <summary>
+        /// 订单明细的JSON, read back as List&lt;OrderItem&gt; by the exception-order grid
+        /// </summary>
+        [Ignore]
+        public string ItemJson => PELLABEX.Common.Utils.JsonUtils.Serialize(Items);
+        /// <summary>
+        /// 换货的原单明细: set while the order is an exchange
+        /// </summary>
+        [JsonProperty(PropertyName = "exchangeOrderItems")]
+        [Ignore]
+        public List<OrderItem> ExchangeOrderItems { get; set; }
+        /// <summary>
+        /// 按实付金额计算: the order is recalculated when a pay is removed
+        /// </summary>
+        [Ignore]
+        public bool PayRealAmountFlag { get; set; }
+        /// <summary>
+        /// 小票行已被促销拆分
+        /// </summary>
+        [Ignore]
+        public bool isSplit { get; set; }
+
         public bool Equals(OrderObject x, OrderObject y)
         {
             return x.Id.Equals(y.Id);

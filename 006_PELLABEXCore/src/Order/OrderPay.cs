@@ -120,6 +120,11 @@ namespace PELLABEX.Core.Order
         [JsonProperty(PropertyName = "paidAmount"), Column("paidAmount")]
         public decimal PaidAmount { get; set; }
         /// <summary>
+        /// 收款金额: the amount this pay takes, as PaidAmount holds it
+        /// </summary>
+        [Ignore]
+        public decimal ReceiveAmount => PaidAmount;
+        /// <summary>
         /// 退款金额
         /// </summary>
         [JsonProperty(PropertyName = "ramount"), Column("ramount")]

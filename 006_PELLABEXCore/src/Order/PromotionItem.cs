@@ -303,13 +303,13 @@ namespace PELLABEX.Core.Order
         public override string ToString() {
             // Falls back to the enum name of PromotionType when Reason is null or empty, so the
             // text is never blank.
-            return string.Format("{0}", string.IsNullOrEmpty(Reason) ? PromotionType.ToString() : Reason);
+            return string.Format("{0}", string.IsNullOrEmpty(Reason) ? Entity.EnumName.Name(PromotionType) : Reason);
         }
 
         public string ToDescString() {
             // Uses the same fallback as ToString and appends the discount amount, e.g. Reason "会员"
             // with 5.50 gives "会员优惠[5.50]".
-            return string.Format("{0}优惠[{1}]", string.IsNullOrEmpty(Reason) ? PromotionType.ToString() : Reason, DiscountAmount);
+            return string.Format("{0}优惠[{1}]", string.IsNullOrEmpty(Reason) ? Entity.EnumName.Name(PromotionType) : Reason, DiscountAmount);
         }
 
         public bool Equals(PromotionItem x, PromotionItem y)

@@ -54,6 +54,6 @@ namespace PELLABEX.Core.PrintEngine
         /// <summary>
         /// 配送价格
         /// </summary>
-        public const string PERMED_POST_PRICE = "PERMED_POST_PRICE";
+        public const string PERMED_POST_PRICE = "postprice";
     }
 }

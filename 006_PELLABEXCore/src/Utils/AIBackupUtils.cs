@@ -80,7 +80,7 @@ namespace PELLABEX.Core.Utils
         /// <summary>
         /// 门店的学习数据备份
         /// </summary>
-        public Tuple<bool, string, List<BakAIStudyResponse>> QueryAIStudy(string storeId, string prefix)
+        public Tuple<bool, string, List<BakAIStudyResponse>> QueryAIStudy(long storeId, string prefix)
         {
             var result = ApiCallUtils.Call<List<BakAIStudyResponse>>("查询AI学习数据备份", "ai.study.list", new Dictionary<string, object>
             {

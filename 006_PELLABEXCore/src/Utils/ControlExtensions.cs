@@ -14,6 +14,23 @@ namespace PELLABEX.Core.Utils
     {
         private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         /// <summary>
+        /// UIControlSafeInvoke with its defaults, for callers that name the delegate act
+        /// </summary>
+        public static void UIControlSafeInvoke(this Control control, Action act)
+        {
+            UIControlSafeInvoke(control, act, true, true);
+        }
+
+        /// <summary>
+        /// The same, for callers that name the delegate act and ask for a synchronous run with
+        /// isSync (isSync true: Invoke, false: BeginInvoke)
+        /// </summary>
+        public static void UIControlSafeInvoke(this Control control, Action act, bool? isSync)
+        {
+            UIControlSafeInvoke(control, act, !(isSync ?? false), true);
+        }
+
+        /// <summary>
         /// 在控件句柄所在线程上安全执行委托；句柄尚未创建时，等句柄创建后再执行
         /// </summary>
         /// <param name="control"></param>

@@ -372,7 +372,7 @@ namespace PELLABEX.Core.Utils
             {
                 // The enum name is used as the global config key; any failure while reading it
                 // counts as false.
-                return Global.Instance.GlobalConfigBoolValue(memberCardNoType.ToString(), defaultType);
+                return Global.Instance.GlobalConfigBoolValue(memberCardNoType.Name(), defaultType);
 
             }
             catch (Exception)

@@ -82,7 +82,7 @@ namespace PELLABEX.Core.Utils
         /// 充值冲正: reverses a recharge (voucherNo) with the amounts actually to be taken back,
         /// in yuan as text.
         /// </summary>
-        public Tuple<bool, string, Dictionary<string, object>> MemberCardErrorRecharge(string voucherNo, string actualAmount, string giftAmount, string payTypeNo, string payTypeName, string salesmanNo, string salesmanName, string description)
+        public Tuple<bool, string, Dictionary<string, object>> MemberCardErrorRecharge(string voucherNo, string actualAmount, string giftAmount, string payTypeNo, string payTypeName, string salesmanNo = null, string salesmanName = null, string description = null)
         {
             return Post<Dictionary<string, object>>("member.card.recharge.reverse", new { till = Till(), voucherNo, actualAmount, giftAmount, payTypeNo, payTypeName, salesmanNo, salesmanName, description });
         }

@@ -20,6 +20,15 @@ namespace PELLABEX.Core.Utils
         /// </summary>
         public static string SaveNewPayLog(OnLinePayBusTypeEnum busType, string tradeNo, string payNo, decimal payAmount, decimal point, string authCode, PayChannelEnum payChannel, string payTypeNo, string payTypeName)
         {
+            return SaveNewPayLog(busType, tradeNo, payNo, payAmount, point, authCode, payChannel, payTypeNo, payTypeName, null, null);
+        }
+
+        /// <summary>
+        /// 新建支付日志 with the point-to-amount rate and the password (or other data) the pay was
+        /// made with, returns its id
+        /// </summary>
+        public static string SaveNewPayLog(OnLinePayBusTypeEnum busType, string tradeNo, string payNo, decimal payAmount, decimal point, string authCode, PayChannelEnum payChannel, string payTypeNo, string payTypeName, decimal? pointAmountRate, string password)
+        {
             var log = new OnLinePayLog
             {
                 Id = IdWorkerUtils.Instance.NextId(),
@@ -34,6 +43,8 @@ namespace PELLABEX.Core.Utils
                 PayChannel = payChannel,
                 PayTypeNo = payTypeNo,
                 PayTypeName = payTypeName,
+                PointAmountRate = pointAmountRate ?? decimal.Zero,
+                Password = password,
                 PayStatus = OnLinePayPayStatusEnum.初始,
                 ShiftId = Global.Instance.Shift?.Id,
                 ShiftNo = Global.Instance.Shift?.No,

@@ -294,6 +294,19 @@ namespace PELLABEX.Core.Utils
             PrintHelper.PrintCheckoutTicket(ticket, order);
         }
 
+        /// <summary>
+        /// 按打印机设置中的小票类型(PrintTicket 为小票类型名)补打；名称不认识时打基础小票
+        /// </summary>
+        public void PrintTicket(PrinterTicket printerTicket, OrderObject order)
+        {
+            PrintTicketEnum ticket;
+            if (printerTicket == null || !Enum.TryParse(printerTicket.PrintTicket, out ticket))
+            {
+                ticket = PrintTicketEnum.Basic;
+            }
+            PrintTicket(ticket, order);
+        }
+
         #endregion
 
         #region 单号、文件

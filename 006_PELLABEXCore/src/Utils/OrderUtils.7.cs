@@ -192,7 +192,7 @@ namespace PELLABEX.Core.Utils
                 EventArgs arg = new MsgEntity()
                 {
                     Subject = "menutitle:notify",
-                    SubSubject = ModuleKeyCode.SWITCH_WEIGHT_CONTINUE.ToString(),
+                    SubSubject = ModuleKeyCode.SWITCH_WEIGHT_CONTINUE.Name(),
                     Operate = MsgEntityOperate.UPDATE,
                     Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.SWITCH_WEIGHT_CONTINUE, MenuTileNotifyType.POS_UP_QUEUE_PRINTER_STATUS,
                     nowVal ? "连续关" : "连续开")

@@ -292,7 +292,7 @@ namespace PELLABEX.Core.Utils
         /// <param name="status"></param>
         /// <param name="refStatus"></param>
         /// <returns></returns>
-        public Tuple<bool, int, string, BasePagerResponseData<DispatchTicketLists>> DispatchTicketLists(string storeId, string dispatchStoreId, string ticketType, string ticketId, string ticketNo, string refTicketNo, int pageNumber, int pageSize, int status, int refStatus, string startTime, string endTime)
+        public Tuple<bool, int, string, BasePagerResponseData<DispatchTicketLists>> DispatchTicketLists(string storeId, string dispatchStoreId, string ticketType, string ticketId, string ticketNo, string refTicketNo, int pageNumber, int pageSize, int status = -1, int refStatus = -1, string startTime = null, string endTime = null)
         {
             string apiName = "调出单列表";
             // Every filter is sent as given, including null strings and zero values; the server

@@ -356,7 +356,7 @@ namespace PELLABEX.Core.Utils
         /// <param name="status">单据状态 1全部 2待提交 3待审核 4待执行 5已执行</param>
         /// <param name="checkStatus">审核状态</param>
         /// <returns>1:成功标识 2:状态码 3:返回说明 4.当前结果页 5:数据列表</returns>
-        public Tuple<bool, int, string, BasePagerResponseData<DispatchReturnTicketLists>> DispatchReturnTicketLists(string storeId, string dispatchStoreId, string ticketType, string ticketId, string ticketNo, string refTicketNo, int pageNumber, int pageSize, int status, int checkStatus, string startTime, string endTime)
+        public Tuple<bool, int, string, BasePagerResponseData<DispatchReturnTicketLists>> DispatchReturnTicketLists(string storeId, string dispatchStoreId, string ticketType, string ticketId, string ticketNo, string refTicketNo, int pageNumber, int pageSize, int status = -1, int checkStatus = -1, string startTime = null, string endTime = null)
         {
             string name = "退货申请列表";
             Tuple<bool, int, string, BasePagerResponseData<DispatchReturnTicketLists>> tuple = null;

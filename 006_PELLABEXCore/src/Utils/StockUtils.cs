@@ -566,7 +566,7 @@ namespace PELLABEX.Core.Utils
         /// <summary>
         /// 调入单列表
         /// </summary>
-        public Tuple<bool, int, string, BasePagerResponseData<DispatchReceiveTicketLists>> DispatchReceiveTicketLists(string dispatchStoreId, int ticketType, string ticketId, string ticketNo, string refTicketNo, int pageNumber, int pageSize, int status, int refStatus, string startTime, string endTime)
+        public Tuple<bool, int, string, BasePagerResponseData<DispatchReceiveTicketLists>> DispatchReceiveTicketLists(string dispatchStoreId, int ticketType, string ticketId, string ticketNo, string refTicketNo, int pageNumber, int pageSize, int status = -1, int refStatus = -1, string startTime = null, string endTime = null)
         {
             Tuple<bool, int, string, BasePagerResponseData<DispatchReceiveTicketLists>> response = null;
             try

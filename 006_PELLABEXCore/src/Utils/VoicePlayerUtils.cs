@@ -23,7 +23,7 @@ namespace PELLABEX.Core.Utils
             {
                 return;
             }
-            Speak($"{type}收款{order.ReceivableAmount:0.00}元");
+            Speak($"{type.Name()}收款{order.ReceivableAmount:0.00}元");
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace PELLABEX.Component.Forms {
                                             , string permissionCode
                                             , Action<Tuple<decimal, decimal, List<string>, Worker>> action
                                             , decimal expectDiscountRate
-                                            , decimal expectFreeAmount
+                                            , decimal expectFreeAmount = decimal.MaxValue
                                             , Worker worker = null) {
             var flag = true;
             var flag1 = "权限校验成功";
@@ -87,7 +87,7 @@ namespace PELLABEX.Component.Forms {
             }
             var hasPermission = true;
             if (flag && !hasPermission) {
-                flag1 = "您没有操作[" + keyCode.ToString() + "]的权限!";
+                flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
                 flag = false;
             }
             // With no worker given, the logged-in worker is checked against the limits.
@@ -120,8 +120,8 @@ namespace PELLABEX.Component.Forms {
                     #region 弹出授权窗口
 
                     flag = false;
-                    flag1 = "您没有操作[" + keyCode.ToString() + "]的权限!";
-                    AuthDialogForm form = new AuthDialogForm(keyCode.ToString());
+                    flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                    AuthDialogForm form = new AuthDialogForm(keyCode.Name());
                     form.ExpectValidate(keyCode, permissionCode, expectDiscountRate, expectFreeAmount);
 
                     // The action runs only on Done with a tuple payload. Cancel just returns focus
@@ -165,8 +165,8 @@ namespace PELLABEX.Component.Forms {
                            , ModuleKeyCode keyCode
                            , string permissionCode
                            , OrderObject orderObject
-                           , Action<Tuple<decimal, decimal, List<string>, Worker>> action
-                           , Action cancel = null) {
+                           , Action<Tuple<decimal, decimal, List<string>, Worker>> callback
+                           , Action errback = null) {
             var flag = true;
             var flag1 = "权限校验成功";
             if (sourceControl != null) {
@@ -179,7 +179,7 @@ namespace PELLABEX.Component.Forms {
             }
             var hasAction = true;
             if (flag && !hasAction) {
-                flag1 = "您没有操作[" + keyCode.ToString() + "]的权限!";
+                flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
                 flag = false;
             }
             if (flag) {
@@ -203,24 +203,24 @@ namespace PELLABEX.Component.Forms {
                         }
                     }
 
-                    action(checkResult);
+                    callback(checkResult);
 
                     #endregion
                 }
                 else {
                     #region 弹出授权窗口
 
-                    AuthDialogForm form = new AuthDialogForm(keyCode.ToString(), orderObject);
+                    AuthDialogForm form = new AuthDialogForm(keyCode.Name(), orderObject);
                     form.ExpectValidate(keyCode, permissionCode, decimal.MaxValue, decimal.MaxValue);
                     Action<TransparentEventArgs> action2 = args => {
                         // Any tuple payload runs the action, whatever args.Action is. Cancel
-                        // without a tuple calls the optional cancel callback.
+                        // without a tuple calls the optional errback.
                         if (args.Data is Tuple<decimal, decimal, List<string>, Worker>) {
                             var checkResult2 = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
-                            action(checkResult2);
+                            callback(checkResult2);
                         }
                         else if (args.Action == TransparentAction.Cancel) {
-                            cancel?.Invoke();
+                            errback?.Invoke();
                         }
                     };
                     // The overlay is darker than in the first overload (0.8, black).

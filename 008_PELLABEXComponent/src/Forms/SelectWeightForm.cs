@@ -398,7 +398,7 @@ namespace PELLABEX.Component.Forms
         /// </summary>
         /// <param name="weightFlag">是否称重商品</param>
         /// <param name="searchKeyword">搜索关键字</param>
-        public void RefreshUi(bool weightFlag, string searchKeyword, bool selectMoreFlag = true, bool selectSpecProduct = false, bool selectMallFlag = false, bool adjustPrice = false)
+        public void RefreshUi(bool weightFlag = false, string searchKeyword = null, bool selectMoreFlag = true, bool selectSpecProduct = false, bool selectMallFlag = false, bool adjustPrice = false)
         {
             _adustPrice = adjustPrice;
             this.weightFlag = weightFlag;

@@ -38,7 +38,19 @@ namespace PELLABEX.Entity.Purchase
         /// 合计金额
         /// </summary>
         [JsonProperty(PropertyName = "totalAmount")]
-        public decimal TotalAmount { get; set; }
+        public string TotalAmount { get; set; }
+
+        /// <summary>
+        /// 审核状态: "0" 未审核, "1" 已审核
+        /// </summary>
+        [JsonProperty(PropertyName = "status")]
+        public string Status { get; set; }
+
+        /// <summary>
+        /// 结算状态: "0" 未结清, "1" 部分结清, "2" 已结清
+        /// </summary>
+        [JsonProperty(PropertyName = "settleStatus")]
+        public string SettleStatus { get; set; }
 
         /// <summary>
         /// 审核状态

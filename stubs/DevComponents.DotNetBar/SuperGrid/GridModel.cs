@@ -317,6 +317,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public string NullString { get; set; }
         public object DefaultNewRowCellValue { get; set; }
         public Alignment InfoImageAlignment { get; set; }
+        public bool InfoImageOverlay { get; set; }
         public bool ShowCustomFilterHelp { get; set; }
         public CellMergeMode CellMergeMode { get; set; }
         public FilterMatchType FilterMatchType { get; set; }

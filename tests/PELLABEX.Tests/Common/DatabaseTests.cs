@@ -108,7 +108,7 @@ namespace PELLABEX.Tests.Common
             }
             Assert.NotNull(saved);
             Assert.Equal("Operation", saved.Action);
-            Assert.Equal("LoginSystem", saved.Module);
+            Assert.Equal("登录", saved.Module); // the module's original name, not the caller's alias
             Assert.Equal(2.5m, saved.Amount);
         }
 

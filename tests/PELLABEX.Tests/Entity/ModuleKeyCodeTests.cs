@@ -33,8 +33,9 @@ namespace PELLABEX.Tests.Entity
         public void AliasesKeepTheNameThatStringsAreComparedWith(object value, string name)
         {
             // These values are written or compared as text (post way, dispatch type sent to the
-            // server, audit status text, payment-parameter sign), so an alias must not change it.
-            Assert.Equal(name, value.ToString());
+            // server, audit status text, payment-parameter sign), so an alias must not change it;
+            // ToString may return any of a value's names, EnumName.Name the original one.
+            Assert.Equal(name, ((Enum)value).Name());
         }
     }
 }

@@ -287,6 +287,8 @@ CREATE TABLE IF NOT EXISTS "pos_card_recharge_order" (
     "shiftId" TEXT,
     "shiftNo" TEXT,
     "shiftName" TEXT,
+    "rechargeClass" INTEGER,
+    "verificationFlag" INTEGER,
     PRIMARY KEY ("id")
 );
 
@@ -1465,6 +1467,10 @@ CREATE TABLE IF NOT EXISTS "pos_order" (
     "memberId" TEXT,
     "isPlus" INTEGER,
     "refundOrderCount" INTEGER,
+    "isRefundConfirm" INTEGER,
+    "businessType" INTEGER,
+    "isRefund" INTEGER,
+    "AftSmallAmount" NUMERIC,
     PRIMARY KEY ("id")
 );
 
@@ -1611,6 +1617,9 @@ CREATE TABLE IF NOT EXISTS "pos_order_item" (
     "ext1" TEXT,
     "ext2" TEXT,
     "ext3" TEXT,
+    "productCode" TEXT,
+    "originalSpecCode" TEXT,
+    "categoryType" INTEGER,
     PRIMARY KEY ("id")
 );
 

@@ -87,7 +87,7 @@ namespace PELLABEX.Common.Utils
                 }
             }
 
-            string type = apiType.ToString();
+            string type = apiType.Name();
             var urls = _urls.Where(x => x.Enable == 1).ToList();
             if (urls.Count == 0)
             {

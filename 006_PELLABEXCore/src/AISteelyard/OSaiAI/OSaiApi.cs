@@ -96,7 +96,7 @@ namespace PELLABEX.Core.AISteelyard.OSaiAI
         /// <summary>
         /// 拍照; the callback gets null when no picture was taken.
         /// </summary>
-        public static bool CamCapture(Action<Image> callback)
+        public static bool CamCapture(Action<Bitmap> callback)
         {
             logger.Info($"拍照: {NotRunning}");
             callback?.Invoke(null);

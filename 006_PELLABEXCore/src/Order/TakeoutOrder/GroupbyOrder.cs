@@ -461,7 +461,7 @@ namespace PELLABEX.Core.Order.TakeoutOrder
                 // instead. Whatever JSON supplies for postWayDes is discarded, and the text
                 // reflects PostWay as it stands at the time the setter runs, so PostWay must be
                 // set first.
-                _postWay = this.PostWay.ToString();
+                _postWay = this.PostWay.Name();
             }
         }
 

@@ -65,5 +65,32 @@ namespace PELLABEX.Core.Order.TakeoutOrder
         /// </summary>
         [JsonProperty(PropertyName = "addressLat")]
         public decimal AddressLat { get; set; }
+
+        /// <summary>
+        /// 门牌号
+        /// </summary>
+        [JsonProperty(PropertyName = "houseNumber")]
+        public string HouseNumber { get; set; }
+
+        /// <summary>
+        /// 配送单号(物流公司)
+        /// </summary>
+        [JsonProperty(PropertyName = "deliveryNo")]
+        public string DeliveryNo { get; set; }
+
+        /// <summary>
+        /// 平台源订单号
+        /// </summary>
+        [JsonProperty(PropertyName = "sourceOrderNo")]
+        public string SourceOrderNo { get; set; }
+
+        /// <summary>
+        /// 线上支付方式编号与名称(入库为本地支付明细)
+        /// </summary>
+        [JsonProperty(PropertyName = "orderPayNo")]
+        public string OrderPayNo { get; set; }
+
+        [JsonProperty(PropertyName = "orderPayName")]
+        public string OrderPayName { get; set; }
     }
 }

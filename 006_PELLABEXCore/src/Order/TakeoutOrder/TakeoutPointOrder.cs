@@ -316,7 +316,7 @@ namespace PELLABEX.Core.Order.TakeoutOrder
             get { return _postWay; }
             // The incoming value is discarded and the current PostWay enum name is stored instead,
             // so PostWay must be set before this setter runs to get the right text.
-            set { _postWay = PostWay.ToString(); }
+            set { _postWay = PostWay.Name(); }
         }
 
         /// <summary>

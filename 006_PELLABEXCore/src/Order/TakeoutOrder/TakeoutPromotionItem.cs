@@ -203,7 +203,7 @@ namespace PELLABEX.Core.Order.TakeoutOrder
         /// </summary>
         public override string ToString()
         {
-            return string.Format("{0}",string.IsNullOrEmpty(this.Reason)? PromotionType.ToString():this.Reason);
+            return string.Format("{0}",string.IsNullOrEmpty(this.Reason)? PromotionType.Name():this.Reason);
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace PELLABEX.Core.Order.TakeoutOrder
         /// </summary>
         public string ToDescString()
         {
-            return string.Format("{0}优惠[{1}]", string.IsNullOrEmpty(this.Reason) ? PromotionType.ToString() : this.Reason,this.DiscountAmount);
+            return string.Format("{0}优惠[{1}]", string.IsNullOrEmpty(this.Reason) ? PromotionType.Name() : this.Reason,this.DiscountAmount);
         }
 
         /// <summary>
