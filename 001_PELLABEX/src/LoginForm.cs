@@ -14,7 +14,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.HttpApi;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Utilities;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
@@ -22,12 +21,12 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Properties;
-using PELLABEX.Templates;
+using Resources = PELLABEX.Properties.Resources;
 using NLog;
 
 namespace PELLABEX
 {
-    public class LoginForm : BaseForm
+    public partial class LoginForm : BaseForm
     {
         private Timer _timer;
         private Timer _lunboBgTimer;

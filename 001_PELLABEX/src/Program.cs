@@ -1,5 +1,4 @@
 using Chromium;
-using PELLABEX.AppCode;
 using PELLABEX.BarcodeScale.Utils;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;

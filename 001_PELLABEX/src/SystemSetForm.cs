@@ -13,7 +13,6 @@ using PELLABEX.Core;
 using PELLABEX.Entity;
 using NPoco;
 using PELLABEX.Common;
-using PELLABEX.Common.ExportDataBase;
 using System.Timers;
 using System.Threading;
 using PELLABEX.Common.Utils;
@@ -60,9 +59,9 @@ namespace PELLABEX
             // expected to exist, since its Url is read without a null check.
             if (listUrls != null && listUrls.Count > 0)
             {
-                Urls obj = listUrls.FirstOrDefault(x => x.ApiType == PELLABEX.Entity.ApiType.BusinessApi.ToString());
+                Urls obj = listUrls.FirstOrDefault(x => PELLABEX.Entity.EnumName.Names(x.ApiType, PELLABEX.Entity.ApiType.BusinessApi));
                 txtServerUrl.Text = obj.Url;
-                Urls cloudObj = listUrls.FirstOrDefault(x => x.ApiType == PELLABEX.Entity.ApiType.BusinessApi.ToString());
+                Urls cloudObj = listUrls.FirstOrDefault(x => x.ApiType == PELLABEX.Entity.ApiType.WaiMai.ToString());
                 txtWMServerUrl.Text = cloudObj.Url;
             }
         }
@@ -106,11 +105,11 @@ namespace PELLABEX
                             var listUrls = db.Query<Urls>().ToList();
                             listUrls.ForEach(x =>
                             {
-                                if (x.ApiType == PELLABEX.Entity.ApiType.BusinessApi.ToString())//EPOS核心API
+                                if (PELLABEX.Entity.EnumName.Names(x.ApiType, PELLABEX.Entity.ApiType.BusinessApi))//EPOS核心API
                                 {
                                     x.Url = serverUrl;
                                 }
-                                else if (x.ApiType == PELLABEX.Entity.ApiType.BusinessApi.ToString())//EPOS核心API
+                                else if (x.ApiType == PELLABEX.Entity.ApiType.WaiMai.ToString())//外卖API
                                 {
                                     x.Url = wmServerUrl;
                                 }

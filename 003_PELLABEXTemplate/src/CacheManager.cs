@@ -309,7 +309,7 @@ namespace PELLABEX.Template
 
         }
 
-        public static T ShowOtherItem<T>(AbstractTabItem tabItem, MainMenuItem backTo, object args = null) where T : AbstractTabItem
+        public static T ShowOtherItem<T>(this AbstractTabItem tabItem, MainMenuItem backTo, object args = null) where T : AbstractTabItem
         {
             int back = (int)backTo;
             tabItem.Unload();

@@ -18,7 +18,6 @@ using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Properties;
 using PELLABEX.Template.Tabs;
-using PELLABEX.Utils.Common;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -1136,7 +1135,7 @@ namespace PELLABEX.Template
             var poRect = new Rectangle(poLocation, new Size(233, 81));
 
             popup.Content = selectDownloadControl;
-            popup.Show(poRect, ePointerSide.Top, poX, sender);            
+            popup.Show(poRect, ePointerSide.Top, poX, sender as Control);            
         }
         
         protected void EventNotify(object sender, MsgEventArgs args)
@@ -1533,7 +1532,7 @@ namespace PELLABEX.Template
             Point poLocation = new Point(pot.X - 91 + 20, pot.Y + con.Height);
             Rectangle poRect = new Rectangle(poLocation, new Size(188, 81));
             popup.Content = storeInfoControl;
-            popup.Show(poRect, ePointerSide.Top, 85, sender);
+            popup.Show(poRect, ePointerSide.Top, 85, sender as Control);
         }
 
         private void OnControlBoxStoreClick(object sender, EventArgs e)
@@ -1561,7 +1560,7 @@ namespace PELLABEX.Template
             Point poLocation = new Point(pot.X - 91 + 5, pot.Y + con.Height);
             Rectangle poRect = new Rectangle(poLocation, new Size(200, 220));
             popup.Content = storeInfoControl;
-            popup.Show(poRect, ePointerSide.Top, 85, sender);
+            popup.Show(poRect, ePointerSide.Top, 85, sender as Control);
         }
 
         #region 外呼副屏

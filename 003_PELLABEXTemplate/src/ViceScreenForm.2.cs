@@ -9,7 +9,6 @@ namespace PELLABEX.Template
     using PELLABEX.Core;
     using PELLABEX.Core.Bean;
     using PELLABEX.Core.Order;
-    using PELLABEX.Core.UI;
     using PELLABEX.Core.Utils;
     using PELLABEX.Entity;
     using NLog;

@@ -4,7 +4,6 @@ using PELLABEX.Common;
 using PELLABEX.Core; 
 using PELLABEX.Core.Order; 
 using PELLABEX.Core.Utils; 
-using PELLABEX.Entity.Member; 
 using System; 
 using System.ComponentModel; 
 using System.Drawing; 

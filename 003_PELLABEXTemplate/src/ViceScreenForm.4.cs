@@ -7,14 +7,10 @@ using DevComponents.DotNetBar;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.GlobalData;
 using Keys = System.Windows.Forms.Keys;
-using PELLABEX.Utilities;
-using PELLABEX.Utilities.ExtensionMethods;
 using Newtonsoft.Json;
 using DevComponents.Editors.DateTimeAdv;
 using NLog;
-using WMPLib;
 
 namespace PELLABEX.Template
 {

@@ -6,13 +6,11 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.CheckOut;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using NPoco;
-using Res = PELLABEX.Core.Properties.Resources;
 
 using NLog;
 using System;

@@ -106,20 +106,23 @@ namespace PELLABEX.Core
             ToastNotification.Show(control, msg, timeout);
         }
 
-        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string foreColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Image image = null)
+        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string foreColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Font font = null)
         {
             Color oldBack = ToastNotification.ToastBackColor;
             Color oldFore = ToastNotification.ToastForeColor;
+            Font oldFont = ToastNotification.ToastFont;
             try
             {
                 ToastNotification.ToastBackColor = BaseForm.ParseColor(backColor, oldBack);
                 ToastNotification.ToastForeColor = BaseForm.ParseColor(foreColor, oldFore);
-                ToastNotification.Show(control, msg, image, ToastNotification.DefaultTimeoutInterval, glowColor, position);
+                ToastNotification.ToastFont = font ?? oldFont;
+                ToastNotification.Show(control, msg, null, ToastNotification.DefaultTimeoutInterval, glowColor, position);
             }
             finally
             {
                 ToastNotification.ToastBackColor = oldBack;
                 ToastNotification.ToastForeColor = oldFore;
+                ToastNotification.ToastFont = oldFont;
             }
         }
 

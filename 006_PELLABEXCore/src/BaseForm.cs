@@ -285,20 +285,23 @@ namespace PELLABEX.Core
         /// <summary>
         /// Toast at a position; backColor and fontColor are "R,G,B" texts, empty for the default.
         /// </summary>
-        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string fontColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Image image = null)
+        public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string fontColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Font font = null)
         {
             Color oldBack = ToastNotification.ToastBackColor;
             Color oldFore = ToastNotification.ToastForeColor;
+            Font oldFont = ToastNotification.ToastFont;
             try
             {
                 ToastNotification.ToastBackColor = ParseColor(backColor, oldBack);
                 ToastNotification.ToastForeColor = ParseColor(fontColor, oldFore);
-                ToastNotification.Show(control, msg, image, ToastNotification.DefaultTimeoutInterval, glowColor, position);
+                ToastNotification.ToastFont = font ?? oldFont;
+                ToastNotification.Show(control, msg, null, ToastNotification.DefaultTimeoutInterval, glowColor, position);
             }
             finally
             {
                 ToastNotification.ToastBackColor = oldBack;
                 ToastNotification.ToastForeColor = oldFore;
+                ToastNotification.ToastFont = oldFont;
             }
         }
 

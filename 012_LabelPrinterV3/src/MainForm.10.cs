@@ -4,7 +4,6 @@ using PELLABEX.Entity;
 using NLog;
 using ZXing;
 using LabelPrinterV3.Entity;
-using LabelPrinterV3.Common;
 using LabelPrinterV3.Utils;
 using PELLABEX.Common;
 using System.Threading.Tasks;
@@ -14,8 +13,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
-using FluentScheduler;
-using Excel;
 using LabelPrinterV3.Component;
 using System.Drawing.Printing;
 using PELLABEX.Core.Utils;
@@ -23,7 +20,7 @@ using PELLABEX.Common.Utils;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         #region 打印 预览
         private void PrintDocument1_PrintPage(object sender, PrintPageEventArgs e)
@@ -39,7 +36,7 @@ namespace LabelPrinterV3
                     PrinterObject configOb = this.GetPrinterObject();
                     var printConfig = this.GetPrinterTemplate(true);
                     PrintDocument pd = (PrintDocument)sender;
-                    prepareBitmap = base.ExportPrintImg(printConfig, list, pd, configOb);
+                    prepareBitmap = this.ExportPrintImg(printConfig, list, pd, configOb);
                 }
             }
 
@@ -84,7 +81,7 @@ namespace LabelPrinterV3
             };
             f.SelectGoodsAccept += SelectGoodsForm_SelectGoodsAccept;
             f.Show(this);
-            f.RefreshUi(selectedStoreId);
+            f.RefreshUi(selectedStoreId, false, string.Empty);
         }
 
         private void SelectGoodsForm_SelectGoodsAccept(object sender, SelectGoodsEventArgs e)

@@ -10,23 +10,20 @@ using NLog;
 using LabelPrinterV3.Utils;
 using DevComponents.Editors;
 using PELLABEX.Printer;
-using PELLABEX.Printer.Utils;
+using PortType = LabelPrinterV3.Utils.PortType;
 using PELLABEX.Entity;
-using PELLABEX.Common.Enum;
 using DevComponents.DotNetBar.SuperGrid;
 
 using System.Drawing.Printing;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Data.SqlClient;
-using PELLABEX.Entity.VO;
 using ZXing;
-using PELLABEX.Common.Enum.Printer;
 using System.Drawing;
 using PELLABEX.Common;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         private bool SaveDefaultSetting()
         {
@@ -202,6 +199,11 @@ namespace LabelPrinterV3
         }
 
         private void OnLabelRoationCheckedChanged(object sender, EventArgs e)
+        {
+            SaveDefaultSetting();
+        }
+
+        private void OnBarcodeTypeCheckedChanged(object sender, EventArgs e)
         {
             SaveDefaultSetting();
         }

@@ -4,35 +4,22 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using LabelPrinterV3.PELLABEXService;
-using PELLABEX.Core.Common;
-using LabelPrinterV3.Print;
 using PELLABEX.Entity;
 using PELLABEX.Component;
-using PELLABEX.Entity.Component;
 using LabelPrinterV3.Utils;
-using PELLABEX.Component.Yeepay;
-using PELLABEX.Sync.Data;
-using LabelPrinterV3.Data;
 using PELLABEX.Core.Utils;
-using PELLABEX.Common.Constant;
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Entity.Promotion;
 using PELLABEX.Common.Utils;
-using PELLABEX.Sync.Document;
-using LabelPrinterV3.Tools;
-using LabelPrinterV3.Main;
-using PELLABEX.bill.ViewModels;
 using Newtonsoft.Json;
 using PELLABEX.Template;
 using PELLABEX.Common;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.Common.EventsUtils;
 
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         #region 方法
         #region 商品名称或者条码改变方法

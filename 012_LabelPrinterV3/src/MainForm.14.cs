@@ -14,7 +14,7 @@ using PELLABEX.Core.Utils;
 
 namespace LabelPrinterV3
 {
-  public partial class MainForm : BaseForm
+  public partial class MainForm : PELLABEX.Core.BaseForm
   {
     private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         /// <summary>
@@ -93,8 +93,6 @@ namespace LabelPrinterV3
     /// Weight unit names as shown on labels.
     /// </summary>
     private static string[] allUnit = new string[] { "市斤", "斤", "500g" };
-
-    public static Hashtable allParamTable = new System.Collections.Hashtable();
 
     /// <summary>
     /// Static, so a lock on it serializes work across every MainForm instance, not just one window.

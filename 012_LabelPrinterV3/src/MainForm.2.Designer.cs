@@ -1,38 +1,21 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.XPath;
-using Excel;
 using System.Data.OleDb;
 using PELLABEX.Common;
-using PELLABEX.TicketTemplate.Base;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
-using PELLABEX.Entity.Report;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Distribution;
-using PELLABEX.Entity.Purchasing;
 using PELLABEX.Component;
-using PELLABEX.Common.Exceptions;
-using PELLABEX.Common.Handler;
-using PELLABEX.Common.Context;
-using PELLABEX.Template.Common;
-using PELLABEX.Template.Common.Entity;
 using LabelPrinterV3.Properties;
-using PELLABEX.Template.Common.Template;
 using NLog;
-using PELLABEX.Printer.Base;
-using LabelPrinter.Forms;
 using PELLABEX.Core;
 using System.Security.Cryptography;
-using PELLABEX.HardWare.Common;
-using PELLABEX.Core.Handler;
-using zxing;
 using System.Drawing.Imaging;
 using PELLABEX.Printer;
 using Newtonsoft.Json.Linq;
-using PELLABEX.Template.Base.Controls;
 namespace LabelPrinterV3
 {
     // LabelPrinterV3.MainForm
@@ -1005,6 +988,7 @@ namespace LabelPrinterV3
             this.panelEx3.Style.ForeColor.ColorSchemePart =DevComponents.DotNetBar.eColorSchemePart.PanelText;
             this.panelEx3.Style.GradientAngle =90;
             this.panelEx3.TabIndex =37;
+            this.panelEx3.Resize += new System.EventHandler(this.PanelEx3_Resize);
             // 
             // templateFileCom
             //

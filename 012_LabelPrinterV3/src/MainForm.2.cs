@@ -2,12 +2,8 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.AdjustPrice;
-using PELLABEX.Entity.V2.Request;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Forms;
-using LabelPrinterV3.Managers;
-using LabelPrinterV3.Template.Entity;
-using LabelPrinterV3.Template.Managers;
 using LabelPrinterV3.Utils;
 using Newtonsoft.Json;
 using NLog;
@@ -16,10 +12,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using TransparentEventArgs = PELLABEX.Core.TransparentEventArgs;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         #region 标签单
 

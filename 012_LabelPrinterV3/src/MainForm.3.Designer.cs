@@ -1,6 +1,6 @@
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         private void InitializeComponentPart3()
         {

@@ -10,24 +10,16 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.Instrumentation;
 using PELLABEX.Common;
-using PELLABEX.Common.Enum;
-using PELLABEX.Common.Http;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Enum;
 using PELLABEX.Printer;
-using PELLABEX.Printer.Abstract;
-using PELLABEX.Printer.Com;
-using PELLABEX.Printer.Lpt;
-using PELLABEX.Printer.Pos;
+using PortType = LabelPrinterV3.Utils.PortType;
 using PELLABEX.Template;
 using LabelPrinterV3.Component;
 using LabelPrinterV3.Config;
 using LabelPrinterV3.Entity;
-using LabelPrinterV3.Protocols;
 using LabelPrinterV3.Utils;
 using NLog;
 using ZXing;
@@ -37,7 +29,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         /// <summary>
         /// 获取当前时间段及商品类别的促销特价商品
@@ -657,7 +649,7 @@ namespace LabelPrinterV3
 
                 btnInstall.Visible = false; //默认隐藏驱动安装按钮
 
-                printerNameCom.DataSource = Enum.GetNames(typeof(PrinterBrandEnum));
+                printerNameCom.DataSource = Enum.GetValues(typeof(PrinterBrandEnum)).Cast<PrinterBrandEnum>().Distinct().Select(b => b.Name()).ToArray();
                 printerNameCom.SelectedIndex = 0;
                 // Each constant array is cloned before binding so the combo box does not share the
                 // array held in Constants.

@@ -11,26 +11,18 @@ using PELLABEX.Entity;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Template;
 using LabelPrinterV3.Component;
-using LabelPrinterV3.Service;
 using LabelPrinterV3.Utils;
 using LabelPrinterV3.Entity;
 using SystemIO = System.IO;
-using PELLABEX.Component.Event;
 using DevComponents.DotNetBar;
 using System.Drawing.Printing;
 using NPoco;
 using LabelPrinterV3.Config;
-using LabelPrinterV3.Entity.Message;
-using LabelPrinterV3.Entity.RequestEntity;
-using LabelPrinterV3.Entity.ResponseEntity;
-using PELLABEX.Common.Device.Barcode;
-using PELLABEX.Common.Device.Barcode.Entity;
-using PELLABEX.Component.Utils;
 using System.Drawing.Drawing2D;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         /// <summary>
         /// These strings are keys in the saved config file. Changing one means existing files no
@@ -223,7 +215,7 @@ namespace LabelPrinterV3
 
                     ApplyLableXzValue(printer.Bqxz);
 
-                    index = printerSenseCom.FindString(printer.Sensor.ToString());
+                    index = printerSenseCom.FindString(printer.Sensor.Name());
                     printerSenseCom.SelectedIndex = index < 0 ? 0 : index;
 
                     blackHCom.Value = printer.BlackLineHeight;

@@ -4,8 +4,9 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Entity;
 using PELLABEX.Template;
-using PELLABEX.Template.Printer;
-using FluentScheduler;
+using PrintContent = PELLABEX.Printer.PrintContent;
+using PrinterUtils = PELLABEX.Printer.PrinterUtils;
+using RowFormat = PELLABEX.Printer.RowFormat;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Utils;
 using Newtonsoft.Json;
@@ -30,7 +31,7 @@ using System.Drawing.Imaging;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         #region 指令打印
 
@@ -311,7 +312,7 @@ namespace LabelPrinterV3
                                 if (leftTemplate != null && rightTemplate != null && leftTemplate != null && rightTemplate != null)
                                 {
                                     //计算位置
-                                    var value = GetText(printData, rightTemplate);
+                                    GetText(printData, rightTemplate);
                                     FontEntity fontEntity = rightTemplate.Font;
                                     Font printDocumentFont = new Font(fontEntity.FamilyName, fontEntity.EmSize, fontEntity.Style, fontEntity.Unit, fontEntity.GdiCharSet, fontEntity.GdiVerticalFont);
                                     var rightStr = rightTemplate.Text.Split('.');

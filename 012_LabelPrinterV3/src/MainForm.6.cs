@@ -10,25 +10,20 @@ using System.Windows.Forms;
 using NPoco;
 using NLog;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Custom;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Utils;
-using LabelPrinterV3.Control;
-using LabelPrinterV3.Template;
-using LabelPrinterV3.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
 using ZXing;
 using Newtonsoft.Json;
-using FluentScheduler;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         /// <summary>
         /// 打印预览

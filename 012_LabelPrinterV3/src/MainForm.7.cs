@@ -18,7 +18,6 @@ using ZXing.QrCode;
 using Bitmap = System.Drawing.Bitmap;
 using PELLABEX.Printer;
 using LabelPrinterV3.Entity;
-using PELLABEX.Common.Utils.Listing;
 using PELLABEX.Common.Utils;
 using PrinterTemplate = LabelPrinterV3.Entity.PrinterTemplate;
 using PrinterObject = LabelPrinterV3.Entity.PrinterObject;
@@ -26,32 +25,8 @@ using PrinterContent = LabelPrinterV3.Entity.PrinterContent;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
-        private Rectangle rec;
-        private static Logger logger = LogManager.GetCurrentClassLogger();
-        private PrinterObject printer = null;
-        private List<Hashtable> dataList = null;
-        private CheckBoxX chxProNameNewLine;
-        private NumericUpDown labelDigmCom;
-        private ToolStripMenuItem left;
-        private ToolStripMenuItem right;
-        private PictureBoxExt itemBarCodeCom;
-        private PictureBoxExt itemSubNoCom;
-        private PictureBoxExt itemSpecCodeCom;
-        private PrinterTemplate template = null;
-        private string[] priceTextBox;
-        /// <summary>
-        /// Maps each whole-part price field to its decimal-part field.
-        /// </summary>
-        private static Dictionary<string, string> SplitPriceNames = new Dictionary<string, string>{
-            { "itemSaleMarkCom","itemSaleTextCom"},
-            { "itemMemberMarkCom","itemMemberTextCom"},
-            { "itemVipMarkCom","itemVipTextCom"},
-            { "itemOldMarkCom","itemOldTextCom"},
-            { "itemCompoundMarkCom","itemCompoundTextCom"},
-            { "itemQueryMarkCom","itemQueryTextCom"}
-        };
         /// <summary>
         /// Renders every data row onto page bitmaps, one per page, laying labels out column by
         /// column and then row by row. It returns null for an empty list. Any exception is logged
@@ -71,7 +46,7 @@ namespace LabelPrinterV3
                 decimal colLen = template.Control.LabelColumnLength;
                 decimal bqWidth = template.Control.BqWidth;
                 decimal bqHeight = template.Control.BqHeight;
-                int bcHeight = template.Control.BarcodeHeight;
+                int bcHeight = (int)template.Control.BarcodeHeight;
                 int colNum = template.Control.LabelColumnNum;
                 int bqxz = printer.Bqxz;
                 bool printBorder = template.Control.PrintBorder;

@@ -17,11 +17,14 @@ using Newtonsoft.Json;
 using LabelPrinterV3.Component;
 using LabelPrinterV3.Entity;
 using PELLABEX.Printer;
+using FontStyle = System.Drawing.FontStyle;
+using StringUtils = PELLABEX.Common.Utils.StringUtils;
+using TSCLIB_DLL = PELLABEX.Core.Helper.TSCLIB_DLL;
+using PrinterObject = LabelPrinterV3.Entity.PrinterObject;
 using NPoco;
 using NLog;
 using System.Linq.Expressions;
-using PELLABEX.Entity.Barcode;
-using LabelPrinterV3.Dao;
+using PELLABEX.Entity;
 using LabelPrinterV3.Utils;
 using PELLABEX.Component;
 using PELLABEX.Common;
@@ -29,7 +32,7 @@ using PELLABEX.Common.Utils;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         /// <summary>
         /// Prints one label per entry in dataList on a TSC printer, filling ColumnNum labels across

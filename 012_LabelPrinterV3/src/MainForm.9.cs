@@ -4,10 +4,8 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
 using PELLABEX.Common;
-using PELLABEX.Dal;
 using PELLABEX.Entity;
 using PELLABEX.Printer;
-using PELLABEX.Printer.Device;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Utils;
 using Newtonsoft.Json;
@@ -24,7 +22,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Schema;
 using PELLABEX.Component;
-using PELLABEX.Common.Utils.String;
 using PELLABEX.Template;
 using ZXing;
 using ZXing.Common;
@@ -34,15 +31,12 @@ using Color = System.Drawing.Color;
 using Image = System.Drawing.Image;
 using Point = System.Drawing.Point;
 using Text = System.Text.Encoding;
-using PELLABEX.Core.Configs;
-using LabelPrinterV3.DAL;
-using LabelPrinterV3.Common;
 using System.Text.RegularExpressions;
 using System.Text;
 
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         /// <summary>
         /// Paints the preview of one label for the product in the active grid row. Any exception is
@@ -809,7 +803,7 @@ namespace LabelPrinterV3
                                     var floatTexts = floatContent.Text.Split('.');
                                     if (floatTexts.Length > 1)
                                     {
-                                        var fixPointer = LabelPrinterV3.Utils.StringUtils.GetPrintStringLength(floatTexts[0]) + 1;
+                                        var fixPointer = PELLABEX.Common.Utils.StringUtils.GetPrintStringLength(floatTexts[0]) + 1;
 
                                         pntX = fixPointer * (int)content.Font.EmSize + (floatContent.X - content.Width) - (int)(fontscalX * fixPointer) - 8;
 

@@ -1,6 +1,6 @@
 namespace LabelPrinterV3
 {
-    public partial class MainForm : BaseForm
+    public partial class MainForm : PELLABEX.Core.BaseForm
     {
         /// <summary>
         /// 必需的设计器变量。

@@ -5,21 +5,17 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using PELLABEX.Common.Configuration;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Printer;
-using PELLABEX.Printer.Printer;
-using PELLABEX.Printer.Printer.Driver;
 using PELLABEX.Template;
 using LabelPrinterV3.Component;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Forms;
 using LabelPrinterV3.Properties;
-using LabelPrinterV3.Serial;
 using LabelPrinterV3.Utils;
 using LabelPrinterV3.Utils.ExcelHelper;
 using NLog;
@@ -38,7 +34,6 @@ using ZXing;
 using ZXing.Common;
 using ZXing.Datamatrix;
 using ZXing.QrCode;
-using UtilsPath = PELLABEX.Common.Utils.Path;
 
 namespace LabelPrinterV3
 {
@@ -65,7 +60,6 @@ namespace LabelPrinterV3
         private int x_Pos;
         private int y_Pos;
         private bool Move_Flag;
-        private System.ComponentModel.IContainer components;
         private SuperTabControl superTabControl1;
         private SuperTabControlPanel superTabControlPanel1;
         private SuperTabItem superTabItem1;

@@ -7,6 +7,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core.Utils;
 using LabelPrinterV3.Utils;
 using NLog;
 

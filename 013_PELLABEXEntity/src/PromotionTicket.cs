@@ -232,5 +232,13 @@ namespace PELLABEX.Entity
         [JsonProperty(PropertyName = "multipleFlag")]
         [Column("multipleFlag")]
         public int MultipleFlag { get; set; }
+
+        /// <summary>
+        /// 最低收益: the least discount a whole-order plan must give before the cashier is offered
+        /// the choice of plans
+        /// </summary>
+        [JsonProperty(PropertyName = "lowestRevenue")]
+        [Column("lowestRevenue")]
+        public decimal LowestRevenue { get; set; }
     }
 }

@@ -787,7 +787,7 @@ namespace PELLABEX.Template.Assistant
             this.doubleBufferPanelX1.Dock = DockStyle.Left;
             this.doubleBufferPanelX1.Location = new Point(2, 68);
             this.doubleBufferPanelX1.Name = "doubleBufferPanelX1";
-            this.doubleBufferPanelX1.Padding = new Padding(2, 2, 5, 2);
+            this.doubleBufferPanelX1.Padding = new System.Windows.Forms.Padding(2, 2, 5, 2);
             this.doubleBufferPanelX1.Size = new Size(248, 543);
             this.doubleBufferPanelX1.Style.Alignment = StringAlignment.Center;
             this.doubleBufferPanelX1.Style.BackColor1.ColorSchemePart = eColorSchemePart.PanelBackground;
@@ -1007,7 +1007,7 @@ namespace PELLABEX.Template.Assistant
             this.topControl1.Dock = DockStyle.Top;
             this.topControl1.Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             this.topControl1.Location = new Point(2, 2);
-            this.topControl1.Margin = new Padding(3, 4, 3, 4);
+            this.topControl1.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.topControl1.Name = "topControl1";
             this.topControl1.NewBackColor = Color.FromArgb(81, 123, 170);
             this.topControl1.Size = new Size(959, 66);
@@ -1026,7 +1026,7 @@ namespace PELLABEX.Template.Assistant
             this.Controls.Add(this.doubleBufferPanelX1);
             this.Controls.Add(this.topControl1);
             this.Name = "SelectWeightForm";
-            this.Padding = new Padding(2);
+            this.Padding = new System.Windows.Forms.Padding(2);
             this.Text = "SelectInventoryForm";
             ((System.ComponentModel.ISupportInitialize)(this.treeCategory)).EndInit();
             this.doubleBufferPanelX1.ResumeLayout(false);

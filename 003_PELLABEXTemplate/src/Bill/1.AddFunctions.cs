@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Web;
 using PELLABEX.Core;
 using PELLABEX.Template.Forms;
-using AxWMPLib;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Component;
@@ -22,7 +21,6 @@ using PELLABEX.Printer;
 using Newtonsoft.Json;
 using ZXing;
 using PELLABEX.Payment;
-using WMPLib;
 
 
 namespace PELLABEX.Template.Bill

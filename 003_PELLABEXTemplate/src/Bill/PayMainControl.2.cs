@@ -1,6 +1,5 @@
 using System;using System.Collections.Generic;using System.Data;using System.Drawing;using System.Linq;using System.Text;using System.Threading;using System.Windows.Forms;using PELLABEX.Common;using PELLABEX.Common.Utils;
-using PELLABEX.Component;using PELLABEX.Core;using PELLABEX.Core.Bean;using PELLABEX.Core.Order;using PELLABEX.Core.Utils;using PELLABEX.Entity;using PELLABEX.Template.Models;using PELLABEX.Template.Printer.Bill;using NLog;using NPoco;
-using PELLABEX.Core.Exceptions;
+using PELLABEX.Component;using PELLABEX.Core;using PELLABEX.Core.Bean;using PELLABEX.Core.Order;using PELLABEX.Core.Utils;using PELLABEX.Entity;using NLog;using NPoco;
 using PELLABEX.Template.Forms;
 
 
@@ -423,7 +422,7 @@ namespace PELLABEX.Template.Bill
                                 "否(ESC)\n去扫付款码",
                                 MessageBoxButtons.OKCancel))
                         {
-                            Action<TransparentEventArgs> cb = OnCheckPayResult;
+                            Action<TransparentEventArgs> cb = OnQyScanPaySuccss;
 
                             // This branch cannot run. The log was selected as Waitting, so it
                             // never has the Success status checked here.
@@ -476,7 +475,7 @@ namespace PELLABEX.Template.Bill
                                 OnLinePayLogUtils.UpdatePayLogPayStatus(unUsePayLog.Id, OnLinePayPayStatusEnum.Success, scanPayResult.StatusDesc, scanPayResult.VoucherNo, scanPayResult.TradeNo, scanPayResult.PayType, payName);
                                 LOGGER.Info($"订单[{unUsePayLog.TradeNo}]核销成功");
                                 cb?.Invoke(new TransparentEventArgs(TransparentAction.Result, "", scanPayResult));
-                                // The result goes to OnCheckPayResult. False stops the current
+                                // The result goes to OnQyScanPaySuccss. False stops the current
                                 // accept so that the applied payment can drive the next step.
                                 return false;
                             }
@@ -538,10 +537,10 @@ namespace PELLABEX.Template.Bill
                         if (r == true)
                         {
                             OnlinePayCheckForm form = new OnlinePayCheckForm(this);
-                            Action<TransparentEventArgs> finishPay = OnCardPayCheckFinished;
+                            Action<TransparentEventArgs> finishPay = OnYmScanPaySuccss;
 
                             // Verification runs in an overlay form, and the result arrives later
-                            // through OnCardPayCheckFinished.
+                            // through OnYmScanPaySuccss.
                             TransparentForm.CreateInstrance().ShowForm(this, FindForm(), this.FindForm(),
                                     form, 0.9, finishPay);
 

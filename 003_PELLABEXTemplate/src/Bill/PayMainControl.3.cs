@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Common;
-using PELLABEX.Common.Member;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;

@@ -656,7 +656,7 @@ namespace PELLABEX.Template.Bill
                             if (x.ItemPayList != null)
                             {
                                 x.ItemPayList.RemoveAll(y => y.PayId == pay.Id);
-                                OrderUtils.Calculate(x, isSupplyPayAmount: false);
+                                OrderUtils.Calculate(x);
                             }
                         });
 

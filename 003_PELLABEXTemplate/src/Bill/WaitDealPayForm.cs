@@ -236,7 +236,7 @@ namespace PELLABEX.Template.Bill
                                     return;
                                 // The markers are internal tags, so they are stripped before the
                                 // message is shown to the cashier.
-                                DialogForm.ShowConfirm(this, "提示", "单号" + _orderObject.TradeNo + " " + errMsg.Replace("[HTTPTRYCHECK]-", "").Replace("[BIZTRYCHECK]-", "") + ",请到[异常订单]处理", "确定(Enter)", "帮助(F1)", MessageBoxButtons.OKCancel, act: () =>
+                                DialogForm.ShowConfirm(this, "提示", "单号" + _orderObject.TradeNo + " " + errMsg.Replace("[HTTPTRYCHECK]-", "").Replace("[BIZTRYCHECK]-", "") + ",请到[异常订单]处理", "确定(Enter)", "帮助(F1)", MessageBoxButtons.OKCancel, exceptionHelper: () =>
                                 {
                                     var exceptionOrderHelperForm = (ExceptionOrderHelperForm)Application.OpenForms["ExceptionOrderHelperForm"];
                                     if (exceptionOrderHelperForm == null)

@@ -1,26 +1,18 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
-using PELLABEX.Common.Constants;
-using PELLABEX.ControlManager;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Printer;
-using PELLABEX.Template.Kitchen;
-using MyLinq.Extension;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using PELLABEX.NUI.Adapter;
-using static PELLABEX.Common.Constants.AppConstants.SysEnumVal;
-using static PELLABEX.Common.Constants.AppConstants.NormalConstant;
 using NPoco;
-using static PELLABEX.Common.Constants.AppConstants.AdvancedConfig;
-using PELLABEX.Template.Kitchen.frm;
 
 namespace PELLABEX.Template.Business
 {
@@ -56,6 +48,9 @@ namespace PELLABEX.Template.Business
 			bool isSplit = false;
 			var attendPromotion = _orderObject.AttendPromotions;
 			var p = new List<PromotionOrder>();
+			// Plans listed here get split-and-compare handling below; every other attended
+			// promotion goes to p unchanged.
+			var applyPromotionPlans = new List<string> { "p_t_s_ryx", "b_t_s_ryx", "c_t_s_ryx", "cab_t_m_ryx", "cob_t_m_ryx", "p_t_s_tjzh" };
 			Action<bool> action = delegate (bool hasAciton)
 			   {
 				   if (hasAciton)
@@ -69,14 +64,11 @@ namespace PELLABEX.Template.Business
 					   {
 						   BindGrid(gridControl, _orderObject);
 					   }
-				   // Runs on every call, with or without changes, so the member panel always
-				   // reflects the recalculated order.
-				   payMemberControl1.RefreshUi(_orderObject, sender, isFirstLoad, KeyDowns.Manage, null);
+				   // Runs on every call, with or without changes, so the grid, summary and payment
+				   // panel always reflect the recalculated order.
+				   BindData(sender, _orderObject, p, isSplit, attendPromotion, applyPromotionPlans, needUpdate, fromMemberChange);
 			};
 			var promotionOperates = new List<Tuple<PromotionOrder, decimal, Action, List<OrderItem>>>();
-			// Plans listed here get split-and-compare handling below; every other attended
-			// promotion goes to p unchanged.
-			var applyPromotionPlans = new List<string> { "p_t_s_ryx", "b_t_s_ryx", "c_t_s_ryx", "cab_t_m_ryx", "cob_t_m_ryx", "p_t_s_tjzh" };
 
 			if (attendPromotion != null && attendPromotion.Count > 0)
 				{

@@ -2,29 +2,19 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.BarcodeScale;
 using PELLABEX.Common;
-using PELLABEX.Common.Letter;
-using PELLABEX.Common.LOGGER;
 using PELLABEX.Common.Utils;
-using PELLABEX.Component.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.ViewModel;
-using PELLABEX.Core.Workflow.Payment;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
-using PELLABEX.Template.Component;
 using PELLABEX.Template.Forms;
-using PELLABEX.Template.UI;
-using JHF.WPay;
 using System;
 using System.Collections.Generic;
-using System.Comment.IService;
 using System.Linq;
 using System.Text;
 using System.Timers;
 using System.Windows.Forms;
-using ValueType = PELLABEX.Entity.ValueType;
 
 namespace PELLABEX.Template.Business
 {
@@ -293,6 +283,7 @@ namespace PELLABEX.Template.Business
                         }
                         Action<TransparentEventArgs> _closeAfter = e =>
                         {
+                            OnPromotionPlanSelected(dialogForm, e);
                         };
                         dialogForm.BindDataSource(list);
                         TransparentForm.CreateInstrance().ShowForm(this, FindForm(), this.FindForm(), dialogForm, 0.7, _closeAfter);
@@ -541,6 +532,7 @@ namespace PELLABEX.Template.Business
                 }
                 Action<TransparentEventArgs> _closeAfter = e =>
                 {
+                    OnGiftProductsSelected(promotionOrders, count, e);
                 };
 
                 dialogForm.BindDataSource(promotionOrders);

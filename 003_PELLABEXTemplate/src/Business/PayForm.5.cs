@@ -3,17 +3,10 @@ using DevComponents.DotNetBar.Layout;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
-using PELLABEX.Common.Adapter;
-using PELLABEX.Common.Business;
-using PELLABEX.Common.Constants;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Component.Biz;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Cloud;
-using PELLABEX.Core.Manager;
-using PELLABEX.Core.Model;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Payment;
 using PELLABEX.Core.Utils;
@@ -23,20 +16,9 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using PELLABEX.Core.Remote.Adapter;
-using PELLABEX.Common.Improvement;
-using PELLABEX.Common.Log.NLogger;
 using System.Media;
-using PELLABEX.Core.Ext;
-using PELLABEX.Component.Common;
 using NPoco;
 using NPoco.Linq;
-using JHFPay;
-using PELLABEX.Core.Log;
-using PELLABEX.Core.Business;
-using PELLABEX.Core.Facade;
-using PELLABEX.Printer.Factory;
-using PELLABEX.Template.Biz.Printer.BasePrint;
 
 namespace PELLABEX.Template.Business
 {

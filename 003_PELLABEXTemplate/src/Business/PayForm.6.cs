@@ -16,6 +16,7 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Printer;
+using FontStyle = System.Drawing.FontStyle;
 using PELLABEX.Template.Bill;
 using DevComponents.DotNetBar.SuperGrid.Style;
 namespace PELLABEX.Template.Business

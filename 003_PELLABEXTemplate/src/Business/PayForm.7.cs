@@ -4,21 +4,12 @@ using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using PELLABEX.View.Order;
 using PELLABEX.Entity;
-using PELLABEX.Core.Member;
-using PELLABEX.Core.Barcode;
 using PELLABEX.Common;
-using PELLABEX.Entity.Subject;
-using PELLABEX.View.Card;
 using PELLABEX.Core.Utils;
 using PELLABEX.Component;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Exceptions;
 using PELLABEX.Core.Payment;
-using PELLABEX.Component.XPanel;
-using PELLABEX.NUI.XP;
-using PELLABEX.Payment.Platform;
 
 namespace PELLABEX.Template.Business
 {

@@ -19,10 +19,6 @@ namespace PELLABEX.Template.Business
 {
     public partial class PayForm : BaseForm
     {
-		private void RefreshSummary()
-        {
-            payMainControl1.RefreshUi(_orderObject, AppHookKeyDown, null, false, false);
-        }
         #region 绑定订单数据
 
 

@@ -12,8 +12,6 @@ using DevComponents.Editors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NLog;
-using PELLABEX.Adapter;
-using PELLABEX.Adapter.Log;
 using PELLABEX.BarcodeScale;
 using PELLABEX.Common;
 using PELLABEX.Component;
@@ -21,25 +19,9 @@ using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Result;
 using PELLABEX.Core.Utils;
-using PELLABEX.Device.Order;
-using PELLABEX.Device.Payment;
-using PELLABEX.Device.PIN;
 using PELLABEX.Entity;
-using PELLABEX.Network.Client;
 using PELLABEX.Payment;
-using PELLABEX.Payment.CloudPrinter;
-using PELLABEX.Payment.Ewell;
-using PELLABEX.Payment.Ewell.JHF;
-using PELLABEX.Payment.Upop;
-using PELLABEX.Receipt;
-using PELLABEX.Receipt.NormalClothingReceipt;
-using PELLABEX.Services;
-using PELLABEX.Synchronous;
 using PELLABEX.Template.Forms;
-using PELLABEX.Config;
-using PELLABEX.Template.Forms.InputMembers;
-using PELLABEX.Template.Modes;
-using PELLABEX.Service.Business;
 
 namespace PELLABEX.Template.Business
 {
@@ -165,7 +147,8 @@ namespace PELLABEX.Template.Business
                 // Grouping only happens when every deferred action shares one target; otherwise
                 // tjzhPromotionDesc stays empty, no group is applied, and the returned list still
                 // feeds the stacked-gift pass in the caller.
-                if (tjzhPromotion.All(x => x.Item3.Target == tjzhPromotion[0].Item3.Target))
+                var firstTarget = tjzhPromotion[0].Item3.Target;
+                if (tjzhPromotion.All(x => x.Item3.Target == firstTarget))
                 {
                     // Candidates that share target, method, discount value and discount rate fall
                     // into one group, so equivalent stacked promotions count as a single choice.

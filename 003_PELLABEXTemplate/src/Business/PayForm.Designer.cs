@@ -806,5 +806,46 @@ namespace PELLABEX.Template.Business
             this.ResumeLayout(false);
 
         }
+        private System.ComponentModel.IContainer components = null;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl gridControl;
+        private PELLABEX.Component.AmountLabel lblAmount;
+        private PELLABEX.Component.AmountLabel lblDiscountAmount;
+        private PELLABEX.Component.AmountLabel lblMalingAmount;
+        private PELLABEX.Component.AmountLabel lblReceivableAmount;
+        private DevComponents.DotNetBar.LabelX lblTotalQuantity;
+        private PELLABEX.Component.DoubleBufferPanelX leftContainer;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn amount;
+        private PELLABEX.Component.TouchLabelX btnClose;
+        private PELLABEX.Component.DoubleBufferPanelX collect_order_container;
+        private PELLABEX.Component.DoubleBufferPanelX doubleBufferPanelX1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn flavor;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn give;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn2;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn group;
+        private DevComponents.DotNetBar.Metro.MetroTileItem itemBargainOrder;
+        private DevComponents.DotNetBar.Metro.MetroTileItem itemCancelOrder;
+        private DevComponents.DotNetBar.Metro.MetroTileItem itemDiscountOrder;
+        private DevComponents.DotNetBar.Metro.MetroTileItem itemGuaOrder;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private PELLABEX.Component.DoubleBufferPanelX last_next_page_container;
+        private PELLABEX.Component.TouchLabelX lblLastPage;
+        private PELLABEX.Component.TouchLabelX lblNextPage;
+        private DevComponents.DotNetBar.LabelX lblTitle;
+        private DevComponents.DotNetBar.ItemPanel leftBottomItemPanel;
+        private DevComponents.DotNetBar.Controls.Line line1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn name;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn order;
+        private PELLABEX.Component.DoubleBufferPanelX panel_container;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn parent;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn price;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn quantity;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn refund;
+        private PELLABEX.Component.TouchLabelX touchLabelX1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn underline;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn unit;
     }
 }

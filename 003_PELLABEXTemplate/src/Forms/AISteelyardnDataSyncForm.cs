@@ -20,7 +20,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using PELLABEX.Core.AISteelyard;
 using PELLABEX.Core.AISteelyard.ShiFang;
-using PELLABEX.Core.Server;
 using PELLABEX.Core.ElsaRen;
 using Google.Protobuf;
 using PELLABEX.Core.AISteelyard.ChuangZhiLianAI;
@@ -28,6 +27,7 @@ using PELLABEX.Core.AISteelyard.OSaiAI;
 using EvdaRen.ElsaRenPb;
 using static PELLABEX.Core.AISteelyard.OSaiAI.OSaiApi;
 using static PELLABEX.Core.AISteelyard.ChuangZhiLianAI.ChuangZhiLianApi;
+using FileHelper = PELLABEX.Printer.FileHelper;
 
 namespace PELLABEX.Template.Forms
 {

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Core;
-using PELLABEX.Template.Flow.OrdinarySale;
 using System;
 using System.Drawing;
 

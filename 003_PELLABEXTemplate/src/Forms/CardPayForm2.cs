@@ -10,24 +10,13 @@ using PELLABEX.Common;
 using PELLABEX.Component;
 using DevComponents.DotNetBar;
 using NLog;
-using PELLABEX.Common.Ext.xhsms.src;
 using PELLABEX.Entity;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Queue;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Payment;
-using PELLABEX.BarcodeScale.Print;
-using PELLABEX.NUI.Manager;
-using PELLABEX.NUI.DevComponents;
-using PELLABEX.Common.Interop.WinAPI;
-using PELLABEX.NUI.Model;
-using PELLABEX.NUI.Control;
-using PELLABEX.NUI.CefSharp;
-using PELLABEX.NUI.CefSharp.Remote;
 using PELLABEX.Common.Ext.PayComponent;
-using PELLABEX.Template.AsyncActions;
 
 //储值卡支付
 namespace PELLABEX.Template.Forms

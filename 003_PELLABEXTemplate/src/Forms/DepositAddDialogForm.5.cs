@@ -1,11 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors;
-using Entity.Shop;
-using Entity.Sociality;
-using Entity.SystemSetting;
-using Entity.Vip;
-using PELLABEX.Adapter;
 using PELLABEX.Core;
 using PELLABEX.Printer;
 using NPoco;
@@ -1802,5 +1797,18 @@ namespace PELLABEX.Template.Forms
 			this.panelEx1.ResumeLayout(false);
 			this.ResumeLayout(false);
 		}
+        private DevComponents.DotNetBar.ButtonX ButtonSearch;
+        private PELLABEX.Core.Order.OrderObject _orderObject;
+        private System.ComponentModel.IContainer components = null;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl gridControl;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl gridControl_product;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl gridDetail;
+        private PELLABEX.Component.TouchLabelX lblCardNo;
+        private PELLABEX.Component.TouchLabelX lblFinished;
+        private PELLABEX.Component.TouchLabelX lblMemberName;
+        private PELLABEX.Component.TouchLabelX lblMobile;
+        private PELLABEX.Component.TouchLabelX lblTradeNo;
+        private PELLABEX.Component.TextBoxEx2 txtSearchGoods;
+        private PELLABEX.Component.NumericTextBox txtValue;
 	}
 }

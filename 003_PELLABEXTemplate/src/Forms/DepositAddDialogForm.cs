@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
-using PELLABEX.Common.Extension;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Component.Forms;
@@ -10,10 +9,8 @@ using PELLABEX.Core;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.UserCenter.AuthUi;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Process;
 using Newtonsoft.Json;
 using NLog;
 using NPoco;
@@ -23,7 +20,6 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using PELLABEX.Common.Utils.WebUtil;
 
 namespace PELLABEX.Template.Forms
 {

@@ -1,7 +1,6 @@
 namespace PELLABEX.Template.Forms
 {
     using Component;
-    using Component.Extension;
     using Component.Forms;
     using Core;
     using Core.Order;
@@ -426,7 +425,7 @@ namespace PELLABEX.Template.Forms
                     this._authz = args;
                     this.OnTouchClick(this, new TouchButtonXEventArgs("accept"));
                 };
-                AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), Entity.ModuleKeyCode.RetailLittleOrder, "10011", funAuthz, discount);
+                AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), ModuleKeyCode.RetailLittleOrder, "10011", funAuthz, discount);
                 // This call returns false at once. Applying the discount is left to the callback.
                 return false;
             }

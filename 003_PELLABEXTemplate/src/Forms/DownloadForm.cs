@@ -1,5 +1,4 @@
 using PELLABEX.Common;
-using PELLABEX.Common.Log;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;

@@ -10,6 +10,7 @@ using PELLABEX.Entity;
 
 namespace PELLABEX.Template.Forms
 {
+    using BCrypt = global::BCrypt.Net.BCrypt;
     public partial class EditPwdForm : BaseForm
     {
         public EditPwdForm()

@@ -9,7 +9,6 @@ using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Printer;
-using PELLABEX.Core.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
@@ -17,7 +16,6 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Entity;
 using NLog;
-using DotNetBarBorderStyle = DevComponents.DotNetBar.BorderStyle;
 
 #endregion
 

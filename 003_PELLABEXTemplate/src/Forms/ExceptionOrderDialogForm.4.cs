@@ -9,16 +9,11 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Component.Forms;
-using PELLABEX.Component.JavisMsgbox;
 using PELLABEX.Core;
-using PELLABEX.Core.App;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Themes;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.NUI.XP.MessageBoxEx;
-using PELLABEX.Template.Forms.ViewModels;
 using ModuleKeyCode = PELLABEX.Entity.ModuleKeyCode;
 
 namespace PELLABEX.Template.Forms
@@ -249,7 +244,7 @@ namespace PELLABEX.Template.Forms
                     {
                         if (!flag)
                         {
-                            ShowToast("打印:" + msg);
+                            ShowToastNotify(this, "打印:" + msg);
                         }
 
                     });
@@ -258,7 +253,7 @@ namespace PELLABEX.Template.Forms
             }
 
             // Closing goes through the safe invoke so it runs on the UI thread.
-            UIControlSafeInvoke(this, () =>
+            this.UIControlSafeInvoke(() =>
             {
                 CloseForm();
             }, false, false);

@@ -1,7 +1,6 @@
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Validator;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
-using PELLABEX.Common.Cache;
 using PELLABEX.Common.Model;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
@@ -9,7 +8,6 @@ using PELLABEX.Core;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Cache;
 using System;
 using System.Collections.Generic;
 using System.Text;

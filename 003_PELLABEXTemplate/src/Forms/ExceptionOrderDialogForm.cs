@@ -19,6 +19,7 @@ namespace PELLABEX.Template.Forms
     /// </summary>
     public partial class ExceptionOrderDialogForm : BaseForm
     {
+        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         private ExceptionOrderType exceptionOrderType;
         private OrderObject Order;
         private System.ComponentModel.IContainer components;

@@ -7,5 +7,7 @@ namespace PELLABEX.Template.Forms
     {
         Sale = 0,
         MemberRecharge,     
+        SalseOrder = Sale,
+        saleException = Sale,
     }
 }

@@ -10,5 +10,6 @@ namespace PELLABEX.Template.Forms
         /// </summary>
         Goods = 0,
         Order,
+        Deposit = Goods,
     }
 }

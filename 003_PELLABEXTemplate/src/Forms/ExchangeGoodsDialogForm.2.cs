@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Primitives;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;

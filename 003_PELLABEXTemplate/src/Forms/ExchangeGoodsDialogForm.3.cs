@@ -250,7 +250,7 @@ namespace PELLABEX.Template.Forms
                             NewFailDialogForm.ShowAlert(this, "操作提示", "当前网络异常，不能操作");
                             return;
                         }
-                        var getDepositOrderResult = DepositOrderUtils.Instance.DepositOrderInfo(depositOrderNo, pageCount: 100);
+                        var getDepositOrderResult = DepositOrderUtils.Instance.DepositOrderInfo(depositOrderNo, "", "", "", "", 1, 100);
                         if (!getDepositOrderResult.Item1)
                         {
                             ShowToastNotify(this, "查询寄存数据错误:" + getDepositOrderResult.Item3);

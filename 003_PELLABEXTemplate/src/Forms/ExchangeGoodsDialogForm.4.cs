@@ -1,17 +1,11 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.BLL;
 using PELLABEX.Common;
-using PELLABEX.Common.Core;
-using PELLABEX.Common.Print;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Utils.Json;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.Print.Adapters;
 using PELLABEX.Template.Forms;
-using PELLABEX.Template.ViewModels;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

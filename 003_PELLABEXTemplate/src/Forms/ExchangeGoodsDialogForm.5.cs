@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Entity;
-using PELLABEX.Core.Common;
 
 using System;
 using System.Linq;

@@ -3,14 +3,12 @@ using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.Config;
 using PELLABEX.Core.Order;
 using PELLABEX.Entity;
 using PELLABEX.Payment;
 using NLog;
 using Newtonsoft.Json;
 using NPoco;
-using WmpLib = WMPLib;
 
 namespace PELLABEX.Template.Forms
 {

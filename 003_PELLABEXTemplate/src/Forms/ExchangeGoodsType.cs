@@ -7,5 +7,7 @@ namespace PELLABEX.Template.Forms
     {
         Goods = 0,
         Order,
+        Back = Goods,
+        OLD_GOODS = Goods,
     }
 }

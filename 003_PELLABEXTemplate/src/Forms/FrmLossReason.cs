@@ -13,16 +13,11 @@ namespace PELLABEX.Template.Forms
     using System.Data;
     using PELLABEX.Common.Enums;
     using PELLABEX.Core.Order;
-    using PELLABEX.Common.Printer;
     using System.Drawing;
-    using PELLABEX.Common.Message;
     using PELLABEX.Component;
-    using PELLABEX.Common.Encrypt;
     using PELLABEX.Common.HttpApi;
     using DevComponents.DotNetBar;
-    using PELLABEX.Common.Converter;
     using PELLABEX.Common.EventsManager;
-    using PELLABEX.Entity.KeyboardDTO;
     using static PELLABEX.Common.Utils.InputSimulatorUtils;
     public partial class FrmLossReason : BaseForm
     {

@@ -6,7 +6,6 @@ using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Template.Forms.BussinessForm;
 using System;
 using System.Diagnostics;
 using System.IO;

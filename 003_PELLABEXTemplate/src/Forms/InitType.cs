@@ -1,9 +1,6 @@
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
-using PELLABEX.Component.Dialog;
 using PELLABEX.Entity;
-using PELLABEX.Core.Exchange;
-using PELLABEX.Template.Manager;
 using System.Windows.Forms;
 
 namespace PELLABEX.Template.Forms

@@ -14,6 +14,7 @@ using System.Windows.Forms;
 
 namespace PELLABEX.Template.Forms
 {
+    using BCrypt = global::BCrypt.Net.BCrypt;
     public partial class LockForm : BaseForm
     {
         private Timer _lunboBgTimer;

@@ -196,7 +196,7 @@ namespace PELLABEX.Template.Forms
                         SaveRecharge(tradeNo, request, data);
                     }
                 });
-                TransparentForm1.CreateInstrance().ShowForm(this, FindForm(), this.FindForm(), f1, 0.8f, paySuccessHandler, null, null, null, "#000000");
+                TransparentForm.CreateInstrance().ShowForm(this, FindForm(), this.FindForm(), f1, 0.8f, paySuccessHandler, null, null, null, "#000000");
                 // The request amount is in fen and is shown in yuan.
                 f1.BindUi(PELLABEX.Entity.OnLinePayBusTypeEnum.CardRecharge, tradeNo, DecimalUtils.Fen2Yuan(request.ActualAmount), request.PayTypeName, request.PayTypeNo, _member, _memberCard, cardRechargeOrder, onlinePayLogId);
 

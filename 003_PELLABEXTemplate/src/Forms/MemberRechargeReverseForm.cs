@@ -65,60 +65,6 @@ namespace PELLABEX.Template.Forms
 
         #region Controls
 
-        private System.ComponentModel.IContainer components;
-        private GridColumn gridColumn9;
-        private GridColumn gridColumn7;
-        private GridColumn gridColumn14;
-        private GridColumn gridColumn8;
-        private GridColumn gridColumn12;
-        private GridColumn gridColumn2;
-        private GridColumn gridColumn1;
-        private GridColumn gridColumn6;
-        private GridColumn gridColumn5;
-        private GridColumn gridColumn4;
-        private GridColumn gridColumn3;
-        private ReportTopControl reportTopControl1;
-        private PanelEx panelEx1;
-        private PanelEx panelEx3;
-        private SuperGridControl gridControl;
-        private PanelEx panelEx4;
-        private VipInfo2Control vipInfo2Control1;
-        private PanelEx panelEx5;
-        private NumericTextBox txtRechareOrderNo;
-        private ButtonX ButtonSearch;
-        private PanelEx panelEx2;
-        private LabelX labelX3;
-        private LabelX labelX2;
-        private LabelX labelX1;
-        private TextBoxEx2 txtDescription;
-        private LabelX labelX33;
-        private TouchButtonX btnChooseCashier;
-        private LabelX labelX32;
-        private LabelX labelX16;
-        private TouchButtonX btnSave;
-        private NumericTextBox txtRechargeAmount;
-        private NumericTextBox txtGiftAmount;
-        private NumericTextBox txtAmount;
-        private PayModeControl rechargePayModeControl1;
-        private GridColumn groupNo;
-        private GridColumn gridColumn15;
-        private GridColumn gridColumn16;
-        private GridColumn gridColumn17;
-        private GridColumn gridColumn18;
-        private GridColumn gridColumn19;
-        private GridColumn gridColumn20;
-        private GridColumn gridColumn21;
-        private GridColumn gridColumn22;
-        private GridColumn gridColumn23;
-        private GridColumn gridColumn24;
-        private NumericKeyboardControl numericKeyboardControl1;
-        private TextBoxEx2 txtSaleMan;
-        private PagerControl pagerControl1;
-        private BindingNavigator bindingNavigator;
-        private GridColumn gridColumn10;
-        private GridColumn gridColumn11;
-        private GridColumn gridColumn13;
-        private GridColumn gridColumn25;
 
         #endregion
 

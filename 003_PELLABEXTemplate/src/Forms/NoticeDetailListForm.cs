@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Logger;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;

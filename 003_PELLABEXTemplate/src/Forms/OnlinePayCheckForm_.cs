@@ -18,7 +18,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using JHFPay;
 
 namespace PELLABEX.Template.Forms
 {

@@ -2,7 +2,6 @@ using DevComponents.DotNetBar;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Utils.Print;
 using PELLABEX.Component;
 using PELLABEX.Component.Forms;
 using PELLABEX.Core;

@@ -1,12 +1,10 @@
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Enums;
-using PELLABEX.Common.Extend;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.Models;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.RFID;
 using PELLABEX.Core.Utils;
@@ -201,6 +199,7 @@ namespace PELLABEX.Template.Forms
             {
                 var orgOrderObject = _orderObject.Copy();
                 var refundOrderObject = OrderUtils.Instance.NewOrderObject();
+                _refundOrderObject = refundOrderObject;
                 var tradeTuple = OrderUtils.Instance.GenerateTicketNo(4, false, false);
                 if (tradeTuple.Item1)
                 {
@@ -410,7 +409,7 @@ namespace PELLABEX.Template.Forms
                         NewFailDialogForm.ShowAlert(this, "操作提示", "当前网络异常，不能操作");
                         return;
                     }
-                    var depositResult = DepositOrderUtils.Instance.DepositOrderInfo(orderNo, "", "", "", "");
+                    var depositResult = DepositOrderUtils.Instance.DepositOrderInfo(orderNo, "", "", "", "", 1, 2000, 1);
                     if (!depositResult.Item1)
                     {
                         isComplete = true;

@@ -18,10 +18,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Threading;
-using PELLABEX.NUI.XP;
 using DevComponents.DotNetBar.Metro;
 using System.Windows.Forms;
-using PELLABEX.Entity.VIP;
 using PELLABEX.NUI.Adapter;
 using PELLABEX.Template;
 
@@ -29,7 +27,6 @@ namespace PELLABEX.Template.Forms
 {
     public partial class RefundDialogForm : BaseForm
     {
-        private int writeRfidCount;
 
         /// <summary>
         /// 查询线上退款结果
@@ -112,7 +109,6 @@ namespace PELLABEX.Template.Forms
             }
         }
 
-        private List<string> rfidSpecIds = new List<string>();
 
         /// <summary>
         /// 标签写入退货信息
@@ -329,11 +325,5 @@ namespace PELLABEX.Template.Forms
             InputSimulatorUtils.SendKey(KeyCodes.Map["back"]);
         }
 
-        private List<RefundInvoke> refundCallBacks;
-        private NumericTextBox txtValue;
-        private ButtonX ButtonSearch;
-        private GridColumn ProductName;
-        private GridColumn BarCode;
-        private ReasonControl reasonControl;
     }
 }

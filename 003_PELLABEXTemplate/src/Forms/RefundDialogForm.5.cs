@@ -1,23 +1,17 @@
 using DevComponents.DotNetBar;
-using Pellabex.NUIForms;
 using PELLABEX.BarcodeScale;
 using PELLABEX.Common;
-using PELLABEX.Common.Induce;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Device;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Pay;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
-using PELLABEX.NUI.Adapters;
 using PELLABEX.Payment;
 using PELLABEX.Printer;
-using PELLABEX.Template.Forms.TemplateX1Forms;
-using PELLABEX.Template.UcontrolX1;
 using Newtonsoft.Json;
 using NLog;
 using System;
@@ -27,13 +21,11 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using PELLABEX.Core.Temp;
 
 namespace PELLABEX.Template.Forms
 {
 	public partial class RefundDialogForm : BaseForm
 	{
-		private static NLog.Logger logger = LogManager.GetCurrentClassLogger();
 
 		/// <summary>卡退款</summary>
 		private void Refund(OrderObject orgOrderObject, OrderObject refundOrderObject, bool refundRmb, decimal refundAmount, List<OrderPay> newPayList, Action callback = null)

@@ -6,7 +6,6 @@ namespace PELLABEX.Template.Forms
     using PELLABEX.Common.Utils;
     using PELLABEX.Component;
     using PELLABEX.Core;
-    using PELLABEX.Core.bean.rfiddatabean;
     using PELLABEX.Core.Bean;
     using PELLABEX.Core.Order;
     using PELLABEX.Core.Utils;

@@ -20,5 +20,7 @@ namespace PELLABEX.Template.Forms
         银联云闪付 = 7,
         数字人民币 = 8,
         翼支付=9,
+        初始化 = 默认,
+        出码 = 10,
     }
 }

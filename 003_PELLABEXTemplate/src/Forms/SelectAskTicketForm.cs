@@ -6,12 +6,10 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Transport;
 using PELLABEX.Component;
-using PELLABEX.Component.Grid;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Stock;
-using PELLABEX.Entity.User;
 using System;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -272,7 +270,7 @@ namespace PELLABEX.Template.Forms
                 // UI thread through UIControlSafeInvoke.
                 Task.Factory.StartNew(() =>
                 {
-                    var t = this.ShowToastNotify(this, "查询中");
+                    this.ShowToastNotify(this, "查询中");
                     return StockUtils.Instance.DispatchAskgoodsTicketLists(Global.Instance.Store.Id, _storeId, "DD", null, null, pageNum, pageSize, 1, 10, null, null);
                 }).ContinueWith(res =>
                 {
@@ -336,7 +334,7 @@ namespace PELLABEX.Template.Forms
             {
                 Task.Factory.StartNew(() =>
                 {
-                    var t = this.ShowToastNotify(this, "查询中");
+                    this.ShowToastNotify(this, "查询中");
                   // Unlike the direct transfer query, this call passes neither the store id nor
                   // the ticket number box; every refresh asks for the same fixed filter.
                   return StockUtils.Instance.DispatchVarianceLists(1,1,"over", null, null, pageNum, pageSize, 10, null, null);

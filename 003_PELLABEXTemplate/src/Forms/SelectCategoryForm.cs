@@ -8,7 +8,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Core.CoreEngine;
 using PELLABEX.Entity;
 using NPoco;
 using System;

@@ -9,13 +9,11 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Logging;
 using PELLABEX.Common.Transport;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Members;
 using PELLABEX.Entity.Stock;
 
 

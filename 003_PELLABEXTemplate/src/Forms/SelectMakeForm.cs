@@ -10,7 +10,6 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Component;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.Extension;
 using PELLABEX.Entity;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar;

@@ -1,6 +1,4 @@
 using PELLABEX.Common;
-using PELLABEX.Common.Enum;
-using PELLABEX.Common.GridHelper;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
@@ -11,8 +9,6 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Stock;
-using PELLABEX.LineSales.Forms;
-using PELLABEX.Properties;
 using NLog;
 using System;
 using System.Collections.Generic;
@@ -26,6 +22,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using TransparentEventArgs = PELLABEX.Core.TransparentEventArgs;
+using Style = DevComponents.DotNetBar.SuperGrid.Style;
 
 namespace PELLABEX.Template.Forms
 {

@@ -8,7 +8,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Printer;
 using PELLABEX.Core.Utils;
 using NLog;
 using NPoco;

@@ -473,5 +473,14 @@ namespace PELLABEX.Template.Forms
             this.panelMain.ResumeLayout(false);
             this.ResumeLayout(false);
         }
+        private PELLABEX.Component.TouchButtonX btnCancel;
+        private PELLABEX.Component.TouchButtonX btnPrint;
+        private PELLABEX.Component.DoubleBufferPanelX doubleBufferPanelX1;
+        private PELLABEX.Component.DoubleBufferPanelX panelMain;
+        private PELLABEX.Component.DoubleBufferPanelX reportContainer;
+        private PELLABEX.Component.TouchButtonX touchButtonX1;
+        private PELLABEX.Component.TouchButtonX touchButtonX2;
+        private PELLABEX.Component.NumericTextBox txtAmount;
+        private PELLABEX.Component.TextBoxEx2 txtMemo;
     }
 }

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PELLABEX.Component;
-using PELLABEX.Component.Base;
 using PELLABEX.Component.Forms;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
@@ -20,7 +19,6 @@ using PELLABEX.Core.Bean;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Interface;
 using PELLABEX.Core.Job;
-using PELLABEX.Core.Print;
 using PELLABEX.Core.Service;
 
 namespace PELLABEX.Template.Forms

@@ -10,7 +10,6 @@ using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Dto.OnLinePayment;
 using ZXing;
 using ZXing.Common;
 using ZXing.QrCode;

@@ -13,7 +13,6 @@ using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order.TakeoutOrder;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Template.Controls;
 using DoubleBufferPanelX = PELLABEX.Component.DoubleBufferPanelX;
 using FullKeyboardInputForm = PELLABEX.Component.FullKeyboardInputForm;
 using NewFailDialogForm = PELLABEX.Component.NewFailDialogForm;

@@ -6,7 +6,6 @@ using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.Holder;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using System;

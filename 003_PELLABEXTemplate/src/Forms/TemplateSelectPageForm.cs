@@ -5,7 +5,6 @@ using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Wholesale;
-using PELLABEX.Utils.Common;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;

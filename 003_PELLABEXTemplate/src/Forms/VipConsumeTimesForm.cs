@@ -9,6 +9,7 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Properties;
+using Resources = PELLABEX.Template.Properties.Resources;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,21 +6,14 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.Controller;
 using PELLABEX.Core.Device;
-using PELLABEX.Core.Enum;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Service.Message;
 using PELLABEX.Entity;
-using PELLABEX.JHF;
-using PELLABEX.JMStore;
 using PELLABEX.Payment;
-using PELLABEX.Payment.YC;
 using PELLABEX.Template.Properties;
 using PELLABEX.Template.Services;
 using Keys = System.Windows.Forms.Keys;
-using PayModel = PELLABEX.Core.Controller.PayModel;
 
 namespace PELLABEX.Template.Forms
 {

@@ -6,7 +6,6 @@ namespace PELLABEX.Template.Purchase
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
     using PELLABEX.Common;
-    using PELLABEX.Common.DataCache.Entity;
     using PELLABEX.Common.EventsManager;
     using PELLABEX.Common.Transport;
     using PELLABEX.Common.Utils;
@@ -789,7 +788,7 @@ namespace PELLABEX.Template.Purchase
             base.BackToTouchClick(sender, e);
             // The list screen is brought forward and refreshed so a saved or audited bill shows
             // its new state there.
-            this.CacheManager.ShowOtherItem<PELLABEX.Template.Tabs.PurchaseBillLYList>(this, MainMenuItem.PurchaseBillLYList).RefreshUi();
+            CacheManager.ShowOtherItem<PELLABEX.Template.Tabs.PurchaseBillLYList>(this, MainMenuItem.PurchaseBillLYList).RefreshUi();
         }
 
         /// <summary>

@@ -395,7 +395,7 @@ namespace PELLABEX.Template.Purchase
         public override void BackToTouchClick(object sender, EventArgs e)
         {
             base.BackToTouchClick(sender, e);
-            PurchaseOrderList listControl = this.ShowOtherItem<PurchaseOrderList>(MainMenuItem.SALE_ADMIN_BILL_DISPATCH, null);
+            PurchaseOrderList listControl = CacheManager.ShowOtherItem<PurchaseOrderList>(this, MainMenuItem.SALE_ADMIN_BILL_DISPATCH, null);
             listControl.RefreshUi();
         }
 

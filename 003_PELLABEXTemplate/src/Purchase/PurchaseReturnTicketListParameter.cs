@@ -689,7 +689,7 @@ namespace PELLABEX.Template.Purchase {
 
 
 		public override void Reload(dynamic args = null) {
-			base.Reload(args);
+			base.Reload((object)args);
 			// Re-enables approval in case the tab is reloaded while the button is still disabled.
 			touchButtonX5.Enabled = true;
 			this.RefreshUi();

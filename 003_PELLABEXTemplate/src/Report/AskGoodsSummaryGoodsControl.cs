@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
-using PELLABEX.Common.Constant;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;

@@ -4,7 +4,6 @@ using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.ReportBean;
 using PELLABEX.Entity;
 using PELLABEX.Template.Tabs;
 using System;
@@ -16,33 +15,6 @@ namespace PELLABEX.Template.Report
 {
     public partial class BusinessDayControl : AbstractTabItem
     {
-        /// <summary>
-        /// Every filter change re-runs the query, so the summary and all three grids always match
-        /// the current selections.
-        /// </summary>
-        private void OnPostWaySelectedIndexChanged(object sender, EventArgs e)
-        {
-            QueryOrder();
-        }
-
-        private void OnOrderStatusSelectedIndexChanged(object sender, EventArgs e)
-        {
-            QueryOrder();
-        }
-
-        private void OnOrderSourceSelectedIndexChanged(object sender, EventArgs e)
-        {
-            QueryOrder();
-        }
-
-        /// <summary>
-        /// A new date range refreshes the report immediately; there is no separate apply step.
-        /// </summary>
-        private void OnDataValueChanged(object sender, DateRangePickerEventArgs e)
-        {
-            this.QueryOrder();
-        }
-
         private void OnSearchTouchClick(object sender, TouchButtonXEventArgs e)
         {
             this.QueryOrder();

@@ -1,20 +1,14 @@
 using DevComponents.DotNetBar;
 using PELLABEX.Component;
-using PELLABEX.Core.Extend.Plugin;
 using PELLABEX.Entity;
-using PELLABEX.Service.ServiceIF;
 using PELLABEX.Service.Service;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using PELLABEX.Core.Extend.Log;
-using PELLABEX.Common.Factory;
-using PELLABEX.Tools;
-using PELLABEX.Template.Extensions;
-using PELLABEX.Sys.Extension;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 
 namespace PELLABEX.Template.Report
 {

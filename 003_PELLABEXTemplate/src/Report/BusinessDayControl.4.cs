@@ -8,6 +8,5 @@ namespace PELLABEX.Template.Report
         /// <summary>
         /// Static, so every BusinessDayControl instance shares one logger named after this class.
         /// </summary>
-        private static Logger logger = LogManager.GetCurrentClassLogger();
     }
 }

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.ReportBean;
 
 namespace PELLABEX.Template.Report
 {

@@ -5,8 +5,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Utils.DataStructure;
-using PELLABEX.Common.Utils.Expressions;
 using PELLABEX.Component;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;

@@ -20,7 +20,6 @@ using PELLABEX.Common.Utils;
 using BindingSource = System.Windows.Forms.BindingSource;
 using DataGridViewCellStyle = System.Windows.Forms.DataGridViewCellStyle;
 using Font = System.Drawing.Font;
-using ToolTip = DevComponents.DotNetBar.ToolTip;
 
 namespace PELLABEX.Template.Report
 {

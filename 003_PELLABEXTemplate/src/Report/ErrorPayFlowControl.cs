@@ -4,7 +4,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Component.WindowsAPI;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;

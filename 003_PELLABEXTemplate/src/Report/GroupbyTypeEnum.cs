@@ -11,6 +11,8 @@ namespace PELLABEX.Template.Report
         None = -1,        
         待处理 = 1,
         已发货 = 2,
-        已收货 = 3
+        已收货 = 3,
+        待发货 = 已发货,
+        已完成 = 已收货
     }
 }

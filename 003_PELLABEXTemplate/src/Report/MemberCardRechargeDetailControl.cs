@@ -1,4 +1,5 @@
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
@@ -6,7 +7,6 @@ using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Component.Toast;
 using PELLABEX.Core.Helper;
 using PELLABEX.Entity;
 using PELLABEX.Template.Tabs;

@@ -3,16 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Threading.Tasks;
-using PELLABEX.Core.Transport;
 using PELLABEX.Common;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
-using PELLABEX.Common.Native;
 using PELLABEX.Entity;
-using PELLABEX.Common.Converter;
 using PELLABEX.Common.Utils;
 using PELLABEX.Common.Transport;
-using PELLABEX.Common.Log;
 using PELLABEX.Component;
 using PELLABEX.Template.Tabs;
 

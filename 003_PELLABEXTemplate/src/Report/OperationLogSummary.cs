@@ -7,8 +7,6 @@ using PELLABEX.Component;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Drawing;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Entity.Constant;
-using PELLABEX.Entity.Transaction;
 using PELLABEX.Template.Tabs;
 using System.Text;
 

@@ -19,7 +19,6 @@ using DevComponents.DotNetBar;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Text;
-using PELLABEX.Common.SQLite;
 using DevComponents.DotNetBar.Controls;
 
 namespace PELLABEX.Template.Report

@@ -9,7 +9,6 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Component;
 using PELLABEX.Entity;
 using PELLABEX.Core;
-using PELLABEX.Entity.Template;
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Common.Utils;
 using PELLABEX.Common;

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Widget;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;

@@ -14,7 +14,6 @@ using DevComponents.DotNetBar;
 using System.Threading.Tasks;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Purchase;
-using PELLABEX.Common.Context;
 using System.Data;
 using System.Drawing.Drawing2D;
 

@@ -7,7 +7,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.Enums;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Component;
-using PELLABEX.Component.Renders;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;

@@ -8,6 +8,7 @@ using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Purchase;
 using PELLABEX.Template.Properties;
+using Resources = PELLABEX.Template.Properties.Resources;
 using PELLABEX.Template.Tabs;
 using System;
 using System.Drawing;

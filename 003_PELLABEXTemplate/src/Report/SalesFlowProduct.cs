@@ -13,12 +13,9 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.MobileCenter;
 using PELLABEX.Template.Tabs;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Component.Helper;
-using PELLABEX.Entity.Helper;
 using NPoco;
 #endregion
 

@@ -7,20 +7,17 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.Common;
-using PELLABEX.Common.Log;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.MemberApi;
-using PELLABEX.Core.NUIAdapter;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Report;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Payment;
 using PELLABEX.Printer;
-using PELLABEX.Template.OrderDialogForm;
+using FontStyle = System.Drawing.FontStyle;
 using PELLABEX.Template.Tabs;
 using DevComponents.DotNetBar.Layout;
 using DevComponents.DotNetBar.SuperGrid;
@@ -31,7 +28,6 @@ namespace PELLABEX.Template.Report
 {
     public partial class SalesListControl : AbstractTabItem
     {
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
         /// <summary>
         /// 绑定数据到表格

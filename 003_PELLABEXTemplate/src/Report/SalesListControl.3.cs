@@ -1,14 +1,11 @@
 using PELLABEX.Common;
-using PELLABEX.Common.Dao;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Component.Forms;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Win32;
 using PELLABEX.Entity;
-using PELLABEX.Helper;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
 using Newtonsoft.Json;
@@ -19,15 +16,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using XP.Common.Helper;
 using PELLABEX.Core.Helper;
-using JHFPay.Helper;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Threading.Tasks;
-using PELLABEX.BaseData;
-using PELLABEX.Entity.Query;
-using PELLABEX.Properties;
 using static ZXing.QrCode.Internal.Version;
 using DevComponents.DotNetBar;
 using static PELLABEX.Common.Constant;
@@ -36,7 +28,6 @@ namespace PELLABEX.Template.Report
 {
     public partial class SalesListControl : AbstractTabItem
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         private void OnOrderOperateClick(object sender, EventArgs e)
         {

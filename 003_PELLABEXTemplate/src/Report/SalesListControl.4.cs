@@ -226,6 +226,5 @@ namespace PELLABEX.Template.Report
         #endregion
 
         //日志
-        private static Logger logger = LogManager.GetCurrentClassLogger();
     }
 }

@@ -1,14 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.Common.Export;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.Implement;
-using PELLABEX.Message;
 using PELLABEX.Printer;
-using PELLABEX.Template.Button;
-using PELLABEX.Template.Constant;
 using PELLABEX.Template.Tabs;
 using Newtonsoft.Json;
 using NLog;
@@ -22,7 +17,6 @@ namespace PELLABEX.Template.Report
         /// <summary>
         /// One logger shared by every instance of this control.
         /// </summary>
-        private static Logger logger = LogManager.GetCurrentClassLogger();
     }
 
     /// <summary>

@@ -8,30 +8,15 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Entity;
 using PELLABEX.Component;
-using PELLABEX.Print;
-using PELLABEX.Core.Cache;
-using PELLABEX.Core.Service.Client;
 using PELLABEX.Core.Order;
 using PELLABEX.Common.Utils;
-using PELLABEX.Components;
-using PELLABEX.Components.FlexRadioButton;
-using PELLABEX.Components.ReservedButton;
 using PELLABEX.Core.Utils;
 using PELLABEX.Core.Bean;
-using PELLABEX.Entity.Cache;
-using PELLABEX.Entity.Dto;
-using PELLABEX.Print.Utils;
 using DevComponents.DotNetBar.Keyboard;
-using PELLABEX.Entity.Print;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Tabs;
-using PELLABEX.Core.Template;
 using System.Linq;
 using NLog;
-using PELLABEX.Core.Bean.Member;
-using PELLABEX.NUI.Dialog;
-using PELLABEX.NUI.Member;
-using DevComponents.DotNetBar.Schedule;
 
 namespace PELLABEX.Template.Report
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Component;
-using PELLABEX.Common.Helper;
 using PELLABEX.Common;
 using PELLABEX.Core;
 using PELLABEX.Entity;

@@ -4,7 +4,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Terminal;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Entity;

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Component;
-using PELLABEX.Common.Language;
-using PELLABEX.Common.Phrase;
 using DevComponents.DotNetBar.Controls;
-using PELLABEX.Print;
-using PELLABEX.Com;
 using PELLABEX.Template.Tabs;
 
 namespace PELLABEX.Template.Report

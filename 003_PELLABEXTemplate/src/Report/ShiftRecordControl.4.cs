@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using PELLABEX.Core.ApiService.OrderApi;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Core;
@@ -12,7 +11,6 @@ using System.Data;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Component;
-using PELLABEX.Component.Dialog;
 using NLog;
 
 namespace PELLABEX.Template.Report

@@ -5,17 +5,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using PELLABEX.Dao;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.Helper;
 using System.Runtime.Remoting.Contexts;
 
 namespace PELLABEX.Template.Report
 {
     public partial class ShiftRecordControl : Tabs.AbstractTabItem
     {
-        private void DrawLine(Graphics g, float x1, float y1, float width, bool isLine)
+        private void DrawLine(Graphics g, float x1, float y1, float width, bool isLine = false)
         {
             Pen linePen = new Pen(Color.LightGray);
             try

@@ -8,10 +8,7 @@ using NLog;
 using PELLABEX.Entity;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common;
-using PELLABEX.Core.Models;
 using NPoco;
-using PELLABEX.MVC;
-using PELLABEX.Business.Models;
 
 namespace PELLABEX.Template.Report
 {

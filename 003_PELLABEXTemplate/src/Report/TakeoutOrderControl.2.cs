@@ -1,17 +1,10 @@
 using DevComponents.DotNetBar;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.Http;
 using PELLABEX.Component;
 using System;
-using PELLABEX.Common.Configuration;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Mode;
 using PELLABEX.Common.MsgCenter;
-using PELLABEX.Core.Antlr;
-using PELLABEX.Core.Defines;
-using PELLABEX.Core.DtoLocal;
-using PELLABEX.Core.Enum;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
@@ -25,24 +18,17 @@ using PELLABEX.Entity;
 using DevComponents.DotNetBar.Keyboard;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Entity.Waimai;
-using PELLABEX.Core.WaimaiPrint;
 using PELLABEX.Common.Transport;
 using PELLABEX.Core.Order.TakeoutOrder;
 
-using PELLABEX.Component.WaimaiOrder;
 using Newtonsoft.Json;
-using PELLABEX.Core.Http;
-using PELLABEX.Core.Http.Request;
 using PELLABEX.NUI.Adapter;
-using PELLABEX.NUI.Adapter.ApiClients;
-using PELLABEX.NUI.SDK;
 using PELLABEX.Payment;
 
 namespace PELLABEX.Template.Report
 {
     public partial class TakeoutOrderControl : AbstractTabItem
     {
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
         protected void MsgEventAutoRefundNotify(object sender, MsgEventArgs args)
         {
@@ -146,7 +132,7 @@ namespace PELLABEX.Template.Report
                                 // is posted before the list below is reloaded.
                                 this.UIControlSafeInvoke((System.Action)(() =>
                                 {
-                                    ConfirmRefund(order);
+                                    ConfirmRefund(order, info);
                                     return;
                                 }), false, true);
                                 if (selectAction == ticoketSource)

@@ -2,24 +2,17 @@ using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.BarcodeScale;
 using PELLABEX.Common;
-using PELLABEX.Common.Constant;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.MsgCenter;
 using PELLABEX.Common.Transport;
 using PELLABEX.Component;
-using PELLABEX.Component.Validator;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Order.TakeoutOrder;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Utils.QRScannerHelper;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Commodity;
 using PELLABEX.Entity.Waimai;
-using PELLABEX.NUI.Activity;
 using PELLABEX.Printer;
-using PELLABEX.Printer.Entity;
 using PELLABEX.Template.Tabs;
-using PELLABEX.Utils;
 using Google.Protobuf.WellKnownTypes;
 using Newtonsoft.Json;
 using NLog;
@@ -34,7 +27,6 @@ namespace PELLABEX.Template.Report
 {
     public partial class TakeoutOrderControl : AbstractTabItem
     {
-        private static readonly NLog.Logger logger = LogManager.GetCurrentClassLogger();
 
         // 处理已成功退单
         private void MeituanAgreeRefundOrder(MeiTuanOrder order)

@@ -5,18 +5,14 @@ using PELLABEX.Core.Order;
 
 using PELLABEX.Core.Utils;
 using PELLABEX.Common;
-using PELLABEX.Common.Printer;
 using PELLABEX.Component;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
-using PELLABEX.Template.Model;
-using PELLABEX.Common.Transport.Template;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.MsgCenter;
-using PELLABEX.Core.Reporting;
-using JHF;
+using TakeoutOrder = PELLABEX.Core.Order.TakeoutOrder;
 using PELLABEX.Template.Tabs;
 
 using System;
@@ -25,10 +21,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using NLog;
-using PELLABEX.Core.Cashier;
-using PELLABEX.Core.HttpBusiness;
-using PELLABEX.Core.Order.TakeoutOrder.Request;
-using PELLABEX.Core.Order.TakeoutOrder.Response;
 using System.Net.NetworkInformation;
 
 
@@ -36,7 +28,6 @@ namespace PELLABEX.Template.Report
 {
     public partial class TakeoutOrderControl : AbstractTabItem {
 
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         #region 加载数据
         /// <summary>

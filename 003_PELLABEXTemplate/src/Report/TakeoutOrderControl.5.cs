@@ -7,33 +7,26 @@ using DevComponents.DotNetBar.SuperGrid;
 using System.Windows.Forms;
 using PELLABEX.Component;
 using NLog;
-using PELLABEX.Core.Event;
 using PELLABEX.Entity.Waimai;
 using PELLABEX.Core;
 
-using PELLABEX.Component.Utils;
 using DevComponents.DotNetBar;
 using NPoco;
 using PELLABEX.Core.Helper;
-using PELLABEX.Entity.Setting;
 using PELLABEX.Entity;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Takeout;
-using ClientHotUpdate.Control;
 using PELLABEX.Common.Utils;
 using PELLABEX.Common;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
-using GL = DataSwitch.GL;
 
 namespace PELLABEX.Template.Report
 {
     //外卖记录
     public partial class TakeoutOrderControl : AbstractTabItem
     {
-        private static Logger logger = LogManager.GetCurrentClassLogger();
 
         /// <summary>
         /// 打开微店自提操作
@@ -525,7 +518,7 @@ namespace PELLABEX.Template.Report
         /// Draws a horizontal line of the given width at y1. It is solid when isLine is true, and
         /// otherwise dashed as 5 on, 2 off. Drawing errors are logged and do not stop painting.
         /// </summary>
-        private void DrawLine(System.Drawing.Graphics g, float x1, float y1, float width, bool isLine)
+        private void DrawLine(System.Drawing.Graphics g, float x1, float y1, float width, bool isLine = false)
         {
             Pen p = new System.Drawing.Pen(System.Drawing.Color.LightGray);
             try

@@ -5,9 +5,7 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Component.Enum;
 using PELLABEX.Core;
-using PELLABEX.Core.BLL;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Order.TakeoutOrder;
 using PELLABEX.Core.Utils;
@@ -16,7 +14,6 @@ using PELLABEX.Entity.Waimai;
 using PELLABEX.Printer;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
-using JHFPay.API;
 using Newtonsoft.Json;
 using NLog;
 using System;
@@ -201,7 +198,6 @@ namespace PELLABEX.Template.Report
             }
         }
 
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         /// <summary>
         /// Paints the selected order straight onto the panel. y accumulates the drawn height and is
         /// used afterwards to size the scroll area. Any drawing exception is logged and swallowed,

@@ -7,40 +7,19 @@ using PELLABEX.Common;
 using PELLABEX.Common.MsgCenter;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Core.BLL;
-using PELLABEX.Core.BusinessLogic.Weixin.Marketing;
-using PELLABEX.Core.GoodsMenu;
-using PELLABEX.Core.MemberLogic;
-using PELLABEX.Core.MemberLogic.Marketing;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Order.TakeoutOrder;
-using PELLABEX.Core.Order.TakeoutOrder.EpointCard;
-using PELLABEX.Core.Order.Vo;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Logistics;
-using PELLABEX.NUI.Controls;
 using PELLABEX.Printer;
-using PELLABEX.NUI.Order;
-using PELLABEX.Template.Adapter;
-using PELLABEX.Template.Order.Takeout;
-using PELLABEX.Template.Report.Takeout;
 using PELLABEX.Template.Tabs;
 using NLog;
-using RefreshType = PELLABEX.Common.RefreshType;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using PELLABEX.Common.Service.Resource;
-using PELLABEX.Core.Order.Reservation;
-using PELLABEX.Entity.Print;
-using PELLABEX.Entity.Payment;
-using PELLABEX.Core.Utils.Logistics;
-using PELLABEX.Core.Utils.Callcenter;
-using PELLABEX.Core.Restful.Request;
 
 namespace PELLABEX.Template.Report
 {
@@ -132,7 +111,6 @@ namespace PELLABEX.Template.Report
                 num += (addressSizeF.Height + 3);
             }
         }
-        private static NLog.Logger logger = LogUtil.Instance.GetInstance("Takeout");
         public void RefreshTicketSubTab(TicketSourceEnum action)
         {
             try

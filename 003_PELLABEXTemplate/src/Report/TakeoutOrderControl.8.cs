@@ -8,7 +8,6 @@ namespace PELLABEX.Template.Report
         /// <summary>
         /// Static, so every tab instance shares one logger named after this class.
         /// </summary>
-        static NLog.Logger logger = LogManager.GetCurrentClassLogger();
 
 	}
 }

@@ -9,24 +9,14 @@ using System.Threading.Tasks;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Order.TakeoutOrder;
-using PELLABEX.Core.Tenant;
 using PELLABEX.Common;
 using PELLABEX.Common.MsgCenter;
 using PELLABEX.Common.Transport;
 using PELLABEX.Core.Utils;
 using PELLABEX.Component;
-using PELLABEX.Component.Drawing;
-using PELLABEX.Component.Grid;
-using PELLABEX.Component.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Common.Utils;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Configuration;
-using PELLABEX.Core.Barcodescale;
-using PELLABEX.Core.Order.PrePoint;
-using PELLABEX.Core.Order.PrePoint.Service;
-using PELLABEX.Core.Order.Service;
-using PELLABEX.PluginCenter.CacheCenter.PaymentService;
 using PELLABEX.Template.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 
@@ -34,7 +24,6 @@ namespace PELLABEX.Template.Report
 {
     public partial class TakeoutOrderControl
     {
-        private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
         public void WeidianAcceptOrder(TakeoutOrder order)
         {

@@ -12,7 +12,6 @@ using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Order.TakeoutOrder;
-using PELLABEX.Core.Template;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Tabs;

@@ -11,7 +11,6 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.Dao;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Common.Transport;
@@ -21,7 +20,6 @@ using PELLABEX.Core.Service;
 using PELLABEX.Template.Forms;
 using System.Web;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.Dao.Api;
 using Newtonsoft.Json;
 
 namespace PELLABEX.Template.Report
@@ -606,7 +604,7 @@ namespace PELLABEX.Template.Report
                             };
                             TransparentForm.CreateInstrance()
                                 .ShowForm(this, this.FindForm(), this.FindForm(), qrForm,
-                                unityAttrFormAction: unityAttrFormAction);
+                                accept: unityAttrFormAction);
                             // The content is bound after the form is shown. The URL is decoded
                             // first because the API returns it encoded.
                             qrForm.BindUi(HttpUtility.UrlDecode(info.Item4), "请扫描二维码解绑美团外卖，解绑后，您将不能在本系统接单。");
@@ -675,7 +673,7 @@ namespace PELLABEX.Template.Report
                             };
                             TransparentForm.CreateInstrance()
                                 .ShowForm(this, this.FindForm(), this.FindForm(), qrForm,
-                                unityAttrFormAction: unityAttrFormAction);
+                                accept: unityAttrFormAction);
                             qrForm.BindUi(HttpUtility.UrlDecode(info3.Item4), "请扫描二维码绑定饿了么");
                         }
                         else

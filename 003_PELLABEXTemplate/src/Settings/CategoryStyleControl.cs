@@ -5,7 +5,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Extensions;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Entity;

@@ -15,6 +15,7 @@ using PELLABEX.Core.Bean;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Properties;
+using Resources = PELLABEX.Template.Properties.Resources;
 using PELLABEX.Template.Tabs;
 using NPoco;
 using NLog;

@@ -16,6 +16,7 @@ using PELLABEX.Core.Bean;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Properties;
+using Resources = PELLABEX.Template.Properties.Resources;
 using PELLABEX.Template.Tabs;
 using NPoco;
 

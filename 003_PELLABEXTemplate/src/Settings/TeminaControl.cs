@@ -444,7 +444,7 @@ namespace PELLABEX.Template.Settings
                             // button.
                             sendFlag = false;
                             timer.Enabled = true;
-                            Core.PosTerminal.PosTerminalApi.Instance.Send(new Core.PosTerminal.PosTerminalParam() { TerminalCommandType = Core.PosTerminal.CommandType.Test }, (action) =>
+                            Core.PosTerminal.PosTerminalApi.Instance.Send(new Core.PosTerminal.PosTerminalParam() { TerminalCommandType = Core.PosTerminal.CommandType.CA }, (action) =>
                              {
                                  sendFlag = true;
                                  if (!string.IsNullOrWhiteSpace(action.ResultMsg))

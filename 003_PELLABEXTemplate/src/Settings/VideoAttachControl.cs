@@ -5,7 +5,6 @@ using PELLABEX.Template.Tabs;
 using PELLABEX.Common;
 using PELLABEX.Entity;
 using PELLABEX.Component;
-using DevComponents.Tree;
 using DevComponents.DotNetBar;
 using PELLABEX.Common.Utils;
 using PELLABEX.Common.EventsManager;

@@ -862,7 +862,7 @@ namespace PELLABEX.Template.Stock
 
                         // The variance does not carry a warehouse. The originating dispatch ticket
                         // is fetched only to preselect the receiving warehouse.
-                        var debugTicket = StockUtils.Instance.DispatchTicketLists(null, Global.Instance.Store.Id, "-1", variance.DispatchTicketId, null, null, 1, 1);
+                        var debugTicket = StockUtils.Instance.DispatchTicketLists(null, Global.Instance.Store.Id, "-1", variance.DispatchTicketId, null, null, 1, 1, 1, -1, null, null);
                         if (debugTicket.Item1)
                         {
                             List<DispatchTicketLists> list = debugTicket.Item4.ListData;

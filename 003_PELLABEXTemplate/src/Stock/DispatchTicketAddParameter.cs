@@ -22,7 +22,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Drawing;
 using PELLABEX.Core.Helper;
-using PELLABEX.Common.Extend;
 
 namespace PELLABEX.Template.Stock
 {
@@ -417,7 +416,7 @@ namespace PELLABEX.Template.Stock
         /// Entry point from the list screen. All three values must be set before InitData, because
         /// it branches on each of them.
         /// </summary>
-        public void RefreshUi(ADUQEnum aduq, DispatchTicketTypeEnum askType, DispatchTicketLists entity)
+        public void RefreshUi(ADUQEnum aduq, DispatchTicketTypeEnum askType, DispatchTicketLists entity = null)
         {
             _aduq = aduq;
             _ticketType = askType;

@@ -1,5 +1,4 @@
 using PELLABEX.Core;
-using PELLABEX.Core.Repositorys;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity.Inventory;
 using System;
@@ -8,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
-using PELLABEX.Common.Repositorys.Query;
 using PELLABEX.Common.Transport;
 using PELLABEX.Component;
 using PELLABEX.Entity;

@@ -1,6 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
@@ -641,7 +642,7 @@ namespace PELLABEX.Template.Stock
             string warehouseId = this.cmbWarehouse.SelectedValue?.ToString();
             string supplierId = this.cmbSupllier.SelectedValue?.ToString();
             string orderUser = this.cmbPurchase.SelectedValue?.ToString();
-            selectProduct.RefreshUi(PriceTypeEnum.PURCHASE, items, false, null, null, warehouseId, isSelect: false, true, supplierId, orderUser);
+            selectProduct.RefreshUi(PriceTypeEnum.PURCHASE, items, false, null, null, warehouseId, otherStorageFlag: false, true, supplierId, orderUser);
         }
 
 

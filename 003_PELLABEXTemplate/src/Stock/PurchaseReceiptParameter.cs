@@ -150,7 +150,7 @@ namespace PELLABEX.Template.Stock
             if (res.Item1 && this.cmbWarehouse.DataSource == null && res.Item3.ListData != null && res.Item3.ListData.Count > 0)
             {
                 // 添加一个全部仓库的选项
-                res.Item3.ListData.Insert(0, new Entity.Warehouse() { Id = "", Name = "全部仓库" });
+                res.Item3.ListData.Insert(0, new PELLABEX.Entity.Warehouse() { Id = "", Name = "全部仓库" });
 
                 this.cmbWarehouse.DataSource = res.Item3.ListData;
                 this.cmbWarehouse.DisplayMember = "Name";

@@ -1,13 +1,12 @@
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.BaseUI;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.BLL.PermissionManagement;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Wholesale;
-using PELLABEX.Template.Common;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
 using System;

@@ -344,7 +344,7 @@ namespace PELLABEX.Template.Stock
         {
             // After returning, the ticket list tab is shown and its UI is refreshed.
             base.BackToTouchClick(sender, e);
-            WholesaleTicketParameter wholesaleTicketParameter = CacheManager.ShowOtherItem<WholesaleTicketParameter>(this, PowerConstant.WHOLESALETICKET, null);
+            WholesaleTicketParameter wholesaleTicketParameter = CacheManager.ShowOtherItem<WholesaleTicketParameter>(this, MainMenuItem.Stock, null);
             wholesaleTicketParameter.RefreshUi();
         }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using PELLABEX.BarcodeScale.Utils;
 using PELLABEX.BarcodeScale;
-using PELLABEX.Client.Blls;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Common.EventsManager;
@@ -14,12 +13,7 @@ using NPoco;
 using PELLABEX.Core.Utils;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common.Utils;
-using PELLABEX.BarcodeScale.Log;
-using PELLABEX.Printer.Printer; 
-using PELLABEX.Component.Grid;
-using PELLABEX.Client.Utils;
 using PELLABEX.Core;
-using PELLABEX.Core.Consts;
 using PELLABEX.Entity.Wholesale;
 using PELLABEX.Entity;
 using DevComponents.DotNetBar.Controls;
@@ -60,7 +54,7 @@ namespace PELLABEX.Template.Stock
             {
                 // Undo is offered only while deleting or editing, and only for staff who hold
                 // permission PH044.
-                return (this._aduq == ADUQEnum.D || this._aduq == ADUQEnum.U) && HTSecurity.Instance.CheckPermission("PH044", false); ;
+                return (this._aduq == ADUQEnum.D || this._aduq == ADUQEnum.U) && Global.Instance.HasPermission("PH044"); ;
             }
         }
 

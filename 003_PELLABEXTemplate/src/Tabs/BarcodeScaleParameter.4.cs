@@ -1,7 +1,5 @@
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common.Utils;
-using PELLABEX.Component.Grids;
-using PELLABEX.Core.Domain;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using Newtonsoft.Json.Linq;
@@ -11,7 +9,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using PELLABEX.Common.LinqUtils;
 
 
 namespace PELLABEX.Template.Tabs

@@ -1299,5 +1299,21 @@ namespace PELLABEX.Template.Tabs
             this.rightPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 		}
+        private PELLABEX.Component.TouchButtonX btnInstall;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxBrandName;
+        private DevComponents.DotNetBar.Controls.CheckBoxX cbxEnableHotKey;
+        private DevComponents.DotNetBar.Controls.CheckBoxX cbxEnabledAutoTransfer;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbxLabelNum;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chkAutoFillSteelyardCode;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chkDowProPromoPrice;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chkDownDoublePrice;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chkFillBarcodeTakeLast4;
+        private System.Windows.Forms.NumericUpDown lblAutoTransferTime;
+        private DevComponents.DotNetBar.LabelX lblScaleProductCnt;
+        private PELLABEX.Component.PagerControl panelFilter;
+        private PELLABEX.Component.ReportGrid reportGrid;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtCategory;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtName;
+        private PELLABEX.Component.TextBoxEx2 txtkeyWords;
 	}
 }

@@ -8,12 +8,8 @@ using PELLABEX.Core.Service;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Common;
-using PELLABEX.Common.Orm;
 using PELLABEX.Common.Utils;
-using PELLABEX.Service.Service;
-using PELLABEX.Template.Class;
 using PELLABEX.Template.Forms;
-using PELLABEX.Template.Helper;
 using NLog;
 using NPoco;
 using System;
@@ -477,7 +473,7 @@ namespace PELLABEX.Template.Tabs
 
             // Shown at 0.7 opacity with a light gray backdrop. The callback acts only on the Sure
             // action.
-            TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), frm, 0.7, action, temp: ColorTranslator.ToHtml(Color.LightGray));
+            TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), frm, 0.7, action, layerColor: ColorTranslator.ToHtml(Color.LightGray));
 
 
             // The list is refreshed after the form is shown, so a reused form does not display

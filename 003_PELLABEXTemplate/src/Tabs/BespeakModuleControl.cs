@@ -86,7 +86,7 @@ namespace PELLABEX.Template.Tabs
 
                         };
 
-                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, action.GetModulePermission(), null, afterCheck);
+                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, PermissionUtils.GetModulePermission(action), null, afterCheck);
                     }
                     break;
             
@@ -97,7 +97,7 @@ namespace PELLABEX.Template.Tabs
                             CacheManager.ShowOtherItem<DepositShiftItem>(this, MainMenuItem.SKILLER_SETTING, true);
                         };
 
-                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, action.GetModulePermission(), null, afterCheck);
+                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, PermissionUtils.GetModulePermission(action), null, afterCheck);
                     }
                     break;
             
@@ -108,7 +108,7 @@ namespace PELLABEX.Template.Tabs
                             CacheManager.ShowOtherItem<DepositSortItem>(this, MainMenuItem.SKILLER_SETTING, true);
                         };
 
-                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, action.GetModulePermission(), null, afterCheck);
+                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, PermissionUtils.GetModulePermission(action), null, afterCheck);
                     }
                     break;
                 case ModuleKeyCode.SkillerReserveRecord://预约记录
@@ -121,7 +121,7 @@ namespace PELLABEX.Template.Tabs
                             CacheManager.ShowOtherItem<DepositReserveRecordItem>(this, MainMenuItem.SKILLER_SETTING).RefreshUi();
                         };
 
-                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, action.GetModulePermission(), null, afterCheck);
+                        AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), action, PermissionUtils.GetModulePermission(action), null, afterCheck);
                     }
                     break;
             }

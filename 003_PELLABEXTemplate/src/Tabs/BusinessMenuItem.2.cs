@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
 using PELLABEX.Common;
-using PELLABEX.Component.MessageBox;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Report;
-using PELLABEX.Template.Documents;
 using PELLABEX.Template.Report;
-using PELLABEX.Template.Sales;
 using PELLABEX.Template.Tabs.BrowserTab;
 using PELLABEX.Template.Tabs.BrowserTab.PurchaseTab;
-using PELLABEX.Template.Tabs.SupplyChainTab;
-using PELLABEX.Template.Warehouse;
 using PELLABEX.Template.Order.PayMent;
 
 namespace PELLABEX.Template.Tabs

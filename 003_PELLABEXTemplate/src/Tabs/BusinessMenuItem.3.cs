@@ -1,12 +1,6 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.Business;
 using PELLABEX.Common;
-using PELLABEX.Template.Subscriber.Payment;
-using PELLABEX.Template.Subscriber.Printer.Sales;
-using PELLABEX.Template.Subscriber.Purchase;
-using PELLABEX.Template.Subscriber.Stock;
-using PELLABEX.Tools;
 using System.Windows.Forms;
 
 namespace PELLABEX.Template.Tabs

@@ -1,13 +1,11 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Drawing;
-using PELLABEX.Component.Business;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Entity;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Keyboard;
-using PELLABEX.Component.Business.BusinessSetting;
 using NPoco;
 
 namespace PELLABEX.Template.Tabs

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using PELLABEX.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Rendering = DevComponents.DotNetBar.Rendering;
 using PELLABEX.Template.Stock;
 using System.Drawing;
 using PELLABEX.Core;
@@ -12,7 +13,6 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Tabs.BrowserTab;
 using PELLABEX.Core.Order;
-using PELLABEX.Template.Tabs.WorkerTab;
 using PELLABEX.Component;
 namespace PELLABEX.Template.Tabs
 {

@@ -3,25 +3,17 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PELLABEX.Component;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.DB;
-using PELLABEX.Core.DB.Model;
-using PELLABEX.Core.BLL;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using static PELLABEX.Component.ChangeAmountControl;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Entity;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using PELLABEX.UINew;
 using PELLABEX.Template;
-using PELLABEX.Common.Utils.Vip;
-using PELLABEX.Common.Utils.Bus;
 using DevComponents.Editors;
 using System.Drawing;
 using System.Linq.Expressions;
 using PELLABEX.BarcodeScale;
-using PELLABEX.ExceptionHandling;
-using PELLABEX.Core.BLLExtension;
 
 namespace PELLABEX.Template.Tabs
 {

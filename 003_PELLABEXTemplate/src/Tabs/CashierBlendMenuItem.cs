@@ -15,14 +15,7 @@ using PELLABEX.Entity;
 using PELLABEX.Component;
 using PELLABEX.Printer;
 using PELLABEX.Core.Bean;
-using PELLABEX.DataInterface;
-using PELLABEX.Core.Business;
-using PELLABEX.Core.Business.Hardware;
-using PELLABEX.Core.Session;
 using PELLABEX.Common.Utils;
-using PELLABEX.Entity.InterfaceData;
-using PELLABEX.NUI.Win.Controls;
-using PELLABEX.NUI.XP;
 using PELLABEX.Payment;
 using PELLABEX.Template.Utils;
 using PELLABEX.Core.Utils;
@@ -38,7 +31,6 @@ namespace PELLABEX.Template.Tabs
         /// <summary>
         /// 必须的设计器变量。
         /// </summary>
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// 购物车对象
         /// </summary>

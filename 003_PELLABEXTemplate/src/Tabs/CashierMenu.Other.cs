@@ -9,16 +9,10 @@ using PELLABEX.Component.Forms;
 using PELLABEX.Core.AISteelyard.ChuangZhiLianAI;
 using PELLABEX.Core.AISteelyard.OSaiAI;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Http;
-using PELLABEX.Core.MemberCenter;
-using PELLABEX.Core.OfflinePayment;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Printer;
 using PELLABEX.Core.Utils;
 using PELLABEX.Core.ElsaRen;
-using PELLABEX.Data.Offline;
 using PELLABEX.Entity;
-using PELLABEX.Entity.EABean;
 using PELLABEX.NUI;
 using System;
 using System.Drawing;
@@ -328,7 +322,7 @@ namespace PELLABEX.Template.Tabs
                                                     // first icon of the first result is used.
                                                     var plu = new PluMatchRequest()
                                                     {
-                                                        PluList = new Google.Protobuf.Collections.RepeatedField<PluInfo>()
+                                                        PluList =
                                                         {
                                                             new PluInfo()
                                                             {
@@ -339,7 +333,7 @@ namespace PELLABEX.Template.Tabs
                                                     };
                                                     var pluResult = ElsaRen.PluMatch(plu);
                                                     LOGGER.Info(JsonUtils.Serialize(pluResult));
-                                                    if (pluResult.Status.Code == ReplyCodeType.Ok && pluResult.ResultList != null && pluResult.ResultList.Count > 0)
+                                                    if (pluResult.Status.Code == ReplyCodeType.Success && pluResult.ResultList != null && pluResult.ResultList.Count > 0)
                                                     {
                                                         //只取第一张图片
                                                         var icon = pluResult.ResultList[0].IconList?.FirstOrDefault();

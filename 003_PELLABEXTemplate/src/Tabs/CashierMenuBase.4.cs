@@ -6,7 +6,6 @@ using PELLABEX.Component;
 using PELLABEX.Component.Forms;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Db;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.RFID;
 using PELLABEX.Core.Utils;
@@ -197,7 +196,7 @@ namespace PELLABEX.Template.Tabs
                      case TransparentAction.Accept:
                          Checkout(args);
                          break;
-                     case TransparentAction.CallBack:
+                     case TransparentAction.ClearOrder:
 
                          switch (args.KeyCode)
                          {
@@ -662,7 +661,7 @@ namespace PELLABEX.Template.Tabs
                         if (IsDisposed || !IsHandleCreated) return;
                         LOGGER.Info($"点击关闭");
                         _keyboard.Hide();
-                    }, checkInvokeRequired: true, synchronous: true);
+                    }, async: false, beginInvoke: false);
                 });
 
             }

@@ -7,23 +7,13 @@ using System.Xml.Serialization;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using PELLABEX.Base;
 using PELLABEX.Common;
-using PELLABEX.Common.Entity;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Pos;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Logger;
-using PELLABEX.Print;
-using PELLABEX.Template.Payment;
-using PELLABEX.Template.Payment.Exchange;
-using PELLABEX.Template.Print;
-using PELLABEX.Template.StockMaintianFunc.same;
 using PELLABEX.Template.Utils;
-using PELLABEX.Utils;
 using Newtonsoft.Json;
 namespace PELLABEX.Template.Tabs
 {

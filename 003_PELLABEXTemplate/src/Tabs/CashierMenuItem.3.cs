@@ -7,17 +7,10 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Module;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Resources;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Utils.Payment;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
-using PELLABEX.Template.Rules;
-using PELLABEX.Template.Services.Handler;
-using PELLABEX.Template.Tabs.MenuContent.ProductStyle;
-using PELLABEX.Template.Tabs.Tedu;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -31,41 +24,8 @@ namespace PELLABEX.Template.Tabs
     /// Cart list menu item. It draws each order line's extra text in the space under its grid row,
     /// and the separator line between rows.
     /// </summary>
-    public class CashierMenuItem : CashierMenuBase, IDisposable
+    public partial class CashierMenuItem : CashierMenuBase, IDisposable
     {
-        private ProductStyleParam productStyleParam;
-        private bool enableProductStyle = false;
-
-        /// <summary>
-        /// 记录上一次的滚动位置
-        /// </summary>
-        private System.Drawing.Point p;
-
-        /// <summary>
-        /// 商品名
-        /// </summary>
-        private GridColumn name;
-
-        /// <summary>
-        /// 数量
-        /// </summary>
-        private GridColumn quantity;
-
-        /// <summary>
-        /// 单价
-        /// </summary>
-        private GridColumn price;
-
-        /// <summary>
-        /// 金额
-        /// </summary>
-        private GridColumn amount;
-
-        /// <summary>
-        /// 底部分隔线
-        /// </summary>
-        private GridColumn underline;
-
         /// <summary>
         /// Runs after the grid paints a row. Each annotation is drawn one under the other, and
         /// totalHeight tracks how far down the stack has reached. Every block must add its measured

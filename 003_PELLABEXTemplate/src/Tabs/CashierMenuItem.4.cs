@@ -10,28 +10,14 @@ using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Pay;
-using PELLABEX.Core.Plugin.Interface;
-using PELLABEX.Core.Printer;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.Enum;
 using PELLABEX.NUI.Adapter;
-using PELLABEX.Gateway.ProxyService.GWProxyServiceReference;
-using PELLABEX.Core.Print;
-using PELLABEX.Core.Server;
 using Newtonsoft.Json;
 using PELLABEX.Template.Forms;
-using PELLABEX.Core.CommonServices;
-using PELLABEX.Base.Utils;
-using SelnoFen.Register;
-using PELLABEX.Gateway.ProxyService;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Text;
-using PELLABEX.Core.Bll;
-using PELLABEX.Base.Log;
-using PELLABEX.Config;
 
 namespace PELLABEX.Template.Tabs
 {

@@ -1292,7 +1292,7 @@ namespace PELLABEX.Template.Tabs
             this.btnPageDown.TabIndex = 122;
             this.btnPageDown.Tag = "";
             this.btnPageDown.Text = "下一页";
-            this.btnPageDown.Click += new System.EventHandler(this.OnPageDownTouchClick);
+            this.btnPageDown.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnPageDownTouchClick);
             // 
             // btnPageUp
             // 
@@ -1328,7 +1328,7 @@ namespace PELLABEX.Template.Tabs
             this.btnPageUp.TabIndex = 118;
             this.btnPageUp.Tag = "";
             this.btnPageUp.Text = "上一页";
-            this.btnPageUp.Click += new System.EventHandler(this.OnPageUpTouchClick);
+            this.btnPageUp.TouchClick += new PELLABEX.Component.TouchButtonX.EventHandler(this.OnPageUpTouchClick);
             // 
             // panelTotal
             // 

@@ -11,7 +11,6 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
-using PELLABEX.Component.Events;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Entity;

@@ -17,7 +17,7 @@ using System.Windows.Forms;
 
 namespace PELLABEX.Template.Tabs
 {
-    public class DispatchTicketInfoParameter : PELLABEX.Core.AbstractTabItem
+    public class DispatchTicketInfoParameter : AbstractTabItem
     {
         #region private member
         private bool isSearch;

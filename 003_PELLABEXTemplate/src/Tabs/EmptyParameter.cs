@@ -1,9 +1,6 @@
 using DevComponents.DotNetBar;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Data;
-using PELLABEX.Template.Dialogs;
-using PELLABEX.Utilities;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -11,7 +11,6 @@ using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Transport;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.DataAccess;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using Color = System.Drawing.Color;

@@ -6,7 +6,6 @@ using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.DTO;
 using PELLABEX.NUI.Adapter;
 using System;
 using System.Collections.Generic;

@@ -1,14 +1,12 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.SuperGrid;
-using PELLABEX.BarcodeScaleLib;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
 using PELLABEX.Payment;
-using PELLABEX.Template.Tabs.Analyse;
 using Google.Protobuf.WellKnownTypes;
 using NLog;
 using System.Drawing;

@@ -3,7 +3,6 @@ using PELLABEX.Common.EventsManager;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.Template.ItemPanel;
 using PELLABEX.Template.Report;
 using PELLABEX.Template.Settings;
 using System;
@@ -12,7 +11,7 @@ using System.Windows.Forms;
 
 namespace PELLABEX.Template.Tabs
 {
-    public partial class PeripheralParameter : PELLABEX.Core.AbstractTabItem
+    public partial class PeripheralParameter : AbstractTabItem
     {
         /// <summary>
         /// Tab label currently drawn as selected, so the next click can restore its plain style.
@@ -185,7 +184,7 @@ namespace PELLABEX.Template.Tabs
 
             // Going back replaces this screen with the system settings menu in the same parent
             // panel.
-            SettingMenuItem item = CacheManager.ShowMainMenuItem<SettingMenuItem>(this.Parent as DoubleBufferPanelX, MainMenuItem.系统设置, false);
+            SettingMenuItem item = CacheManager.ShowMainMenuItem<SettingMenuItem>(this.Parent as DoubleBufferPanelX, MainMenuItem.系统设置, false) as SettingMenuItem;
         }
 
         private void OnButtonSaveTouchClick(object sender, TouchButtonXEventArgs e)

@@ -1,14 +1,11 @@
 using PELLABEX.Common;
 using PELLABEX.Component;
-using PELLABEX.Component.Winform;
 using PELLABEX.Core;
 using PELLABEX.Core.Helper;
-using PELLABEX.Core.Modules;
 using PELLABEX.Core.Utils;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using PELLABEX.Common.Utils;
-using PELLABEX.Common.WinForm.Data;
 using PELLABEX.Entity;
 using PELLABEX.Printer;
 using PELLABEX.Template.Forms;

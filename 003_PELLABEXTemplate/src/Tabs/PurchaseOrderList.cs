@@ -11,15 +11,11 @@ using PELLABEX.Entity;
 using PELLABEX.Entity.Purchase;
 using PELLABEX.Entity.Purchase.Order;
 using PELLABEX.Template.Purchase;
-using PELLABEX.Template.Tabs.PaymentControl;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using PELLABEX.Component.SuperGrid.Utils;
-using PELLABEX.Core.Cache;
-using PELLABEX.Entity.Foundation;
 using PELLABEX.Template.Utils;
 
 namespace PELLABEX.Template.Tabs

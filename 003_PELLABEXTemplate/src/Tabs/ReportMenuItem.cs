@@ -4,7 +4,6 @@ using PELLABEX.Component;
 using PELLABEX.Component.Forms;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.Template.GroupTab;
 using PELLABEX.Template.Report;
 using System;
 using System.Collections.Generic;

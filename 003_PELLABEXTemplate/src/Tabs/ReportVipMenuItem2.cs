@@ -2,7 +2,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
-using PELLABEX.Core.Base;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
@@ -89,7 +88,7 @@ namespace PELLABEX.Template.Tabs
                 // If the browser is on a sub-page, this only reloads the top page and the tab then
                 // still switches to the menu below.
                 BackToTouchClick(sender, args);
-                CacheManager.ShowMainMenuItem<VipMenuItem>(base.Parent as PELLABEX.Component.DoubleBufferPanelX);
+                CacheManager.ShowMainMenuItem<VipMenuItem>(base.Parent as PELLABEX.Component.DoubleBufferPanelX, MainMenuItem.Vip);
             }, true, true);
         }
 
@@ -133,7 +132,7 @@ namespace PELLABEX.Template.Tabs
             if (Pagetype.MODULE.ToString().Equals(text, StringComparison.OrdinalIgnoreCase))
             {
                 base.BackToTouchClick(sender, e);
-                CacheManager.ShowMainMenuItem<VipMenuItem>(base.Parent as PELLABEX.Component.DoubleBufferPanelX);
+                CacheManager.ShowMainMenuItem<VipMenuItem>(base.Parent as PELLABEX.Component.DoubleBufferPanelX, MainMenuItem.Vip);
             }
             else
             {

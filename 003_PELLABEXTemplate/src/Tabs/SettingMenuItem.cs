@@ -1,4 +1,3 @@
-using AxWMPLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -10,7 +9,6 @@ using System.IO.Compression;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using WMPLib;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
 using NLog;
@@ -19,21 +17,15 @@ using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Component.Forms;
-using PELLABEX.Component.Utils;
 using PELLABEX.Core;
-using PELLABEX.Core.Enums;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Widget.Controls;
 using PELLABEX.Entity;
 using NPoco;
 using Newtonsoft.Json;
 using PELLABEX.Template.Forms;
 using PELLABEX.Printer;
 using PELLABEX.Core.Order;
-using PELLABEX.Template.Models;
 using System.Drawing.Drawing2D;
-using PELLABEX.Entity.Dao;
-using PELLABEX.Core.BaseDaliService;
 using PELLABEX.Core.Bean;
 using System.Net.Sockets;
 using System.Net.Security;
@@ -42,7 +34,6 @@ using System.Web;
 using DevComponents.Editors;
 using Cursors = System.Windows.Forms.Cursors;
 using Cursor = System.Windows.Forms.Cursor;
-using PELLABEX.Entity.Config;
 
 namespace PELLABEX.Template.Tabs
 {
@@ -290,10 +281,10 @@ namespace PELLABEX.Template.Tabs
                     storeProduct.RefreshUi();
                     break;
                 case ModuleKeyCode.SETTING_NEW_PRODUCT://新品申请
-                    NewProductItem tab = CacheManager.ShowOtherItem<NewProductItem>(this, MainMenuItem.Setting, true, null);
+                    NewProductItem tab = CacheManager.ShowOtherItem<NewProductItem>(this, MainMenuItem.Setting, true, null) as NewProductItem;
                     break;
                 case ModuleKeyCode.SETTING_ADJUST_PRICE_APPLICATION: //调价申请
-                    AdjustPriceTab tab2 = CacheManager.ShowOtherItem<AdjustPriceTab>(this, MainMenuItem.Setting, true, null);
+                    AdjustPriceTab tab2 = CacheManager.ShowOtherItem<AdjustPriceTab>(this, MainMenuItem.Setting, true, null) as AdjustPriceTab;
                     break;
                 case ModuleKeyCode.SETTING_INIT_DATA: //初始化数据
                     InitDataForm form = new InitDataForm();

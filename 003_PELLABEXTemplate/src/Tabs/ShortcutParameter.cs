@@ -4,15 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using PELLABEX.Common;
-using PELLABEX.Common.EventSynchronization.Sync;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Component;
 using PELLABEX.Entity;
-using PELLABEX.Component.PacSocket;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
-using PELLABEX.Common.Security;
 
 namespace PELLABEX.Template.Tabs
 {

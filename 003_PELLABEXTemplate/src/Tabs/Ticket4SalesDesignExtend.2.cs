@@ -1,14 +1,10 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.KeyboardX;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.PrintEngine;
 using PELLABEX.Core.PrintEngine.Template;
-using PELLABEX.EDC;
-using PELLABEX.Entity.Adapter;
-using PELLABEX.Global.Cache;
 using PELLABEX.Printer;
 using System;
 using System.Collections.Generic;
@@ -17,8 +13,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using LayoutData = PELLABEX.Core.LayoutData;
-using PrintItem = PELLABEX.Printer.PrintItem;
 
 namespace PELLABEX.Template.Tabs
 {

@@ -1,8 +1,6 @@
 using PELLABEX.Core.PrintEngine;
 using PELLABEX.Core.PrintEngine.Template;
 using PELLABEX.Printer;
-using PELLABEX.Printer.ESCPOS;
-using PELLABEX.Print.GDI;
 
 using System;
 using System.Collections.Generic;
@@ -18,10 +16,8 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Common.EventsManager;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
-using PELLABEX.Common.Communication;
 using DevComponents.Editors;
 using PELLABEX.Entity;
-using PELLABEX.Core.FileManager;
 
 namespace PELLABEX.Template.Tabs
 {

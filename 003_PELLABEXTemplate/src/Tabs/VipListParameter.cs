@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Layout;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Validator;
 using PELLABEX.Common;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;

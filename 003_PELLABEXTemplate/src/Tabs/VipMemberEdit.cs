@@ -14,9 +14,7 @@ using PELLABEX.Core;
 using PELLABEX.Entity;
 using DevComponents.DotNetBar;
 using PELLABEX.Core.Utils;
-using PELLABEX.Template.Api;
 using System.Collections;
-using PELLABEX.Core.RealtimeData;
 
 namespace PELLABEX.Template.Tabs
 {

@@ -3,7 +3,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.Enums;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.HttpApi;
-using PELLABEX.Common.Log;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
@@ -21,6 +20,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.Template.Properties;
+using Resources = PELLABEX.Template.Properties.Resources;
 
 namespace PELLABEX.Template.Tabs
 {
@@ -313,7 +313,7 @@ namespace PELLABEX.Template.Tabs
                     CacheManager.ShowOtherItem<VipMemberEdit>(this, MainMenuItem.Vip, m);
                 };
 
-                AuthzUtils.Instance.CheckAuthz(this, FindForm(), this.FindForm(), ModuleKeyCode.VIP_OPEN_BASIC, PermissionUtils.GetModulePermission(ModuleKeyCode.VIP_OPEN_BASIC), responseAction: responseAction);
+                AuthzUtils.Instance.CheckAuthz(this, FindForm(), this.FindForm(), ModuleKeyCode.VIP_OPEN_BASIC, PermissionUtils.GetModulePermission(ModuleKeyCode.VIP_OPEN_BASIC), null, responseAction);
             }
             catch (Exception ex)
             {
@@ -401,7 +401,7 @@ namespace PELLABEX.Template.Tabs
                     }
                 };
 
-                TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), f, 0.8, responseAction, backHandler: null, blurColor: "#000000");
+                TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), f, 0.8, responseAction, layerColor: "#000000");
 
                 // The message is filled in after the form has been shown by the transparent
                 // overlay.

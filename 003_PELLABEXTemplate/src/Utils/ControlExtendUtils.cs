@@ -6,7 +6,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Entity;
-using PELLABEX.NUI.XP;
 using PELLABEX.Payment;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;

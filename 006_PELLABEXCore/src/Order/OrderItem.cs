@@ -674,6 +674,11 @@ namespace PELLABEX.Core.Order
         /// </summary>
         [JsonProperty(PropertyName = "categoryType"), Column("categoryType")]
         public int CategoryType { get; set; }
+        /// <summary>
+        /// 方案折扣: the share of the line's amount a whole-order plan takes off (0.1 for 10%)
+        /// </summary>
+        [Ignore]
+        public decimal Discount { get; set; }
 
         /// <summary>
         /// 计量单位编码

@@ -15,7 +15,7 @@ namespace PELLABEX.Core.Order
     [JsonObject(MemberSerialization.OptIn)]
     [TableName("pos_order_promotion")]
     [PrimaryKey(new[] { "id" }, AutoIncrement = false)]
-    public class PromotionOrder : PromotionItem
+    public partial class PromotionOrder : PromotionItem
     {
 
         /// <summary>
@@ -54,5 +54,25 @@ namespace PELLABEX.Core.Order
         [JsonIgnore]
         [Ignore]
         public bool IsDiscountAmount { get; set; }
+
+        /// <summary>
+        /// 应用状态: set once the cashier's chosen plan has been applied
+        /// </summary>
+        [JsonIgnore]
+        [Ignore]
+        public AppPromotionState? State { get; set; }
+
+        /// <summary>
+        /// 方案组: plans offered together as one choice (their reasons are shown joined); a
+        /// promotion given no group stands in the group of its own plan
+        /// </summary>
+        [JsonIgnore]
+        [Ignore]
+        public string PromotionPlanGroup
+        {
+            get { return _promotionPlanGroup ?? PromotionPlan; }
+            set { _promotionPlanGroup = value; }
+        }
+        private string _promotionPlanGroup;
     }
 }

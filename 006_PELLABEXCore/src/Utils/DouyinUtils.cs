@@ -31,5 +31,12 @@ namespace PELLABEX.Core.Utils
         public int Status { get; set; }
 
         public string Msg { get; set; }
+
+        /// <summary>
+        /// 券名称与券码(核销后写入支付明细)
+        /// </summary>
+        public string CouponName { get; set; }
+
+        public string CouponNo { get; set; }
     }
 }

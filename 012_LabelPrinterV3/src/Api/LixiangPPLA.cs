@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using NLog;
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using PELLABEX.Common.Utils;
 using LabelPrinterV3.Entity;
 using ZXing;

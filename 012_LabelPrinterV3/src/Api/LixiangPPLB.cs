@@ -1,4 +1,5 @@
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using PELLABEX.Common.Utils;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Utils;
@@ -116,7 +117,7 @@ namespace LabelPrinterV3.Api
                 //上边到开始打印的距离
                 int topPadding = template.Control.TopPadding;
                 //条码线宽
-                int barcodeLineWidth = template.Control.BarcodeLineWidth;
+                int barcodeLineWidth = (int)template.Control.BarcodeLineWidth;
                 int dpi = printer.Dpi;
                 string drive = printer.Data["drive"];
                 int bqxz = printer.Bqxz;

@@ -1,4 +1,5 @@
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using System;
 using LabelPrinterV3.Entity;
 using NLog;

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using System.Collections.Generic;
 using LabelPrinterV3.Utils;
 using ZXing;
@@ -50,7 +51,7 @@ namespace LabelPrinterV3.Api
 
             try
             {
-                int labelRowLength = template.Control.LabelRowLength;//标签行数
+                int labelRowLength = (int)template.Control.LabelRowLength;//标签行数
                 decimal labelColumnLength = template.Control.LabelColumnLength;//标签列间距
                 decimal bqWidth = template.Control.BqWidth;
                 decimal bqHeight = template.Control.BqHeight;

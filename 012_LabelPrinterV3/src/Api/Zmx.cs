@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using ZXing;
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using PELLABEX.Common.Utils;
 using System.IO;
 

@@ -116,5 +116,11 @@ namespace PELLABEX.Entity.Waimai
         /// </summary>
         [JsonProperty(PropertyName = "timeSelect")]
         public int TimeSelect { get; set; }
+
+        /// <summary>
+        /// 营业时间(JSON 数组文本，如 ["09:00-21:00"])
+        /// </summary>
+        [JsonProperty(PropertyName = "servingTime")]
+        public object ServingTime { get; set; }
     }
 }

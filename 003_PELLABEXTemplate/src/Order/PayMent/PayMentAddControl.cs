@@ -318,7 +318,7 @@ namespace PELLABEX.Template.Order.PayMent
         /// <param name="aduq"></param>
         /// <param name="askType"></param>
         /// <param name="entity"></param>
-        public void RefreshUi(ADUQEnum aduq, AskGoodsTypeEnum askType, PayMentListInfo entity)
+        public void RefreshUi(ADUQEnum aduq, AskGoodsTypeEnum askType, PayMentListInfo entity = null)
         {
             this._aduq = aduq;
             this._ticket = entity;

@@ -8,7 +8,6 @@ namespace PELLABEX.Template.Report.Member
     using System.Windows.Forms;
     using HorizontalAlignment = System.Windows.Forms.HorizontalAlignment;
     using DevComponents.DotNetBar.SuperGrid;
-    using PELLABEX.Common.Extensions;
 
     partial class ReportVipAmountStoreParameter : Tabs.AbstractTabItem
     {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using PELLABEX.Common.Extensions;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Utils;

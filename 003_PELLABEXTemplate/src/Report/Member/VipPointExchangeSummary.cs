@@ -1,6 +1,5 @@
 using PELLABEX.Common;
 using PELLABEX.Common.Enums;
-using PELLABEX.Common.Printer;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;

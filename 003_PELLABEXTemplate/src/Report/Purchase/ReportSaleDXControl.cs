@@ -9,7 +9,7 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Core.DataCache;
+using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Purchase;

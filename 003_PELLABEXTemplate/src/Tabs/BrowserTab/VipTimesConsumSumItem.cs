@@ -1,10 +1,9 @@
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.MainBusiness;
+using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Entity.EventsEntity;
 using PELLABEX.NUI.Adapter;
 using System;
 using System.ComponentModel;
@@ -156,7 +155,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             base.BackToTouchClick(sender, e);
             // The base handler runs first, then the member report menu is shown. If Parent is not
             // a DoubleBufferPanelX, the cast gives null.
-            CacheManager.ShowMainMenuItem<VipReportControl>(this.Parent as Component.DoubleBufferPanelX, (int)MainMenuItem.VipReport, false);
+            CacheManager.ShowMainMenuItem<VipReportControl>(this.Parent as Component.DoubleBufferPanelX, MainMenuItem.VipReport, false);
         }
 
         protected override void Dispose(bool disposing)

@@ -2587,6 +2587,7 @@ CREATE TABLE IF NOT EXISTS "pos_promotion_ticket" (
     "confirmStatus" INTEGER,
     "memo" TEXT,
     "multipleFlag" INTEGER,
+    "lowestRevenue" NUMERIC,
     PRIMARY KEY ("id")
 );
 

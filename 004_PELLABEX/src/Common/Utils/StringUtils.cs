@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace PELLABEX.Common.Utils
@@ -132,6 +133,28 @@ namespace PELLABEX.Common.Utils
         public static bool IsNumber(string text)
         {
             return !string.IsNullOrEmpty(text) && Regex.IsMatch(text, @"^\d+$");
+        }
+
+        /// <summary>
+        /// 是否为 IPv4 地址(四段 0-255)
+        /// </summary>
+        public static bool IsValidIp(this string text)
+        {
+            if (string.IsNullOrWhiteSpace(text))
+            {
+                return false;
+            }
+            var parts = text.Trim().Split('.');
+            int value;
+            return parts.Length == 4 && parts.All(x => x.Length > 0 && x.Length <= 3 && x.All(char.IsDigit) && int.TryParse(x, out value) && value <= 255);
+        }
+
+        /// <summary>
+        /// 对象是否为空
+        /// </summary>
+        public static bool IsNull(this object value)
+        {
+            return value == null;
         }
     }
 }

@@ -7,7 +7,6 @@ using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
-using PELLABEX.Section.Utils;
 using PELLABEX.Template.Forms;
 using System;
 using System.Collections.Generic;

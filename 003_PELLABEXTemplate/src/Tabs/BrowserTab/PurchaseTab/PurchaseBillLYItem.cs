@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.NotifyIcon;
 
 namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
 {

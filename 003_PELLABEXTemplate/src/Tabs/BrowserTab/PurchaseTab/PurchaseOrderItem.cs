@@ -12,8 +12,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.NotifyIcon;
-using PELLABEX.NUI.XP;
 
 namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
 {

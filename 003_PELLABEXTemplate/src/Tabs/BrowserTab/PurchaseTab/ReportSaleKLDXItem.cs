@@ -3,8 +3,6 @@ using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Component;
 using PELLABEX.Core;
-using PELLABEX.Core.Dal;
-using PELLABEX.Core.Manager;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;

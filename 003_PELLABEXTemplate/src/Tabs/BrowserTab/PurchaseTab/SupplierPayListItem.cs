@@ -1,16 +1,13 @@
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
+using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
-using PELLABEX.Core.Utils.ExternalProcess;
-using PELLABEX.DataAccessLayer;
 using PELLABEX.Entity;
 using PELLABEX.NUI.Adapter;
-using PELLABEX.NUI.XP;
 using System;
 using System.Windows.Forms;
 using PELLABEX.Common.Utils;
-using PELLABEX.Entity.Business;
 
 namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
 {

@@ -193,7 +193,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             base.BackToTouchClick(sender, e);
             // The parent is cast with "as", so a parent that is not a DoubleBufferPanelX is passed
             // as null.
-            CacheManager.ShowMainMenuItem<Tabs.BrowserTab.BusinessMenuItem>(this.Parent as DoubleBufferPanelX, MENU_ITEM);
+            CacheManager.ShowMainMenuItem<Tabs.BusinessMenuItem>(this.Parent as DoubleBufferPanelX, MENU_ITEM);
         }
 
         #region 基本方式

@@ -1,0 +1,115 @@
+using PELLABEX.Core;
+using PELLABEX.Core.Utils;
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace PELLABEX
+{
+    /// <summary>
+    /// 启动屏幕: the window shown while the POS starts. It runs on a thread of its own, so it keeps
+    /// painting while the start works on the main thread; the static calls reach it from there.
+    /// </summary>
+    public class SplashScreen : Form
+    {
+        private static SplashScreen _instance;
+        private static readonly object _lock = new object();
+
+        private readonly Label lblStatus;
+
+        private SplashScreen()
+        {
+            FormBorderStyle = FormBorderStyle.None;
+            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+            Size = new Size(480, 300);
+            BackColor = Color.FromArgb(81, 123, 170);
+            BackgroundImageLayout = ImageLayout.Zoom;
+            BackgroundImage = OEMUtils.GetLogo(LOGOEnum.LoadingLogo);
+            Text = OEMUtils.GetProductName();
+
+            lblStatus = new Label
+            {
+                Dock = DockStyle.Bottom,
+                Height = 40,
+                TextAlign = ContentAlignment.MiddleCenter,
+                ForeColor = Color.White,
+                BackColor = Color.Transparent
+            };
+            Controls.Add(lblStatus);
+        }
+
+        /// <summary>
+        /// Shows the splash on its own thread and returns once it is up.
+        /// </summary>
+        public static void ShowSplashScreen()
+        {
+            lock (_lock)
+            {
+                if (_instance != null)
+                {
+                    return;
+                }
+                using (var shown = new ManualResetEvent(false))
+                {
+                    var thread = new Thread(() =>
+                    {
+                        var form = new SplashScreen();
+                        form.Shown += (s, e) => shown.Set();
+                        _instance = form;
+                        Application.Run(form);
+                    });
+                    thread.IsBackground = true;
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.Start();
+                    shown.WaitOne();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 启动进度
+        /// </summary>
+        public static void SetStatus(string status)
+        {
+            Call(form => form.lblStatus.Text = status);
+        }
+
+        public static void SetOpacity(double opacity)
+        {
+            Call(form => form.Opacity = opacity);
+        }
+
+        /// <summary>
+        /// Closes the splash and ends its thread.
+        /// </summary>
+        public static void CloseForm()
+        {
+            Call(form => form.Close());
+            lock (_lock)
+            {
+                _instance = null;
+            }
+        }
+
+        private static void Call(Action<SplashScreen> action)
+        {
+            var form = _instance;
+            if (form == null || form.IsDisposed || !form.IsHandleCreated)
+            {
+                return;
+            }
+            try
+            {
+                form.Invoke(new MethodInvoker(() => action(form)));
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
+        }
+    }
+}

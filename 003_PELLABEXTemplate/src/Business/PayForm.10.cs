@@ -1,0 +1,201 @@
+using DevComponents.DotNetBar;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Bill;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace PELLABEX.Template.Business
+{
+    public partial class PayForm : BaseForm
+    {
+        /// <summary>
+        /// 当前结账的订单
+        /// </summary>
+        private OrderObject _orderObject;
+
+        /// <summary>
+        /// 打开结账台时带入的付款码及支付方式编号
+        /// </summary>
+        private string _inputCode;
+        private string _inputPayModeNo;
+
+        private bool _isCheckOutIng;
+        private bool _initFinished;
+        private bool isFirstLoad;
+
+        /// <summary>
+        /// 是否有待加入的储值卡支付
+        /// </summary>
+        private bool isApplyAddCard;
+
+        /// <summary>
+        /// 赠品类促销方案及其中的"送N件"方案
+        /// </summary>
+        private List<string> giftPromotions = new List<string>();
+        private List<string> smList = new List<string>();
+
+        /// <summary>
+        /// 赠品已分摊的优惠合计
+        /// </summary>
+        private static decimal promotionTotal;
+
+        /// <summary>
+        /// 支付方式快捷键提示：PayTypeEnum 名称 -> 提示文字
+        /// </summary>
+        private Dictionary<string, string> payTypeDic = new Dictionary<string, string>();
+
+        /// <summary>
+        /// 促销处理完成后继续的储值卡支付
+        /// </summary>
+        private Action afterAddCardPay = () => { };
+
+        private PayMainControl payMainControl1;
+        private PayMemberControl payMemberControl1;
+
+        public PayForm()
+        {
+            InitializeComponent();
+
+            payMemberControl1 = new PayMemberControl { Name = "payMemberControl1", Dock = DockStyle.Top };
+            payMainControl1 = new PayMainControl { Name = "payMainControl1", Dock = DockStyle.Fill };
+            panel_container.Controls.Add(payMainControl1);
+            panel_container.Controls.Add(payMemberControl1);
+            payMainControl1.BringToFront();
+
+            InitializeShoppingCart(gridControl, leftContainer);
+
+            payMainControl1.RefreshSummaryAction = RefreshSummary;
+            payMainControl1.PayItemChange += (s, e) => RefreshSummary();
+            payMainControl1.CheckOutClick += (s, e) => OrderObjectFinished();
+            payMainControl1.BackClick += btnClose_Click;
+            payMainControl1.OpenCashboxClick += (s, e) => MenuAction(ModuleKeyCode.FundsDrawer, PermissionUtils.GetModulePermission(ModuleKeyCode.FundsDrawer));
+            payMemberControl1.OnElecCouponClick += (s, e) => RefreshCalculateCoupon();
+            payMemberControl1.OnCouponAcceptClick += (s, e) => RefreshCalculateCoupon();
+            Shown += PayForm_Shown;
+        }
+
+        /// <summary>
+        /// 左侧商品表格与收银主界面同一套主题颜色
+        /// </summary>
+        private System.Drawing.Color GetThemeColor(string key)
+        {
+            return ThemeUtils.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.CashierMain, key);
+        }
+
+        /// <summary>
+        /// 消单、挂单、整单折扣、整单议价
+        /// </summary>
+        private void OnOrderOperateClick(object sender, EventArgs e)
+        {
+            ModuleKeyCode module;
+            if (sender == itemCancelOrder)
+                module = ModuleKeyCode.DeleteOrder;
+            else if (sender == itemGuaOrder)
+                module = ModuleKeyCode.PendingOrder;
+            else if (sender == itemDiscountOrder)
+                module = ModuleKeyCode.WholeOrderDiscount;
+            else if (sender == itemBargainOrder)
+                module = ModuleKeyCode.WholeOrderBargain;
+            else
+                return;
+            MenuAction(module, PermissionUtils.GetModulePermission(module));
+        }
+
+        /// <summary>
+        /// 支付方式快捷键提示：有快捷键的前台支付方式，按其名称对应的 PayTypeEnum 记下"(键)"
+        /// </summary>
+        private void ShowHookText()
+        {
+            payTypeDic.Clear();
+            var payModes = OrderUtils.GetEnableForePayMode() ?? new List<PayMode>();
+            foreach (PayTypeEnum type in Enum.GetValues(typeof(PayTypeEnum)))
+            {
+                var description = EnumHelper.GetDescription(type);
+                var mode = payModes.FirstOrDefault(x => !string.IsNullOrWhiteSpace(x.Shortcut) && x.Name == description);
+                if (mode != null && !payTypeDic.ContainsKey(type.ToString()))
+                {
+                    payTypeDic.Add(type.ToString(), $"({mode.Shortcut})");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 整单折扣/议价后，优惠券按新的订单金额重算并刷新支付区
+        /// </summary>
+        private void RefreshCalculateCoupon()
+        {
+            if (_orderObject == null)
+            {
+                return;
+            }
+            OrderUtils.Calculate(_orderObject);
+            payMemberControl1.RefereshCoupon();
+            RefreshSummary();
+            payMainControl1.RefreshUi(_orderObject, AppHookKeyDown, null, false, false);
+        }
+
+        /// <summary>
+        /// 自动加入储值卡支付；有促销待选时，等促销处理完（afterAddCardPay）再加入
+        /// </summary>
+        private void AddCodeCardPay(bool hasPromotion, bool bindOfflineConsumschange, object sender, bool cardCashierDialogFlag, Action messageFunc)
+        {
+            isApplyAddCard = true;
+            afterAddCardPay = () =>
+            {
+                afterAddCardPay = () => { };
+                isApplyAddCard = false;
+                if (_orderObject == null || _orderObject.Member == null || _orderObject.Pays.Exists(x => x.No == "02"))
+                {
+                    return;
+                }
+                // small change bound to the order pays first; the card covers what is left
+                if (bindOfflineConsumschange && OrderUtils.Instance.CheckOrderFullPay(_orderObject))
+                {
+                    return;
+                }
+                var mode = OrderUtils.GetPayMode("02");
+                if (mode == null)
+                {
+                    return;
+                }
+                this.UIControlSafeInvoke(() =>
+                {
+                    payMainControl1.AddPay(mode, null, sender, cardCashierDialogFlag, messageFunc);
+                }, true);
+            };
+            if (!hasPromotion)
+            {
+                afterAddCardPay();
+            }
+        }
+
+        /// <summary>
+        /// 现金找零策略：会员订单有找零且开通零钱时，可将不足一元的找零存入会员零钱，然后提交订单
+        /// </summary>
+        private void CheckoutBySmallChange()
+        {
+            var member = _orderObject.Member;
+            var change = _orderObject.ChangeAmount;
+            if (member != null && change > 0 && OrderUtils.GetSmallPayMode().Item1 && Global.Instance.Online)
+            {
+                var money = change - Math.Floor(change);
+                if (money > 0 && DialogForm.ShowConfirm(this, "操作提醒", $"是否将找零{money:0.00}元存入会员零钱？"))
+                {
+                    // MemberSmallChangePaySave submits the order when the save is done
+                    MemberSmallChangePaySave(member.Id, money);
+                    return;
+                }
+            }
+            OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.Submit, "accept", _orderObject));
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+
+namespace PELLABEX.Template.Forms
+{
+    /// <summary>
+    /// 礼品卡销售: a gift card is sold for its face value, paid in cash; the sale is booked by
+    /// the card service.
+    /// </summary>
+    public class GiftCardSaleForm : TemplateDialogForm
+    {
+        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+        private readonly TextBox txtCardNo = new TextBox { Dock = DockStyle.Fill };
+        private readonly TextBox txtAmount = new TextBox { Dock = DockStyle.Fill };
+
+        public GiftCardSaleForm()
+        {
+            Name = "GiftCardSaleForm";
+            lblTitle.Text = "礼品卡销售";
+            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
+            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            rows.Controls.Add(new Label { Text = "卡号", Dock = DockStyle.Fill });
+            rows.Controls.Add(txtCardNo);
+            rows.Controls.Add(new Label { Text = "面值", Dock = DockStyle.Fill });
+            rows.Controls.Add(txtAmount);
+            bodyPanel.Controls.Add(rows);
+        }
+
+        protected override void OnOkClick()
+        {
+            decimal amount;
+            string cardNo = txtCardNo.Text.Trim();
+            if (cardNo.Length == 0)
+            {
+                ShowToastNotify(this, "请输入礼品卡卡号");
+                return;
+            }
+            if (!decimal.TryParse(txtAmount.Text.Trim(), out amount) || amount <= 0)
+            {
+                ShowToastNotify(this, "请输入礼品卡面值");
+                return;
+            }
+            var payMode = OrderUtils.GetPayMode("01");
+            string tradeNo = OrderUtils.Instance.GenerateRechargeNo();
+            var res = ServerCall.Member("礼品卡销售", "giftcard.sale", new Dictionary<string, object>
+            {
+                { "tradeNo", tradeNo },
+                { "cardNo", cardNo },
+                { "amount", DecimalUtils.Yuan2FenToInt(amount) },
+                { "payTypeNo", "01" },
+                { "payTypeName", payMode != null ? payMode.Name : "现金" }
+            });
+            if (!res.Item1)
+            {
+                ShowToastNotify(this, string.IsNullOrEmpty(res.Item2) ? "礼品卡销售失败" : res.Item2);
+                return;
+            }
+            string memo = string.Format("门店:{0},[{1}]售出礼品卡[{2}],面值[{3}]", Global.Instance.Store?.Name, Global.Instance.Worker?.Name, cardNo, amount);
+            LogUtils.WriteLog(LogAction.SALE, ModuleKeyCode.M564, memo, string.Empty, tradeNo, amount);
+            Answer(TransparentAction.OK, cardNo);
+        }
+    }
+}

@@ -1,0 +1,536 @@
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Common.EventsManager;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Component.Forms;
+using PELLABEX.Core.RFID;
+using PELLABEX.Core;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace PELLABEX.Template.Tabs
+{
+    /// <summary>
+    /// The dialogs the cashier menu keys open on the order or its selected line, and the
+    /// suspended-order, stocktake and loss-report steps.
+    /// </summary>
+    public partial class CashierMenuBase
+    {
+        private void ShowDialog(BaseForm form, Action<TransparentEventArgs> accept)
+        {
+            TransparentFormExt.CreateInstrance().ShowForm(this, FindForm(), FindForm(), form, 0.8, accept);
+        }
+
+        /// <summary>Re-prices a line after its quantity or price changed and repaints the cart.</summary>
+        private void RepriceItem(OrderItem item)
+        {
+            OrderUtils.Calculate(item);
+            var data = PromotionEngine.Calculate(Order, item);
+            ContactProduct(item);
+            if (data.Item2)
+            {
+                RefreshGrid(true);
+            }
+            else
+            {
+                UpdateGridRow(item, true, true, true);
+            }
+        }
+
+        #region 明细
+
+        protected void OpenQuantityDialog(OrderItem item)
+        {
+            if (item == null)
+            {
+                return;
+            }
+            var form = new QuantityDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is decimal quantity && quantity > 0)
+                {
+                    item.Quantity = quantity;
+                    RepriceItem(item);
+                }
+            });
+            form.RefreshUi(item.Quantity, item.WeightFlag == 1 ? 3 : 0);
+        }
+
+        /// <summary>凑整: the cashier enters the amount wanted and the weight follows from the price.</summary>
+        protected void OpenWeightRoundDialog(OrderItem item)
+        {
+            if (item == null || item.Price <= 0)
+            {
+                return;
+            }
+            var form = new QuantityDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is decimal amount && amount > 0)
+                {
+                    item.Quantity = OrderUtils.ToRound(amount / item.Price, 3);
+                    RepriceItem(item);
+                }
+            });
+            form.RefreshUi(OrderUtils.ToRound(item.Amount, 2), 2);
+        }
+
+        protected void OpenDepositDialog(OrderItem item)
+        {
+            var form = (DepositAddDialogForm)Application.OpenForms["DepositAddDialogForm"] ?? new DepositAddDialogForm();
+            ShowDialog(form, null);
+            form.RefreshUi(item?.BarCode ?? "");
+        }
+
+        /// <summary>Applies a line discount: the percentage paid (80 = 80%) with its reason.</summary>
+        protected void OpenDiscountDialog(OrderItem item, Tuple<decimal, decimal, List<string>, Worker> authz)
+        {
+            var form = new DiscountDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Action == TransparentAction.ApplyDiscount && args.Data is Tuple<decimal, string> value)
+                {
+                    item.Promotions.RemoveAll(x => x.PromotionType == PromotionType.Ordinary);
+                    var promotion = PromotionUtils.NewPromotion(item, PromotionType.Ordinary);
+                    promotion.DiscountRate = value.Item1 / 100M;
+                    promotion.Reason = value.Item2;
+                    item.Promotions.Add(promotion);
+                    item.Price = OrderUtils.ToRound(item.SalePrice * promotion.DiscountRate, 4);
+                    RepriceItem(item);
+                }
+                else if (args.Action == TransparentAction.CancelDiscount)
+                {
+                    item.Promotions.RemoveAll(x => x.PromotionType == PromotionType.Ordinary);
+                    item.Price = item.SalePrice;
+                    RepriceItem(item);
+                }
+            });
+            form.RefreshUi(item, authz);
+        }
+
+        /// <summary>Applies a negotiated price to a line.</summary>
+        protected void OpenBargainDialog(OrderItem item, Tuple<decimal, decimal, List<string>, Worker> authz, BargainSource source)
+        {
+            var form = new QuantityDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is decimal price && price >= 0)
+                {
+                    item.Promotions.RemoveAll(x => x.PromotionType == PromotionType.AskBargain);
+                    var promotion = PromotionUtils.NewPromotion(item, PromotionType.AskBargain);
+                    promotion.BargainPrice = price;
+                    promotion.ReceivableAmount = price * item.Quantity;
+                    item.Promotions.Add(promotion);
+                    item.Price = price;
+                    item.BargainReason = source.ToString();
+                    RepriceItem(item);
+                }
+            });
+            form.RefreshUi(item.Price, 2);
+        }
+
+        /// <summary>Gives the line away (or takes the gift back).</summary>
+        protected void OpenGiftOrderItem(OrderItem item)
+        {
+            var form = new GiftDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Action == TransparentAction.Gift && args.Data is Tuple<decimal, string> data)
+                {
+                    item.GiftQuantity = data.Item1;
+                    item.GiftReason = data.Item2;
+                    item.Price = 0;
+                    RepriceItem(item);
+                }
+                else if (args.Action == TransparentAction.CancelGift)
+                {
+                    item.GiftQuantity = 0;
+                    item.GiftReason = null;
+                    item.Price = item.SalePrice;
+                    RepriceItem(item);
+                }
+            });
+            form.RefreshUi(item);
+        }
+
+        /// <summary>Changes the line to another spec of its product (isModify: the line is replaced).</summary>
+        protected void SelectSpecDialog(OrderItem item, ProductExt product, bool isModify)
+        {
+            var form = new SelectSpecForm();
+            ShowDialog(form, args =>
+            {
+                var spec = args.Data as ProductSpec;
+                var chosen = spec == null ? null : OrderUtils.GetPosCanSaleProduct(false)?.Find(x => x.SpecId == spec.Id);
+                if (chosen == null || chosen.SpecId == item?.SpecId)
+                {
+                    return;
+                }
+                if (isModify && item != null)
+                {
+                    Order.Items.Remove(item);
+                    CurrentItem = null;
+                }
+                AddGridRow(chosen);
+                RefreshGrid(true);
+            });
+            form.RefreshUi(product?.SpecId, product, isModify);
+        }
+
+        protected void SelectMakeDialog(OrderItem item)
+        {
+            var form = new SelectMakeForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is OrderItem changed)
+                {
+                    RepriceItem(changed);
+                }
+            });
+            form.RefreshUi(item);
+        }
+
+        #endregion
+
+        #region 会员与导购
+
+        protected void ShowVipInfo()
+        {
+            RefreshMemberInfo(false);
+            var member = Order.Member;
+            if (member != null)
+            {
+                ShowToastNotify(this, string.Format("会员:{0} 卡号:{1} 积分:{2}", member.Name, member.CardNo, OrderUtils.ToRound(member.TotalPoint)));
+            }
+        }
+
+        /// <summary>Looks a member up by mobile number (the search text fills the box) and applies the member prices to the order.</summary>
+        protected void LoadVip(Member member, MemberCard card, OrderItemJoinType joinType, decimal amount, int type)
+        {
+            if (member == null)
+            {
+                var form = new SearchVipMobileForm();
+                ShowDialog(form, args =>
+                {
+                    var found = args.Data as Tuple<bool, string, Member>;
+                    if (found != null && found.Item1 && found.Item3 != null)
+                    {
+                        LoadVip(found.Item3, found.Item3.DefaultCard, joinType, amount, type);
+                    }
+                    else if (found != null)
+                    {
+                        ShowToastNotify(this, "未找到会员");
+                    }
+                });
+                form.RefreshUi(_txtSearchCode?.Text?.Trim());
+                return;
+            }
+            if (card != null)
+            {
+                member.DefaultCard = card;
+            }
+            Order.Member = member;
+            foreach (var item in Order.Items)
+            {
+                OrderUtils.Instance.ApplyVipDiscount(item, Order, false, null);
+            }
+            RefreshGrid(true);
+            RefreshMemberInfo(false);
+        }
+
+        protected void ShowSalesInfo()
+        {
+            var code = CurrentItem?.SalesCode ?? _lblSalesMan?.Tag?.ToString();
+            ShowToastNotify(this, string.Format("导购:{0}", code));
+        }
+
+        protected void SelectSalesDialog(Worker worker, decimal amount, OrderItemJoinType joinType, int type)
+        {
+            var sales = OrderUtils.GetAllSales();
+            if (sales == null || sales.Count == 0)
+            {
+                ShowToastNotify(this, "没有可选择的导购员");
+                return;
+            }
+            SettingSaleMan(worker ?? sales[0]);
+        }
+
+        /// <summary>
+        /// Sets the salesperson: on the whole order when Constant.SalesType is 1, else on the
+        /// selected line.
+        /// </summary>
+        protected void SettingSaleMan(Worker worker)
+        {
+            if (worker == null)
+            {
+                return;
+            }
+            if (Constant.SalesType == 1)
+            {
+                Order.SalesCode = worker.No;
+                Order.SalesName = worker.Name;
+                foreach (var item in Order.Items)
+                {
+                    item.SalesCode = worker.No;
+                    item.SalesName = worker.Name;
+                }
+                if (_lblSalesMan != null)
+                {
+                    _lblSalesMan.Text = worker.Name;
+                    _lblSalesMan.Tag = worker.No;
+                }
+            }
+            else if (CurrentItem != null)
+            {
+                CurrentItem.SalesCode = worker.No;
+                CurrentItem.SalesName = worker.Name;
+                RefreshRow(CurrentItem);
+            }
+        }
+
+        protected void OpenRechargeForm()
+        {
+            var form = new VipRechargeForm2();
+            ShowDialog(form, args => RefreshMemberInfo(false));
+        }
+
+        protected void OpenTimesCountProjectRechargeForm()
+        {
+            var form = new VipConsumeTimesForm();
+            ShowDialog(form, args => RefreshMemberInfo(false));
+            form.RefreshUi(Order.Member);
+        }
+
+        protected void OpenTimesCountProjectConsumeForm()
+        {
+            var form = new VipConsumeTimesForm();
+            ShowDialog(form, args => RefreshMemberInfo(false));
+            form.RefreshUi(Order.Member);
+        }
+
+        protected void MemberBuyInfoClick()
+        {
+            ShowVipInfo();
+        }
+
+        #endregion
+
+        #region 挂单 取单 退货
+
+        /// <summary>挂单: saves the order as suspended and starts a new one.</summary>
+        protected void Gd()
+        {
+            if (Order.Items.Count == 0)
+            {
+                ShowToastNotify(this, "购物车中没有商品");
+                return;
+            }
+            var result = OrderUtils.Instance.OrderTempFinished(Order);
+            if (result.Item1)
+            {
+                DestoryOrderObject(true, true);
+                ShowToastNotify(this, "挂单成功");
+            }
+            else
+            {
+                DialogForm.ShowAlert(this, "提醒消息", "挂单失败", MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>取单: picks a suspended order and puts it back into the cart.</summary>
+        protected void Qd()
+        {
+            if (Order.Items.Count > 0)
+            {
+                ShowToastNotify(this, "请先完成当前订单");
+                return;
+            }
+            var form = new SelectTempOrderForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Action == TransparentAction.Activation && args.Data is string json)
+                {
+                    var order = JsonUtils.Deserialize<OrderObject>(json);
+                    if (order != null)
+                    {
+                        Order = order;
+                        CurrentItem = null;
+                        BindGrid(_gridControl, Order);
+                        RefreshSummary();
+                        RefreshMemberInfo(false);
+                    }
+                }
+            });
+            form.RefreshUi();
+        }
+
+        /// <summary>The number of suspended orders.</summary>
+        protected int UpdateGdNum()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.ExecuteScalar<int>("select count(1) from pos_order_temp");
+            }
+        }
+
+        protected void Refund()
+        {
+            var form = new RefundDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is OrderObject refundOrder)
+                {
+                    Order = refundOrder;
+                    BindGrid(_gridControl, Order);
+                    RefreshSummary();
+                }
+            });
+            form.RefreshUi(Order);
+        }
+
+        protected void StartNotOrderRefund(TransparentEventArgs args)
+        {
+            DestoryOrderObject(true, true);
+            Order.CashierAction = CashierAction.REFUND;
+            TransparentEventArgs = args;
+            TrainingModeChange("退货");
+        }
+
+        protected void OpenExchangeGoods()
+        {
+            var form = new ExchangeGoodsDialogForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Action == TransparentAction.ExchangeGoods)
+                {
+                    Order.ExchangeGoods = true;
+                    RefreshGrid(true);
+                }
+            });
+            form.RefreshUi(Order.OrgTradeNo);
+        }
+
+        /// <summary>Opens the new-product form on the code and adds the product it creates.</summary>
+        protected void CreateNewProduct(string code)
+        {
+            var form = new ProductCreateNewForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is ProductExt product)
+                {
+                    AddProduct(product, OrderItemJoinType.扫描条码);
+                }
+            });
+            form.RefreshUi(code);
+        }
+
+        /// <summary>Opens the cash drawer after the permission check.</summary>
+        protected void OpenUncensoreForm()
+        {
+            AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), ModuleKeyCode.M808, PermissionUtils.GetModulePermission(ModuleKeyCode.M808), Order, args =>
+            {
+                var result = PrintHelper.OpenCashBox(Order);
+                ShowToastNotify(this, result.Item2);
+                LogUtils.WriteLog(LogAction.XS, ModuleKeyCode.M808, string.Format("门店:{0},[{1}]执行了[开钱箱]操作", Global.Instance.Store?.Name, Global.Instance.Worker?.Name), "", Order.TradeNo, 0, "", "", "", "", Order);
+            });
+        }
+
+        #endregion
+
+        #region 快速盘点 报损
+
+        /// <summary>Starts a stocktake: the lines entered from now on are counted stock.</summary>
+        protected void GenerateQuickInventory()
+        {
+            GenerateInventoryEnable = true;
+            Dic = StockUtils.Instance.StockSummaryWarehouse(Order);
+            var ticket = OrderUtils.Instance.GenerateTicketNo();
+            InventoryOrderTicketNo = ticket.Item1 ? ticket.Item3 : Order.TradeNo;
+        }
+
+        /// <summary>Adds products to the stocktake, each line carrying its stock on hand.</summary>
+        protected void AddQuickInventoryProduct(List<ProductExt> products, decimal quantity, bool select, bool rebuild)
+        {
+            foreach (var product in products)
+            {
+                var item = OrderUtils.Instance.NewOrderItem(Order, product, OrderItemJoinType.系统自动添加);
+                if (quantity != 0)
+                {
+                    item.Quantity = quantity;
+                }
+                var result = OrderUtils.Instance.GenerateQuickInventoryOrderItem(Order, product, item);
+                if (result.Item1)
+                {
+                    Order.Items.AddRange(result.Item3);
+                }
+            }
+            if (rebuild)
+            {
+                RefreshGrid(true);
+            }
+        }
+
+        protected void EditQuickInventoryOrderItem(OrderItem item, bool editSwitch)
+        {
+            OpenQuantityDialog(item);
+        }
+
+        protected void RemoveQuickInventoryOrderItem()
+        {
+            RemoveOrderItem();
+        }
+
+        protected void EditFrmLossOrderItem(OrderItem item, bool editSwitch)
+        {
+            OpenQuantityDialog(item);
+        }
+
+        protected void RemoveFrmLossOrderItem()
+        {
+            RemoveOrderItem();
+        }
+
+        /// <summary>Asks the loss reason and writes it on every line of the loss report.</summary>
+        protected void LossReason(OrderObject order)
+        {
+            var form = new FrmLossReason();
+            ShowDialog(form, args =>
+            {
+                if (args.Action == TransparentAction.Submit)
+                {
+                    GenerateFrmLoss();
+                }
+            });
+        }
+
+        #endregion
+
+        /// <summary>Writes the RFID tags of the order's RFID lines.</summary>
+        protected void StartWriteRFID()
+        {
+            foreach (var item in Order.Items.Where(x => !string.IsNullOrWhiteSpace(x.Ext3) && x.Ext3.Contains(RFIDApi.Start)))
+            {
+                rfidSpecIds.Add(item.SpecId);
+                writeRfidCount++;
+            }
+        }
+
+        public bool ProductAdjustPrice()
+        {
+            if (CurrentItem == null)
+            {
+                ShowToastNotify(this, "您没有选择要操作的商品");
+                return false;
+            }
+            return ProductAdjustPrice(CurrentItem.ProductExt);
+        }
+    }
+}
