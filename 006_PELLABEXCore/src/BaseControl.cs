@@ -106,6 +106,20 @@ namespace PELLABEX.Core
             ToastNotification.Show(control, msg, timeout);
         }
 
+        /// <summary>
+        /// Toast shown for timeout milliseconds. With isAsync false the caller goes on working on
+        /// the UI thread (a loading notice before a blocking request), so the toast is painted at
+        /// once instead of on the next message loop.
+        /// </summary>
+        public void ShowToastNotify(Control control, string msg, int timeout, bool isAsync)
+        {
+            ToastNotification.Show(control, msg, timeout);
+            if (!isAsync && control != null && !control.IsDisposed)
+            {
+                control.Refresh();
+            }
+        }
+
         public void ShowToastNotify(Control control, string msg, eToastPosition position, string backColor = null, string foreColor = null, eToastGlowColor glowColor = eToastGlowColor.Blue, Font font = null)
         {
             Color oldBack = ToastNotification.ToastBackColor;

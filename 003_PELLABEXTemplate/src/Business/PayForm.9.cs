@@ -17,7 +17,6 @@ using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
-using PELLABEX.Core.Result;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Payment;

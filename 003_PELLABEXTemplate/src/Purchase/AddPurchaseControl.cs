@@ -372,7 +372,7 @@ namespace PELLABEX.Template.Purchase
         /// This is the entry point that decides the mode. It must be called before the screen is
         /// shown, because the fields and grid are filled only by InitData.
         /// </summary>
-        public void RefreshUi(ADUQEnum aduq, DispatchReceiveTypeEnum askType, PurchaseLists entity)
+        public void RefreshUi(ADUQEnum aduq, DispatchReceiveTypeEnum askType, PurchaseLists entity = null)
         {
             this._aduq = aduq;
             this._askType = askType;

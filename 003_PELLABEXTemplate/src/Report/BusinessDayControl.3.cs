@@ -521,7 +521,6 @@ namespace PELLABEX.Template.Report
             this.cbxOrderSource.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbxOrderSource.TabIndex = 3;
             this.cbxOrderSource.WatermarkText = "订单来源";
-            this.cbxOrderSource.SelectedIndexChanged += new System.EventHandler(this.OnOrderSourceSelectedIndexChanged);
             // 
             // cbxOrderStatus
             // 
@@ -538,7 +537,6 @@ namespace PELLABEX.Template.Report
             this.cbxOrderStatus.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbxOrderStatus.TabIndex = 2;
             this.cbxOrderStatus.WatermarkText = "订单状态";
-            this.cbxOrderStatus.SelectedIndexChanged += new System.EventHandler(this.OnOrderStatusSelectedIndexChanged);
             // 
             // cbxPostWay
             // 
@@ -555,7 +553,6 @@ namespace PELLABEX.Template.Report
             this.cbxPostWay.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbxPostWay.TabIndex = 1;
             this.cbxPostWay.WatermarkText = "配送方式";
-            this.cbxPostWay.SelectedIndexChanged += new System.EventHandler(this.OnPostWaySelectedIndexChanged);
             // 
             // dpFinishDate
             // 

@@ -77,6 +77,21 @@ namespace PELLABEX.Template.Tabs
         }
 
         /// <summary>
+        /// 初始化页面组件: empty by default; a page that lays out its own parts overrides it.
+        /// </summary>
+        public virtual void InitializeComponents(PELLABEX.Service.Service.PositionContainer positaion)
+        {
+        }
+
+        /// <summary>
+        /// 是否需要撤销: false by default; a page whose edits can be undone overrides it.
+        /// </summary>
+        protected virtual bool NeedUndo
+        {
+            get { return false; }
+        }
+
+        /// <summary>
         /// Empty by default. Subclasses override it to react to keys.
         /// </summary>
         protected virtual void AppHookKeyDown(object sender, KeyEventArgs e)

@@ -140,6 +140,44 @@ namespace PELLABEX.Tests.Core
         }
 
         [Fact]
+        public void TheWholeOrderEngineOffersOnlyTheValidPlansThatGiveADiscount()
+        {
+            // Two of B for 12 today, and an expired plan that would give more.
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new PromotionTicket { Id = "w1", Sn = "W1", Type = "p_t_s_ryx", ScopeType = "P", StartDate = "2000-01-01", EndDate = "2099-12-31", StartTime = "00:00:00", EndTime = "23:59:59" });
+                db.Insert(new PromotionProduct { Id = "wp1", PromotionId = "w1", SpecId = "B", LowerQuantityLimit = 2, Amount = 12m });
+                db.Insert(new PromotionTicket { Id = "w2", Sn = "W2", Type = "p_t_s_ryx", ScopeType = "P", StartDate = "2000-01-01", EndDate = "2000-12-31", StartTime = "00:00:00", EndTime = "23:59:59" });
+                db.Insert(new PromotionProduct { Id = "wp2", PromotionId = "w2", SpecId = "B", LowerQuantityLimit = 2, Amount = 1m });
+            }
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+            try
+            {
+                var order = CoreDatabase.NewOrder();
+                var line = CoreDatabase.Line(order, "B", 8m, 3);
+                CoreDatabase.Line(order, "C", 5m, 1);
+
+                PromotionEngine.Calculate(order);
+
+                var plan = Assert.Single(order.AttendPromotions);
+                Assert.Equal("W1", plan.PromotionSn);
+                Assert.Equal(4m, plan.DiscountAmount);
+                Assert.Equal(new[] { line }, plan.EffectItems.ToArray());
+                // Only two of the three units are sold in the bundle.
+                Assert.Equal(2m, plan.SplitList.Single().Item1);
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_promotion_ticket");
+                    db.Execute("delete from pos_promotion_product");
+                }
+                promotions.Clear();
+            }
+        }
+
+        [Fact]
         public void CouponNeedsItsLeastCostAndIsSharedOverTheLines()
         {
             var order = CoreDatabase.NewOrder();

@@ -101,6 +101,51 @@ namespace PELLABEX.Tests.TemplateShared
         }
 
         [Fact]
+        public void AWholeOrderPlanSellsItsBundlesOrTakesItsDiscountOnceTheFloorIsReached()
+        {
+            var order = CoreDatabase.NewOrder();
+            var cheap = CoreDatabase.Line(order, "A", 6m, 1);
+            var dear = CoreDatabase.Line(order, "B", 8m, 2);
+            var other = CoreDatabase.Line(order, "C", 5m, 1);
+            other.PromotionFlag = 0;
+
+            // Two of A, or two of B, for 12: only B reaches its floor, and its 2 x 8 sell for 12.
+            var bundle = new PromotionOrder
+            {
+                PromotionPlan = "p_t_s_ryx",
+                ScopeType = "P",
+                PromotionEntity = new PromotionEntity
+                {
+                    Products = new List<PromotionProduct>
+                    {
+                        new PromotionProduct { SpecId = "A", LowerQuantityLimit = 2, Amount = 12m },
+                        new PromotionProduct { SpecId = "B", LowerQuantityLimit = 2, Amount = 12m },
+                    }
+                }
+            };
+            var effect = new List<OrderItem>();
+            Assert.Equal(4m, bundle.CalculateDiscount(bundle.GetAvailOrderItems(order), effect));
+            Assert.Equal(new[] { dear }, effect.ToArray());
+            Assert.Equal(2m, bundle.SplitList.Single().Item1);
+
+            // 10% off the whole order from 20 yuan: the line that takes no promotion stays out.
+            var discount = new PromotionOrder
+            {
+                PromotionPlan = "cab_d_m_zjzk",
+                ScopeType = "CAB",
+                PromotionEntity = new PromotionEntity { MixRules = new List<PromotionMixRule> { new PromotionMixRule { LowerAmountLimit = 20m, Discount = 90m } } }
+            };
+            Assert.Equal(2.2m, discount.CalculateDiscount(discount.GetAvailOrderItems(order), effect));
+            Assert.Equal(2, effect.Count);
+            Assert.DoesNotContain(other, effect);
+
+            // Below the floor nothing is taken.
+            order.Items.Remove(dear);
+            Assert.Equal(0m, discount.CalculateDiscount(discount.GetAvailOrderItems(order), effect));
+            Assert.Empty(effect);
+        }
+
+        [Fact]
         public void ASynchronousUiCallRunsBeforeItReturnsWhileAPositionalFlagStillQueuesIt()
         {
             using (var control = new Control())
