@@ -17,7 +17,7 @@ namespace PELLABEX.Core
     /// OnNotifyChanged), hears the network state ("system:network") while it is open, and shows
     /// short toast messages over itself.
     /// </summary>
-    public class BaseForm : Form
+    public class BaseForm : Office2007Form
     {
         protected readonly Logger LOGGER = LogManager.GetCurrentClassLogger();
 
@@ -303,6 +303,19 @@ namespace PELLABEX.Core
                 ToastNotification.ToastForeColor = oldFore;
                 ToastNotification.ToastFont = oldFont;
             }
+        }
+
+        /// <summary>
+        /// 在本窗体上提示
+        /// </summary>
+        public void ShowToastNotify(string msg)
+        {
+            ShowToastNotify(this, msg);
+        }
+
+        public void ShowToastNotify(string msg, int timeout)
+        {
+            ShowToastNotify(this, msg, timeout);
         }
 
         public void CloseToastNotify(Control control)

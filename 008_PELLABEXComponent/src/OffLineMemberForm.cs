@@ -2,7 +2,6 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Entity;
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -14,20 +13,16 @@ namespace PELLABEX.Component
     /// JSON to template\member\memberInfo.txt under the program folder, the file VipInfoControl
     /// looks for to offer deleting it again.
     /// </summary>
-    public class OffLineMemberForm : BaseForm
+    public class OffLineMemberForm : AcceptDialogForm
     {
-        private IContainer components;
-        private newTopControl topControl;
         private DevComponents.DotNetBar.LabelX lblMember;
-        private TouchButtonX btnAccept;
         private TouchButtonX btnCancel;
 
         private Member _member;
 
-        public OffLineMemberForm()
+        public OffLineMemberForm() : base("离线会员", new Size(466, 260), new Point(245, 190))
         {
             InitializeComponent();
-            topControl.CloseClick += (s, e) => CloseForm();
             btnCancel.TouchClick += (s, e) => CloseForm();
             btnAccept.TouchClick += OnAcceptTouchClick;
         }
@@ -75,42 +70,17 @@ namespace PELLABEX.Component
             CloseForm();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.topControl = new PELLABEX.Component.newTopControl();
             this.lblMember = new DevComponents.DotNetBar.LabelX();
-            this.btnAccept = new PELLABEX.Component.TouchButtonX();
             this.btnCancel = new PELLABEX.Component.TouchButtonX();
             this.SuspendLayout();
-            // topControl
-            this.topControl.Dock = System.Windows.Forms.DockStyle.Top;
-            this.topControl.Name = "topControl";
-            this.topControl.Size = new System.Drawing.Size(466, 60);
-            this.topControl.Title = "离线会员";
             // lblMember
             this.lblMember.Font = new System.Drawing.Font("微软雅黑", 12F);
             this.lblMember.Location = new System.Drawing.Point(30, 80);
             this.lblMember.Name = "lblMember";
             this.lblMember.Size = new System.Drawing.Size(406, 90);
             this.lblMember.WordWrap = true;
-            // btnAccept
-            this.btnAccept.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold);
-            this.btnAccept.Location = new System.Drawing.Point(245, 190);
-            this.btnAccept.Name = "btnAccept";
-            this.btnAccept.Size = new System.Drawing.Size(160, 44);
-            this.btnAccept.Style.BackColor1.Color = System.Drawing.Color.FromArgb(74, 179, 253);
-            this.btnAccept.Style.BackColor2.Color = System.Drawing.Color.FromArgb(74, 179, 253);
-            this.btnAccept.Style.ForeColor.Color = System.Drawing.Color.White;
-            this.btnAccept.Text = "确定(Enter)";
             // btnCancel
             this.btnCancel.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold);
             this.btnCancel.Location = new System.Drawing.Point(60, 190);
@@ -121,16 +91,10 @@ namespace PELLABEX.Component
             this.btnCancel.Style.ForeColor.Color = System.Drawing.Color.FromArgb(40, 45, 60);
             this.btnCancel.Text = "取消(Esc)";
             // OffLineMemberForm
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(466, 260);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnAccept);
             this.Controls.Add(this.lblMember);
             this.Controls.Add(this.topControl);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Name = "OffLineMemberForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.ResumeLayout(false);
         }
     }

@@ -4,6 +4,7 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using PELLABEX.Component;
 using PELLABEX.Common;
 using PELLABEX.Common.Enums;
+using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Printer;
 using PELLABEX.Template.Forms;

@@ -643,6 +643,12 @@ namespace LabelPrinterV3
                 string[] printSpeeds = { "1", "2", "3", "0", "0.1", "0.3", "0.5", "0.8" };
                 cbxPrintDelay.DataSource = printSpeeds;
 
+                // 条码格式: the ZXing formats the printers map (Convert2TscBarcode)
+                string[] barcodeFormats = { "CODE_128", "CODE_39", "CODABAR", "CODE_93", "EAN_13", "EAN_8", "UPC_A", "UPC_E" };
+                cbxBarcodeFormat.DataSource = (string[])barcodeFormats.Clone();
+                cbxBarcode8Format.DataSource = (string[])barcodeFormats.Clone();
+                cbxBarcode13Format.DataSource = (string[])barcodeFormats.Clone();
+
                 cbxBarcodeType1.Checked = true;
 
                 cbxPrinterTypeBlank.Checked = true; //打印类型设置为定仓式

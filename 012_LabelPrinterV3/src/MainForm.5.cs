@@ -26,7 +26,6 @@ using ZXing;
 
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
-using NPoco;
 using System.Drawing.Imaging;
 
 namespace LabelPrinterV3

@@ -21,7 +21,6 @@ using FontStyle = System.Drawing.FontStyle;
 using StringUtils = PELLABEX.Common.Utils.StringUtils;
 using TSCLIB_DLL = PELLABEX.Core.Helper.TSCLIB_DLL;
 using PrinterObject = LabelPrinterV3.Entity.PrinterObject;
-using NPoco;
 using NLog;
 using System.Linq.Expressions;
 using PELLABEX.Entity;
@@ -765,8 +764,8 @@ namespace LabelPrinterV3
                 cbxPrintBorder.Checked = p.PrintBorder;
                 chxProNameNewLine.Checked = p.ProductNameNewLine;
                 labelDigmCom.Value = p.DigmCount;
-                int labelPixelWidth = DpiUtils.MillimetersToPixelsWidth(Convert.ToDouble(labelWidthCom.Value));
-                int labelPixelHeight = DpiUtils.MillimetersToPixelsWidth(Convert.ToDouble(labelHeightCom.Value));
+                int labelPixelWidth = DpiUtils.MillimetersToPixelsWidth(Convert.ToDecimal(labelWidthCom.Value));
+                int labelPixelHeight = DpiUtils.MillimetersToPixelsWidth(Convert.ToDecimal(labelHeightCom.Value));
                 // GetPrinterTemplate uses rec to drop out-of-bounds controls, so it must follow
                 // the loaded label size before the next save.
                 rec = new Rectangle(0, 0, labelPixelWidth, labelPixelHeight);

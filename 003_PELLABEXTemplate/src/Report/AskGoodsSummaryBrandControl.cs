@@ -26,13 +26,13 @@ namespace PELLABEX.Template.Report
         private System.ComponentModel.IContainer components;
         private PELLABEX.Component.DoubleBufferPanelX panelFilter;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cmbDispatchStore;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbBrand;
+        protected DevComponents.DotNetBar.Controls.ComboBoxEx cmbBrand;
         private PELLABEX.Component.TouchButtonX btnQuery;
         private PELLABEX.Component.DatePickerEx dateRange;
         private PELLABEX.Component.PagerControl pagerControl1;
         private System.Windows.Forms.BindingNavigator bindingNavigator;
         private PELLABEX.Component.ReportGrid reportGrid;
-        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn1;
+        protected DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn1;
         private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn8;
         private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn9;
         public AskGoodsSummaryBrandControl()
@@ -70,19 +70,7 @@ namespace PELLABEX.Template.Report
             {
                 return;
             }
-            var brandList = DataCacheManager.GetCacheList<ProductBrand>(DataCacheEnum.品牌基础信息, false);
-            if (brandList != null)
-            {
-                // The cached list is copied first so that inserting the "all" entry does not
-                // change the shared cache.
-                brandList = PELLABEX.Common.Utils.ObjectUtils.Copy(brandList);
-                var all = new ProductBrand();
-                // The "all" entry has a null Id, so choosing it sends a null brandId.
-                all.Id = null;
-                all.Name = "全部品牌";
-                brandList.Insert(0, all);
-            }
-            cmbBrand.DataSource = brandList;
+            cmbBrand.DataSource = FilterDataSource();
             cmbBrand.DisplayMember = "name";
             cmbBrand.ValueMember = "id";
             var storeList = DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.门店信息, false);
@@ -110,6 +98,36 @@ namespace PELLABEX.Template.Report
             cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
             cmbDispatchStore.SelectedIndexChanged += OnSelectedIndexChanged;
             OnQueryTouchClick(this, null);
+        }
+        /// <summary>
+        /// 筛选下拉框的数据，首项为"全部"
+        /// </summary>
+        protected virtual object FilterDataSource()
+        {
+            var brandList = DataCacheManager.GetCacheList<ProductBrand>(DataCacheEnum.品牌基础信息, false);
+            if (brandList != null)
+            {
+                // The cached list is copied first so that inserting the "all" entry does not
+                // change the shared cache.
+                brandList = PELLABEX.Common.Utils.ObjectUtils.Copy(brandList);
+                var all = new ProductBrand();
+                // The "all" entry has a null Id, so choosing it sends a null brandId.
+                all.Id = null;
+                all.Name = "全部品牌";
+                brandList.Insert(0, all);
+            }
+            return brandList;
+        }
+        /// <summary>
+        /// 查询汇总的一页
+        /// </summary>
+        protected virtual Tuple<bool, int, string, BasePagerResponseData<dynamic>> QuerySummary(string dispatchStoreId, string brandId, string startDate, string endDate, int pageNum, int pageSize)
+        {
+            return Core.Utils.StockUtils.Instance.AskgoodsSummaryBrand(dispatchStoreId, brandId, startDate, endDate, pageNum, pageSize);
+        }
+        protected virtual string QueryErrorText
+        {
+            get { return "查询要货品牌汇总列表异常"; }
         }
         //刷新界面
         public override void RefreshUi()
@@ -183,7 +201,7 @@ namespace PELLABEX.Template.Report
                     this.ShowToastNotify(this, "查询中");
                     try
                     {
-                        return Core.Utils.StockUtils.Instance.AskgoodsSummaryBrand(dispatchStoreId, brandId, startDate, endDate, pageNum, pageSize);
+                        return QuerySummary(dispatchStoreId, brandId, startDate, endDate, pageNum, pageSize);
                     }
                     finally
                     {
@@ -195,7 +213,7 @@ namespace PELLABEX.Template.Report
                     // are logged, and the grid keeps its previous rows.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询要货品牌汇总列表异常");
+                        LOGGER.Error(QueryErrorText);
                         return;
                     }
                     var response = res.Result;
@@ -241,8 +259,8 @@ namespace PELLABEX.Template.Report
             {
                 // This catch covers only the synchronous setup before the task starts.
                 panel.DataSource = null;
-                LOGGER.Error(ex, "查询要货品牌汇总列表异常");
-                PELLABEX.Component.DialogForm.ShowAlert(this, "操作提示", "查询要货品牌汇总列表异常");
+                LOGGER.Error(ex, QueryErrorText);
+                PELLABEX.Component.DialogForm.ShowAlert(this, "操作提示", QueryErrorText);
             }
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NPoco;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Entity;
 
