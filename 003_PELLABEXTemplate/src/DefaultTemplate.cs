@@ -1629,8 +1629,8 @@ namespace PELLABEX.Template
                     if (waitDealParameter != null && waitDealParameter.Count > 0)
                     {
                         List<PaymentParameter> doList = new List<PaymentParameter>();
-                        string subalipay = PayParameterSignEnum.SubAli.ToString();//子商户支付宝
-                        string subwxpay = PayParameterSignEnum.SubWeChat.ToString();//子商户微信
+                        string subalipay = PayParameterSignEnum.SubAli.Name();//子商户支付宝
+                        string subwxpay = PayParameterSignEnum.SubWeChat.Name();//子商户微信
                         bool checkSub = false;
                         // At most one non-sub-merchant parameter is uploaded per start-up: the
                         // first row with LocalFlag 1 whose Sign is neither sub-merchant kind. All

@@ -302,7 +302,7 @@ namespace PELLABEX.Template.Bill
 
         private string TransferMalingText(MalingEnums malingType)
         {
-            var text = malingType.ToString();
+            var text = malingType.Name();
             switch (malingType)
             {
                 case MalingEnums.Yuan:
@@ -417,67 +417,67 @@ namespace PELLABEX.Template.Bill
                 {
                     case "02"://银行卡
                         metroTitleItem.Image = Properties.Resources.card;
-                        metroTitleItem.Text = PayTypeEnum.BankCard.ToString();
+                        metroTitleItem.Text = PayTypeEnum.BankCard.Name();
                         break;
 
                     case "05"://微付宝-商户扫商家
                     case "04"://微信-商户扫商家
                         metroTitleItem.Image = Properties.Resources.scanPay;
-                        metroTitleItem.Text = PayTypeEnum.ScanCodePay.ToString();
+                        metroTitleItem.Text = PayTypeEnum.ScanCodePay.Name();
                         break;
 
                     case "09"://快速通道支付
                         metroTitleItem.Image = Properties.Resources.quickPass;
-                        metroTitleItem.Text = PayTypeEnum.JHFPAY.ToString();
+                        metroTitleItem.Text = PayTypeEnum.JHFPAY.Name();
                         break;
 
                     case "01"://现金
                         metroTitleItem.Image = Properties.Resources.rmb;
-                        metroTitleItem.Text = PayTypeEnum.Cash.ToString();
+                        metroTitleItem.Text = PayTypeEnum.Cash.Name();
                         break;
 
                     case "06"://抹零
                         metroTitleItem.Image = Properties.Resources.moling;
-                        metroTitleItem.Text = PayTypeEnum.MaLing.ToString();
+                        metroTitleItem.Text = PayTypeEnum.MaLing.Name();
                         break;
 
                     case "03"://银联支付
                         metroTitleItem.Image = Properties.Resources.unionPay;
-                        metroTitleItem.Text = PayTypeEnum.UnionTemplate.ToString();
+                        metroTitleItem.Text = PayTypeEnum.UnionTemplate.Name();
                         break;
 
                     case "07"://优惠券
                         metroTitleItem.Image = Properties.Resources.discount;
-                        metroTitleItem.Text = PayTypeEnum.Discount.ToString();
+                        metroTitleItem.Text = PayTypeEnum.Discount.Name();
                         break;
 
                     case "08"://积分
                         metroTitleItem.Image = Properties.Resources.point;
-                        metroTitleItem.Text = PayTypeEnum.Point.ToString();
+                        metroTitleItem.Text = PayTypeEnum.Point.Name();
                         break;
 
                     case "10"://礼品卡
                         metroTitleItem.Image = Properties.Resources.giftCard;
-                        metroTitleItem.Text = PayTypeEnum.GiftCard.ToString();
+                        metroTitleItem.Text = PayTypeEnum.GiftCard.Name();
                         break;
 
                     case "11"://小额收银
                         metroTitleItem.Image = Properties.Resources.smallChamgeAmount;
-                        metroTitleItem.Text = PayTypeEnum.SmallChange.ToString();
+                        metroTitleItem.Text = PayTypeEnum.SmallChange.Name();
                         break;
 
                     case "12"://商众慧收
                         metroTitleItem.Image = Properties.Resources.szhb;
-                        metroTitleItem.Text = PayTypeEnum.ShangZhongHui.ToString();
+                        metroTitleItem.Text = PayTypeEnum.ShangZhongHui.Name();
                         break;
                     case "13"://银收付
                         metroTitleItem.Image = Properties.Resources.yzf;
-                        metroTitleItem.Text = PayTypeEnum.YinShouFu.ToString();
+                        metroTitleItem.Text = PayTypeEnum.YinShouFu.Name();
                         break;
                     case "14":
                         //哆啦宝
                         metroTitleItem.Image = Properties.Resources.terminal;
-                        metroTitleItem.Text = PayTypeEnum.DuoLaBao.ToString();
+                        metroTitleItem.Text = PayTypeEnum.DuoLaBao.Name();
                         break;
 
                     default:
@@ -490,7 +490,7 @@ namespace PELLABEX.Template.Bill
                 this.CreateTitleItem(index, metroTitleItem);
             }
             var metroTitleItem1 = new DevComponents.DotNetBar.Metro.MetroTileItem();
-            metroTitleItem1.Text = PayTypeEnum.Other.ToString();
+            metroTitleItem1.Text = PayTypeEnum.Other.Name();
             // The "Other" tile is always added last with the tag "-99", even when no pay modes are
             // enabled. It is the only tile whose tag is not a pay-mode number.
             metroTitleItem1.Tag = "-99";

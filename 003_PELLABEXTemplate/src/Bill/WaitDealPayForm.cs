@@ -262,12 +262,12 @@ namespace PELLABEX.Template.Bill
                                     {
                                         MsgEvent.Send("menu:changed", Constant.ORDER_EXCEPTION_FLAG);
                                     }
-                                    LOGGER.Info(string.Format("生成异常{0}订单成功", OnLinePayBusTypeEnum.Sale));
+                                    LOGGER.Info(string.Format("生成异常{0}订单成功", OnLinePayBusTypeEnum.Sale.Name()));
                                 }
                                 else
                                 {
                                     DialogForm.ShowAlert(this, "操作提醒",
-                    string.Format("生成异常{0}订单失败", OnLinePayBusTypeEnum.Sale), MessageBoxButtons.OK);
+                    string.Format("生成异常{0}订单失败", OnLinePayBusTypeEnum.Sale.Name()), MessageBoxButtons.OK);
                                 }
 
                                 // Closes with ORDER_EXCEPTION_FLAG so the caller knows the order

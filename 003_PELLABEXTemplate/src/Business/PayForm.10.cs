@@ -121,9 +121,9 @@ namespace PELLABEX.Template.Business
             {
                 var description = EnumHelper.GetDescription(type);
                 var mode = payModes.FirstOrDefault(x => !string.IsNullOrWhiteSpace(x.Shortcut) && x.Name == description);
-                if (mode != null && !payTypeDic.ContainsKey(type.ToString()))
+                if (mode != null && !payTypeDic.ContainsKey(type.Name()))
                 {
-                    payTypeDic.Add(type.ToString(), $"({mode.Shortcut})");
+                    payTypeDic.Add(type.Name(), $"({mode.Shortcut})");
                 }
             }
         }

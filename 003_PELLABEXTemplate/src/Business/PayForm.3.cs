@@ -36,12 +36,12 @@ namespace PELLABEX.Template.Business
                 // The first space-separated word of the tile text is parsed as the payment type.
                 // If parsing fails, choice keeps the enum default and is handled like that value.
                 Enum.TryParse(tile.Text.Split(' ')[0], out PayTypeEnum choice);
-                if (payTypeDic.ContainsKey(choice.ToString()))
+                if (payTypeDic.ContainsKey(choice.Name()))
                 {
                     // The key and its dictionary value are joined with no separator, and the text
                     // is replaced. The next split on a space only sees the key if the value starts
                     // with a space.
-                    var txt = $"{ choice.ToString() }{ payTypeDic[choice.ToString()] }";
+                    var txt = $"{ choice.Name() }{ payTypeDic[choice.Name()] }";
                     tile.Text = txt;
                 }
                 switch (choice)
@@ -49,25 +49,25 @@ namespace PELLABEX.Template.Business
                     case PayTypeEnum.fp:
                         // Only the code part of the text is swapped for the display name, so any
                         // suffix taken from payTypeDic stays.
-                        tile.Text = tile.Text.Replace(choice.ToString(), "扫码付");
+                        tile.Text = tile.Text.Replace(choice.Name(), "扫码付");
                         break;
                     case PayTypeEnum.bp://银联云闪付
-                        tile.Text = tile.Text.Replace(choice.ToString(), "云闪付");
+                        tile.Text = tile.Text.Replace(choice.Name(), "云闪付");
                         break;
                     case PayTypeEnum.sp://积分
-                        tile.Text = tile.Text.Replace(choice.ToString(), "积分付");
+                        tile.Text = tile.Text.Replace(choice.Name(), "积分付");
                         break;
                     case PayTypeEnum.swxp://零钱
-                        tile.Text = tile.Text.Replace(choice.ToString(), "零钱付");
+                        tile.Text = tile.Text.Replace(choice.Name(), "零钱付");
                         break;
                     case PayTypeEnum.szxp://数字币
-                        tile.Text = tile.Text.Replace(choice.ToString(), "数字币");
+                        tile.Text = tile.Text.Replace(choice.Name(), "数字币");
                         break;
                     case PayTypeEnum.mtp:
-                        tile.Text = tile.Text.Replace(choice.ToString(), "终端付");
+                        tile.Text = tile.Text.Replace(choice.Name(), "终端付");
                         break;
                     case PayTypeEnum.mt:
-                        tile.Text = tile.Text.Replace(choice.ToString(), "美团");
+                        tile.Text = tile.Text.Replace(choice.Name(), "美团");
                         break;
                 }
             }

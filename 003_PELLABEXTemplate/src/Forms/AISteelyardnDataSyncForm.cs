@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Forms
                 AISteelyardUtil.SetAiType(apiType, false);
                 if (!AISteelyardUtil.InitAIEngine(false))
                 {
-                    ShowToastNotify(this, $"请检查{apiType}SDK是否已安装");
+                    ShowToastNotify(this, $"请检查{apiType.Name()}SDK是否已安装");
                     return;
                 }
                 var grid = gridControl2.PrimaryGrid;

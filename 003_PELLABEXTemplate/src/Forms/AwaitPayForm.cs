@@ -90,7 +90,7 @@ namespace PELLABEX.Template.Forms
             _busNo = busNo;
             _payAmount = amount;
             lblPayAmount.Text = _payAmount.ToString();
-            lblBusType.Text = busType.ToString();
+            lblBusType.Text = busType.Name();
             _member = member;
             _memberCard = memberCard;
 
@@ -117,7 +117,7 @@ namespace PELLABEX.Template.Forms
                 }
                 // This message is shown before the query, so the timeout branch runs on the tick
                 // that shows 0 seconds.
-                ShowMessage($"{_busType}状态确认中... {--timeout}秒");
+                ShowMessage($"{_busType.Name()}状态确认中... {--timeout}秒");
                 this.QueryPayState();
                 if (closeTimeout > 0)
                 {
@@ -183,10 +183,10 @@ namespace PELLABEX.Template.Forms
                         //发送消息
                         Common.EventsManager.MsgEvent.Send("menu:changed", null, null);
 
-                        LOGGER.Info($"移动支付会员充值生成异常{_busType}订单成功");
+                        LOGGER.Info($"移动支付会员充值生成异常{_busType.Name()}订单成功");
                     }else
                     {
-                        LOGGER.Error($"生成异常{_busType}订单失败");
+                        LOGGER.Error($"生成异常{_busType.Name()}订单失败");
                     }
                 }
 
@@ -223,7 +223,7 @@ namespace PELLABEX.Template.Forms
                     }
                     else
                     {
-                        LOGGER.Error($"查询{_busType}业务订单{_busNo}结果：{result.Item3}");
+                        LOGGER.Error($"查询{_busType.Name()}业务订单{_busNo}结果：{result.Item3}");
                     }
                 }
             });
@@ -251,7 +251,7 @@ namespace PELLABEX.Template.Forms
                 {
                     if (!DialogForm.ShowConfirm(this, "提示", $"支付中，是否确认关闭"))
                         return;
-                    LOGGER.Info($"收银员{Global.Instance.Worker.No} 关闭了{_busType.ToString()}状态查询界面: " +
+                    LOGGER.Info($"收银员{Global.Instance.Worker.No} 关闭了{_busType.Name()}状态查询界面: " +
                     $"业务单号：{_busNo} 支付方式:{_payType}");
                 }
             }

@@ -9,6 +9,7 @@ using PELLABEX.Entity;
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PELLABEX.Template.Forms
@@ -72,7 +73,7 @@ namespace PELLABEX.Template.Forms
             base.OnLoad(e);
 
             // modules
-            cmbArea.DataSource = Enum.GetValues(typeof(ModuleArea));
+            cmbArea.DataSource = Enum.GetValues(typeof(ModuleArea)).Cast<ModuleArea>().Distinct().Select(x => x.Name()).ToList();
             // Selecting the first area here keeps SelectedItem non-null when Save reads it.
             cmbArea.SelectedIndex = 0;
         }
@@ -101,14 +102,14 @@ namespace PELLABEX.Template.Forms
                 entity.Color1 = "#00BAB4";
                 entity.Color2 = "#00BAB4";
                 entity.Color3 = ColorTranslator.ToHtml(Color.White);
-                entity.FontSize = PELLABEX.Entity.ModuleFont.SIZE_MIN.ToString();
+                entity.FontSize = PELLABEX.Entity.ModuleFont.SIZE_MIN.Name();
                 entity.Enable = 1;
                 entity.Icon = string.Empty;
             }
             txtName.Text = entity.Name;
             // FindString returns -1 when no area text matches, which leaves the combo box with no
             // selection.
-            cmbArea.SelectedIndex = cmbArea.FindString(entity.Area);
+            cmbArea.SelectedIndex = cmbArea.FindString(Enum.TryParse(entity.Area, out ModuleArea area) ? area.Name() : entity.Area);
             txtName.Focus();
         }
 

@@ -72,7 +72,7 @@ namespace PELLABEX.Template.Forms
 				{
 					if (_orderObject.OrderSource == OrderSource.Micropay || _orderObject.OrderSource == OrderSource.GcbTaobao)
 					{
-						base.ShowToastNotify((Control)this, $"当前为{_orderObject.OrderSource.ToString()}订单，暂不支持换货操作");
+						base.ShowToastNotify((Control)this, $"当前为{_orderObject.OrderSource.Name()}订单，暂不支持换货操作");
 					}
 					else if (_orderObject.OrderStatus == OrderStatus.Paid)
 					{

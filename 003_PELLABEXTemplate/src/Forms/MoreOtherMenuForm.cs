@@ -170,8 +170,8 @@ namespace PELLABEX.Template.Forms
 
             // The functions group takes the BottomRightMore modules and fills itemPanel. The
             // switches group takes the RightMore modules and fills itemPanel1.
-            BindDataSource(_dataSource.FindAll(x=>x.Area==ModuleArea.BottomRightMore.ToString()));
-            BindDataSource1(_dataSource1.FindAll(x => x.Area == ModuleArea.RightMore.ToString()));
+            BindDataSource(_dataSource.FindAll(x=>x.Area.Names(ModuleArea.BottomRightMore)));
+            BindDataSource1(_dataSource1.FindAll(x => x.Area.Names(ModuleArea.RightMore)));
             this.RenderingBackColor();
             // The theme subscription is made after the first render, so a theme change only
             // recolours tiles that already exist.

@@ -171,23 +171,23 @@ namespace PELLABEX.Template.Forms
                 penRight.Dispose();
             }
 
-            // Reads cell values as strings. Enum columns compare by name, so an enum value renamed
-            // in the code would break these checks silently.
+            // Reads cell values as strings. Enum columns are compared by value (Names), so any of a
+            // value's names matches.
             string existsOrderFlag = StringUtils.GetString(row["existsOrderFlag"].Value);
             string payStatus = StringUtils.GetString(row["payStatus"].Value);
             string quoteStatus = StringUtils.GetString(row["quoteStatus"].Value);
             string payTypeName = StringUtils.GetString(row["payTypeName"].Value);
             // busType comes from the hidden column bound to BusType. It holds the enum, so
-            // comparisons use the enum names.
+            // comparisons go by its value.
             string busType = StringUtils.GetString(row["busType"].Value);
 
             //将未使用、订单不存在或交易为支付失败的记录标记为可核销
-            if (quoteStatus == OnlinePayQuoteStatusEnum.NotUse.ToString()
+            if (quoteStatus.Names(OnlinePayQuoteStatusEnum.NotUse)
                 && (string.IsNullOrWhiteSpace(existsOrderFlag)
                     || payTypeName == "储值卡"
                     || payTypeName == "积分付款"
-                    || ((_isRefund || busType == OnLinePayBusTypeEnum.SingleConsumer.ToString() || busType == OnLinePayBusTypeEnum.OriginalSingle.ToString())//单品消费由于前面可能已经部分支付，不需要订单不存在这一条件
-                        && payStatus == OnLinePayPayStatusEnum.PayFail.ToString())))
+                    || ((_isRefund || busType.Names(OnLinePayBusTypeEnum.SingleConsumer) || busType.Names(OnLinePayBusTypeEnum.OriginalSingle))//单品消费由于前面可能已经部分支付，不需要订单不存在这一条件
+                        && payStatus.Names(OnLinePayPayStatusEnum.PayFail))))
             {
                 // An operable row is one that is not yet used and meets one of these: it has no
                 // matching pos_order (existsOrderFlag empty), it is a stored-value card or points
@@ -209,7 +209,7 @@ namespace PELLABEX.Template.Forms
                 // An operable PayFail row is shown as WaitConfirm. The click and F2 checks refuse
                 // a cell reading PayFail, so this swap is what lets such a row be operated on.
                 // DoCheck still switches on the data item's own PayStatus.
-                row["payStatus"].Value = payStatus == OnLinePayPayStatusEnum.PayFail.ToString() ? OnLinePayPayStatusEnum.WaitConfirm : newPayStatus;
+                row["payStatus"].Value = payStatus.Names(OnLinePayPayStatusEnum.PayFail) ? OnLinePayPayStatusEnum.WaitConfirm : newPayStatus;
 
                 if (_isRefund)
                 {
@@ -250,11 +250,11 @@ namespace PELLABEX.Template.Forms
                 // Grouping: either (not used and not PayFail and has button text), or refund mode,
                 // or any points type, or an unused stored-value card. The whole group also
                 // requires the bound item to be an OnLinePayLog.
-                if ((quoteStatus == OnlinePayQuoteStatusEnum.NotUse.ToString()
-                    && (payStatus != OnLinePayPayStatusEnum.PayFail.ToString() && !string.IsNullOrWhiteSpace(operateType))
+                if ((quoteStatus.Names(OnlinePayQuoteStatusEnum.NotUse)
+                    && (!payStatus.Names(OnLinePayPayStatusEnum.PayFail) && !string.IsNullOrWhiteSpace(operateType))
                     || _isRefund
                     || payTypeName.Contains("积分")//积分直接放开操作
-                    || (payTypeName == "储值卡" && quoteStatus == OnlinePayQuoteStatusEnum.NotUse.ToString()))//储值卡存在未使用的支付流水也直接放开操作
+                    || (payTypeName == "储值卡" && quoteStatus.Names(OnlinePayQuoteStatusEnum.NotUse)))//储值卡存在未使用的支付流水也直接放开操作
                     && row.DataItem is OnLinePayLog)
                 {
                     // The row is passed along so a successful refund can update its cells and
@@ -781,7 +781,7 @@ namespace PELLABEX.Template.Forms
                 // The current row is skipped because it was just set above.
                 if (rows != null && !rows.Equals(row))
                 {
-                    if (rows["payStatus"].Value.ToString() != OnLinePayPayStatusEnum.Paid.ToString())
+                    if (!rows["payStatus"].Value.ToString().Names(OnLinePayPayStatusEnum.Paid))
                     {
                         return false;
                     }
@@ -1107,8 +1107,8 @@ namespace PELLABEX.Template.Forms
                 string quoteStatus = StringUtils.GetString(currentRow["quoteStatus"].Value);
                 string operateType = StringUtils.GetString(currentRow["operate"].Value);
 
-                if (quoteStatus == OnlinePayQuoteStatusEnum.NotUse.ToString()
-                    && (payStatus != OnLinePayPayStatusEnum.PayFail.ToString() && !string.IsNullOrWhiteSpace(operateType))
+                if (quoteStatus.Names(OnlinePayQuoteStatusEnum.NotUse)
+                    && (!payStatus.Names(OnLinePayPayStatusEnum.PayFail) && !string.IsNullOrWhiteSpace(operateType))
                     || _isRefund)
                 {
                     // F2 uses a narrower rule than a click. Points and stored-value rows that a

@@ -30,8 +30,8 @@ namespace PELLABEX.Template.Forms
         /// </summary>
         public void BindUi(OnLinePayBusTypeEnum busType, string busNo, decimal amount, string payType, Member member,MemberCard memberCard)
         {
-            this.lblAmount.Text = string.Format(this.lblAmount.Tag.ToString(), busType.ToString(),amount.ToString());
-            this.lblBusType.Text = string.Format(this.lblBusType.Tag.ToString(), busType.ToString());
+            this.lblAmount.Text = string.Format(this.lblAmount.Tag.ToString(), busType.Name(),amount.ToString());
+            this.lblBusType.Text = string.Format(this.lblBusType.Tag.ToString(), busType.Name());
             this.lblCardNo.Text = string.Format(this.lblCardNo.Tag.ToString(), memberCard.CardNo);
             this.lblMemberName.Text = string.Format(this.lblMemberName.Tag.ToString(),member.Name);
         }

@@ -104,9 +104,9 @@ namespace PELLABEX.Template.Forms
 
             // Only rows still in use and not Failed get the red settle label. Clicking or pressing
             // F2 also requires this label, so rows without it cannot be settled.
-            if (StringUtils.GetString(row["quoteStatus"].Value) == OnlinePayQuoteStatusEnum.Doing.ToString())
+            if (StringUtils.GetString(row["quoteStatus"].Value).Names(OnlinePayQuoteStatusEnum.Doing))
             {
-                if (payStatus != OnLinePayPayStatusEnum.Failed.ToString())
+                if (!payStatus.Names(OnLinePayPayStatusEnum.Failed))
                 {
                     row["operate"].Value = @"核销";
                     row["operate"].CellStyles.Default.TextColor = Color.Red;
@@ -131,9 +131,9 @@ namespace PELLABEX.Template.Forms
                 string payStatus = StringUtils.GetString(row["payStatus"].Value);
                 string quoteStatus = StringUtils.GetString(row["quoteStatus"].Value);
                 string operStatusText = StringUtils.GetString(row["operate"].Value);
-                if (quoteStatus == OnlinePayQuoteStatusEnum.Doing.ToString())
+                if (quoteStatus.Names(OnlinePayQuoteStatusEnum.Doing))
                 {
-                    if (payStatus != OnLinePayPayStatusEnum.UnKnown.ToString() && !string.IsNullOrWhiteSpace(operStatusText))
+                    if (!payStatus.Names(OnLinePayPayStatusEnum.UnKnown) && !string.IsNullOrWhiteSpace(operStatusText))
                     {
                         OnLinePayLog payLog = row.DataItem as OnLinePayLog;
                         if (payLog != null)
@@ -468,9 +468,9 @@ namespace PELLABEX.Template.Forms
                     string payStatus = StringUtils.GetString(row["payStatus"].Value);
                     string quoteStatus = StringUtils.GetString(row["quoteStatus"].Value);
                     string operStatusText = StringUtils.GetString(row["operate"].Value);
-                    if (quoteStatus == OnlinePayQuoteStatusEnum.Doing.ToString())
+                    if (quoteStatus.Names(OnlinePayQuoteStatusEnum.Doing))
                     {
-                        if (payStatus != OnLinePayPayStatusEnum.UnKnown.ToString() && !string.IsNullOrWhiteSpace(operStatusText))
+                        if (!payStatus.Names(OnLinePayPayStatusEnum.UnKnown) && !string.IsNullOrWhiteSpace(operStatusText))
                         {
                             OnLinePayLogExt payLog = row.DataItem as OnLinePayLogExt;
                             if (payLog != null)

@@ -447,7 +447,7 @@ namespace PELLABEX.Template.Forms
                 {
                     if (_orderObject.OrderSource == OrderSource.RemoteKey || _orderObject.OrderSource == OrderSource.KeyCheck)
                     {
-                        this.ShowToastNotify(this, $"当前为{_orderObject.OrderSource.ToString()}订单，暂不支持退货操作", eToastPosition.MiddleCenter);
+                        this.ShowToastNotify(this, $"当前为{_orderObject.OrderSource.Name()}订单，暂不支持退货操作", eToastPosition.MiddleCenter);
                         this.txtValue.Focus();
                         return;
                     }
@@ -490,7 +490,7 @@ namespace PELLABEX.Template.Forms
                     {
                         if (_orderObject.OrderSource == OrderSource.RemoteKey || _orderObject.OrderSource == OrderSource.KeyCheck)
                         {
-                            this.ShowToastNotify(this, $"当前为{_orderObject.OrderSource.ToString()}订单，暂不支持退货操作", eToastPosition.MiddleCenter);
+                            this.ShowToastNotify(this, $"当前为{_orderObject.OrderSource.Name()}订单，暂不支持退货操作", eToastPosition.MiddleCenter);
                             this.txtValue.Focus();
                             return;
                         }

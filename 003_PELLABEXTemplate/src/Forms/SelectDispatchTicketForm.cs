@@ -282,10 +282,10 @@ namespace PELLABEX.Template.Forms
                     ShowToastNotify(this, "查询中");
                     // PR is the default dispatch type. When the dialog was opened for DD tickets,
                     // PU is queried instead.
-                    string type = DispatchTypeEnum.PR.ToString();
+                    string type = DispatchTypeEnum.PR.Name();
                     if (_ticketType == QuoteTicketTypeEnum.DD)
                     {
-                        type = DispatchTypeEnum.PU.ToString();
+                        type = DispatchTypeEnum.PU.Name();
                     }
                     // The search box is trimmed, so a box holding only spaces searches the same as
                     // an empty one.

@@ -53,7 +53,7 @@ namespace PELLABEX.Template.Forms
                         case "price":
                             // The price header shows the active price type name. Because Alias is
                             // now set, line 111 uses it instead of Text.
-                            row.Alias = _priceType.ToString();
+                            row.Alias = _priceType.Name();
                             row.Text = row.Alias;
                             gridColumn.CellStyles.Default.Alignment = Style.Alignment.MiddleCenter;
                             gridColumn.CellStyles.Default.AllowMultiLine = Style.Tbool.False;
@@ -243,14 +243,14 @@ namespace PELLABEX.Template.Forms
                         // the scale weight is read only in Init.
                         if (status != WeightStatusEnum.Unstable && status != WeightStatusEnum.NormalStable && (status != WeightStatusEnum.BarcodeRecognition || !(running_io == "1")))
                         {
-                            ShowToastNotify(this, $"失败！当前秤状态：{status}", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
+                            ShowToastNotify(this, $"失败！当前秤状态：{status.Name()}", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
                             return;
                         }
                         // Setting "0" blocks manual entry. A missing or empty setting lets
                         // Unstable and NormalStable through to the permission check.
                         if (!string.IsNullOrEmpty(running_io) && running_io.Equals("0"))
                         {
-                            ShowToastNotify(this, $"当前秤状态为{status}，计重商品不允许手工修改数量", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
+                            ShowToastNotify(this, $"当前秤状态为{status.Name()}，计重商品不允许手工修改数量", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
                             return;
                         }
                         AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), ModuleKeyCode.WeightQuantityEdit, PermissionUtils.GetModulePermission(ModuleKeyCode.WeightQuantityEdit), null, (Tuple<decimal, decimal, List<string>, Worker> args) =>

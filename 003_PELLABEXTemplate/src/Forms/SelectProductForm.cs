@@ -286,7 +286,7 @@ namespace PELLABEX.Template.Forms
                 {
                     try
                     {
-                        lblWeightStatus.Text = status.ToString();
+                        lblWeightStatus.Text = status.Name();
                         // Green for a good weighing, yellow for above or below zero, red for every
                         // other status.
                         switch (status)

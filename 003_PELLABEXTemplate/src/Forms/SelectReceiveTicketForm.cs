@@ -182,14 +182,14 @@ namespace PELLABEX.Template.Forms
                         {
                             // RETURN is the starting value; the inner switch can only reach RETURN
                             // or EXCHANGE here.
-                            string type = DispatchReturnTypeEnum.RETURN.ToString();
+                            string type = DispatchReturnTypeEnum.RETURN.Name();
                             switch (_ticketType)
                             {
                                 case DispatchTicketTypeEnum.RETURN:
-                                    type = DispatchReturnTypeEnum.RETURN.ToString();
+                                    type = DispatchReturnTypeEnum.RETURN.Name();
                                     break;
                                 case DispatchTicketTypeEnum.EXCHANGE:
-                                    type = DispatchReturnTypeEnum.EXCHANGE.ToString();
+                                    type = DispatchReturnTypeEnum.EXCHANGE.Name();
                                     break;
                             }
                             // The query is filtered by this store and the receipt number and asks

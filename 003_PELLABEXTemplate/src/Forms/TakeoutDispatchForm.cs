@@ -98,7 +98,7 @@ namespace PELLABEX.Template.Forms
             {
                 // FindString matches the start of a display name in cbxExpress. If nothing
                 // matches, it returns -1 and the combo is left with no selection.
-                var indexOf1 = cbxExpress.FindString(order.PostWay.ToString());
+                var indexOf1 = cbxExpress.FindString(order.PostWay.Name());
                 cbxExpress.SelectedIndex = indexOf1;
                 lblTradeNo.Text = _order.TradeNo;
                 lblConcat.Text = _order.Name;
@@ -128,7 +128,7 @@ namespace PELLABEX.Template.Forms
 
             if (order != null)
             {
-                var indexOf1 = cbxExpress.FindString(_groupbyOrder.PostWay.ToString());
+                var indexOf1 = cbxExpress.FindString(_groupbyOrder.PostWay.Name());
                 cbxExpress.SelectedIndex = indexOf1;
                 lblTradeNo.Text = _groupbyOrder.TradeNo;
                 lblConcat.Text = _groupbyOrder.Name;
@@ -157,7 +157,7 @@ namespace PELLABEX.Template.Forms
 
             if (order != null)
             {
-                var indexOf1 = cbxExpress.FindString(_pointOrder.PostWay.ToString());
+                var indexOf1 = cbxExpress.FindString(_pointOrder.PostWay.Name());
                 cbxExpress.SelectedIndex = indexOf1;
                 lblTradeNo.Text = _pointOrder.TradeNo;
                 lblConcat.Text = _pointOrder.MemberName;

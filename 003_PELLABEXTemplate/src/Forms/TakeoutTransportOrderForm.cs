@@ -183,10 +183,10 @@ namespace PELLABEX.Template.Forms
                                             if (takeoutDadaOrder != null)
                                             {
                                                 // The raw StatusCode is cast to the enum and shown
-                                                // through ToString. A code with no matching member
+                                                // through Name(). A code with no matching member
                                                 // shows as its bare number.
                                                 TakeoutDadaPostTypeEnum dadaPostType = (TakeoutDadaPostTypeEnum)takeoutDadaOrder.StatusCode;
-                                                this.lblStatusCode.Text = dadaPostType.ToString();
+                                                this.lblStatusCode.Text = dadaPostType.Name();
                                                 // The progress bar is driven by the same StatusCode;
                                                 // see LoadPbRateValue for how codes map to
                                                 // percentages.

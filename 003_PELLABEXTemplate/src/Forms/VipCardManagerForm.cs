@@ -28,7 +28,7 @@ namespace PELLABEX.Template.Forms
         {
             RefreshUi(member);
             _type = type;
-            lblTitle.Text = type.ToString();
+            lblTitle.Text = type.Name();
             txtNewCardNo.Visible = lblNewCardNo.Visible = type == ModuleKeyCode.vip_change_card;
         }
 
@@ -63,7 +63,7 @@ namespace PELLABEX.Template.Forms
                 { "newCardNo", txtNewCardNo.Text.Trim() },
                 { "reason", txtReason.Text.Trim() }
             };
-            if (CallMember(_type.ToString(), apiName, data))
+            if (CallMember(_type.Name(), apiName, data))
             {
                 Answer(TransparentAction.OK);
             }

@@ -1038,7 +1038,7 @@ namespace PELLABEX.Template.Purchase
                 }
                 // The check compares the status text against the enum name. Statuses shown under
                 // another text are not stopped here.
-                if (this._ticket.StatusCn == AuditStatus.Normal.ToString())
+                if (this._ticket.StatusCn.Names(AuditStatus.Normal))
                 {
                     this.ShowToastNotify(this, "只有未审核状态的单据才可以审核");
                     return;

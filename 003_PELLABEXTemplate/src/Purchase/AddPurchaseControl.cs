@@ -38,7 +38,7 @@ namespace PELLABEX.Template.Purchase
         public AddPurchaseControl()
         {
             InitializeComponent();
-            reportTopControl1.Title = _askType.ToString();
+            reportTopControl1.Title = _askType.Name();
             reportTopControl1.BackToClick += new EventHandler(BackToTouchClick);
             RenderingBackColor();
             // The control re-colours itself whenever the theme-change message is broadcast.
@@ -230,7 +230,7 @@ namespace PELLABEX.Template.Purchase
             this.txtDescription.Text = _ticket.Description;
             this.txtAudit.Text = _ticket.ConfirmUser;
             lblOrderDate.Text = "制单时间:" + _ticket.SetDate;
-            labelStatus.ForeColor = (_ticket.Status == AuditStatus.UN.ToString() ? Color.Black : Color.Red);
+            labelStatus.ForeColor = (_ticket.Status.Names(AuditStatus.UN) ? Color.Black : Color.Red);
         }
 
         /**
@@ -885,7 +885,7 @@ namespace PELLABEX.Template.Purchase
                 }
 
                 // Tickets whose status equals AuditStatus.UN are refused here.
-                if (_ticket.Status == AuditStatus.UN.ToString())
+                if (_ticket.Status.Names(AuditStatus.UN))
                 {
                     this.ShowToastNotify(this, "只有未审核状态的单据才可以审核");
                     return;

@@ -183,15 +183,15 @@ namespace PELLABEX.Template.Report
             // back to null, so the text here must match the text checked there.
             RenderingReportFilter(this, panelFilter);
             //配送方式
-            var postWayList = Enum.GetNames(typeof(PostWay)).ToList();
+            var postWayList = Enum.GetValues(typeof(PostWay)).Cast<PostWay>().Distinct().Select(b => b.Name()).ToList();
             postWayList.Insert(0, "全部配送方式");
             cbxPostWay.DataSource = postWayList;
             //订单来源
-            var orderSourceList = Enum.GetNames(typeof(OrderSource)).ToList();
+            var orderSourceList = Enum.GetValues(typeof(OrderSource)).Cast<OrderSource>().Distinct().Select(b => b.Name()).ToList();
             orderSourceList.Insert(0, "全部订单来源");
             cbxOrderSource.DataSource = orderSourceList;
             //订单状态
-            var orderStatusList = Enum.GetNames(typeof(OrderStatus)).ToList();
+            var orderStatusList = Enum.GetValues(typeof(OrderStatus)).Cast<OrderStatus>().Distinct().Select(b => b.Name()).ToList();
             orderStatusList.Insert(0, "全部状态");
             cbxOrderStatus.DataSource = orderStatusList;
 
@@ -545,7 +545,7 @@ namespace PELLABEX.Template.Report
                         }
 
                         //构造分组
-                        tempList.Add(new Tuple<string, int, decimal>(promotionType.ToString(), tempTotalCount,
+                        tempList.Add(new Tuple<string, int, decimal>(promotionType.Name(), tempTotalCount,
                             totalAmount));
                     }
 

@@ -75,7 +75,7 @@ namespace PELLABEX.Service.Service
         public List<PostWayEx> QueryByParams(PostWayEx param)
         {
             return Enum.GetValues(typeof(PostWay)).Cast<PostWay>().Select(x => (int)x).Distinct()
-                .Select(x => new PostWayEx { Id = x.ToString(), Name = ((PostWay)x).ToString(), Show = true })
+                .Select(x => new PostWayEx { Id = x.ToString(), Name = ((PostWay)x).Name(), Show = true })
                 .Where(x => param == null || !param.Show || x.Show).ToList();
         }
     }

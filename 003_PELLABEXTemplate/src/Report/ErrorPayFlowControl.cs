@@ -93,7 +93,7 @@ namespace PELLABEX.Template.Report
             cbxWorker.ValueMember = "no";
 
             //初始化订单类型
-            cbxBusType.DataSource = Enum.GetNames(typeof(OnLinePayBusTypeEnum));
+            cbxBusType.DataSource = Enum.GetValues(typeof(OnLinePayBusTypeEnum)).Cast<OnLinePayBusTypeEnum>().Distinct().Select(b => b.Name()).ToArray();
 
 
             //绑定各下拉事件方法

@@ -314,7 +314,7 @@ namespace PELLABEX.Template.Report
                                     x.StartTime = x.StartTime + "~" + x.EndTime;
                                     // Only "1" counts as approved. Any other value, null included,
                                     // is shown as under audit.
-                                    x.ConfirmStatus = x.ConfirmStatus == "1" ? ConfirmStatusEnum.Success.ToString() : ConfirmStatusEnum.UnderAudit.ToString();
+                                    x.ConfirmStatus = x.ConfirmStatus == "1" ? ConfirmStatusEnum.Success.Name() : ConfirmStatusEnum.UnderAudit.Name();
                                     // The numeric text is parsed and rewritten with two decimals
                                     // and group separators, for example "1234.5" becomes
                                     // "1,234.50". The fields are replaced in place, so each row
@@ -331,14 +331,14 @@ namespace PELLABEX.Template.Report
                                     switch (x.DayType)
                                     {
                                         case "N":
-                                            x.DayType = DayTypeEnum.EveryDay.ToString();
+                                            x.DayType = DayTypeEnum.EveryDay.Name();
                                             break;
 
                                         case "W":
-                                            x.DayType = DayTypeEnum.EveryWeek.ToString();
+                                            x.DayType = DayTypeEnum.EveryWeek.Name();
                                             break;
                                         case "M":
-                                            x.DayType = DayTypeEnum.EveryMonth.ToString();
+                                            x.DayType = DayTypeEnum.EveryMonth.Name();
                                             break;
                                         default:
                                             x.DayType = "";
@@ -349,15 +349,15 @@ namespace PELLABEX.Template.Report
                                     switch (x.Mode)
                                     {
                                         case "D":
-                                            x.Mode = ModelEnum.Dynamic.ToString();
+                                            x.Mode = ModelEnum.Dynamic.Name();
                                             break;
 
                                         case "T":
-                                            x.Mode = ModelEnum.SpecialPrice.ToString();
+                                            x.Mode = ModelEnum.SpecialPrice.Name();
                                             break;
 
                                         case "F":
-                                            x.Mode = ModelEnum.Gift.ToString();
+                                            x.Mode = ModelEnum.Gift.Name();
                                             break;
 
                                         default:
@@ -369,19 +369,19 @@ namespace PELLABEX.Template.Report
                                     switch (x.Status)
                                     {
                                         case "0":
-                                            x.Status = StatusEnum.NotStart.ToString();
+                                            x.Status = StatusEnum.NotStart.Name();
                                             break;
 
                                         case "1":
-                                            x.Status = StatusEnum.InProgress.ToString();
+                                            x.Status = StatusEnum.InProgress.Name();
                                             break;
 
                                         case "2":
-                                            x.Status = StatusEnum.Synchronizing.ToString();
+                                            x.Status = StatusEnum.Synchronizing.Name();
                                             break;
 
                                         case "3":
-                                            x.Status = StatusEnum.PromotionEnd.ToString();
+                                            x.Status = StatusEnum.PromotionEnd.Name();
                                             break;
 
                                         default:

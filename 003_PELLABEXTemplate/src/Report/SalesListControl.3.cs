@@ -66,7 +66,7 @@ namespace PELLABEX.Template.Report
                     }
                     else if (_orderObject.OrderSource == OrderSource.CY || _orderObject.OrderSource == OrderSource.YN)
                     {
-                        ShowToastNotify(this, $"当前为{_orderObject.OrderSource.ToString()}订单，暂不支持退单操作");
+                        ShowToastNotify(this, $"当前为{_orderObject.OrderSource.Name()}订单，暂不支持退单操作");
                         return;
                     }
                     // A reversed order is itself a refund record, so it cannot be refunded again.
@@ -280,22 +280,22 @@ namespace PELLABEX.Template.Report
             }
             // Only these ticket types can be offered for reprint. Any other configured type is
             // ignored.
-            var showPrinterTicketType = printerTicketList.FindAll(x => x.PrintTicket == PrintTicketEnum.Basic.ToString() || x.PrintTicket == PrintTicketEnum.SalesReceipt.ToString() ||
-                x.PrintTicket == PrintTicketEnum.RefundReceipt.ToString() ||
-                x.PrintTicket == PrintTicketEnum.WorkOrder.ToString() || x.PrintTicket == PrintTicketEnum.OrderSheet.ToString() || x.PrintTicket == PrintTicketEnum.Bill.ToString());
+            var showPrinterTicketType = printerTicketList.FindAll(x => x.PrintTicket.Names(PrintTicketEnum.Basic) || x.PrintTicket.Names(PrintTicketEnum.SalesReceipt) ||
+                x.PrintTicket.Names(PrintTicketEnum.RefundReceipt) ||
+                x.PrintTicket.Names(PrintTicketEnum.WorkOrder) || x.PrintTicket.Names(PrintTicketEnum.OrderSheet) || x.PrintTicket.Names(PrintTicketEnum.Bill));
             //出单小票
             if (!Global.Instance.GlobalConfigBoolValue("chudaEnable", false))
             {
-                showPrinterTicketType = showPrinterTicketType.FindAll(x => x.PrintTicket != PrintTicketEnum.Bill.ToString());
+                showPrinterTicketType = showPrinterTicketType.FindAll(x => !x.PrintTicket.Names(PrintTicketEnum.Bill));
             }
             //出单小票
             if (!Global.Instance.GlobalConfigBoolValue("chudaLabelEnable", false))
             {
-                showPrinterTicketType = showPrinterTicketType.FindAll(x => x.PrintTicket != PrintTicketEnum.OrderSheet.ToString());
+                showPrinterTicketType = showPrinterTicketType.FindAll(x => !x.PrintTicket.Names(PrintTicketEnum.OrderSheet));
             }
             if (!Global.Instance.GlobalConfigBoolValue("chupinEnable", false))
             {
-                showPrinterTicketType = showPrinterTicketType.FindAll(x => x.PrintTicket != PrintTicketEnum.WorkOrder.ToString());
+                showPrinterTicketType = showPrinterTicketType.FindAll(x => !x.PrintTicket.Names(PrintTicketEnum.WorkOrder));
             }
             return showPrinterTicketType;
         }

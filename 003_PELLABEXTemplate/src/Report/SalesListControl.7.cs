@@ -57,7 +57,7 @@ namespace PELLABEX.Template.Report
             cbxOrderSource.BindDataTable(SalePlantEx.GetOrderSource());
             var postWays = new List<SalePlantEx> { new SalePlantEx { Text = "全部" } };
             postWays.AddRange(Enum.GetValues(typeof(PostWay)).Cast<PostWay>().Select(x => (int)x).Distinct()
-                .Select(x => new SalePlantEx { Text = ((PostWay)x).ToString(), Value = x.ToString() }));
+                .Select(x => new SalePlantEx { Text = ((PostWay)x).Name(), Value = x.ToString() }));
             cbxPostWay.BindDataTable(postWays);
             BindCashiers();
 

@@ -747,7 +747,7 @@ namespace PELLABEX.Template.Report
                             // That exception ends drawing for the rest of the report through the
                             // outer catch.
                             tagType = (PromotionType)Enum.Parse(typeof(PromotionType), item["type"].ToString());
-                            string itemName = $"{tagType.ToString()}";
+                            string itemName = $"{tagType.Name()}";
                             // Discount names wrap and stretch their row, the same way product
                             // names do.
                             SizeF reportSize = TextRenderer.MeasureText(itemName, Constant.NORMAL_FONT, new System.Drawing.Size(StringUtils.GetInt(pay_values[0]), StringUtils.GetInt(top_margin)), flags);

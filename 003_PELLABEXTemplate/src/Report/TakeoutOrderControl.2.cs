@@ -69,7 +69,7 @@ namespace PELLABEX.Template.Report
 
             if (ticoketSource == TicketSourceEnum.None)
             {
-                logger.Error(">>>>>>>>>>>>>>>>>>>>> 外卖刷新订单消息异常，消息data非法" + result.Item1.ToString());
+                logger.Error(">>>>>>>>>>>>>>>>>>>>> 外卖刷新订单消息异常，消息data非法" + result.Item1.Name());
                 return;
             }
             var selectAction = TicketSourceEnum.None;
@@ -223,7 +223,7 @@ namespace PELLABEX.Template.Report
                 string startTime = dpFinishDate.Start.ToString("yyyy-MM-dd 00:00:00");
                 string endTime = dpFinishDate.End.ToString("yyyy-MM-dd 23:59:59");
                 // With no status selected, the query falls back to 待处理.
-                var qType = statusItemControl.SelectedItem == null ? TakeoutTypeEnum.待处理.ToString() : statusItemControl.SelectedItem.Text.ToString();
+                var qType = statusItemControl.SelectedItem == null ? TakeoutTypeEnum.待处理.Name() : statusItemControl.SelectedItem.Text.ToString();
                 var sourceText = sourceItemControl.SelectedItem.Text.Trim();
 
                 // A non-null sender overrides the selected status. When it names the 微店 refund
@@ -231,9 +231,9 @@ namespace PELLABEX.Template.Report
                 if (sender != null)
                 {
                     var obj = sender.ToString();
-                    if (obj == TakeoutTypeEnum.微店退款单.ToString())
+                    if (obj.Names(TakeoutTypeEnum.微店退款单))
                     {
-                        this.statusItemControl.SetSelectedItem(TakeoutTypeEnum.微店退款单.ToString());
+                        this.statusItemControl.SetSelectedItem(TakeoutTypeEnum.微店退款单.Name());
                     }
 
                     qType = sender.ToString();
@@ -567,7 +567,7 @@ namespace PELLABEX.Template.Report
                         MsgEvent.Send("msgCenter", new MsgEntity()
                         {
                             Subject = "menutitle:notify",
-                            SubSubject = WaimaiEnum.美团.ToString(),
+                            SubSubject = WaimaiEnum.美团.Name(),
                             Operate = MsgEntityOperate.Reload,
                             Data = new Tuple<WaimaiEnum,  MenuTileNotifyType, string, TakeoutTypeEnum>(WaimaiEnum.美团, MenuTileNotifyType.Number, string.Format("{0}", count), TakeoutTypeEnum.美团订单)
                         }, null);
@@ -634,7 +634,7 @@ namespace PELLABEX.Template.Report
                         MsgEvent.Send("msgCenter", new MsgEntity()
                         {
                             Subject = "menutitle:notify",
-                            SubSubject = WaimaiEnum.美团.ToString(),
+                            SubSubject = WaimaiEnum.美团.Name(),
                             Operate = MsgEntityOperate.Reload,
                             Data = new Tuple<WaimaiEnum, MenuTileNotifyType, string, TakeoutTypeEnum>(WaimaiEnum.美团, MenuTileNotifyType.Number, string.Format("{0}", response.Item4?.Count), TakeoutTypeEnum.待处理)
                         }, null);

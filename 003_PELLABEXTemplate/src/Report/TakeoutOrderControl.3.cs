@@ -216,7 +216,7 @@ namespace PELLABEX.Template.Report
                         EventsManager.MsgEvent.Send("msgCenter", new MsgEntity()
                         {
                             Subject = "menutitle:notify",
-                            SubSubject = WaimaiEnum.ELEME.ToString(),
+                            SubSubject = WaimaiEnum.ELEME.Name(),
                             Operate = MsgEntityOperate.UPDATE,
                             Data = new Tuple<WaimaiEnum, MenuTileNotifyType, string, TakeoutTypeEnum>(WaimaiEnum.ELEME, MenuTileNotifyType.DOT, $"{response.Item4.Count}", TakeoutTypeEnum.ORDER_WAITDEAL),
                         });
@@ -419,7 +419,7 @@ namespace PELLABEX.Template.Report
                             EventsManager.MsgEvent.Send("msgCenter", new MsgEntity()
                             {
                                 Subject = "menutitle:notify",
-                                SubSubject = WaimaiEnum.WAIMAI.ToString(),
+                                SubSubject = WaimaiEnum.WAIMAI.Name(),
                                 Operate = MsgEntityOperate.UPDATE,
                                 Data = new Tuple<WaimaiEnum, MenuTileNotifyType, string, TakeoutTypeEnum>(WaimaiEnum.WAIMAI, MenuTileNotifyType.DOT, $"{data.TotalCount}", TakeoutTypeEnum.ZITI_WEIDIAN),
                             });
@@ -517,7 +517,7 @@ namespace PELLABEX.Template.Report
                         EventsManager.MsgEvent.Send("msgCenter", new MsgEntity()
                         {
                             Subject = "menutitle:notify",
-                            SubSubject = WaimaiEnum.WAIMAI.ToString(),
+                            SubSubject = WaimaiEnum.WAIMAI.Name(),
                             Operate = MsgEntityOperate.UPDATE,
                             Data = new Tuple<WaimaiEnum, MenuTileNotifyType, string, TakeoutTypeEnum>(WaimaiEnum.WAIMAI, MenuTileNotifyType.DOT, $"{data.TotalCount}", TakeoutTypeEnum.ORDER_WAITDEAL),
                         });

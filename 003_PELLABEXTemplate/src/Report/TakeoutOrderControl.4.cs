@@ -373,7 +373,7 @@ namespace PELLABEX.Template.Report
                         MsgEvent.Send("msgCenter", new MsgEntity
                         {
                             Subject = "menutitle:notify",
-                            SubSubject = WaimaiEnum.Waimai.ToString(),
+                            SubSubject = WaimaiEnum.Waimai.Name(),
                             Operate = MsgEntityOperate.Update,
                             Data = new Tuple<WaimaiEnum, MenuTileNotifyType, string, TakeoutTypeEnum>(
                             WaimaiEnum.Waimai,

@@ -182,7 +182,7 @@ namespace PELLABEX.Template.Report
                     {
                         if (!string.IsNullOrEmpty(order.ExpressName) && order.ExpressName == "达达快送")
                         {
-                            deliver_state = order.DeliveryStatus.ToString();
+                            deliver_state = order.DeliveryStatus.Name();
                         }
                         else
                         {
@@ -193,14 +193,14 @@ namespace PELLABEX.Template.Report
                         order.Id,
                         order.TradeNo,
                         order.OrderNo,
-                        order.OrderStatus,
+                        order.OrderStatus.Name(),
                         deliver_state,//订单物流状态
                         source_type,
                         order.PaidAmount,//消费金额
                         order.Name,//姓名
                         order.Phone,//电话
                         order.PayTypeStr,
-                        order.PostWay.ToString(),//送货方式
+                        order.PostWay.Name(),//送货方式
                         time,//送货时间
                         order.ReceiptAddress,//送货地址
                         payDate,
@@ -269,7 +269,7 @@ namespace PELLABEX.Template.Report
                         order.Name,//姓名
                         order.Phone,//电话
                         order.PayTypeStr,
-                        order.PostWay.ToString(),//送货方式
+                        order.PostWay.Name(),//送货方式
                         time,//送货时间
                         order.ReceiptAddress,//送货地址
                         order.CreateDate,
@@ -385,7 +385,7 @@ namespace PELLABEX.Template.Report
                         order.MemberName,//姓名
                         order.Phone,//电话
                         order.PayTypeStr,
-                        order.PostWay.ToString(),//送货方式
+                        order.PostWay.Name(),//送货方式
                         time,//送货时间
                         order.ReceiptAddress,//送货地址
                         order.CreateDate
@@ -636,7 +636,7 @@ namespace PELLABEX.Template.Report
                         return;
                     }
                     else {
-                        ShowToastNotify(this, "[" + order.OrderStatus.ToString() + "]单据不允许补打");
+                        ShowToastNotify(this, "[" + order.OrderStatus.Name() + "]单据不允许补打");
                         return;
                     }
                 }

@@ -73,7 +73,7 @@ namespace PELLABEX.Template.Report
                 }
                 else
                 {
-                    ShowToastNotify(this, "[" + order.OrderStatus.ToString() + "]单据不允许补单");
+                    ShowToastNotify(this, "[" + order.OrderStatus.Name() + "]单据不允许补单");
                 }
             }
             else if (_currentOrderObject is GroupbyOrder groupByOrder)
@@ -108,7 +108,7 @@ namespace PELLABEX.Template.Report
                 }
                 else
                 {
-                    ShowToastNotify(this, "[" + groupByOrder.GroupOrderStatus.ToString() + "]单据不允许补单");
+                    ShowToastNotify(this, "[" + groupByOrder.GroupOrderStatus.Name() + "]单据不允许补单");
                 }
             }
             else if (_currentOrderObject is MeiTuanOrder meituanOrder)

@@ -49,7 +49,7 @@ namespace PELLABEX.Template.Report
                 // height.
                 graphics.DrawString(string.Format("【积分兑换订单】 {0}", ""), Constant.BIG_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, 40), formatMV);
                 num += 40;
-                graphics.DrawString(string.Format("--{0}--", order.OrderStatus.ToString()), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                graphics.DrawString(string.Format("--{0}--", order.OrderStatus.Name()), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                 num += defaultHeight;
                 // The divider is drawn at the current offset without advancing num. The next row
                 // starts on the line itself.
@@ -58,7 +58,7 @@ namespace PELLABEX.Template.Report
                 num += defaultHeight;
                 graphics.DrawString(string.Format("下单时间：{0}", order.CreateDate), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                graphics.DrawString(string.Format("配送方式：{0}", order.PostWay.ToString()), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                graphics.DrawString(string.Format("配送方式：{0}", order.PostWay.Name()), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 // The remark is measured with the same bold font used to draw it, so the wrapped
                 // height matches what is rendered.
@@ -126,12 +126,12 @@ namespace PELLABEX.Template.Report
                         statuses.Add(new SimpleItem() { Key = GroupbyTypeEnum.已收货.ToString()});
                         break;
                     case TicketSourceEnum.微店:
-                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.待处理.ToString() });
-                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已接单.ToString() });
-                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已完成.ToString() });
-                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已取消.ToString() });
-                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.退款中.ToString() });
-                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已退款.ToString() });
+                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.待处理.Name() });
+                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已接单.Name() });
+                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已完成.Name() });
+                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已取消.Name() });
+                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.退款中.Name() });
+                        statuses.Add(new SimpleItem() { Key = TakeoutTypeEnum.已退款.Name() });
                         break;
                     case TicketSourceEnum.饿了么:
                         statuses.Add(new SimpleItem() { Key = ElemeTypeEnum.待处理.ToString() });

@@ -49,9 +49,9 @@ partial class TakeoutOrderControl
                 num += sizeF.Height;
                 graphics.DrawString(string.Format("【微店订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
-                string str1 = takeoutOrder.OrderStatus.ToString();
+                string str1 = takeoutOrder.OrderStatus.Name();
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
-                    str1 = takeoutOrder.ReturnStatus.ToString();
+                    str1 = takeoutOrder.ReturnStatus.Name();
                 graphics.DrawString(string.Format("--{0}--", (object)str1), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                 num += defaultHeight;
                 this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
@@ -66,7 +66,7 @@ partial class TakeoutOrderControl
                 {
                     graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.ExpressName.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
-                    graphics.DrawString(string.Format("配送状态：{0}", (object)takeoutOrder.DeliveryStatus.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送状态：{0}", (object)takeoutOrder.DeliveryStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                     graphics.DrawString(string.Format("配送单号：{0}", (object)takeoutOrder.ExpressNo.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
@@ -91,7 +91,7 @@ partial class TakeoutOrderControl
                 }
                 else
                 {
-                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                 }
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
@@ -174,7 +174,7 @@ partial class TakeoutOrderControl
                 num += sizeF.Height;
                 graphics.DrawString(string.Format("【拼团订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
-                graphics.DrawString(string.Format("--{0}--", (object)takeoutOrder.GroupOrderStatus.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                graphics.DrawString(string.Format("--{0}--", (object)takeoutOrder.GroupOrderStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                 num += defaultHeight;
                 this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
                 graphics.DrawString(string.Format("订单编号：{0}", (object)takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
@@ -182,7 +182,7 @@ partial class TakeoutOrderControl
                 graphics.DrawString(string.Format("下单时间：{0}", (object)takeoutOrder.CreateDate), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 
-                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                 
                 SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);

@@ -53,7 +53,7 @@ namespace PELLABEX.Template.Report
                 }
                 if (order.OrderStatus != TakeoutOrderStatus.WAITE_ACCEPT)
                 {
-                    ShowToastNotify(this, "[ " + order.OrderStatus.ToString() + " ]订单不允许接单");
+                    ShowToastNotify(this, "[ " + order.OrderStatus.Name() + " ]订单不允许接单");
                     return;
                 }
 
@@ -100,11 +100,11 @@ namespace PELLABEX.Template.Report
                             }
                             if (order.PostWay == PostWay.POST)
                             {
-                                statusItemControl.SetSelectedItem(TakeoutTypeEnum.POST.ToString());
+                                statusItemControl.SetSelectedItem(TakeoutTypeEnum.POST.Name());
                             }
                             if (order.PostWay == PostWay.DOOR)
                             {
-                                statusItemControl.SetSelectedItem(TakeoutTypeEnum.DOOR.ToString());
+                                statusItemControl.SetSelectedItem(TakeoutTypeEnum.DOOR.Name());
                             }
                             //貌似订单已存入数据库,添加订单重复问题
                             if (OrderUtils.Instance.GetOrderByTradeNo(order.TradeNo).Count == 0)
@@ -375,7 +375,7 @@ namespace PELLABEX.Template.Report
                         MsgEvent.Send("msgCenter", new MsgEntity()
                         {
                             Subject = "menutitle:notify",
-                            SubSubject = WaimaiEnum.WEIDIAN.ToString(),
+                            SubSubject = WaimaiEnum.WEIDIAN.Name(),
                             Operate = MsgEntityOperate.CreateOrMod,
                             Data = new Tuple<WaimaiEnum, MenuTileNotifyType, string, TakeoutTypeEnum>(WaimaiEnum.WEIDIAN, MenuTileNotifyType.NoToDo, string.Format("{0}", returnCount), TakeoutTypeEnum.RETURN_APPLY)
                         });
@@ -457,7 +457,7 @@ namespace PELLABEX.Template.Report
                 // Only an order whose buyer is waiting for a return decision can be accepted here.
                 if (order.ReturnStatus != TakeoutOrderReturnStatus.NEED_RETURN)
                 {
-                    ShowToastNotify(this, "[ " + order.ReturnStatus.ToString() + " ]订单不允许退货");
+                    ShowToastNotify(this, "[ " + order.ReturnStatus.Name() + " ]订单不允许退货");
                     return;
                 }
 
@@ -578,7 +578,7 @@ namespace PELLABEX.Template.Report
                     if (order.ReturnStatus != TakeoutOrderReturnStatus.RETURN_NOT_ARGEED_BY_SELLER &&
                     order.ReturnStatus != TakeoutOrderReturnStatus.NEED_REFUND)
                     {
-                        ShowToastNotify(this, "[ " + order.ReturnStatus.ToString() + " ]订单不允许退款");
+                        ShowToastNotify(this, "[ " + order.ReturnStatus.Name() + " ]订单不允许退款");
                         return;
                     }
                     // For a refund after a returned parcel, staff must confirm the courier name

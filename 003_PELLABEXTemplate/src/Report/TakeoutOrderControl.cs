@@ -571,18 +571,18 @@ namespace PELLABEX.Template.Report
                                         // The micro-shop status badge is chosen by the status
                                         // name, so only names containing 自提 or 待处理 are replaced
                                         // with the counts kept here.
-                                        if (msgOrder.Item4.ToString().Contains("自提"))
+                                        if (msgOrder.Item4.Name().Contains("自提"))
                                         {
                                             itemValue = zitiWeidianTotalCount.ToString();
                                         }
-                                        else if (msgOrder.Item4.ToString().Contains("待处理"))
+                                        else if (msgOrder.Item4.Name().Contains("待处理"))
                                         {
                                             itemValue = undealWeidianTotalCount.ToString();
                                         }
 
                                     }
 
-                                    statusItemControl.UpdateItemMark(msgOrder.Item4.ToString(), itemValue);
+                                    statusItemControl.UpdateItemMark(msgOrder.Item4.Name(), itemValue);
                                 }
 
                             }

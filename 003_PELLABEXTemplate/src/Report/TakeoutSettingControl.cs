@@ -320,7 +320,7 @@ namespace PELLABEX.Template.Report
                 topContainer = new ItemContainer();
                 this.wmContainerDic[wmType] = topContainer;
                 itemPanel1.Items.Add(topContainer);
-                topContainer.Name = wmType.ToString();
+                topContainer.Name = wmType.Name();
                 topContainer.ItemSpacing = 0;
                 topContainer.LayoutOrientation = DevComponents.DotNetBar.eOrientation.Vertical;
                 topContainer.BackgroundStyle.Padding = 10;
@@ -349,16 +349,16 @@ namespace PELLABEX.Template.Report
                 {
                     if (wmType == WaimaiEnum.WDSwift)
                     {
-                        platformTitle.Text = $"{wmType.ToString()}";
+                        platformTitle.Text = $"{wmType.Name()}";
                     }
                     else
                     {
-                        platformTitle.Text = $"{wmType.ToString()}     {""}";
+                        platformTitle.Text = $"{wmType.Name()}     {""}";
                     }
                 }
                 else
                 {
-                    platformTitle.Text = $"{wmType.ToString()}";
+                    platformTitle.Text = $"{wmType.Name()}";
                 }
                 topContainer.SubItems.Add(platformTitle);
             }

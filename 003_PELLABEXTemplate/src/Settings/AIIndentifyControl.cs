@@ -1110,7 +1110,7 @@ namespace PELLABEX.Template.Settings
                                     {
                                         if (re.Item1)
                                         {
-                                            AppConfigUtil.SaveAppSetting($"ai_{AIApiType.SHIFANG}_active", cdKey ?? "");
+                                            AppConfigUtil.SaveAppSetting($"ai_{AIApiType.SHIFANG.Name()}_active", cdKey ?? "");
                                         }
 
                                         this.UIControlSafeInvoke(() =>
@@ -1132,7 +1132,7 @@ namespace PELLABEX.Template.Settings
                                 else
                                 {
                                     var appkey =
-                                        AppConfigUtil.GetAppSetting($"ai_{AIApiType.SHIFANG}_active");
+                                        AppConfigUtil.GetAppSetting($"ai_{AIApiType.SHIFANG.Name()}_active");
                                     this.UIControlSafeInvoke(() =>
                                     {
                                         this.SetDefaultActiveControl();
@@ -1322,7 +1322,7 @@ namespace PELLABEX.Template.Settings
             }
             else if (AISteelyardUtil.aIApiType == AIApiType.SHIFANG)
             {
-                AppConfigUtil.SaveAppSetting($"ai_{AIApiType.SHIFANG}_active", "");
+                AppConfigUtil.SaveAppSetting($"ai_{AIApiType.SHIFANG.Name()}_active", "");
             }
         }
 

@@ -6,6 +6,7 @@ using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Entity;
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using PELLABEX.Common.EventsManager;
@@ -15,7 +16,7 @@ namespace PELLABEX.Template.Settings
 {
     public partial class CardReadControl : Tabs.AbstractTabItem
     {
-        private string[] cardReadBrand = Enum.GetNames(typeof(CardReadBrandEnum));
+        private string[] cardReadBrand = Enum.GetValues(typeof(CardReadBrandEnum)).Cast<CardReadBrandEnum>().Distinct().Select(b => b.Name()).ToArray();
         public CardReadControl()
         {
             InitializeComponent();
@@ -95,7 +96,7 @@ namespace PELLABEX.Template.Settings
                 {
                     // FindString matches the first item that starts with the given text, ignoring
                     // case. An unmatched or missing value selects index 0.
-                    int selectIndex = cmbBrand.FindString(json.Name.ToString());
+                    int selectIndex = cmbBrand.FindString(json.Name.Name());
                     cmbBrand.SelectedIndex = selectIndex < 0 ? 0 : selectIndex;
 
                     selectIndex = cmbCom.FindString(json.Port);

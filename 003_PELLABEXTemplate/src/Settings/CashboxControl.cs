@@ -75,7 +75,7 @@ namespace PELLABEX.Template.Settings
             {
                 // The list holds the enum member names, so SelectedValue is always a name string
                 // that Enum.Parse below maps back to the enum.
-                cmbConnType.DataSource = Enum.GetNames(typeof(CashBoxConnectTypeEnum));
+                cmbConnType.DataSource = Enum.GetValues(typeof(CashBoxConnectTypeEnum)).Cast<CashBoxConnectTypeEnum>().Distinct().Select(b => b.Name()).ToArray();
 
                 // The handler is attached only after the data source is bound, so binding does not
                 // load devices. InitUi calls the handler directly instead.
@@ -140,7 +140,7 @@ namespace PELLABEX.Template.Settings
                     SteelyardParam steelyardParam = JsonUtils.Deserialize<SteelyardParam>(steelyardDeviceParameter);
                     // Builds the display text, for example Name "S1", Port "COM3", Baud 9600 gives
                     // "S1[COM3][9600]". Save stores this exact text as the device.
-                    string device = $"{steelyardParam.Name}[{steelyardParam.Port}][{steelyardParam.Baud}]";
+                    string device = $"{steelyardParam.Name.Name()}[{steelyardParam.Port}][{steelyardParam.Baud}]";
                     List<string> devices = new List<string>();
                     devices.Add(device);
 
@@ -187,7 +187,7 @@ namespace PELLABEX.Template.Settings
                         // first connection type. Setting SelectedIndex can re-run the type
                         // handler, so the device list is rebuilt before the device is selected
                         // below.
-                        int index = cmbConnType.FindString(connectType.ToString());
+                        int index = cmbConnType.FindString(connectType.Name());
                         cmbConnType.SelectedIndex = index < 0 ? 0 : index;
                         switch (connectType)
                         {

@@ -167,7 +167,7 @@ namespace PELLABEX.Template.Settings
                     && (!x.Sign.Equals(PayParameterSignEnum.PAIDUI_PAY.ToString())));
                     if (localPay != null)
                     {
-                        channel = new Paychannel() { Sign = localPay.Sign, Name = TransToPayChannel(localPay.Sign).ToString() };
+                        channel = new Paychannel() { Sign = localPay.Sign, Name = TransToPayChannel(localPay.Sign).Name() };
                         if (!listData.Exists(x => { return x.Sign.Equals(localPay.Sign); }))
                         {
                             listData.Add(channel);
@@ -184,7 +184,7 @@ namespace PELLABEX.Template.Settings
                          && (!x.Sign.Equals(PayParameterSignEnum.PAIDUI_PAY.ToString())));
                         if (localPay != null)
                         {
-                            channel = new Paychannel() { Sign = localPay.Sign, Name = TransToPayChannel(localPay.Sign).ToString() };
+                            channel = new Paychannel() { Sign = localPay.Sign, Name = TransToPayChannel(localPay.Sign).Name() };
                         }
 
                         this._currentParameter = localPay;
@@ -244,7 +244,7 @@ namespace PELLABEX.Template.Settings
                 }
                 else
                 {
-                    return new Tuple<bool, string, Dictionary<string, string>>(false, "支付通道[" + paySign.ToString() + "]不存在", null);
+                    return new Tuple<bool, string, Dictionary<string, string>>(false, "支付通道[" + paySign.Name() + "]不存在", null);
                 }
                 
                 // A missing or mistyped parameter form gives a null result, which is turned into a
@@ -260,7 +260,7 @@ namespace PELLABEX.Template.Settings
                     // overrides even a valid parameter result, so such parameters can never be
                     // uploaded from this page.
                     var isNotStoreId = !_currentParameter.StoreId.Equals(Global.Instance.Authc.StoreId);
-                    var isPaySign = _currentParameter.Sign.Equals(paySign.ToString());
+                    var isPaySign = _currentParameter.Sign.Names(paySign);
                     if (isNotStoreId && isPaySign)
                     {
                         result = new Tuple<bool, string, Dictionary<string, string>>(false, "总部支付参数不允许编辑", null);
@@ -299,7 +299,7 @@ namespace PELLABEX.Template.Settings
                     PaymentParameter paymentParameter = new PaymentParameter();
                     paymentParameter.TenantId = Global.Instance.Authc.TenantId;
                     paymentParameter.StoreId = Global.Instance.Authc.StoreId;
-                    paymentParameter.Sign = paySign.ToString();
+                    paymentParameter.Sign = paySign.Name();
                     paymentParameter.Body = JsonUtils.Serialize(parameterResult);
                     paymentParameter.Enabled = 1;
                     paymentParameter.LocalFlag = 1;
@@ -427,7 +427,7 @@ namespace PELLABEX.Template.Settings
             ControlFormInput(false);
             // The panel is rebuilt and unlocked first. Only the saved channel is then filled in,
             // and it is locked again when it belongs to head office.
-            if (_currentParameter != null && _currentParameter.Sign.Equals(paySign.ToString()))
+            if (_currentParameter != null && _currentParameter.Sign.Names(paySign))
             {
                 SettingPayParameter(_currentParameter);
                 if (!_currentParameter.StoreId.Equals(Global.Instance.Authc.StoreId))

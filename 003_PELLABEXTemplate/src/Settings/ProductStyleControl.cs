@@ -154,22 +154,22 @@ namespace PELLABEX.Template.Settings
         {
             base.OnLoad(e);
 
-            var fonts = Enum.GetNames(typeof(SystemFont));
+            var fonts = Enum.GetValues(typeof(SystemFont)).Cast<SystemFont>().Distinct().Select(b => b.Name()).ToArray();
             cbxFont.DataSource = fonts.ToList();
             cbxKeyBoardFont.DataSource = fonts.ToList();
             var shorts = Enum.GetNames(typeof(ShortControlType));
             cmbShortType.DataSource = shorts.ToList();
 
-            var imagetype = Enum.GetNames(typeof(ImageType));
+            var imagetype = Enum.GetValues(typeof(ImageType)).Cast<ImageType>().Distinct().Select(b => b.Name()).ToArray();
             cbxShowType.DataSource = imagetype.ToList();
 
             var sortType = Enum.GetNames(typeof(ProductOrderByType));
             cmbProductSort.DataSource = sortType.ToList();
 
-            var styles = Enum.GetNames(typeof(WeightShowType));
+            var styles = Enum.GetValues(typeof(WeightShowType)).Cast<WeightShowType>().Distinct().Select(b => b.Name()).ToArray();
             cmbWeightShowStyle.DataSource = styles;
 
-            var salesStyle = Enum.GetNames(typeof(SystemFont));
+            var salesStyle = Enum.GetValues(typeof(SystemFont)).Cast<SystemFont>().Distinct().Select(b => b.Name()).ToArray();
             cmbSaleDetailsFont.DataSource = salesStyle;
 
             // The designer positions are captured once, at load, as the base that SetLocation
@@ -232,7 +232,7 @@ namespace PELLABEX.Template.Settings
         {
             CashierMenuItemModeEnum mode = Global.Instance.CashierMenuItemMode;
             //夜店，电子烟下不支持切换主题色
-            if (modeList.Contains(mode.ToString()) && e != null)
+            if (modeList.Contains(mode.Name()) && e != null)
             {
                 ShowToastNotify(this, $"{mode}状态不支持切换主题");
                 return;
@@ -314,7 +314,7 @@ namespace PELLABEX.Template.Settings
                     templage.ChangeCashierType(surfaceTypeEnum);
                     if (!isInit)
                     {
-                        ShowToastNotify(this, $"已切换收银模式至{surfaceTypeEnum}");
+                        ShowToastNotify(this, $"已切换收银模式至{surfaceTypeEnum.Name()}");
                     }
                 }
             }
@@ -534,7 +534,7 @@ namespace PELLABEX.Template.Settings
             btnDownload.Visible = false;
             var rstStyle = cmbSaleDetailsFont.FindString(SystemFont.楷体_GB2312.ToString());
             cmbSaleDetailsFont.SelectedIndex = rstStyle < 0 ? 0 : rstStyle;
-            var rstWeight = cmbWeightShowStyle.FindString(WeightShowType.弹出框.ToString());
+            var rstWeight = cmbWeightShowStyle.FindString(WeightShowType.弹出框.Name());
             cmbWeightShowStyle.SelectedIndex = rstWeight < 0 ? 0 : rstWeight;
             // The flag is raised only around BindUi so that loading a stored "show jin price"
             // value does not open the confirmation dialog in CheckedChanged; it must be cleared
@@ -562,10 +562,10 @@ namespace PELLABEX.Template.Settings
                 var param = JsonUtils.Deserialize<ProductStyleParam>(productStyleParameter);
                 if (param != null)
                 {
-                    var rst = cbxFont.FindString(param.Font.ToString());
+                    var rst = cbxFont.FindString(param.Font.Name());
                     cbxFont.SelectedIndex = rst < 0 ? 0 : rst;
 
-                    var rst2 = cbxShowType.FindString(param.ShowPictureType.ToString());
+                    var rst2 = cbxShowType.FindString(param.ShowPictureType.Name());
                     cbxShowType.SelectedIndex = rst2 < 0 ? 0 : rst2;
                     txtColumns.Text = param.Columns.ToString();
                     txtRows.Text = param.Rows.ToString();
@@ -577,9 +577,9 @@ namespace PELLABEX.Template.Settings
                     cbxShowPicture.Checked = param.ShowPicture == 1;
                     chkShowStock.Checked = param.ShowStock == 1;
                     cbxShowWeightBadge.Checked = param.ShowWeightBadge == 1;
-                    var rst3 = cmbSaleDetailsFont.FindString(param.SaleDetailFont.ToString());
+                    var rst3 = cmbSaleDetailsFont.FindString(param.SaleDetailFont.Name());
                     cmbSaleDetailsFont.SelectedIndex = rst3 < 0 ? 0 : rst3;
-                    var rst5 = cmbWeightShowStyle.FindString(param.WeightStyleType.ToString());
+                    var rst5 = cmbWeightShowStyle.FindString(param.WeightStyleType.Name());
                     cmbWeightShowStyle.SelectedIndex = rst5 < 0 ? 0 : rst5;
                     btnDownload.Visible = cbxShowPicture.Checked;
                     // If TryParse fails, option is the enum's default value, and its integer is

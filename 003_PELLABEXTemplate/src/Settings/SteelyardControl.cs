@@ -53,7 +53,7 @@ namespace PELLABEX.Template.Settings
 
         private Dictionary<string, string> labelsDic = new Dictionary<string, string>();
 
-        private string[] steelyardBrand = Enum.GetNames(typeof(SteelyardBrandEnum));
+        private string[] steelyardBrand = Enum.GetValues(typeof(SteelyardBrandEnum)).Cast<SteelyardBrandEnum>().Distinct().Select(b => b.Name()).ToArray();
         private string[] aiSteelyardBrand = Enum.GetNames(typeof(AISteelyardBrandEnum));
         public SteelyardControl()
         {
@@ -173,7 +173,7 @@ namespace PELLABEX.Template.Settings
                 {
                     // FindString is case-insensitive and returns the first item that starts with
                     // the text. It returns -1 when nothing matches, and that is mapped to item 0.
-                    var indx = this.cmbSteelyardBrand.FindString(oj.Name.ToString());
+                    var indx = this.cmbSteelyardBrand.FindString(oj.Name.Name());
                     this.cmbSteelyardBrand.SelectedIndex = indx < 0 ? 0 : indx;
                     indx = this.cmbCom.FindString(oj.Port);
                     this.cmbCom.SelectedIndex = indx < 0 ? 0 : indx;
@@ -745,7 +745,7 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            logger.Error(ex, string.Format("{0}测试异常", brand));
+                            logger.Error(ex, string.Format("{0}测试异常", brand.Name()));
                         }
                         finally
                         {
@@ -980,8 +980,8 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            LOGGER.Error(ex, string.Format("{0}秤测试连接异常", brand));
-                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand));
+                            LOGGER.Error(ex, string.Format("{0}秤测试连接异常", brand.Name()));
+                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand.Name()));
                         }
                         break;
                     case SteelyardBrandEnum.威兰达:
@@ -1027,8 +1027,8 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand));
-                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand));
+                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand.Name()));
+                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand.Name()));
                         }
                         finally
                         {
@@ -1042,7 +1042,7 @@ namespace PELLABEX.Template.Settings
                             WeightUtils.Instance.CloseEngine();
                             if (!WeightApi.OpenPort(para))
                             {
-                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand));
+                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand.Name()));
                                 // Returning inside try still runs finally. ClosePort and
                                 // StartEngine are called even though the port never opened.
                                 return;
@@ -1065,8 +1065,8 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand));
-                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand));
+                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand.Name()));
+                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand.Name()));
                         }
                         finally
                         {
@@ -1080,7 +1080,7 @@ namespace PELLABEX.Template.Settings
                             WeightUtils.Instance.CloseEngine();
                             if (!WeightApi.OpenPort(para))
                             {
-                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand));
+                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand.Name()));
                                 return;
                             }
                             var data = WeightApi.GetAllValue(para).Split('!');
@@ -1101,8 +1101,8 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand));
-                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand));
+                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand.Name()));
+                            DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试连接异常", brand.Name()));
                         }
                         finally
                         {
@@ -1116,7 +1116,7 @@ namespace PELLABEX.Template.Settings
                             WeightUtils.Instance.CloseEngine();
                             if (!WeightApi.OpenPort(para))
                             {
-                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand));
+                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand.Name()));
                                 return;
                             }
                             // Any non-empty reply counts as success and is shown to the user.
@@ -1132,7 +1132,7 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand));
+                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand.Name()));
                         }
                         finally
                         {
@@ -1146,7 +1146,7 @@ namespace PELLABEX.Template.Settings
                             WeightUtils.Instance.CloseEngine();
                             if (!WeightApi.OpenPort(para))
                             {
-                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand));
+                                DialogForm.ShowAlert(this, "操作提示", string.Format("{0}秤测试失败，原因：端口打开失败", brand.Name()));
                                 return;
                             }
 
@@ -1178,7 +1178,7 @@ namespace PELLABEX.Template.Settings
                         }
                         catch (Exception ex)
                         {
-                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand));
+                            logger.Error(ex, string.Format("{0}秤测试连接异常", brand.Name()));
                         }
                         finally
                         {

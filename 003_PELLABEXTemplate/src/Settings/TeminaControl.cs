@@ -9,6 +9,7 @@ using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using NLog;
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Threading.Tasks;
@@ -21,7 +22,7 @@ namespace PELLABEX.Template.Settings
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
         private Timer timer = new Timer();
-        private readonly string[] terminalBrand = Enum.GetNames(typeof(TeminaBrandEnum));
+        private readonly string[] terminalBrand = Enum.GetValues(typeof(TeminaBrandEnum)).Cast<TeminaBrandEnum>().Distinct().Select(b => b.Name()).ToArray();
         private bool sendFlag = false;
         private PELLABEX.Common.Utils.SerialPortExtension serialPort = null;
         public TeminaControl()
@@ -138,7 +139,7 @@ namespace PELLABEX.Template.Settings
                 {
                     // FindString matches by prefix. A saved value that is not found falls back to
                     // the first item.
-                    var index = cmbTerminalBrand.FindString(param.Name.ToString());
+                    var index = cmbTerminalBrand.FindString(param.Name.Name());
                     cmbTerminalBrand.SelectedIndex = (index < 0) ? 0 : index;
                     index = cmbCom.FindString(param.Port);
                     cmbCom.SelectedIndex = (index < 0) ? 0 : index;

@@ -41,7 +41,7 @@ namespace PELLABEX.Template.Settings
             Controls.Add(panelParameter);
         }
 
-        private static string Sign => PayParameterSignEnum.SubWeChat.ToString();
+        private static string Sign => PayParameterSignEnum.SubWeChat.Name();
 
         public override void Reload(object args = null)
         {

@@ -29,7 +29,7 @@ namespace PELLABEX.Template.Stock
             _aduq = aduq;
             _askType = askType;
             _ticket = entity;
-            reportTopControl.Title = askType.ToString() + "要货单";
+            reportTopControl.Title = askType.Name() + "要货单";
             LoadLines(entity?.No, null, entity?.Description, aduq == ADUQEnum.Detail, entity == null ? (Func<Tuple<bool, int, string, List<StockTicketLine>>>)null : () =>
             {
                 var res = StockUtils.Instance.DispatchAskgoodsTicketDetail(entity.Id, 1, 1000);

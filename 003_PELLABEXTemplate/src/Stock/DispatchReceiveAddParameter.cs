@@ -35,7 +35,7 @@ namespace PELLABEX.Template.Stock
         {
             InitializeComponent();
             // _Type still holds its default here. The real title is set later by InitData.
-            reportTopControl1.Title = _Type.ToString();
+            reportTopControl1.Title = _Type.Name();
             reportTopControl1.BackToClick += BackToTouchClick;
             RenderingBackColor();
             // The theme colours are re-applied whenever the theme-change message arrives.
@@ -632,10 +632,10 @@ namespace PELLABEX.Template.Stock
                                 StringBuilder s = new StringBuilder();
                                 if (_aduq == ADUQEnum.Edit)
                                 {
-                                    s.AppendLine("修改" + _Type.ToString() + "成功！");
+                                    s.AppendLine("修改" + _Type.Name() + "成功！");
                                 }else
                                 {
-                                    s.AppendLine("新增" + _Type.ToString() + "成功！");
+                                    s.AppendLine("新增" + _Type.Name() + "成功！");
                                 }
                                 
                                 s.AppendLine("单号：" + ticketNo);
@@ -652,7 +652,7 @@ namespace PELLABEX.Template.Stock
                             }
                             ControlExtensions.UIControlSafeInvoke(this, () =>
                             {
-                                DialogForm.ShowAlert(this, "操作提示", "编辑" + _Type.ToString() + "返回结果为空，请反馈管理员");
+                                DialogForm.ShowAlert(this, "操作提示", "编辑" + _Type.Name() + "返回结果为空，请反馈管理员");
                             });
                         }
                     }
@@ -1023,7 +1023,7 @@ namespace PELLABEX.Template.Stock
                 string no = _ticket.No; 
                 int status = 1;
 
-                if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核{0}<{1}>?", this._Type.ToString(), no)))
+                if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核{0}<{1}>?", this._Type.Name(), no)))
                 {
                     ShowToastNotify(this, "正在审核...", 10000);
                     var res = StockUtils.Instance.DispatchReceiveTicketUpdate(id, status);

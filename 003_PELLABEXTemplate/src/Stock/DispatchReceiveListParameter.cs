@@ -35,7 +35,7 @@ namespace PELLABEX.Template.Stock
 
             // _ticketType still holds its default here; Reload sets the real title once the type
             // is known.
-            reportTopControl1.Title = _ticketType.ToString();
+            reportTopControl1.Title = _ticketType.Name();
 
             reportTopControl1.BackToClick += BackToTouchClick;
 

@@ -55,7 +55,7 @@ namespace PELLABEX.Template.Stock
 
             // Shows the enum name until RefreshUi runs InitData and sets the real title for the
             // mode and ticket type.
-            this.reportTopControl1.Title = _ticketType.ToString();
+            this.reportTopControl1.Title = _ticketType.Name();
             this.reportTopControl1.BackToClick += BackToTouchClick;
 
             RenderingBackColor();
@@ -154,7 +154,7 @@ namespace PELLABEX.Template.Stock
 				case DispatchTicketTypeEnum.HS:
 					// A return to headquarters may only target the store with code "0000". The
 					// store combo is limited to that one entry and the reference label is hidden.
-					_type = DispatchReturnTypeEnum.ZT.ToString();
+					_type = DispatchReturnTypeEnum.ZT.Name();
                     this.labelX5.Visible = false;
                     if (cacheStoreList != null && cacheStoreList.Exists(x => x.Code.Equals("0000")))//调入门店：总部
                     {
@@ -172,7 +172,7 @@ namespace PELLABEX.Template.Stock
                     }
 					break;
                 case DispatchTicketTypeEnum.DJ:
-                    _type = DispatchReturnTypeEnum.DJ.ToString();
+                    _type = DispatchReturnTypeEnum.DJ.Name();
                     if (cacheStoreList != null)
                     {
                         // A store-to-store return lists every cached store except this one and
@@ -788,7 +788,7 @@ namespace PELLABEX.Template.Stock
 
                         string ticketId = _ticket.Id;
                         string no = _ticket.No;
-                        if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要终止{0}<{1}>?", _ticketType.ToString(), no)))
+                        if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要终止{0}<{1}>?", _ticketType.Name(), no)))
                         {
                             ShowToastNotify(this, "正在终止...", 10000);
 
@@ -1119,7 +1119,7 @@ namespace PELLABEX.Template.Stock
                 string ticketId = _ticket.Id;
                 string no = _ticket.No;
                 int status = (int)DispatchReturnTicketStatusEnum.Audit;
-                if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核{0}<{1}>?", _ticketType.ToString(), no)))
+                if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核{0}<{1}>?", _ticketType.Name(), no)))
                 {
                     ShowToastNotify(this, "正在审核...", 10000);
 
@@ -1200,7 +1200,7 @@ namespace PELLABEX.Template.Stock
                                         AskGoodsTicketNo = _ticket.ReceiveTicketNo
                                     }
                                     , dataSource
-                                    , _ticketType.ToString());
+                                    , _ticketType.Name());
                             });
                         }
                     }
@@ -1244,7 +1244,7 @@ namespace PELLABEX.Template.Stock
 
             string ticketId = _ticket.Id;
             string no = _ticket.No;
-            if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要同意{0}<{1}>?", _ticketType.ToString(), no)))
+            if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要同意{0}<{1}>?", _ticketType.Name(), no)))
             {
                 ShowToastNotify(this, "正在执行同意操作...", 10000);
 
@@ -1297,7 +1297,7 @@ namespace PELLABEX.Template.Stock
 
             string ticketId = _ticket.Id;
             string no = _ticket.No;
-            if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要驳回{0}<{1}>?", _ticketType.ToString(), no)))
+            if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要驳回{0}<{1}>?", _ticketType.Name(), no)))
             {
                 ShowToastNotify(this, "正在执行驳回操作...", 10000);
 

@@ -274,14 +274,14 @@ namespace PELLABEX.Template.Stock
                 }
                 // Maps the ticket type of this screen to the return type enum of the same name;
                 // any other value is queried as TX.
-                var type = DispatchReturnTypeEnum.TX.ToString();
+                var type = DispatchReturnTypeEnum.TX.Name();
                 switch (_ticketType)
                 {
                     case DispatchTicketTypeEnum.TX:
-                        type = DispatchReturnTypeEnum.TX.ToString();
+                        type = DispatchReturnTypeEnum.TX.Name();
                         break;
                     case DispatchTicketTypeEnum.ZD:
-                        type = DispatchReturnTypeEnum.ZD.ToString();
+                        type = DispatchReturnTypeEnum.ZD.Name();
                         break;
                 }
                 var startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
@@ -599,7 +599,7 @@ namespace PELLABEX.Template.Stock
                                             SetDate = dispatchOrder.SetDate,
                                             No = dispatchOrder.No,
                                             AskGoodsTicketNo = dispatchOrder.ReceiveTicketNo
-                                        }, printData, this._ticketType.ToString()));
+                                        }, printData, this._ticketType.Name()));
                                     }
                                 }
                             }

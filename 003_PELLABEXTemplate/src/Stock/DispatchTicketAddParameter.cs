@@ -62,7 +62,7 @@ namespace PELLABEX.Template.Stock
 
             // _ticketType still holds its default here. InitData sets the real title once
             // RefreshUi has run.
-            reportTopControl1.Title = _ticketType.ToString();
+            reportTopControl1.Title = _ticketType.Name();
             reportTopControl1.BackToClick += new EventHandler(BackToTouchClick);
 
             // This listener stays registered for the life of the control, so the colours follow
@@ -148,7 +148,7 @@ namespace PELLABEX.Template.Stock
             switch (_ticketType)
             {
                 case DispatchTicketTypeEnum.StoreDispatch:
-                    _type = DispatchTypeEnum.DTD.ToString();
+                    _type = DispatchTypeEnum.DTD.Name();
                     btnPrint.Visible = false;
                     if (stores != null)
                     {
@@ -161,7 +161,7 @@ namespace PELLABEX.Template.Stock
                     }
                     break;
                 case DispatchTicketTypeEnum.WarehouseDispatch://向总部要货
-                    _type = DispatchTypeEnum.DWD.ToString();
+                    _type = DispatchTypeEnum.DWD.Name();
                     labelX5.Visible = false;
                     btnPrint.Visible = true;
                     // With no "0000" store, a ticket back to headquarters cannot be made, so the
@@ -180,7 +180,7 @@ namespace PELLABEX.Template.Stock
                     }
                     break;
                 case DispatchTicketTypeEnum.SRDispatch:
-                    _type = DispatchTypeEnum.DRT.ToString();
+                    _type = DispatchTypeEnum.DRT.Name();
                     btnPrint.Visible = true;
                     if (stores != null)
                     {
@@ -716,11 +716,11 @@ namespace PELLABEX.Template.Stock
                             StringBuilder msg = new StringBuilder();
                             if (_aduq == ADUQEnum.edit)
                             {
-                                msg.AppendLine(string.Format("修改{0}成功！", _ticketType.ToString()));
+                                msg.AppendLine(string.Format("修改{0}成功！", _ticketType.Name()));
                             }
                             else
                             {
-                                msg.AppendLine(string.Format("新增{0}成功！", _ticketType.ToString()));
+                                msg.AppendLine(string.Format("新增{0}成功！", _ticketType.Name()));
                             }
                             msg.AppendLine("单号：" + ticketNo);
                             // The total is shown only to workers allowed to see prices.
@@ -1095,7 +1095,7 @@ namespace PELLABEX.Template.Stock
                 var id = _ticket.Id;
                 var ticketNo = _ticket.No;
                 var status = 1;
-                if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核{0}<{1}>?", _ticketType.ToString(), ticketNo)))
+                if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核{0}<{1}>?", _ticketType.Name(), ticketNo)))
                 {
                     ShowToastNotify(this, "正在审核...", 10000);
 
@@ -1166,7 +1166,7 @@ namespace PELLABEX.Template.Stock
                     Task.Factory.StartNew(() =>
                     {
                         PrintHelper.PrintDispatchTicket(PrintTicketEnum.PRINT_DISPATCH_TICKET,
-                            _ticket, printData, _ticketType.ToString());
+                            _ticket, printData, _ticketType.Name());
                     });
                 }
             }

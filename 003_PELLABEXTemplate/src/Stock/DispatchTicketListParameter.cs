@@ -308,17 +308,17 @@ namespace PELLABEX.Template.Stock
 
                 // Each ticket type maps to a different dispatch type sent to the server. An
                 // unlisted type keeps Other.
-                string curPoint = DispatchTypeEnum.Other.ToString();
+                string curPoint = DispatchTypeEnum.Other.Name();
                 switch (_ticketType)
                 {
                     case DispatchTicketTypeEnum.StoreToStore:
-                        curPoint = DispatchTypeEnum.Other.ToString();
+                        curPoint = DispatchTypeEnum.Other.Name();
                         break;
                     case DispatchTicketTypeEnum.StoreToHeadOffice:
-                        curPoint = DispatchTypeEnum.Manual.ToString();
+                        curPoint = DispatchTypeEnum.Manual.Name();
                         break;
                     case DispatchTicketTypeEnum.Return:
-                        curPoint = DispatchTypeEnum.Return.ToString();
+                        curPoint = DispatchTypeEnum.Return.Name();
                         break;
                     default:
                         break;
@@ -670,7 +670,7 @@ namespace PELLABEX.Template.Stock
                                         {
 
                                             //打印
-                                            PrintHelper.PrintDispatchTicket(PrintTicketEnum.Dispatch, dispatchOrder, dataSource, _ticketType.ToString());
+                                            PrintHelper.PrintDispatchTicket(PrintTicketEnum.Dispatch, dispatchOrder, dataSource, _ticketType.Name());
                                         });
                                     }
                                 }

@@ -24,7 +24,7 @@ namespace PELLABEX.Template.Stock
         public void RefreshUi(ADUQEnum aduq, DispatchVarianceTypeEnum ticketType, DispatchVarianceLists entity)
         {
             _aduq = aduq;
-            reportTopControl.Title = ticketType.ToString();
+            reportTopControl.Title = ticketType.Name();
             LoadLines(entity?.No, entity?.WarehouseId, entity?.Description, true, entity == null ? (Func<Tuple<bool, int, string, List<StockTicketLine>>>)null : () =>
             {
                 var res = StockUtils.Instance.DispatchVarianceDetail(entity.Id, 1, 1000);

@@ -34,7 +34,7 @@ namespace PELLABEX.Template.Stock
             _aduq = aduq;
             _ticketType = ticketType;
             _ticket = entity;
-            reportTopControl.Title = ticketType.ToString();
+            reportTopControl.Title = ticketType.Name();
             var outFlag = OutFlag;
             LoadLines(entity?.No, null, entity?.Description, aduq == ADUQEnum.Query, entity == null ? (Func<Tuple<bool, int, string, List<StockTicketLine>>>)null : () =>
             {

@@ -58,7 +58,7 @@ namespace PELLABEX.Template.Stock
         public OtherStorageListParameter()
         {
             InitializeComponent();
-            reportTopControl1.Title = _ticketType.ToString();
+            reportTopControl1.Title = _ticketType.Name();
             reportTopControl1.BackToClick += BackToTouchClick;
             RenderingBackColor();
             Common.EventsManager.MsgEvent.Receive(Common.Constant.THEME_CHANGE, ThemeChangeEventNotify);

@@ -442,7 +442,7 @@ namespace PELLABEX.Template.Stock
             else
             {
                 // The enum value's name is put into the prompt text.
-                base.ShowToastNotify(this, string.Format("请选择要{0}的单据",aduqEnum));
+                base.ShowToastNotify(this, string.Format("请选择要{0}的单据",aduqEnum.Name()));
             }
 
         }

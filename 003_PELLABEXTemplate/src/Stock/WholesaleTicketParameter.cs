@@ -533,7 +533,7 @@ namespace PELLABEX.Template.Stock
             }
             else
             {
-                this.ShowToastNotify(this, $"请选择要{aduqEnum}的单据");
+                this.ShowToastNotify(this, $"请选择要{aduqEnum.Name()}的单据");
             }
         }
 

@@ -431,7 +431,7 @@ namespace PELLABEX.Template.Tabs
                         else
                         {
                             item2.ForeColor = Color.Maroon;
-                            item2.Text = entity.Status.ToString();
+                            item2.Text = entity.Status.Name();
                         }
                         item2.Tag = list;
                         item.SubItems.Add(item2);
@@ -645,7 +645,7 @@ namespace PELLABEX.Template.Tabs
                                 // Only failures get a per-scale result toast.
                                 if (!tuple.Item1)
                                 {
-                                    base.ShowToastNotify(this, $"<{item.Name}>检测结果:{item.Status.ToString()}");
+                                    base.ShowToastNotify(this, $"<{item.Name}>检测结果:{item.Status.Name()}");
                                 }
                             }
                             // All statuses are saved together in one transaction, after every

@@ -251,39 +251,39 @@ namespace PELLABEX.Template.Tabs
                 // DispatchTicketListParameter is used for Key205, Key208 and Key203, with
                 // DispatchTicket, DispatchRecede and PurchaseDispatchTicket respectively.
                 case ModuleKeyCode.Key204:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.AskGoodsListParameter>(this, MainMenuItem.Inventory, AskGoodsTypeEnum.AskGoods.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.AskGoodsListParameter>(this, MainMenuItem.Inventory, AskGoodsTypeEnum.AskGoods.Name());
                     break;
                 case ModuleKeyCode.Key206:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReceiveListParameter>(this, MainMenuItem.Inventory, DispatchReceiveTypeEnum.DispatchReceive.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReceiveListParameter>(this, MainMenuItem.Inventory, DispatchReceiveTypeEnum.DispatchReceive.Name());
                     break;
                 case ModuleKeyCode.Key207:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchVarianceListParameter>(this, MainMenuItem.Inventory, DispatchVarianceTypeEnum.DispatchVariance.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchVarianceListParameter>(this, MainMenuItem.Inventory, DispatchVarianceTypeEnum.DispatchVariance.Name());
                     break;
                 case ModuleKeyCode.Key205:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.DispatchTicket.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.DispatchTicket.Name());
                     break;
                 case ModuleKeyCode.Key215:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReturnTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.DispatchReturned.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReturnTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.DispatchReturned.Name());
                     break;
                 case ModuleKeyCode.Key208:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.DispatchRecede.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.DispatchRecede.Name());
                     break;
                 // Keys 200 to 203 and 214 reuse the ask-goods, receive, variance, return and
                 // ticket screens, passing the purchase variants of their type strings.
                 case ModuleKeyCode.Key200:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.AskGoodsListParameter>(this, MainMenuItem.Inventory, AskGoodsTypeEnum.PurchaseAskGoods.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.AskGoodsListParameter>(this, MainMenuItem.Inventory, AskGoodsTypeEnum.PurchaseAskGoods.Name());
                     break;
                 case ModuleKeyCode.Key201:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReceiveListParameter>(this, MainMenuItem.Inventory, DispatchReceiveTypeEnum.PurchaseDispatchReceive.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReceiveListParameter>(this, MainMenuItem.Inventory, DispatchReceiveTypeEnum.PurchaseDispatchReceive.Name());
                     break;
                 case ModuleKeyCode.Key202:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchVarianceListParameter>(this, MainMenuItem.Inventory, DispatchVarianceTypeEnum.PurchaseDispatchVariance.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchVarianceListParameter>(this, MainMenuItem.Inventory, DispatchVarianceTypeEnum.PurchaseDispatchVariance.Name());
                     break;
                 case ModuleKeyCode.Key214:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReturnTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.PurchaseDispatchReturned.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchReturnTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.PurchaseDispatchReturned.Name());
                     break;
                 case ModuleKeyCode.Key203:
-                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.PurchaseDispatchTicket.ToString());
+                    CacheManager.ShowOtherItem<PELLABEX.Template.Stock.DispatchTicketListParameter>(this, MainMenuItem.Inventory, DispatchTicketTypeEnum.PurchaseDispatchTicket.Name());
                     break;
                 // Assembly and dismount tickets share OtherStorageListParameter. They open under
                 // MainMenuItem.Stock_InventoryProcess, and the enum value itself is passed rather

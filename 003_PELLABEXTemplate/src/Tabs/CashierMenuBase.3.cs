@@ -63,7 +63,7 @@ namespace PELLABEX.Template.Tabs
                             DefaultTemplate parentForm = ParentForm as DefaultTemplate;
                             if (parentForm != null)
                             {
-                                bool ret = DialogForm.ShowConfirm(this, "操作提醒", string.Format("{0}需要切换到触摸收银模式，是否切换？", _keyCode), null, true);
+                                bool ret = DialogForm.ShowConfirm(this, "操作提醒", string.Format("{0}需要切换到触摸收银模式，是否切换？", _keyCode.Name()), null, true);
                                 if (ret)
                                 {
                                     // The surface is switched before the theme and surface-change
@@ -1167,7 +1167,7 @@ namespace PELLABEX.Template.Tabs
                                     }
                                     this.UIControlSafeInvoke(() =>
                                     {
-                                        vip.OnVipInfoButtonClick(vip, ModuleKeyCode.M130.ToString(), extraArg);
+                                        vip.OnVipInfoButtonClick(vip, ModuleKeyCode.M130.Name(), extraArg);
                                     });
                                 });
                             }
@@ -1323,7 +1323,7 @@ namespace PELLABEX.Template.Tabs
                             // The keyboard hook is removed while the lock form is open and
                             // registered again after it closes, so keys are not processed behind
                             // the modal lock.
-                            UnRegisterHook($"{_keyCode.ToString()}权限");
+                            UnRegisterHook($"{_keyCode.Name()}权限");
                             var lockForm = new LockForm();
                             lockForm.ShowDialog();
                             RegisterHook();
@@ -1342,7 +1342,7 @@ namespace PELLABEX.Template.Tabs
                             var con = parentForm.StepToMenu(MainMenuItem.Settings, false);
                             if (con != null)
                             {
-                                con.Reload(ModuleKeyCode.M150.ToString());
+                                con.Reload(ModuleKeyCode.M150.Name());
                             }
                         }
                     }
@@ -1369,7 +1369,7 @@ namespace PELLABEX.Template.Tabs
                         //授权点击要货单函数
                         Action<Tuple<decimal, decimal, List<string>, Worker>> action = args =>
                         {
-                            CacheManager.ShowOtherItem<AskGoodsListParameter>(this, MainMenuItem.Stock, AskGoodsTypeEnum.AskGoods.ToString());
+                            CacheManager.ShowOtherItem<AskGoodsListParameter>(this, MainMenuItem.Stock, AskGoodsTypeEnum.AskGoods.Name());
                         };
                         // Null is passed as the order here, because opening the request list does
                         // not depend on the current sale.
@@ -2594,7 +2594,7 @@ namespace PELLABEX.Template.Tabs
                         //授权点击进货单函数
                         Action<Tuple<decimal, decimal, List<string>, Worker>> action = args =>
                         {
-                            CacheManager.ShowOtherItem<PurchaseReceiptParameter>(this, MainMenuItem.Stock, QuotePurchaseTicketTypeEnum.Receipt.ToString());
+                            CacheManager.ShowOtherItem<PurchaseReceiptParameter>(this, MainMenuItem.Stock, QuotePurchaseTicketTypeEnum.Receipt.Name());
                         };
                         AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), _keyCode, PermissionUtils.GetModulePermission(_keyCode), null, action);
                     }
@@ -2606,7 +2606,7 @@ namespace PELLABEX.Template.Tabs
                         //授权点击调拔单函数
                         Action<Tuple<decimal, decimal, List<string>, Worker>> action = args =>
                         {
-                            CacheManager.ShowOtherItem<WholesaleTicketParameter>(this, MainMenuItem.Stock, WholesaleTicketTypeEnum.Wholesale.ToString());
+                            CacheManager.ShowOtherItem<WholesaleTicketParameter>(this, MainMenuItem.Stock, WholesaleTicketTypeEnum.Wholesale.Name());
                         };
                         AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), _keyCode, PermissionUtils.GetModulePermission(_keyCode), null, action);
                     }

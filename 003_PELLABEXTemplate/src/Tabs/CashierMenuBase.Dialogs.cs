@@ -131,7 +131,7 @@ namespace PELLABEX.Template.Tabs
                     promotion.ReceivableAmount = price * item.Quantity;
                     item.Promotions.Add(promotion);
                     item.Price = price;
-                    item.BargainReason = source.ToString();
+                    item.BargainReason = source.Name();
                     RepriceItem(item);
                 }
             });

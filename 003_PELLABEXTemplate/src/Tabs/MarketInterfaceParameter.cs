@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using PELLABEX.Common;
@@ -44,7 +45,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>
         /// 商场接口类型
         /// </summary>
-        private string[] marketInterfaceTypes = Enum.GetNames(typeof(MarketInterfaceTypeEnum));
+        private string[] marketInterfaceTypes = Enum.GetValues(typeof(MarketInterfaceTypeEnum)).Cast<MarketInterfaceTypeEnum>().Distinct().Select(x => x.Name()).ToArray();
         private DoubleBufferPanelX panelKingDee;
         private DoubleBufferPanelX panelIxveLio;
         private DevComponents.DotNetBar.Controls.TextBoxX txtAddress;
@@ -342,7 +343,7 @@ namespace PELLABEX.Template.Tabs
             // fields.
             MarketInterfaceTypeEnum index = (MarketInterfaceTypeEnum)value;
             //默认第一个
-            int findIndex = this.cmbMarket.FindString(index.ToString());
+            int findIndex = this.cmbMarket.FindString(index.Name());
             // A changed index raises OnSelectedIndexChanged, which shows the panel matching the
             // stored system.
             this.cmbMarket.SelectedIndex = findIndex < 0 ? 0 : findIndex;

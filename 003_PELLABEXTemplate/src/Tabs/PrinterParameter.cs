@@ -46,6 +46,8 @@ namespace PELLABEX.Template.Tabs
             cmbPort.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbPort.DataSource = new List<PrintPortType> { PrintPortType.串口, PrintPortType.并口, PrintPortType.USB, PrintPortType.网口, PrintPortType.驱动, PrintPortType.蓝牙 };
             cmbPort.SelectedIndexChanged += (s, e) => ShowPortFields();
+            cmbPort.FormattingEnabled = true;
+            cmbPort.Format += (s, e) => e.Value = ((PrintPortType)e.ListItem).Name();
             cmbDriver.DropDownStyle = ComboBoxStyle.DropDown;
             cmbPageWidth.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbPageWidth.DataSource = new List<int> { 58, 76, 80 };
@@ -150,7 +152,7 @@ namespace PELLABEX.Template.Tabs
                 return new Tuple<bool, string>(false, "请选择打印机驱动");
             }
             _printer.Name = txtName.Text.Trim();
-            _printer.Port = port.ToString();
+            _printer.Port = port.Name();
             _printer.PortOrDriver = port == PrintPortType.驱动 ? 1 : 0;
             _printer.SerialPort = txtSerialPort.Text.Trim();
             _printer.BaudRate = TryConvertUtil.ToInt(txtBaudRate.Text, 9600);

@@ -95,7 +95,7 @@ namespace PELLABEX.Template.Tabs
                         {
                             // Only bills not yet marked as audited can be audited. The check uses
                             // the StatusCn text set in DoQuery.
-                            if (purchase.StatusCn == AuditStatus.AUDIT.ToString())
+                            if (purchase.StatusCn.Names(AuditStatus.AUDIT))
                             {
                                 this.ShowToastNotify(this, $"只有未审核状态的单据才可以审核");
                             }
@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Tabs
                     {
                         // Audited bills cannot be deleted. The check uses the StatusCn text set in
                         // DoQuery.
-                        if (purchase.StatusCn == AuditStatus.AUDIT.ToString())
+                        if (purchase.StatusCn.Names(AuditStatus.AUDIT))
                         {
                             ShowToastNotify(this, $"只有未审核状态的单据才可以删除");
                             return;
@@ -202,7 +202,7 @@ namespace PELLABEX.Template.Tabs
                         addPurchase = CacheManager.ShowOtherItem<AddPurchaseBillLYControl>(this, MainMenuItem.PURCHASE_BILL);
                         // Only bills waiting for audit open in edit mode. Every other status opens
                         // read-only in query mode.
-                        if (purchase.StatusCn == AuditStatus.WAITE_FOR_AUDIT.ToString())
+                        if (purchase.StatusCn.Names(AuditStatus.WAITE_FOR_AUDIT))
                         {
                             addPurchase.RefreshUi(ADUQEnum.Edit, _askType, purchase);
                         }

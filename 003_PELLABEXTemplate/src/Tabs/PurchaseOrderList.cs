@@ -119,7 +119,7 @@ namespace PELLABEX.Template.Tabs
 
                 // An order whose Status equals this value is refused, and the service is never
                 // called for it.
-                if (checkRow.Status == AuditStatus.VEFIRY.ToString())
+                if (checkRow.Status.Names(AuditStatus.VEFIRY))
                 {
                     ShowToastNotify(this, "只有未审核状态的单据才可以审核");
                     return;
@@ -174,7 +174,7 @@ namespace PELLABEX.Template.Tabs
                 return;
             }
 
-            if (checkTicket.Status == AuditStatus.VEFIRY.ToString())
+            if (checkTicket.Status.Names(AuditStatus.VEFIRY))
             {
                 ShowToastNotify(this, "只有未审核状态的单据才可以删除");
                 return;
@@ -220,7 +220,7 @@ namespace PELLABEX.Template.Tabs
             addPurchase = CacheManager.ShowOtherItem<AddPurchaseControl>(this, MainMenuItem.AddPurchaseControl);
             // An order with this status opens read-only in Query mode; any other order opens for
             // update.
-            if (checkRow.Status == AuditStatus.VEFIRY.ToString())
+            if (checkRow.Status.Names(AuditStatus.VEFIRY))
             {
                 addPurchase.RefreshUi(ADUQEnum.Query, _askType, checkRow);
                 return;

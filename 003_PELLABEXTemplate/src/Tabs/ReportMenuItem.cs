@@ -28,14 +28,14 @@ namespace PELLABEX.Template.Tabs
             var simples = new List<SimpleItem>();
             // The list order sets the order of the buttons; each key must be a ModuleKeyCode name,
             // because the click handler parses it back.
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__销售清单查询.ToString() });
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__商品销售流水表.ToString() });
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__商品销售汇总表.ToString() });
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__营业日报表.ToString() });
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__支付流水报表.ToString() });
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__班结查询.ToString() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__销售清单查询.Name() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__商品销售流水表.Name() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__商品销售汇总表.Name() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__营业日报表.Name() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__支付流水报表.Name() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__班结查询.Name() });
             simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__实物券余额明细.ToString() });
-            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__操作日志查询.ToString() });
+            simples.Add(new SimpleItem() { Key = ModuleKeyCode.统计分析__操作日志查询.Name() });
             this.simpleItemControl1.AllowCheck = true;
             this.simpleItemControl1.BindDataSource(simples);
             // Unsubscribing first keeps one click from firing the handler twice if OnLoad runs
@@ -44,7 +44,7 @@ namespace PELLABEX.Template.Tabs
             this.simpleItemControl1.SimpleItemClick += OnSimpleItemClick;
 
             // The sales list is preselected on load.
-            this.simpleItemControl1.SetSelectedItem(ModuleKeyCode.统计分析__销售清单查询.ToString());
+            this.simpleItemControl1.SetSelectedItem(ModuleKeyCode.统计分析__销售清单查询.Name());
         }
 
         public override void Reload(object args = null)
@@ -63,7 +63,7 @@ namespace PELLABEX.Template.Tabs
         {
             // Goes through the same click path, so a programmatic refresh also runs the permission
             // check.
-            OnSimpleItemClick(this, new SimpleItemEventArgs(new SimpleItem() { Key = key.ToString() }));
+            OnSimpleItemClick(this, new SimpleItemEventArgs(new SimpleItem() { Key = key.Name() }));
         }
 
         private void OnSimpleItemClick(object sender, SimpleItemEventArgs e)

@@ -28,7 +28,7 @@ namespace PELLABEX.Template.Tabs
             // an empty container.
             List<PELLABEX.Entity.Module> modules = _modules.FindAll(delegate (PELLABEX.Entity.Module x)
             {
-                return x.Area == ModuleArea.ORTHER.ToString();
+                return x.Area.Names(ModuleArea.ORTHER);
             });
             modules.Sort(delegate (PELLABEX.Entity.Module x, PELLABEX.Entity.Module y)
             {
@@ -135,7 +135,7 @@ namespace PELLABEX.Template.Tabs
             itemContainer.ItemSpacing = 1;
             List<PELLABEX.Entity.Module> modules = _modules.FindAll(delegate (PELLABEX.Entity.Module x)
             {
-                return x.Area == ModuleArea.MORE.ToString();
+                return x.Area.Names(ModuleArea.MORE);
             });
             modules.Sort(delegate (PELLABEX.Entity.Module x, PELLABEX.Entity.Module y)
             {
@@ -232,7 +232,7 @@ namespace PELLABEX.Template.Tabs
             itemContainer.ItemSpacing = 1;
             List<PELLABEX.Entity.Module> modules = _modules.FindAll(delegate (PELLABEX.Entity.Module x)
             {
-                return x.Area == ModuleArea.PAYSTYLE.ToString();
+                return x.Area.Names(ModuleArea.PAYSTYLE);
             });
             modules.Sort(delegate (PELLABEX.Entity.Module x, PELLABEX.Entity.Module y)
             {
@@ -327,7 +327,7 @@ namespace PELLABEX.Template.Tabs
             itemContainer.ItemSpacing = 1;
             List<PELLABEX.Entity.Module> modules = _modules.FindAll(delegate (PELLABEX.Entity.Module x)
             {
-                return x.Area == ModuleArea.PAYMODE.ToString();
+                return x.Area.Names(ModuleArea.PAYMODE);
             });
             modules.Sort(delegate (PELLABEX.Entity.Module x, PELLABEX.Entity.Module y)
             {
@@ -465,7 +465,7 @@ namespace PELLABEX.Template.Tabs
                     // build never matches here; _history only takes a tile when the area has no
                     // entry yet.
                     m.Id = IdWorkerUtils.Instance.NextId();
-                    m.Area = ModuleArea.PAYSTYLE.ToString();
+                    m.Area = ModuleArea.PAYSTYLE.Name();
                     m.TenantId = "373001";
                     m.KeyCode = "支付方式";
                     m.Name = pay.Name;
@@ -481,7 +481,7 @@ namespace PELLABEX.Template.Tabs
                     m.Color2 = ColorTranslator.ToHtml(Color.White);
                     m.Color3 = "#00BAB4";
                     m.Color4 = "#00BAB4";
-                    m.FontSize = ModuleFont.SMALL.ToString();
+                    m.FontSize = ModuleFont.SMALL.Name();
                     m.Enable = 1;
                     m.Icon = string.Empty;
                     item.Tag = m;

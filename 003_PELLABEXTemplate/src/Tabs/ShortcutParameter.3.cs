@@ -73,7 +73,7 @@ namespace PELLABEX.Template.Tabs
                             Color2 = ColorTranslator.ToHtml(Color.White),
                             Color3 = "#00BAB4",
                             Color4 = "#00BAB4",
-                            FontSize = ModuleFont.S.ToString(),
+                            FontSize = ModuleFont.S.Name(),
                             Enable = 1,
                             Icon = string.Empty,
                         };
@@ -166,9 +166,9 @@ namespace PELLABEX.Template.Tabs
                             // the module stays in _modules and is saved with its new area.
                             module.Area = superTabControl1.SelectedTab.Tag.ToString();
                             List<Module> shortcutLists = _modules.FindAll(x => x.Area.Equals(module.Area));
-                            List<Module> cashierFunctionLits = _modules.FindAll(x => x.Area.Equals(ModuleArea.Shortcut.ToString()));
-                            List<Module> stateFuntionLists = _modules.FindAll(x => x.Area.Equals(ModuleArea.Function.ToString()));
-                            List<Module> payLists = _modules.FindAll(x => x.Area.Equals(ModuleArea.Pay.ToString()));
+                            List<Module> cashierFunctionLits = _modules.FindAll(x => x.Area.Names(ModuleArea.Shortcut));
+                            List<Module> stateFuntionLists = _modules.FindAll(x => x.Area.Names(ModuleArea.Function));
+                            List<Module> payLists = _modules.FindAll(x => x.Area.Names(ModuleArea.Pay));
                             // When no module is left in the Pay area, the payment-mode panel flag
                             // is switched off so the cashier screen stops showing it. This check
                             // runs after the area change, so it sees the list as it will be saved.
@@ -250,11 +250,11 @@ namespace PELLABEX.Template.Tabs
                             {
                                 module.Area = superTabControl.SelectedTab.Tag.ToString();
                                 List<Module> shortcutLists = _modules.FindAll(x => x.Area.Equals(module.Area));
-                                List<Module> cashierFunctionLits = _modules.FindAll(x => x.Area.Equals(ModuleArea.Moreover.ToString()));
+                                List<Module> cashierFunctionLits = _modules.FindAll(x => x.Area.Names(ModuleArea.Moreover));
                                 List<Module> stateFuntionLists = _modules.FindAll(x => x.Area.Equals(ModuleArea.State.ToString()));
                                 // The flag is turned back on only when the target is Pay and,
                                 // counting the module just moved, the area is not empty.
-                                if (module.Area == ModuleArea.Pay.ToString() && shortcutLists.Count > 0)
+                                if (module.Area.Names(ModuleArea.Pay) && shortcutLists.Count > 0)
                                 {
                                     ConfigUtils.SaveConfig("cashier_parameter_high", "show_paymode_enable", "1");
                                 }

@@ -332,7 +332,7 @@ namespace PELLABEX.Template.Tabs
             // refresh would append another full set of tiles.
             shortcutItemPanel.Items.Clear();
             var container = new ItemContainer { MultiLine = true, ItemSpacing = 1 };
-            var list = _modules.FindAll(x => x.Area == ModuleArea.快捷操作.ToString());
+            var list = _modules.FindAll(x => x.Area.Names(ModuleArea.快捷操作));
             // Sorting by OrderNo before the loop is what makes the renumbering below follow the
             // saved order; List.Sort is not stable, so modules with equal OrderNo may come out in
             // either order.

@@ -34,8 +34,8 @@ namespace PELLABEX.Template.Tabs
 
             var tabItems = new List<TabItem>();
 
-            tabItems.Add(new TabItem { Key = ModuleKeyCode.EXTERNAL_ORDER.ToString() });
-            tabItems.Add(new TabItem { Key = ModuleKeyCode.EXTERNAL_SETTING.ToString() });
+            tabItems.Add(new TabItem { Key = ModuleKeyCode.EXTERNAL_ORDER.Name() });
+            tabItems.Add(new TabItem { Key = ModuleKeyCode.EXTERNAL_SETTING.Name() });
 
             tabItemControl.BindDataSource(tabItems);
             tabItemControl.AllowCheck = true;
@@ -49,7 +49,7 @@ namespace PELLABEX.Template.Tabs
 
             // Setting the selected item only marks the orders tab; whether it opens a page depends
             // on the tab control.
-            tabItemControl.SetSelectedItem(ModuleKeyCode.EXTERNAL_ORDER.ToString());
+            tabItemControl.SetSelectedItem(ModuleKeyCode.EXTERNAL_ORDER.Name());
 
             // This subscribes on every load that is not in design mode, and the shown code never
             // unsubscribes.

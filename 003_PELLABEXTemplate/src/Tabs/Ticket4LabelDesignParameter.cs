@@ -104,7 +104,7 @@ namespace PELLABEX.Template.Tabs
 
         private static string TemplatePath(string branch)
         {
-            var fileName = string.Format("template\\printer\\{0}_{1}.designer", PrintTicketEnum.包装价签.ToString(), branch);
+            var fileName = string.Format("template\\printer\\{0}_{1}.designer", PrintTicketEnum.包装价签.Name(), branch);
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
         }
 

@@ -52,7 +52,7 @@ namespace PELLABEX.Template.Tabs
         {
             try
             {
-                var saveName = string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.ToString(), Global.Instance.Authc.TenantId, this.width);
+                var saveName = string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.Name(), Global.Instance.Authc.TenantId, this.width);
                 var savePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, saveName);
                 Directory.CreateDirectory(Path.GetDirectoryName(savePath));
                 File.WriteAllText(savePath, JsonUtils.Serialize(tickParamer));

@@ -435,7 +435,7 @@ namespace PELLABEX.Template.Tabs
             // relative to the application folder. An example is a 58 mm file with tenant T:
             // 销售小票_T_58.designer.
             fileName = string.Format("template\\printer\\{0}_{1}_{2}.designer",
-        PrintTicketEnum.销售小票.ToString(), branch, this.width);
+        PrintTicketEnum.销售小票.Name(), branch, this.width);
             filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
 
             //为了解决集团中多个业务不能共用一份而出现空指针异常问题
@@ -444,7 +444,7 @@ namespace PELLABEX.Template.Tabs
                 // The shop has no template of its own for this width, so the shared default file
                 // of the same width is loaded instead. ReadAllText below still throws if that
                 // default file is also missing.
-                fileName = string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.ToString(), "通用模版", this.width);
+                fileName = string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.Name(), "通用模版", this.width);
                 filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
             }
 
@@ -453,7 +453,7 @@ namespace PELLABEX.Template.Tabs
             {
                 // Resetting deletes the shop's own file only after filePath has been resolved, so
                 // this run reads the shared default and the next save writes a fresh shop file.
-                var fileTs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.ToString(), Global.Instance.Authc.TenantId, this.width));
+                var fileTs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.Name(), Global.Instance.Authc.TenantId, this.width));
                 if (File.Exists(fileTs))
                 {
                     File.Delete(fileTs);
@@ -485,7 +485,7 @@ namespace PELLABEX.Template.Tabs
             //如果是自定义模版，则定义 自定义模版的文件保存
             var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
             string.Format("template\\printer\\{0}_{1}_{2}.designer",
-            PrintTicketEnum.销售小票.ToString(),
+            PrintTicketEnum.销售小票.Name(),
             Global.Instance.Authc.TenantId, this.width));
 
             //如果 是恢复默认 或者  第一次加载 、（首先需要判断自定义文件是否存在，）

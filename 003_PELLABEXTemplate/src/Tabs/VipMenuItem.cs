@@ -421,19 +421,19 @@ namespace PELLABEX.Template.Tabs
 
         private void OnMemberEditButtonClick(object sender, string key)
         {
-            OnVipInfoButtonClick(this, ModuleKeyCode.member_manage.ToString());
+            OnVipInfoButtonClick(this, ModuleKeyCode.member_manage.Name());
         }
         private void OnVipManagerTouchClick(object sender, EventArgs e)
         {            
-            OnVipInfoButtonClick(this, ModuleKeyCode.vip_update.ToString());
+            OnVipInfoButtonClick(this, ModuleKeyCode.vip_update.Name());
         }
         private void OnAddVipTouchClick(object sender, EventArgs e)
         {
-            OnVipInfoButtonClick(this, ModuleKeyCode.vip_add.ToString());
+            OnVipInfoButtonClick(this, ModuleKeyCode.vip_add.Name());
         }
         private void OnVipChangeTouchClick(object sender, EventArgs e)
         {
-            OnVipInfoButtonClick(this, ModuleKeyCode.vip_report.ToString());
+            OnVipInfoButtonClick(this, ModuleKeyCode.vip_report.Name());
         }
 
         /// <summary>
@@ -711,7 +711,7 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         private void DoSearchTask()
         {
-             OnVipInfoButtonClick(this, SearchTask.ToString());
+             OnVipInfoButtonClick(this, SearchTask.Name());
              SearchTask = ModuleKeyCode.Default;
         }
         /// <summary>
@@ -1407,7 +1407,7 @@ namespace PELLABEX.Template.Tabs
                 if (_member.DefaultCard == null)
                 {
                     // The refusal message contains the enum name of the operation.
-                    NewFailDialogForm.ShowAlert(this, "操作提示", $"无会员卡不能进行{type.ToString()}操作");
+                    NewFailDialogForm.ShowAlert(this, "操作提示", $"无会员卡不能进行{type.Name()}操作");
                     return;
                 }
 

@@ -33,6 +33,14 @@ namespace PELLABEX.Tests.Entity
         }
 
         [Fact]
+        public void TheBusinessDayPostWayFilterListsEachWayOnceUnderItsOriginalName()
+        {
+            var ways = new PELLABEX.Service.Service.PostWayExService().QueryByParams(null);
+            Assert.Equal(new[] { "自提", "外卖", "快递", "同城配送" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(ways, x => x.Name)));
+            Assert.Equal("4", ways[1].Id);
+        }
+
+        [Fact]
         public void ASettingKeyedByAnAliasedValueIsReadBack()
         {
             // The member-card search settings are kept under the search type's original name.

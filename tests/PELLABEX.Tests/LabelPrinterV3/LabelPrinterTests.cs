@@ -1,6 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Utils;
@@ -73,19 +75,39 @@ namespace PELLABEX.Tests.LabelPrinterV3
         }
 
         [Fact]
-        public void SavedTemplateLoadsBackTheSameLayout()
+        public void PickedTemplateIsLaidOutAndSavedBackWithinTheLabel()
         {
-            var json = JsonUtils.Serialize(Template());
-            var loaded = JsonUtils.Deserialize<PrinterTemplate>(json);
+            var template = Template();
+            template.Control.BqWidth = 60;
+            template.Control.BqHeight = 40;
+            template.ContentList.Add(new PrinterContent { Name = "textBoxExt18", Text = "零售价:#零售价#元", X = 8, Y = 34, Width = 120, Height = 22, Font = new FontEntity { FamilyName = "宋体", EmSize = 10 } });
 
-            Assert.Equal(40m, loaded.Control.BqWidth);
-            var content = Assert.Single(loaded.ContentList);
-            Assert.Equal("品名:#品名#", content.Text);
-            Assert.Equal(10, content.X);
-            Assert.Equal(120, content.Width);
-            Assert.Equal(12f, content.Font.EmSize);
-            Assert.Equal(HorizontalAlignment.Center, content.Align);
-            Assert.Equal(Color.Red.ToArgb(), content.ForeColor.ToArgb());
+            using (var form = new global::LabelPrinterV3.MainForm())
+            {
+                // OnLoad fills the label type choices before a template can be drawn.
+                ((ComboBox)Field(form, "cbxLabelType")).DataSource = System.Enum.GetNames(typeof(LabelTypeEnum));
+                Invoke(form, "DrawTemplate", JsonUtils.Serialize(template));
+                var saved = (PrinterTemplate)Invoke(form, "GetPrinterTemplate", true);
+
+                Assert.Equal(60m, saved.Control.BqWidth);
+                Assert.Equal(40m, saved.Control.BqHeight);
+                // Only the fields placed on the 60x40 mm label are kept.
+                Assert.Equal(new[] { "textBoxExt1", "textBoxExt18" }, saved.ContentList.Select(c => c.Name).OrderBy(n => n).ToArray());
+                var name = saved.ContentList.Single(c => c.Name == "textBoxExt1");
+                Assert.Equal("品名:#品名#", name.Text);
+                Assert.Equal(new Point(10, 20), new Point(name.X, name.Y));
+                Assert.Equal("元", Field(form, "salePriceTemplateTextLast"));
+            }
+        }
+
+        private static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        private static object Invoke(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
         }
     }
 }

@@ -51,8 +51,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Code and title are set before the online and address checks, so the header shows the
             // module even when loading stops there.
             _code = code;
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");

@@ -50,8 +50,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Stored before any check so RefereshBrow later asks for this module's address even if
             // the first load stopped early.
             _code = code;
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");

@@ -50,8 +50,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Code and header title are set before the checks, so the header is right even when
             // the page is not loaded.
             _code = code;
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");

@@ -76,8 +76,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             _code = code;
             // Title is set before the online and address checks, so the header shows the module
             // name even when no page loads.
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");

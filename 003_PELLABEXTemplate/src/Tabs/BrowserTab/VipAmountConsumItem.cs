@@ -63,8 +63,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
         public void LoadBrowser(ModuleKeyCode code)
         {
             this._code = code;
-            this._title = this._code.ToString();
-            reportTopControl.Title = this._code.ToString();
+            this._title = this._code.Name();
+            reportTopControl.Title = this._code.Name();
             // Offline or unconfigured returns leave _isExist false, so a later Reload retries the
             // load.
             if (!Global.Instance.Online)

@@ -53,8 +53,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
         {
             _code = code;
             // The title is set before any check, so it changes even when loading is refused.
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();            
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();            
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");

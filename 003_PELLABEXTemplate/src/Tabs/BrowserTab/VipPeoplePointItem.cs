@@ -78,8 +78,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
         public void LoadBrowser(ModuleKeyCode code)
         {
             _code = code;
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             if(!Global.Instance.Online)
             {
                 ShowToastNotify(this, "网络异常，请检查网络");

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
 using PELLABEX.Component;
 using DevComponents.DotNetBar;
 
@@ -70,8 +71,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             _code = code;
             // The title is set before the online check, so it changes even when the page does not
             // load.
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
 
             if (!Common.Global.Instance.Online)
             {

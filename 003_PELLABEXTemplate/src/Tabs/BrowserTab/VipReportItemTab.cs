@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
 using PELLABEX.Component;
 using DevComponents.DotNetBar;
 using System.Drawing;
@@ -72,8 +73,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             _code = code;
             // The title is set before the online check, so it changes even when the page does not
             // load.
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
 
             if (!Common.Global.Instance.Online)
             {

@@ -61,8 +61,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
         public void LoadBrowser(ModuleKeyCode code)
         {
             _code = code;
-            _title = _code.ToString(); ;
-            reportTopControl.Title = _code.ToString();
+            _title = _code.Name(); ;
+            reportTopControl.Title = _code.Name();
             // The online and address checks come before the once-only flag is set. A call that
             // fails on either of them can be retried by a later Reload.
             if (!Global.Instance.Online)

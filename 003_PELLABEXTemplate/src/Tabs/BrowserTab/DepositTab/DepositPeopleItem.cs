@@ -91,8 +91,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
             _code = code;
             // The title is set before the online check, so it changes even when loading is then
             // refused.
-            this._title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            this._title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");

@@ -56,8 +56,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
         public void LoadBrowser(ModuleKeyCode code)
         {
             this._code = code;
-            this._title = this._code.ToString();
-            this.reportTopControl.Title = this._code.ToString();
+            this._title = this._code.Name();
+            this.reportTopControl.Title = this._code.Name();
 
             // The offline check and the empty-address check run before the _isExist guard. A
             // failed attempt therefore leaves the flag unset, and the next Reload tries again.

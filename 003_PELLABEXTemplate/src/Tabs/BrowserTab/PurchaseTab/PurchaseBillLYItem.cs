@@ -63,8 +63,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
         public void LoadBrowser(ModuleKeyCode code)
         {
             _code = code;
-            _title = _code.ToString();
-            this.reportTopControl.Title =_code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title =_code.Name();
 
             //判断网络链接
             if (!Global.Instance.Online)

@@ -72,8 +72,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // The title is set before the offline and address checks, so it is visible even when
             // nothing loads.
             _code = code;
-            _title = code.ToString();
-            reportTopControl.Title = code.ToString();
+            _title = code.Name();
+            reportTopControl.Title = code.Name();
             if (!Global.Instance.Online)
             {
                 ShowToastNotify(this, "网络异常，请检查网络");

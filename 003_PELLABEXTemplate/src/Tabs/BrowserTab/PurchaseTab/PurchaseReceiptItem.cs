@@ -72,8 +72,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // Code and title are recorded before any check, so RefereshBrow has a code and the
             // header is set even on failure.
             _code = code;
-            _title = code.ToString();
-            reportTopControl.Title = code.ToString();
+            _title = code.Name();
+            reportTopControl.Title = code.Name();
             if (!Global.Instance.Online)
             {
                 ShowToastNotify(this, "网络异常，请检查网络");

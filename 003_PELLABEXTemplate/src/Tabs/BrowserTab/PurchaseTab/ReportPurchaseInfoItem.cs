@@ -72,8 +72,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // The code and title are stored before the checks, so the header shows the module name
             // even when the load is refused.
             _code = code;
-            _title = code.ToString();
-            reportTopControl.Title = code.ToString();
+            _title = code.Name();
+            reportTopControl.Title = code.Name();
             if (!Global.Instance.Online)
             {
                 ShowToastNotify(this, "网络异常，请检查网络");

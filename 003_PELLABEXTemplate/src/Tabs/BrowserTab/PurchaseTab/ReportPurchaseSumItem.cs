@@ -53,8 +53,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             _code = code;
             // The title comes from the enum name of the code, so the designer title is replaced
             // each time LoadBrowser runs.
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
             // The offline and missing-address checks come before the _isExist guard, so a failed
             // attempt leaves the flag unset and a later Reload tries again.
             if (!Global.Instance.Online)

@@ -61,8 +61,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
         public void LoadBrowser(ModuleKeyCode code)
         {
             _code = code;
-            _title = _code.ToString();
-            this.reportTopControl.Title = _code.ToString();
+            _title = _code.Name();
+            this.reportTopControl.Title = _code.Name();
 
             if (!PELLABEX.Common.Global.Instance.Online)
             {
