@@ -280,7 +280,7 @@ namespace PELLABEX.Template.Forms
                                     order.DiscountAmount + order.MalingAmount,
                                     order.PaidAmount,
                                     order.PayType,
-                                    order.PayStatus,
+                                    order.PayStatus.Name(),
                                     order.SaleDate,
                                     order.ItemJson,
                                     order.OnlinePayLogId,
