@@ -13,39 +13,11 @@ namespace PELLABEX.Template
     /// </summary>
     public class AbstractTemplate : BaseForm
     {
-        private const int WS_EX_COMPOSITED = 0x02000000;
-
         /// <summary>
-        /// The whole form is painted in one pass (WS_EX_COMPOSITED) while it builds, so its many
-        /// controls do not flicker in one by one.
+        /// The whole form is painted in one pass while it builds, so its many controls do not
+        /// flicker in one by one.
         /// </summary>
-        private bool _formLevelDoubleBuffer = true;
-
-        protected override CreateParams CreateParams
-        {
-            get
-            {
-                CreateParams cp = base.CreateParams;
-                if (_formLevelDoubleBuffer)
-                {
-                    cp.ExStyle |= WS_EX_COMPOSITED;
-                }
-                return cp;
-            }
-        }
-
-        /// <summary>
-        /// Ends the one-pass painting once the form is built: left on, it slows every later
-        /// repaint of a busy window.
-        /// </summary>
-        protected void TurnOffFormLevelDoubleBuffer()
-        {
-            _formLevelDoubleBuffer = false;
-            if (IsHandleCreated)
-            {
-                UpdateStyles();
-            }
-        }
+        protected override bool FormLevelDoubleBuffer => true;
 
         /// <summary>
         /// True when the network is up; otherwise the user is told and false comes back.

@@ -27,6 +27,42 @@ namespace PELLABEX.Core
         public event TransparentEventHandler CancelButtonClick;
         public event TransparentEventHandler NotifyChanged;
 
+        private const int WS_EX_COMPOSITED = 0x02000000;
+
+        /// <summary>
+        /// True where the whole form is painted in one pass (WS_EX_COMPOSITED) while it builds, so
+        /// its many controls do not flicker in one by one; TurnOffFormLevelDoubleBuffer ends it.
+        /// </summary>
+        protected virtual bool FormLevelDoubleBuffer => false;
+
+        private bool _formLevelDoubleBufferEnded;
+
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams cp = base.CreateParams;
+                if (FormLevelDoubleBuffer && !_formLevelDoubleBufferEnded)
+                {
+                    cp.ExStyle |= WS_EX_COMPOSITED;
+                }
+                return cp;
+            }
+        }
+
+        /// <summary>
+        /// Ends the one-pass painting once the form is built: left on, it slows every later
+        /// repaint of a busy window.
+        /// </summary>
+        protected void TurnOffFormLevelDoubleBuffer()
+        {
+            _formLevelDoubleBufferEnded = true;
+            if (IsHandleCreated)
+            {
+                UpdateStyles();
+            }
+        }
+
         public BaseForm()
         {
             this.AutoScaleMode = AutoScaleMode.None;

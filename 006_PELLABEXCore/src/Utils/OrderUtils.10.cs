@@ -175,31 +175,14 @@ namespace PELLABEX.Core.Utils
             {
                 return true;
             }
-            var now = DateTimeUtils.GetNowFormat();
-            order.Pays.Add(new OrderPay
-            {
-                Id = IdWorkerUtils.Instance.NextId(),
-                TenantId = order.TenantId,
-                OrderId = order.Id,
-                TradeNo = order.TradeNo,
-                OrderNo = order.Pays.Count + 1,
-                No = payMode.No,
-                Name = payMode.Name,
-                Amount = data.PaidAmount,
-                InputAmount = data.PaidAmount,
-                PaidAmount = data.PaidAmount,
-                PayNo = data.PayNo,
-                VoucherNo = data.VoucherNo,
-                ChannelNo = data.ChannelNo,
-                Status = 1,
-                StatusDesc = data.StatusDesc,
-                IncomeFlag = payMode.IncomeFlag,
-                PointFlag = payMode.PointFlag,
-                PayTime = now,
-                ShiftId = Global.Instance.Shift?.Id,
-                ShiftNo = Global.Instance.Shift?.No,
-                ShiftName = Global.Instance.Shift?.Name,
-            });
+            var pay = NewPaidOrderPay(order, payMode, data.PaidAmount, data.StatusDesc);
+            pay.PayNo = data.PayNo;
+            pay.VoucherNo = data.VoucherNo;
+            pay.ChannelNo = data.ChannelNo;
+            pay.ShiftId = Global.Instance.Shift?.Id;
+            pay.ShiftNo = Global.Instance.Shift?.No;
+            pay.ShiftName = Global.Instance.Shift?.Name;
+            order.Pays.Add(pay);
             CalculateOrderPays(order);
             return false;
         }

@@ -196,31 +196,39 @@ namespace PELLABEX.Core.Utils
             order.Pays.RemoveAll(x => x.No == payMode.No && x.StatusDesc != "手工抹零");
             if (order.MalingAmount != 0)
             {
-                var now = DateTimeUtils.GetNowFormat();
-                order.Pays.Add(new OrderPay
-                {
-                    Id = IdWorkerUtils.Instance.NextId(),
-                    TenantId = order.TenantId,
-                    OrderId = order.Id,
-                    TradeNo = order.TradeNo,
-                    OrderNo = order.Pays.Count + 1,
-                    No = payMode.No,
-                    Name = payMode.Name,
-                    Amount = order.MalingAmount,
-                    InputAmount = order.MalingAmount,
-                    PaidAmount = order.MalingAmount,
-                    Status = 1,
-                    StatusDesc = "抹零",
-                    PointFlag = payMode.PointFlag,
-                    IncomeFlag = payMode.IncomeFlag,
-                    PayTime = now,
-                    FinishDate = now,
-                    ShiftId = order.ShiftId,
-                    ShiftNo = order.ShiftNo,
-                    ShiftName = order.ShiftName,
-                });
+                var pay = NewPaidOrderPay(order, payMode, order.MalingAmount, "抹零");
+                pay.FinishDate = pay.PayTime;
+                pay.ShiftId = order.ShiftId;
+                pay.ShiftNo = order.ShiftNo;
+                pay.ShiftName = order.ShiftName;
+                order.Pays.Add(pay);
             }
             CalculateOrderPays(order);
+        }
+
+        /// <summary>
+        /// 以付款方式 payMode 新建一笔已付(状态1)、金额为 amount 的支付流水, 排在订单已有流水之后
+        /// </summary>
+        private static OrderPay NewPaidOrderPay(OrderObject order, PayMode payMode, decimal amount, string statusDesc)
+        {
+            return new OrderPay
+            {
+                Id = IdWorkerUtils.Instance.NextId(),
+                TenantId = order.TenantId,
+                OrderId = order.Id,
+                TradeNo = order.TradeNo,
+                OrderNo = order.Pays.Count + 1,
+                No = payMode.No,
+                Name = payMode.Name,
+                Amount = amount,
+                InputAmount = amount,
+                PaidAmount = amount,
+                Status = 1,
+                StatusDesc = statusDesc,
+                IncomeFlag = payMode.IncomeFlag,
+                PointFlag = payMode.PointFlag,
+                PayTime = DateTimeUtils.GetNowFormat(),
+            };
         }
 
         /// <summary>

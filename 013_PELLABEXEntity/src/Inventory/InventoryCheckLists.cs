@@ -8,20 +8,8 @@ namespace PELLABEX.Entity.Inventory
     /// </summary>
     [Serializable]
     [JsonObject(MemberSerialization.OptIn)]
-    public class InventoryCheckLists
+    public class InventoryCheckLists : BaseInventoryLists
     {
-        /// <summary>
-        /// key值
-        /// </summary>
-        [JsonProperty(PropertyName = "id")]
-        public string Id { get; set; }
-
-        /// <summary>
-        /// 单据编号
-        /// </summary>
-        [JsonProperty(PropertyName = "no")]
-        public string No { get; set; }
-
         /// <summary>
         /// 盘点申请单编号
         /// </summary>
@@ -33,53 +21,5 @@ namespace PELLABEX.Entity.Inventory
         /// </summary>
         [JsonProperty(PropertyName = "typeStr")]
         public string TypeStr { get; set; }
-
-        /// <summary>
-        /// 仓库名称
-        /// </summary>
-        [JsonProperty(PropertyName = "warehouseName")]
-        public string WarehouseName { get; set; }
-
-        /// <summary>
-        /// 单据状态
-        /// </summary>
-        [JsonProperty(PropertyName = "status")]
-        public int Status { get; set; }
-
-        /// <summary>
-        /// 单据状态描述
-        /// </summary>
-        [JsonProperty(PropertyName = "statusStr")]
-        public string StatusStr { get; set; }
-
-        /// <summary>
-        /// 制单人
-        /// </summary>
-        [JsonProperty(PropertyName = "setMan")]
-        public string SetMan { get; set; }
-
-        /// <summary>
-        /// 制单时间
-        /// </summary>
-        [JsonProperty(PropertyName = "setDate")]
-        public string SetDate { get; set; }
-
-        /// <summary>
-        /// 审核人
-        /// </summary>
-        [JsonProperty(PropertyName = "checkMan")]
-        public string CheckMan { get; set; }
-
-        /// <summary>
-        /// 审核时间
-        /// </summary>
-        [JsonProperty(PropertyName = "checkDate")]
-        public string CheckDate { get; set; }
-
-        /// <summary>
-        /// 备注
-        /// </summary>
-        [JsonProperty(PropertyName = "description")]
-        public string Description { get; set; }
     }
 }
