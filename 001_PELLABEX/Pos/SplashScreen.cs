@@ -51,6 +51,9 @@ namespace PELLABEX
                 {
                     return;
                 }
+                // The main thread takes the UI context first: Mono posts every UI-context task to
+                // the thread that first made one, and the splash thread ends before the main window.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 using (var shown = new ManualResetEvent(false))
                 {
                     var thread = new Thread(() =>

@@ -3062,6 +3062,9 @@ CREATE TABLE IF NOT EXISTS "pos_urls" (
     "ext3" TEXT,
     PRIMARY KEY ("id")
 );
+-- The two server addresses that SystemSetForm edits, empty until entered there.
+INSERT INTO "pos_urls" ("id", "apiType", "url", "enable") VALUES ('1', 'Business', '', 1);
+INSERT INTO "pos_urls" ("id", "apiType", "url", "enable") VALUES ('2', 'WaiMai', '', 1);
 
 -- ApplicationVersion
 CREATE TABLE IF NOT EXISTS "pos_version" (

@@ -96,7 +96,7 @@ namespace PELLABEX.Common.Utils
             var url = urls.FirstOrDefault(x => SameType(x.ApiType, apiType)) ?? urls.FirstOrDefault();
             var api = _apis.FirstOrDefault(x => SameType(x.ApiType, apiType)) ?? _apis.FirstOrDefault();
 
-            var address = url == null ? null : BuildAddress(url);
+            var address = url == null || string.IsNullOrWhiteSpace(url.Url) ? null : BuildAddress(url);
             return new OpenApi
             {
                 ApiType = type,
