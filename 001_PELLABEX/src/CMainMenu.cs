@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace PELLABEX
 {
@@ -166,9 +167,21 @@ namespace PELLABEX
                 string userClick = Console.ReadLine();
                 switch (userClick)
                 {
-                    case "1": break;
-                    case "2": break;
+                    case "1":
+                        foreach (CashRegister order in CashRegister.settledOrders)
+                            Console.WriteLine(order.ToString());
+                        break;
+                    case "2":
+                        foreach (var sold in CashRegister.settledOrders.SelectMany(x => x.listGoods).GroupBy(x => x.Goods.GoodsCode))
+                            Console.WriteLine("商品代码:{0}\t\t商品名称：{1}\t\t销售数量:{2}\t\t销售金额:{3}", sold.Key, sold.First().Goods.GoodsName,
+                                sold.Sum(x => x.Quantity), sold.Sum(x => x.Quantity * x.Goods.GoodsPrice));
+                        break;
                     case "3": return;
+                }
+                if (userClick == "1" || userClick == "2")
+                {
+                    Console.Write("请按任意键返回");
+                    Console.ReadKey();
                 }
             }
         }

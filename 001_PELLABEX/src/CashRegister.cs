@@ -13,6 +13,8 @@ namespace PELLABEX
         private DateTime cashDate;
         //收银计算所有要消费的商品
         public List<CashRegisterGoods> listGoods = new List<CashRegisterGoods>();
+        //本次运行中已结算的订单(信息查询及统计)
+        public static List<CashRegister> settledOrders = new List<CashRegister>();
        
         public CashRegister(Cashier cashier,DateTime cashDate)
         {

@@ -34,6 +34,7 @@ namespace PELLABEX
                         break;
                     case "4":
                         QueryMenu();
+                        CashRegister.settledOrders.Add(cashRegister);
                         Console.Write("请按任意键结束");
                         Console.ReadKey();
                         return;

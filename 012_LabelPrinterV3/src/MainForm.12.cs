@@ -222,6 +222,7 @@ namespace LabelPrinterV3
                                             //已存在
                                             ShowToastNotify(this, $"[{productItem.BarCode}]{productItem.Name}已存在");
                                             gridCell.BeginEdit(true);
+                                            return;
                                         }
                                     }
                                 }
@@ -478,6 +479,7 @@ namespace LabelPrinterV3
                                             //已存在
                                             ShowToastNotify(this, $"[{productItem.BarCode}]{productItem.Name}已存在");
                                             gridCell.BeginEdit(true);
+                                            return;
                                         }
                                     }
                                 }

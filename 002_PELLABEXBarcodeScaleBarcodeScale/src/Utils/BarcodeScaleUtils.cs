@@ -179,7 +179,9 @@ namespace PELLABEX.BarcodeScale.Utils
 
                 scale.Init();
                 string step = "生成PLU文件";
-                bool ok = scale.GeneratePLUFile(item, dataSource, default(BarCodeTypeEnum), BarcodeSign, AmountPrecision, WeightPrecision, uploadAll);
+                // The scale barcode setting (电子秤 条码类型): "07" puts the weight in the code, else the amount ("12").
+                var barcodeType = DataCacheManager.GetLineSystemSet("STEELYARD", "electronic_code_type") == "07" ? BarCodeTypeEnum.重量码 : BarCodeTypeEnum.金额码;
+                bool ok = scale.GeneratePLUFile(item, dataSource, barcodeType, BarcodeSign, AmountPrecision, WeightPrecision, uploadAll);
                 if (ok && item.EnableHotKey == 1)
                 {
                     step = "生成热键文件";

@@ -168,6 +168,17 @@ namespace PELLABEX.Common
         }
 
         /// <summary>
+        /// 另一门店的可售商品：价格取该门店的 pos_store_product 行
+        /// </summary>
+        public static List<ProductExt> GetStoreProduct(string storeId)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.Fetch<ProductExt>(PRODUCT_EXT_SQL.Replace("where p.deleteFlag = 0", "where sp.storeId = @0 and p.deleteFlag = 0"), storeId);
+            }
+        }
+
+        /// <summary>
         /// 按促销商品的特价更新缓存商品的特价
         /// </summary>
         public static void UpdateCacheProductSpecialPrice()

@@ -111,10 +111,11 @@ namespace DevComponents.Editors.DateTimeAdv
         public DayOfWeek FirstDayOfWeek { get; set; }
     }
 
-    /// <summary>A date box that may also be empty (Text set to ""), then its Value is DateTime.MinValue.</summary>
+    /// <summary>A date box that may also be empty (Text set to ""), then its Value is DateTime.MinValue; it starts
+    /// empty until a date is set or picked.</summary>
     public class DateTimeInput : DateTimePicker, ISupportInitialize
     {
-        private bool _Empty;
+        private bool _Empty = true;
         private eDateTimePickerFormat _Format = eDateTimePickerFormat.Short;
         private string _CustomFormat;
 

@@ -24,7 +24,7 @@ namespace PELLABEX.Common.Utils
             try
             {
                 DataCacheManager.CacheProductExtSilent(false);
-                var products = DataCacheManager.GetCanSaleProduct() ?? new List<ProductExt>();
+                var products = (storeId == Global.Instance.Authc?.StoreId ? DataCacheManager.GetCanSaleProduct() : DataCacheManager.GetStoreProduct(storeId)) ?? new List<ProductExt>();
                 return new Tuple<bool, string, List<ProductExt>>(true, "获取商品成功", products);
             }
             catch (Exception ex)
