@@ -117,7 +117,7 @@ namespace DevComponents.DotNetBar
                 case eButtonColor.Orange: case eButtonColor.OrangeWithBackground: back = Color.FromArgb(255, 213, 140); border = Color.FromArgb(204, 153, 61); break;
                 case eButtonColor.Magenta: back = Color.FromArgb(238, 200, 228); border = Color.FromArgb(180, 90, 160); break;
                 case eButtonColor.Blue: case eButtonColor.BlueOrb: case eButtonColor.BlueWithBackground: back = Color.FromArgb(210, 228, 250); border = Color.FromArgb(120, 160, 210); break;
-                case eButtonColor.Flat: back = SystemColors.Control; border = SystemColors.ControlDark; break;
+                case eButtonColor.Flat: back = BackColor; border = SystemColors.ControlDark; break;
                 default: back = Color.FromArgb(235, 240, 248); border = Color.FromArgb(150, 170, 200); break;
             }
             BackColor = back;
@@ -149,7 +149,21 @@ namespace DevComponents.DotNetBar
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            base.OnPaint(e);
+            if (Image != null)
+            {
+                base.OnPaint(e);
+            }
+            else
+            {
+                // Mono drops a caption whose line is taller than the room its button layout leaves
+                // (the designer's 9 pt Chinese captions in 23 px buttons), so the flat button is
+                // painted here with its caption centred and unclipped.
+                Rectangle r = ClientRectangle;
+                using (var back = new SolidBrush(Enabled ? BackColor : SystemColors.Control)) e.Graphics.FillRectangle(back, r);
+                ControlPaint.DrawBorder(e.Graphics, r, FlatAppearance.BorderColor, ButtonBorderStyle.Solid);
+                TextRenderer.DrawText(e.Graphics, BaseItem.PlainText(Text), Font, r, Enabled ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
+            }
             if (!string.IsNullOrEmpty(Symbol) && Image == null)
             {
                 Rectangle r = ClientRectangle;
