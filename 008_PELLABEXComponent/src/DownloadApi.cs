@@ -86,6 +86,7 @@ namespace PELLABEX.Component
                         versions.Add(row.Properties().ToDictionary(p => p.Name, p => p.Value.Type == JTokenType.Null ? null : p.Value.ToString()));
                     }
                     notify.Message = string.Format("获取服务端数据版本{0}项", versions.Count);
+                    Global.Instance.DownloadDataType = NewerDataTypes(versions);
                 }
             }
             catch (Exception ex)
@@ -93,6 +94,21 @@ namespace PELLABEX.Component
                 Fail(notify, ex);
             }
             return new Tuple<DownloadNotify, List<Dictionary<string, string>>>(notify, versions);
+        }
+
+        /// <summary>
+        /// The server's data types whose version pos_data_version does not hold: what an
+        /// incremental download fetches.
+        /// </summary>
+        private static List<string> NewerDataTypes(List<Dictionary<string, string>> versions)
+        {
+            List<DataVersion> local;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                local = db.Fetch<DataVersion>();
+            }
+            return versions.Where(v => v.ContainsKey("dataType") && !local.Any(l => l.DataType == v["dataType"] && v.TryGetValue("dataVersion", out var version) && l.Version == version))
+                .Select(v => v["dataType"]).ToList();
         }
 
         #endregion
@@ -167,6 +183,13 @@ namespace PELLABEX.Component
         public DownloadNotify DownloadViceScreenCaption(int pageNumber, int pageSize) => Page("download.advert.caption", "ViceScreen", "pos_advert_caption", pageNumber, pageSize).Item1;
 
         public DownloadNotify DownloadPaymentParameter() => Page("download.payment.parameter", "AggregatePayment", "pos_payment_parameter", 0, 0).Item1;
+
+        /// <summary>
+        /// The cashier's function buttons (pos_module) and hotkeys (pos_hook_key).
+        /// </summary>
+        public DownloadNotify DownloadModule() => Page("download.module", "Module", "pos_module", 0, 0).Item1;
+
+        public DownloadNotify DownloadHookKey() => Page("download.hook.key", "Module", "pos_hook_key", 0, 0).Item1;
 
         public DownloadNotify DownloadPaymentGroupParameter() => Page("download.payment.group.parameter", "AggregatePayment", "pos_payment_group_parameter", 0, 0).Item1;
 

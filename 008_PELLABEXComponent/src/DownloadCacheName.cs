@@ -36,6 +36,7 @@ namespace PELLABEX.Component
         PlusProduct,
         PrintImg,
         MemberServer_RechargeSetting,
-        MemberServer_Member
+        MemberServer_Member,
+        Module
     }
 }

@@ -789,6 +789,9 @@ namespace PELLABEX.Component
                 case DownloadCacheName.PrintImg:
                     DownloadPrintImg();
                     break;
+                case DownloadCacheName.Module:
+                    DownloadModule();
+                    break;
                 case DownloadCacheName.MemberServer_RechargeSetting:
                     DownloadSmallRechargeMakret();
                     break;
@@ -1242,6 +1245,25 @@ namespace PELLABEX.Component
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
             }
         }
+        /// <summary>
+        /// 下载收银功能模块与快捷键
+        /// </summary>
+        private void DownloadModule()
+        {
+            foreach (var d in new[] { DownloadApi.Instance.DownloadModule(), DownloadApi.Instance.DownloadHookKey() })
+            {
+                ShowMsg(d.Message);
+                if (d.Success)
+                {
+                    AddDownloadSuccess(d.CacheName, d);
+                }
+                else
+                {
+                    AddDownloadError(d.CacheName, d);
+                }
+            }
+        }
+
         /// <summary>
         /// 下载销售设置
         /// </summary>
