@@ -154,8 +154,8 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// The answer's fields from the rule (field=source: @ the document, @x its field x, else the
-        /// value itself), or the document.
+        /// The answer's fields from the rule (field=source: @ the document, @x its field x, @x.y the
+        /// lists y of the rows of its list x joined, else the value itself), or the document.
         /// </summary>
         private static JToken Shape(Rule rule, JObject doc)
         {
@@ -166,7 +166,9 @@ namespace OpenApiServer
             var shaped = new JObject();
             foreach (var pair in rule.Answer.Split(' ').Select(x => x.Split(new[] { '=' }, 2)))
             {
-                shaped[pair[0]] = pair[1] == "@" ? doc : pair[1].StartsWith("@") ? doc[pair[1].Substring(1)] : pair[1];
+                var path = pair[1].StartsWith("@") ? pair[1].Substring(1).Split('.') : null;
+                shaped[pair[0]] = path == null ? pair[1] : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
+                    : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
             }
             return shaped;
         }

@@ -1835,6 +1835,7 @@ CREATE TABLE IF NOT EXISTS "pos_order_promotion" (
     "ext1" TEXT,
     "ext2" TEXT,
     "ext3" TEXT,
+    "promotionType" INTEGER,
     PRIMARY KEY ("id")
 );
 
