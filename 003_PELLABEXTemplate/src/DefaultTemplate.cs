@@ -242,9 +242,9 @@ namespace PELLABEX.Template
                     if (!string.IsNullOrEmpty(tag))
                     {
                         tag = tag.Trim();
-                        // Tags are compared with the enum name after trimming. The last matching
-                        // tile decides _activeTabItem.
-                        if (tag.Equals(main.ToString()))
+                        // The trimmed tag is compared with the menu by value, under any of its
+                        // names. The last matching tile decides _activeTabItem.
+                        if (tag.Names(main))
                         {
                             ShowMenu(metroItem,forceRefresh,args, settingTheme);
                         }                 
@@ -487,8 +487,9 @@ namespace PELLABEX.Template
                     break;
 
                 case MainMenuItem.QuickReturnMenuItem: // 快速退货模块
+                case MainMenuItem.交班:
                     ShowMenu(metroMenuCashier, true);
-                    ModuleKeyCode tempModuleKeyCode = ModuleKeyCode.快速退货;
+                    ModuleKeyCode tempModuleKeyCode = item == MainMenuItem.交班 ? ModuleKeyCode.交班 : ModuleKeyCode.快速退货;
                     (_nowActiveTabItem as CashierMenuBase).MenuAction(tempModuleKeyCode, PermissionUtils.PermissionDic.ContainsKey(tempModuleKeyCode) ? PermissionUtils.PermissionDic[tempModuleKeyCode].Code : "", false, null);
                     return _activeTabItem;
 
@@ -1163,7 +1164,7 @@ namespace PELLABEX.Template
                         string tag = Common.Utils.StringUtils.GetString(item.Tag).Trim();
                         if (!string.IsNullOrEmpty(tag))
                         {
-                            if (tag.Equals(MainMenuItem.TakeOutMenuItem.ToString()))
+                            if (tag.Names(MainMenuItem.TakeOutMenuItem))
                             {
                                 string str = string.Empty;
                                 // The take-out tile shows "新" when the total is positive and

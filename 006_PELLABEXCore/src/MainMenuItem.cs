@@ -3,7 +3,7 @@ namespace PELLABEX.Core
     /// <summary>
     /// The screens of the main window's menus. A tile's Tag holds one of these names (some are the
     /// Chinese names the tiles are tagged with), and the menu shown for a tile is the value of
-    /// that name.
+    /// that name; an alias is declared after its original name.
     /// </summary>
     public enum MainMenuItem
     {
@@ -11,7 +11,6 @@ namespace PELLABEX.Core
         Report,
         Purchase,
         PurchaseModule,
-        会员,
         Setting,
         Inventory,
         REPORT,
@@ -22,7 +21,6 @@ namespace PELLABEX.Core
         BusinessMenuItem,
         会员报表,
         SKILLER_SETTING,
-        VIP,
         CashierPayment,
         BUSINESS_BUTTON,
         业务管理,
@@ -35,7 +33,6 @@ namespace PELLABEX.Core
         Stock,
         BUSINESS,
         promotion,
-        CashierNormal,
         TakeOutMenuItem,
         SettingMenuItem,
         CMenu,
@@ -44,7 +41,6 @@ namespace PELLABEX.Core
         VIP统计,
         BUSINESS_MENU,
         采购管理,
-        报表,
         Sales,
         AskGoodsAddParameter,
         RECEIVING_SEND_WITHIN_SYSTEM_ADD,
@@ -65,7 +61,6 @@ namespace PELLABEX.Core
         PURCHASE_BILL,
         AddPurchaseControl,
         SETTING,
-        Cashier,
         PromotionMenuItem,
         TradeQueryItem,
         WaitMenuItem,
@@ -123,15 +118,12 @@ namespace PELLABEX.Core
         Bespeak,
         SUPPLIER_SETTLE,
         会员动账查询,
-        Settings,
-        Manage,
         MENU,
         MainSetting,
         BUSINESS_REPORT_EXCHANGEINFO,
         PRODUCT_STOCKTAKING_MENU,
         SETTINGS,
         MARKET_INTERFACE_PARAMETER,
-        设置,
         系统设置,
         MENU_SETTING,
         PURCHASE,
@@ -139,6 +131,23 @@ namespace PELLABEX.Core
         SettingBarcodeScale,
         SettingMain,
         SettingMenu,
-        会员管理
+        会员管理,
+        交班,
+
+        // The names the left tiles are tagged with and the names screens step to: each is one of
+        // the menus above.
+        收银 = CashierMenuItem,
+        Cashier = CashierMenuItem,
+        CashierNormal = CashierMenuItem,
+        外卖 = TakeOutMenuItem,
+        会员 = VipMenuItem,
+        VIP = VipMenuItem,
+        交易查询 = TradeQueryItem,
+        库存 = StockSummary,
+        Manage = StockSummary,
+        更多 = MoreMenuItem,
+        设置 = SettingMenuItem,
+        报表 = ReportMenuItem,
+        Settings = ReportMenuItem
     }
 }

@@ -11,7 +11,7 @@ namespace PELLABEX.Component
     /// unattended mode the whole part is drawn at UnattendedFontSize.
     /// </summary>
     [ToolboxItem(true)]
-    public class AmountLabel : Control
+    public class AmountLabel : Control, ISupportInitialize
     {
         private string _amountText = string.Empty;
 
@@ -19,6 +19,16 @@ namespace PELLABEX.Component
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             BackColor = Color.Transparent;
+        }
+
+        public void BeginInit() { }
+
+        /// <summary>
+        /// Redraws once the designer has set every property.
+        /// </summary>
+        public void EndInit()
+        {
+            Invalidate();
         }
 
         /// <summary>

@@ -61,6 +61,8 @@ namespace DevComponents.DotNetBar
 
         /// <summary>Raised with the clicked item as sender.</summary>
         public event EventHandler ItemClick;
+        /// <summary>Raised on a press with the item under the mouse as sender (the panel when there is none).</summary>
+        public new event MouseEventHandler MouseDown;
 
         /// <summary>The renderer that paints the items; created by CreateRenderer.</summary>
         public ItemPanelRenderer Renderer
@@ -160,6 +162,7 @@ namespace DevComponents.DotNetBar
             base.OnMouseDown(e);
             _down = HitTest(e.Location);
             if (_down != null && _down.Enabled) _down.DoMouseDown(e);
+            MouseDown?.Invoke((object)_down ?? this, e);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
