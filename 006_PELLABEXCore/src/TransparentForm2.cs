@@ -182,8 +182,10 @@ namespace PELLABEX.Core
                 this._form.NotifyChanged += new TransparentEventHandler(this.OnNotifyClick);
             }
 
-            // Showing raises activation, and OnActivated then shows the child.
+            // Activation makes OnActivated show the child. A translucent window is not focused by
+            // the window manager when it maps, so it is asked for.
             this.Show(owner);
+            this.Activate();
             this._form.Focus();
 
             this._sourceControl = sourceControl;
@@ -290,6 +292,9 @@ namespace PELLABEX.Core
             }
 
             this.Show(owner);
+            // A translucent window is not focused by the window manager when it maps, so activation
+            // (OnActivated shows the child) is asked for.
+            this.Activate();
         }
 
         #endregion
