@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors.DateTimeAdv;
 using Newtonsoft.Json.Linq;
 using PELLABEX.BarcodeScale.Utils;
@@ -54,6 +55,59 @@ namespace PELLABEX.Tests.Programs
                     db.Execute("delete from pos_store_product where specId = 'sw-s'");
                     db.Execute("delete from pos_product_spec where id = 'sw-s'");
                     db.Execute("delete from pos_product where id = 'sw-p'");
+                }
+                DataCacheManager.CacheProductExtSilent(false);
+            }
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        [Fact]
+        public void A_barcode_already_in_the_label_list_is_not_entered_in_a_second_row()
+        {
+            var own = Global.Instance.Authc;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("insert into pos_product (id, no, barCode, name, deleteFlag) values ('gr-p', 'GR1', '6900000000024', '重复商品', 0)");
+                db.Execute("insert into pos_product_spec (id, productId, specification, deleteFlag) values ('gr-s', 'gr-p', '默认', 0)");
+                db.Execute("insert into pos_store_product (id, storeId, productId, specId, salePrice, status) values ('gr-sp', 'grid-store', 'gr-p', 'gr-s', 2.5, 0)");
+            }
+            try
+            {
+                Global.Instance.Authc = new Authc { StoreId = "grid-store" };
+                using (var form = new global::LabelPrinterV3.MainForm())
+                {
+                    typeof(global::LabelPrinterV3.MainForm).GetField("selectedStoreId", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "grid-store");
+                    var grid = ((SuperGridControl)typeof(global::LabelPrinterV3.MainForm).GetField("gridProduct", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PrimaryGrid;
+                    Func<GridRow> enter = () =>
+                    {
+                        var row = new GridRow();
+                        grid.Rows.Add(row);
+                        grid.SetActiveRow(row);
+                        row.Cells["BarCode"].Value = "6900000000024";
+                        Call(form, "GridProduct_CloseEdit", grid, new GridCloseEditEventArgs(grid, row.Cells["BarCode"]));
+                        return row;
+                    };
+
+                    var first = enter();
+                    var second = enter();
+
+                    Assert.Equal("重复商品", first.Cells["Name"].Value);
+                    Assert.Null(second.Tag);
+                    Assert.True(string.IsNullOrEmpty(second.Cells["Name"].Value as string));
+                }
+            }
+            finally
+            {
+                Global.Instance.Authc = own;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_product where id = 'gr-sp'");
+                    db.Execute("delete from pos_product_spec where id = 'gr-s'");
+                    db.Execute("delete from pos_product where id = 'gr-p'");
                 }
                 DataCacheManager.CacheProductExtSilent(false);
             }
