@@ -34,6 +34,12 @@ namespace PELLABEX.Template.Report
             reportGrid1.PostRenderRow += new EventHandler<GridPostRenderRowEventArgs>(OnReportGridPostRenderRow);
 
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxWorker.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxModule.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxAction.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(object sender, EventsManager.MsgEventArgs args)

@@ -26,6 +26,12 @@ namespace PELLABEX.Template.Report
             this.reportGrid1.PostRenderRow += OnReportGridPostRenderRow;
             //事件订阅
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxWorker.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxModule.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxAction.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         /// <summary>

@@ -39,6 +39,18 @@ namespace PELLABEX.Template.Report
             reportGrid1.PostRenderRow += OnReportGridPostRenderRow;
 
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxSales.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxCashier.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxPayType.SelectedIndexChanged += OnSelectedIndexChanged;
+            txtTradeNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtMemberInfo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtMemberInfo.ButtonCustomClick += OnTxtKeyBoardClick;
+            btnReprint.TouchClick += OnReprintTouchClick;
+            btnErrorRecharge.TouchClick += OnErrorRechargeTouchClick;
         }
         #endregion
 

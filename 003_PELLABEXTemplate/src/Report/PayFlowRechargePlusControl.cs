@@ -78,6 +78,13 @@ namespace PELLABEX.Template.Report
                     timer.Enabled = false;
                 }
             };
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            txtKeyWord.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtDays.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtKeyWord.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtDays.ButtonCustomClick += OnTxtKeyBoardClick;
         }
 
         /// <summary>

@@ -38,6 +38,17 @@ namespace PELLABEX.Template.Report
             reportGrid1.PostRenderRow += new EventHandler<GridPostRenderRowEventArgs>(OnReportGridPostRenderRow);
 
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxPayType.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxCashier.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxSales.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxProject.SelectedIndexChanged += OnSelectedIndexChanged;
+            txtTradeNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtMemberInfo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtMemberInfo.ButtonCustomClick += OnTxtKeyBoardClick;
         }
         #endregion
         /// <summary>

@@ -42,6 +42,17 @@ namespace PELLABEX.Template.Report
 
             //接受主题变更消息
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, this.ThemeChangeEventNotify);
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxPayType.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxTradeWay.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxCashier.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxSales.SelectedIndexChanged += OnSelectedIndexChanged;
+            txtTradeNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtMemberInfo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtMemberInfo.ButtonCustomClick += OnTxtKeyBoardClick;
         }
 
         #region 事件消息

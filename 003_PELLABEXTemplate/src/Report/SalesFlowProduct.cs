@@ -38,6 +38,26 @@ namespace PELLABEX.Template.Report
             // designer code already attached it.
             this.reportGrid1.PostRenderRow -= this.OnReportGridPostRenderRow;
             this.reportGrid1.PostRenderRow += this.OnReportGridPostRenderRow;
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxSaleType.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxPromotionType.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxWorer.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxSale.SelectedIndexChanged += OnSelectedIndexChanged;
+            txtBarCode.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtSubNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtProductName.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtTradeNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtMemberInfo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            txtBarCode.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtProductName.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            txtMemberInfo.ButtonCustomClick += OnTxtKeyBoardClick;
             this.reportTopControl.BackToClick += BackToTouchClick;
             MsgEvent.Receive(Constant.THEME_CHANGE, this.ThemeChangeEventNotify, null, false);
             timer.Interval = 1000;
@@ -191,6 +211,11 @@ namespace PELLABEX.Template.Report
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)
         {
             this.RenderingBackColor(this, this.panelFilter, this.reportGrid1, null, false);
+        }
+
+        public override void Reload(object args = null)
+        {
+            OnQueryTouchClick(this, null);
         }
 
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)

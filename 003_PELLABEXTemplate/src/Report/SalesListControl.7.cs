@@ -30,8 +30,6 @@ namespace PELLABEX.Template.Report
         /// </summary>
         private List<OrderObject> orderList;
 
-        private const int PageSize = 20;
-
         /// <summary>
         /// 构造时绑定筛选项会触发选择事件，此时不查询
         /// </summary>
@@ -46,6 +44,7 @@ namespace PELLABEX.Template.Report
             btnPrint.TouchClick += OnOrderOperateClick;
             btnReUpload.TouchClick += BtnReUpload_TouchClick;
             btnPageUp.TouchClick += OnPageUpTouchClick;
+            pagerControl1.PageChangeWithObject += obj => QueryOrder(cbxOnline.Checked, pagerControl1.CurrentPage);
             reportGrid1.RowClick += (s, e) => ShowSelectedOrder();
             reportGrid1.SelectionChanged += (s, e) => ShowSelectedOrder();
 
@@ -158,7 +157,10 @@ namespace PELLABEX.Template.Report
                     sql.OrderBy("finishDate desc");
                     using (var db = Global.Instance.OpenDataBase)
                     {
-                        orderList = db.Page<OrderObject>(pageNo, PageSize, sql).Items;
+                        var page = db.Page<OrderObject>(pageNo, pagerControl1.RowsPerPage, sql);
+                        orderList = page.Items;
+                        pagerControl1.RecordCount = Convert.ToInt32(page.TotalItems);
+                        pagerControl1.CurrentPage = Convert.ToInt32(page.CurrentPage);
                     }
                 }
                 reportGrid1.PrimaryGrid.DataSource = orderList;

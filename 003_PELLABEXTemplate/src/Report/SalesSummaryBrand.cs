@@ -28,6 +28,10 @@ namespace PELLABEX.Template.Report
             // separator line is not drawn twice.
             this.reportGrid1.PostRenderRow -= this.OnReportGridPostRenderRow;
             this.reportGrid1.PostRenderRow += this.OnReportGridPostRenderRow;
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
            
            //注册主题更改事件
            MsgEvent.Receive(Constant.THEME_CHANGE, this.ThemeChangeEventNotify, null, false);
@@ -48,6 +52,11 @@ namespace PELLABEX.Template.Report
         /// Every new search starts from page 1 so a shorter result set never leaves the pager on a
         /// page that no longer exists.
         /// </summary>
+        public override void Reload(object args = null)
+        {
+            OnQueryTouchClick(this, null);
+        }
+
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
         {
             int pageSize = this.pagerControl1.RowsPerPage;

@@ -30,6 +30,10 @@ namespace PELLABEX.Template.Report
             // this code runs again.
             reportGrid1.PostRenderRow -= OnReportGridPostRenderRow;
             reportGrid1.PostRenderRow += OnReportGridPostRenderRow;
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
 
             //注册整体颜色风格变更事件
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
@@ -43,6 +47,11 @@ namespace PELLABEX.Template.Report
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)
         {
             RenderingBackColor(this, this.panelFilter, this.reportGrid1, null, false);
+        }
+
+        public override void Reload(object args = null)
+        {
+            OnQueryTouchClick(this, null);
         }
 
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)

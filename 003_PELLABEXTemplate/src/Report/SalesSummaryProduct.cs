@@ -85,6 +85,18 @@ namespace PELLABEX.Template.Report
 			// The handler is removed before it is added, so it is attached only once.
 			reportGrid.PostRenderRow -= OnReportGridPostRenderRow;
 			reportGrid.PostRenderRow += OnReportGridPostRenderRow;
+			btnQuery.TouchClick += OnQueryTouchClick;
+			pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+			dpFinishDate.ValueChanged += OnDateValueChanged;
+			cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
+			cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+			treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+			txtBarCode.CommandKeyDown += OnTxtValueCommandKeyDown;
+			txtSubNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+			txtProductName.CommandKeyDown += OnTxtValueCommandKeyDown;
+			txtBarCode.ButtonCustomClick += OnTxtKeyBoardClick;
+			txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
+			txtProductName.ButtonCustomClick += OnTxtKeyBoardClick;
 			MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
 			timer.Interval = 1000;
 			// Each tick lowers the countdown shown on the button, stopping at 0. The button is
@@ -110,6 +122,11 @@ namespace PELLABEX.Template.Report
 		protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)
 		{
 			RenderingBackColor(this, panelFilter, reportGrid, null);
+		}
+
+		public override void Reload(object args = null)
+		{
+			OnQueryTouchClick(this, null);
 		}
 
 		private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)

@@ -24,6 +24,9 @@ namespace PELLABEX.Template.Report
             // is not drawn twice.
             reportGrid1.PostRenderRow -= OnReportGridPostRenderRow;
             reportGrid1.PostRenderRow += OnReportGridPostRenderRow;
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
             // The colours are applied again every time the theme changes. Without this the filter
             // panel and grid keep the old theme.
             PELLABEX.Common.EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, this.ThemeChangeEventNotify, null, false);
@@ -38,6 +41,11 @@ namespace PELLABEX.Template.Report
         /// <summary>
         /// 查询
         /// </summary>
+        public override void Reload(object args = null)
+        {
+            OnQueryTouchClick(this, null);
+        }
+
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
         {
             int pageSize = pagerControl1.RowsPerPage;

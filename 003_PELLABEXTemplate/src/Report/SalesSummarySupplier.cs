@@ -34,6 +34,10 @@ namespace PELLABEX.Template.Report
             // twice.
             reportGrid1.PostRenderRow -= new EventHandler<GridPostRenderRowEventArgs>(OnReportGridPostRenderRow);
             reportGrid1.PostRenderRow += new EventHandler<GridPostRenderRowEventArgs>(OnReportGridPostRenderRow);
+            btnQuery.TouchClick += OnQueryTouchClick;
+            pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
+            dpFinishDate.ValueChanged += OnDateValueChanged;
+            cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
             // Re-applies the theme colours to this tab whenever the theme-change message is
             // received.
             Common.EventsManager.MsgEvent.Receive(Common.Constant.THEME_CHANGE, this.ThemeChangeEventNotify);
@@ -49,6 +53,11 @@ namespace PELLABEX.Template.Report
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
+        public override void Reload(object args = null)
+        {
+            OnQueryTouchClick(this, null);
+        }
+
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
         {
             // A new search always starts from page 1 so that a smaller result set is never asked

@@ -56,6 +56,8 @@ namespace PELLABEX.Template.Report
 
             // Theme changes re-apply the checkbox images and backgrounds at runtime.
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)

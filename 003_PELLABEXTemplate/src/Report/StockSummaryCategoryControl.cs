@@ -41,6 +41,8 @@ namespace PELLABEX.Template.Report
 
             RenderingBackColor();
             EventsManager.MsgEvent.Receive(Common.Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         /// <summary>

@@ -43,6 +43,9 @@ namespace PELLABEX.Template.Report
             this.btnPrint.TouchClick += BtnPrint_TouchClick;
             this.RenderingBackColor();
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         private void BtnPrint_TouchClick(object sender, TouchButtonXEventArgs e)

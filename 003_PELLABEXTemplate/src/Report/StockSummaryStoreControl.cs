@@ -49,6 +49,9 @@ namespace PELLABEX.Template.Report
             this.RenderingBackColor();
             // The control re-applies its colours whenever a theme change message is broadcast.
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(object sender, EventsManager.MsgEventArgs args)

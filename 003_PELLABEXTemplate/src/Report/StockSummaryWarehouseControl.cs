@@ -48,6 +48,10 @@ namespace PELLABEX.Template.Report
 
             RenderingBackColor();
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify, null, false);
+            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbWarehouse.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)

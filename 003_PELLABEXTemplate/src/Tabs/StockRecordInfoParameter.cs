@@ -88,6 +88,11 @@ namespace PELLABEX.Template.Tabs
             txtTicketNo.ButtonCustomClick += OnTxtKeyBoardClick;
             txtBarCode.ButtonCustomClick += OnTxtKeyBoardClick;
             txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            dateRange.ValueChanged += OnDateValueChanged;
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
+            cmbTicketType.SelectedIndexChanged += OnSelectedIndexChanged;
 
             // 背景色渲染
             RenderingBackColor();

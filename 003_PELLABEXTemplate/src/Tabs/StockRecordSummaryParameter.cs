@@ -46,6 +46,11 @@ namespace PELLABEX.Template.Tabs
             this.txtTicketNo.ButtonCustomClick += OnTxtKeyBoardClick;
             this.txtBarCode.ButtonCustomClick += OnTxtKeyBoardClick;
             this.txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            this.dateRange.ValueChanged += OnDateValueChanged;
+            this.treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
+            this.cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            this.cmbSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
+            this.cmbTicketType.SelectedIndexChanged += OnSelectedIndexChanged;
             this.RenderingBackColor();
 
             // The background is re-rendered whenever the theme-change message arrives, matching
