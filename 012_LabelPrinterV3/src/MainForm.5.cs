@@ -431,6 +431,7 @@ namespace LabelPrinterV3
             catch (Exception ex)
             {
                 logger.Error(ex, "指令打印异常");
+                MessageBox.Show("打印异常");
             }
         }
         #endregion

@@ -434,6 +434,7 @@ namespace LabelPrinterV3
             catch (Exception ex)
             {
                 logger.Error(ex, "tsc打印异常");
+                MessageBox.Show("打印异常");
             }
             finally
             {

@@ -1,23 +1,33 @@
+using System.Runtime.InteropServices;
+
 namespace PELLABEX.Core.Helper
 {
     /// <summary>
-    /// Stand-in for the TSC label printer driver (TSCLIB.dll), which is not available here. No
-    /// printer port ever opens: openport answers 0 and the other calls do nothing and answer 0.
+    /// The TSC label printer library (TSCLIB.dll) as LabelPrinterV3 calls it: open the printer by
+    /// its name, set the label up, clear the buffer, draw barcodes and text, print, close. Each call
+    /// returns the library's int status, 1 for success.
     /// </summary>
     public static class TSCLIB_DLL
     {
-        public static int openport(string printerName) => 0;
+        [DllImport("TSCLIB.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
+        public static extern int openport(string printerName);
 
-        public static int closeport() => 0;
+        [DllImport("TSCLIB.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int closeport();
 
-        public static int setup(string width, string height, string speed, string density, string sensor, string vertical, string offset) => 0;
+        [DllImport("TSCLIB.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
+        public static extern int setup(string width, string height, string speed, string density, string sensor, string vertical, string offset);
 
-        public static int clearbuffer() => 0;
+        [DllImport("TSCLIB.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int clearbuffer();
 
-        public static int barcode(string x, string y, string type, string height, string readable, string rotation, string narrow, string wide, string code) => 0;
+        [DllImport("TSCLIB.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
+        public static extern int barcode(string x, string y, string type, string height, string readable, string rotation, string narrow, string wide, string code);
 
-        public static int windowsfont(int x, int y, int fontHeight, int rotation, int fontStyle, int fontUnderline, string faceName, string content) => 0;
+        [DllImport("TSCLIB.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
+        public static extern int windowsfont(int x, int y, int fontHeight, int rotation, int fontStyle, int fontUnderline, string faceName, string content);
 
-        public static int printlabel(string set, string copy) => 0;
+        [DllImport("TSCLIB.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.StdCall)]
+        public static extern int printlabel(string set, string copy);
     }
 }

@@ -3,22 +3,29 @@ using System;
 namespace PELLABEX.Core.Utils
 {
     /// <summary>
-    /// Stand-in for the 明华 Mifare reader driver used with a custom key, block and sector (m1card
-    /// custom setting); the driver is not available here. No card is ever found: every call
-    /// answers a non-zero code.
+    /// The 明华 Mifare member card when the m1card setting gives its own keys, block and sector:
+    /// the card number is the text of that one block. The reader calls are those of
+    /// MifareCardUtils.
     /// </summary>
     public static class MifareCustomCardUtils
     {
-        private const int NoDevice = -1;
+        public static int Beep(int handle, sbyte time) => MifareCardUtils.Beep(handle, time);
 
-        public static int Beep(int handle, sbyte time) => NoDevice;
+        public static int Halt(int handle) => MifareCardUtils.Halt(handle);
 
-        public static int Halt(int handle) => NoDevice;
+        public static Tuple<int, string> Card(int handle) => MifareCardUtils.Card(handle);
 
-        public static Tuple<int, string> Card(int handle) => new Tuple<int, string>(NoDevice, "未检测到读卡器");
+        public static Tuple<int, string> Read(int handle, int mode, int blockNo, int secNo, byte[] keyA) => MifareCardUtils.ReadBlock(handle, mode, secNo, blockNo, keyA);
 
-        public static Tuple<int, string> Read(int handle, int mode, int blockNo, int secNo, byte[] keyA) => new Tuple<int, string>(NoDevice, string.Empty);
-
-        public static Tuple<int, string> InitEmptyCard(byte[] keyA, byte[] keyB, int handle, string cardNo, string tenantId, int blockNo, int secNo) => new Tuple<int, string>(NoDevice, "未检测到读卡器");
+        /// <summary>
+        /// Writes the card number to the block of a new card and sets the sector's keys.
+        /// </summary>
+        public static Tuple<int, string> InitEmptyCard(byte[] keyA, byte[] keyB, int handle, string cardNo, string tenantId, int blockNo, int secNo)
+        {
+            int code = Card(handle).Item1;
+            if (code == 0) code = MifareCardUtils.WriteText(handle, secNo, blockNo, cardNo, keyA);
+            if (code == 0) code = MifareCardUtils.WriteKeys(handle, secNo, keyA, keyA, keyB);
+            return new Tuple<int, string>(code, code == 0 ? "写卡成功" : "写卡失败");
+        }
     }
 }

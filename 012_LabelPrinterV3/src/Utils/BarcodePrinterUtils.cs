@@ -25,13 +25,18 @@ namespace LabelPrinterV3.Utils
 
         /// <summary>
         /// The SDK printer of a brand, or null when the brand prints through commands or the
-        /// driver.
+        /// driver. CSL, Easson, Zebra and Godex, which the print branch takes with Argox, print
+        /// through Argox's PPLA library (commands like ZPL).
         /// </summary>
         private static IBarcodePrinter GetPrinter(PrinterBrandEnum brand)
         {
             switch (brand)
             {
                 case PrinterBrandEnum.立象PPLA:
+                case PrinterBrandEnum.CSL:
+                case PrinterBrandEnum.Easson:
+                case PrinterBrandEnum.Zebra:
+                case PrinterBrandEnum.Godex:
                     return new LixiangPPLA();
                 case PrinterBrandEnum.立象PPLB:
                     return new LixiangPPLB();
