@@ -159,7 +159,8 @@ namespace PELLABEX.Core.Helper
                 {
                     continue;
                 }
-                if (variable.DataType == PELLABEX.Printer.DataType.DataRow || variable.DataType == PELLABEX.Printer.DataType.OBJECT)
+                if (variable.DataType == PELLABEX.Printer.DataType.DataRow || variable.DataType == PELLABEX.Printer.DataType.OBJECT
+                    || variable.DataType == PELLABEX.Printer.DataType.数据表 || variable.DataType == PELLABEX.Printer.DataType.Array)
                 {
                     var row = JsonUtils.Deserialize<Dictionary<string, string>>(variable.Value);
                     if (row == null)
