@@ -199,7 +199,7 @@ namespace PELLABEX.Core.Helper
                 AlignStyle = AlignStyle.Left,
                 Format = RowFormat.Normal,
                 FontStyle = FontStyle.Normal,
-                Content = new StringBuilder(text),
+                Content = new StringBuilder(text + "\n"),
             };
         }
 

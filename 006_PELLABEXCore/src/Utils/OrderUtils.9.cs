@@ -117,6 +117,7 @@ namespace PELLABEX.Core.Utils
                 CashierAction = order.CashierAction,
                 PosNo = order.PosNo,
                 ProductExt = product,
+                Flavors = new List<FlavorItem>(),
                 SaleDate = now,
                 FinishDate = now,
                 CreateUser = Global.Instance.Worker?.No,

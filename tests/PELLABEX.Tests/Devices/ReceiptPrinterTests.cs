@@ -1,5 +1,4 @@
-using System.Collections.Generic;
-using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
 using PELLABEX.Common;
 using PELLABEX.Core.Helper;
 using PELLABEX.Entity;
@@ -31,16 +30,19 @@ namespace PELLABEX.Tests.Devices
                 DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
                 Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店" };
                 var order = CoreDatabase.NewOrder();
-                foreach (var line in new[] { CoreDatabase.Line(order, "A1", 3.5m, 2), CoreDatabase.Line(order, "B2", 8.8m, 1) })
+                // The lines as the till makes them from its products.
+                foreach (var product in new[] { new ProductExt { Id = "p1", SpecId = "A1", Name = "商品A1", BarCode = "6901234500011", SalePrice = 3.5m }, new ProductExt { Id = "p2", SpecId = "B2", Name = "商品B2", BarCode = "6901234500028", SalePrice = 8.8m } })
                 {
-                    line.Flavors = new List<FlavorItem>();
+                    var line = OrderUtils.Instance.NewOrderItem(order, product, OrderItemJoinType.扫描条码);
+                    order.Items.AddRange(OrderUtils.Instance.GenerateOrderItem(order, product, line, false).Item3);
                 }
 
                 PrintHelper.PrintHangCheckoutTicket(PrintTicketEnum.GUA_ORDER, order);
 
                 string text = printer.WaitForText("商品A1", "商品B2", order.TradeNo);
-                Assert.Contains("商品A1", text);
-                Assert.Contains("商品B2", text);
+                // One printed row a line.
+                Assert.Contains("\n6901234500011 商品A1", text);
+                Assert.Contains("\n6901234500028 商品B2", text);
                 Assert.Contains(order.TradeNo, text);
             }
         }
