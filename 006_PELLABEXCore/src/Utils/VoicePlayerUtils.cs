@@ -2,13 +2,16 @@ using PELLABEX.Common;
 using PELLABEX.Core.Order;
 using PELLABEX.Entity;
 using NLog;
+using System;
+using System.Runtime.CompilerServices;
+using System.Speech.Synthesis;
 
 namespace PELLABEX.Core.Utils
 {
     /// <summary>
-    /// 语音播报. Speech output is a device this build does not have, so the texts that would be
-    /// spoken are only written to the log; nothing is spoken when voice is switched off
-    /// (aiIndentifyGroup/aiShowVoice for product announcements).
+    /// 语音播报 through the system's speech synthesizer (System.Speech), without waiting for the
+    /// speech to end; nothing is spoken when voice is switched off (aiIndentifyGroup/aiShowVoice for
+    /// product announcements). Where the framework has no synthesizer the text is only logged.
     /// </summary>
     public static class VoicePlayerUtils
     {
@@ -40,10 +43,30 @@ namespace PELLABEX.Core.Utils
 
         private static void Speak(string text)
         {
-            if (!string.IsNullOrWhiteSpace(text))
+            if (string.IsNullOrWhiteSpace(text))
             {
-                logger.Info("语音播报:{0}", text);
+                return;
             }
+            logger.Info("语音播报:{0}", text);
+            try
+            {
+                SpeakAsync(text);
+            }
+            catch (Exception ex)
+            {
+                logger.Warn(ex, "语音播报失败");
+            }
+        }
+
+        /// <summary>
+        /// Kept apart, so a framework without System.Speech fails here and not in the caller.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void SpeakAsync(string text)
+        {
+            var synthesizer = new SpeechSynthesizer();
+            synthesizer.SpeakCompleted += (sender, e) => synthesizer.Dispose();
+            synthesizer.SpeakAsync(text);
         }
     }
 }
