@@ -1,30 +1,38 @@
+using System.Runtime.InteropServices;
+
 namespace PELLABEX.Core.CardOperateApi
 {
     /// <summary>
-    /// Stand-in for the 明华 URDEBWSH1 contact-card (4442) driver, which is not available here. No
-    /// reader is ever attached: ic_init answers a negative handle and every card call answers a
-    /// non-zero error code, so MwicOperateApi reports that the reader cannot be opened.
+    /// The 明华 contact-card (4442) reader library (Mwic_32.dll) as MwicOperateApi calls it. Each
+    /// call answers the library's code, 0 for success; ic_init answers the reader's handle,
+    /// negative when it cannot be opened.
     /// </summary>
     public static class Mwic
     {
-        private const int NoDevice = -1;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int ic_init(short port, int baud);
 
-        public static int ic_init(short port, int baud) => NoDevice;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int ic_exit(int icdev);
 
-        public static int ic_exit(int icdev) => 0;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int dv_beep(int icdev, int time);
 
-        public static int dv_beep(int icdev, int time) => NoDevice;
-
-        public static int get_status(int icdev, byte[] state) => NoDevice;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int get_status(int icdev, byte[] state);
 
         /// <summary>核对密码</summary>
-        public static int csc_4442(int icdev, sbyte len, byte[] password) => NoDevice;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int csc_4442(int icdev, sbyte len, byte[] password);
 
         /// <summary>修改密码</summary>
-        public static int wsc_4442(int icdev, sbyte len, byte[] password) => NoDevice;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int wsc_4442(int icdev, sbyte len, byte[] password);
 
-        public static int srd_4442(int icdev, sbyte offset, sbyte len, byte[] data) => NoDevice;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int srd_4442(int icdev, sbyte offset, sbyte len, byte[] data);
 
-        public static int swr_4442(int icdev, sbyte offset, sbyte len, byte[] data) => NoDevice;
+        [DllImport("Mwic_32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int swr_4442(int icdev, sbyte offset, sbyte len, byte[] data);
     }
 }
