@@ -1,53 +1,53 @@
-using System;
+using System.Runtime.InteropServices;
 
 namespace PELLABEX.Core.CardOperateApi
 {
     /// <summary>
-    /// Stand-in for the Q8U200 Mifare reader driver, which is not available here. No reader is
-    /// ever attached: rf_connect answers a negative handle and every card call a non-zero status,
-    /// so Q8U200Api reports that the reader cannot be opened. The hex helpers do their real work.
+    /// The Q8U200 Mifare reader library (QTRF32.dll) as Q8U200Api calls it: connect, find the card
+    /// (request, anticollision, select), open a sector with its key, read and write blocks. Each
+    /// call answers the library's status, 0 for success; rf_connect answers the reader's handle,
+    /// negative when it cannot be opened. The hex helpers are done here.
     /// </summary>
     public static class QTRF32
     {
-        private const short NoDevice = -1;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern int rf_connect(short port, int baud);
 
-        public static int rf_connect(short port, int baud) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_disconnect(int icdev);
 
-        public static short rf_disconnect(int icdev) => 0;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_lib_ver(byte[] buffer);
 
-        public static short rf_lib_ver(byte[] buffer) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_get_status(int icdev, byte[] state);
 
-        public static short rf_get_status(int icdev, byte[] state) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_reset(int icdev, int msec);
 
-        public static short rf_reset(int icdev, int msec) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_beep(int icdev, int msec);
 
-        public static short rf_beep(int icdev, int msec) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_request(int icdev, int mode, out ushort tagType);
 
-        public static short rf_request(int icdev, int mode, out ushort tagType)
-        {
-            tagType = 0;
-            return NoDevice;
-        }
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_anticoll(int icdev, int bcnt, out uint snr);
 
-        public static short rf_anticoll(int icdev, int bcnt, out uint snr)
-        {
-            snr = 0;
-            return NoDevice;
-        }
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_select(int icdev, uint snr, out byte size);
 
-        public static short rf_select(int icdev, uint snr, out byte size)
-        {
-            size = 0;
-            return NoDevice;
-        }
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_load_key(int icdev, int mode, int secnr, byte[] key);
 
-        public static short rf_load_key(int icdev, int mode, int secnr, byte[] key) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_authentication(int icdev, int mode, int secnr);
 
-        public static short rf_authentication(int icdev, int mode, int secnr) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_read(int icdev, int adr, byte[] data);
 
-        public static short rf_read(int icdev, int adr, byte[] data) => NoDevice;
-
-        public static short rf_write(int icdev, int adr, byte[] data) => NoDevice;
+        [DllImport("QTRF32.dll", CallingConvention = CallingConvention.StdCall)]
+        public static extern short rf_write(int icdev, int adr, byte[] data);
 
         /// <summary>
         /// len hex characters from hex become len/2 bytes in bytes.
