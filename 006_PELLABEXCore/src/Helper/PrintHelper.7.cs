@@ -159,7 +159,8 @@ namespace PELLABEX.Core.Helper
                 {
                     continue;
                 }
-                if (variable.DataType == PELLABEX.Printer.DataType.DataRow || variable.DataType == PELLABEX.Printer.DataType.OBJECT)
+                if (variable.DataType == PELLABEX.Printer.DataType.DataRow || variable.DataType == PELLABEX.Printer.DataType.OBJECT
+                    || variable.DataType == PELLABEX.Printer.DataType.数据表 || variable.DataType == PELLABEX.Printer.DataType.Array)
                 {
                     var row = JsonUtils.Deserialize<Dictionary<string, string>>(variable.Value);
                     if (row == null)
@@ -198,7 +199,7 @@ namespace PELLABEX.Core.Helper
                 AlignStyle = AlignStyle.Left,
                 Format = RowFormat.Normal,
                 FontStyle = FontStyle.Normal,
-                Content = new StringBuilder(text),
+                Content = new StringBuilder(text + "\n"),
             };
         }
 

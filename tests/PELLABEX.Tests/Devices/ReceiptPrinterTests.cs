@@ -1,0 +1,50 @@
+using PELLABEX.Core.Utils;
+using PELLABEX.Common;
+using PELLABEX.Core.Helper;
+using PELLABEX.Entity;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Devices
+{
+    [Collection("Core database")]
+    public class ReceiptPrinterTests
+    {
+        public ReceiptPrinterTests(CoreDatabase database)
+        {
+            database.Use();
+        }
+
+        [Fact]
+        public void An_orders_ticket_reaches_the_network_printer_with_its_lines()
+        {
+            using (var printer = new DeviceListener())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_item");
+                    db.Execute("delete from pos_printer_ticket");
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = PrintTicketEnum.挂单.Name(), PrinterId = "prn1", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店" };
+                var order = CoreDatabase.NewOrder();
+                // The lines as the till makes them from its products.
+                foreach (var product in new[] { new ProductExt { Id = "p1", SpecId = "A1", Name = "商品A1", BarCode = "6901234500011", SalePrice = 3.5m }, new ProductExt { Id = "p2", SpecId = "B2", Name = "商品B2", BarCode = "6901234500028", SalePrice = 8.8m } })
+                {
+                    var line = OrderUtils.Instance.NewOrderItem(order, product, OrderItemJoinType.扫描条码);
+                    order.Items.AddRange(OrderUtils.Instance.GenerateOrderItem(order, product, line, false).Item3);
+                }
+
+                PrintHelper.PrintHangCheckoutTicket(PrintTicketEnum.GUA_ORDER, order);
+
+                string text = printer.WaitForText("商品A1", "商品B2", order.TradeNo);
+                // One printed row a line.
+                Assert.Contains("\n6901234500011 商品A1", text);
+                Assert.Contains("\n6901234500028 商品B2", text);
+                Assert.Contains(order.TradeNo, text);
+            }
+        }
+    }
+}
