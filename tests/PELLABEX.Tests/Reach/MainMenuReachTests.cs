@@ -1,0 +1,92 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+using PELLABEX.Template;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Reach
+{
+    /// <summary>
+    /// The main window reaches its screens: a press on a left tile, a screen stepping to a menu by
+    /// another of its names, and the 业务 menu's tabs.
+    /// </summary>
+    [Collection("Core database")]
+    public class MainMenuReachTests
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public MainMenuReachTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Store = new StoreInfo { Id = "9001", TenantId = "880001", Code = "0001", Name = "试用门店" };
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Presses the left mouse button on a tile of the main window's left panel, with the
+        /// panel's MouseDown joined to OnMainItemMouseDown as OnLoad joins it (OnLoad itself starts
+        /// the message and upload loops of a running till).
+        /// </summary>
+        private static void Press(DefaultTemplate main, string tileName)
+        {
+            var panel = Field<ItemPanel>(main, "mainItemPanel");
+            panel.MouseDown += (MouseEventHandler)System.Delegate.CreateDelegate(typeof(MouseEventHandler), main, "OnMainItemMouseDown");
+            typeof(ItemPanel).GetMethod("EnsureLayout", Any).Invoke(panel, null);
+            var tile = panel.Items.Cast<BaseItem>().First(x => x.Name == tileName);
+            var centre = new System.Drawing.Point(tile.Bounds.X + tile.Bounds.Width / 2, tile.Bounds.Y + tile.Bounds.Height / 2);
+            typeof(Control).GetMethod("OnMouseDown", Any).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, centre.X, centre.Y, 0) });
+        }
+
+        [Fact]
+        public void PressingTheCashierTileShowsTheCashierInTheMainWindow()
+        {
+            using (var main = new DefaultTemplate())
+            {
+                Press(main, "metroMenuCashier");
+
+                var container = Field<DoubleBufferPanelX>(main, "mainContainer");
+                var cashier = container.Controls.OfType<CashierMenuItem>().Single();
+                Assert.Same(main, cashier.FindForm());
+                Assert.Same(cashier, main._activeTabItem);
+            }
+        }
+
+        [Fact]
+        public void AScreenSteppingToTheMemberMenuByItsOtherNameGetsTheMemberPage()
+        {
+            using (var main = new DefaultTemplate())
+            {
+                // The cashier's member keys step to the menu as VIP; the tile is tagged 会员.
+                var page = main.StepToMenu(MainMenuItem.VIP);
+
+                Assert.IsType<VipMenuItem>(page);
+                Assert.Contains(page, Field<DoubleBufferPanelX>(main, "mainContainer").Controls.Cast<Control>());
+            }
+        }
+
+        [Fact]
+        public void TheBusinessMenuOpensOnItsStockTabWithTheStockButtons()
+        {
+            using (var business = new BusinessMenuItem())
+            {
+                var tabs = Field<SuperTabControl>(business, "superTabControl1");
+                var stockPage = Field<SuperTabControlPanel>(business, "stcpStock");
+
+                Assert.Same(stockPage, tabs.SelectedTab.AttachedControl);
+                Assert.True(stockPage.Visible);
+                Assert.Contains(stockPage.Controls.Cast<Control>().SelectMany(g => g.Controls.Cast<Control>()), b => b.Text == "其他入库");
+            }
+        }
+    }
+}
