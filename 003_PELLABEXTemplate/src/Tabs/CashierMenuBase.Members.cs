@@ -956,5 +956,51 @@ namespace PELLABEX.Template.Tabs
         }
 
         #endregion
+
+        #region 热键
+
+        /// <summary>While the cashier is shown its hook keys go to it, as the member page does.</summary>
+        public override void Reload(object args = null)
+        {
+            base.Reload(args);
+            UnRegisterHook("收银界面Reload");
+            RegisterHook("收银界面Reload");
+        }
+
+        public override void Unload(object args = null)
+        {
+            base.Unload(args);
+            UnRegisterHook("收银界面unload");
+        }
+
+        public override void RegisterHook(string msg = null)
+        {
+            base.RegisterHook(msg);
+            KeyboardUtils.Instance.RegisterHook(AppHookKeyDown, msg);
+        }
+
+        public override void UnRegisterHook(string msg = null)
+        {
+            KeyboardUtils.Instance.UnRegisterHook(AppHookKeyDown, msg);
+        }
+
+        /// <summary>A cashier hook key (pos_hook_key, group Cashier, Module = the module's key code) runs its module as its button does.</summary>
+        protected override void AppHookKeyDown(object sender, KeyEventArgs e)
+        {
+            if (!Visible)
+            {
+                return;
+            }
+            var item = HookKey.Instance.GetHookKeyItem(HookKeyGroupEnum.Cashier, e.KeyData);
+            ModuleKeyCode keyCode;
+            if (item == null || !Enum.TryParse(item.Module, out keyCode))
+            {
+                return;
+            }
+            e.Handled = true;
+            MenuAction(keyCode, PermissionUtils.PermissionDic.ContainsKey(keyCode) ? PermissionUtils.PermissionDic[keyCode].Code : "");
+        }
+
+        #endregion
     }
 }
