@@ -25,6 +25,7 @@ namespace PELLABEX.Entity
         橙色主题 = 1,
         AliPay = 橙色主题,
         BLUE = 橙色主题,
+        Default = 橙色主题,
         Blue = 橙色主题,
         Mariana = 橙色主题,
         ORANGE = 橙色主题,
@@ -45,7 +46,6 @@ namespace PELLABEX.Entity
         [Description("默认主题黑")]
         默认主题黑 = 4,
         Black2 = 默认主题黑,
-        Default = 默认主题黑,
         Dark_Blue = 默认主题黑,
         MINIGUIBASE = 默认主题黑,
         // 调用方使用的主题名：按所读主题文件归并到上面的五个主题（SkinConfig：YELLOW 读 TouchDefaultTheme，BLUE 读 TouchYellowTheme，GREEN 读 TouchGreenTheme，BLACK 与 MINIGUIBASE 读 TouchDefaultBlack）（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）

@@ -5,6 +5,7 @@ using DevComponents.DotNetBar;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template;
 using PELLABEX.Template.Tabs;
@@ -26,6 +27,10 @@ namespace PELLABEX.Tests.Reach
         {
             db.Use();
             Global.Instance.Store = new StoreInfo { Id = "9001", TenantId = "880001", Code = "0001", Name = "试用门店" };
+            // Each test opens its own main window, as a new start of the till would: the screens
+            // remembered for the menus belong to the window of an earlier test.
+            CacheManager.RemoveHistory(MainMenuItem.CashierMenuItem);
+            CacheManager.RemoveHistory(MainMenuItem.VipMenuItem);
         }
 
         private static T Field<T>(object owner, string name)
@@ -59,6 +64,29 @@ namespace PELLABEX.Tests.Reach
                 var cashier = container.Controls.OfType<CashierMenuItem>().Single();
                 Assert.Same(main, cashier.FindForm());
                 Assert.Same(cashier, main._activeTabItem);
+            }
+        }
+
+        [Fact]
+        public void TheModernThemeChosenStaysChosenWhenTheCashierShows()
+        {
+            // 0 经典 / 1 现代, as the cashier reads theme_type back and saves the theme it took.
+            ConfigUtils.SaveConfig("operate_remember", "theme_type", "1");
+            try
+            {
+                using (var main = new DefaultTemplate())
+                {
+                    Press(main, "metroMenuCashier");
+
+                    Assert.Equal(ThemeEnum.Default, Global.Instance.Theme);
+                    Assert.NotEqual(ThemeEnum.Classic, Global.Instance.Theme);
+                    Assert.Equal(1, Global.Instance.GlobalConfigIntValue("theme_type", 0));
+                }
+            }
+            finally
+            {
+                ConfigUtils.SaveConfig("operate_remember", "theme_type", "0");
+                Global.Instance.Theme = ThemeEnum.Classic;
             }
         }
 
