@@ -79,6 +79,18 @@ namespace PELLABEX.Core
             }
         }
 
+        /// <summary>
+        /// Showing a form activates it on Windows. Under X the window manager (openbox) does not
+        /// focus a new window that skips the taskbar, as the overlays and their dialogs do, so no
+        /// Activated would follow (TransparentForm shows its child from there): the form asks for
+        /// activation itself.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            this.Activate();
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             MsgEvent.RemoveListener(NETWORK_SUBJECT, this.NetworkEventNotify);
