@@ -4,11 +4,12 @@
  * SetForegroundWindow), keybd_event, through which the on-screen pads (InputSimulatorUtils)
  * press and release keys, GetAsyncKeyState and GetKeyState, through which the main window
  * (DefaultTemplate.ProcessCmdKey) and the pads ask whether a key is down or a lock key on, and
- * the window and raw-input calls of the text boxes (FindWindow, SendMessage) and the HID scanner
- * page (RegisterRawInputDevices, GetRawInputData, GetRawInputDeviceInfo). There is no Windows
- * window manager here: a window handle given by Mono's Windows Forms is not a user32 window, so
- * the window calls report that they did nothing or found nothing, as user32 does for a handle it
- * does not know, and no window gets raw input (WM_INPUT), so registering for it fails.
+ * the window and raw-input calls of the text boxes and pay pad (FindWindow, SendMessage) and the
+ * HID scanner page (RegisterRawInputDevices, GetRawInputData, GetRawInputDeviceInfo). There is no
+ * Windows window manager here: a window handle given by Mono's Windows Forms names an X window,
+ * not a user32 one, so the window calls report that they did nothing or found nothing, as user32
+ * does for a handle it does not know, except a typed character (WM_CHAR), which is sent to that X
+ * window as its key; no window gets raw input (WM_INPUT), so registering for it fails.
  * keybd_event hands the key to the X server through the XTest extension, which delivers it to
  * the focused window as a typed key, the Windows virtual-key code mapped to its X keysym;
  * GetAsyncKeyState reads the same key in the X server's keymap (XQueryKeymap) and GetKeyState
@@ -22,6 +23,7 @@
 #include <X11/extensions/XTest.h>
 
 #define KEYEVENTF_KEYUP 0x0002
+#define WM_CHAR 0x0102
 
 /* The connection to the X server of the display the program runs on, opened at the first call. */
 static Display *display_of(void)
@@ -151,12 +153,28 @@ void *FindWindow(const void *lpClassName, const void *lpWindowName)
     return NULL;
 }
 
+/* WM_CHAR (the pay pad's "00") is the typed character's key, pressed and released in the X window
+ * that the handle of Mono's Windows Forms names; other messages (the touch keyboard's close) go
+ * to no window here. */
 long SendMessage(void *hWnd, unsigned int Msg, unsigned long wParam, long lParam)
 {
-    (void)hWnd;
-    (void)Msg;
-    (void)wParam;
+    Display *display = display_of();
+    KeySym keysym = wParam < 0x100 ? keysym_of((unsigned char)wParam) : 0;
+    XKeyEvent event = { 0 };
     (void)lParam;
+    if (Msg != WM_CHAR || keysym == 0 || display == NULL)
+        return 0;
+    event.display = display;
+    event.window = (Window)hWnd;
+    event.root = DefaultRootWindow(display);
+    event.time = CurrentTime;
+    event.same_screen = True;
+    event.keycode = XKeysymToKeycode(display, keysym);
+    event.type = KeyPress;
+    XSendEvent(display, event.window, True, KeyPressMask, (XEvent *)&event);
+    event.type = KeyRelease;
+    XSendEvent(display, event.window, True, KeyReleaseMask, (XEvent *)&event);
+    XFlush(display);
     return 0;
 }
 
