@@ -182,10 +182,8 @@ namespace PELLABEX.Core
                 this._form.NotifyChanged += new TransparentEventHandler(this.OnNotifyClick);
             }
 
-            // Activation makes OnActivated show the child. A translucent window is not focused by
-            // the window manager when it maps, so it is asked for.
+            // Showing raises activation, and OnActivated then shows the child.
             this.Show(owner);
-            this.Activate();
             this._form.Focus();
 
             this._sourceControl = sourceControl;
@@ -292,9 +290,6 @@ namespace PELLABEX.Core
             }
 
             this.Show(owner);
-            // A translucent window is not focused by the window manager when it maps, so activation
-            // (OnActivated shows the child) is asked for.
-            this.Activate();
         }
 
         #endregion
