@@ -6,7 +6,7 @@ using PELLABEX.Entity;
 namespace PELLABEX.Template.Forms
 {
     /// <summary>
-    /// 会员卡管理: 挂失, 解挂, 冻结 and 换卡 of the member's card, with a reason (换卡 also takes
+    /// 会员卡管理: 挂失, 解挂, 冻结, 解冻 and 换卡 of the member's card, with a reason (换卡 also takes
     /// the new card number).
     /// </summary>
     public class VipCardManagerForm : MemberDialogForm
@@ -45,6 +45,9 @@ namespace PELLABEX.Template.Forms
                     break;
                 case ModuleKeyCode.vip_update_status:
                     apiName = "member.card.freeze";
+                    break;
+                case ModuleKeyCode.会员卡解冻:
+                    apiName = "member.card.unfreeze";
                     break;
                 case ModuleKeyCode.vip_change_card:
                     apiName = "member.card.change";

@@ -8,7 +8,8 @@ namespace PELLABEX.Template.Services
 {
     /// <summary>
     /// 储值充值 (VipRechargeForm2): tops up the member's default card in cash through the member
-    /// service (member.card.recharge), amounts in yuan.
+    /// service (member.card.recharge), amounts in yuan; the recharge is kept in
+    /// pos_card_recharge_order and its ticket printed.
     /// </summary>
     public class VipRechargeNewService
     {
@@ -55,11 +56,17 @@ namespace PELLABEX.Template.Services
                 Description = Description
             };
 
+            SaveRechargeOrder(member, request, rechargeAmount, giftAmount);
             var result = MemberUtils.Instance.MemberCardRecharge(request);
             if (!result.Item1)
             {
                 RechargeFailed?.Invoke(this, "<" + result.Item2 + ">" + result.Item3);
                 return false;
+            }
+            var saved = CardRechargeOrderUtils.UpdateRechargeStatus(request.TradeNo, result.Item4);
+            if (saved.Item3 != null)
+            {
+                PrintUtils.PrintWithDialog(saved.Item3, PrintType.Recharge, null);
             }
 
             string cont = string.Format("门店:{0},[{1}]执行了[会员卡充值]操作,会员手机号为[{2}],充值卡号为[{3}],充值金额为[{4}]",
@@ -67,6 +74,75 @@ namespace PELLABEX.Template.Services
             LogUtils.WriteLog(LogAction.MemberCardRecharge, ModuleKeyCode.M_002006, cont, "", request.TradeNo, rechargeAmount);
             success?.Invoke(this, new VipRechargeNewSuccessEventArgs(member, result.Item4));
             return true;
+        }
+
+        /// <summary>
+        /// 充值单 and its pay, written before the member service is asked (as 未充值) so the
+        /// reversal, the business-day report and the shift records find the recharge.
+        /// </summary>
+        private static void SaveRechargeOrder(Member member, MemberCardRechargeRequest request, decimal rechargeAmount, decimal giftAmount)
+        {
+            var order = new CardRechargeOrder
+            {
+                Id = IdWorkerUtils.Instance.NextId(),
+                TenantId = Global.Instance.Authc.TenantId,
+                TradeNo = request.TradeNo,
+                MemberId = member.Id,
+                MemberNo = member.No,
+                MemberName = member.Name,
+                Mobile = member.Mobile,
+                CardNo = request.CardNo,
+                CardFaceNo = member.DefaultCard.CardFaceNo,
+                SchemeId = request.SchemeId,
+                Description = request.Description,
+                PayStatus = OrderPaymentStatus.已付款,
+                RechargeStatus = RechargeStatusEnum.未充值,
+                ChargeAmount = rechargeAmount,
+                ActualAmount = rechargeAmount,
+                GiftAmount = giftAmount,
+                TotalChargeAmount = rechargeAmount + giftAmount,
+                SalesCode = request.SalesCode,
+                SalesName = request.SalesName,
+                WorkerNo = Global.Instance.Worker.No,
+                WorkerName = Global.Instance.Worker.Name,
+                StoreId = Global.Instance.Store.Id,
+                StoreNo = Global.Instance.Store.Code,
+                StoreName = Global.Instance.Store.Name,
+                PosNo = Global.Instance.Authc.PosNo,
+                ShiftId = Global.Instance.Shift?.Id,
+                ShiftNo = Global.Instance.Shift?.No,
+                ShiftName = Global.Instance.Shift?.Name
+            };
+            var pay = new CardRechargeOrderPay
+            {
+                Id = IdWorkerUtils.Instance.NextId(),
+                TenantId = order.TenantId,
+                TradeNo = order.TradeNo,
+                OrderId = order.Id,
+                OrderNo = 1,
+                No = request.PayTypeNo,
+                Name = request.PayTypeName,
+                Amount = rechargeAmount,
+                InputAmount = rechargeAmount,
+                PaidAmount = rechargeAmount,
+                Status = 1,
+                IncomeFlag = 1,
+                PayTime = DateTimeUtils.GetNowFormat(),
+                FinishDate = DateTimeUtils.GetNowFormat(),
+                ShiftId = order.ShiftId,
+                ShiftNo = order.ShiftNo,
+                ShiftName = order.ShiftName
+            };
+            lock (Global.Instance.SyncLock)
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                using (var transaction = db.GetTransaction())
+                {
+                    db.Insert(order);
+                    db.Insert(pay);
+                    transaction.Complete();
+                }
+            }
         }
     }
 

@@ -2627,6 +2627,38 @@ namespace PELLABEX.Template.Tabs
                     }
                     break;
                 #endregion
+                #region 会员卡、积分、PLUS、储值错冲
+                case ModuleKeyCode.会员卡挂失:
+                case ModuleKeyCode.会员卡解挂:
+                case ModuleKeyCode.会员卡冻结:
+                case ModuleKeyCode.会员卡解冻:
+                case ModuleKeyCode.会员卡退卡:
+                case ModuleKeyCode.会员卡换卡:
+                case ModuleKeyCode.会员修改密码:
+                case ModuleKeyCode.积分调整:
+                case ModuleKeyCode.兑换礼品:
+                case ModuleKeyCode.兑换储值:
+                case ModuleKeyCode.购买PLUS会员:
+                case ModuleKeyCode.错充处理:
+                case ModuleKeyCode.储值错冲:
+                    {
+                        // The member page does these jobs; the order's member is looked up there
+                        // and the key runs once it is found.
+                        var vipTask = _keyCode == ModuleKeyCode.错充处理 ? ModuleKeyCode.vip_recharge_reverse : _keyCode;
+                        var cardNo = Member?.DefaultCard?.CardNo;
+                        var vip = (FindForm() as DefaultTemplate)?.StepToMenu(MainMenuItem.VIP, false, cardNo == null ? null : new Tuple<ReloadTarget, object>(ReloadTarget.查询会员, cardNo)) as VipMenuItem;
+                        if (vip != null)
+                        {
+                            if (cardNo == null)
+                            {
+                                this.ShowToastNotify(vip, "请先搜索会员");
+                                vip.InitUi();
+                            }
+                            vip.SearchTask = vipTask;
+                        }
+                    }
+                    break;
+                #endregion
                 default:
                     // Any key without a handler shows a "coming soon" notice.
                     DialogForm.ShowAlert(this, "提醒消息", "暂未开放，敬请期待");

@@ -7,6 +7,7 @@ using PELLABEX.Component.Forms;
 using PELLABEX.Core.RFID;
 using PELLABEX.Core;
 using PELLABEX.Core.Helper;
+using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
@@ -212,7 +213,7 @@ namespace PELLABEX.Template.Tabs
             }
         }
 
-        /// <summary>Looks a member up by mobile number (the search text fills the box) and applies the member prices to the order.</summary>
+        /// <summary>Looks a member up by mobile number, else by card number or keyword (the search text fills the box), and applies the member prices to the order.</summary>
         protected void LoadVip(Member member, MemberCard card, OrderItemJoinType joinType, decimal amount, int type)
         {
             if (member == null)
@@ -227,7 +228,20 @@ namespace PELLABEX.Template.Tabs
                     }
                     else if (found != null)
                     {
-                        ShowToastNotify(this, "未找到会员");
+                        // Not a known mobile: the text is searched as a card number or keyword.
+                        var memberApi = MemberApiFactory.GetMemberApi();
+                        memberApi.SearchLikeMember(found.Item2, message => ShowToastNotify(this, message), (value, way, memberId) =>
+                        {
+                            var byCard = memberApi.QueryMemberInfo(way, value, false, memberId);
+                            if (byCard.Item1)
+                            {
+                                LoadVip(byCard.Item3, byCard.Item3.DefaultCard, joinType, amount, type);
+                            }
+                            else
+                            {
+                                ShowToastNotify(this, byCard.Item2);
+                            }
+                        }, members => LoadVip(members[0], members[0].DefaultCard, joinType, amount, type));
                     }
                 });
                 form.RefreshUi(_txtSearchCode?.Text?.Trim());
@@ -300,11 +314,12 @@ namespace PELLABEX.Template.Tabs
         {
             var form = new VipRechargeForm2();
             ShowDialog(form, args => RefreshMemberInfo(false));
+            form.RefreshUi(Order.Member);
         }
 
         protected void OpenTimesCountProjectRechargeForm()
         {
-            var form = new VipConsumeTimesForm();
+            var form = new VipRechargeTimesForm();
             ShowDialog(form, args => RefreshMemberInfo(false));
             form.RefreshUi(Order.Member);
         }

@@ -29,6 +29,8 @@ namespace PELLABEX.Template.Tabs
 
             reportTopControl1.Title = "兑换礼品";
             reportTopControl1.BackToClick += BackToTouchClick;
+            reportGrid1.CellClick += OnCellClick;
+            reportGrid1.CellValueChanged += OnCellValueChanged;
 
             RenderingBackColor();
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);

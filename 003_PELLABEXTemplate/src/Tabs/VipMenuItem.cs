@@ -826,6 +826,12 @@ namespace PELLABEX.Template.Tabs
                         OpenCardManager(ModuleKeyCode.vip_update_status);
                     }, null);
                     break;
+                case ModuleKeyCode.会员卡解冻:
+                    AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.会员卡解冻, PermissionUtils.GetModulePermission(ModuleKeyCode.会员卡解冻), null, (args) =>
+                    {
+                        OpenCardManager(ModuleKeyCode.会员卡解冻);
+                    }, null);
+                    break;
                 //会员退卡
                 case ModuleKeyCode.vip_return_card:
                     AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.vip_return_card, PermissionUtils.GetModulePermission(ModuleKeyCode.vip_return_card), null, (args) =>

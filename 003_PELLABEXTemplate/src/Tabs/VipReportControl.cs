@@ -158,10 +158,10 @@ namespace PELLABEX.Template.Tabs
                     CacheManager.ShowOtherItem<ReportVipAmountChangeParameter>(this, MainMenuItem.会员,  ReportVipAmountChangeType.储值余额变动明细.ToString());
                     break;
                 case ModuleKeyCode.会员报表_门店储值:
-                    CacheManager.ShowOtherItem<ReportVipPeopleAmountParameter>(this, MainMenuItem.会员, null);
+                    CacheManager.ShowOtherItem<ReportVipAmountStoreParameter>(this, MainMenuItem.会员, null);
                     break;
                 case ModuleKeyCode.会员报表_个人储值:
-                    CacheManager.ShowOtherItem<ReportVipAmountStoreParameter>(this, MainMenuItem.会员, null);
+                    CacheManager.ShowOtherItem<ReportVipPeopleAmountParameter>(this, MainMenuItem.会员, null);
                     break;
                 case ModuleKeyCode.会员报表_储值卡充值汇总:
                     CacheManager.ShowOtherItem<VipAmountRechargeSummaryItem>(this, MainMenuItem.会员,  ReportVipAmountRecargeChangeType.储值卡充值明细.ToString());
@@ -170,7 +170,7 @@ namespace PELLABEX.Template.Tabs
                     CacheManager.ShowOtherItem<VipAmountConsumSummaryItems>(this, MainMenuItem.会员,  ReportVipAmountConsumChangeType.储值卡消费明细.ToString());
                     break;
                 case ModuleKeyCode.会员报表_计次充值汇总:
-                    CacheManager.ShowOtherItem<VipTimesRechargeInfoItem>(this, MainMenuItem.会员, true);
+                    CacheManager.ShowOtherItem<VipTimesRechargeSumItem>(this, MainMenuItem.会员, true);
                     break;
                 case ModuleKeyCode.会员报表_计次消费汇总:
                     CacheManager.ShowOtherItem<VipTimesConsumSumItem>(this, MainMenuItem.会员, true);
@@ -179,7 +179,7 @@ namespace PELLABEX.Template.Tabs
                     CacheManager.ShowOtherItem<VipTimesConsumInfoItem>(this, MainMenuItem.会员, true);
                     break;
                 case ModuleKeyCode.会员报表_计次充值明细:
-                    CacheManager.ShowOtherItem<VipTimesConsumSumItem>(this, MainMenuItem.会员, true);
+                    CacheManager.ShowOtherItem<VipTimesRechargeInfoItem>(this, MainMenuItem.会员, true);
                     break;
                 case ModuleKeyCode.会员报表_会员个人积分:
                     CacheManager.ShowOtherItem<VipPeoplePointItem>(this, MainMenuItem.会员, true);

@@ -31,6 +31,25 @@ namespace PELLABEX.Template.Report.Member
             RenderingBackColor(this, this.panelFilter, this.reportGrid);
         }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.DesignMode)
+            {
+                return;
+            }
+            ControlExtendUtils.BindMultipleComboxList(ctvStore);
+            this.txtProductNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            this.txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
+            this.txtProductNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            this.txtSubNo.CommandKeyDown += OnTxtValueCommandKeyDown;
+            this.dateRange.ValueChanged += this.OnDateValueChanged;
+            this.cmbBrand.SelectedIndexChanged += this.OnSelectedIndexChanged;
+            this.btnQuery.TouchClick += this.OnQueryTouchClick;
+            this.pagerControl1.PageChangeWithObject += this.OnQueryPageChangeWithObject;
+            this.reportGrid.PostRenderRow += this.OnReportGridPostRenderRow;
+        }
+
         #region 事件方法
 
         /// <summary>
