@@ -783,6 +783,11 @@ namespace PELLABEX.Template.Bill
                             // 响应确认回调
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
+                                if (args.Action == TransparentAction.PAY)
+                                {
+                                    AddCouponPayType(args.Data as Tuple<decimal, ElecCoupon>);
+                                    this.RefreshSummary(null, false);
+                                }
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,

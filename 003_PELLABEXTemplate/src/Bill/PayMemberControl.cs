@@ -218,14 +218,14 @@ namespace PELLABEX.Template.Bill
                             break;
                         case TransparentAction.Close:
                             break;
-                        case TransparentAction.Return:
+                        case TransparentAction.Confirm:
                             OnElecCouponClick?.Invoke(args.Data, e);
                             break;
                         default:
                             break;
                     }
                 }
-                // The form is shown first and filled afterwards. A Return action from the overlay
+                // The form is shown first and filled afterwards. A Confirm action from the overlay
                 // forwards its Data as the sender of OnElecCouponClick, the same event a panel
                 // click raises.
                 TransparentForm.CreateInstrance().ShowForm(this, FindForm(), FindForm().Owner, frm, 0.8f, OnCloseForm);
