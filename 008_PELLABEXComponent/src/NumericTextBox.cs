@@ -164,6 +164,7 @@ namespace PELLABEX.Component
             {
                 OnValueChanged(this, new EnterEventArg(Text.Trim()));
             }
+            base.OnTextChanged(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

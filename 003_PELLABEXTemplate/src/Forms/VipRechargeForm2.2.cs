@@ -192,6 +192,15 @@ namespace PELLABEX.Template.Forms
             CloseForm();
         }
 
+        /// <summary>
+        /// The layer the form was shown over goes with it, however the form closes.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            Owner?.Close();
+        }
+
         private void OnRechargeFailed(object sender, string message)
         {
             DialogForm.ShowAlert(this, "操作提示", message);

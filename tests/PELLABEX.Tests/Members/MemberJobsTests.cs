@@ -1,0 +1,162 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report.Member;
+using PELLABEX.Template.Services;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Members
+{
+    /// <summary>
+    /// The member jobs through the screens and services of the member page, against a member
+    /// service that answers what the test sets.
+    /// </summary>
+    [Collection("Core database")]
+    public class MemberJobsTests
+    {
+        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public MemberJobsTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { TenantId = "880001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "一号店" };
+        }
+
+        private static Member NewMember()
+        {
+            var card = new MemberCard { Id = "c1", CardNo = "620000000001", CardFaceNo = "F0001", IsStoredValue = 1, Status = 1 };
+            return new Member { Id = "m1", No = "M001", Name = "李四", Mobile = "13800000001", TotalPoint = 100, CardList = new List<MemberCard> { card }, DefaultCard = card };
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Hidden).GetValue(owner);
+        }
+
+        private static Tuple<string, string> WaitFor(MemberServer server, string name)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                var found = server.Requests.FirstOrDefault(x => x.Item1 == name);
+                if (found != null) return found;
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return null;
+        }
+
+        [Fact]
+        public void KeysOfTheMemberPageNameTheCasesOfItsSwitch()
+        {
+            // VipInfoControl's buttons send these key texts; VipMenuItem and the cashier switch on
+            // the names beside them.
+            Assert.Equal(ModuleKeyCode.member_manage, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "会员信息修改"));
+            Assert.Equal(ModuleKeyCode.vip_update, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "会员管理"));
+            Assert.Equal(ModuleKeyCode.POINT_ADJUST, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "积分调整"));
+            Assert.Equal(ModuleKeyCode.ADJUST_POINTS, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "兑换礼品"));
+            Assert.Equal(ModuleKeyCode.vip_recharge_reverse, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "储值错冲"));
+            Assert.Equal(ModuleKeyCode.init_vip_cartd, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "抹卡"));
+            Assert.Equal(ModuleKeyCode.vip_exchange_card, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "会员卡换卡"));
+            Assert.Equal(ModuleKeyCode.会员卡充值, ModuleKeyCode.FrmRechargeReplace);
+            Assert.Equal(ModuleKeyCode.会员报表_储值卡充值明细, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "储值余额变动查询"));
+            Assert.Equal(ModuleKeyCode.会员报表_储值卡充值汇总, (ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), "储值卡充值查询"));
+        }
+
+        [Fact]
+        public void RechargeIsKeptForItsReversalList()
+        {
+            using (var server = new MemberServer())
+            {
+                server.Answer("member.card.recharge", "{\"status\":1,\"voucherNo\":\"V1\",\"cardNo\":\"620000000001\",\"preAmount\":0,\"rechargeAmount\":10000,\"giftAmount\":1000,\"aftAmount\":11000}");
+                var member = NewMember();
+                bool succeeded = false;
+
+                Assert.True(new VipRechargeNewService().Recharge(member, 100m, 10m, (s, e) => succeeded = true));
+
+                Assert.True(succeeded);
+                using (var form = new MemberRechargeReverseForm())
+                {
+                    typeof(MemberRechargeReverseForm).GetField("_member", Hidden).SetValue(form, member);
+                    form.LoadRechargeData();
+                    var rows = ((IEnumerable)Field<SuperGridControl>(form, "gridControl").PrimaryGrid.DataSource).Cast<object>().ToList();
+                    Assert.Single(rows);
+                    Assert.Equal("V1", rows[0].GetType().GetProperty("voucherNo").GetValue(rows[0]));
+                    Assert.Equal(110m, Convert.ToDecimal(rows[0].GetType().GetProperty("totalChargeAmount").GetValue(rows[0])));
+                }
+            }
+        }
+
+        [Fact]
+        public void TypedRechargeAmountIsTheAmountRecharged()
+        {
+            using (var form = new VipRechargeForm2())
+            {
+                Field<NumericTextBox>(form, "txtAmount").Text = "100";
+
+                Assert.Equal(10000m, Field<DevComponents.DotNetBar.LabelX>(form, "txtRechargeMoney").Tag);
+            }
+        }
+
+        [Fact]
+        public void FrozenCardIsUnfrozenByItsOwnRequest()
+        {
+            using (var server = new MemberServer())
+            using (var form = new VipCardManagerForm())
+            {
+                form.RefreshUi(NewMember(), ModuleKeyCode.会员卡解冻);
+                typeof(VipCardManagerForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+
+                var request = WaitFor(server, "member.card.unfreeze");
+                Assert.NotNull(request);
+                Assert.Contains("620000000001", request.Item2);
+            }
+        }
+
+        [Fact]
+        public void TickedGiftsAddUpTheirPoints()
+        {
+            using (var page = new VipExchangeGiftParameter())
+            {
+                var grid = Field<ReportGrid>(page, "reportGrid1").PrimaryGrid;
+                grid.DataSource = new List<MemberGiftInfo>
+                {
+                    new MemberGiftInfo { Id = "g1", Name = "保温杯", Point = 30 },
+                    new MemberGiftInfo { Id = "g2", Name = "雨伞", Point = 20 }
+                };
+                ((GridRow)grid.Rows[0]).Cells["quantity"].Value = 2;
+                ((GridRow)grid.Rows[0])["Checked"].Value = true;
+
+                Assert.Equal("60", Field<Control>(page, "txtTotalPoint").Text);
+            }
+        }
+
+        [Fact]
+        public void ProductPointSummarySearchesFromItsButton()
+        {
+            using (var server = new MemberServer())
+            using (var host = new Form())
+            {
+                var report = new VipProductPointSummary { Dock = DockStyle.Fill };
+                host.Controls.Add(report);
+                host.Show();
+                Application.DoEvents();
+
+                typeof(TouchButtonX).GetMethod("OnTouchClick", Hidden).Invoke(Field<TouchButtonX>(report, "btnQuery"), new object[] { new TouchButtonXEventArgs(null) });
+
+                Assert.NotNull(WaitFor(server, "member.rpt.point.product.summary"));
+            }
+        }
+    }
+}
