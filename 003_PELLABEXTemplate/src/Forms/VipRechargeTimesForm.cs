@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
@@ -11,7 +12,7 @@ namespace PELLABEX.Template.Forms
 {
     /// <summary>
     /// 计次项目充值: more times on one of the member's times-count projects, paid in cash at the
-    /// project's price.
+    /// project's price, and kept in pos_member_times_recharge_order.
     /// </summary>
     public class VipRechargeTimesForm : MemberDialogForm
     {
@@ -78,9 +79,10 @@ namespace PELLABEX.Template.Forms
                 return;
             }
             var payMode = OrderUtils.GetPayMode("01");
+            string tradeNo = OrderUtils.Instance.GenerateRechargeNo();
             var data = new Dictionary<string, object>
             {
-                { "tradeNo", OrderUtils.Instance.GenerateRechargeNo() },
+                { "tradeNo", tradeNo },
                 { "projectNo", project.projectNo },
                 { "times", times },
                 { "amount", DecimalUtils.Yuan2FenToInt(Amount()) },
@@ -89,7 +91,73 @@ namespace PELLABEX.Template.Forms
             };
             if (CallMember("计次充值", "member.times.recharge", data))
             {
+                SaveRechargeOrder(tradeNo, project, times, payMode != null ? payMode.Name : "现金");
                 Answer(TransparentAction.OK);
+            }
+        }
+
+        /// <summary>
+        /// 计次充值单 and its pay, as the times-card pay flow, the business-day report and the
+        /// shift records read them.
+        /// </summary>
+        private void SaveRechargeOrder(string tradeNo, MemberTimesCountProjectItem project, int times, string payTypeName)
+        {
+            decimal amount = project.price * times;
+            var order = new MemberTimesRechargeOrder
+            {
+                Id = IdWorkerUtils.Instance.NextId(),
+                TenantId = Global.Instance.Authc.TenantId,
+                TradeNo = tradeNo,
+                MemberId = _member.Id,
+                MemberName = _member.Name,
+                Mobile = _member.Mobile,
+                ProjectNo = project.projectNo,
+                ProjectName = project.projectName,
+                ProjectPrice = project.price,
+                RechargeQuantity = times,
+                ReceivableAmount = amount,
+                ActualAmount = amount,
+                PayStatus = OrderPaymentStatus.已付款,
+                RechargeStatus = RechargeStatusEnum.已充值,
+                WorkerNo = Global.Instance.Worker.No,
+                WorkerName = Global.Instance.Worker.Name,
+                StoreId = Global.Instance.Store.Id,
+                StoreNo = Global.Instance.Store.Code,
+                StoreName = Global.Instance.Store.Name,
+                PosNo = Global.Instance.Authc.PosNo,
+                ShiftId = Global.Instance.Shift?.Id,
+                ShiftNo = Global.Instance.Shift?.No,
+                ShiftName = Global.Instance.Shift?.Name
+            };
+            var pay = new MemberTimesRechargeOrderPay
+            {
+                Id = IdWorkerUtils.Instance.NextId(),
+                TenantId = order.TenantId,
+                TradeNo = tradeNo,
+                OrderId = order.Id,
+                OrderNo = 1,
+                No = "01",
+                Name = payTypeName,
+                Amount = amount,
+                InputAmount = amount,
+                PaidAmount = amount,
+                Status = 1,
+                IncomeFlag = 1,
+                PayTime = DateTimeUtils.GetNowFormat(),
+                FinishDate = DateTimeUtils.GetNowFormat(),
+                ShiftId = order.ShiftId,
+                ShiftNo = order.ShiftNo,
+                ShiftName = order.ShiftName
+            };
+            lock (Global.Instance.SyncLock)
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                using (var transaction = db.GetTransaction())
+                {
+                    db.Insert(order);
+                    db.Insert(pay);
+                    transaction.Complete();
+                }
             }
         }
     }

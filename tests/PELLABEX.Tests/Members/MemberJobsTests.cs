@@ -99,6 +99,33 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
+        public void TimesRechargeIsKeptForTheTimesPayFlow()
+        {
+            using (var server = new MemberServer())
+            using (var form = new VipRechargeTimesForm())
+            {
+                server.Answer("member.times.count.query", "[{\"projectNo\":\"P1\",\"projectName\":\"洗车\",\"price\":25,\"isExpire\":false}]");
+                form.Show();
+                form.RefreshUi(NewMember());
+                var projects = Field<ComboBox>(form, "cbxProject");
+                for (int i = 0; i < 100 && projects.Items.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Field<TextBox>(form, "txtTimes").Text = "4";
+                typeof(VipRechargeTimesForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+
+                Assert.NotNull(WaitFor(server, "member.times.recharge"));
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    var paid = db.Fetch<decimal>("select p.paidAmount from pos_member_times_recharge_order o inner join pos_member_times_recharge_order_pay p on o.id = p.orderId where o.payStatus = 1 and o.projectNo = @0", "P1");
+                    Assert.Equal(new[] { 100m }, paid);
+                }
+            }
+        }
+
+        [Fact]
         public void TypedRechargeAmountIsTheAmountRecharged()
         {
             using (var form = new VipRechargeForm2())
