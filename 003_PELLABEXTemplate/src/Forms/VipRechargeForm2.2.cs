@@ -175,7 +175,7 @@ namespace PELLABEX.Template.Forms
         private void OnChargeOffClick(object sender, TouchButtonXEventArgs e)
         {
             // The reversal screen is a page of the member menu, so it opens over that menu's page.
-            var memberPage = CacheManager.GetHistory(MainMenuItem.Member);
+            var memberPage = CacheManager.GetHistory(MainMenuItem.会员);
             if (memberPage == null || memberPage.Parent == null)
             {
                 ShowToastNotify(this, "请在会员页面进行充值冲正");
