@@ -10,7 +10,7 @@ namespace PELLABEX.Template.Forms
 {
     /// <summary>
     /// 礼品卡销售: a gift card is sold for its face value, paid in cash; the sale is booked by
-    /// the card service.
+    /// the card service and kept in pos_gift_card_sale_order for the sale flow report.
     /// </summary>
     public class GiftCardSaleForm : TemplateDialogForm
     {
@@ -59,6 +59,30 @@ namespace PELLABEX.Template.Forms
             {
                 ShowToastNotify(this, string.IsNullOrEmpty(res.Item2) ? "礼品卡销售失败" : res.Item2);
                 return;
+            }
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new GiftCardSaleOrder
+                {
+                    Id = IdWorkerUtils.Instance.NextId(),
+                    TenantId = Global.Instance.Authc?.TenantId,
+                    TradeNo = tradeNo,
+                    Quantity = 1,
+                    FaceAmount = amount,
+                    PaidAmount = amount,
+                    PaidDesc = payMode != null ? payMode.Name : "现金",
+                    Description = cardNo,
+                    WorkerNo = Global.Instance.Worker?.No,
+                    ShopId = Global.Instance.Store?.Id,
+                    ShopNo = Global.Instance.Store?.Code,
+                    ShopName = Global.Instance.Store?.Name,
+                    PosNo = Global.Instance.Authc?.PosNo,
+                    OrderStatus = 10,
+                    PaymentStatus = 11,
+                    ShiftId = Global.Instance.Shift?.Id,
+                    ShiftNo = Global.Instance.Shift?.No,
+                    ShiftName = Global.Instance.Shift?.Name
+                });
             }
             string memo = string.Format("门店:{0},[{1}]售出礼品卡[{2}],面值[{3}]", Global.Instance.Store?.Name, Global.Instance.Worker?.Name, cardNo, amount);
             LogUtils.WriteLog(LogAction.SALE, ModuleKeyCode.M564, memo, string.Empty, tradeNo, amount);

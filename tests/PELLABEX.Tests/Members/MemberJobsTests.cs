@@ -126,6 +126,24 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
+        public void SoldGiftCardIsListedInTheSaleFlow()
+        {
+            using (var server = new MemberServer())
+            using (var form = new GiftCardSaleForm())
+            using (var report = new PELLABEX.Template.Report.GiftCardSaleFlowControl())
+            {
+                Field<TextBox>(form, "txtCardNo").Text = "G0001";
+                Field<TextBox>(form, "txtAmount").Text = "50";
+                typeof(GiftCardSaleForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+                report.RefreshUi();
+
+                var sold = ((IEnumerable)Field<DataGridView>(report, "grid").DataSource).Cast<GiftCardSaleOrder>().ToList();
+                Assert.Single(sold);
+                Assert.Equal(50m, sold[0].PaidAmount);
+            }
+        }
+
+        [Fact]
         public void TypedRechargeAmountIsTheAmountRecharged()
         {
             using (var form = new VipRechargeForm2())
