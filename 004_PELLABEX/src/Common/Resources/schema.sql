@@ -1835,6 +1835,7 @@ CREATE TABLE IF NOT EXISTS "pos_order_promotion" (
     "ext1" TEXT,
     "ext2" TEXT,
     "ext3" TEXT,
+    "promotionType" INTEGER,
     PRIMARY KEY ("id")
 );
 
@@ -3062,6 +3063,9 @@ CREATE TABLE IF NOT EXISTS "pos_urls" (
     "ext3" TEXT,
     PRIMARY KEY ("id")
 );
+-- The two server addresses that SystemSetForm edits, empty until entered there.
+INSERT INTO "pos_urls" ("id", "apiType", "url", "enable") VALUES ('1', 'Business', '', 1);
+INSERT INTO "pos_urls" ("id", "apiType", "url", "enable") VALUES ('2', 'WaiMai', '', 1);
 
 -- ApplicationVersion
 CREATE TABLE IF NOT EXISTS "pos_version" (
