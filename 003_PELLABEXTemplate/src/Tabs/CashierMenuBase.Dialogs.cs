@@ -247,10 +247,9 @@ namespace PELLABEX.Template.Tabs
                 form.RefreshUi(_txtSearchCode?.Text?.Trim());
                 return;
             }
-            if (card != null)
-            {
-                member.DefaultCard = card;
-            }
+            // Without a chosen card the member pays and is recharged by its first card, as the
+            // member page does for a member of one card.
+            member.DefaultCard = card ?? member.DefaultCard ?? member.CardList?.FirstOrDefault();
             Order.Member = member;
             foreach (var item in Order.Items)
             {
