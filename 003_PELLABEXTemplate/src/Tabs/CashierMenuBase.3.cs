@@ -2646,13 +2646,17 @@ namespace PELLABEX.Template.Tabs
                         // and the key runs once it is found.
                         var vipTask = _keyCode == ModuleKeyCode.错充处理 ? ModuleKeyCode.vip_recharge_reverse : _keyCode;
                         var cardNo = Member?.DefaultCard?.CardNo;
-                        var vip = (FindForm() as DefaultTemplate)?.StepToMenu(MainMenuItem.VIP, false, cardNo == null ? null : new Tuple<ReloadTarget, object>(ReloadTarget.查询会员, cardNo)) as VipMenuItem;
+                        var vip = (FindForm() as DefaultTemplate)?.StepToMenu(MainMenuItem.VIP, false) as VipMenuItem;
                         if (vip != null)
                         {
                             if (cardNo == null)
                             {
                                 this.ShowToastNotify(vip, "请先搜索会员");
                                 vip.InitUi();
+                            }
+                            else
+                            {
+                                vip.Reload(new Tuple<ReloadTarget, object>(ReloadTarget.查询会员, cardNo));
                             }
                             vip.SearchTask = vipTask;
                         }

@@ -15,12 +15,13 @@ namespace PELLABEX.Tests.Members
     /// <summary>
     /// The member service as the test answers it: registered as the till's server (pos_urls), it
     /// keeps each request's name and data and answers code 0 with the data the test set for that
-    /// name (none: the request's own data).
+    /// name (none: the request's own data). While it runs the till is online.
     /// </summary>
     internal sealed class MemberServer : IDisposable
     {
         private readonly HttpListener _listener = new HttpListener();
         private readonly Dictionary<string, string> _answers = new Dictionary<string, string>();
+        private readonly bool _wasOnline = Global.Instance.Online;
 
         public ConcurrentQueue<Tuple<string, string>> Requests { get; } = new ConcurrentQueue<Tuple<string, string>>();
 
@@ -38,6 +39,7 @@ namespace PELLABEX.Tests.Members
                 db.Insert(new Apis { Id = "a1", ApiType = "Business", AppKey = "key1", AppSecret = "secret1", Version = "2.0" });
             }
             OpenApiUtils.Instance.Refresh();
+            Global.Instance.Online = true;
             _listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             _listener.Start();
             Task.Run(() => Serve());
@@ -101,6 +103,7 @@ namespace PELLABEX.Tests.Members
                 db.Execute("delete from pos_urls");
             }
             OpenApiUtils.Instance.Refresh();
+            Global.Instance.Online = _wasOnline;
         }
     }
 }
