@@ -175,7 +175,7 @@ namespace PELLABEX.Template.Forms
         private void OnChargeOffClick(object sender, TouchButtonXEventArgs e)
         {
             // The reversal screen is a page of the member menu, so it opens over that menu's page.
-            var memberPage = CacheManager.GetHistory(MainMenuItem.Member);
+            var memberPage = CacheManager.GetHistory(MainMenuItem.会员);
             if (memberPage == null || memberPage.Parent == null)
             {
                 ShowToastNotify(this, "请在会员页面进行充值冲正");
@@ -190,6 +190,15 @@ namespace PELLABEX.Template.Forms
         {
             OnCancelButtonClick(new TransparentEventArgs(TransparentAction.Cancel));
             CloseForm();
+        }
+
+        /// <summary>
+        /// The layer the form was shown over goes with it, however the form closes.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            Owner?.Close();
         }
 
         private void OnRechargeFailed(object sender, string message)
