@@ -564,9 +564,21 @@ namespace PELLABEX.Template.Bill
                             }
 
                             CardPayForm2 cardPay = new CardPayForm2();
-                            // 响应确认回调
+                            // 响应确认回调: every card the dialog checked pays its amount
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
+                                if (args.Data is List<MemberCardPayEntity> cardPays)
+                                {
+                                    cardPays.ForEach(card => AddPayType(mode, card.TotalAmount / 100M, pay =>
+                                    {
+                                        pay.PayNo = card.TradeNo;
+                                        pay.CardNo = card.CardNo;
+                                        pay.CardFaceNo = card.CardFaceNo;
+                                        pay.MemberId = card.MemberId;
+                                        pay.MemberMobileNo = card.Mobile;
+                                    }));
+                                    this.RefreshSummary(null, false);
+                                }
                             };
                             Action<TransparentEventArgs> ClosedCallBack = args =>
                             {
@@ -678,9 +690,20 @@ namespace PELLABEX.Template.Bill
 
                                 //弹框
                                 PointPayForm pointForm = new PointPayForm();
-                                // 响应确认回调
+                                // 响应确认回调: (points, amount, rate, password, no password) pays the amount
                                 Action<TransparentEventArgs> ShowCallBack = args =>
                                 {
+                                    if (args.Data is Tuple<decimal, decimal, decimal, string, bool> point)
+                                    {
+                                        AddPayType(mode, point.Item2, pay =>
+                                        {
+                                            pay.CardNo = _orderObject.Member?.DefaultCard?.CardNo;
+                                            pay.MemberId = _orderObject.Member?.Id;
+                                            pay.CardChangePoint = point.Item1;
+                                            pay.PointAmountRate = point.Item3;
+                                        });
+                                        this.RefreshSummary(null, false);
+                                    }
                                 };
                                 TransparentForm.CreateInstrance().ShowForm(this,
                                 FindForm(), FindForm().Owner,
@@ -780,9 +803,20 @@ namespace PELLABEX.Template.Bill
 
                             //弹框
                             SearchElecCouponForm electricVoucher = new SearchElecCouponForm();
-                            // 响应确认回调
+                            // 响应确认回调: (amount, coupon or null when typed by hand) pays the amount
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
+                                if (args.Data is Tuple<decimal, ElecCoupon> coupon)
+                                {
+                                    AddPayType(mode, coupon.Item1, pay =>
+                                    {
+                                        pay.Coupon = coupon.Item2;
+                                        pay.CouponId = coupon.Item2?.CouponId;
+                                        pay.CouponNo = coupon.Item2?.CouponNo;
+                                        pay.CouponName = coupon.Item2?.Name;
+                                    });
+                                    this.RefreshSummary(null, false);
+                                }
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,

@@ -24,6 +24,13 @@ namespace PELLABEX.Template.Forms
         /// <summary>Shows quantity, which may be given with up to decimals places.</summary>
         public void RefreshUi(decimal quantity, int decimals)
         {
+            RefreshUi(quantity, decimals, "数量");
+        }
+
+        /// <summary>Shows a value named title (数量, 单价, 金额), given with up to decimals places; it must be above 0.</summary>
+        public void RefreshUi(decimal quantity, int decimals, string title)
+        {
+            lblTitle.Text = title;
             _decimals = decimals;
             txtQuantity.Text = quantity.ToString();
             txtQuantity.SelectAll();
@@ -35,7 +42,7 @@ namespace PELLABEX.Template.Forms
             decimal quantity;
             if (!decimal.TryParse(txtQuantity.Text.Trim(), out quantity) || quantity <= 0)
             {
-                ShowToastNotify(this, "请输入正确的数量");
+                ShowToastNotify(this, "请输入正确的" + lblTitle.Text);
                 return;
             }
             Answer(TransparentAction.OK, Math.Round(quantity, _decimals));

@@ -2293,9 +2293,7 @@ namespace PELLABEX.Template.Tabs
                     //授权点击礼品卡销售函数
                     AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), _keyCode, _permissionCode, Order, args =>
                     {
-                        // The open-form lookup uses the name "GiftCardBuyForm" but casts the
-                        // result to GiftCardSaleForm.
-                        var saleForm = (GiftCardSaleForm)Application.OpenForms["GiftCardBuyForm"];
+                        var saleForm = (GiftCardSaleForm)Application.OpenForms["GiftCardSaleForm"];
                         if (saleForm == null)
                         {
                             saleForm = new GiftCardSaleForm();
@@ -2387,16 +2385,6 @@ namespace PELLABEX.Template.Tabs
                             SetOtherMenuSize();
                             DestoryOrderObject(true, true);
                             TrainingModeChange("");
-                            // Prepack mode reloads the quick-stocktake file, the same file
-                            // stocktake mode uses.
-                            OrderObject inventoryOrder = QuickInventoryUtils.Instance.ReloadInventoryFile();
-                            if (inventoryOrder != null)
-                            {
-                                var order = ObjectUtils.Copy(inventoryOrder);
-                                BindGrid(_gridControl, order);
-                                Order = order;
-                                RefreshGrid();
-                            }
                         };
                         AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), _keyCode, PermissionUtils.GetModulePermission(_keyCode), Order, action);
                     }

@@ -81,7 +81,7 @@ namespace PELLABEX.Template.Tabs
                     RepriceItem(item);
                 }
             });
-            form.RefreshUi(OrderUtils.ToRound(item.Amount, 2), 2);
+            form.RefreshUi(OrderUtils.ToRound(item.Amount, 2), 2, "金额");
         }
 
         protected void OpenDepositDialog(OrderItem item)
@@ -123,7 +123,7 @@ namespace PELLABEX.Template.Tabs
             var form = new QuantityDialogForm();
             ShowDialog(form, args =>
             {
-                if (args.Data is decimal price && price >= 0)
+                if (args.Data is decimal price && price > 0)
                 {
                     item.Promotions.RemoveAll(x => x.PromotionType == PromotionType.AskBargain);
                     var promotion = PromotionUtils.NewPromotion(item, PromotionType.AskBargain);
@@ -135,7 +135,7 @@ namespace PELLABEX.Template.Tabs
                     RepriceItem(item);
                 }
             });
-            form.RefreshUi(item.Price, 2);
+            form.RefreshUi(item.Price, 2, "单价");
         }
 
         /// <summary>Gives the line away (or takes the gift back).</summary>
@@ -252,15 +252,23 @@ namespace PELLABEX.Template.Tabs
             ShowToastNotify(this, string.Format("导购:{0}", code));
         }
 
+        /// <summary>Sets the given salesperson, or lets the cashier pick one in the salesperson picker.</summary>
         protected void SelectSalesDialog(Worker worker, decimal amount, OrderItemJoinType joinType, int type)
         {
-            var sales = OrderUtils.GetAllSales();
-            if (sales == null || sales.Count == 0)
+            if (worker != null)
             {
-                ShowToastNotify(this, "没有可选择的导购员");
+                SettingSaleMan(worker);
                 return;
             }
-            SettingSaleMan(worker ?? sales[0]);
+            var form = (SelectSalesForm)Application.OpenForms["SelectSalesForm"] ?? new SelectSalesForm();
+            ShowDialog(form, args =>
+            {
+                if (args.Data is Worker selected)
+                {
+                    SettingSaleMan(selected);
+                }
+            });
+            form.RefreshUi(null);
         }
 
         /// <summary>
@@ -361,6 +369,14 @@ namespace PELLABEX.Template.Tabs
                     var order = JsonUtils.Deserialize<OrderObject>(json);
                     if (order != null)
                     {
+                        // A recalled order leaves the held list, so it cannot be recalled twice.
+                        lock (Global.Instance.SyncLock)
+                        {
+                            using (var db = Global.Instance.OpenDataBase)
+                            {
+                                db.Delete<OrderTemp>("where orderId = @0", order.Id);
+                            }
+                        }
                         Order = order;
                         CurrentItem = null;
                         BindGrid(_gridControl, Order);
@@ -404,13 +420,38 @@ namespace PELLABEX.Template.Tabs
             TrainingModeChange("退货");
         }
 
+        /// <summary>
+        /// 换货: the goods taken back from the old order go on the order as lines with a negative
+        /// quantity at their old price (row cells: 0 line id, 4 quantity, 5 price, 9 spec id); the
+        /// goods given in exchange are then rung up as usual.
+        /// </summary>
         protected void OpenExchangeGoods()
         {
             var form = new ExchangeGoodsDialogForm();
             ShowDialog(form, args =>
             {
-                if (args.Action == TransparentAction.ExchangeGoods)
+                var returned = args.Data as Tuple<Member, List<GridRow>>;
+                if ((args.Action == TransparentAction.ExchangeGoods || args.Action == TransparentAction.Exchange) && returned != null)
                 {
+                    var products = OrderUtils.GetPosCanSaleProduct(false) ?? new List<ProductExt>();
+                    foreach (var row in returned.Item2)
+                    {
+                        var product = products.Find(x => x.SpecId == Convert.ToString(row.Cells[9].Value));
+                        if (product == null)
+                        {
+                            continue;
+                        }
+                        var item = OrderUtils.Instance.NewOrderItem(Order, product, OrderItemJoinType.按单换货);
+                        item.Quantity = -TryConvertUtil.ToDecimal(row.Cells[4].Value);
+                        item.Price = TryConvertUtil.ToDecimal(row.Cells[5].Value);
+                        item.OrgItemId = Convert.ToString(row.Cells[0].Value);
+                        AddGridRow(product, item);
+                    }
+                    if (returned.Item1 != null)
+                    {
+                        Order.Member = returned.Item1;
+                        RefreshMemberInfo(false);
+                    }
                     Order.ExchangeGoods = true;
                     RefreshGrid(true);
                 }
@@ -447,13 +488,46 @@ namespace PELLABEX.Template.Tabs
 
         #region 快速盘点 报损
 
-        /// <summary>Starts a stocktake: the lines entered from now on are counted stock.</summary>
+        /// <summary>
+        /// 生成快速盘点单: the counted lines go to the back office as a stocktake ticket
+        /// (inventory.check.add); on success the stocktake is done and its draft is dropped.
+        /// </summary>
         protected void GenerateQuickInventory()
         {
             GenerateInventoryEnable = true;
             Dic = StockUtils.Instance.StockSummaryWarehouse(Order);
-            var ticket = OrderUtils.Instance.GenerateTicketNo();
-            InventoryOrderTicketNo = ticket.Item1 ? ticket.Item3 : Order.TradeNo;
+            var ticket = new Dictionary<string, object>
+            {
+                ["storeId"] = Global.Instance.Store?.Id,
+                ["setMan"] = Global.Instance.Worker?.No,
+                ["description"] = "快速盘点",
+                ["detailList"] = Order.Items.Select(x => new Dictionary<string, object>
+                {
+                    ["productId"] = x.ProductId,
+                    ["productNo"] = x.ProductCode,
+                    ["productName"] = x.ProductName,
+                    ["specId"] = x.SpecId,
+                    ["specName"] = x.SpecName,
+                    ["unitId"] = x.ProductUnitId,
+                    ["unitName"] = x.ProductUnitName,
+                    ["quantity"] = x.Quantity,
+                    ["price"] = x.Price,
+                    ["amount"] = OrderUtils.ToRound(x.Quantity * x.Price, 2),
+                }).ToList(),
+            };
+            var result = StockUtils.Instance.InventoryCheckAdd(ticket);
+            GenerateInventoryEnable = false;
+            if (!result.Item1)
+            {
+                DialogForm.ShowAlert(this, "操作提示", string.Format("<{0}>{1}", result.Item2, result.Item3), MessageBoxButtons.OK);
+                return;
+            }
+            object no = null;
+            result.Item4?.TryGetValue("ticketNo", out no);
+            InventoryOrderTicketNo = no?.ToString();
+            Order.OrderStatus = OrderStatus.Completed;
+            QuickInventoryUtils.Instance.ClearInventoryFile();
+            DialogForm.ShowAlert(this, "操作提示", "盘点单生成成功\n\n单据编号：" + InventoryOrderTicketNo, MessageBoxButtons.OK);
         }
 
         /// <summary>Adds products to the stocktake, each line carrying its stock on hand.</summary>
@@ -498,7 +572,7 @@ namespace PELLABEX.Template.Tabs
             RemoveOrderItem();
         }
 
-        /// <summary>Asks the loss reason and writes it on every line of the loss report.</summary>
+        /// <summary>Asks the loss reason and its remark; the form stores them on the loss report, which 报损 sends.</summary>
         protected void LossReason(OrderObject order)
         {
             var form = new FrmLossReason();
@@ -506,9 +580,10 @@ namespace PELLABEX.Template.Tabs
             {
                 if (args.Action == TransparentAction.Submit)
                 {
-                    GenerateFrmLoss();
+                    ShowToastNotify(this, "报损原因已保存");
                 }
             });
+            form.BindUi(order);
         }
 
         #endregion

@@ -735,6 +735,21 @@ namespace PELLABEX.Template.Tabs
             }
             _txtSearchCode.Text = "";
             var products = OrderUtils.GetPosCanSaleProduct(false) ?? new List<ProductExt>();
+            // A scale barcode rings up the weighed product with its weight, or with the quantity its amount buys.
+            var scale = OrderUtils.Instance.ParseScaleBarcode(text, products);
+            if (scale != null)
+            {
+                var weighed = scale.Item1;
+                if (scale.Item3 > 0)
+                {
+                    AddProduct(weighed, OrderItemJoinType.扫描数量码, scale.Item3);
+                }
+                else if (weighed.SalePrice > 0)
+                {
+                    AddProduct(weighed, OrderItemJoinType.扫描金额码, OrderUtils.ToRound(scale.Item2 / weighed.SalePrice, 3));
+                }
+                return;
+            }
             var list = products.FindAll(x => x.BarCode == text || x.No == text);
             if (list.Count == 0)
             {
@@ -753,18 +768,35 @@ namespace PELLABEX.Template.Tabs
             SelectSearchProduct(list, text);
         }
 
-        /// <summary>Adds a product as a new line, after the stock check when the setting asks for it.</summary>
-        protected void AddProduct(ProductExt product, OrderItemJoinType joinType)
+        /// <summary>
+        /// Takes a scanned or picked product the way the cashier mode asks: price adjust opens
+        /// its price change, quick stocktake and loss report count it, otherwise (sale, training,
+        /// prepack) it is a new line, after the stock check when the setting asks for it.
+        /// quantity (a scale barcode's weight) goes before the weight on the scale.
+        /// </summary>
+        protected void AddProduct(ProductExt product, OrderItemJoinType joinType, decimal quantity = 0)
         {
-            if (TrainingModeEnable())
+            // A weighed product takes the weight on the scale as its quantity.
+            if (quantity <= 0 && product.WeightFlag == 1 && _weightControl != null && _weightControl.Weight > 0)
             {
-                return;
+                quantity = _weightControl.Weight;
+            }
+            switch (Global.Instance.CashierMenuItemMode)
+            {
+                case CashierMenuItemModeEnum.AdjustPrice:
+                    ProductAdjustPrice(product);
+                    return;
+                case CashierMenuItemModeEnum.FastCheck:
+                    AddFrmLossProduct(new List<ProductExt> { product }, quantity, false, true);
+                    return;
+                case CashierMenuItemModeEnum.StockLoss:
+                    AddFrmLossProduct(new List<ProductExt> { product }, quantity, false, false);
+                    return;
             }
             var item = OrderUtils.Instance.NewOrderItem(Order, product, joinType);
-            // A weighed product takes the weight on the scale as its quantity.
-            if (product.WeightFlag == 1 && _weightControl != null && _weightControl.Weight > 0)
+            if (quantity > 0)
             {
-                item.Quantity = _weightControl.Weight;
+                item.Quantity = quantity;
             }
             if (Global.Instance.GlobalConfigBoolValue("add_product_check_stock") && (product.StockFlag == 1))
             {
@@ -944,14 +976,18 @@ namespace PELLABEX.Template.Tabs
             EventsManager.MsgEvent.Send(Constant.THEME_MODE_CHANGE, null, null);
         }
 
-        /// <summary>Hands the window over to the unattended layout.</summary>
+        /// <summary>
+        /// Hands the window over to the unattended layout; the layout in use is kept as
+        /// unattended_before_cashier_item, which leaving unattended mode restores.
+        /// </summary>
         protected void ChangeUnattendedMenuItem()
         {
             var parentForm = ParentForm as DefaultTemplate;
             if (parentForm != null)
             {
                 DestoryOrderObject(true, true);
-                parentForm.ChangeCashierMenuItem(ModuleKeyCode.M710);
+                ConfigUtils.SaveConfig("operate_remember", "unattended_before_cashier_item", Global.Instance.GlobalConfigStringValue("cashier_surface_type", "0"));
+                parentForm.ChangeCashierType(CashierSurfaceTypeEnum.Unattended);
             }
         }
 

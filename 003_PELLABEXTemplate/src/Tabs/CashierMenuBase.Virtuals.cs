@@ -1,5 +1,7 @@
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Core.Order;
+using PELLABEX.Entity;
+using System.Collections.Generic;
 
 namespace PELLABEX.Template.Tabs
 {
@@ -34,6 +36,11 @@ namespace PELLABEX.Template.Tabs
 
         /// <summary>Lays the page out again after the settings change.</summary>
         protected virtual void RefreshControlBySettings()
+        {
+        }
+
+        /// <summary>Adds products to a loss report, or to a quick stocktake (generateQuickItemFlag), with their stock on hand.</summary>
+        protected virtual void AddFrmLossProduct(List<ProductExt> productList, decimal quantity = 0, bool editSwitch = false, bool generateQuickItemFlag = false)
         {
         }
 

@@ -28,7 +28,7 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         /// <param name="productList"></param>
         /// <param name="quantity"></param>
-        private void AddFrmLossProduct(List<ProductExt> productList, decimal quantity = 0,bool editSwitch = false, bool generateQuickItemFlag = false)
+        protected override void AddFrmLossProduct(List<ProductExt> productList, decimal quantity = 0,bool editSwitch = false, bool generateQuickItemFlag = false)
         {
             GridRow focusedRow = null;
             GridPanel grd = gridControl.PrimaryGrid;

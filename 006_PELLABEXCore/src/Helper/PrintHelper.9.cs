@@ -5,6 +5,7 @@ using PELLABEX.Core.Interface;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.PrintEngine;
 using PELLABEX.Entity;
+using PELLABEX.Core.Utils;
 using PELLABEX.Printer;
 using System;
 using System.Collections.Generic;
@@ -167,22 +168,24 @@ namespace PELLABEX.Core.Helper
         }
 
         /// <summary>
-        /// 商品标签(包装价签) of one line
+        /// 商品标签(包装价签) of one line, on the label template; a weighed line's label carries the
+        /// scale barcode with its amount and weight (@printBarCode@)
         /// </summary>
-        public static void PrintItemLabel(OrderObject order, OrderItem item)
+        public static bool PrintItemLabel(OrderObject order, OrderItem item)
         {
-            PrintData(PrintTicketEnum.包装价签, "商品标签", order?.TradeNo, item);
+            var barcode = item.WeightFlag == 1 ? OrderUtils.Instance.GeneratePrintBarcode(item.BarCode, item.WeightWay, item.Amount, item.Quantity) : null;
+            return PrintData(PrintTicketEnum.包装价签, "商品标签", order?.TradeNo, item, new { printBarCode = barcode != null && barcode.Item1 ? barcode.Item2 : item.BarCode });
         }
 
         /// <summary>
-        /// 打印交班单; false when no shift printer is set up or the print failed
+        /// 打印交班单; with no shift printer set up the print is skipped and the handover goes on
         /// </summary>
         public static bool PrintShiftOver(ShiftOverTicket ticket, string title)
         {
             if (GetPrinterTicket(PrintTicketEnum.交班单).Count == 0)
             {
                 logger.Warn("交班单打印机没有配置，忽略本次打印");
-                return false;
+                return true;
             }
             PrintShiftTicket(PrintTicketEnum.交班单, title, ticket);
             return true;
@@ -193,14 +196,14 @@ namespace PELLABEX.Core.Helper
         #region 打印机
 
         /// <summary>
-        /// 业务用打印机: the printer set up for the job's ticket, or null
+        /// 业务用打印机: the printer set up for the job's ticket; none set up gives one with the status 未配置
         /// </summary>
         public static PrinterItem GetPrinter4B(EmPrinterName name)
         {
             switch (name)
             {
                 case EmPrinterName.SHIFT_OVER_PRINTER:
-                    return GetPrinterTicket(PrintTicketEnum.交班单).FirstOrDefault()?.PrinterItem;
+                    return GetPrinterTicket(PrintTicketEnum.交班单).FirstOrDefault()?.PrinterItem ?? new PrinterItem { Status = (int)EmPrintCodeStatus.NoConfigure };
                 default:
                     return null;
             }

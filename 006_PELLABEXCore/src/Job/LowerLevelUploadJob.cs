@@ -10,8 +10,9 @@ using System.Linq;
 namespace PELLABEX.Core.Job
 {
     /// <summary>
-    /// 下级数据上传: sends the finished orders (pos_order, uploadStatus 0) and the shift handovers
-    /// (pos_shiftover_ticket, uploadStatus 0) to the back office while online, and marks each
+    /// 下级数据上传: sends the finished orders (pos_order, uploadStatus 0), the shift handovers
+    /// (pos_shiftover_ticket, uploadStatus 0) and, once a deposit was saved (UploadDepositData4Order),
+    /// the deposits (pos_deposit_order, uploadStatus 0) to the back office while online, and marks each
     /// one uploaded once the back office accepts it. A handover sets isRunning so that the pass
     /// then under way is skipped; the next pass clears it.
     /// </summary>
@@ -41,6 +42,10 @@ namespace PELLABEX.Core.Job
             {
                 UploadOrders();
                 UploadShifts();
+                if (Global.Instance.UploadDepositData4Order)
+                {
+                    UploadDeposits();
+                }
             }
             catch (Exception ex)
             {
@@ -116,6 +121,40 @@ namespace PELLABEX.Core.Job
                 if (service.UploadShiftOverTicket(ticket).Item1)
                 {
                     uploaded++;
+                }
+            }
+            return uploaded;
+        }
+
+        /// <summary>
+        /// 上传未上传的寄存单 (upload.business.deposit); a failure keeps the flag for the next pass
+        /// </summary>
+        public static int UploadDeposits()
+        {
+            Global.Instance.UploadDepositData4Order = false;
+            string[] tradeNos;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                tradeNos = db.Fetch<string>("select tradeNo from pos_deposit_order where uploadStatus = 0 limit @0", BATCH).ToArray();
+            }
+            int uploaded = 0;
+            foreach (var tradeNo in tradeNos)
+            {
+                var deposit = DepositOrderUtils.Instance.DepositOrder(tradeNo);
+                if (deposit != null && DepositOrderUtils.Instance.DepositOrderAdd(deposit).Item1)
+                {
+                    lock (Global.Instance.SyncLock)
+                    {
+                        using (var db = Global.Instance.OpenDataBase)
+                        {
+                            db.Execute("update pos_deposit_order set uploadStatus = 1 where id = @0", deposit.Id);
+                        }
+                    }
+                    uploaded++;
+                }
+                else
+                {
+                    Global.Instance.UploadDepositData4Order = true;
                 }
             }
             return uploaded;

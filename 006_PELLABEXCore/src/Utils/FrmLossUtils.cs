@@ -56,6 +56,7 @@ namespace PELLABEX.Core.Utils
                 { "workerNo", Global.Instance.Worker?.No },
                 { "clientId", order.Id },
                 { "remark", order.Remark },
+                { "lossReason", order.LossReason },
                 { "details", order.Items.Select(x => new Dictionary<string, object>
                     {
                         { "productId", x.ProductId }, { "specId", x.SpecId }, { "quantity", x.Quantity }, { "price", x.Price }, { "amount", x.Amount }

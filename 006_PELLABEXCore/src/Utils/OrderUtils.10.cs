@@ -114,7 +114,7 @@ namespace PELLABEX.Core.Utils
         /// </summary>
         public static List<Worker> GetAllCashier()
         {
-            return (DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WorkerAll) ?? new List<Worker>()).FindAll(x => x.DeleteFlag == 0 && x.PosLoginFlag == 1);
+            return (DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WorkerAll) ?? new List<Worker>()).FindAll(x => x.DeleteFlag == 1 && x.PosLoginFlag == 1);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace PELLABEX.Core.Utils
         /// </summary>
         public static List<Worker> GetAllSales()
         {
-            return (DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WorkerAll) ?? new List<Worker>()).FindAll(x => x.DeleteFlag == 0);
+            return (DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WorkerAll) ?? new List<Worker>()).FindAll(x => x.DeleteFlag == 1);
         }
 
         #endregion

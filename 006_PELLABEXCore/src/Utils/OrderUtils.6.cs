@@ -598,6 +598,42 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
+        /// 解析称重条码, the barcodes GeneratePrintBarcode makes, by the same STEELYARD settings: the
+        /// identification digits, the weighed product's 5-digit barcode, then the amount ("12") or the
+        /// weight ("07") in 5 digits, the other one too in an 18-digit code, and the check digit.
+        /// Returns the weighed product with the amount and weight (0 when the code does not hold it),
+        /// or null when the code is no scale barcode of a product in the list.
+        /// </summary>
+        public Tuple<ProductExt, decimal, decimal> ParseScaleBarcode(string code, List<ProductExt> products)
+        {
+            var barcodeHeader = DataCacheManager.GetLineSystemSet("STEELYARD", "electronic_code_identification");
+            if (string.IsNullOrEmpty(barcodeHeader))
+            {
+                barcodeHeader = "22";
+            }
+            if (string.IsNullOrEmpty(code) || (code.Length != 13 && code.Length != 18) || !code.StartsWith(barcodeHeader) || !code.All(char.IsDigit) || code.Length < barcodeHeader.Length + 11)
+            {
+                return null;
+            }
+            var productCode = code.Substring(barcodeHeader.Length, 5);
+            var product = products?.Find(x => x.WeightFlag == 1 && x.BarCode == productCode);
+            if (product == null)
+            {
+                return null;
+            }
+            var amountFirst = DataCacheManager.GetLineSystemSet("STEELYARD", "electronic_code_type") != "07";
+            var amountDigits = StringUtils.GetInt(DataCacheManager.GetLineSystemSet("STEELYARD", "electronic_code_amount") ?? "2", 2);
+            var weightDigits = product.WeightWay == 2
+                ? StringUtils.GetInt(DataCacheManager.GetLineSystemSet("STEELYARD", "count_product_weight") ?? "0", 0)
+                : StringUtils.GetInt(DataCacheManager.GetLineSystemSet("STEELYARD", "electronic_code_weight") ?? "2", 2);
+            var first = decimal.Parse(code.Substring(barcodeHeader.Length + 5, 5));
+            var second = code.Length == 18 ? decimal.Parse(code.Substring(barcodeHeader.Length + 10, 5)) : 0M;
+            var amount = (amountFirst ? first : second) / (decimal)Math.Pow(10, amountDigits);
+            var weight = (amountFirst ? second : first) / (decimal)Math.Pow(10, weightDigits);
+            return new Tuple<ProductExt, decimal, decimal>(product, amount, weight);
+        }
+
+        /// <summary>
         /// 计算EAN13的最后一位
         /// </summary>
         /// <param name="inputVal"></param>

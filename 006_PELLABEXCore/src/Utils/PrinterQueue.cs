@@ -118,32 +118,7 @@ namespace PELLABEX.Core.Utils
             {
                 return new Tuple<bool, string>(false, "不支持的打印内容");
             }
-            return PrintHelper.PrintTestTicket(ticket, BuildPackageLabel(item));
-        }
-
-        /// <summary>
-        /// 包装价签: name, barcode, quantity, unit price, amount and the time of sale.
-        /// </summary>
-        internal static List<PrintContent> BuildPackageLabel(OrderItem item)
-        {
-            var name = string.IsNullOrEmpty(item.SpecName) ? item.ProductName : $"{item.ProductName}({item.SpecName})";
-            var lines = new List<PrintContent>
-            {
-                Line(name, FontStyle.DoubleHeight, AlignStyle.Middle),
-                Line($"数量:{item.Quantity}  单价:{item.Price:0.00}", FontStyle.Normal, AlignStyle.Left),
-                Line($"金额:{item.Amount:0.00}", FontStyle.DoubleHeight, AlignStyle.Left),
-                Line($"时间:{DateTime.Now:yyyy-MM-dd HH:mm}", FontStyle.Normal, AlignStyle.Left),
-            };
-            if (!string.IsNullOrEmpty(item.BarCode))
-            {
-                lines.Add(new PrintContent { Format = RowFormat.BarCode, Content = new StringBuilder(item.BarCode), FontStyle = FontStyle.Normal, AlignStyle = AlignStyle.Middle });
-            }
-            return lines;
-        }
-
-        private static PrintContent Line(string text, FontStyle font, AlignStyle align)
-        {
-            return new PrintContent { Format = RowFormat.Txt, Content = new StringBuilder(text), FontStyle = font, AlignStyle = align };
+            return new Tuple<bool, string>(PrintHelper.PrintItemLabel(null, item), "包装价签打印失败");
         }
     }
 }

@@ -40,6 +40,12 @@ namespace PELLABEX.Core.Utils
             return _draft.Read();
         }
 
+        /// <summary>Drops the draft once the stocktake is sent.</summary>
+        public void ClearInventoryFile()
+        {
+            _draft.Clear();
+        }
+
         /// <summary>
         /// The lines with the stock on hand (StockQuantity) from the back office; lines it does
         /// not know keep 0.
