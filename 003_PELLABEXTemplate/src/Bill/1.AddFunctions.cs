@@ -569,14 +569,7 @@ namespace PELLABEX.Template.Bill
                             {
                                 if (args.Data is List<MemberCardPayEntity> cardPays)
                                 {
-                                    cardPays.ForEach(card => AddPayType(mode, card.TotalAmount / 100M, pay =>
-                                    {
-                                        pay.PayNo = card.TradeNo;
-                                        pay.CardNo = card.CardNo;
-                                        pay.CardFaceNo = card.CardFaceNo;
-                                        pay.MemberId = card.MemberId;
-                                        pay.MemberMobileNo = card.Mobile;
-                                    }));
+                                    cardPays.ForEach(x => AddCardPayType(x));
                                     this.RefreshSummary(null, false);
                                 }
                             };
@@ -693,15 +686,8 @@ namespace PELLABEX.Template.Bill
                                 // 响应确认回调: (points, amount, rate, password, no password) pays the amount
                                 Action<TransparentEventArgs> ShowCallBack = args =>
                                 {
-                                    if (args.Data is Tuple<decimal, decimal, decimal, string, bool> point)
+                                    if (args.Data is Tuple<decimal, decimal, decimal, string, bool> point && !AddPointPayType(point.Item1, point.Item2, point.Item3, point.Item4, point.Item5))
                                     {
-                                        AddPayType(mode, point.Item2, pay =>
-                                        {
-                                            pay.CardNo = _orderObject.Member?.DefaultCard?.CardNo;
-                                            pay.MemberId = _orderObject.Member?.Id;
-                                            pay.CardChangePoint = point.Item1;
-                                            pay.PointAmountRate = point.Item3;
-                                        });
                                         this.RefreshSummary(null, false);
                                     }
                                 };
@@ -806,15 +792,8 @@ namespace PELLABEX.Template.Bill
                             // 响应确认回调: (amount, coupon or null when typed by hand) pays the amount
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
-                                if (args.Data is Tuple<decimal, ElecCoupon> coupon)
+                                if (args.Data is Tuple<decimal, ElecCoupon> coupon && !AddCouponPayType(coupon))
                                 {
-                                    AddPayType(mode, coupon.Item1, pay =>
-                                    {
-                                        pay.Coupon = coupon.Item2;
-                                        pay.CouponId = coupon.Item2?.CouponId;
-                                        pay.CouponNo = coupon.Item2?.CouponNo;
-                                        pay.CouponName = coupon.Item2?.Name;
-                                    });
                                     this.RefreshSummary(null, false);
                                 }
                             };

@@ -709,7 +709,7 @@ namespace PELLABEX.Template.Bill
         /// Cash ("01") added more than once is merged into one pay line, and its change is
         /// recomputed from the order. Other modes always add a new line.
         /// </summary>
-        private bool AddPayType(PayMode mode, decimal amount, Action<OrderPay> fill = null)
+        private bool AddPayType(PayMode mode, decimal amount)
         {
             if (_orderObject.CashierAction == Entity.CashierAction.GoodsReturn)
             {
@@ -787,7 +787,6 @@ namespace PELLABEX.Template.Bill
                 pay.ShiftName = Global.Instance.Shift.Name;
                 pay.CreateUser = Global.Instance.Worker.No;
                 pay.CreateDate = DateTimeUtils.GetNowFormat();
-                fill?.Invoke(pay);
                 _orderObject.Pays.Add(pay);
 
                 if (pay.No == "01")
