@@ -538,6 +538,7 @@ namespace PELLABEX.Template.Tabs
             bool rebuild = false;
             foreach (var line in result.Item3)
             {
+                OrderUtils.Calculate(line);
                 Order.Items.Add(line);
                 if (_gridControl != null)
                 {

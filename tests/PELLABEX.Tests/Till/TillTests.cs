@@ -1,0 +1,151 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Core;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.Interface;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// The till's jobs on the cashier page: ringing up by code and by scale barcode, the special
+    /// modes, hang and recall, the handover without a shift printer and the workers in service.
+    /// </summary>
+    [Collection("Core database")]
+    public class TillTests
+    {
+        private readonly CoreDatabase _db;
+
+        public TillTests(CoreDatabase db)
+        {
+            _db = db;
+            _db.Use();
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        [Fact]
+        public void RingingUpByBarcodeAndByNumberPutsEachProductOnTheOrder()
+        {
+            var water = TillPage.AddProduct("t-ring-1", "6900000000011", 2.00m);
+            var cola = TillPage.AddProduct("t-ring-2", "6900000000028", 3.50m);
+            var page = new TillPage();
+
+            page.Scan(water.BarCode);
+            page.Scan(cola.No);
+
+            Assert.Equal(new[] { water.SpecId, cola.SpecId }, page.Order.Items.Select(x => x.SpecId));
+            Assert.Equal(5.50m, page.Order.ReceivableAmount);
+        }
+
+        [Fact]
+        public void AScaleBarcodeRingsUpTheWeighedProductWithTheQuantityItsAmountBuys()
+        {
+            var meat = TillPage.AddProduct("t-scale-1", "00123", 20.00m, weightFlag: 1);
+            var code = OrderUtils.Instance.GeneratePrintBarcode(meat.BarCode, 1, 5.00m, 0.25m);
+            var page = new TillPage();
+
+            page.Scan(code.Item2);
+
+            var line = Assert.Single(page.Order.Items);
+            Assert.Equal(meat.SpecId, line.SpecId);
+            Assert.Equal(0.25m, line.Quantity);
+            Assert.Equal(OrderItemJoinType.扫描金额码, line.JoinType);
+            Assert.Equal(5.00m, page.Order.ReceivableAmount);
+        }
+
+        [Fact]
+        public void TrainingModeRingsUpInsteadOfRefusing()
+        {
+            var bread = TillPage.AddProduct("t-train-1", "6900000000035", 5.00m);
+            var page = new TillPage();
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.TrainMode;
+
+            page.Scan(bread.BarCode);
+
+            Assert.Single(page.Order.Items);
+        }
+
+        [Fact]
+        public void InLossAndStocktakeModesTheScannedProductIsCountedNotSold()
+        {
+            var chips = TillPage.AddProduct("t-mode-1", "6900000000042", 6.50m);
+            var page = new TillPage();
+
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.StockLoss;
+            page.Scan(chips.BarCode);
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.FastCheck;
+            page.Scan(chips.BarCode);
+
+            Assert.Empty(page.Order.Items);
+            Assert.Equal(new[] { false, true }, page.Counted.Select(x => x.Item3));
+            Assert.All(page.Counted, x => Assert.Equal(chips.SpecId, x.Item1.Single().SpecId));
+        }
+
+        [Fact]
+        public void ARecalledOrderLeavesTheHeldListSoItCannotBeRecalledTwice()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
+            var cake = TillPage.AddProduct("t-hold-1", "6900000000059", 9.90m);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 800, Height = 600 })
+            {
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan(cake.BarCode);
+                page.Hang();
+                Assert.Empty(page.Order.Items);
+                Assert.Equal(1, HeldOrders());
+
+                // The cashier picks the held order in the recall dialog (its order-grid row); the
+                // dialog rides on the cashier's overlay.
+                page.MenuAction(ModuleKeyCode.M120, "");
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+                var form = (SelectTempOrderForm)typeof(TransparentFormExt).GetField("_form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(overlay);
+                var grid = (SuperGridControl)typeof(SelectTempOrderForm).GetField("orderGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var row = Assert.Single(grid.PrimaryGrid.Rows.OfType<GridRow>());
+                typeof(SelectTempOrderForm).GetMethod("Accept", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { row });
+
+                Assert.Equal(cake.SpecId, Assert.Single(page.Order.Items).SpecId);
+                Assert.Equal(0, HeldOrders());
+            }
+        }
+
+        [Fact]
+        public void WithoutAShiftPrinterTheHandoverPrintIsSkippedAndReportedAsNotSetUp()
+        {
+            Assert.True(PrintHelper.PrintShiftOver(new ShiftOverTicket(), "交班单"));
+            Assert.Equal((int)EmPrintCodeStatus.NoConfigure, PrintHelper.GetPrinter4B(EmPrinterName.SHIFT_OVER_PRINTER).Status);
+        }
+
+        [Fact]
+        public void OnlyWorkersInServiceAreOfferedAsClerksAndCashiers()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new Worker { Id = "t-w-1", No = "2001", Name = "在职", DeleteFlag = 1, PosLoginFlag = 1 });
+                db.Insert(new Worker { Id = "t-w-2", No = "2002", Name = "锁定", DeleteFlag = 0, PosLoginFlag = 1 });
+            }
+            DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WorkerAll, true);
+
+            Assert.Contains(OrderUtils.GetAllSales(), x => x.No == "2001");
+            Assert.DoesNotContain(OrderUtils.GetAllSales(), x => x.No == "2002");
+            Assert.DoesNotContain(OrderUtils.GetAllCashier(), x => x.No == "2002");
+        }
+
+        private static int HeldOrders()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.ExecuteScalar<int>("select count(1) from pos_order_temp");
+            }
+        }
+    }
+}
