@@ -65,7 +65,7 @@ namespace PELLABEX.Template.Business
         {
             InitializeComponent();
 
-            payMemberControl1 = new PayMemberControl { Name = "payMemberControl1", Dock = DockStyle.Top };
+            payMemberControl1 = new PayMemberControl { Name = "payMemberControl1", Dock = DockStyle.Left };
             payMainControl1 = new PayMainControl { Name = "payMainControl1", Dock = DockStyle.Fill };
             panel_container.Controls.Add(payMainControl1);
             panel_container.Controls.Add(payMemberControl1);
