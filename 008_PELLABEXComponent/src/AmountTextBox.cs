@@ -18,6 +18,9 @@ namespace PELLABEX.Component
             BorderStyle = BorderStyle.FixedSingle;
         }
 
+        /// <summary>
+        /// The designer's initialisation brackets: the box needs nothing deferred.
+        /// </summary>
         public void BeginInit() { }
 
         public void EndInit() { }
