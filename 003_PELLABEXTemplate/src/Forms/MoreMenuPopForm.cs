@@ -62,8 +62,9 @@ namespace PELLABEX.Template.Forms
         {
             int columns = twoColumns && count > 1 ? 2 : 1;
             int rows = Math.Max(1, (count + columns - 1) / columns);
-            int width = ItemSpace + columns * (ItemWidth + ItemSpace);
-            int height = ItemSpace + rows * (ItemHeight + ItemSpace);
+            // The buttons need the client area; the form's frame, where the window system draws one, comes on top.
+            int width = ItemSpace + columns * (ItemWidth + ItemSpace) + Width - ClientSize.Width;
+            int height = ItemSpace + rows * (ItemHeight + ItemSpace) + Height - ClientSize.Height;
 
             int left;
             int top;

@@ -504,7 +504,7 @@ namespace PELLABEX.Template.Tabs
                 ["detailList"] = Order.Items.Select(x => new Dictionary<string, object>
                 {
                     ["productId"] = x.ProductId,
-                    ["productNo"] = x.ProductCode,
+                    ["productNo"] = x.ProductExt?.No,
                     ["productName"] = x.ProductName,
                     ["specId"] = x.SpecId,
                     ["specName"] = x.SpecName,
