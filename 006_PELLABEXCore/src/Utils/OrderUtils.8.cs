@@ -155,7 +155,8 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 由支付流水计算订单的已收、找零、溢收、收入金额和支付笔数
+        /// 由支付流水计算订单的已收、找零、溢收、收入金额和支付笔数; the change is what the amounts
+        /// handed over (抹零 "06" aside) exceed the order's paid amount by; the cash pay keeps it as its change
         /// </summary>
         public void CalculateOrderPays(OrderObject order)
         {
@@ -169,7 +170,7 @@ namespace PELLABEX.Core.Utils
             }
             order.PayCount = order.Pays.Count;
             order.ReceivedAmount = order.Pays.Sum(x => x.PaidAmount);
-            order.ChangeAmount = order.Pays.Sum(x => x.ChangeAmount);
+            order.ChangeAmount = Math.Max(0, Math.Abs(order.Pays.FindAll(x => x.No != "06").Sum(x => x.InputAmount)) - Math.Abs(order.PaidAmount));
             order.OverAmount = order.Pays.Sum(x => x.OverAmount);
             order.RealPayAmount = order.Pays.FindAll(x => x.IncomeFlag == 1).Sum(x => x.PaidAmount);
         }
