@@ -9,6 +9,8 @@ using PELLABEX.Core.Helper;
 using PELLABEX.Core.Interface;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Component;
+using PELLABEX.Template.Bill;
 using PELLABEX.Template.Forms;
 using PELLABEX.Tests.Core;
 using Xunit;
@@ -116,6 +118,31 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(cake.SpecId, Assert.Single(page.Order.Items).SpecId);
                 Assert.Equal(0, HeldOrders());
             }
+        }
+
+        [Fact]
+        public void ACashPayAboveWhatIsOwedGivesChangeAndTheOrderPassesTheSettleCheck()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-cash-1", 4.50m, 1);
+            OrderUtils.Calculate(order);
+            var pay = new PayMainControl { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 900, Height = 700 })
+            {
+                host.Controls.Add(pay);
+                host.Show();
+                pay.RefreshUi(order, null);
+                pay.txtAmount.Text = "10";
+
+                pay.AddPay(OrderUtils.GetPayMode("01"));
+            }
+
+            var cash = Assert.Single(order.Pays);
+            Assert.Equal(10m, cash.InputAmount);
+            Assert.Equal(5.50m, cash.ChangeAmount);
+            Assert.Equal(4.50m, cash.PaidAmount);
+            Assert.True(OrderUtils.Instance.OrderObjectCheckBeforSettle(order).Item1);
         }
 
         [Fact]
