@@ -146,6 +146,41 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void ACouponTakenInItsDialogBecomesACouponPayLineOnTheOrder()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", "07");
+                db.Insert(new PayMode { Id = "pm07", No = "07", Name = "电子券", IncomeFlag = 0, PointFlag = 0, FrontFlag = 1 });
+            }
+            OrderUtils.GetPayMode("07", true);
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-coupon-1", 8.00m, 1);
+            OrderUtils.Calculate(order);
+            var pay = new PayMainControl { Dock = DockStyle.Fill };
+            using (var till = new Form())
+            using (var host = new Form { Width = 900, Height = 700, Owner = till })
+            {
+                host.Controls.Add(pay);
+                till.Show();
+                host.Show();
+                pay.RefreshUi(order, null);
+
+                pay.AddPay(OrderUtils.GetPayMode("07"));
+                // The cashier types a coupon worth 3 by hand in the coupon dialog, which rides on the overlay.
+                var overlay = Application.OpenForms.OfType<TransparentForm>().Last();
+                var form = (SearchElecCouponForm)typeof(TransparentForm).GetField("_form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(overlay);
+                typeof(BaseForm).GetMethod("OnAcceptButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new TransparentEventArgs(TransparentAction.PAY, null, new Tuple<decimal, ElecCoupon>(3m, null)) });
+            }
+
+            var coupon = Assert.Single(order.Pays);
+            Assert.Equal("07", coupon.No);
+            Assert.Equal(3m, coupon.PaidAmount);
+            Assert.Equal(3m, order.ReceivedAmount);
+        }
+
+        [Fact]
         public void WithoutAShiftPrinterTheHandoverPrintIsSkippedAndReportedAsNotSetUp()
         {
             Assert.True(PrintHelper.PrintShiftOver(new ShiftOverTicket(), "交班单"));
