@@ -266,6 +266,16 @@ namespace PELLABEX.Template.Forms
             CloseForm();
         }
 
+        /// <summary>Closing the handover also closes the layer it was shown on.</summary>
+        protected override void CloseForm()
+        {
+            if (Owner != null)
+            {
+                Owner.Close();
+            }
+            Close();
+        }
+
         private void OnCloseTouchClick(object sender, TouchButtonXEventArgs e)
         {
             CloseForm();
