@@ -989,6 +989,7 @@ namespace PELLABEX.Template.Tabs
                 DestoryOrderObject(true, true);
                 ConfigUtils.SaveConfig("operate_remember", "unattended_before_cashier_item", Global.Instance.GlobalConfigStringValue("cashier_surface_type", "0"));
                 parentForm.ChangeCashierType(CashierSurfaceTypeEnum.Unattended);
+                parentForm.StepToMenu(MainMenuItem.CashierMenuItem, true);
             }
         }
 
