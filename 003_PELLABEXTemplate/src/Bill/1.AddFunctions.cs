@@ -564,9 +564,14 @@ namespace PELLABEX.Template.Bill
                             }
 
                             CardPayForm2 cardPay = new CardPayForm2();
-                            // 响应确认回调
+                            // 响应确认回调: every card the dialog checked pays its amount
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
+                                if (args.Data is List<MemberCardPayEntity> cardPays)
+                                {
+                                    cardPays.ForEach(x => AddCardPayType(x));
+                                    this.RefreshSummary(null, false);
+                                }
                             };
                             Action<TransparentEventArgs> ClosedCallBack = args =>
                             {
@@ -678,9 +683,13 @@ namespace PELLABEX.Template.Bill
 
                                 //弹框
                                 PointPayForm pointForm = new PointPayForm();
-                                // 响应确认回调
+                                // 响应确认回调: (points, amount, rate, password, no password) pays the amount
                                 Action<TransparentEventArgs> ShowCallBack = args =>
                                 {
+                                    if (args.Data is Tuple<decimal, decimal, decimal, string, bool> point && !AddPointPayType(point.Item1, point.Item2, point.Item3, point.Item4, point.Item5))
+                                    {
+                                        this.RefreshSummary(null, false);
+                                    }
                                 };
                                 TransparentForm.CreateInstrance().ShowForm(this,
                                 FindForm(), FindForm().Owner,
@@ -780,12 +789,11 @@ namespace PELLABEX.Template.Bill
 
                             //弹框
                             SearchElecCouponForm electricVoucher = new SearchElecCouponForm();
-                            // 响应确认回调
+                            // 响应确认回调: (amount, coupon or null when typed by hand) pays the amount
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
-                                if (args.Action == TransparentAction.PAY)
+                                if (args.Data is Tuple<decimal, ElecCoupon> coupon && !AddCouponPayType(coupon))
                                 {
-                                    AddCouponPayType(args.Data as Tuple<decimal, ElecCoupon>);
                                     this.RefreshSummary(null, false);
                                 }
                             };
