@@ -858,10 +858,10 @@ namespace PELLABEX.Core.Order
         [JsonProperty(PropertyName = "combineCodeSn"), Ignore]
         public string CombineCodeSn { get; set; }
         /// <summary>
-        /// 款式、颜色、尺码 of an apparel line, JSON only
+        /// 款式: the line's product (its barcode and name); 颜色、尺码 of an apparel line, JSON only
         /// </summary>
         [JsonProperty(PropertyName = "article"), Ignore]
-        public OrderItemAttribute Article { get; set; }
+        public OrderItemAttribute Article { get { return new OrderItemAttribute { No = BarCode, Name = ProductName }; } }
         [JsonProperty(PropertyName = "color"), Ignore]
         public OrderItemAttribute Color { get; set; }
         [JsonProperty(PropertyName = "sizeSpec"), Ignore]

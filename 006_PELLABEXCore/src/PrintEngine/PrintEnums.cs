@@ -33,6 +33,18 @@ namespace PELLABEX.Core.PrintEngine
         SaleAmount,
         FlavorNames,
         Remark,
+        // The fields the default checkout templates (template/printer) print, named as the data
+        // source properties they read.
+        [ManualCreate]
+        StoreName,
+        OrderNo,
+        SaleTime,
+        Cashier,
+        Name,
+        Number,
+        Price,
+        Total,
+        PaymentName,
     }
 
     /// <summary>

@@ -264,7 +264,7 @@ namespace PELLABEX.Core.Utils
         {
             if (order != null && order.IsPrint)
             {
-                PrintHelper.PrintCheckoutTicket(PrintTicketEnum.POS, order);
+                PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, order);
             }
         }
 

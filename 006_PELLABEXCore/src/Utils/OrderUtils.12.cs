@@ -237,7 +237,7 @@ namespace PELLABEX.Core.Utils
             var order = BuilderOrderObject(id);
             if (order != null)
             {
-                PrintTicket(PrintTicketEnum.POS, order);
+                PrintTicket(PrintTicketEnum.结账单, order);
             }
         }
 

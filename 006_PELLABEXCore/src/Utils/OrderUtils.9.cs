@@ -422,7 +422,7 @@ namespace PELLABEX.Core.Utils
             {
                 try
                 {
-                    PrintHelper.PrintCheckoutTicket(PrintTicketEnum.POS, order);
+                    PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, order);
                 }
                 catch (Exception ex)
                 {

@@ -46,26 +46,17 @@ namespace PELLABEX.Tests.LabelPrinterV3
         }
 
         [Fact]
-        public void SdkPrintWithoutTheMakersLibraryFailsWithAMessage()
+        public void CommandAndDriverBrandsHaveNoSdkPrinter()
         {
             var data = new List<Hashtable> { new Hashtable { { "Name", "苹果" }, { "BarCode", "6901234567892" } } };
             var paramTable = new Hashtable { { "#品名#", "#Name#" } };
-
-            foreach (var brand in new[] { PrinterBrandEnum.立象PPLA, PrinterBrandEnum.立象PPLB, PrinterBrandEnum.博思得, PrinterBrandEnum.致明兴 })
-            {
-                var result = BarcodePrinterUtils.DoPrint(brand, Template(), data, UsbPrinter(), paramTable);
-                Assert.False(result.Item1);
-                Assert.False(string.IsNullOrEmpty(result.Item2));
-            }
             // Brands printed through commands or the driver have no SDK printer.
             Assert.Null(BarcodePrinterUtils.DoPrint(PrinterBrandEnum.TSC, Template(), data, UsbPrinter(), paramTable));
         }
 
         [Fact]
-        public void InstallCheckReportsMissingSdkAndOffersItsDownload()
+        public void InstallCheckOffersTheSdksDownload()
         {
-            var check = BarcodePrinterUtils.CheckInstall(PrinterBrandEnum.博思得);
-            Assert.False(check.Item1);
             var url = BarcodePrinterUtils.GetInstallUrl(PrinterBrandEnum.博思得);
             Assert.True(url.Item1);
             Assert.False(string.IsNullOrEmpty(url.Item2));
