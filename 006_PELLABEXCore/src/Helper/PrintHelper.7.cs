@@ -100,13 +100,34 @@ namespace PELLABEX.Core.Helper
         #region 打印
 
         /// <summary>
-        /// 打印单据: the given rows, or rows laid out from the ticket's variables
+        /// 打印单据: the given rows, or rows laid out from the ticket's variables, sent with the
+        /// printer's own commands: initialise first, each text row's alignment and size before it,
+        /// and the paper cut last when the printer cuts.
         /// </summary>
         public static Tuple<bool, string> PrintTicket(PrintTicketEnum ticket, PrinterObject printerObject, List<VariableValue> variables, string tradeNo, List<PrintContent> contents = null)
         {
             if (contents == null)
             {
                 contents = BuilderContents(variables, printerObject.PageWidth);
+            }
+            var commands = printerObject.EscPosCommand;
+            if (commands != null)
+            {
+                var rows = new List<PrintContent> { CommandRow(commands.InitCommand) };
+                foreach (var row in contents)
+                {
+                    if (row.Format == RowFormat.Txt)
+                    {
+                        rows.Add(CommandRow(row.AlignStyle == AlignStyle.Center ? commands.AlignCenterCommand : row.AlignStyle == AlignStyle.Right ? commands.AlignRightCommand : commands.AlignLeftCommand));
+                        rows.Add(CommandRow(row.FontStyle == FontStyle.DoubleBoth ? commands.DoubleWidthHeightCommand : row.FontStyle == FontStyle.DoubleHeight ? commands.DoubleHeightCommand : row.FontStyle == FontStyle.DoubleWidth ? commands.DoubleWidthCommand : commands.NormalCommand));
+                    }
+                    rows.Add(row);
+                }
+                if (printerObject.CutPager)
+                {
+                    rows.Add(CommandRow(commands.CutPageCommand));
+                }
+                contents = rows;
             }
             var result = DoPrint(printerObject, contents);
             if (!result.Item1)
@@ -123,6 +144,12 @@ namespace PELLABEX.Core.Helper
         {
             var contents = surface != null && surface.Contents != null && surface.Contents.Count > 0 ? surface.Contents : BuilderContents(variables, printerObject.PageWidth);
             return DoPrint(printerObject, contents);
+        }
+
+        /// <summary>A row of one printer command ("27,64"); an empty one when the printer has none.</summary>
+        private static PrintContent CommandRow(string command)
+        {
+            return new PrintContent { Format = RowFormat.字符, Content = new StringBuilder(string.IsNullOrWhiteSpace(command) ? string.Empty : ParseEscPosCommand(command)) };
         }
 
         public static Tuple<bool, string> DoPrint(PrinterObject printerObject, List<PrintContent> contents)

@@ -40,9 +40,10 @@ namespace PELLABEX.Tests.Devices
                 PrintHelper.PrintHangCheckoutTicket(PrintTicketEnum.GUA_ORDER, order);
 
                 string text = printer.WaitForText("商品A1", "商品B2", order.TradeNo);
-                // One printed row a line.
-                Assert.Contains("\n6901234500011 商品A1", text);
-                Assert.Contains("\n6901234500028 商品B2", text);
+                // One printed row a line, after the row's alignment and size commands.
+                var lines = text.Split('\n');
+                Assert.Contains(lines, line => line.Contains("6901234500011 商品A1") && !line.Contains("商品B2"));
+                Assert.Contains(lines, line => line.Contains("6901234500028 商品B2") && !line.Contains("商品A1"));
                 Assert.Contains(order.TradeNo, text);
             }
         }

@@ -24,10 +24,11 @@ namespace PELLABEX.Tests.Devices
                 {
                     db.Execute("delete from pos_printer_item");
                     db.Execute("delete from pos_printer_ticket");
-                    db.Insert(new PrinterItem { Id = "prn1", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0, CutType = "全切" });
                     db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = PrintTicketEnum.结账单.Name(), PrinterId = "prn1", Copies = 1 });
                 }
                 DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                Global.Instance.Authc = new Authc { TenantId = "t1", PosNo = "01" };
                 Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", PrintName = "试用门店" };
                 var order = CoreDatabase.NewOrder();
                 CoreDatabase.Line(order, "A1", 3.5m, 1);
@@ -38,12 +39,13 @@ namespace PELLABEX.Tests.Devices
                 var finish = OrderUtils.Instance.OrderObjectFinished(order, true);
 
                 Assert.True(finish.Item1, finish.Item2);
-                string text = printer.WaitForText("商品A1", "商品B2", order.TradeNo);
+                string text = printer.WaitForText("商品A1", "商品B2", order.TradeNo, "\u001dVB");
                 Assert.Contains("商品A1", text);
                 Assert.Contains("商品B2", text);
                 Assert.Contains(order.TradeNo, text);
-                // ESC @ starts the printer's page.
-                Assert.Contains("\u001b@", text);
+                // The printer's commands: initialise first, cut last.
+                Assert.StartsWith("\u001b@", text);
+                Assert.EndsWith("\u001dVB", text);
             }
         }
     }
