@@ -37,6 +37,14 @@ namespace PELLABEX.Tests.Devices
                 CoreDatabase.Cash(order, 30m);
 
                 var finish = OrderUtils.Instance.OrderObjectFinished(order, true);
+                // The sale is not left for the upload tests of the shared database.
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    foreach (var table in new[] { "pos_order", "pos_order_item", "pos_order_pay" })
+                    {
+                        db.Execute($"delete from {table} where {(table == "pos_order" ? "id" : "orderId")} = @0", order.Id);
+                    }
+                }
 
                 Assert.True(finish.Item1, finish.Item2);
                 string text = printer.WaitForText("商品A1", "商品B2", order.TradeNo, "\u001dVB");
