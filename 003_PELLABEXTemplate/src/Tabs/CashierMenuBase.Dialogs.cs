@@ -513,13 +513,46 @@ namespace PELLABEX.Template.Tabs
 
         #endregion
 
-        /// <summary>Writes the RFID tags of the order's RFID lines.</summary>
+        /// <summary>
+        /// Writes the RFID tags of the order's RFID lines (the RFID_S EPCs of a line's Ext3), each
+        /// tag as the refund writes its own; a line whose tags are all written is not written
+        /// again. A failed write is tried again up to four times, then shown.
+        /// </summary>
         protected void StartWriteRFID()
         {
-            foreach (var item in Order.Items.Where(x => !string.IsNullOrWhiteSpace(x.Ext3) && x.Ext3.Contains(RFIDApi.Start)))
+            var failure = string.Empty;
+            foreach (var item in Order.Items.Where(x => !string.IsNullOrWhiteSpace(x.Ext3) && x.Ext3.Contains(RFIDApi.Start) && !rfidSpecIds.Contains(x.SpecId)))
             {
-                rfidSpecIds.Add(item.SpecId);
-                writeRfidCount++;
+                var written = true;
+                foreach (var epc in item.Ext3.Split(',').Where(f => f.Contains(RFIDApi.Start)))
+                {
+                    var write = RFIDApi.Instance.WriteData_G2(epc, true, "0002", "00000000");
+                    if (!write.Item1)
+                    {
+                        written = false;
+                        failure = "RFID写卡异常：\n商品：" + item.ProductName + " 条码：" + item.BarCode + "\n" + write.Item2;
+                        break;
+                    }
+                    LOGGER.Info(write.Item2);
+                }
+                if (written)
+                {
+                    rfidSpecIds.Add(item.SpecId);
+                }
+            }
+            if (failure.Length > 0)
+            {
+                LOGGER.Error(failure);
+                if (writeRfidCount <= 3)
+                {
+                    writeRfidCount++;
+                    LOGGER.Error($"RFID标签写入失败，第{writeRfidCount}次重试写入");
+                    StartWriteRFID();
+                }
+                else
+                {
+                    DialogForm.ShowAlert(this, "提醒消息", failure);
+                }
             }
         }
 
