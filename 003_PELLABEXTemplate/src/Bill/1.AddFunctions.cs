@@ -205,10 +205,7 @@ namespace PELLABEX.Template.Bill
                                             if (form == null)
                                                 form = new TierminalPayForm();
                                             // 响应确认回调
-                                            Action<TransparentEventArgs> formShowCallBack = args =>
-                                            {
-                                               
-                                            };
+                                            Action<TransparentEventArgs> formShowCallBack = OnQyScanPaySuccss;
                                             Action<TransparentEventArgs> formClosedCallBack = args =>
                                             {
                                                 
@@ -230,10 +227,7 @@ namespace PELLABEX.Template.Bill
                                             if (formA == null)
                                                 formA = new A903PayForm();
                                             // 响应确认回调
-                                            Action<TransparentEventArgs> A903formShowCallBack = args =>
-                                            {
-                                               
-                                            };
+                                            Action<TransparentEventArgs> A903formShowCallBack = OnQyScanPaySuccss;
                                             Action<TransparentEventArgs> A903formClosedCallBack = args =>
                                             {
                                                 
@@ -252,10 +246,7 @@ namespace PELLABEX.Template.Bill
                                                 krsjPayForm = new KrsjPayForm();
                                             }
                                             // 响应确认回调
-                                            Action<TransparentEventArgs> krsjFormShowCallBack = args =>
-                                            {
-
-                                            };
+                                            Action<TransparentEventArgs> krsjFormShowCallBack = OnQyScanPaySuccss;
                                             Action<TransparentEventArgs> krsjFormClosedCallBack = args =>
                                             {
 
@@ -276,9 +267,7 @@ namespace PELLABEX.Template.Bill
                                                 priviLinForm = new PrivilinPayForm();
 
                                             // 响应确认回调
-                                            Action<TransparentEventArgs> ShowCallBack = args =>
-                                            {
-                                            };
+                                            Action<TransparentEventArgs> ShowCallBack = OnQyScanPaySuccss;
                                             Action<TransparentEventArgs> ClosedCallBack = args =>
                                             {
                                             };
@@ -627,9 +616,7 @@ namespace PELLABEX.Template.Bill
                             scanFrom.QuickScanPay = false;
 
                             // 响应确认回调
-                            Action<TransparentEventArgs> ShowCallBack = args =>
-                            {
-                            };
+                            Action<TransparentEventArgs> ShowCallBack = OnQyScanPaySuccss;
                             Action<TransparentEventArgs> ClosedCallBack = args =>
                             {
                             };
@@ -720,6 +707,10 @@ namespace PELLABEX.Template.Bill
                             // 响应确认回调
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
+                                if (args.Data is GiftCardPayEntity giftCardPay)
+                                {
+                                    OnDialogPayAdded(AddGiftCardPayType(giftCardPay));
+                                }
                             };
                             Action<TransparentEventArgs> ClosedCallBack = args =>
                             {
@@ -803,7 +794,10 @@ namespace PELLABEX.Template.Bill
                             // 响应确认回调
                             Action<TransparentEventArgs> ShowCallBack = args =>
                             {
-
+                                if (args.Data is Tuple<decimal, ElecCoupon, List<Tuple<long, long>>> coupon)
+                                {
+                                    OnDialogPayAdded(AddDouyinPayType(coupon));
+                                }
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,
@@ -870,6 +864,10 @@ namespace PELLABEX.Template.Bill
                                 // 响应确认回调
                                 Action<TransparentEventArgs> ShowCallBack = args =>
                                 {
+                                    if (args.Data is MemberSmallChangePayEntity smallChangePay)
+                                    {
+                                        OnDialogPayAdded(AddMemberSmallChangePayType(smallChangePay));
+                                    }
                                 };
                                 TransparentForm.CreateInstrance().ShowForm(this,
                                 FindForm(), FindForm().Owner,

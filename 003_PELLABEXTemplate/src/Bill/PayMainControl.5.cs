@@ -83,6 +83,24 @@ namespace PELLABEX.Template.Bill
 
 
         /// <summary>
+        /// A waiting pay (gift card, member small change, Douyin coupon) put on the order by its
+        /// dialog: the totals are shown again, and once nothing is left unpaid the order is
+        /// settled, which charges the waiting pays.
+        /// </summary>
+        private void OnDialogPayAdded(bool isError)
+        {
+            if (isError)
+            {
+                return;
+            }
+            RefreshSummary(null, false);
+            if (_unReceivedAmount <= 0)
+            {
+                SimulateFinishClick("");
+            }
+        }
+
+        /// <summary>
         /// Follows the same sequence as OnQyScanPaySuccss, so any change to one should be matched
         /// in the other.
         /// </summary>

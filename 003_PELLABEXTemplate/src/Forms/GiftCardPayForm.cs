@@ -1,22 +1,87 @@
 using System.Collections.Generic;
-using PELLABEX.Core.Order;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core;
 using PELLABEX.Entity;
 
 namespace PELLABEX.Template.Forms
 {
     /// <summary>
-    /// Stand-in for the gift card service pay dialog: see PaymentUnavailableForm.
+    /// 礼品卡支付: takes the gift card's number, its password (or no password) and the amount to
+    /// pay from it, and hands back a waiting gift card pay; the card service charges it when the
+    /// order is settled (WaitDealPayForm).
     /// </summary>
-    public class GiftCardPayForm : PaymentUnavailableForm
+    public class GiftCardPayForm : TemplateDialogForm
     {
+        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
+        private readonly TextBox txtCardNo = new TextBox { Dock = DockStyle.Fill };
+        private readonly TextBox txtPwd = new TextBox { Dock = DockStyle.Fill, UseSystemPasswordChar = true };
+        private readonly CheckBox chkNoPwd = new CheckBox { Text = "免密支付", Dock = DockStyle.Fill };
+        private readonly TextBox txtAmount = new TextBox { Dock = DockStyle.Fill };
+
+        private string _outTradeNo;
+        private decimal _amount;
+        private List<string> _usedCardNos;
+
         public GiftCardPayForm()
         {
             Name = "GiftCardPayForm";
+            lblTitle.Text = "礼品卡支付";
+            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
+            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            rows.Controls.Add(new Label { Text = "卡号", Dock = DockStyle.Fill });
+            rows.Controls.Add(txtCardNo);
+            rows.Controls.Add(new Label { Text = "密码", Dock = DockStyle.Fill });
+            rows.Controls.Add(txtPwd);
+            rows.Controls.Add(new Label());
+            rows.Controls.Add(chkNoPwd);
+            rows.Controls.Add(new Label { Text = "支付金额", Dock = DockStyle.Fill });
+            rows.Controls.Add(txtAmount);
+            bodyPanel.Controls.Add(rows);
         }
 
         public void BindUi(string tradeNo, string outTradeNo, decimal amount, List<string> usedCardNos)
         {
-            ShowUnavailable("礼品卡支付", amount);
+            _outTradeNo = outTradeNo;
+            _amount = amount;
+            _usedCardNos = usedCardNos ?? new List<string>();
+            txtAmount.Text = amount.ToString("f2");
+            ActiveControl = txtCardNo;
+        }
+
+        protected override void OnOkClick()
+        {
+            string cardNo = txtCardNo.Text.Trim();
+            decimal amount;
+            if (cardNo.Length == 0)
+            {
+                ShowToastNotify(this, "请输入礼品卡卡号");
+                return;
+            }
+            if (_usedCardNos.Contains(cardNo))
+            {
+                ShowToastNotify(this, "该礼品卡已在本单使用");
+                return;
+            }
+            if (!chkNoPwd.Checked && txtPwd.Text.Length == 0)
+            {
+                ShowToastNotify(this, "请输入礼品卡密码");
+                return;
+            }
+            if (!decimal.TryParse(txtAmount.Text.Trim(), out amount) || amount <= 0 || amount > _amount)
+            {
+                ShowToastNotify(this, "支付金额须大于零且不超过待付金额" + _amount.ToString("f2"));
+                return;
+            }
+            Answer(TransparentAction.Submit, new GiftCardPayEntity
+            {
+                TradeNo = _outTradeNo + Global.Instance.NextPayNoSuffix,
+                CardNo = cardNo,
+                IsNoPwd = chkNoPwd.Checked,
+                Passwd = chkNoPwd.Checked ? null : txtPwd.Text,
+                TotalAmount = DecimalUtils.Yuan2FenToInt(amount),
+            });
         }
     }
 }

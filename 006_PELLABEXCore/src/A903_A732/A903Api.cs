@@ -46,6 +46,16 @@ namespace PELLABEX.Core.A903_A732
         }
 
         /// <summary>
+        /// 支付, amount in fen, waiting at most timeoutSeconds for the card; retjson holds the
+        /// terminal's PayResult
+        /// </summary>
+        public void Pay(Action<Result> callback, int amountFen, string tradeNo, int timeoutSeconds)
+        {
+            logger.Info("{0}，订单{1}支付{2}分未执行", NotConnected, tradeNo, amountFen);
+            callback?.Invoke(Fail());
+        }
+
+        /// <summary>
         /// 冲正(撤销最后一笔支付), amount in fen, waiting at most timeoutSeconds for the card
         /// </summary>
         public void PayReverse(Action<Result> callback, int amountFen, string tradeNo, int timeoutSeconds)

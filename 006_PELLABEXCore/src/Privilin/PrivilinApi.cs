@@ -111,6 +111,15 @@ namespace PELLABEX.Core.Privilin
         }
 
         /// <summary>
+        /// 支付: amount (yuan) of the pay payNo, with the customer's pay code when one was
+        /// scanned, else on the terminal's face pay
+        /// </summary>
+        public ResponseBase<T> OrderPay<T>(string payNo, decimal amount, string authCode)
+        {
+            return Fail<T>("支付");
+        }
+
+        /// <summary>
         /// 查询支付状态
         /// </summary>
         public ResponseBase<T> OrderQueryStatus<T>(string payNo)

@@ -164,8 +164,8 @@ namespace PELLABEX.Core.Utils
         /// 重新查询支付结果: asks again whether the logged pay went through. A log already paid
         /// is answered from the log; a member-card pay (pay type "02") is asked of the member
         /// service by its pay number and counts as paid only when the answer says so (status "1",
-        /// "success" or "paid"); other channels' query interfaces are not available here,
-        /// so they answer (false, message, null). A pay found paid is marked paid on the log.
+        /// "success" or "paid"); a pay through the JHF gateway is asked of the gateway; other
+        /// channels' query interfaces are not available here, so they answer (false, message, null). A pay found paid is marked paid on the log.
         /// Returns (paid, message, the pay as a scan result); null when there is no log.
         /// </summary>
         public static Tuple<bool, string, ScanPayResult> ReQueryPayStatus(OnLinePayLog payLog, PELLABEX.Core.Order.OrderObject order = null)
@@ -177,6 +177,15 @@ namespace PELLABEX.Core.Utils
             if (payLog.PayStatus == OnLinePayPayStatusEnum.成功)
             {
                 return new Tuple<bool, string, ScanPayResult>(true, "已支付", TransPaylog2ScanPay(payLog));
+            }
+            if (payLog.PayChannel == PayChannelEnum.JHFPay)
+            {
+                var query = PELLABEX.Core.PayApi.JHFApi.QueryPay(payLog.PayNo);
+                if (query.Item3 == null || !query.Item3.Paid)
+                {
+                    return new Tuple<bool, string, ScanPayResult>(false, query.Item1 ? "订单交易未完成" : query.Item2, null);
+                }
+                return PaidByQuery(payLog, query.Item3.order_no, query.Item2);
             }
             if (payLog.PayTypeNo != "02")
             {
@@ -202,11 +211,19 @@ namespace PELLABEX.Core.Utils
             {
                 return new Tuple<bool, string, ScanPayResult>(false, "订单交易未完成", null);
             }
-            var voucherNo = Text("voucherNo") ?? payLog.VoucheNo;
+            return PaidByQuery(payLog, Text("voucherNo"), result.Item3);
+        }
+
+        /// <summary>
+        /// A pay found paid by a query: marked paid on the log, with the voucher number answered.
+        /// </summary>
+        private static Tuple<bool, string, ScanPayResult> PaidByQuery(OnLinePayLog payLog, string answeredVoucherNo, string message)
+        {
+            var voucherNo = answeredVoucherNo ?? payLog.VoucheNo;
             UpdatePayLogPayStatus(payLog.Id, OnLinePayPayStatusEnum.成功, "查询支付成功", voucherNo);
             payLog.PayStatus = OnLinePayPayStatusEnum.成功;
             payLog.VoucheNo = voucherNo;
-            return new Tuple<bool, string, ScanPayResult>(true, result.Item3, TransPaylog2ScanPay(payLog));
+            return new Tuple<bool, string, ScanPayResult>(true, message, TransPaylog2ScanPay(payLog));
         }
 
         /// <summary>
