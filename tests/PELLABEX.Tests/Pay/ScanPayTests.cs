@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Pay
+{
+    [Collection("Pay database")]
+    public class ScanPayTests
+    {
+        private readonly PayDatabase _db;
+
+        public ScanPayTests(PayDatabase db)
+        {
+            _db = db;
+            _db.Use();
+        }
+
+        /// <summary>Runs the window messages until the condition holds (at most 20 s).</summary>
+        internal static void Pump(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < 20000)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(done());
+        }
+
+        internal static OnLinePayLog Log(string tradeNo)
+        {
+            var logs = OnLinePayLogUtils.QueryPayLogRecord(OnLinePayBusTypeEnum.消费支付, tradeNo);
+            return logs.Count == 1 ? logs[0] : null;
+        }
+
+        /// <summary>The test's own call that makes the gateway stand-in take a pay as paid.</summary>
+        private void SetPaid(object pay)
+        {
+            using (var client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                client.UploadString(_db.Gateway.Url + "test/paid", JsonUtils.Serialize(pay));
+            }
+        }
+
+        private static List<TransparentEventArgs> Scan(OrderObject order, string payCode, Func<ScanPayForm, bool> until)
+        {
+            OrderUtils.Calculate(order);
+            var answers = new List<TransparentEventArgs>();
+            var form = new ScanPayForm();
+            form.AcceptButtonClick += (s, e) => answers.Add(e);
+            form.Show();
+            form.BindUi(OnLinePayBusTypeEnum.消费支付, order.TradeNo, "0001_" + order.TradeNo, order.ReceivableAmount, payCode, order);
+            Pump(() => answers.Count > 0 || until(form));
+            return answers;
+        }
+
+        [Fact]
+        public void AnUnpaidScanPayStaysWaitingOnTheLogAndIsPaidToTheOrderWhenAskedAgainOnceTheGatewaySaysPaid()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "s1", 12.5m, 1);
+            var status = typeof(ScanPayForm).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance);
+            var answers = Scan(order, "134567890123456789", form => ((Label)status.GetValue(form)).Text == "等待顾客支付...");
+            Assert.Empty(answers);
+            // The cashier gives up waiting.
+            ((ScanPayForm)Application.OpenForms["ScanPayForm"]).CloseScanPayForm();
+            Pump(() => Log(order.TradeNo)?.StatusDesc != null);
+
+            var log = Log(order.TradeNo);
+            Assert.Null(Assert.Single(answers).Data);
+            Assert.Empty(order.Pays);
+            Assert.Equal(OnLinePayPayStatusEnum.Waitting, log.PayStatus);
+            Assert.Equal(OnlinePayQuoteStatusEnum.Unuse, log.QuoteStatus);
+            Assert.Equal(PayChannelEnum.JHFPay, log.PayChannel);
+            Assert.Equal(12.5m, log.PayAmount);
+            Assert.False(OnLinePayLogUtils.ReQueryPayStatus(log).Item1);
+
+            SetPaid(new { out_trade_no = log.PayNo });
+            var paid = OnLinePayLogUtils.ReQueryPayStatus(log);
+            Assert.True(paid.Item1);
+            Assert.False(OrderUtils.Instance.AddMPayType(paid.Item3, order));
+            var pay = Assert.Single(order.Pays);
+            Assert.Equal("05", pay.No);
+            Assert.Equal(12.5m, pay.PaidAmount);
+            Assert.Equal(OnLinePayPayStatusEnum.成功, Log(order.TradeNo).PayStatus);
+        }
+
+        [Fact]
+        public void AScanPayTheGatewayTakesAsPaidIsHandedBackAndLandsOnTheOrder()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "s2", 8.8m, 2);
+            SetPaid(new { auth_code = "281234567890123456" });
+            var answers = Scan(order, "281234567890123456", form => false);
+
+            var result = Assert.IsType<ScanPayResult>(Assert.Single(answers).Data);
+            Assert.False(OrderUtils.Instance.AddMPayType(result, order));
+            var pay = Assert.Single(order.Pays);
+            Assert.Equal("04", pay.No);
+            Assert.Equal(17.6m, pay.PaidAmount);
+            Assert.True(OrderUtils.Instance.CheckOrderFullPay(order));
+            Assert.Equal(OnLinePayPayStatusEnum.成功, Log(order.TradeNo).PayStatus);
+        }
+    }
+}
