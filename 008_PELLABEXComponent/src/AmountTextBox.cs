@@ -11,12 +11,16 @@ namespace PELLABEX.Component
     /// two decimals, and raises ValueChanged whenever its text changes.
     /// </summary>
     [ToolboxItem(true)]
-    public class AmountTextBox : TextBox
+    public class AmountTextBox : TextBox, ISupportInitialize
     {
         public AmountTextBox()
         {
             BorderStyle = BorderStyle.FixedSingle;
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
 
         public string AmountText
         {
