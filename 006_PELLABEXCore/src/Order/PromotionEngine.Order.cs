@@ -10,8 +10,8 @@ namespace PELLABEX.Core.Order
     /// <summary>
     /// 整单促销引擎: the whole-order plans (the ticket types the single-item engine leaves aside)
     /// an order can take at the pay screen. Each valid ticket whose plan gives a discount on the
-    /// order's lines becomes a PromotionOrder in order.AttendPromotions, for the pay screen to
-    /// offer and apply.
+    /// order's lines, or whose gift plan's floor the lines reach, becomes a PromotionOrder in
+    /// order.AttendPromotions, for the pay screen to offer and apply (gifts are picked there).
     /// </summary>
     public partial class PromotionEngine
     {
@@ -53,7 +53,8 @@ namespace PELLABEX.Core.Order
 
                         var effectItems = new List<OrderItem>();
                         var discount = p.CalculateDiscount(p.GetAvailOrderItems(order), effectItems);
-                        if (discount <= decimal.Zero)
+                        p.GiftFlag = PromotionOrder.PlanKind(ticket.Type) == "f";
+                        if (discount <= decimal.Zero && !(p.GiftFlag && effectItems.Count > 0))
                         {
                             continue;
                         }
@@ -71,13 +72,13 @@ namespace PELLABEX.Core.Order
         }
 
         /// <summary>
-        /// A plan code scope_kind_mode_name is a whole-order plan when its kind is a price (t) or a
-        /// discount (d); gift plans (f) need the cashier to pick the gifts and are not offered here.
+        /// A plan code scope_kind_mode_name is a whole-order plan when its kind is a price (t), a
+        /// discount (d) or a gift (f; the cashier picks the gifts at the pay screen).
         /// </summary>
         private static bool IsOrderPlan(string type)
         {
             var kind = PromotionOrder.PlanKind(type);
-            return kind == "t" || kind == "d";
+            return kind == "t" || kind == "d" || kind == "f";
         }
     }
 
@@ -133,7 +134,8 @@ namespace PELLABEX.Core.Order
         /// effectItems (each line's Discount set to the share of its amount taken off). A price
         /// plan (t) sells every LowerQuantityLimit units, dearest first, for Amount; a discount
         /// plan (d) takes Discount percent of the lines once LowerQuantityLimit and
-        /// LowerAmountLimit are reached. Of several tiers, the one giving most is used. Zero
+        /// LowerAmountLimit are reached; a gift plan (f) takes the lines of the first tier reached
+        /// and gives no discount itself. Of several tiers, the one giving most is used. Zero
         /// when no tier is reached.
         /// </summary>
         public decimal CalculateDiscount(List<OrderItem> availItems, List<OrderItem> effectItems)
@@ -180,8 +182,12 @@ namespace PELLABEX.Core.Order
                     discount = amount - OrderUtils.ToRound(amount * OrderUtils.Convert2CalculateRate(tier.Item6), 2);
                     taken = tierLines;
                 }
+                else if (kind == "f")
+                {
+                    taken = tierLines;
+                }
                 discount = OrderUtils.ToRound(discount, 2);
-                if (discount > best)
+                if (discount > best || (kind == "f" && bestLines == null))
                 {
                     best = discount;
                     bestLines = taken;
@@ -195,7 +201,10 @@ namespace PELLABEX.Core.Order
             var effectAmount = bestLines.Sum(x => x.Amount);
             foreach (var line in bestLines)
             {
-                line.Discount = effectAmount == 0 ? decimal.Zero : best / effectAmount;
+                if (kind != "f")
+                {
+                    line.Discount = effectAmount == 0 ? decimal.Zero : best / effectAmount;
+                }
                 effectItems.Add(line);
             }
             SplitList = bestSplit == null ? null : new List<Tuple<decimal, PromotionEntity>> { bestSplit };
