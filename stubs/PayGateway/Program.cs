@@ -23,7 +23,7 @@ namespace PayGateway
 
     /// <summary>
     /// The gateway's pays and refunds, kept in memory. Pay status as the gateway names it:
-    /// 1 paying, 3 paid; refund status 6 refunded.
+    /// 1 paying, 3 paid; refund status 1 refunded (3 would be still refunding).
     /// </summary>
     public class Gateway
     {
@@ -118,7 +118,7 @@ namespace PayGateway
                         { "order_no", pay["order_no"] },
                         { "refund_no", "JHFR" + (++number).ToString("D8") },
                         { "out_refund_no", Text(request, "out_refund_no") },
-                        { "refund_status", 6 },
+                        { "refund_status", 1 },
                     };
                     refunds[Text(request, "out_refund_no") ?? ""] = refund;
                     return Reply("0", "退款成功", refund);

@@ -21,6 +21,9 @@ namespace PELLABEX.Core.PayApi
     {
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
+        /// <summary>A refund's status while the gateway is still refunding.</summary>
+        private const int RefundProcessing = 3;
+
         /// <summary>
         /// The enabled JHF channel setting's body, or null when none is set.
         /// </summary>
@@ -73,14 +76,38 @@ namespace PELLABEX.Core.PayApi
         }
 
         /// <summary>
-        /// Asks the gateway how the refund refundNo stands. Returns (answered, message, the
+        /// Refunds amount (yuan) of the pay payNo under refundNo and, while the gateway is still
+        /// refunding, asks again until it has refunded or failed or timeoutSeconds are over.
+        /// Returns (refunded, message, the gateway's refund number).
+        /// </summary>
+        public static Tuple<bool, string, string> RefundAndQuery(string payNo, decimal amount, string refundNo, string reason, string payModeNo, int timeoutSeconds)
+        {
+            logger.Info("{0}退款{1}:{2}", payNo, amount, reason);
+            var refund = RefundPayResult(payNo, refundNo, decimal.ToInt32(amount * 100), payModeNo);
+            if (refund.Item1)
+            {
+                return new Tuple<bool, string, string>(true, refund.Item2, refund.Item3.refund_no);
+            }
+            var until = DateTime.Now.AddSeconds(timeoutSeconds);
+            var query = QueryRefundOrder(refundNo);
+            while (query.Item1 && query.Item4 == RefundProcessing && DateTime.Now < until)
+            {
+                System.Threading.Thread.Sleep(2000);
+                query = QueryRefundOrder(refundNo);
+            }
+            var refunded = query.Item1 && query.Item4 != RefundProcessing;
+            return new Tuple<bool, string, string>(refunded, refunded ? query.Item2 : refund.Item2, refunded ? query.Item3.refund_no : string.Empty);
+        }
+
+        /// <summary>
+        /// Asks the gateway how the refund refundNo stands. Returns (found, message, the
         /// gateway's reply, the refund's status: 3 while it is still being processed).
         /// </summary>
         public static Tuple<bool, string, QueryRefundOrderResult, int> QueryRefundOrder(string refundNo)
         {
             var result = Call<QueryRefundOrderResult>("/pay/refundquery", "聚好付退款查询", new Dictionary<string, object> { { "out_refund_no", refundNo } });
             var status = result.Item3 == null ? 0 : result.Item3.refund_status;
-            return new Tuple<bool, string, QueryRefundOrderResult, int>(result.Item1, result.Item2, result.Item3, status);
+            return new Tuple<bool, string, QueryRefundOrderResult, int>(result.Item1 && result.Item3.BusinessSuccessful, result.Item2, result.Item3, status);
         }
 
         private static Tuple<bool, string, T> Call<T>(string path, string name, Dictionary<string, object> body) where T : JHFPay.RefundResult
