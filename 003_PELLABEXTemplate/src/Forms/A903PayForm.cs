@@ -15,7 +15,7 @@ namespace PELLABEX.Template.Forms
         public A903PayForm()
         {
             Name = "A903PayForm";
-            lblTitle.Text = "A903终端支付";
+            Title = "A903终端支付";
         }
 
         protected override void SendPay(string authCode)

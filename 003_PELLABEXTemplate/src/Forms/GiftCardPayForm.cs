@@ -12,7 +12,7 @@ namespace PELLABEX.Template.Forms
     /// pay from it, and hands back a waiting gift card pay; the card service charges it when the
     /// order is settled (WaitDealPayForm).
     /// </summary>
-    public class GiftCardPayForm : TemplateDialogForm
+    public class GiftCardPayForm : PayDialogForm
     {
         private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
         private readonly TextBox txtCardNo = new TextBox { Dock = DockStyle.Fill };
@@ -27,7 +27,7 @@ namespace PELLABEX.Template.Forms
         public GiftCardPayForm()
         {
             Name = "GiftCardPayForm";
-            lblTitle.Text = "礼品卡支付";
+            Title = "礼品卡支付";
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             rows.Controls.Add(new Label { Text = "卡号", Dock = DockStyle.Fill });

@@ -15,7 +15,7 @@ namespace PELLABEX.Template.Forms
         public KrsjPayForm()
         {
             Name = "KrsjPayForm";
-            lblTitle.Text = "卡仁终端支付";
+            Title = "卡仁终端支付";
         }
 
         protected override void SendPay(string authCode)

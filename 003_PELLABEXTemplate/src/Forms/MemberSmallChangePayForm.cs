@@ -12,7 +12,7 @@ namespace PELLABEX.Template.Forms
     /// pay of the amount asked, at most the balance; the member service charges it when the
     /// order is settled (WaitDealPayForm).
     /// </summary>
-    public class MemberSmallChangePayForm : TemplateDialogForm
+    public class MemberSmallChangePayForm : PayDialogForm
     {
         private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
         private readonly Label lblMember = new Label { Dock = DockStyle.Fill };
@@ -26,7 +26,7 @@ namespace PELLABEX.Template.Forms
         public MemberSmallChangePayForm()
         {
             Name = "MemberSmallChangePayForm";
-            lblTitle.Text = "会员零钱支付";
+            Title = "会员零钱支付";
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             rows.Controls.Add(new Label { Text = "会员", Dock = DockStyle.Fill });

@@ -21,7 +21,7 @@ namespace PELLABEX.Template.Forms
         public PrivilinPayForm()
         {
             Name = "PrivilinPayForm";
-            lblTitle.Text = "刷脸支付";
+            Title = "刷脸支付";
         }
 
         public void BindUi(OnLinePayBusTypeEnum busType, string tradeNo, string outTradeNo, decimal amount, string inputVal, OrderObject order)

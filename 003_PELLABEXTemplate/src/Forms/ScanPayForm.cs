@@ -17,7 +17,7 @@ namespace PELLABEX.Template.Forms
     /// ScanPayResult; an unpaid one stays on the pay log as waiting, for the exception orders to
     /// ask again.
     /// </summary>
-    public class ScanPayForm : TemplateDialogForm
+    public class ScanPayForm : PayDialogForm
     {
         /// <summary>How often and how many times a waiting pay is asked again.</summary>
         private const int QueryIntervalMilliseconds = 3000;
@@ -38,7 +38,7 @@ namespace PELLABEX.Template.Forms
         public ScanPayForm()
         {
             Name = "ScanPayForm";
-            lblTitle.Text = "扫码支付";
+            Title = "扫码支付";
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             rows.Controls.Add(new Label { Text = "支付金额", Dock = DockStyle.Fill });

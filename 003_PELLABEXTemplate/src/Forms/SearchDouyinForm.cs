@@ -14,7 +14,7 @@ namespace PELLABEX.Template.Forms
     /// pick its certificates (SelectDouyinCouponForm) and hands back a waiting Douyin coupon pay;
     /// the coupons are consumed when the order is settled (WaitDealPayForm).
     /// </summary>
-    public class SearchDouyinForm : TemplateDialogForm
+    public class SearchDouyinForm : PayDialogForm
     {
         private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
         private readonly TextBox txtCode = new TextBox { Dock = DockStyle.Fill };
@@ -24,7 +24,7 @@ namespace PELLABEX.Template.Forms
         public SearchDouyinForm()
         {
             Name = "SearchDouyinForm";
-            lblTitle.Text = "抖音券核销";
+            Title = "抖音券核销";
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
             rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             rows.Controls.Add(new Label { Text = "券码", Dock = DockStyle.Fill });

@@ -12,7 +12,7 @@ namespace PELLABEX.Template.Forms
     /// is logged (channel 终端支付) when it is sent to the terminal; a paid one is handed back as
     /// a ScanPayResult of pay mode "14", an unpaid one stays on the log and OK sends it again.
     /// </summary>
-    public class TerminalPayDialogForm : TemplateDialogForm
+    public class TerminalPayDialogForm : PayDialogForm
     {
         private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
         private readonly Label lblAmount = new Label { Dock = DockStyle.Fill };

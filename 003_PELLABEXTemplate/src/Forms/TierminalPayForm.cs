@@ -17,7 +17,7 @@ namespace PELLABEX.Template.Forms
         public TierminalPayForm()
         {
             Name = "TierminalPayForm";
-            lblTitle.Text = "终端支付";
+            Title = "终端支付";
         }
 
         protected override void SendPay(string authCode)

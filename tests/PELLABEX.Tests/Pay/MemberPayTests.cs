@@ -33,7 +33,7 @@ namespace PELLABEX.Tests.Pay
             Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", PosNo = "01" };
         }
 
-        private static object Answer(TemplateDialogForm form, Dictionary<string, string> typed)
+        private static object Answer(PayDialogForm form, Dictionary<string, string> typed)
         {
             foreach (var field in typed)
             {
