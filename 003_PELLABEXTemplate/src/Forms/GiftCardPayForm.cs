@@ -14,11 +14,10 @@ namespace PELLABEX.Template.Forms
     /// </summary>
     public class GiftCardPayForm : PayDialogForm
     {
-        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-        private readonly TextBox txtCardNo = new TextBox { Dock = DockStyle.Fill };
-        private readonly TextBox txtPwd = new TextBox { Dock = DockStyle.Fill, UseSystemPasswordChar = true };
-        private readonly CheckBox chkNoPwd = new CheckBox { Text = "免密支付", Dock = DockStyle.Fill };
-        private readonly TextBox txtAmount = new TextBox { Dock = DockStyle.Fill };
+        private readonly TextBox txtCardNo = new TextBox();
+        private readonly TextBox txtPwd = new TextBox { UseSystemPasswordChar = true };
+        private readonly CheckBox chkNoPwd = new CheckBox { Text = "免密支付" };
+        private readonly TextBox txtAmount = new TextBox();
 
         private string _outTradeNo;
         private decimal _amount;
@@ -28,17 +27,10 @@ namespace PELLABEX.Template.Forms
         {
             Name = "GiftCardPayForm";
             Title = "礼品卡支付";
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            rows.Controls.Add(new Label { Text = "卡号", Dock = DockStyle.Fill });
-            rows.Controls.Add(txtCardNo);
-            rows.Controls.Add(new Label { Text = "密码", Dock = DockStyle.Fill });
-            rows.Controls.Add(txtPwd);
-            rows.Controls.Add(new Label());
-            rows.Controls.Add(chkNoPwd);
-            rows.Controls.Add(new Label { Text = "支付金额", Dock = DockStyle.Fill });
-            rows.Controls.Add(txtAmount);
-            bodyPanel.Controls.Add(rows);
+            AddRow("卡号", txtCardNo);
+            AddRow("密码", txtPwd);
+            AddRow(string.Empty, chkNoPwd);
+            AddRow("支付金额", txtAmount);
         }
 
         public void BindUi(string tradeNo, string outTradeNo, decimal amount, List<string> usedCardNos)

@@ -14,11 +14,10 @@ namespace PELLABEX.Template.Forms
     /// </summary>
     public class MemberSmallChangePayForm : PayDialogForm
     {
-        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-        private readonly Label lblMember = new Label { Dock = DockStyle.Fill };
-        private readonly Label lblBalance = new Label { Dock = DockStyle.Fill };
-        private readonly Label lblUnReceived = new Label { Dock = DockStyle.Fill };
-        private readonly Label lblPayAmount = new Label { Dock = DockStyle.Fill };
+        private readonly Label lblMember = new Label();
+        private readonly Label lblBalance = new Label();
+        private readonly Label lblUnReceived = new Label();
+        private readonly Label lblPayAmount = new Label();
 
         private OrderObject _order;
         private decimal _payAmount;
@@ -27,17 +26,10 @@ namespace PELLABEX.Template.Forms
         {
             Name = "MemberSmallChangePayForm";
             Title = "会员零钱支付";
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            rows.Controls.Add(new Label { Text = "会员", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblMember);
-            rows.Controls.Add(new Label { Text = "零钱余额", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblBalance);
-            rows.Controls.Add(new Label { Text = "待付金额", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblUnReceived);
-            rows.Controls.Add(new Label { Text = "本次支付", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblPayAmount);
-            bodyPanel.Controls.Add(rows);
+            AddRow("会员", lblMember);
+            AddRow("零钱余额", lblBalance);
+            AddRow("待付金额", lblUnReceived);
+            AddRow("本次支付", lblPayAmount);
         }
 
         public void BindUi(OrderObject order, decimal amount, decimal unReceivedAmount, bool cardFormShowTip)

@@ -23,10 +23,9 @@ namespace PELLABEX.Template.Forms
         private const int QueryIntervalMilliseconds = 3000;
         private const int QueryTimes = 10;
 
-        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-        private readonly Label lblAmount = new Label { Dock = DockStyle.Fill };
-        private readonly TextBox txtAuthCode = new TextBox { Dock = DockStyle.Fill };
-        private readonly Label lblStatus = new Label { Dock = DockStyle.Fill };
+        private readonly Label lblAmount = new Label();
+        private readonly TextBox txtAuthCode = new TextBox();
+        private readonly Label lblStatus = new Label();
 
         private OnLinePayBusTypeEnum _busType;
         private string _tradeNo;
@@ -39,15 +38,9 @@ namespace PELLABEX.Template.Forms
         {
             Name = "ScanPayForm";
             Title = "扫码支付";
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            rows.Controls.Add(new Label { Text = "支付金额", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblAmount);
-            rows.Controls.Add(new Label { Text = "付款码", Dock = DockStyle.Fill });
-            rows.Controls.Add(txtAuthCode);
-            rows.Controls.Add(new Label { Text = "状态", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblStatus);
-            bodyPanel.Controls.Add(rows);
+            AddRow("支付金额", lblAmount);
+            AddRow("付款码", txtAuthCode);
+            AddRow("状态", lblStatus);
         }
 
         /// <summary>Opened from the cashier page by a scanned code rather than from the pay page.</summary>

@@ -16,22 +16,16 @@ namespace PELLABEX.Template.Forms
     /// </summary>
     public class SearchDouyinForm : PayDialogForm
     {
-        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-        private readonly TextBox txtCode = new TextBox { Dock = DockStyle.Fill };
-        private readonly Label lblUnReceived = new Label { Dock = DockStyle.Fill };
+        private readonly TextBox txtCode = new TextBox();
+        private readonly Label lblUnReceived = new Label();
         private decimal _amount;
 
         public SearchDouyinForm()
         {
             Name = "SearchDouyinForm";
             Title = "抖音券核销";
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            rows.Controls.Add(new Label { Text = "券码", Dock = DockStyle.Fill });
-            rows.Controls.Add(txtCode);
-            rows.Controls.Add(new Label { Text = "待付金额", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblUnReceived);
-            bodyPanel.Controls.Add(rows);
+            AddRow("券码", txtCode);
+            AddRow("待付金额", lblUnReceived);
         }
 
         public void BindUi(OrderObject order, decimal amount)

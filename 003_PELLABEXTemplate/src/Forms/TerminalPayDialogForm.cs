@@ -14,9 +14,8 @@ namespace PELLABEX.Template.Forms
     /// </summary>
     public class TerminalPayDialogForm : PayDialogForm
     {
-        private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
-        private readonly Label lblAmount = new Label { Dock = DockStyle.Fill };
-        private readonly Label lblStatus = new Label { Dock = DockStyle.Fill };
+        private readonly Label lblAmount = new Label();
+        private readonly Label lblStatus = new Label();
         private string _logId;
 
         protected OrderObject Order { get; private set; }
@@ -25,13 +24,8 @@ namespace PELLABEX.Template.Forms
 
         public TerminalPayDialogForm()
         {
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 100));
-            rows.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            rows.Controls.Add(new Label { Text = "支付金额", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblAmount);
-            rows.Controls.Add(new Label { Text = "状态", Dock = DockStyle.Fill });
-            rows.Controls.Add(lblStatus);
-            bodyPanel.Controls.Add(rows);
+            AddRow("支付金额", lblAmount);
+            AddRow("状态", lblStatus);
         }
 
         /// <summary>Keeps the order and amount, then sends the pay.</summary>
