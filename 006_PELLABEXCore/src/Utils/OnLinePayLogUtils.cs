@@ -164,8 +164,9 @@ namespace PELLABEX.Core.Utils
         /// 重新查询支付结果: asks again whether the logged pay went through. A log already paid
         /// is answered from the log; a member-card pay (pay type "02") is asked of the member
         /// service by its pay number and counts as paid only when the answer says so (status "1",
-        /// "success" or "paid"); a pay through the JHF gateway is asked of the gateway; other
-        /// channels' query interfaces are not available here, so they answer (false, message, null). A pay found paid is marked paid on the log.
+        /// "success" or "paid"); a pay through the JHF gateway is asked of the gateway, a 客易捷
+        /// terminal pay of the 客易捷 service; other channels' query interfaces are not available
+        /// here, so they answer (false, message, null). A pay found paid is marked paid on the log.
         /// Returns (paid, message, the pay as a scan result); null when there is no log.
         /// </summary>
         public static Tuple<bool, string, ScanPayResult> ReQueryPayStatus(OnLinePayLog payLog, PELLABEX.Core.Order.OrderObject order = null)
@@ -186,6 +187,15 @@ namespace PELLABEX.Core.Utils
                     return new Tuple<bool, string, ScanPayResult>(false, query.Item1 ? "订单交易未完成" : query.Item2, null);
                 }
                 return PaidByQuery(payLog, query.Item3.order_no, query.Item2);
+            }
+            if (payLog.PayChannel == PayChannelEnum.终端支付 && PELLABEX.Core.Privilin.PrivilinApi.GetParam().Item1)
+            {
+                var query = PELLABEX.Core.Privilin.PrivilinApi.GetInstance().OrderQueryStatus<object>(payLog.PayNo);
+                if (query == null || query.status != PELLABEX.Core.Privilin.Enum.HttpStatusCode.成功)
+                {
+                    return new Tuple<bool, string, ScanPayResult>(false, query?.msg ?? "订单交易未完成", null);
+                }
+                return PaidByQuery(payLog, null, query.msg);
             }
             if (payLog.PayTypeNo != "02")
             {
