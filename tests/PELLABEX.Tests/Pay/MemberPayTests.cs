@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
@@ -74,7 +75,7 @@ namespace PELLABEX.Tests.Pay
                 OpenApiUtils.Instance.Refresh();
                 // The failure is told in an alert; the cashier closes it.
                 var closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) => Application.OpenForms["DialogForm"]?.Close();
+                closer.Tick += (s, e) => Application.OpenForms.OfType<PELLABEX.Component.DialogForm2>().FirstOrDefault()?.Close();
                 closer.Start();
                 using (var form = new WaitDealPayForm(false))
                 {
