@@ -13,8 +13,8 @@ namespace PELLABEX.Template.Forms
 {
     /// <summary>
     /// 扫码支付: reads the customer's pay code, logs the pay, pays it through the JHF pay channel
-    /// and asks again until it is paid or the wait is over. A paid pay is handed back as a
-    /// ScanPayResult; an unpaid one stays on the pay log as waiting, for the exception orders to
+    /// and asks again until it is paid or the wait is over. A paid pay is marked used by the
+    /// order and handed back as a ScanPayResult; an unpaid one stays on the pay log as waiting, for the exception orders to
     /// ask again.
     /// </summary>
     public class ScanPayForm : PayDialogForm
@@ -115,6 +115,7 @@ namespace PELLABEX.Template.Forms
             {
                 var voucherNo = result.Item3.order_no;
                 OnLinePayLogUtils.UpdatePayLogPayStatus(logId, OnLinePayPayStatusEnum.成功, "支付成功", voucherNo, _tradeNo, payMode.No, payMode.Name);
+                OnLinePayLogUtils.UpdatePayLogQuoteStatus(payNo, voucherNo, OnlinePayQuoteStatusEnum.Used, _tradeNo, payNo);
                 var scanPayResult = new ScanPayResult
                 {
                     TradeNo = _tradeNo,

@@ -10,7 +10,8 @@ namespace PELLABEX.Template.Forms
     /// <summary>
     /// The frame the payment-terminal dialogs share: the amount and the terminal's state. A pay
     /// is logged (channel 终端支付) when it is sent to the terminal; a paid one is handed back as
-    /// a ScanPayResult of pay mode "14", an unpaid one stays on the log and OK sends it again.
+    /// a ScanPayResult of pay mode "14" (its log marked used by the order), an unpaid one stays
+    /// on the log and OK sends it again.
     /// </summary>
     public class TerminalPayDialogForm : PayDialogForm
     {
@@ -70,6 +71,10 @@ namespace PELLABEX.Template.Forms
             var payMode = OrderUtils.GetPayMode("14");
             OnLinePayLogUtils.UpdatePayLogPayStatus(_logId, paid ? OnLinePayPayStatusEnum.成功 : refused ? OnLinePayPayStatusEnum.失败 : OnLinePayPayStatusEnum.初始, message, voucherNo);
             var payNo = PayNo;
+            if (paid)
+            {
+                OnLinePayLogUtils.UpdatePayLogQuoteStatus(payNo, voucherNo, OnlinePayQuoteStatusEnum.Used, Order.TradeNo, payNo);
+            }
             this.UIControlSafeInvoke(() =>
             {
                 if (paid)

@@ -114,6 +114,7 @@ namespace PELLABEX.Tests.Pay
             Assert.Equal(17.6m, pay.PaidAmount);
             Assert.True(OrderUtils.Instance.CheckOrderFullPay(order));
             Assert.Equal(OnLinePayPayStatusEnum.成功, Log(order.TradeNo).PayStatus);
+            Assert.Equal(OnlinePayQuoteStatusEnum.Used, Log(order.TradeNo).QuoteStatus);
         }
     }
 }
