@@ -225,7 +225,7 @@ namespace PELLABEX.Entity
         供应商结算单 = 241,
         P7_OPERATEMENT_SUPPLIER_SETTLE = 供应商结算单,
         供应商往来账款 = 242,
-        SUPPLIERREPORT_SALESUMMARY = 供应商往来账款,
+        SUPPLIERREPORT_SALESUMMARY = 供应商结算单,
         联营销售查询 = 243,
         代销销售查询 = 244,
         扣率代销销售查询 = 245,
@@ -361,6 +361,7 @@ namespace PELLABEX.Entity
 
         //批发单据模块
         批发出库=850,
+        批发订单 = 批发出库,
 
         //快盘
         生成快速盘点单 = 600,
@@ -403,6 +404,7 @@ namespace PELLABEX.Entity
         退出无单退货 =612,
         //参数备份
         参数备份=613,
+        设置备份还原 = 参数备份,
         储值错冲 = 614,
         FrmRechargeReplace = 储值错冲,
 
@@ -799,7 +801,7 @@ namespace PELLABEX.Entity
         ReportSaleKLDX = 扣点返利单综合查询,
         SALEREPORT_BY_DX = 代销销售查询,
         SALEREPORT_BY_LY = 联营销售查询,
-        SALEREPORT_REPORT_SUPPLIERSALE = 供应商结算单,
+        SALEREPORT_REPORT_SUPPLIERSALE = 供应商往来账款,
         SALES_FLOW = 销售流水,
         SALES_FLOW_PRODUCT = 商品销售流水,
         SCAN_MALING_NICK = 3006,
@@ -816,7 +818,7 @@ namespace PELLABEX.Entity
         SETTING_PAYMENT = 移动支付,
         SETTING_PERIPHERAL = 外设,
         SETTING_PRINT = 打印机管理,
-        SETTING_STORE_PRODUCT = 商场接口,
+        SETTING_STORE_PRODUCT = 商品档案,
         SHIFT_OVER_FORM_OPEN_DRAWER = 开钱箱,
         SHIFT_RECORD = 交班记录,
         SHIFT_SETTING = 班次管理,

@@ -16,8 +16,8 @@ namespace PELLABEX.Entity
         [Description("其他出库")]
         其他出库=1,
         Out = 其他出库,
-        // 调用方使用的单据类型名：同一类型取原值；组装单、拆分单为新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
-        AssemblyTicket = 2,
-        DismountTicket = 3,
+        // 调用方使用的单据类型名：同一类型取原值（其他出库按钮传 AssemblyTicket，其他入库按钮传 DismountTicket；别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
+        AssemblyTicket = 其他出库,
+        DismountTicket = 其他入库,
     }
 }

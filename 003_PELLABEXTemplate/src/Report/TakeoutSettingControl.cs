@@ -454,6 +454,22 @@ namespace PELLABEX.Template.Report
                     platformRelease.Click += OnAutoReceiveClick;
                     topContainer.SubItems.Add(platformRelease);
                 }
+
+                // 解绑按钮
+                if (wmType != WaimaiEnum.WDSwift)
+                {
+                    var releaseBtn = this.GetLabelItem(40);
+                    {
+                        releaseBtn.ForeColor = Color.White;
+                        releaseBtn.BackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TitleBarGroup, "btn_query_color");
+                        releaseBtn.Cursor = Cursors.Hand;
+                        releaseBtn.Tag = (int)wmType;
+                        releaseBtn.Text = "解绑";
+                        releaseBtn.Click -= OnReleaseBindingClick;
+                        releaseBtn.Click += OnReleaseBindingClick;
+                        topContainer.SubItems.Add(releaseBtn);
+                    }
+                }
             }
             else
             {

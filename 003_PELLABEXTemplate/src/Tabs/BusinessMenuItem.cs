@@ -188,10 +188,10 @@ namespace PELLABEX.Template.Tabs
             switch (keyCode)
             {
                 case ModuleKeyCode.Key522://促销执行过程查询
-                    CacheManager.ShowOtherItem<PromotionScheduleItem>(this, MainMenuItem.Business);
+                    CacheManager.ShowOtherItem<PromotionScheduleItem>(this, MainMenuItem.Business, true);
                     break;
                 case ModuleKeyCode.Key523://促销活动止损单查询
-                    CacheManager.ShowOtherItem<PromotionSchemeItem>(this, MainMenuItem.Business);
+                    CacheManager.ShowOtherItem<PromotionSchemeItem>(this, MainMenuItem.Business, true);
                     break;
                 case ModuleKeyCode.Key524://促销活动执行情况
                     CacheManager.ShowOtherItem<ReportPromotionQueryControl>(this, MainMenuItem.Business);

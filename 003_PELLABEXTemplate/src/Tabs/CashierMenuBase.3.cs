@@ -1369,7 +1369,7 @@ namespace PELLABEX.Template.Tabs
                         //授权点击要货单函数
                         Action<Tuple<decimal, decimal, List<string>, Worker>> action = args =>
                         {
-                            CacheManager.ShowOtherItem<AskGoodsListParameter>(this, MainMenuItem.Stock, AskGoodsTypeEnum.AskGoods.Name());
+                            CacheManager.ShowOtherItem<AskGoodsListParameter>(this, MainMenuItem.Stock, AskGoodsTypeEnum.PurchaseAskGoods.Name());
                         };
                         // Null is passed as the order here, because opening the request list does
                         // not depend on the current sale.
@@ -2607,6 +2607,17 @@ namespace PELLABEX.Template.Tabs
                         Action<Tuple<decimal, decimal, List<string>, Worker>> action = args =>
                         {
                             CacheManager.ShowOtherItem<WholesaleTicketParameter>(this, MainMenuItem.Stock, WholesaleTicketTypeEnum.Wholesale.Name());
+                        };
+                        AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), _keyCode, PermissionUtils.GetModulePermission(_keyCode), null, action);
+                    }
+                    break;
+                #endregion
+                #region 商品盘点单
+                case ModuleKeyCode.Key261:
+                    {
+                        Action<Tuple<decimal, decimal, List<string>, Worker>> action = args =>
+                        {
+                            CacheManager.ShowOtherItem<InventoryCheckListParameter>(this, MainMenuItem.Stock);
                         };
                         AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), _keyCode, PermissionUtils.GetModulePermission(_keyCode), null, action);
                     }

@@ -7,6 +7,15 @@ namespace PELLABEX.Template.Tabs {
   public class ChromiumMenuItem : AbstractTabItem {
     public ChromiumMenuItem() {
       InitializeComponent();
+      controlBox.BackToClick += BackToTouchClick;
+    }
+
+    /// <summary>
+    /// Leaves this page for the screen that opened it, which stays in the panel beneath.
+    /// </summary>
+    public override void BackToTouchClick(object sender, EventArgs e) {
+      base.BackToTouchClick(sender, e);
+      Visible = false;
     }
 
     /// <summary>
@@ -55,6 +64,14 @@ namespace PELLABEX.Template.Tabs {
     /// </summary>
     private void InitializeComponent() {
       this.mainContainer = new PELLABEX.Component.DoubleBufferPanelX(); this.SuspendLayout();
+      this.controlBox = new PELLABEX.Component.ControlBox();
+      // 
+      // controlBox
+      // 
+      this.controlBox.Dock = System.Windows.Forms.DockStyle.Top;
+      this.controlBox.Height = 48;
+      this.controlBox.Name = "controlBox";
+      this.controlBox.Text = "浏览器组件";
       // 
       // mainContainer
       // 
@@ -77,6 +94,7 @@ namespace PELLABEX.Template.Tabs {
       // 
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
       this.Controls.Add(this.mainContainer);
+      this.Controls.Add(this.controlBox);
       this.Name = "ChromiumMenuItem";
       this.Size = new System.Drawing.Size(962, 725);
       this.ResumeLayout(false);
@@ -85,6 +103,7 @@ namespace PELLABEX.Template.Tabs {
 
     private IContainer components;
     private Component.DoubleBufferPanelX mainContainer;
+    private Component.ControlBox controlBox;
     #endregion
   }
 }

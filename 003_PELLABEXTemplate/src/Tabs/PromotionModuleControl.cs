@@ -93,7 +93,7 @@ namespace PELLABEX.Template.Tabs
                 case ModuleKeyCode.PROMPFTIONGPLAN:
                     Action<Tuple<decimal, decimal, List<string>, Worker>> showAction = args =>
                     {
-                        CacheManager.ShowOtherItem<PromotionScheduleItem>(this, MainMenuItem.promotion);
+                        CacheManager.ShowOtherItem<PromotionScheduleItem>(this, MainMenuItem.promotion, true);
                     };
                      // The same form is passed as both owner arguments.
                      AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), 
@@ -102,7 +102,7 @@ namespace PELLABEX.Template.Tabs
                 case ModuleKeyCode.PROMPFTIONGPROGRAM:
                     Action<Tuple<decimal, decimal, List<string>, Worker>> showAction1 = args =>
                     {
-                        CacheManager.ShowOtherItem<PromotionSchemeItem>(this, MainMenuItem.promotion);
+                        CacheManager.ShowOtherItem<PromotionSchemeItem>(this, MainMenuItem.promotion, true);
                     };
 
                     AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(),
@@ -111,7 +111,7 @@ namespace PELLABEX.Template.Tabs
                 case ModuleKeyCode.PROMPFTIONGSEARCH:
                     Action<Tuple<decimal, decimal, List<string>, Worker>> showAction2 = args =>
                     {
-                        CacheManager.ShowOtherItem<PromotionQueryItem>(this, MainMenuItem.promotion);
+                        CacheManager.ShowOtherItem<PromotionQueryItem>(this, MainMenuItem.promotion, true);
                     };
                     AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(),
                         action, PermissionUtils.GetModulePermission(action), null, showAction2);

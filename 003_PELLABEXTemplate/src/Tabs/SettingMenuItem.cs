@@ -59,6 +59,10 @@ namespace PELLABEX.Template.Tabs
         private DevComponents.DotNetBar.LabelX labelX7;
         private DoubleBufferPanelX doubleBufferPanelX8;
         private DevComponents.DotNetBar.LabelX labelX8;
+        private DoubleBufferPanelX doubleBufferPanelX22;
+        private DevComponents.DotNetBar.LabelX labelX22;
+        private DoubleBufferPanelX doubleBufferPanelX23;
+        private DevComponents.DotNetBar.LabelX labelX23;
         private System.Windows.Forms.Label label2;
         private DoubleBufferPanelX doubleBufferPanelX9;
         private DevComponents.DotNetBar.LabelX labelX9;
@@ -234,9 +238,8 @@ namespace PELLABEX.Template.Tabs
         }
 
         /// <summary>
-        /// The about page opens without a permission check. Every other action except
-        /// SETTING_BAK_RESTORE goes through CheckAuthz, with the module's permission attached.
-        /// SETTING_BAK_RESTORE is not dispatched from this method.
+        /// The about page and SETTING_BAK_RESTORE open without a permission check. Every other
+        /// action goes through CheckAuthz, with the module's permission attached.
         /// </summary>
         private void ShowMenuBefore(ModuleKeyCode action)
         {
@@ -264,6 +267,10 @@ namespace PELLABEX.Template.Tabs
                     null,
                     okCallback);
             }
+            else
+            {
+                ShowMenu(action);
+            }
         }
 
         /// <summary>
@@ -274,7 +281,7 @@ namespace PELLABEX.Template.Tabs
         {
             switch (action)
             {
-                case ModuleKeyCode.SETTING_STORE_PRODUCT: //商场接口
+                case ModuleKeyCode.SETTING_STORE_PRODUCT: //商品档案
                     // Some pages are fetched and then given RefreshUi so that they show current
                     // data each time they are opened.
                     StoreProductParameter storeProduct = CacheManager.ShowOtherItem<StoreProductParameter>(this, MainMenuItem.Setting, null) as StoreProductParameter;
@@ -467,6 +474,10 @@ namespace PELLABEX.Template.Tabs
             this.labelX7 = new DevComponents.DotNetBar.LabelX();
             this.doubleBufferPanelX8 = new PELLABEX.Component.DoubleBufferPanelX();
             this.labelX8 = new DevComponents.DotNetBar.LabelX();
+            this.doubleBufferPanelX22 = new PELLABEX.Component.DoubleBufferPanelX();
+            this.labelX22 = new DevComponents.DotNetBar.LabelX();
+            this.doubleBufferPanelX23 = new PELLABEX.Component.DoubleBufferPanelX();
+            this.labelX23 = new DevComponents.DotNetBar.LabelX();
             this.label2 = new System.Windows.Forms.Label();
             this.doubleBufferPanelX4 = new PELLABEX.Component.DoubleBufferPanelX();
             this.labelX4 = new DevComponents.DotNetBar.LabelX();
@@ -493,6 +504,8 @@ namespace PELLABEX.Template.Tabs
             this.doubleBufferPanelX12.SuspendLayout();
             this.doubleBufferPanelX7.SuspendLayout();
             this.doubleBufferPanelX8.SuspendLayout();
+            this.doubleBufferPanelX22.SuspendLayout();
+            this.doubleBufferPanelX23.SuspendLayout();
             this.doubleBufferPanelX4.SuspendLayout();
             this.doubleBufferPanelX3.SuspendLayout();
             this.doubleBufferPanelX2.SuspendLayout();
@@ -1208,6 +1221,88 @@ namespace PELLABEX.Template.Tabs
             this.labelX8.Text = "抹零";
             this.labelX8.TextAlignment = System.Drawing.StringAlignment.Center;
             // 
+            // doubleBufferPanelX22
+            // 
+            this.doubleBufferPanelX22.CanvasColor = System.Drawing.SystemColors.Control;
+            this.doubleBufferPanelX22.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2016;
+            this.doubleBufferPanelX22.Controls.Add(this.labelX22);
+            this.doubleBufferPanelX22.DisabledBackColor = System.Drawing.Color.Empty;
+            this.doubleBufferPanelX22.Location = new System.Drawing.Point(336, 169);
+            this.doubleBufferPanelX22.Name = "doubleBufferPanelX22";
+            this.doubleBufferPanelX22.Size = new System.Drawing.Size(150, 48);
+            // 
+            // 
+            // 
+            this.doubleBufferPanelX22.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.doubleBufferPanelX22.Style.BackColor1.Color = System.Drawing.Color.White;
+            this.doubleBufferPanelX22.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.doubleBufferPanelX22.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopRight;
+            this.doubleBufferPanelX22.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.doubleBufferPanelX22.Style.BorderColor.Color = System.Drawing.Color.Transparent;
+            this.doubleBufferPanelX22.Style.CornerDiameter = 4;
+            this.doubleBufferPanelX22.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.doubleBufferPanelX22.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.doubleBufferPanelX22.Style.GradientAngle = 90;
+            this.doubleBufferPanelX22.TabIndex = 23;
+            this.doubleBufferPanelX22.Tag = "移动支付";
+            // 
+            // labelX22
+            // 
+            // 
+            // 
+            // 
+            this.labelX22.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX22.Font = new System.Drawing.Font("微软雅黑", 12.25F);
+            this.labelX22.ForeColor = System.Drawing.Color.FromArgb(40, 45, 60);
+            this.labelX22.Image = global::PELLABEX.Template.Properties.Resources.移动支付;
+            this.labelX22.Location = new System.Drawing.Point(10, 7);
+            this.labelX22.Name = "labelX22";
+            this.labelX22.Size = new System.Drawing.Size(110, 34);
+            this.labelX22.TabIndex = 0;
+            this.labelX22.Text = "移动支付";
+            this.labelX22.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // doubleBufferPanelX23
+            // 
+            this.doubleBufferPanelX23.CanvasColor = System.Drawing.SystemColors.Control;
+            this.doubleBufferPanelX23.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2016;
+            this.doubleBufferPanelX23.Controls.Add(this.labelX23);
+            this.doubleBufferPanelX23.DisabledBackColor = System.Drawing.Color.Empty;
+            this.doubleBufferPanelX23.Location = new System.Drawing.Point(498, 523);
+            this.doubleBufferPanelX23.Name = "doubleBufferPanelX23";
+            this.doubleBufferPanelX23.Size = new System.Drawing.Size(150, 48);
+            // 
+            // 
+            // 
+            this.doubleBufferPanelX23.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.doubleBufferPanelX23.Style.BackColor1.Color = System.Drawing.Color.White;
+            this.doubleBufferPanelX23.Style.BackColor2.Color = System.Drawing.Color.White;
+            this.doubleBufferPanelX23.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.TopRight;
+            this.doubleBufferPanelX23.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            this.doubleBufferPanelX23.Style.BorderColor.Color = System.Drawing.Color.Transparent;
+            this.doubleBufferPanelX23.Style.CornerDiameter = 4;
+            this.doubleBufferPanelX23.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.doubleBufferPanelX23.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.ItemText;
+            this.doubleBufferPanelX23.Style.GradientAngle = 90;
+            this.doubleBufferPanelX23.TabIndex = 76;
+            this.doubleBufferPanelX23.Tag = "清除数据";
+            // 
+            // labelX23
+            // 
+            // 
+            // 
+            // 
+            this.labelX23.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX23.Font = new System.Drawing.Font("微软雅黑", 12.25F);
+            this.labelX23.ForeColor = System.Drawing.Color.FromArgb(40, 45, 60);
+            this.labelX23.Image = global::PELLABEX.Template.Properties.Resources.资料;
+            this.labelX23.Location = new System.Drawing.Point(10, 7);
+            this.labelX23.Name = "labelX23";
+            this.labelX23.Size = new System.Drawing.Size(110, 34);
+            this.labelX23.TabIndex = 0;
+            this.labelX23.Text = "清除数据";
+            this.labelX23.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
             // label2
             // 
             this.label2.AutoSize = true;
@@ -1420,6 +1515,8 @@ namespace PELLABEX.Template.Tabs
             this.Controls.Add(this.label3);
             this.Controls.Add(this.doubleBufferPanelX7);
             this.Controls.Add(this.doubleBufferPanelX8);
+            this.Controls.Add(this.doubleBufferPanelX22);
+            this.Controls.Add(this.doubleBufferPanelX23);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.doubleBufferPanelX4);
             this.Controls.Add(this.doubleBufferPanelX3);
@@ -1445,6 +1542,8 @@ namespace PELLABEX.Template.Tabs
             this.doubleBufferPanelX12.ResumeLayout(false);
             this.doubleBufferPanelX7.ResumeLayout(false);
             this.doubleBufferPanelX8.ResumeLayout(false);
+            this.doubleBufferPanelX22.ResumeLayout(false);
+            this.doubleBufferPanelX23.ResumeLayout(false);
             this.doubleBufferPanelX4.ResumeLayout(false);
             this.doubleBufferPanelX3.ResumeLayout(false);
             this.doubleBufferPanelX2.ResumeLayout(false);

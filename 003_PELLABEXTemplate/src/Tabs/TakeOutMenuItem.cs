@@ -36,6 +36,7 @@ namespace PELLABEX.Template.Tabs
 
             tabItems.Add(new TabItem { Key = ModuleKeyCode.EXTERNAL_ORDER.Name() });
             tabItems.Add(new TabItem { Key = ModuleKeyCode.EXTERNAL_SETTING.Name() });
+            tabItems.Add(new TabItem { Key = ModuleKeyCode.TAKEOUT_PRODUCT_MAP.Name() });
 
             tabItemControl.BindDataSource(tabItems);
             tabItemControl.AllowCheck = true;
