@@ -1,0 +1,142 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Entity;
+using PELLABEX.Template.Report;
+using PELLABEX.Template.Stock;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.BackOffice
+{
+    /// <summary>
+    /// The back-office screens reached from their own buttons: the 业务 stock and purchase pages,
+    /// the settings tiles and the online-shop tabs, each clicked as the user clicks it.
+    /// </summary>
+    [Collection("Core database")]
+    public class BackOfficeEntryTests
+    {
+        private readonly CoreDatabase _db;
+
+        public BackOfficeEntryTests(CoreDatabase db)
+        {
+            _db = db;
+            _db.Use();
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+        }
+
+        /// <summary>A screen inside a panel, as the main window holds it.</summary>
+        internal static T Hosted<T>(T screen) where T : Control
+        {
+            var host = new DoubleBufferPanelX();
+            host.Controls.Add(screen);
+            return screen;
+        }
+
+        internal static Control Find(Control parent, Func<Control, bool> match)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (match(child))
+                {
+                    return child;
+                }
+                var found = Find(child, match);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        internal static void Invoke(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        internal static T Shown<T>(Control screen) where T : Control
+        {
+            return screen.Parent.Controls.OfType<T>().Single(x => x.Visible);
+        }
+
+        private static string Title(Control screen)
+        {
+            return ((ReportTopControl)screen.GetType().GetField("reportTopControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen)).Title;
+        }
+
+        /// <summary>Clicks the 业务 button with this text, as its tile does.</summary>
+        private static BusinessMenuItem ClickBusiness(string text)
+        {
+            var menu = Hosted(new BusinessMenuItem());
+            var button = Find(menu, x => x is DoubleBufferPanelX && x.Text == text && x.Tag != null);
+            Assert.NotNull(button);
+            Invoke(menu, "PanelX_Click", button, EventArgs.Empty);
+            return menu;
+        }
+
+        [Fact]
+        public void StockTabOpensTheAskGoodsAndTheStoreTransferLists()
+        {
+            var asked = ClickBusiness("要货单");
+            Assert.Equal("要货单", Title(Shown<AskGoodsListParameter>(asked)));
+
+            var transfer = ClickBusiness("店间直调申请");
+            Assert.Equal("店间直调申请单", Title(Shown<AskGoodsListParameter>(transfer)));
+
+            Assert.True(Shown<InventoryCheckListParameter>(ClickBusiness("商品盘点单")).Visible);
+        }
+
+        [Fact]
+        public void OtherOutAndOtherInOpenTheirOwnLists()
+        {
+            Assert.Equal("其他出库", Title(Shown<OtherStorageListParameter>(ClickBusiness("其他出库"))));
+            Assert.Equal("其他入库", Title(Shown<OtherStorageListParameter>(ClickBusiness("其他入库"))));
+        }
+
+        [Fact]
+        public void SupplierBalanceOpensTheSupplierSummary()
+        {
+            Assert.True(Shown<ReportSupplierSumParameter>(ClickBusiness("供应商往来账款")).Visible);
+        }
+
+        /// <summary>Clicks the settings tile with this text, as the user does.</summary>
+        private static SettingMenuItem ClickSetting(string text)
+        {
+            var menu = Hosted(new SettingMenuItem());
+            var tile = Find(menu, x => x is DoubleBufferPanelX && x.Controls.OfType<DevComponents.DotNetBar.LabelX>().Any(l => l.Text == text));
+            Assert.NotNull(tile);
+            Invoke(menu, "SettingMenu_Click", tile, EventArgs.Empty);
+            return menu;
+        }
+
+        [Fact]
+        public void SettingTilesOpenPaymentProductArchiveAndBackup()
+        {
+            Assert.True(Shown<PaymentParamParameter>(ClickSetting("移动支付")).Visible);
+            Assert.True(Shown<StoreProductParameter>(ClickSetting("商品档案")).Visible);
+            Assert.True(Shown<ConfigBakAndRestore>(ClickSetting("参数备份")).Visible);
+        }
+
+        [Fact]
+        public void OnlineShopShowsTheProductMappingTab()
+        {
+            var menu = Hosted(new TakeOutMenuItem { Dock = DockStyle.Fill });
+            var form = new Form { Width = 962, Height = 725 };
+            menu.Parent.Dock = DockStyle.Fill;
+            form.Controls.Add(menu.Parent);
+            form.Show();
+            Application.DoEvents();
+            menu.Reload(ModuleKeyCode.TAKEOUT_PRODUCT_MAP.Name());
+            var panel = (Control)typeof(TakeOutMenuItem).GetField("doubleBufferPanelX1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
+            Assert.Contains(panel.Controls.OfType<TakeoutProductControl>(), x => x.Visible);
+            form.Close();
+        }
+    }
+}
