@@ -638,7 +638,6 @@ namespace PELLABEX.Template.Tabs
             this.doubleBufferPanelX16.Controls.Add(this.doubleBufferPanelX24);
             this.doubleBufferPanelX16.Controls.Add(this.doubleBufferPanelX17);
             this.doubleBufferPanelX16.Controls.Add(this.doubleBufferPanelX18);
-            InitializeStockDocumentGroups();
         }
 
         #endregion
