@@ -44,7 +44,8 @@ namespace PELLABEX.Template.Stock
 
         protected override void OnSave(Dictionary<string, object> ticket)
         {
-            ticket["type"] = (int)_askType;
+            // The same type code the list asks by: DD for a store-to-store request, DY for every other.
+            ticket["type"] = _askType == AskGoodsTypeEnum.dy ? "DD" : "DY";
             foreach (var detail in (IEnumerable<Dictionary<string, object>>)ticket["detailList"])
             {
                 detail["askQuantity"] = detail["quantity"];

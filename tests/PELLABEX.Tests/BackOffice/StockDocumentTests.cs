@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Entity;
+using PELLABEX.Template.Stock;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.BackOffice
+{
+    /// <summary>
+    /// Stock documents made from the 业务 stock page against the OpenAPI stand-in: the list's 新增
+    /// opens the editor, a line goes in as the goods picker puts it, 保存 sends the document, and
+    /// the list the page returns to shows it.
+    /// </summary>
+    [Collection("Core database")]
+    public class StockDocumentTests
+    {
+        public StockDocumentTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+        }
+
+        internal static void PumpUntil(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(20))
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Clicks the stock page's button, then the list's 新增, saves one line and returns the
+        /// list's rows once the page is back on the list.
+        /// </summary>
+        private static int MakeDocument<TList>(string button) where TList : AbstractTabItem
+        {
+            var form = new Form { Width = 1024, Height = 768 };
+            {
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                menu.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                var host = menu.Parent;
+                BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+                var list = host.Controls.OfType<TList>().Single(x => x.Visible);
+                var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
+                var stale = grid.PrimaryGrid.DataSource;
+                // The list's own first query lands before the document is made.
+                PumpUntil(() => grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != stale);
+                BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+                var add = host.Controls.OfType<AbstractTabItem>().Single(x => x.Visible && x.GetType().BaseType.IsGenericType);
+                var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(add);
+                editor.Bind(null, null, "试做", new List<StockTicketLine>
+                {
+                    new StockTicketLine { ProductId = "p-1", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "p-1-s", UnitId = "u-1", UnitName = "盒", Quantity = 2, Price = 4.5m }
+                }, false);
+                var before = grid.PrimaryGrid.DataSource;
+                BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
+
+                // Saved, back on the list, and the list asked the server again.
+                PumpUntil(() => list.Parent.Controls.GetChildIndex(list) == 0 && grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != before);
+                var rows = grid.PrimaryGrid.Rows.Count;
+                form.Hide();
+                return rows;
+            }
+        }
+
+        [Fact]
+        public void AskGoodsAndStoreTransferDocumentsAreSavedAndListed()
+        {
+            using (new StandIn())
+            {
+                Assert.True(MakeDocument<AskGoodsListParameter>("要货单") > 0);
+                Assert.True(MakeDocument<AskGoodsListParameter>("店间直调申请") > 0);
+            }
+        }
+
+        [Fact]
+        public void OtherInAndOtherOutDocumentsAreSavedAndListed()
+        {
+            using (new StandIn())
+            {
+                Assert.True(MakeDocument<OtherStorageListParameter>("其他入库") > 0);
+                Assert.True(MakeDocument<OtherStorageListParameter>("其他出库") > 0);
+            }
+        }
+
+        [Fact]
+        public void AStocktakeIsSavedAndListed()
+        {
+            using (new StandIn())
+            {
+                Assert.True(MakeDocument<InventoryCheckListParameter>("商品盘点单") > 0);
+            }
+        }
+    }
+}
