@@ -31,6 +31,10 @@ namespace PELLABEX.Template.Report
     /// </summary>
     public partial class TakeoutOrderControl : AbstractTabItem
     {
+        public TakeoutOrderControl()
+        {
+            InitializeComponent();
+        }
 
         private TakeoutOrder _orderObject;
         private object _currentOrderObject;

@@ -10,6 +10,7 @@ using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
 using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
@@ -27,6 +28,7 @@ namespace PELLABEX.Tests.BackOffice
         {
             _db = db;
             _db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
             Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
             Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
         }
@@ -125,18 +127,29 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
-        public void OnlineShopShowsTheProductMappingTab()
+        public void OnlineShopShowsTheOrderAndProductMappingTabs()
         {
-            var menu = Hosted(new TakeOutMenuItem { Dock = DockStyle.Fill });
-            var form = new Form { Width = 962, Height = 725 };
-            menu.Parent.Dock = DockStyle.Fill;
-            form.Controls.Add(menu.Parent);
-            form.Show();
-            Application.DoEvents();
-            menu.Reload(ModuleKeyCode.TAKEOUT_PRODUCT_MAP.Name());
-            var panel = (Control)typeof(TakeOutMenuItem).GetField("doubleBufferPanelX1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
-            Assert.Contains(panel.Controls.OfType<TakeoutProductControl>(), x => x.Visible);
-            form.Close();
+            using (new StandIn())
+            {
+                Global.Instance.Online = true;
+                var menu = Hosted(new TakeOutMenuItem { Dock = DockStyle.Fill });
+                var form = new Form { Width = 962, Height = 725 };
+                menu.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                Application.DoEvents();
+                menu.Reload(ModuleKeyCode.TAKEOUT_PRODUCT_MAP.Name());
+                menu.Reload(ModuleKeyCode.EXTERNAL_ORDER.Name());
+                var panel = (Control)typeof(TakeOutMenuItem).GetField("doubleBufferPanelX1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
+                Assert.Single(panel.Controls.OfType<TakeoutProductControl>());
+                var orders = panel.Controls.OfType<TakeoutOrderControl>().Single();
+                // The order page is built (its designer part runs); its first queries are let land.
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                StockDocumentTests.PumpUntil(() => watch.Elapsed > TimeSpan.FromSeconds(2));
+                Assert.True(orders.Visible && orders.Controls.Count > 0);
+                form.Hide();
+                Global.Instance.Online = false;
+            }
         }
     }
 }
