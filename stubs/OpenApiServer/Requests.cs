@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json;
@@ -19,6 +20,7 @@ namespace OpenApiServer
             public string Action;
             public string Kind;
             public string Answer;
+            public string Moves;
         }
 
         /// <summary>
@@ -39,7 +41,7 @@ namespace OpenApiServer
                 var cells = line.Split('\t');
                 string name = cells[0];
                 string kind = cells.Length > 2 && cells[2].Length > 0 ? cells[2] : name.Substring(0, Math.Max(0, name.LastIndexOf('.')));
-                _rules[name] = new Rule { Action = cells[1], Kind = kind, Answer = cells.Length > 3 ? cells[3] : string.Empty };
+                _rules[name] = new Rule { Action = cells[1], Kind = kind, Answer = cells.Length > 3 ? cells[3] : string.Empty, Moves = cells.Length > 4 ? cells[4] : string.Empty };
             }
         }
 
@@ -77,7 +79,14 @@ namespace OpenApiServer
                 case "delete":
                     _store.Delete(rule.Kind, Key(data));
                     return Reply(0, string.Empty, null);
+                case "open":
+                    return Open(rule, data);
+                case "card":
+                    return Card(rule, data);
+                case "times":
+                    return Times(rule, data);
                 case "list":
+                case "report":
                     return Reply(0, string.Empty, Page(Filter(_store.Docs(rule.Kind), data), data));
                 case "detail":
                     var found = Filter(_store.Docs(rule.Kind), data).FirstOrDefault();
@@ -108,6 +117,134 @@ namespace OpenApiServer
                 match = false;
             }
             return match ? Reply(0, "登录成功", worker) : Reply(1, "密码错误", null);
+        }
+
+        /// <summary>
+        /// member.open: the member is stored with the card it is opened with (the number sent, else
+        /// a new one) as its card list and default card, at balance 0.
+        /// </summary>
+        private string Open(Rule rule, JObject data)
+        {
+            string cardNo = Text(data, "cardNo");
+            if (string.IsNullOrEmpty(cardNo))
+            {
+                cardNo = DateTime.Now.ToString("yyMMddHHmmssfff");
+            }
+            data["cardNo"] = cardNo;
+            string id = Key(data);
+            data["id"] = id;
+            var card = new JObject
+            {
+                ["id"] = cardNo,
+                ["memberId"] = id,
+                ["cardNo"] = cardNo,
+                ["cardFaceNo"] = data["cardFaceNo"],
+                ["cardTypeId"] = data["cardTypeId"],
+                ["mobile"] = data["mobile"],
+                ["isStoredValue"] = 1,
+                ["defaultCard"] = true,
+                ["status"] = 1,
+                ["totalAmount"] = 0
+            };
+            data["cardList"] = new JArray(card);
+            data["defaultCard"] = card.DeepClone();
+            data["totalAmount"] = 0;
+            data["totalPoint"] = 0;
+            _store.Save(rule.Kind, id, data);
+            return Reply(0, string.Empty, Shape(rule, data));
+        }
+
+        /// <summary>
+        /// Recharge and its reversal: the stored member holding the card (the card sent, else the
+        /// card of the stored document of the rule's kind whose tradeNo is the voucherNo sent)
+        /// gets its balance (totalAmount, yuan) moved by the rule's moves, terms +field or -field
+        /// of the request in fen (*100 for yuan). A request with its own tradeNo is stored under
+        /// the rule's kind with the balances before and after (fen) and the member it moved.
+        /// </summary>
+        private string Card(Rule rule, JObject data)
+        {
+            var original = _store.Docs(rule.Kind).FirstOrDefault(x => Text(data, "voucherNo") != null && Text(x, "tradeNo") == Text(data, "voucherNo"));
+            string cardNo = Text(data, "cardNo") ?? (original == null ? null : Text(original, "cardNo"));
+            var member = _store.Docs("member").FirstOrDefault(x => x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == cardNo));
+            if (member == null)
+            {
+                return Reply(1, "会员卡不存在:" + cardNo, null);
+            }
+            decimal fen = 0;
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 1))
+            {
+                var parts = term.Substring(1).Split('*');
+                decimal value = decimal.Parse(Text(data, parts[0]) ?? "0", CultureInfo.InvariantCulture) * (parts.Length > 1 ? decimal.Parse(parts[1], CultureInfo.InvariantCulture) : 1);
+                fen += term[0] == '-' ? -value : value;
+            }
+            var card = member.Descendants().OfType<JObject>().First(o => Text(o, "cardNo") == cardNo);
+            decimal before = card.Value<decimal?>("totalAmount") ?? 0;
+            foreach (var holder in new[] { member }.Concat(member.Descendants().OfType<JObject>()).Where(o => Text(o, "cardNo") == cardNo))
+            {
+                holder["totalAmount"] = (holder.Value<decimal?>("totalAmount") ?? 0) + fen / 100;
+            }
+            _store.Save("member", Text(member, "id"), member);
+
+            var doc = (JObject)data.DeepClone();
+            doc["cardNo"] = cardNo;
+            doc["cardFaceNo"] = card["cardFaceNo"];
+            doc["memberId"] = member["id"];
+            doc["memberNo"] = member["no"];
+            doc["memberName"] = member["name"];
+            doc["mobile"] = member["mobile"];
+            doc["voucherNo"] = Text(data, "tradeNo") ?? Text(data, "voucherNo");
+            doc["tradeNo"] = Text(data, "tradeNo") ?? Guid.NewGuid().ToString("N");
+            doc["preAmount"] = (int)(before * 100);
+            doc["aftAmount"] = (int)(before * 100 + fen);
+            doc["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            if (Text(data, "tradeNo") != null)
+            {
+                _store.Save(rule.Kind, Text(data, "tradeNo"), doc);
+            }
+            return Reply(0, string.Empty, Shape(rule, doc));
+        }
+
+        /// <summary>
+        /// Times cards: the member's projects are the stored documents of the rule's kind (one per
+        /// member and project, recordId, totalCount, effectiveCount). A recharge (projectNo, times)
+        /// adds its times, making the project from the store's times-card projects when the member
+        /// has none; a consume (projects: recordId, quantity) takes each quantity off.
+        /// </summary>
+        private string Times(Rule rule, JObject data)
+        {
+            var held = _store.Docs(rule.Kind).Where(x => Text(x, "memberId") == Text(data, "memberId")).ToList();
+            var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            var moved = new JArray();
+            var projects = data["projects"] as JArray ?? new JArray(new JObject { ["projectNo"] = data["projectNo"], ["quantity"] = -(data.Value<int?>("times") ?? 0) });
+            foreach (var project in projects.OfType<JObject>())
+            {
+                var times = held.FirstOrDefault(x => Text(project, "recordId") != null ? Text(x, "recordId") == Text(project, "recordId") : Text(x, "projectNo") == Text(project, "projectNo"));
+                if (times == null)
+                {
+                    var known = _store.MasterRows("download.times.count.project").FirstOrDefault(x => Text(x, "no") == Text(project, "projectNo"));
+                    if (known == null || Text(project, "recordId") != null)
+                    {
+                        return Reply(1, "计次项目不存在", null);
+                    }
+                    times = new JObject { ["recordId"] = DateTime.Now.Ticks, ["memberId"] = data["memberId"], ["projectNo"] = known["no"], ["projectName"] = known["name"], ["price"] = known["price"], ["totalCount"] = 0, ["effectiveCount"] = 0, ["isExpire"] = false };
+                }
+                int quantity = project.Value<int?>("quantity") ?? 0;
+                int before = times.Value<int?>("effectiveCount") ?? 0;
+                if (before < quantity)
+                {
+                    return Reply(1, "剩余次数不足", null);
+                }
+                times["effectiveCount"] = before - quantity;
+                times["totalCount"] = (times.Value<int?>("totalCount") ?? 0) + Math.Max(0, -quantity);
+                _store.Save(rule.Kind, Text(times, "recordId"), times);
+                moved.Add(new JObject { ["projectNo"] = times["projectNo"], ["projectName"] = times["projectName"], ["preQuantity"] = before, ["consumeQuantity"] = quantity, ["aftQuantity"] = before - quantity });
+            }
+            var answer = (JObject)data.DeepClone();
+            answer["name"] = member?["name"];
+            answer["mobile"] = member?["mobile"];
+            answer["consumeDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            answer["consumeProjectList"] = moved;
+            return Reply(0, string.Empty, Shape(rule, answer));
         }
 
         /// <summary>
