@@ -85,6 +85,8 @@ namespace OpenApiServer
                     return Card(rule, data);
                 case "times":
                     return Times(rule, data);
+                case "point":
+                    return Point(rule, data);
                 case "list":
                 case "report":
                     return Reply(0, string.Empty, Page(Filter(_store.Docs(rule.Kind), data), data));
@@ -158,8 +160,9 @@ namespace OpenApiServer
         /// Recharge and its reversal: the stored member holding the card (the card sent, else the
         /// card of the stored document of the rule's kind whose tradeNo is the voucherNo sent)
         /// gets its balance (totalAmount, yuan) moved by the rule's moves, terms +field or -field
-        /// of the request in fen (*100 for yuan). A request with its own tradeNo is stored under
-        /// the rule's kind with the balances before and after (fen) and the member it moved.
+        /// in fen (*100 for yuan) of the request, or with @ of that stored document (the reversed
+        /// recharge: its amounts go back and the amounts sent are recharged in their place). A request with its own tradeNo is stored under
+        /// the rule's kind with the member it moved, its amounts and balances in yuan.
         /// </summary>
         private string Card(Rule rule, JObject data)
         {
@@ -174,7 +177,8 @@ namespace OpenApiServer
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 1))
             {
                 var parts = term.Substring(1).Split('*');
-                decimal value = decimal.Parse(Text(data, parts[0]) ?? "0", CultureInfo.InvariantCulture) * (parts.Length > 1 ? decimal.Parse(parts[1], CultureInfo.InvariantCulture) : 1);
+                var source = parts[0].StartsWith("@") ? original : data;
+                decimal value = decimal.Parse(Text(source, parts[0].TrimStart('@')) ?? "0", CultureInfo.InvariantCulture) * (parts.Length > 1 ? decimal.Parse(parts[1], CultureInfo.InvariantCulture) : 1);
                 fen += term[0] == '-' ? -value : value;
             }
             var card = member.Descendants().OfType<JObject>().First(o => Text(o, "cardNo") == cardNo);
@@ -197,11 +201,22 @@ namespace OpenApiServer
             doc["preAmount"] = (int)(before * 100);
             doc["aftAmount"] = (int)(before * 100 + fen);
             doc["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            var answer = Shape(rule, doc);
             if (Text(data, "tradeNo") != null)
             {
+                // Kept as the recharge reports read it: amounts in yuan, status 1 (成功).
+                foreach (var field in new[] { "rechargeAmount", "actualAmount", "giftAmount" })
+                {
+                    doc[field] = (doc.Value<decimal?>(field) ?? 0) / 100;
+                }
+                doc["chargeAmount"] = doc["rechargeAmount"];
+                doc["totalChargeAmount"] = fen / 100;
+                doc["preAmount"] = before;
+                doc["aftAmount"] = before + fen / 100;
+                doc["status"] = 1;
                 _store.Save(rule.Kind, Text(data, "tradeNo"), doc);
             }
-            return Reply(0, string.Empty, Shape(rule, doc));
+            return Reply(0, string.Empty, answer);
         }
 
         /// <summary>
@@ -248,12 +263,37 @@ namespace OpenApiServer
         }
 
         /// <summary>
+        /// Points: the stored member's totalPoint gains an adjustment's point (type 1, else it
+        /// loses it) or loses the totalPoint of each gift exchanged (products); answered with the
+        /// points before, moved and after.
+        /// </summary>
+        private string Point(Rule rule, JObject data)
+        {
+            var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            if (member == null)
+            {
+                return Reply(1, "会员不存在", null);
+            }
+            decimal point = data["products"] is JArray products ? -products.Sum(x => x.Value<decimal?>("totalPoint") ?? 0)
+                : (data.Value<int?>("type") == 1 ? 1 : -1) * (data.Value<decimal?>("point") ?? 0);
+            decimal before = member.Value<decimal?>("totalPoint") ?? 0;
+            if (before + point < 0)
+            {
+                return Reply(1, "积分不足", null);
+            }
+            member["totalPoint"] = before + point;
+            _store.Save("member", Text(member, "id"), member);
+            var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
+            return Reply(0, string.Empty, Shape(rule, answer));
+        }
+
+        /// <summary>
         /// The documents whose fields equal the caller's fields of the same name (fields they do not
         /// have are no filter); keyword matches a document with any field containing it.
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
-            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && !PageFields.Contains(p.Name)))
+            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
                 if (field.Name == "keyword")
@@ -269,16 +309,17 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// A page of rows when the caller asks with pageSize, else the plain list.
+        /// A page of rows when the caller asks with pageSize (in any case, as the report filters
+        /// send it), else the plain list.
         /// </summary>
         private static JToken Page(List<JObject> rows, JObject data)
         {
-            int pageSize = data.Value<int?>("pageSize") ?? 0;
+            int pageSize = (int?)data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) ?? 0;
             if (pageSize <= 0)
             {
                 return new JArray(rows);
             }
-            int pageNumber = Math.Max(1, data.Value<int?>("pageNumber") ?? 1);
+            int pageNumber = Math.Max(1, (int?)data.GetValue("pageNumber", StringComparison.OrdinalIgnoreCase) ?? 1);
             return new JObject
             {
                 ["pageNumber"] = pageNumber,

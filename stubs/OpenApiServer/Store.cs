@@ -71,11 +71,14 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// The documents of a kind: those the programs sent, then the master rows of the same name.
+        /// The documents of a kind: those the programs sent, then the master rows of the same name
+        /// that were not stored again under their id.
         /// </summary>
         public List<JObject> Docs(string kind)
         {
-            return Query("SELECT body FROM docs WHERE kind = @0 ORDER BY rowid", kind).Select(JObject.Parse).Concat(MasterRows("download." + kind)).ToList();
+            var stored = Query("SELECT id FROM docs WHERE kind = @0", kind);
+            var master = MasterRows("download." + kind).Where(x => !stored.Contains((string)x["id"]));
+            return Query("SELECT body FROM docs WHERE kind = @0 ORDER BY rowid", kind).Select(JObject.Parse).Concat(master).ToList();
         }
 
         public void Save(string kind, string id, JObject doc)

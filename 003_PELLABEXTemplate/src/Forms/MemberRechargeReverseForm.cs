@@ -186,16 +186,14 @@ namespace PELLABEX.Template.Forms
                     pageResult.Items.ForEach(x =>
                     {
                         // The property names in this projection are what the grid columns bind to.
-                        // The cardNo property carries the default card's GroupNo, not the order's
-                        // card number.
                         var models = new
                         {
-                            cardNo = this._member.DefaultCard?.GroupNo,
+                            groupNo = this._member.DefaultCard?.GroupNo,
                             tradeNo = x["tradeNo"],
                             voucherNo = x["voucherNo"],
                             finishDate = x["finishDate"],
                             memberName = x["memberName"],
-                            cardName = x["cardNo"],
+                            cardNo = x["cardNo"],
                             mobile = x["mobile"],
                             totalChargeAmount = x["totalChargeAmount"],
                             actualAmount = x["actualAmount"],

@@ -50,6 +50,7 @@ namespace PELLABEX.Template.Forms
         private TouchButtonX btnChargeOff;
         private TouchButtonX btnCancel;
         private TouchButtonX btnAccept;
+        private PayModeControl payModeControl;
 
         private Member _member;
         private MemberCardRechargeSchemeResponse _scheme;
@@ -60,6 +61,9 @@ namespace PELLABEX.Template.Forms
             InitializeComponent();
             RenderingBackColor();
             _service.RechargeFailed += OnRechargeFailed;
+            // The pay modes of recharges, as the reversal screen offers them.
+            var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
+            payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
             FormClosed += (s, e) => _service.RechargeFailed -= OnRechargeFailed;
         }
 
@@ -78,6 +82,7 @@ namespace PELLABEX.Template.Forms
             txtSaleMan.Tag = string.Empty;
             lblSchemeDetail.Text = string.Empty;
             _service.SalesCode = _service.SalesName = _service.Description = _service.SchemeId = null;
+            _service.PayMode = null;
             lblName.Text = "会员：" + member?.Name;
             lblCardNo.Text = "卡号：" + member?.DefaultCard?.CardNo;
             lblBalance.Text = "余额：" + (member?.DefaultCard != null ? member.DefaultCard.TotalAmount : member?.TotalAmount ?? 0);
@@ -305,6 +310,11 @@ namespace PELLABEX.Template.Forms
             this.txtGiveMoney.SetBounds(10, 290, 320, 32);
             this.panelLeft.Controls.Add(this.txtRechargeMoney);
             this.panelLeft.Controls.Add(this.txtGiveMoney);
+            this.payModeControl = new PELLABEX.Component.PayModeControl();
+            this.payModeControl.Name = "payModeControl";
+            this.payModeControl.SetBounds(10, 330, 320, 56);
+            this.payModeControl.PayModeClick += (s, e) => _service.PayMode = e.Data;
+            this.panelLeft.Controls.Add(this.payModeControl);
             this.panelLeft.Controls.Add(this.panelMemberINfo);
             this.panelLeft.Controls.Add(this.lblTitleInfo);
             this.panelLeft.Controls.Add(this.lblTitle);

@@ -7,8 +7,8 @@ using PELLABEX.Entity;
 namespace PELLABEX.Template.Services
 {
     /// <summary>
-    /// 储值充值 (VipRechargeForm2): tops up the member's default card in cash through the member
-    /// service (member.card.recharge), amounts in yuan; the recharge is kept in
+    /// 储值充值 (VipRechargeForm2): tops up the member's default card, paid by the pay mode chosen
+    /// (cash when none), through the member service (member.card.recharge), amounts in yuan; the recharge is kept in
     /// pos_card_recharge_order and its ticket printed.
     /// </summary>
     public class VipRechargeNewService
@@ -18,6 +18,7 @@ namespace PELLABEX.Template.Services
         public string SalesName { get; set; }
         public string Description { get; set; }
         public string SchemeId { get; set; }
+        public PayMode PayMode { get; set; }
 
         /// <summary>Told why a recharge was refused.</summary>
         public event EventHandler<string> RechargeFailed;
@@ -39,7 +40,7 @@ namespace PELLABEX.Template.Services
                 return false;
             }
 
-            var payMode = OrderUtils.GetPayMode("01");
+            var payMode = PayMode ?? OrderUtils.GetPayMode("01");
             var request = new MemberCardRechargeRequest
             {
                 TradeNo = OrderUtils.Instance.GenerateRechargeNo(),
@@ -49,7 +50,7 @@ namespace PELLABEX.Template.Services
                 GiftAmount = (giftAmount).Yuan2FenToInt(),
                 FreeFlag = string.IsNullOrEmpty(SchemeId) ? 1 : 0,
                 SchemeId = SchemeId,
-                PayTypeNo = "01",
+                PayTypeNo = payMode != null ? payMode.No : "01",
                 PayTypeName = payMode != null ? payMode.Name : "现金",
                 SalesCode = SalesCode,
                 SalesName = SalesName,

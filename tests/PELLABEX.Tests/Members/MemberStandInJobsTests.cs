@@ -1,0 +1,141 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Services;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Members
+{
+    /// <summary>
+    /// The member jobs whose results the member service keeps (balances, times-card counts,
+    /// recharge reports), through the till's own screens and calls against the OpenAPI stand-in.
+    /// </summary>
+    [Collection("Core database")]
+    public class MemberStandInJobsTests : IDisposable
+    {
+        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        private const string Member = "[{\"id\":\"m9\",\"name\":\"赵六\",\"mobile\":\"13900000009\",\"cardNo\":\"C9\",\"cardList\":[{\"cardNo\":\"C9\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":0}],\"defaultCard\":{\"cardNo\":\"C9\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":0}}]";
+
+        private readonly bool _wasOnline = Global.Instance.Online;
+        private readonly StandIn _server;
+
+        public MemberStandInJobsTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "一号店" };
+            _server = new StandIn("Member/member.json", Member, "Member/member.times.count.json", "[{\"id\":\"1\",\"recordId\":1,\"memberId\":\"m9\",\"projectNo\":\"P1\",\"projectName\":\"洗车\",\"price\":25,\"totalCount\":1,\"effectiveCount\":1}]");
+            Global.Instance.Online = true;
+            using (var database = Global.Instance.OpenDataBase)
+            {
+                database.Execute("delete from pos_card_recharge_order");
+            }
+        }
+
+        public void Dispose()
+        {
+            _server.Dispose();
+            Global.Instance.Online = _wasOnline;
+        }
+
+        private static Member FindMember()
+        {
+            var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.Auto, "13900000009").Item3;
+            member.DefaultCard = member.CardList.First();
+            return member;
+        }
+
+        [Fact]
+        public void RechargeAndItsReversalMoveTheBalanceTheMemberIsFoundWith()
+        {
+            var member = FindMember();
+
+            Assert.True(new VipRechargeNewService().Recharge(member, 100m, 10m, null));
+            Assert.Equal(110m, FindMember().DefaultCard.TotalAmount);
+
+            // The reversal screen lists the recharge with the card its 确认修改 looks up.
+            string voucherNo;
+            using (var form = new MemberRechargeReverseForm())
+            {
+                typeof(MemberRechargeReverseForm).GetField("_member", Hidden).SetValue(form, member);
+                form.LoadRechargeData();
+                var grid = (SuperGridControl)typeof(MemberRechargeReverseForm).GetField("gridControl", Hidden).GetValue(form);
+                var row = ((IEnumerable)grid.PrimaryGrid.DataSource).Cast<object>().Single();
+                Assert.Equal("C9", row.GetType().GetProperty("cardNo").GetValue(row));
+                voucherNo = (string)row.GetType().GetProperty("voucherNo").GetValue(row);
+            }
+
+            // 错充: the recharge is taken back and 80 put in its place.
+            Assert.True(MemberUtils.Instance.MemberCardErrorRecharge(voucherNo, "80", "0", "01", "现金").Item1);
+            Assert.Equal(80m, FindMember().DefaultCard.TotalAmount);
+        }
+
+        [Fact]
+        public void TimesCardRechargedThenConsumedLeavesTheCountsTheMemberHolds()
+        {
+            var member = FindMember();
+            using (var form = new VipRechargeTimesForm())
+            {
+                form.Show();
+                form.RefreshUi(member);
+                var projects = (ComboBox)typeof(VipRechargeTimesForm).GetField("cbxProject", Hidden).GetValue(form);
+                for (int i = 0; i < 100 && projects.Items.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                ((TextBox)typeof(VipRechargeTimesForm).GetField("txtTimes", Hidden).GetValue(form)).Text = "4";
+                typeof(VipRechargeTimesForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+            }
+            var held = MemberUtils.Instance.MemberTimesCountQuery("m9").Item4.Single();
+            Assert.Equal(5, held.effectiveCount);
+
+            var consumed = MemberUtils.Instance.MemberTimesConsume("T9", "m9", string.Empty, new List<Dictionary<string, object>> { new Dictionary<string, object> { { "recordId", held.recordId }, { "quantity", 2 } } });
+
+            Assert.Equal(0, consumed.Item4.Status);
+            Assert.Equal(3, consumed.Item4.ConsumeProjectList.Single().AftQuantity);
+            Assert.Equal(3, MemberUtils.Instance.MemberTimesCountQuery("m9").Item4.Single().effectiveCount);
+        }
+
+        [Fact]
+        public void PointsAdjustedThenExchangedForAGiftLeaveTheMembersPoints()
+        {
+            using (var form = new PointAdjustForm())
+            {
+                form.RefreshUi(FindMember());
+                ((TextBox)typeof(PointAdjustForm).GetField("txtPoint", Hidden).GetValue(form)).Text = "30";
+                typeof(PointAdjustForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+            }
+            Assert.Equal(30m, FindMember().TotalPoint);
+
+            var exchanged = MemberUtils.Instance.MemberGiftExchangeProduct("m9", null, 1, new List<GiftExchangeProduct> { new GiftExchangeProduct { GiftId = "g1", Num = 2, Point = 10, TotalPoint = 20 } }, false);
+
+            Assert.Equal(10m, decimal.Parse(exchanged.Item3.AftTotalPoint));
+            Assert.Equal(10m, FindMember().TotalPoint);
+        }
+
+        [Fact]
+        public void RechargeDetailReportListsTheRecharge()
+        {
+            Assert.True(new VipRechargeNewService().Recharge(FindMember(), 50m, 0m, null));
+
+            var page = MemberUtils.Instance.MemberChargeDetailRptQuery(new MemberCardRechargeDetailsParam { PageNumber = 1, PageSize = 20, StartTime = DateTime.Today.ToString("yyyy-MM-dd"), EndTime = DateTime.Today.ToString("yyyy-MM-dd") }).Item4;
+
+            var row = page.ListData.Single();
+            Assert.Equal("C9", row.CardNo);
+            Assert.Equal(50m, Convert.ToDecimal(row.ActualAmount));
+            Assert.Equal(50m, Convert.ToDecimal(row.AftAmount));
+        }
+    }
+}
