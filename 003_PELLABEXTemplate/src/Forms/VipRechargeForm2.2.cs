@@ -61,9 +61,6 @@ namespace PELLABEX.Template.Forms
             InitializeComponent();
             RenderingBackColor();
             _service.RechargeFailed += OnRechargeFailed;
-            // The pay modes of recharges, as the reversal screen offers them.
-            var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
-            payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
             FormClosed += (s, e) => _service.RechargeFailed -= OnRechargeFailed;
         }
 
@@ -200,6 +197,14 @@ namespace PELLABEX.Template.Forms
         /// <summary>
         /// The layer the form was shown over goes with it, however the form closes.
         /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // The pay modes of recharges, as the reversal screen offers them.
+            var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
+            payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             base.OnFormClosed(e);
@@ -312,7 +317,10 @@ namespace PELLABEX.Template.Forms
             this.panelLeft.Controls.Add(this.txtGiveMoney);
             this.payModeControl = new PELLABEX.Component.PayModeControl();
             this.payModeControl.Name = "payModeControl";
-            this.payModeControl.SetBounds(10, 330, 320, 56);
+            this.payModeControl.ItemHeight = 46;
+            this.payModeControl.ItemWidth = 100;
+            this.payModeControl.ItemSpace = 2;
+            this.payModeControl.SetBounds(10, 328, 320, 48);
             this.payModeControl.PayModeClick += (s, e) => _service.PayMode = e.Data;
             this.panelLeft.Controls.Add(this.payModeControl);
             this.panelLeft.Controls.Add(this.panelMemberINfo);
