@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.BarcodeScale;
 using PELLABEX.Common.Utils;
@@ -18,6 +20,8 @@ using PELLABEX.Template.Tabs;
 using Background = DevComponents.DotNetBar.SuperGrid.Style.Background;
 using NLog;
 using PELLABEX.Common;
+using PELLABEX.Common.EventsManager;
+using PELLABEX.Core.Utils;
 using DevComponents.DotNetBar.Rendering;
 
 namespace PELLABEX.Template.Assistant
@@ -186,7 +190,7 @@ namespace PELLABEX.Template.Assistant
         /// <param name="e"></param>
         private void OnDeleteTouchClick(object sender, TouchButtonXEventArgs e)
         {
-
+            OnDeleteProductTouchClick(sender, e);
         }
 
         /// <summary>
@@ -253,7 +257,7 @@ namespace PELLABEX.Template.Assistant
         /// <param name="e"></param>
         private void OnExportTouchClick(object sender, TouchButtonXEventArgs e)
         {
-
+            PELLABEX.Template.Tabs.BarcodeScaleParameter.ExportVisibleColumns(this, this.reportGrid, "盘点机商品.csv");
         }
 
         /// <summary>
@@ -263,7 +267,36 @@ namespace PELLABEX.Template.Assistant
         /// <param name="e"></param>
         private void OnUploadTouchClick(object sender, TouchButtonXEventArgs e)
         {
-
+            InventoryCheckMachineItem setting = InventoryCheckMachine.Setting();
+            if (setting == null)
+            {
+                DialogForm.ShowAlert(this, "操作提示", "请先设置盘点机", MessageBoxButtons.OK);
+                return;
+            }
+            // The machine takes the goods as the grid shows them: one record of the visible columns per row.
+            DevComponents.DotNetBar.SuperGrid.GridPanel grid = this.reportGrid.PrimaryGrid;
+            List<DevComponents.DotNetBar.SuperGrid.GridColumn> columns = grid.Columns.OfType<DevComponents.DotNetBar.SuperGrid.GridColumn>().Where(x => x.Visible).ToList();
+            List<string[]> records = grid.Rows.OfType<DevComponents.DotNetBar.SuperGrid.GridRow>().Select(row => columns.Select(x => StringUtils.GetString(row.Cells[x.Name].Value)).ToArray()).ToList();
+            if (records.Count == 0)
+            {
+                ShowToastNotify(this, "没有要下传的商品");
+                return;
+            }
+            TransparentForm.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), new InventoryCheckSyncInfoForm());
+            Task.Factory.StartNew(() =>
+            {
+                try
+                {
+                    MsgEvent.Send(InventoryCheckMachine.STATUS_NOTIFY, string.Format("{0}下传{1}条商品", setting.Port, records.Count), null);
+                    InventoryCheckMachine.Write(setting, records);
+                    MsgEvent.Send(InventoryCheckMachine.STATUS_NOTIFY, "下传结束", null);
+                }
+                catch (Exception ex)
+                {
+                    LOGGER.Error(ex, "盘点机下传异常");
+                    MsgEvent.Send(InventoryCheckMachine.STATUS_NOTIFY, "下传失败:" + ex.Message, null);
+                }
+            });
         }
 
         /// <summary>
@@ -279,7 +312,7 @@ namespace PELLABEX.Template.Assistant
 
         private void LoadInventoryList()
         {
-
+            InventoryCheckMachine.LoadBatches(this, this.cmbCheckNo, null);
         }
 
         void OnSelectedIndexChanged(object sender, EventArgs e)
@@ -296,7 +329,19 @@ namespace PELLABEX.Template.Assistant
 
         private void DoQuery(string checkId)
         {
-
+            Task.Factory.StartNew(() => StockUtils.Instance.InventoryGoodsLists(null, null, null, checkId, null, 1, 10000)).ContinueWith(task =>
+            {
+                this.UIControlSafeInvoke(() =>
+                {
+                    if (task.IsFaulted || !task.Result.Item1)
+                    {
+                        ShowToastNotify(this, task.IsFaulted ? "查询盘点商品失败" : task.Result.Item3);
+                        return;
+                    }
+                    inventoryGoodsLists = task.Result.Item4?.ListData ?? new List<InventoryGoodsLists>();
+                    this.reportGrid.PrimaryGrid.DataSource = new List<InventoryGoodsLists>(inventoryGoodsLists);
+                }, true);
+            });
         }
 
         private void CmbCheckNo_DataColumnCreated(object sender, DataColumnEventArgs e)

@@ -4,7 +4,11 @@ namespace PELLABEX.Template.Assistant
     using DevComponents.DotNetBar.Controls;
     using DevComponents.DotNetBar.Rendering;
     using DevComponents.DotNetBar.SuperGrid;
+    using PELLABEX.Common;
+    using PELLABEX.Common.Utils;
     using PELLABEX.Component;
+    using PELLABEX.Core.Utils;
+    using PELLABEX.Entity;
     using PELLABEX.Entity.Inventory;
     using PELLABEX.Template.Tabs;
     using System;
@@ -12,6 +16,8 @@ namespace PELLABEX.Template.Assistant
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Drawing2D;
+    using System.Linq;
+    using System.Threading.Tasks;
     using System.Windows.Forms;
 
     /// <summary>
@@ -69,6 +75,7 @@ namespace PELLABEX.Template.Assistant
 
         private void LoadInventoryList()
         {
+            InventoryCheckMachine.LoadBatches(this, this.cmbCheckNo, batches => this.inventoryApplyLists = batches);
         }
         private void OnButtonSaveTouchClick(object sender, TouchButtonXEventArgs e)
         {
@@ -81,6 +88,45 @@ namespace PELLABEX.Template.Assistant
 
         private void DoSave()
         {
+            var batch = this.inventoryApplyLists.Find(x => x.Id == this.cmbCheckNo.SelectedValue as string);
+            var counted = this.machineResultList.FindAll(x => x.CheckFlagDesc == "已盘");
+            if (batch == null || counted.Count == 0)
+            {
+                DialogForm.ShowAlert(this, "操作提示", batch == null ? "请选择盘点批号" : "没有已盘的商品", MessageBoxButtons.OK);
+                return;
+            }
+            // The counts go up as a stocktake sheet (存货盘点) of the batch.
+            var ticket = new Dictionary<string, object>
+            {
+                ["storeId"] = Global.Instance.Store?.Id,
+                ["checkId"] = batch.Id,
+                ["checkNo"] = batch.No,
+                ["setMan"] = Global.Instance.Worker?.No,
+                ["description"] = "盘点机上传",
+                ["detailList"] = counted.Select(x => new Dictionary<string, object>
+                {
+                    ["productId"] = x.ProductId,
+                    ["productNo"] = x.BarCode,
+                    ["productName"] = x.Name,
+                    ["specId"] = x.SpecId,
+                    ["specName"] = x.SpecName,
+                    ["unitName"] = x.UnitName,
+                    ["quantity"] = x.CheckQuantity
+                }).ToList()
+            };
+            Task.Factory.StartNew(() => StockUtils.Instance.InventoryCheckAdd(ticket)).ContinueWith(task =>
+            {
+                this.UIControlSafeInvoke(() =>
+                {
+                    if (task.IsFaulted || !task.Result.Item1)
+                    {
+                        LOGGER.Error(task.Exception, "保存盘点机数据异常");
+                        DialogForm.ShowAlert(this, "操作提示", task.IsFaulted ? "保存失败" : string.Format("<{0}>{1}", task.Result.Item2, task.Result.Item3));
+                        return;
+                    }
+                    ShowToastNotify(this, "保存成功");
+                }, true);
+            });
         }
 
         private void OnReportGridPostRenderRow(object sender, GridPostRenderRowEventArgs e)
@@ -115,6 +161,53 @@ namespace PELLABEX.Template.Assistant
 
         private void OnDownloadTouchClick(object sender, TouchButtonXEventArgs e)
         {
+            string checkId = this.cmbCheckNo.SelectedValue as string;
+            InventoryCheckMachineItem setting = InventoryCheckMachine.Setting();
+            if (string.IsNullOrEmpty(checkId) || setting == null)
+            {
+                DialogForm.ShowAlert(this, "操作提示", setting == null ? "请先设置盘点机" : "请选择盘点批号", MessageBoxButtons.OK);
+                return;
+            }
+            ShowToastNotify(this, "读取中");
+            Task.Factory.StartNew(() => ReadResults(checkId, InventoryCheckMachine.Read(setting))).ContinueWith(task =>
+            {
+                this.UIControlSafeInvoke(() =>
+                {
+                    if (task.IsFaulted)
+                    {
+                        LOGGER.Error(task.Exception, "读取盘点机数据异常");
+                        DialogForm.ShowAlert(this, "操作提示", "读取盘点机数据失败", MessageBoxButtons.OK);
+                        return;
+                    }
+                    this.machineResultList = task.Result;
+                    this.reportGrid.PrimaryGrid.DataSource = this.machineResultList;
+                }, true);
+            });
+        }
+
+        /// <summary>
+        /// The goods of the batch, each with the quantity the machine counted for its barcode (the
+        /// records are barcode, name, unit, quantity; a barcode counted twice adds up).
+        /// </summary>
+        private List<InventoryMachineResult> ReadResults(string checkId, List<string[]> records)
+        {
+            var goods = StockUtils.Instance.InventoryGoodsLists(null, null, null, checkId, null, 1, 10000);
+            if (!goods.Item1)
+            {
+                throw new InvalidOperationException(goods.Item3);
+            }
+            var counts = records.Where(x => x.Length >= 4).GroupBy(x => x[0]).ToDictionary(x => x.Key, x => x.Sum(r => StringUtils.GetDecimal(r[3])));
+            return (goods.Item4?.ListData ?? new List<InventoryGoodsLists>()).Select(x => new InventoryMachineResult
+            {
+                ProductId = x.Id,
+                SpecId = x.SpecId,
+                SpecName = x.SpecName,
+                BarCode = x.ProductNo,
+                Name = x.ProductName,
+                UnitName = x.UnitName,
+                CheckQuantity = counts.ContainsKey(x.ProductNo ?? string.Empty) ? counts[x.ProductNo] : 0,
+                CheckFlagDesc = counts.ContainsKey(x.ProductNo ?? string.Empty) ? "已盘" : "未盘"
+            }).ToList();
         }
 
         /// <summary>

@@ -315,9 +315,15 @@ namespace PELLABEX.Template.Tabs
         /// <summary>Writes the visible columns of the product list to a CSV file the cashier chooses.</summary>
         private void OnExportTouchClick(object sender, TouchButtonXEventArgs e)
         {
-            using (var dialog = new SaveFileDialog { Filter = "CSV文件|*.csv", FileName = "条码秤商品.csv" })
+            ExportVisibleColumns(this, reportGrid, "条码秤商品.csv");
+        }
+
+        /// <summary>Writes the visible columns of a grid to a CSV file the cashier chooses (fileName offered).</summary>
+        internal static void ExportVisibleColumns(AbstractTabItem owner, ReportGrid reportGrid, string fileName)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "CSV文件|*.csv", FileName = fileName })
             {
-                if (dialog.ShowDialog(this) != DialogResult.OK)
+                if (dialog.ShowDialog(owner) != DialogResult.OK)
                 {
                     return;
                 }
@@ -330,7 +336,7 @@ namespace PELLABEX.Template.Tabs
                     sb.AppendLine(string.Join(",", columns.Select(c => CsvField(row.Cells[c.Name]?.Value?.ToString()))));
                 }
                 File.WriteAllText(dialog.FileName, sb.ToString(), Encoding.UTF8);
-                ShowToastNotify(this, "导出成功");
+                owner.ShowToastNotify(owner, "导出成功");
             }
         }
 
