@@ -282,8 +282,9 @@ namespace PELLABEX.Template.Assistant
                 ShowToastNotify(this, "没有要下传的商品");
                 return;
             }
-            TransparentForm.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), new InventoryCheckSyncInfoForm());
-            Task.Factory.StartNew(() =>
+            InventoryCheckSyncInfoForm syncInfoForm = new InventoryCheckSyncInfoForm();
+            // The overlay shows the form once it is activated: the machine is written when the form listens.
+            syncInfoForm.Shown += (s, args) => Task.Factory.StartNew(() =>
             {
                 try
                 {
@@ -297,6 +298,7 @@ namespace PELLABEX.Template.Assistant
                     MsgEvent.Send(InventoryCheckMachine.STATUS_NOTIFY, "下传失败:" + ex.Message, null);
                 }
             });
+            TransparentForm.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), syncInfoForm);
         }
 
         /// <summary>
