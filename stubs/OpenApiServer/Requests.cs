@@ -72,6 +72,10 @@ namespace OpenApiServer
                     var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
                     doc.Merge(data);
                     doc["id"] = doc["id"] ?? id;
+                    foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
+                    {
+                        doc[field] = DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(rule.Kind).Count + 1).ToString("D4");
+                    }
                     _store.Save(rule.Kind, id, doc);
                     return Reply(0, string.Empty, Shape(rule, doc));
                 case "delete":
@@ -155,7 +159,8 @@ namespace OpenApiServer
 
         /// <summary>
         /// The answer's fields from the rule (field=source: @ the document, @x its field x, @x.y the
-        /// lists y of the rows of its list x joined, else the value itself), or the document.
+        /// lists y of the rows of its list x joined, # the number the stand-in gave the stored
+        /// document in that field, else the value itself), or the document.
         /// </summary>
         private static JToken Shape(Rule rule, JObject doc)
         {
@@ -164,13 +169,18 @@ namespace OpenApiServer
                 return doc;
             }
             var shaped = new JObject();
-            foreach (var pair in rule.Answer.Split(' ').Select(x => x.Split(new[] { '=' }, 2)))
+            foreach (var pair in Pairs(rule))
             {
-                var path = pair[1].StartsWith("@") ? pair[1].Substring(1).Split('.') : null;
+                var path = pair[1].StartsWith("@") ? pair[1].Substring(1).Split('.') : pair[1] == "#" ? new[] { pair[0] } : null;
                 shaped[pair[0]] = path == null ? pair[1] : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
                     : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
             }
             return shaped;
+        }
+
+        private static IEnumerable<string[]> Pairs(Rule rule)
+        {
+            return rule.Answer.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Split(new[] { '=' }, 2));
         }
 
         private static string Key(JObject doc)

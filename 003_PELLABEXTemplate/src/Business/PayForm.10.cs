@@ -111,6 +111,20 @@ namespace PELLABEX.Template.Business
         }
 
         /// <summary>
+        /// A key of this screen pressed on the cashier (整单折扣, 整单议价): its handler runs once the screen shows
+        /// </summary>
+        internal void MenuActionWhenShown(ModuleKeyCode module)
+        {
+            EventHandler shown = null;
+            shown = (s, e) =>
+            {
+                Shown -= shown;
+                MenuAction(module, PermissionUtils.GetModulePermission(module));
+            };
+            Shown += shown;
+        }
+
+        /// <summary>
         /// 支付方式快捷键提示：有快捷键的前台支付方式，按其名称对应的 PayTypeEnum 记下"(键)"
         /// </summary>
         private void ShowHookText()

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
@@ -9,14 +10,16 @@ using PELLABEX.Entity;
 namespace PELLABEX.Template.Forms
 {
     /// <summary>
-    /// 礼品卡销售: a gift card is sold for its face value, paid in cash; the sale is booked by
-    /// the card service and kept in pos_gift_card_sale_order for the sale flow report.
+    /// 礼品卡销售: a gift card is sold for its face value, paid by one of the till's front pay modes
+    /// that need no online payment; the sale is booked by the card service and kept in
+    /// pos_gift_card_sale_order for the sale flow report.
     /// </summary>
     public class GiftCardSaleForm : TemplateDialogForm
     {
         private readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
         private readonly TextBox txtCardNo = new TextBox { Dock = DockStyle.Fill };
         private readonly TextBox txtAmount = new TextBox { Dock = DockStyle.Fill };
+        private readonly ComboBox cbxPayMode = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
 
         public GiftCardSaleForm()
         {
@@ -28,6 +31,13 @@ namespace PELLABEX.Template.Forms
             rows.Controls.Add(txtCardNo);
             rows.Controls.Add(new Label { Text = "面值", Dock = DockStyle.Fill });
             rows.Controls.Add(txtAmount);
+            rows.Controls.Add(new Label { Text = "支付方式", Dock = DockStyle.Fill });
+            rows.Controls.Add(cbxPayMode);
+            cbxPayMode.Items.AddRange(OrderUtils.GetEnableForePayMode().FindAll(x => !OrderUtils.onlinePays.Contains(x.No)).ToArray());
+            if (cbxPayMode.Items.Count > 0)
+            {
+                cbxPayMode.SelectedIndex = 0;
+            }
             bodyPanel.Controls.Add(rows);
         }
 
@@ -45,15 +55,20 @@ namespace PELLABEX.Template.Forms
                 ShowToastNotify(this, "请输入礼品卡面值");
                 return;
             }
-            var payMode = OrderUtils.GetPayMode("01");
+            var payMode = cbxPayMode.SelectedItem as PayMode;
+            if (payMode == null)
+            {
+                ShowToastNotify(this, "请选择支付方式");
+                return;
+            }
             string tradeNo = OrderUtils.Instance.GenerateRechargeNo();
             var res = ServerCall.Member("礼品卡销售", "giftcard.sale", new Dictionary<string, object>
             {
                 { "tradeNo", tradeNo },
                 { "cardNo", cardNo },
                 { "amount", DecimalUtils.Yuan2FenToInt(amount) },
-                { "payTypeNo", "01" },
-                { "payTypeName", payMode != null ? payMode.Name : "现金" }
+                { "payTypeNo", payMode.No },
+                { "payTypeName", payMode.Name }
             });
             if (!res.Item1)
             {
@@ -70,7 +85,7 @@ namespace PELLABEX.Template.Forms
                     Quantity = 1,
                     FaceAmount = amount,
                     PaidAmount = amount,
-                    PaidDesc = payMode != null ? payMode.Name : "现金",
+                    PaidDesc = payMode.Name,
                     Description = cardNo,
                     WorkerNo = Global.Instance.Worker?.No,
                     ShopId = Global.Instance.Store?.Id,

@@ -2651,6 +2651,11 @@ namespace PELLABEX.Template.Tabs
                     }
                     break;
                 #endregion
+                case ModuleKeyCode.WholeOrderBargain:
+                case ModuleKeyCode.WholeOrderDiscount:
+                    // 整单议价/整单折扣 are the pay screen's own keys: checkout opens it and runs them there
+                    CheckOut4Table("-88", null, _keyCode);
+                    break;
                 default:
                     // Any key without a handler shows a "coming soon" notice.
                     DialogForm.ShowAlert(this, "提醒消息", "暂未开放，敬请期待");

@@ -33,7 +33,7 @@ namespace PELLABEX.Template.Tabs
         /// quick scan, or opens the payment dialog. A non-null applyVip marks the checkout as a
         /// member payment for the scan callback.
         /// </summary>
-        private void CheckOut(string payModeNo, string inputVal, Tuple<OrderObject,object> applyVip=null)
+        private void CheckOut(string payModeNo, string inputVal, Tuple<OrderObject,object> applyVip=null, ModuleKeyCode? payFormKey = null)
         {
             isPayVip = applyVip != null;
 
@@ -259,6 +259,8 @@ namespace PELLABEX.Template.Tabs
             {
                 f.RefreshUi(orig, payModeNo, inputVal);
             }
+            if (payFormKey != null)
+                f.MenuActionWhenShown(payFormKey.Value);
         }
 
         /// <summary>

@@ -916,8 +916,8 @@ namespace PELLABEX.Template.Tabs
 
         #region 结账
 
-        /// <summary>Starts the payment of the order with a pay mode ("-88" for the plain pay dialog).</summary>
-        protected void CheckOut4Table(string payModeNo, string inputVal)
+        /// <summary>Starts the payment of the order with a pay mode ("-88" for the plain pay dialog); payFormKey is a key of the pay screen it then runs.</summary>
+        protected void CheckOut4Table(string payModeNo, string inputVal, ModuleKeyCode? payFormKey = null)
         {
             if (Order.Items.Count == 0)
             {
@@ -929,7 +929,7 @@ namespace PELLABEX.Template.Tabs
                 ShowToastNotify(this, "订单已结账");
                 return;
             }
-            CheckOut(payModeNo, inputVal);
+            CheckOut(payModeNo, inputVal, null, payFormKey);
         }
 
         protected void HideTipState(Control control)

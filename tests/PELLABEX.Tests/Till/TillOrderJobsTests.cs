@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Business;
+using PELLABEX.Template.Forms;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Members;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// The till's order jobs beyond ringing up: the order discount key, exception orders, a gift
+    /// card sold with another pay than cash, a deposit and its pick-up, the loss report's and the
+    /// stocktake's ticket numbers.
+    /// </summary>
+    [Collection("Core database")]
+    public class TillOrderJobsTests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        public TillOrderJobsTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店" };
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        private static T Dialog<T>(Type overlayType) where T : BaseForm
+        {
+            return Application.OpenForms.Cast<Form>().Where(x => x.GetType() == overlayType)
+                .Select(x => overlayType.GetField("_form", Hidden).GetValue(x)).OfType<T>().Last();
+        }
+
+        [Fact]
+        public void TheCashiersOrderDiscountKeyRunsThePayScreensDiscountOnTheOrder()
+        {
+            Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.WholeOrderDiscount) };
+            var tea = TillPage.AddProduct("t-disc-1", "6900000000073", 10.00m);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 1024, Height = 768 })
+            {
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan(tea.BarCode);
+
+                page.MenuAction(ModuleKeyCode.WholeOrderDiscount, "");
+                // The pay screen rides on the cashier's overlay; once it shows, its own discount
+                // handler opens the order discount dialog, where 80 (%) is taken.
+                var payForm = Dialog<PayForm>(typeof(TransparentFormExt));
+                payForm.Show();
+                var discount = Dialog<OrderDiscountDialogForm>(typeof(TransparentForm));
+                typeof(BaseForm).GetMethod("OnAcceptButtonClick", Hidden).Invoke(discount, new object[] { new TransparentEventArgs(TransparentAction.Refresh, null, new Tuple<decimal, string>(80m, "会员日")) });
+
+                var order = (OrderObject)typeof(PayForm).GetField("_orderObject", Hidden).GetValue(payForm);
+                var promotion = Assert.Single(order.Promotions, x => x.PromotionType == PromotionType.OrderDiscountPromotion);
+                Assert.Equal(0.80m, promotion.DiscountRate);
+                Assert.Equal(8.00m, order.ReceivableAmount);
+                payForm.Close();
+            }
+        }
+
+        [Fact]
+        public void AnOrderTurnedExceptionAtItsOnlinePayIsListedOnTheExceptionOrderScreen()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-exc-1", 6.00m, 1);
+            OrderUtils.Calculate(order);
+            // As the pending-pay dialog does when a stored-value consume fails: the pay log stays
+            // unpaid and the order becomes an exception order.
+            order.OnlinePayLogId = OnLinePayLogUtils.SaveNewPayLog(OnLinePayBusTypeEnum.Sale, order.TradeNo, "P" + order.TradeNo, 6.00m, 0, null,
+                PayChannelEnum.MemberCardAmount, "02", "储值卡", null, null);
+            Assert.True(OrderUtils.Instance.UpdateAndSaveOrderException(order).Item1);
+
+            using (var form = new ExceptionOrderDialogForm())
+            {
+                form.Show();
+                var grid = (SuperGridControl)typeof(ExceptionOrderDialogForm).GetField("gridControl", Hidden).GetValue(form);
+
+                var row = Assert.Single(grid.PrimaryGrid.Rows.OfType<GridRow>());
+                Assert.Equal(order.TradeNo, row.Cells[2].Value);
+            }
+        }
+
+        [Fact]
+        public void AGiftCardSoldWithABankCardIsBookedAndKeptWithThatPay()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", "03");
+                db.Insert(new PayMode { Id = "pm03", No = "03", Name = "银行卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
+            }
+            OrderUtils.GetPayMode("03", true);
+            using (var server = new MemberServer())
+            using (var form = new GiftCardSaleForm())
+            {
+                ((TextBox)typeof(GiftCardSaleForm).GetField("txtCardNo", Hidden).GetValue(form)).Text = "G0003";
+                ((TextBox)typeof(GiftCardSaleForm).GetField("txtAmount", Hidden).GetValue(form)).Text = "100";
+                var payModes = (ComboBox)typeof(GiftCardSaleForm).GetField("cbxPayMode", Hidden).GetValue(form);
+                payModes.SelectedItem = payModes.Items.Cast<PayMode>().Single(x => x.No == "03");
+
+                typeof(GiftCardSaleForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+
+                var sale = server.Requests.Single(x => x.Item1 == "giftcard.sale");
+                Assert.Contains("\"payTypeNo\":\"03\"", sale.Item2);
+            }
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal("银行卡", db.ExecuteScalar<string>("select paidDesc from pos_gift_card_sale_order where description = @0", "G0003"));
+            }
+        }
+
+        [Fact]
+        public void ADepositUploadedByTheTillIsFoundByThePickUpQueries()
+        {
+            var deposit = new DepositOrder
+            {
+                Id = "t-dep-1", TenantId = "880001", OrderId = "o-dep-1", TradeNo = "T-DEP-1", OrderNo = "JC0001", TotalQuantity = 2,
+                StoreId = "9001", StoreNo = "0001", StoreName = "试用门店", MemberId = "m-1", MemberName = "王五", Mobile = "13800000001",
+                WorkerId = "w1", WorkerNo = "1001", WorkerName = "收银员", PosNo = "01", SetDate = DateTimeUtils.GetNowFormat()
+            };
+            deposit.OrderJson = JsonUtils.Serialize(new List<DepositOrderItem>
+            {
+                new DepositOrderItem { Id = "t-dep-1-1", DepositNo = "JC0001", ClientOrderId = "o-dep-1", ClientTradeNo = "T-DEP-1", StoreId = "9001", MemberId = "m-1", ProductId = "p-1", ProductName = "红酒", Quantity = 2 }
+            });
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Save(deposit);
+            }
+
+            using (new StandIn())
+            {
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                var list = DepositOrderUtils.Instance.DepositOrderList("", "", "13800000001", "", "", 1, 20, "");
+                var info = DepositOrderUtils.Instance.DepositOrderInfo("JC0001", "", "", "", "", 1, 10, 1);
+
+                Assert.Equal("JC0001", Assert.Single(list.Item4.ListData).OrderNo);
+                Assert.Equal(2m, Assert.Single(info.Item4.ListData).Quantity);
+            }
+        }
+
+        [Fact]
+        public void ALossReportAndAStocktakeSentComeBackWithTheirTicketNumbers()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-loss-1", 3.00m, 2);
+            using (new StandIn())
+            {
+                var loss = FrmLossUtils.Instance.GenerateFrmLoss(order);
+                var stocktake = StockUtils.Instance.InventoryCheckAdd(new Dictionary<string, object> { ["storeId"] = "9001", ["description"] = "快速盘点" });
+
+                Assert.True(loss.Item1, loss.Item2);
+                Assert.False(string.IsNullOrEmpty(loss.Item3));
+                Assert.True(stocktake.Item1, stocktake.Item3);
+                Assert.False(string.IsNullOrEmpty(stocktake.Item4["ticketNo"]?.ToString()));
+            }
+        }
+    }
+}
