@@ -50,10 +50,6 @@ namespace PELLABEX.Core
         CancelGift,
         No,
         NOTICE,
-        OpenBargainForm,
-        CancelBargain,
-        CANCEL_DISCOUNT,
-        DISCOUNT,
         Edit,
         ConfirmReturnNum,
         CONFIRM_REFUND_ACTION,
@@ -91,6 +87,10 @@ namespace PELLABEX.Core
         OkAction = Accept,
         Callback = Accept,
         CUSTOM = Yes,
-        ConfirmClicked = Yes
+        ConfirmClicked = Yes,
+        DISCOUNT = Refresh,
+        OpenBargainForm = Refresh,
+        CANCEL_DISCOUNT = Clear,
+        CancelBargain = Clear
     }
 }

@@ -3,6 +3,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
+using PELLABEX.Core.Bean;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
@@ -72,6 +73,8 @@ namespace PELLABEX.Template.Business
             payMainControl1.BringToFront();
 
             InitializeShoppingCart(gridControl, leftContainer);
+            // the cart's columns in the order GetGridCells fills a row's cells
+            RefreshShoppingCart(new ShoppingCart(), gridControl, leftContainer);
 
             payMainControl1.RefreshSummaryAction = RefreshSummary;
             payMainControl1.PayItemChange += (s, e) => RefreshSummary();
@@ -111,7 +114,8 @@ namespace PELLABEX.Template.Business
         }
 
         /// <summary>
-        /// A key of this screen pressed on the cashier (整单折扣, 整单议价): its handler runs once the screen shows
+        /// A key of this screen pressed on the cashier (整单折扣, 整单议价): its handler runs once the screen
+        /// has shown and taken the focus, so the dialog it opens keeps the focus
         /// </summary>
         internal void MenuActionWhenShown(ModuleKeyCode module)
         {
@@ -119,7 +123,7 @@ namespace PELLABEX.Template.Business
             shown = (s, e) =>
             {
                 Shown -= shown;
-                MenuAction(module, PermissionUtils.GetModulePermission(module));
+                BeginInvoke(new Action(() => MenuAction(module, PermissionUtils.GetModulePermission(module))));
             };
             Shown += shown;
         }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
+using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Job;
 using PELLABEX.Core.Order;
@@ -58,11 +59,13 @@ namespace PELLABEX.Tests.Till
 
                 page.MenuAction(ModuleKeyCode.WholeOrderDiscount, "");
                 // The pay screen rides on the cashier's overlay; once it shows, its own discount
-                // handler opens the order discount dialog, where 80 (%) is taken.
+                // handler opens the order discount dialog, where 80 (%) is typed and taken.
                 var payForm = Dialog<PayForm>(typeof(TransparentFormExt));
                 payForm.Show();
+                Application.DoEvents();
                 var discount = Dialog<OrderDiscountDialogForm>(typeof(TransparentForm));
-                typeof(BaseForm).GetMethod("OnAcceptButtonClick", Hidden).Invoke(discount, new object[] { new TransparentEventArgs(TransparentAction.Refresh, null, new Tuple<decimal, string>(80m, "会员日")) });
+                ((Control)typeof(OrderDiscountDialogForm).GetField("txtValue", Hidden).GetValue(discount)).Text = "80";
+                typeof(OrderDiscountDialogForm).GetMethod("OnTouchClick", Hidden, null, new[] { typeof(object), typeof(TouchButtonXEventArgs) }, null).Invoke(discount, new object[] { discount, new TouchButtonXEventArgs("accept") });
 
                 var order = (OrderObject)typeof(PayForm).GetField("_orderObject", Hidden).GetValue(payForm);
                 var promotion = Assert.Single(order.Promotions, x => x.PromotionType == PromotionType.OrderDiscountPromotion);
