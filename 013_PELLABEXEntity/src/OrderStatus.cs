@@ -22,7 +22,6 @@ namespace PELLABEX.Entity
         CONFIRMED = 已支付,
         Confirmed = 已支付,
         PAID = 已支付,
-        Paid = 已支付,
         Payed = 已支付,
         [Description("已退单")]
         已退单=2,
@@ -48,6 +47,8 @@ namespace PELLABEX.Entity
         Completed = 已完成,
         Finish = 已完成,
         Finished = 已完成,
+        // a sold order as the exchange dialog looks for it: settled orders are kept as 已完成
+        Paid = 已完成,
         [Description("部分退款")]
         部分退款 = 5,
         [Description("退单失败")]

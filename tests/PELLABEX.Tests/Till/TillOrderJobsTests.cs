@@ -121,7 +121,9 @@ namespace PELLABEX.Tests.Till
             }
             using (var db = Global.Instance.OpenDataBase)
             {
-                Assert.Equal("银行卡", db.ExecuteScalar<string>("select paidDesc from pos_gift_card_sale_order where description = @0", "G0003"));
+                var paidDesc = db.ExecuteScalar<string>("select paidDesc from pos_gift_card_sale_order where description = @0", "G0003");
+                db.Execute("delete from pos_gift_card_sale_order where description = @0", "G0003");
+                Assert.Equal("银行卡", paidDesc);
             }
         }
 
