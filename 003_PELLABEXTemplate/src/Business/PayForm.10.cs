@@ -84,6 +84,10 @@ namespace PELLABEX.Template.Business
             payMemberControl1.OnElecCouponClick += (s, e) => RefreshCalculateCoupon();
             payMemberControl1.OnCouponAcceptClick += (s, e) => RefreshCalculateCoupon();
             Shown += PayForm_Shown;
+            // The overlay shows this form once it is activated, which Mono's window manager does
+            // after ShowForm has returned; the handle is made here so that RefreshUi, called right
+            // after ShowForm, binds the order (BindData needs the handle) as when it is shown at once.
+            CreateHandle();
         }
 
         /// <summary>
