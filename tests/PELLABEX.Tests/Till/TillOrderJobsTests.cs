@@ -22,9 +22,9 @@ using Xunit;
 namespace PELLABEX.Tests.Till
 {
     /// <summary>
-    /// The till's order jobs beyond ringing up: the order discount key, exception orders, a gift
-    /// card sold with another pay than cash, a deposit and its pick-up, the loss report's and the
-    /// stocktake's ticket numbers.
+    /// The till's order jobs beyond ringing up: the order discount key, an exchange finding its
+    /// sale, exception orders, a gift card sold with another pay than cash, a deposit and its
+    /// pick-up, the loss report's and the stocktake's ticket numbers.
     /// </summary>
     [Collection("Core database")]
     public class TillOrderJobsTests
@@ -72,6 +72,26 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(0.80m, promotion.DiscountRate);
                 Assert.Equal(8.00m, order.ReceivableAmount);
                 payForm.Close();
+            }
+        }
+
+        [Fact]
+        public void TheExchangeDialogFindsASettledSaleByItsTradeNumber()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-exch-1", 5.00m, 2);
+            OrderUtils.Calculate(order);
+            CoreDatabase.Cash(order, 10m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+
+            using (var form = new ExchangeGoodsDialogForm())
+            {
+                form.Show();
+                ((Control)typeof(ExchangeGoodsDialogForm).GetField("txtValue", Hidden).GetValue(form)).Text = order.TradeNo;
+                typeof(ExchangeGoodsDialogForm).GetMethod("OnButtonSearchClick", Hidden).Invoke(form, new[] { typeof(ExchangeGoodsDialogForm).GetField("ButtonSearch", Hidden).GetValue(form), EventArgs.Empty });
+                var grid = (SuperGridControl)typeof(ExchangeGoodsDialogForm).GetField("gridControl", Hidden).GetValue(form);
+
+                Assert.Single(grid.PrimaryGrid.Rows.OfType<GridRow>());
             }
         }
 
