@@ -91,7 +91,13 @@ namespace PELLABEX.Tests.Till
                 typeof(ExchangeGoodsDialogForm).GetMethod("OnButtonSearchClick", Hidden).Invoke(form, new[] { typeof(ExchangeGoodsDialogForm).GetField("ButtonSearch", Hidden).GetValue(form), EventArgs.Empty });
                 var grid = (SuperGridControl)typeof(ExchangeGoodsDialogForm).GetField("gridControl", Hidden).GetValue(form);
 
-                Assert.Single(grid.PrimaryGrid.Rows.OfType<GridRow>());
+                var rows = grid.PrimaryGrid.Rows.OfType<GridRow>().Count();
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    // the sale is not left for the upload of the server's tests
+                    db.Execute("update pos_order set uploadStatus = 1 where id = @0", order.Id);
+                }
+                Assert.Equal(1, rows);
             }
         }
 
