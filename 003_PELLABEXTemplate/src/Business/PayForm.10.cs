@@ -3,6 +3,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
+using PELLABEX.Core.Bean;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
@@ -72,6 +73,8 @@ namespace PELLABEX.Template.Business
             payMainControl1.BringToFront();
 
             InitializeShoppingCart(gridControl, leftContainer);
+            // the cart's columns in the order GetGridCells fills a row's cells
+            RefreshShoppingCart(new ShoppingCart(), gridControl, leftContainer);
 
             payMainControl1.RefreshSummaryAction = RefreshSummary;
             payMainControl1.PayItemChange += (s, e) => RefreshSummary();
@@ -81,6 +84,10 @@ namespace PELLABEX.Template.Business
             payMemberControl1.OnElecCouponClick += (s, e) => RefreshCalculateCoupon();
             payMemberControl1.OnCouponAcceptClick += (s, e) => RefreshCalculateCoupon();
             Shown += PayForm_Shown;
+            // The overlay shows this form once it is activated, which Mono's window manager does
+            // after ShowForm has returned; the handle is made here so that RefreshUi, called right
+            // after ShowForm, binds the order (BindData needs the handle) as when it is shown at once.
+            CreateHandle();
         }
 
         /// <summary>
@@ -108,6 +115,21 @@ namespace PELLABEX.Template.Business
             else
                 return;
             MenuAction(module, PermissionUtils.GetModulePermission(module));
+        }
+
+        /// <summary>
+        /// A key of this screen pressed on the cashier (整单折扣, 整单议价): its handler runs once the screen
+        /// has shown and taken the focus, so the dialog it opens keeps the focus
+        /// </summary>
+        internal void MenuActionWhenShown(ModuleKeyCode module)
+        {
+            EventHandler shown = null;
+            shown = (s, e) =>
+            {
+                Shown -= shown;
+                BeginInvoke(new Action(() => MenuAction(module, PermissionUtils.GetModulePermission(module))));
+            };
+            Shown += shown;
         }
 
         /// <summary>
