@@ -153,9 +153,10 @@ namespace DevComponents.DotNetBar
             get { foreach (BaseItem i in List) if (i.Name == name) return i; return null; }
         }
 
-        public int Add(BaseItem item) { return List.Add(item); }
-        public void AddRange(BaseItem[] items) { foreach (var i in items) List.Add(i); }
-        public void Insert(int index, BaseItem item) { List.Insert(index, item); }
+        // An item already held is moved, not held twice (CategoryX inserts its one container again on each bind).
+        public int Add(BaseItem item) { if (List.Contains(item)) List.Remove(item); return List.Add(item); }
+        public void AddRange(BaseItem[] items) { foreach (var i in items) Add(i); }
+        public void Insert(int index, BaseItem item) { if (List.Contains(item)) List.Remove(item); List.Insert(Math.Min(index, Count), item); }
         public void Remove(BaseItem item) { List.Remove(item); }
         public void Remove(string name) { var i = this[name]; if (i != null) List.Remove(i); }
         public bool Contains(BaseItem item) { return List.Contains(item); }

@@ -78,7 +78,8 @@ namespace OpenApiServer
                     _store.Delete(rule.Kind, Key(data));
                     return Reply(0, string.Empty, null);
                 case "list":
-                    return Reply(0, string.Empty, Page(Filter(_store.Docs(rule.Kind), data), data));
+                    var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    return Reply(0, string.Empty, Page(Filter(rows, data), data));
                 case "detail":
                     var found = Filter(_store.Docs(rule.Kind), data).FirstOrDefault();
                     return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
@@ -116,7 +117,7 @@ namespace OpenApiServer
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
-            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && !PageFields.Contains(p.Name)))
+            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
                 if (field.Name == "keyword")
@@ -136,12 +137,12 @@ namespace OpenApiServer
         /// </summary>
         private static JToken Page(List<JObject> rows, JObject data)
         {
-            int pageSize = data.Value<int?>("pageSize") ?? 0;
+            int pageSize = (int?)data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) ?? 0;
             if (pageSize <= 0)
             {
                 return new JArray(rows);
             }
-            int pageNumber = Math.Max(1, data.Value<int?>("pageNumber") ?? 1);
+            int pageNumber = Math.Max(1, (int?)data.GetValue("pageNumber", StringComparison.OrdinalIgnoreCase) ?? 1);
             return new JObject
             {
                 ["pageNumber"] = pageNumber,
@@ -155,9 +156,12 @@ namespace OpenApiServer
 
         /// <summary>
         /// The answer's fields from the rule (field=source: @ the document, @x its field x, @x.y the
-        /// lists y of the rows of its list x joined, else the value itself), or the document.
+        /// lists y of the rows of its list x joined, @x>kind:y the field y of the row of that kind
+        /// whose id is the document's field x, chained as often as written, a JSON array or object
+        /// whose "@..." strings are such sources, else the value itself), or the document. A
+        /// list's rows are each shaped so.
         /// </summary>
-        private static JToken Shape(Rule rule, JObject doc)
+        private JToken Shape(Rule rule, JObject doc)
         {
             if (string.IsNullOrEmpty(rule.Answer))
             {
@@ -166,11 +170,35 @@ namespace OpenApiServer
             var shaped = new JObject();
             foreach (var pair in rule.Answer.Split(' ').Select(x => x.Split(new[] { '=' }, 2)))
             {
-                var path = pair[1].StartsWith("@") ? pair[1].Substring(1).Split('.') : null;
-                shaped[pair[0]] = path == null ? pair[1] : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
-                    : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
+                shaped[pair[0]] = Source(pair[1], doc);
             }
             return shaped;
+        }
+
+        private JToken Source(string source, JObject doc)
+        {
+            if (source.StartsWith("[") || source.StartsWith("{"))
+            {
+                var template = (JContainer)JToken.Parse(source);
+                foreach (var value in template.DescendantsAndSelf().OfType<JValue>().Where(x => x.Type == JTokenType.String && ((string)x).StartsWith("@")).ToList())
+                {
+                    value.Replace(Source((string)value, doc) ?? JValue.CreateNull());
+                }
+                return template;
+            }
+            if (source.StartsWith("@") && source.Contains(">"))
+            {
+                var joins = source.Substring(1).Split('>');
+                JToken value = doc[joins[0]];
+                foreach (var join in joins.Skip(1).Select(x => x.Split(':')))
+                {
+                    value = _store.Docs(join[0]).FirstOrDefault(x => Text(x, "id") == value?.ToString())?[join[1]];
+                }
+                return value;
+            }
+            var path = source.StartsWith("@") ? source.Substring(1).Split('.') : null;
+            return path == null ? source : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
+                : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
         }
 
         private static string Key(JObject doc)

@@ -126,6 +126,9 @@ namespace PELLABEX.Template.Forms
             productControl1.ProductClick += OnProductClick;
             weightPanel.Visible = false;
             txtSearchCode.Focus();
+            // Unregistering first keeps the key hook (Enter searches) registered only once.
+            this.UnRegisterHook();
+            this.RegisterHook();
 
             rightContainer.AutoSize = true;
             // The null checks mean a repeated load does not add a second category strip. The main

@@ -18,6 +18,16 @@ namespace PELLABEX.Template.Tabs
             MsgEvent.Receive("setting:change", OnSettingChange, this);
         }
 
+        /// <summary>The page is laid out by the settings when it first loads, and again on each change.</summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!DesignMode)
+            {
+                RefreshControlBySettings();
+            }
+        }
+
         private void OnSettingChange(object sender, MsgEventArgs args)
         {
             if (IsDisposed)

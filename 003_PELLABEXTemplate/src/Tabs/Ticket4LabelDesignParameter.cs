@@ -102,12 +102,6 @@ namespace PELLABEX.Template.Tabs
             panel.Controls.Add(control);
         }
 
-        private static string TemplatePath(string branch)
-        {
-            var fileName = string.Format("template\\printer\\{0}_{1}.designer", PrintTicketEnum.包装价签.Name(), branch);
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
-        }
-
         public override void Reload(object args = null)
         {
             RefreshUi();
@@ -116,12 +110,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>Loads the shop's template, else the shared one, else a blank 40x30 mm label.</summary>
         public override void RefreshUi()
         {
-            var path = TemplatePath(Global.Instance.Authc?.TenantId);
-            if (!File.Exists(path))
-            {
-                path = TemplatePath("通用模版");
-            }
-            _template = File.Exists(path) ? JsonUtils.Deserialize<PrintLabelTemplate>(File.ReadAllText(path)) : null;
+            _template = PrintHelper.GetLabelTemplate();
             if (_template == null)
             {
                 _template = new PrintLabelTemplate();
@@ -155,7 +144,7 @@ namespace PELLABEX.Template.Tabs
             ReadFields();
             try
             {
-                var path = TemplatePath(Global.Instance.Authc?.TenantId);
+                var path = PrintHelper.LabelTemplatePath(Global.Instance.Authc?.TenantId);
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 File.WriteAllText(path, JsonUtils.Serialize(_template));
                 ShowToastNotify(this, "保存成功");

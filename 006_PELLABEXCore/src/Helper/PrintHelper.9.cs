@@ -174,7 +174,44 @@ namespace PELLABEX.Core.Helper
         public static bool PrintItemLabel(OrderObject order, OrderItem item)
         {
             var barcode = item.WeightFlag == 1 ? OrderUtils.Instance.GeneratePrintBarcode(item.BarCode, item.WeightWay, item.Amount, item.Quantity) : null;
-            return PrintData(PrintTicketEnum.包装价签, "商品标签", order?.TradeNo, item, new { printBarCode = barcode != null && barcode.Item1 ? barcode.Item2 : item.BarCode });
+            var printBarCode = barcode != null && barcode.Item1 ? barcode.Item2 : item.BarCode;
+            var printerTickets = GetPrinterTicket(PrintTicketEnum.包装价签);
+            if (GetLabelTemplate() == null || printerTickets.Count == 0)
+            {
+                return PrintData(PrintTicketEnum.包装价签, "商品标签", order?.TradeNo, item, new { printBarCode });
+            }
+            // The label template designed in the settings (#name# texts: the line's fields by name,
+            // #品名# its name, #条形码# the barcode printed) goes to the label printer driver.
+            var args = JObject.Parse(JsonUtils.Serialize(item)).Properties().Where(p => p.Value is JValue)
+                .ToDictionary(p => "#" + p.Name + "#", p => Convert.ToString(((JValue)p.Value).Value));
+            args["#品名#"] = item.ProductName;
+            args["#条形码#"] = printBarCode;
+            foreach (var pt in printerTickets)
+            {
+                for (int i = 0; i < pt.Copies; i++)
+                {
+                    TSCDriverPrinter.Print(ConvertPrinterObject(pt, false), args, GetLabelTemplate());
+                }
+            }
+            return true;
+        }
+
+        /// <summary>The label template file of a branch (the tenant, or the shared 通用模版).</summary>
+        public static string LabelTemplatePath(string branch)
+        {
+            var fileName = string.Format("template\\printer\\{0}_{1}.designer", PrintTicketEnum.包装价签.Name(), branch);
+            return System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
+        }
+
+        /// <summary>The shop's label template, else the shared one; null when neither is saved.</summary>
+        public static PrintLabelTemplate GetLabelTemplate()
+        {
+            var path = LabelTemplatePath(Global.Instance.Authc?.TenantId);
+            if (!System.IO.File.Exists(path))
+            {
+                path = LabelTemplatePath("通用模版");
+            }
+            return System.IO.File.Exists(path) ? JsonUtils.Deserialize<PrintLabelTemplate>(System.IO.File.ReadAllText(path)) : null;
         }
 
         /// <summary>
