@@ -113,11 +113,12 @@ namespace OpenApiServer
 
         /// <summary>
         /// The documents whose fields equal the caller's fields of the same name (fields they do not
-        /// have are no filter); keyword matches a document with any field containing it.
+        /// have are no filter, nor is -1, which the callers send for "all"); keyword matches a document
+        /// with any field containing it.
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
-            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
+            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
                 if (field.Name == "keyword")

@@ -11,6 +11,7 @@ using PELLABEX.Component.Category.Horizontal;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
@@ -22,8 +23,9 @@ using Xunit;
 namespace PELLABEX.Tests.BackOffice
 {
     /// <summary>
-    /// The cashier's category strip on its first show, the goods picker's search against the
-    /// OpenAPI stand-in, and the prepack label printed on the template the settings saved.
+    /// The cashier's category strip on its first show, the goods picker's search and the online
+    /// shop's orders against the OpenAPI stand-in, and the prepack label printed on the template
+    /// the settings saved.
     /// </summary>
     [Collection("Core database")]
     public class PickerAndLabelTests
@@ -79,6 +81,20 @@ namespace PELLABEX.Tests.BackOffice
 
                 Assert.Equal("p-2", Assert.Single(picked.Items).ProductId);
                 Assert.Equal("p-2-s", picked.Items[0].SpecId);
+            }
+        }
+
+        [Fact]
+        public void TheOnlineShopListsTheOrdersTheServerHolds()
+        {
+            using (new StandIn("Takeout/takeout.order.json", "[{\"id\":\"to-1\",\"storeId\":\"9001\",\"orderNo\":\"WD20261214001\",\"status\":1,\"receiveName\":\"李四\"}]"))
+            {
+                // The order tab asks for all states (-1), and for one order by its id.
+                var all = TakeoutOrderUtils.Instance.TakeoutOrderList(null, null, null, -1, null, null, 1, 15);
+                var one = TakeoutOrderUtils.Instance.TakeoutOrderList("to-1");
+
+                Assert.Equal("WD20261214001", Assert.Single(all.Item4.ListData).OrderNo);
+                Assert.Equal("to-1", Assert.Single(one.Item4.ListData).Id);
             }
         }
 
