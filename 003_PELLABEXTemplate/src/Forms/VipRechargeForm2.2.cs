@@ -50,6 +50,7 @@ namespace PELLABEX.Template.Forms
         private TouchButtonX btnChargeOff;
         private TouchButtonX btnCancel;
         private TouchButtonX btnAccept;
+        private PayModeControl payModeControl;
 
         private Member _member;
         private MemberCardRechargeSchemeResponse _scheme;
@@ -78,6 +79,7 @@ namespace PELLABEX.Template.Forms
             txtSaleMan.Tag = string.Empty;
             lblSchemeDetail.Text = string.Empty;
             _service.SalesCode = _service.SalesName = _service.Description = _service.SchemeId = null;
+            _service.PayMode = null;
             lblName.Text = "会员：" + member?.Name;
             lblCardNo.Text = "卡号：" + member?.DefaultCard?.CardNo;
             lblBalance.Text = "余额：" + (member?.DefaultCard != null ? member.DefaultCard.TotalAmount : member?.TotalAmount ?? 0);
@@ -195,6 +197,14 @@ namespace PELLABEX.Template.Forms
         /// <summary>
         /// The layer the form was shown over goes with it, however the form closes.
         /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // The pay modes of recharges, as the reversal screen offers them.
+            var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
+            payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             base.OnFormClosed(e);
@@ -305,6 +315,14 @@ namespace PELLABEX.Template.Forms
             this.txtGiveMoney.SetBounds(10, 290, 320, 32);
             this.panelLeft.Controls.Add(this.txtRechargeMoney);
             this.panelLeft.Controls.Add(this.txtGiveMoney);
+            this.payModeControl = new PELLABEX.Component.PayModeControl();
+            this.payModeControl.Name = "payModeControl";
+            this.payModeControl.ItemHeight = 46;
+            this.payModeControl.ItemWidth = 100;
+            this.payModeControl.ItemSpace = 2;
+            this.payModeControl.SetBounds(10, 328, 320, 48);
+            this.payModeControl.PayModeClick += (s, e) => _service.PayMode = e.Data;
+            this.panelLeft.Controls.Add(this.payModeControl);
             this.panelLeft.Controls.Add(this.panelMemberINfo);
             this.panelLeft.Controls.Add(this.lblTitleInfo);
             this.panelLeft.Controls.Add(this.lblTitle);
