@@ -93,7 +93,8 @@ namespace OpenApiServer
                     return Point(rule, data);
                 case "list":
                 case "report":
-                    return Reply(0, string.Empty, Page(Filter(_store.Docs(rule.Kind), data), data));
+                    var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    return Reply(0, string.Empty, Page(Filter(rows, data), data));
                 case "detail":
                     var found = Filter(_store.Docs(rule.Kind), data).FirstOrDefault();
                     return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
@@ -338,10 +339,12 @@ namespace OpenApiServer
 
         /// <summary>
         /// The answer's fields from the rule (field=source: @ the document, @x its field x, @x.y the
-        /// lists y of the rows of its list x joined, # the number the stand-in gave the stored
-        /// document in that field, else the value itself), or the document.
+        /// lists y of the rows of its list x joined, @x>kind:y the field y of the row of that kind
+        /// whose id is the document's field x, chained as often as written, a JSON array or object
+        /// whose "@..." strings are such sources, # the number the stand-in gave the stored document
+        /// in that field, else the value itself), or the document. A list's rows are each shaped so.
         /// </summary>
-        private static JToken Shape(Rule rule, JObject doc)
+        private JToken Shape(Rule rule, JObject doc)
         {
             if (string.IsNullOrEmpty(rule.Answer))
             {
@@ -350,9 +353,7 @@ namespace OpenApiServer
             var shaped = new JObject();
             foreach (var pair in Pairs(rule))
             {
-                var path = pair[1].StartsWith("@") ? pair[1].Substring(1).Split('.') : pair[1] == "#" ? new[] { pair[0] } : null;
-                shaped[pair[0]] = path == null ? pair[1] : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
-                    : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
+                shaped[pair[0]] = Source(pair[1] == "#" ? "@" + pair[0] : pair[1], doc);
             }
             return shaped;
         }
@@ -360,6 +361,32 @@ namespace OpenApiServer
         private static IEnumerable<string[]> Pairs(Rule rule)
         {
             return rule.Answer.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Split(new[] { '=' }, 2));
+        }
+
+        private JToken Source(string source, JObject doc)
+        {
+            if (source.StartsWith("[") || source.StartsWith("{"))
+            {
+                var template = (JContainer)JToken.Parse(source);
+                foreach (var value in template.DescendantsAndSelf().OfType<JValue>().Where(x => x.Type == JTokenType.String && ((string)x).StartsWith("@")).ToList())
+                {
+                    value.Replace(Source((string)value, doc) ?? JValue.CreateNull());
+                }
+                return template;
+            }
+            if (source.StartsWith("@") && source.Contains(">"))
+            {
+                var joins = source.Substring(1).Split('>');
+                JToken value = doc[joins[0]];
+                foreach (var join in joins.Skip(1).Select(x => x.Split(':')))
+                {
+                    value = _store.Docs(join[0]).FirstOrDefault(x => Text(x, "id") == value?.ToString())?[join[1]];
+                }
+                return value;
+            }
+            var path = source.StartsWith("@") ? source.Substring(1).Split('.') : null;
+            return path == null ? source : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
+                : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
         }
 
         private static string Key(JObject doc)
