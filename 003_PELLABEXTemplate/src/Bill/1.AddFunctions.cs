@@ -778,6 +778,16 @@ namespace PELLABEX.Template.Bill
                             //隐藏抵用券弹出框
                             _flyout?.Close();
 
+                            // 会员栏勾选的优惠券: its line at its value, up to what is still due
+                            if (sender is ElecCoupon selected)
+                            {
+                                if (!AddCouponPayType(new Tuple<decimal, ElecCoupon>(Math.Min(selected.DiscountValue, _unReceivedAmount), selected)))
+                                {
+                                    this.RefreshSummary(null, false);
+                                }
+                                break;
+                            }
+
                             //弹框
                             SearchElecCouponForm electricVoucher = new SearchElecCouponForm();
                             // 响应确认回调: (amount, coupon or null when typed by hand) pays the amount

@@ -78,7 +78,7 @@ namespace PELLABEX.Template.Business
             payMainControl1.CheckOutClick += (s, e) => OrderObjectFinished();
             payMainControl1.BackClick += btnClose_Click;
             payMainControl1.OpenCashboxClick += (s, e) => MenuAction(ModuleKeyCode.FundsDrawer, PermissionUtils.GetModulePermission(ModuleKeyCode.FundsDrawer));
-            payMemberControl1.OnElecCouponClick += (s, e) => RefreshCalculateCoupon();
+            payMemberControl1.OnElecCouponClick += (s, e) => ApplySelectedCoupons(s);
             payMemberControl1.OnCouponAcceptClick += (s, e) => RefreshCalculateCoupon();
             Shown += PayForm_Shown;
         }
@@ -141,6 +141,29 @@ namespace PELLABEX.Template.Business
             payMemberControl1.RefereshCoupon();
             RefreshSummary();
             payMainControl1.RefreshUi(_orderObject, AppHookKeyDown, null, false, false);
+        }
+
+        /// <summary>
+        /// 会员栏或更多优惠券中点选的券: a selected coupon gets its pay line (07), an unselected one
+        /// loses it; then the order is recalculated
+        /// </summary>
+        private void ApplySelectedCoupons(object sender)
+        {
+            var coupons = sender is ElecCouponControl control ? new List<ElecCoupon> { control._coupon }
+                : (sender as Tuple<OrderObject, List<ElecCoupon>>)?.Item2 ?? new List<ElecCoupon>();
+            foreach (var coupon in coupons.Where(x => x != null && x.Enable))
+            {
+                bool onOrder = _orderObject.Pays.Exists(x => x.No == "07" && x.CouponNo == coupon.CouponNo);
+                if (coupon.Selected && !onOrder)
+                {
+                    payMainControl1.AddPay(OrderUtils.GetPayMode("07"), null, coupon);
+                }
+                else if (!coupon.Selected && onOrder)
+                {
+                    _orderObject.Pays.RemoveAll(x => x.No == "07" && x.CouponNo == coupon.CouponNo);
+                }
+            }
+            RefreshCalculateCoupon();
         }
 
         /// <summary>

@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Bill;
+using PELLABEX.Template.Business;
+using PELLABEX.Template.Forms;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Members
+{
+    /// <summary>
+    /// The member jobs that end in a payment: a coupon ticked on the pay screen's member column
+    /// and a PLUS membership bought, through the till's own screens.
+    /// </summary>
+    [Collection("Core database")]
+    public class MemberCheckoutJobsTests
+    {
+        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public MemberCheckoutJobsTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "一号店" };
+        }
+
+        [Fact]
+        public void ACouponTickedOnThePayScreenIsAppliedToTheOrderAndUntickedTakenOff()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", "07");
+                db.Insert(new PayMode { Id = "pm07", No = "07", Name = "电子券", IncomeFlag = 0, PointFlag = 0, FrontFlag = 1 });
+            }
+            OrderUtils.GetPayMode("07", true);
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-member-coupon-1", 8.00m, 1);
+            OrderUtils.Calculate(order);
+            using (var form = new PayForm())
+            {
+                typeof(PayForm).GetField("_orderObject", Hidden).SetValue(form, order);
+                var pay = (PayMainControl)typeof(PayForm).GetField("payMainControl1", Hidden).GetValue(form);
+                var member = (PayMemberControl)typeof(PayForm).GetField("payMemberControl1", Hidden).GetValue(form);
+                form.Show();
+                pay.RefreshUi(order, null);
+                var tile = new ElecCouponControl { _coupon = new ElecCoupon { CouponId = "cp1", CouponNo = "E0001", Name = "满减券", DiscountType = 1, DiscountValue = 5m, Selected = true } };
+                var click = typeof(PayMemberControl).GetMethod("OnElecCouponTouchClick", Hidden);
+
+                click.Invoke(member, new object[] { tile, EventArgs.Empty });
+
+                var line = Assert.Single(order.Pays);
+                Assert.Equal("07", line.No);
+                Assert.Equal("E0001", line.CouponNo);
+                Assert.Equal(5m, line.PaidAmount);
+                // Charged off with the order's other waiting pays when it is settled.
+                Assert.Equal(0, line.Status);
+
+                tile._coupon.Selected = false;
+                click.Invoke(member, new object[] { tile, EventArgs.Empty });
+
+                Assert.Empty(order.Pays);
+            }
+        }
+
+        [Fact]
+        public void APlusMembershipBoughtIsListedInThePlusPayFlow()
+        {
+            using (new StandIn("Member/member.json", "[{\"id\":\"m7\",\"name\":\"钱七\",\"mobile\":\"13900000007\",\"cardList\":[{\"cardNo\":\"C7\",\"status\":1}],\"defaultCard\":{\"cardNo\":\"C7\",\"status\":1}}]"))
+            using (var form = new BuyPlusMemberForm())
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                try
+                {
+                    form.RefreshUi(MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.Auto, "13900000007").Item3);
+                    ((TextBox)typeof(BuyPlusMemberForm).GetField("txtMonths", Hidden).GetValue(form)).Text = "12";
+                    ((TextBox)typeof(BuyPlusMemberForm).GetField("txtAmount", Hidden).GetValue(form)).Text = "99";
+                    typeof(BuyPlusMemberForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+
+                    var flow = PlusMemberRechargeOrderUtils.Instance.PayFlowRechargePlus(null, null, null, null, null, 20, 1);
+                    Assert.Equal(1, flow.Item4.TotalCount);
+                }
+                finally
+                {
+                    Global.Instance.Online = wasOnline;
+                }
+            }
+        }
+    }
+}
