@@ -1,14 +1,19 @@
 using System;
+using System.IO;
+using System.Text;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
+using PELLABEX.Core.CardOperateApi;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using Xunit;
@@ -16,15 +21,15 @@ using Xunit;
 namespace PELLABEX.Tests.Members
 {
     /// <summary>
-    /// The member jobs that end in a payment: a coupon ticked on the pay screen's member column
-    /// and a PLUS membership bought, through the till's own screens.
+    /// A coupon ticked on the pay screen's member column, a PLUS membership bought and a member
+    /// card wiped (抹卡) on the M1 reader, through the till's own screens.
     /// </summary>
     [Collection("Core database")]
-    public class MemberCheckoutJobsTests
+    public class MemberCouponPlusCardTests
     {
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        public MemberCheckoutJobsTests(CoreDatabase db)
+        public MemberCouponPlusCardTests(CoreDatabase db)
         {
             db.Use();
             Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", PosNo = "01" };
@@ -91,6 +96,38 @@ namespace PELLABEX.Tests.Members
                 {
                     Global.Instance.Online = wasOnline;
                 }
+            }
+        }
+
+        [Fact]
+        public void ThePressedWipeKeyEmptiesTheCardOnTheReader()
+        {
+            // A member card written with the store's keys on the reader at COM1, the reader the
+            // till takes when none is set up.
+            string card = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports", "M1CARD-COM1");
+            Directory.CreateDirectory(Path.GetDirectoryName(card));
+            File.WriteAllBytes(card, new byte[0]);
+            Global.Instance.card_key_a = Encoding.UTF8.GetBytes("a1b2c3");
+            Global.Instance.card_key_b = Encoding.UTF8.GetBytes("3c2b1a");
+            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+            var reader = MHCardOperateApi.Instance(MHCardOperateApi.TransPort2MH("COM1"));
+            try
+            {
+                Assert.True(reader.WriteCard("88001234567890123", "880001").Item1);
+                using (var host = new Form())
+                {
+                    var page = new VipMenuItem { Dock = DockStyle.Fill };
+                    host.Controls.Add(page);
+                    host.Show();
+
+                    page.OnVipInfoButtonClick(null, "抹卡");
+                }
+
+                Assert.False(reader.ReadCardNo().Item1);
+            }
+            finally
+            {
+                File.Delete(card);
             }
         }
     }
