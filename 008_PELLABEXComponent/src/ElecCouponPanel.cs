@@ -205,7 +205,11 @@ namespace PELLABEX.Component
             // Every child control must be an ElecCouponControl, or this cast throws.
             foreach (var control in this.Controls)
             {
-                ((ElecCouponControl)control).RefereshUi();
+                // tiles left without a coupon (fewer coupons than tiles) have nothing to show
+                if (((ElecCouponControl)control)._coupon != null)
+                {
+                    ((ElecCouponControl)control).RefereshUi();
+                }
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Linq;
@@ -55,7 +56,10 @@ namespace PELLABEX.Tests.Members
                 var member = (PayMemberControl)typeof(PayForm).GetField("payMemberControl1", Hidden).GetValue(form);
                 form.Show();
                 pay.RefreshUi(order, null);
-                var tile = new ElecCouponControl { _coupon = new ElecCoupon { CouponId = "cp1", CouponNo = "E0001", Name = "满减券", DiscountType = 1, DiscountValue = 5m, Selected = true } };
+                // The member's one coupon on the column's panel, whose other tiles stay empty.
+                var panel = member.couponPanel;
+                panel.BindDataSource(new List<ElecCoupon> { new ElecCoupon { CouponId = "cp1", CouponNo = "E0001", Name = "满减券", DiscountType = 1, DiscountValue = 5m, Selected = true } }, 1, true);
+                var tile = panel.Controls.OfType<ElecCouponControl>().First(x => x._coupon != null);
                 var click = typeof(PayMemberControl).GetMethod("OnElecCouponTouchClick", Hidden);
 
                 click.Invoke(member, new object[] { tile, EventArgs.Empty });
