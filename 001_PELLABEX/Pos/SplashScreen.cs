@@ -8,8 +8,9 @@ using System.Windows.Forms;
 namespace PELLABEX
 {
     /// <summary>
-    /// 启动屏幕: the window shown while the POS starts. It runs on a thread of its own, so it keeps
-    /// painting while the start works on the main thread; the static calls reach it from there.
+    /// 启动屏幕: the window shown while the POS starts. It is shown on the main thread and painted
+    /// at each status: under Mono a second UI thread reads the X events of the main thread's windows
+    /// (a text box scrolled on the login page then waits for them for ever).
     /// </summary>
     public class SplashScreen : Form
     {
@@ -41,7 +42,7 @@ namespace PELLABEX
         }
 
         /// <summary>
-        /// Shows the splash on its own thread and returns once it is up.
+        /// Shows the splash on the calling thread.
         /// </summary>
         public static void ShowSplashScreen()
         {
@@ -52,22 +53,11 @@ namespace PELLABEX
                     return;
                 }
                 // The main thread takes the UI context first: Mono posts every UI-context task to
-                // the thread that first made one, and the splash thread ends before the main window.
+                // the thread that first made one.
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                using (var shown = new ManualResetEvent(false))
-                {
-                    var thread = new Thread(() =>
-                    {
-                        var form = new SplashScreen();
-                        form.Shown += (s, e) => shown.Set();
-                        _instance = form;
-                        Application.Run(form);
-                    });
-                    thread.IsBackground = true;
-                    thread.SetApartmentState(ApartmentState.STA);
-                    thread.Start();
-                    shown.WaitOne();
-                }
+                _instance = new SplashScreen();
+                _instance.Show();
+                Application.DoEvents();
             }
         }
 
@@ -85,7 +75,7 @@ namespace PELLABEX
         }
 
         /// <summary>
-        /// Closes the splash and ends its thread.
+        /// Closes the splash.
         /// </summary>
         public static void CloseForm()
         {
@@ -99,20 +89,12 @@ namespace PELLABEX
         private static void Call(Action<SplashScreen> action)
         {
             var form = _instance;
-            if (form == null || form.IsDisposed || !form.IsHandleCreated)
+            if (form == null || form.IsDisposed)
             {
                 return;
             }
-            try
-            {
-                form.Invoke(new MethodInvoker(() => action(form)));
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            action(form);
+            Application.DoEvents();
         }
     }
 }
