@@ -82,6 +82,11 @@ namespace PELLABEX.Template.Report
 
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
+        public TakeoutOrderControl()
+        {
+            InitializeComponent();
+        }
+
         protected void MsgCenterEventNotify(object sender, MsgEventArgs args)
         {
             try
