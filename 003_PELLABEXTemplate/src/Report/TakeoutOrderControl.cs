@@ -31,11 +31,6 @@ namespace PELLABEX.Template.Report
     /// </summary>
     public partial class TakeoutOrderControl : AbstractTabItem
     {
-        public TakeoutOrderControl()
-        {
-            InitializeComponent();
-        }
-
         private TakeoutOrder _orderObject;
         private object _currentOrderObject;
         private List<TakeOutTransport> transportList;
