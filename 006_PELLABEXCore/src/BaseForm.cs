@@ -80,17 +80,15 @@ namespace PELLABEX.Core
         }
 
         /// <summary>
-        /// Showing a form activates it on Windows, before Show returns. Under X the window manager
-        /// (openbox) does not focus a new window that skips the taskbar, as the overlays and their
-        /// dialogs do, and its activation comes later if at all: the form asks for activation and
-        /// raises Activated while it is shown (TransparentForm shows its child from there, and its
-        /// callers fill the child right after ShowForm).
+        /// Showing a form activates it on Windows. Under X the window manager (openbox) does not
+        /// focus a new window that skips the taskbar, as the overlays and their dialogs do, so no
+        /// Activated would follow (TransparentForm shows its child from there): the form asks for
+        /// activation itself.
         /// </summary>
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
             this.Activate();
-            this.OnActivated(e);
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
