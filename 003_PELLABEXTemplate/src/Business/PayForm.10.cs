@@ -73,8 +73,11 @@ namespace PELLABEX.Template.Business
             payMainControl1.BringToFront();
 
             InitializeShoppingCart(gridControl, leftContainer);
-            // the cart's columns in the order GetGridCells fills a row's cells
+            // the cart's columns in the order GetGridCells fills a row's cells; the cart column
+            // takes the cart layout's width, and the form widens by what it gains over the designer's
+            var designedCartWidth = leftContainer.Width;
             RefreshShoppingCart(new ShoppingCart(), gridControl, leftContainer);
+            Width += leftContainer.Width - designedCartWidth;
 
             payMainControl1.RefreshSummaryAction = RefreshSummary;
             payMainControl1.PayItemChange += (s, e) => RefreshSummary();
@@ -83,7 +86,6 @@ namespace PELLABEX.Template.Business
             payMainControl1.OpenCashboxClick += (s, e) => MenuAction(ModuleKeyCode.FundsDrawer, PermissionUtils.GetModulePermission(ModuleKeyCode.FundsDrawer));
             payMemberControl1.OnElecCouponClick += (s, e) => RefreshCalculateCoupon();
             payMemberControl1.OnCouponAcceptClick += (s, e) => RefreshCalculateCoupon();
-            Shown += PayForm_Shown;
             // The overlay shows this form once it is activated, which Mono's window manager does
             // after ShowForm has returned; the handle is made here so that RefreshUi, called right
             // after ShowForm, binds the order (BindData needs the handle) as when it is shown at once.

@@ -67,7 +67,9 @@ namespace PELLABEX.Template.Business
         }
         private void PayForm_Shown(object sender, EventArgs e)
         {
-
+            // RefreshUi focused the amount with its text selected, so typed digits replace it; under
+            // Mono the form shows only after RefreshUi, and showing focuses its first control.
+            payMainControl1.FocusAmount("");
         }
 
         private void btnClose_Click(object sender, EventArgs e)
