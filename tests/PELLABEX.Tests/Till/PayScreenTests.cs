@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core;
+using PELLABEX.Entity;
+using PELLABEX.Template.Bill;
+using PELLABEX.Template.Business;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// The pay screen the till's checkout opens: the amount takes what is typed in place of the
+    /// pre-filled 0.00, and the pay column with 结账 fits in the form.
+    /// </summary>
+    [Collection("Core database")]
+    public class PayScreenTests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        public PayScreenTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店" };
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+            Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M561) };
+        }
+
+        /// <summary>Rings up one product on a till and opens its pay screen, shown as the overlay shows it.</summary>
+        private static void OnPayScreen(string id, string barcode, Action<PayForm, PayMainControl> check)
+        {
+            var product = TillPage.AddProduct(id, barcode, 10.00m);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan(product.BarCode);
+                page.MenuAction(ModuleKeyCode.M561, "");
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+                var payForm = (PayForm)typeof(TransparentFormExt).GetField("_form", Hidden).GetValue(overlay);
+                payForm.Show();
+                Application.DoEvents();
+                try
+                {
+                    check(payForm, (PayMainControl)typeof(PayForm).GetField("payMainControl1", Hidden).GetValue(payForm));
+                }
+                finally
+                {
+                    // the pay screen only hides on close, to be reused by the next checkout
+                    payForm.Dispose();
+                    overlay.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void TheShownPayScreenTakesTypedDigitsInPlaceOfThePrefilledAmount()
+        {
+            OnPayScreen("t-pay-1", "6900000000141", (payForm, main) =>
+            {
+                var amount = main.txtAmount;
+                Assert.Same(main, payForm.ActiveControl);
+                Assert.Same(amount, main.ActiveControl);
+                Assert.Equal(amount.TextLength, amount.SelectionLength);
+            });
+        }
+
+        [Fact]
+        public void ThePayColumnWithCheckoutFitsInThePayScreen()
+        {
+            OnPayScreen("t-pay-2", "6900000000158", (payForm, main) =>
+            {
+                Assert.All(main.Controls.Cast<Control>(), x => Assert.True(x.Right <= main.ClientSize.Width, x.Name));
+            });
+        }
+    }
+}
