@@ -131,7 +131,9 @@ namespace PELLABEX.Core
             if (form == null)
                 return;
 
-            if (Application.OpenForms[form.Name] != null)
+            // A form hidden for reuse (the pay screen) stays among the open forms under Mono: that
+            // same instance is shown again.
+            if (Application.OpenForms[form.Name] is Form open && (open != form || open.Visible))
             {
                 return;
             }
@@ -336,6 +338,10 @@ namespace PELLABEX.Core
             {
                 // The child shares the same hook key, so it is released there too.
                 _form.UnRegisterHook("TransparentForm2");
+                // A child kept for reuse (the pay screen) answers only the overlay that shows it next.
+                this._form.AcceptButtonClick -= new TransparentEventHandler(this.OnAcceptClick);
+                this._form.CancelButtonClick -= new TransparentEventHandler(this.OnCancelClick);
+                this._form.NotifyChanged -= new TransparentEventHandler(this.OnNotifyClick);
             }
 
             if (_sourceControl != null)
