@@ -56,6 +56,8 @@ namespace PELLABEX.Tests.Till
                     // the pay screen only hides on close, to be reused by the next checkout
                     payForm.Dispose();
                     overlay.Close();
+                    // closing the overlay hands the keys back to the till: leave it as a closed screen does
+                    page.Unload();
                 }
             }
         }
