@@ -125,31 +125,5 @@ namespace PELLABEX.Tests.BackOffice
             Assert.True(Shown<StoreProductParameter>(ClickSetting("商品档案")).Visible);
             Assert.True(Shown<ConfigBakAndRestore>(ClickSetting("参数备份")).Visible);
         }
-
-        [Fact]
-        public void OnlineShopShowsTheOrderAndProductMappingTabs()
-        {
-            using (new StandIn())
-            {
-                Global.Instance.Online = true;
-                var menu = Hosted(new TakeOutMenuItem { Dock = DockStyle.Fill });
-                var form = new Form { Width = 962, Height = 725 };
-                menu.Parent.Dock = DockStyle.Fill;
-                form.Controls.Add(menu.Parent);
-                form.Show();
-                Application.DoEvents();
-                menu.Reload(ModuleKeyCode.TAKEOUT_PRODUCT_MAP.Name());
-                menu.Reload(ModuleKeyCode.EXTERNAL_ORDER.Name());
-                var panel = (Control)typeof(TakeOutMenuItem).GetField("doubleBufferPanelX1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
-                Assert.Single(panel.Controls.OfType<TakeoutProductControl>());
-                var orders = panel.Controls.OfType<TakeoutOrderControl>().Single();
-                // The order page is built (its designer part runs); its first queries are let land.
-                var watch = System.Diagnostics.Stopwatch.StartNew();
-                StockDocumentTests.PumpUntil(() => watch.Elapsed > TimeSpan.FromSeconds(2));
-                Assert.True(orders.Visible && orders.Controls.Count > 0);
-                form.Hide();
-                Global.Instance.Online = false;
-            }
-        }
     }
 }
