@@ -32,6 +32,7 @@ namespace PELLABEX.Template.Tabs
         private readonly ComboBox cmbPageWidth = new ComboBox();
         private readonly Button btnSave = new Button();
         private readonly Button btnTest = new Button();
+        private readonly PrinterPartForeControl ticketPart = new PrinterPartForeControl();
         private readonly Dictionary<Control, Label> _labels = new Dictionary<Control, Label>();
 
         private PrinterItem _printer;
@@ -76,7 +77,10 @@ namespace PELLABEX.Template.Tabs
             buttons.Controls.Add(btnSave);
             buttons.Controls.Add(btnTest);
 
+            ticketPart.Dock = DockStyle.Bottom;
+
             Controls.Add(layout);
+            Controls.Add(ticketPart);
             Controls.Add(buttons);
             Controls.Add(controlBox);
         }
@@ -112,6 +116,7 @@ namespace PELLABEX.Template.Tabs
             }
             cmbPort.SelectedItem = current;
             ShowPortFields();
+            ticketPart.RefreshUi(printerItem);
         }
 
         private void ShowPortFields()
@@ -178,8 +183,17 @@ namespace PELLABEX.Template.Tabs
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Save(_printer);
+                    // The tickets printed on this printer (结账单 ...), as its ticket part is ticked.
+                    db.Execute("delete from pos_printer_ticket where printerId = @0", _printer.Id);
+                    foreach (var ticket in ticketPart.NewValues())
+                    {
+                        ticket.PrinterId = _printer.Id;
+                        ticket.PrinterName = _printer.Name;
+                        db.Insert(ticket);
+                    }
                 }
             }
+            DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
             ShowToastNotify(this, "保存成功");
             return new Tuple<bool, string>(true, string.Empty);
         }
