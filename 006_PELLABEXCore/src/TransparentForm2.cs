@@ -298,11 +298,18 @@ namespace PELLABEX.Core
 
         #region UserEvent
         /// <summary>
+        /// A child closing this overlay before it answers (CloseForm closes its owner first) still
+        /// answers here; a child kept for reuse (the pay screen) and shown again by another overlay
+        /// answers only that one.
+        /// </summary>
+        private bool IsShowingChild => this._form.Owner == null || this._form.Owner == this;
+
+        /// <summary>
         /// Passes the child's event args to the callback; the sender is dropped.
         /// </summary>
         private void OnAcceptClick(object sender, TransparentEventArgs args)
         {
-            if (this._accept != null)
+            if (this._accept != null && IsShowingChild)
             {
                 this._accept(args);
             }
@@ -310,7 +317,7 @@ namespace PELLABEX.Core
 
         private void OnNotifyClick(object sender, TransparentEventArgs args)
         {
-            if (this._notify != null)
+            if (this._notify != null && IsShowingChild)
             {
                 this._notify(args);
             }
@@ -318,7 +325,7 @@ namespace PELLABEX.Core
 
         private void OnCancelClick(object sender, TransparentEventArgs args)
         {
-            if (this._cancel != null)
+            if (this._cancel != null && IsShowingChild)
             {
                 this._cancel(args);
             }
@@ -338,10 +345,6 @@ namespace PELLABEX.Core
             {
                 // The child shares the same hook key, so it is released there too.
                 _form.UnRegisterHook("TransparentForm2");
-                // A child kept for reuse (the pay screen) answers only the overlay that shows it next.
-                this._form.AcceptButtonClick -= new TransparentEventHandler(this.OnAcceptClick);
-                this._form.CancelButtonClick -= new TransparentEventHandler(this.OnCancelClick);
-                this._form.NotifyChanged -= new TransparentEventHandler(this.OnNotifyClick);
             }
 
             if (_sourceControl != null)

@@ -159,9 +159,10 @@ namespace PELLABEX.Template.Tabs
             FillSteelyardCode(chkAutoFillSteelyardCode.Checked || chkFillBarcodeTakeLast4.Checked, chkFillBarcodeTakeLast4.Checked ? 4 : 5);
         }
 
-        /// <summary>True when the scale answers at its address.</summary>
+        /// <summary>True when the scale answers at its address, as a scale of the brand chosen on the page.</summary>
         private bool CheckScale(BarcodeScaleItem item, BaseForm form)
         {
+            item.BrandName = cbxBrandName.SelectedValue as string;
             var result = BarcodeScaleUtils.TestConnect(item);
             if (!result.Item1)
             {
