@@ -175,6 +175,17 @@ namespace PELLABEX.BarcodeScale.Utils
                 {
                     rows = rows.FindAll(x => x.TransSuccessIp != item.IpAddress);
                 }
+                // The price sent is the product's sale price (its special price when promotion prices are
+                // sent), kept as the row's 传秤价格; a row whose product is not for sale keeps its own.
+                var saleProducts = DataCacheManager.GetCanSaleProduct() ?? new List<ProductExt>();
+                foreach (var row in rows)
+                {
+                    var product = saleProducts.Find(x => x.SpecId == row.SpecId);
+                    if (product != null)
+                    {
+                        row.TransPrice = downloadPromotionPrice && product.SpecialPrice > 0 ? product.SpecialPrice : product.SalePrice;
+                    }
+                }
                 var dataSource = rows.Select(ToProductExt).ToList();
 
                 scale.Init();

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using PELLABEX.BarcodeScale.Utils;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
@@ -82,6 +83,40 @@ namespace PELLABEX.Tests.Devices
             }
 
             Assert.Equal("127.0.0.1", answer.Single().IpAddress);
+        }
+
+        [Fact]
+        public void A_scale_gets_its_goods_at_their_sale_price()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new Product { Id = "pw1", Name = "薯片", BarCode = "20004", DeleteFlag = 0, PosSellFlag = 1, WeightFlag = 1 });
+                db.Insert(new ProductSpec { Id = "sw1", ProductId = "pw1", Specification = "默认", DeleteFlag = 0 });
+                db.Insert(new StoreProduct { Id = "spw1", ProductId = "pw1", SpecId = "sw1", Status = 0, SalePrice = 6.5m });
+            }
+            DataCacheManager.GetCacheList<ProductExt>(DataCacheEnum.LIST_PRODUCTEXT, true);
+            try
+            {
+                using (var scale = new DeviceListener(5002))
+                {
+                    var item = new BarcodeScaleItem { Id = "sc2", Name = "称2", BrandName = "壹佳一", IpAddress = "127.0.0.1", Port = "5002" };
+                    // A row as the scale page saves a picked product: no price of its own yet.
+                    var rows = new List<BarcodeScaleItemProduct> { new BarcodeScaleItemProduct { Id = "rw1", ScaleItemId = "sc2", ProductId = "pw1", SpecId = "sw1", BarCode = "20004", Name = "薯片", SteelyardCode = "4", WeightWay = 1 } };
+
+                    Assert.True(BarcodeScaleUtils.DoUpload(item, true, false, rows, null));
+
+                    Assert.Contains("20004\t20004\t1\t薯片\t0\t100\t6.50", scale.WaitForText("薯片"));
+                    Assert.Equal(6.5m, rows[0].TransPrice);
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_product where id = 'pw1'; delete from pos_product_spec where id = 'sw1'; delete from pos_store_product where id = 'spw1';");
+                }
+                DataCacheManager.GetCacheList<ProductExt>(DataCacheEnum.LIST_PRODUCTEXT, true);
+            }
         }
     }
 }
