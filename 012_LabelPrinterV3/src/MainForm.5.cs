@@ -66,7 +66,8 @@ namespace LabelPrinterV3
                 string barcodeFormat13 = Convert2TscBarcode(format13);
                 int leftPadding = template.Control.LeftPadding;
                 int topPadding = template.Control.TopPadding;
-                decimal barcodeLineWidth = template.Control.BarcodeLineWidth;
+                // The printer's narrow bar width is one more than the template's, the same on every label.
+                decimal barcodeLineWidth = template.Control.BarcodeLineWidth + 1;
                 int drive = printer.Dpi;
                 string dpi = printer.Data["drive"];
                 int bqxz = printer.Bqxz;
@@ -145,7 +146,6 @@ namespace LabelPrinterV3
                             }
                         }
                     }
-                    barcodeLineWidth = barcodeLineWidth + 1;
                     foreach (PrinterContent tem in printList)
                     {
                         // The printer font multiplier is the ceiling of EmSize/9, so EmSize 12

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using LabelPrinterV3.Entity;
 using LabelPrinterV3.Utils;
@@ -63,6 +64,10 @@ namespace PELLABEX.Tests.Devices
                 Assert.Contains("品名:香蕉", tspl);
                 Assert.Contains("\"6901234500028\"", tspl);
                 Assert.Contains("PRINT 1", tspl);
+                // Both labels of the one template draw their barcode with the same bar widths.
+                var barcodes = tspl.Split('\n').Where(line => line.StartsWith("BARCODE")).Select(line => line.Substring(0, line.LastIndexOf(','))).ToList();
+                Assert.Equal(2, barcodes.Count);
+                Assert.Equal(barcodes[0], barcodes[1]);
             }
         }
 
