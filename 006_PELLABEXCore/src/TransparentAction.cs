@@ -70,7 +70,6 @@ namespace PELLABEX.Core
         FormClosed,
         CallBack,
         Fail,
-        Keyboard,
         Done,
         SelProduct,
         CLEAR,
@@ -91,6 +90,7 @@ namespace PELLABEX.Core
         DISCOUNT = Refresh,
         OpenBargainForm = Refresh,
         CANCEL_DISCOUNT = Clear,
-        CancelBargain = Clear
+        CancelBargain = Clear,
+        Keyboard = ReturnHome
     }
 }
