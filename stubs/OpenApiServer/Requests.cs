@@ -164,7 +164,8 @@ namespace OpenApiServer
         /// <summary>
         /// Recharge and its reversal: the stored member holding the card (the card sent, else the
         /// card of the stored document of the rule's kind whose tradeNo is the voucherNo sent)
-        /// gets its balance (totalAmount, yuan) moved by the rule's moves, terms +field or -field
+        /// gets its balance (totalAmount, yuan; of it giftAmount by the moves of giftAmount and
+        /// globalAmount, the paid part, by the others) moved by the rule's moves, terms +field or -field
         /// in fen (*100 for yuan) of the request, or with @ of that stored document (the reversed
         /// recharge: its amounts go back and the amounts sent are recharged in their place). A request with its own tradeNo is stored under
         /// the rule's kind with the member it moved, its amounts and balances in yuan.
@@ -178,19 +179,25 @@ namespace OpenApiServer
             {
                 return Reply(1, "会员卡不存在:" + cardNo, null);
             }
-            decimal fen = 0;
+            decimal fen = 0, giftFen = 0;
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 1))
             {
                 var parts = term.Substring(1).Split('*');
                 var source = parts[0].StartsWith("@") ? original : data;
                 decimal value = decimal.Parse(Text(source, parts[0].TrimStart('@')) ?? "0", CultureInfo.InvariantCulture) * (parts.Length > 1 ? decimal.Parse(parts[1], CultureInfo.InvariantCulture) : 1);
                 fen += term[0] == '-' ? -value : value;
+                if (parts[0].TrimStart('@') == "giftAmount")
+                {
+                    giftFen += term[0] == '-' ? -value : value;
+                }
             }
             var card = member.Descendants().OfType<JObject>().First(o => Text(o, "cardNo") == cardNo);
             decimal before = card.Value<decimal?>("totalAmount") ?? 0;
             foreach (var holder in new[] { member }.Concat(member.Descendants().OfType<JObject>()).Where(o => Text(o, "cardNo") == cardNo))
             {
                 holder["totalAmount"] = (holder.Value<decimal?>("totalAmount") ?? 0) + fen / 100;
+                holder["globalAmount"] = (holder.Value<decimal?>("globalAmount") ?? 0) + (fen - giftFen) / 100;
+                holder["giftAmount"] = (holder.Value<decimal?>("giftAmount") ?? 0) + giftFen / 100;
             }
             _store.Save("member", Text(member, "id"), member);
 
