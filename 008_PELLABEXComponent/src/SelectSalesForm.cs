@@ -116,6 +116,13 @@ namespace PELLABEX.Component
             CloseForm();
         }
 
+        /// <summary>Leaving closes the layer it is shown on too.</summary>
+        protected override void CloseForm()
+        {
+            Owner?.Close();
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

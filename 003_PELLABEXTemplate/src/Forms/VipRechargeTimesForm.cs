@@ -11,7 +11,7 @@ using PELLABEX.Entity;
 namespace PELLABEX.Template.Forms
 {
     /// <summary>
-    /// 计次项目充值: more times on one of the member's times-count projects, paid in cash at the
+    /// 计次项目充值: more times on one of the member's or the store's times-count projects, paid in cash at the
     /// project's price, and kept in pos_member_times_recharge_order.
     /// </summary>
     public class VipRechargeTimesForm : MemberDialogForm
@@ -47,7 +47,13 @@ namespace PELLABEX.Template.Forms
                         ShowToastNotify(this, t.IsFaulted ? "查询计次项目失败" : t.Result.Item3);
                         return;
                     }
-                    cbxProject.DataSource = (t.Result.Item4 ?? new List<MemberTimesCountProjectItem>()).Where(x => !x.isExpire).ToList();
+                    var projects = (t.Result.Item4 ?? new List<MemberTimesCountProjectItem>()).Where(x => !x.isExpire).ToList();
+                    // The store's projects the member holds none of yet: the first recharge makes them.
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        projects.AddRange(db.Fetch<TimesCountProject>("where enable = @0", 1).Where(p => !projects.Exists(x => x.projectNo == p.No)).Select(p => new MemberTimesCountProjectItem { projectNo = p.No, projectName = p.Name, price = p.Price }));
+                    }
+                    cbxProject.DataSource = projects;
                 }, false);
             });
         }
