@@ -69,6 +69,9 @@ namespace OpenApiServer
                     return Reply(0, string.Empty, Page(_store.MasterRows(name), data));
                 case "login":
                     return Login(data);
+                case "status":
+                    CardStatus(rule, data);
+                    goto case "store";
                 case "store":
                     string id = Key(data);
                     var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
@@ -229,6 +232,24 @@ namespace OpenApiServer
                 _store.Save(rule.Kind, Text(data, "tradeNo"), doc);
             }
             return Reply(0, string.Empty, answer);
+        }
+
+        /// <summary>
+        /// Card status (挂失, 解挂, 冻结, 解冻): the card sent, in the stored member holding it, takes
+        /// the status in the rule's moves column (MemberCardStatusEnum: 1 正常, 3 挂失, 4 冻结).
+        /// </summary>
+        private void CardStatus(Rule rule, JObject data)
+        {
+            var member = _store.Docs("member").FirstOrDefault(x => x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == Text(data, "cardNo")));
+            if (member == null)
+            {
+                return;
+            }
+            foreach (var card in member.Descendants().OfType<JObject>().Where(o => Text(o, "cardNo") == Text(data, "cardNo")))
+            {
+                card["status"] = int.Parse(rule.Moves, CultureInfo.InvariantCulture);
+            }
+            _store.Save("member", Text(member, "id"), member);
         }
 
         /// <summary>
