@@ -91,6 +91,10 @@ namespace OpenApiServer
                     return Times(rule, data);
                 case "point":
                     return Point(rule, data);
+                case "page":
+                    // A list its caller reads as a page though it sends no paging.
+                    data["pageSize"] = data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) ?? 10000;
+                    goto case "list";
                 case "list":
                 case "report":
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();

@@ -488,6 +488,10 @@ namespace PELLABEX.Template.Stock
             this._ticket = ticket;
             // This title is provisional; InitData sets it again for each mode.
             reportTopControl1.Title = aduq == ADUQEnum.EDIT ? "修改采购入库单" : (aduq == ADUQEnum.ADD ? "新增采购入库单" : "查看采购入库单");
+            // Suppliers and purchasers as the receipt list binds them; index 0 is none chosen.
+            ComboxExBindUtils.BindListSourceByPurchaseReceiptSupplier(new ComboxListParamer<Supplier> { CacheEnum = DataCacheEnum.PurchaseReceiptSupplier, CmbEx = cmbSupllier, Entity = new Supplier { Name = "选择供应商" } });
+            supplierList = DataCacheManager.GetCacheList<Supplier>(DataCacheEnum.PurchaseReceiptSupplier);
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<Worker> { CacheEnum = DataCacheEnum.AllWorker, CmbEx = cmbPurchase, Entity = new Worker { Name = "选择采购人员" }, ValueMember = "No" });
             if (Global.Instance.Online)
             {
                 GetWarehouseList();
