@@ -98,7 +98,16 @@ namespace OpenApiServer
                 case "list":
                 case "report":
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
-                    return Reply(0, string.Empty, Page(Filter(rows, data), data));
+                    var page = Page(Filter(rows, data), data);
+                    if (rule.Moves.Length > 0 && page is JObject paged)
+                    {
+                        // What a page carries beside its rows, as otherData: field=kind the rows of
+                        // that kind, field=kind[0] its first row (or an empty one).
+                        paged["otherData"] = new JObject(rule.Moves.Split(' ').Select(x => x.Split('=')).Select(x => new JProperty(x[0], x[1].EndsWith("[0]")
+                            ? (JToken)(_store.Docs(x[1].Substring(0, x[1].Length - 3)).FirstOrDefault() ?? new JObject())
+                            : new JArray(_store.Docs(x[1])))));
+                    }
+                    return Reply(0, string.Empty, page);
                 case "detail":
                     var found = Filter(_store.Docs(rule.Kind), data).FirstOrDefault();
                     return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
