@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.SuperGrid;
+using DevComponents.Editors.DateTimeAdv;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Stock;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.BackOffice
+{
+    /// <summary>
+    /// A purchase receipt, the online shop's lists and an appointment against the OpenAPI stand-in.
+    /// </summary>
+    [Collection("Core database")]
+    public class PurchaseShopAppointmentTests : IDisposable
+    {
+        private readonly bool _wasOnline = Global.Instance.Online;
+
+        public PurchaseShopAppointmentTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+            Global.Instance.Online = true;
+        }
+
+        public void Dispose()
+        {
+            Global.Instance.Online = _wasOnline;
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        [Fact]
+        public void APurchaseReceiptIsMadeForTheChosenSupplierAndWarehouseAndListed()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_supplier");
+                db.Insert(new Supplier { Id = "s-1", No = "S001", Name = "示例食品供应商", ManagerType = "G" });
+            }
+            DataCacheManager.GetCacheList<Supplier>(DataCacheEnum.PurchaseReceiptSupplier, true);
+            PurchaseReceiptUtils.warehouses.Clear();
+            using (new StandIn("Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"no\":\"01\",\"name\":\"门店主仓\"}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var closer = new Timer { Interval = 200 })
+            {
+                var list = BackOfficeEntryTests.Hosted(new PurchaseReceiptParameter { Dock = DockStyle.Fill });
+                list.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(list.Parent);
+                form.Show();
+                Application.DoEvents();
+                BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+                var add = BackOfficeEntryTests.Shown<PurchaseReceiptAddParameter>(list);
+
+                // The supplier is one of the store's suppliers the editor lists.
+                Field<ComboBoxEx>(add, "cmbSupllier").SelectedValue = "s-1";
+                Field<ComboBoxEx>(add, "cmbWarehouse").SelectedValue = "9101";
+                Field<DateTimeInput>(add, "dateValid").Value = DateTime.Now.AddDays(30);
+                // A line as the goods picker puts it: 2 boxes of 1 at 2.70.
+                Field<SuperGridControl>(add, "superGridControl1").PrimaryGrid.Rows.Add(new GridRow("6901234500103", "", "纯牛奶250ml", "默认", "盒", "乳品", "",
+                    2m, 2m, 0m, 2.7m, 2.7m, 5.4m, 0m, 2.7m, "", "", 0m, 0m, 5.4m, 4.5m, 9m, "", "p-1", "p-1-s", "u-1", 1m));
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                closer.Start();
+                BackOfficeEntryTests.Invoke(add, "OnSaveTouchClick", null, null);
+                StockDocumentTests.PumpUntil(() => !add.Visible && list.Visible);
+                closer.Stop();
+                form.Hide();
+
+                var saved = Assert.Single(PurchaseReceiptUtils.TicketList("9001", null, null, null, null, -1, 1, 15, null, null).Item3.ListData);
+                Assert.Equal("s-1", saved.SupplierId);
+                Assert.Equal("9101", saved.warehouseId);
+            }
+        }
+
+        [Fact]
+        public void TheOnlineShopListsItsPendingAndRefundOrdersAndItsGoodsFromTheServer()
+        {
+            using (new StandIn(
+                "Takeout/takeout.order.json", "[{\"id\":\"to-1\",\"storeId\":\"9001\",\"orderNo\":\"WD1\",\"orderStatus\":2}]",
+                "Takeout/takeout.order.return.json", "[{\"id\":\"to-2\",\"storeId\":\"9001\",\"orderNo\":\"WD2\",\"orderStatus\":6}]",
+                "Takeout/takeout.product.json", "[{\"id\":\"p-1\",\"storeId\":\"9001\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"p-1-s\"}]"))
+            {
+                // The 待处理 and 退单 tabs and the 网店商品 page, as they ask.
+                Assert.Equal("WD1", Assert.Single(TakeoutOrderUtils.Instance.UnDealTakeoutOrderList(string.Empty, 1, 15, null, null).Item4.ListData).OrderNo);
+                Assert.Equal("WD2", Assert.Single(TakeoutOrderUtils.Instance.ReturnTakeoutOrderList(string.Empty, null, null, 1, 15).Item4.ListData).OrderNo);
+                Assert.Equal("p-1-s", Assert.Single(TakeoutProductUtils.Instance.GetAllTakeoutProductLists().Item3).SpecId);
+            }
+        }
+
+        [Fact]
+        public void AnAppointmentIsMadeForAMembersTimesProjectAndListed()
+        {
+            using (new StandIn(
+                "Member/member.json", "[{\"id\":\"m9\",\"name\":\"赵六\",\"mobile\":\"13900000009\",\"cardNo\":\"C9\",\"cardList\":[{\"cardNo\":\"C9\",\"status\":1}],\"defaultCard\":{\"cardNo\":\"C9\",\"status\":1}}]",
+                "Member/member.times.count.json", "[{\"id\":\"1\",\"recordId\":1,\"memberId\":\"m9\",\"projectNo\":\"P1\",\"projectName\":\"洗车\",\"totalCount\":5,\"effectiveCount\":5}]"))
+            using (var form = new VipBespeakTimesForm())
+            {
+                form.Show();
+                Field<TextBox>(form, "txtKeyword").Text = "13900000009";
+                BackOfficeEntryTests.Invoke(form, "QueryMember");
+                BackOfficeEntryTests.Invoke(form, "OnOkClick");
+
+                // The appointment list of 预约记录 shows it.
+                var listed = BespeakUtils.Instance.BespeakRecordLists(string.Empty, string.Empty, -1, 1, 15, null, null);
+                Assert.Equal("洗车", Assert.Single(listed.Item4.ListData).ProjectName);
+            }
+        }
+    }
+}
