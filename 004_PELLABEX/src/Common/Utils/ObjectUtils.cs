@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 
 namespace PELLABEX.Common.Utils
@@ -13,6 +14,11 @@ namespace PELLABEX.Common.Utils
         /// </summary>
         public static T Copy<T>(this T source)
         {
+            return Copy(source, new Newtonsoft.Json.Serialization.DefaultContractResolver());
+        }
+
+        private static T Copy<T>(T source, Newtonsoft.Json.Serialization.IContractResolver resolver)
+        {
             if (source == null)
             {
                 return default(T);
@@ -20,20 +26,37 @@ namespace PELLABEX.Common.Utils
             var json = Newtonsoft.Json.JsonConvert.SerializeObject(source, new Newtonsoft.Json.JsonSerializerSettings
             {
                 ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Ignore,
-                ContractResolver = new Newtonsoft.Json.Serialization.DefaultContractResolver()
+                ContractResolver = resolver
             });
             return (T)Newtonsoft.Json.JsonConvert.DeserializeObject(json, source.GetType(), new Newtonsoft.Json.JsonSerializerSettings
             {
-                ContractResolver = new Newtonsoft.Json.Serialization.DefaultContractResolver()
+                ContractResolver = resolver
             });
         }
 
         /// <summary>
-        /// 深复制
+        /// 深复制：JSON 不收的文本与值属性(如下拉框的显示名 displayName)也照原样复制
         /// </summary>
         public static T DeepCloneByEmit<T>(this T source)
         {
-            return Copy(source);
+            return Copy(source, new EveryValueResolver());
+        }
+
+        private class EveryValueResolver : Newtonsoft.Json.Serialization.DefaultContractResolver
+        {
+            protected override System.Collections.Generic.IList<Newtonsoft.Json.Serialization.JsonProperty> CreateProperties(Type type, Newtonsoft.Json.MemberSerialization memberSerialization)
+            {
+                var properties = base.CreateProperties(type, memberSerialization);
+                foreach (var property in properties)
+                {
+                    if (property.Ignored && property.Readable && property.Writable && (property.PropertyType == typeof(string) || property.PropertyType.IsValueType)
+                        && !properties.Any(x => !x.Ignored && x.PropertyName == property.PropertyName))
+                    {
+                        property.Ignored = false;
+                    }
+                }
+                return properties;
+            }
         }
 
         /// <summary>
