@@ -19,7 +19,8 @@ using Xunit;
 namespace PELLABEX.Tests.BackOffice
 {
     /// <summary>
-    /// A purchase receipt, the online shop's lists and an appointment against the OpenAPI stand-in.
+    /// A purchase receipt, the wholesale editor's customers, the online shop's lists and an
+    /// appointment against the OpenAPI stand-in.
     /// </summary>
     [Collection("Core database")]
     public class PurchaseShopAppointmentTests : IDisposable
@@ -84,6 +85,32 @@ namespace PELLABEX.Tests.BackOffice
                 var saved = Assert.Single(PurchaseReceiptUtils.TicketList("9001", null, null, null, null, -1, 1, 15, null, null).Item3.ListData);
                 Assert.Equal("s-1", saved.SupplierId);
                 Assert.Equal("9101", saved.warehouseId);
+            }
+        }
+
+        [Fact]
+        public void TheWholesaleEditorListsTheServersCustomersByName()
+        {
+            using (new StandIn(
+                "Wholesale/wholesale.customer.json", "[{\"id\":7001,\"code\":\"C001\",\"name\":\"示例批发客户\",\"rem\":\"\"}]",
+                "Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\",\"name\":\"试用门店\"}]",
+                "Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"name\":\"门店主仓\"}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            {
+                var list = BackOfficeEntryTests.Hosted(new WholesaleTicketParameter { Dock = DockStyle.Fill });
+                list.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(list.Parent);
+                form.Show();
+                list.Reload(WholesaleTicketTypeEnum.Wholesale.Name());
+                // The list's first query brings the stores, warehouses and customers beside its rows.
+                StockDocumentTests.PumpUntil(() => Field<ComboBoxEx>(list, "cmbCustomer").DataSource != null);
+                BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+                var add = BackOfficeEntryTests.Shown<WholesaleAddParameter>(list);
+                var customers = Field<ComboBoxEx>(add, "cmbCustomer");
+                form.Hide();
+
+                // The first entry is the list's 全部批发客户, then the server's customer.
+                Assert.Equal("C001-示例批发客户-", customers.GetItemText(customers.Items[1]));
             }
         }
 
