@@ -116,12 +116,13 @@ namespace PELLABEX.Template.Forms
             {
                 return;
             }
+            // The choice goes out before the overlay closes: closing it drops its handler.
+            OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.Preview, "", module));
             if (Owner != null)
             {
                 Owner.Close();
             }
             Close();
-            OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.Preview, "", module));
         }
     }
 }

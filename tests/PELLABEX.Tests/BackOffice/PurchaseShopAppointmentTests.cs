@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using Module = PELLABEX.Entity.Module;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors.DateTimeAdv;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
+using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
@@ -19,7 +22,7 @@ using Xunit;
 namespace PELLABEX.Tests.BackOffice
 {
     /// <summary>
-    /// A purchase receipt, the wholesale editor's customers, the online shop's lists and an
+    /// A purchase receipt reached from the More pop-up, the wholesale editor's customers, the online shop's lists and an
     /// appointment against the OpenAPI stand-in.
     /// </summary>
     [Collection("Core database")]
@@ -85,6 +88,34 @@ namespace PELLABEX.Tests.BackOffice
                 var saved = Assert.Single(PurchaseReceiptUtils.TicketList("9001", null, null, null, null, -1, 1, 15, null, null).Item3.ListData);
                 Assert.Equal("s-1", saved.SupplierId);
                 Assert.Equal("9101", saved.warehouseId);
+            }
+        }
+
+        [Fact]
+        public void AChoiceInTheMorePopUpReachesTheWindowThatOpenedIt()
+        {
+            using (var owner = new Form { Width = 1024, Height = 768 })
+            {
+                owner.Show();
+                var popUp = new MoreMenuPopForm();
+                popUp.RefreshUi(new List<Module> { new Module { Alias = "采购入库", KeyCode = "采购入库", Enable = 1 } });
+                Module chosen = null;
+                var overlay = TransparentFormExt.CreateInstrance();
+                overlay.ShowForm(owner, owner, owner, popUp, new Rectangle(0, 0, 122, 100), 0.8, args =>
+                {
+                    if (args.Action == TransparentAction.Preview)
+                    {
+                        chosen = args.Data as Module;
+                    }
+                }, null, null, "#000000");
+                // The overlay shows the pop-up once it is activated, as the window manager does.
+                BackOfficeEntryTests.Invoke(overlay, "OnActivated", EventArgs.Empty);
+                var button = BackOfficeEntryTests.Find(popUp, x => x.Text == "采购入库");
+                BackOfficeEntryTests.Invoke(popUp, "OnItemClick", button, EventArgs.Empty);
+                owner.Hide();
+
+                // The main window opens 采购入库 from the module it is handed.
+                Assert.Equal("采购入库", chosen?.KeyCode);
             }
         }
 
