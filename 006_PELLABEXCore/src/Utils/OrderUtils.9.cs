@@ -394,6 +394,17 @@ namespace PELLABEX.Core.Utils
                 return check;
             }
 
+            // 订单绑定会员: the member loaded on the order is kept on the sold order, as a
+            // stored-value pay binds its card's member, so 按单寄存 and pick-up find it by member
+            if (order.Member != null && string.IsNullOrEmpty(order.MemberId))
+            {
+                order.MemberId = order.Member.Id;
+                order.IsMember = 1;
+                order.MemberName = order.Member.Name;
+                order.MemberMobileNo = order.Member.Mobile;
+                order.MemberNo = order.Member.DefaultCard?.CardNo ?? order.Member.CardNo;
+                order.CardFaceNo = order.Member.DefaultCard?.CardFaceNo ?? order.Member.CardFaceNo;
+            }
             BuilderMalingPayMode(order);
             var now = DateTimeUtils.GetNowFormat();
             order.FinishDate = now;
