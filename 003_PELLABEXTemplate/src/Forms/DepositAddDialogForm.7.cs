@@ -29,6 +29,9 @@ namespace PELLABEX.Template.Forms
             // 按单寄存 / 按商品寄存 switch the mode, as F3 does.
             btnExchangeOrder.Click += (s, e) => SwitchMode(ExchangeDepositType.Order);
             btnExchangeGoods.Click += (s, e) => SwitchMode(ExchangeDepositType.Deposit);
+            // 查找 and 查商品 search as F2 does
+            ButtonSearch.Click += OnButtonSearchClick;
+            btnSearchGoods.Click += BtnSearchGoods_Click;
         }
 
         /// <summary>
