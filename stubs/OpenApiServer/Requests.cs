@@ -91,6 +91,8 @@ namespace OpenApiServer
                     return Times(rule, data);
                 case "point":
                     return Point(rule, data);
+                case "deposit":
+                    return Deposit(rule, data);
                 case "list":
                 case "report":
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
@@ -290,6 +292,44 @@ namespace OpenApiServer
             _store.Save("member", Text(member, "id"), member);
             var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
             return Reply(0, string.Empty, Shape(rule, answer));
+        }
+
+        /// <summary>
+        /// Deposits and their pick-up, kept under depositNo: a deposit is held (status 1) with each
+        /// line's quantity as its depositQuantity and nothing received; a pick-up (pickNo) adds each
+        /// line's quantity to the receiveQuantity of the deposit's line of that spec, leaves what is
+        /// still held as the line's quantity, and closes the deposit (status 2) once all is picked.
+        /// Answered with the request, shaped by the rule (a pick-up: status 1, taken).
+        /// </summary>
+        private string Deposit(Rule rule, JObject data)
+        {
+            bool pick = Text(data, "pickNo") != null;
+            var deposit = pick ? _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "depositNo") == Text(data, "depositNo")) : data;
+            if (deposit == null)
+            {
+                return Reply(1, "寄存单不存在", null);
+            }
+            var lines = (deposit["details"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            if (!pick)
+            {
+                foreach (var line in lines)
+                {
+                    line["depositQuantity"] = line["quantity"];
+                    line["receiveQuantity"] = 0;
+                }
+            }
+            foreach (var picked in (pick ? data["details"] as JArray ?? new JArray() : new JArray()).OfType<JObject>())
+            {
+                var line = lines.FirstOrDefault(x => Text(x, "specId") == Text(picked, "specId"));
+                if (line != null)
+                {
+                    line["receiveQuantity"] = line.Value<decimal>("receiveQuantity") + picked.Value<decimal>("quantity");
+                    line["quantity"] = line.Value<decimal>("depositQuantity") - line.Value<decimal>("receiveQuantity");
+                }
+            }
+            deposit["status"] = lines.Any(x => x.Value<decimal>("quantity") > 0) ? 1 : 2;
+            _store.Save(rule.Kind, Text(deposit, "depositNo"), deposit);
+            return Reply(0, string.Empty, Shape(rule, data));
         }
 
         /// <summary>

@@ -751,7 +751,8 @@ namespace PELLABEX.Template.Forms
                     item.SpecId = canSaleProductExtList.Find(f => f.Id == item.ProductId)?.SpecId;
                 }
 
-                var find = canSaleProductExtList.FindAll(x => x.SpecList.Find(f => f.Id == item.SpecId) != null);
+                // the sellable goods hold one row per spec (SpecId), their SpecList is not filled
+                var find = canSaleProductExtList.FindAll(x => x.SpecId == item.SpecId);
                 if (find == null || find.Count == 0)
                 {
                     ShowToastNotify(this, String.Format("门店暂无[{0}]商品，不能进行寄存取货", item.ProductName));
