@@ -458,9 +458,9 @@ namespace PELLABEX.Template.Tabs
                         var item = OrderUtils.Instance.NewOrderItem(Order, product, OrderItemJoinType.按单换货);
                         item.Quantity = -TryConvertUtil.ToDecimal(row.Cells[4].Value);
                         item.OrgItemId = Convert.ToString(row.Cells[0].Value);
-                        // a line of the sale goes back at what was paid for it (the form's exchange line), else at the row's price
-                        var paid = OrderUtils.Instance.RefundOrderObject?.Items.Find(x => x.OrgItemId == item.OrgItemId && x.Quantity != 0);
-                        item.SalePrice = paid != null ? OrderUtils.ToRound(paid.ReceivableAmount / paid.Quantity, 2) : TryConvertUtil.ToDecimal(row.Cells[5].Value);
+                        // a line of the sale (the form's OrgOrderObject) goes back at what was paid for it, else at the row's price
+                        var sold = OrderUtils.Instance.OrgOrderObject?.Items.Find(x => x.Id == item.OrgItemId && x.Quantity != 0);
+                        item.SalePrice = sold != null ? OrderUtils.ToRound(sold.ReceivableAmount / sold.Quantity, 2) : TryConvertUtil.ToDecimal(row.Cells[5].Value);
                         AddGridRow(product, item);
                     }
                     if (returned.Item1 != null)
