@@ -19,7 +19,7 @@ namespace PELLABEX.Tests.Till
     /// <summary>
     /// A deposit made from a member's sale (按单寄存), which the pick-up finds by that member, and
     /// an exchange of a discounted sale line, which goes back on the cashier's order at what was
-    /// paid for it.
+    /// paid for it; a cashier dialog that closes its overlay before it answers still answers.
     /// </summary>
     [Collection("Core database")]
     public class TillDepositAndExchangeTests
@@ -126,6 +126,31 @@ namespace PELLABEX.Tests.Till
                 }
                 var returned = Assert.Single(page.Order.Items, x => x.Quantity < 0);
                 Assert.Equal(-8.00m, returned.Amount);
+            }
+        }
+
+        [Fact]
+        public void TheQuantityDialogAnswersTheCashierAfterItClosesItsOverlay()
+        {
+            Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M104) };
+            var milk = TillPage.AddProduct("t-qty-1", "6900000000338", 4.50m);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 1024, Height = 768 })
+            {
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan(milk.BarCode);
+
+                page.MenuAction(ModuleKeyCode.M104, PermissionUtils.GetModulePermission(ModuleKeyCode.M104));
+                var overlay = Application.OpenForms.Cast<Form>().OfType<TransparentFormExt>().Last();
+                var form = (QuantityDialogForm)typeof(TransparentFormExt).GetField("_form", Hidden).GetValue(overlay);
+                // as the overlay shows its dialog once it is activated
+                form.Owner = overlay;
+                form.Show();
+                ((Control)typeof(QuantityDialogForm).GetField("txtQuantity", Hidden).GetValue(form)).Text = "3";
+                Invoke(form, "OnOkClick");
+
+                Assert.Equal(3m, Assert.Single(page.Order.Items).Quantity);
             }
         }
     }
