@@ -149,6 +149,8 @@ namespace PELLABEX.Tests.Till
                 form.Show();
                 ((Control)typeof(QuantityDialogForm).GetField("txtQuantity", Hidden).GetValue(form)).Text = "3";
                 Invoke(form, "OnOkClick");
+                // the closed overlay gave the cashier its keys back: it leaves the screen
+                page.Unload();
 
                 Assert.Equal(3m, Assert.Single(page.Order.Items).Quantity);
             }
