@@ -457,8 +457,10 @@ namespace PELLABEX.Template.Tabs
                         }
                         var item = OrderUtils.Instance.NewOrderItem(Order, product, OrderItemJoinType.按单换货);
                         item.Quantity = -TryConvertUtil.ToDecimal(row.Cells[4].Value);
-                        item.Price = TryConvertUtil.ToDecimal(row.Cells[5].Value);
                         item.OrgItemId = Convert.ToString(row.Cells[0].Value);
+                        // a line of the sale (the form's OrgOrderObject) goes back at what was paid for it, else at the row's price
+                        var sold = OrderUtils.Instance.OrgOrderObject?.Items.Find(x => x.Id == item.OrgItemId && x.Quantity != 0);
+                        item.SalePrice = sold != null ? OrderUtils.ToRound(sold.ReceivableAmount / sold.Quantity, 2) : TryConvertUtil.ToDecimal(row.Cells[5].Value);
                         AddGridRow(product, item);
                     }
                     if (returned.Item1 != null)
