@@ -103,9 +103,6 @@ namespace PELLABEX.Template.Report
             // take effect on the next query.
             this.cbxCashier.SelectedIndexChanged += CbxCashier_SelectedIndexChanged;
             btnPrint.TouchClick += OnPrintTouchClick;
-            cbxPostWay.SelectedIndexChanged += OnPostWaySelectedIndexChanged;
-            cbxOrderStatus.SelectedIndexChanged += OnOrderStatusSelectedIndexChanged;
-            cbxOrderSource.SelectedIndexChanged += OnOrderSourceSelectedIndexChanged;
             //主题改变广播
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
         }

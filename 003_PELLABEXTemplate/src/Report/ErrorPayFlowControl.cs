@@ -279,7 +279,7 @@ namespace PELLABEX.Template.Report
                 // it.
                 if (gridRow["Query"] != null)
                 {
-                    if (gridRow["PayStatus"].Value.ToString() == "初始" || gridRow["PayStatus"].Value.ToString() == "失败")
+                    if (((Enum)gridRow["PayStatus"].Value).Name() == "初始" || ((Enum)gridRow["PayStatus"].Value).Name() == "失败")
                     {
                         gridRow["Query"].Value = "查询";
                         // All four cell states get red text, so the link keeps its color when

@@ -567,7 +567,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (row.Bounds.Height <= 0) return;
             var s = new TextRowVisualStyle { Font = Font, TextColor = ForeColor };
             control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false);
-            PaintBox(g, row.Bounds, s, row.Text);
+            PaintBox(g, row.Bounds, s, BaseItem.PlainText(row.Text));
         }
 
         private void PaintCell(Graphics g, GridCell cell, GridColumn c)
