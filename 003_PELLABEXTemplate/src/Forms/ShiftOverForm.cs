@@ -319,6 +319,13 @@ namespace PELLABEX.Template.Forms
                     pays.AddRange(_giftCardSaleList);
                 }
 
+                // The shift records read a ticket's pay rows back by its id.
+                pays.ForEach(pay =>
+                {
+                    pay.Id = IdWorkerUtils.Instance.NextId();
+                    pay.TicketId = ticket.Id;
+                    pay.ShiftId = ticket.ShiftId;
+                });
                 //---------交班支付方式小铛 END-----------------
 
 

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Reports
+{
+    /// <summary>
+    /// The business day's filters, the abnormal-pay list's re-query link and the shift records of a
+    /// handover, as the business menu opens them.
+    /// </summary>
+    public sealed class ReportFilterTests : IDisposable
+    {
+        private readonly CoreDatabase _db = new CoreDatabase();
+
+        private readonly Form _window = new Form();
+
+        public ReportFilterTests()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Name = "试用门店" };
+        }
+
+        public void Dispose()
+        {
+            _window.Dispose();
+            _db.Dispose();
+        }
+
+        private static void Sale(string specId, decimal price)
+        {
+            var order = CoreDatabase.NewOrder();
+            order.TenantId = "t1";
+            var line = CoreDatabase.Line(order, specId, price, 1);
+            line.TenantId = "t1";
+            line.CategoryId = "c1";
+            OrderUtils.Calculate(order);
+            CoreDatabase.Cash(order, price);
+            var finish = OrderUtils.Instance.OrderObjectFinished(order, false);
+            Assert.True(finish.Item1, finish.Item2);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static void Click(TouchButtonX button)
+        {
+            typeof(TouchButtonX).GetMethod("OnTouchClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(button, new object[] { new TouchButtonXEventArgs(button.KeyCode) });
+        }
+
+        private T Open<T>(T screen) where T : Control
+        {
+            _window.Size = new System.Drawing.Size(1200, 700);
+            screen.Dock = DockStyle.Fill;
+            _window.Controls.Add(screen);
+            _window.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void TheBusinessDayFiltersByTheStatusPickedInItsCombo()
+        {
+            Sale("D1", 3m);
+            var screen = Open(new BusinessDayControl());
+            var status = Field<ComboBoxEx>(screen, "cbxOrderStatus");
+            var search = Field<TouchButtonX>(screen, "touchButtonX1");
+            var count = Field<TouchLabelX>(screen, "lblOrderCount");
+
+            status.SelectedItem = OrderStatus.已退单.Name();
+            Click(search);
+            Assert.Equal("0", count.Text);
+
+            status.SelectedIndex = 0;
+            Click(search);
+            Assert.Equal("1", count.Text);
+        }
+
+        [Fact]
+        public void TheAbnormalPayListOffersTheQueryOnAnUnpaidScanPay()
+        {
+            OnLinePayLogUtils.SaveNewPayLog(OnLinePayBusTypeEnum.Sale, "T7", "P7", 6m, 0m, null, PayChannelEnum.JHFPay, "05", "支付宝");
+            var screen = Open(new ErrorPayFlowControl());
+            var grid = Field<ReportGrid>(screen, "reportGrid1");
+            grid.Refresh();
+            Application.DoEvents();
+
+            var row = (GridRow)grid.PrimaryGrid.Rows[0];
+            Assert.Equal("查询", row["Query"].Value);
+        }
+
+        [Fact]
+        public void TheShiftRecordsShowTheSalesPaysOfAHandover()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new ProductCategory { Id = "c1", Name = "饮料", Path = "c1" });
+                db.Insert(new ShiftLog { Id = "s1", No = "001", Name = "早班", WorkerNo = "1001", PosNo = "01", StoreId = "s1", StartTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Status = 0 });
+            }
+            Sale("H1", 4m);
+            var handover = new ShiftOverForm();
+            handover.RefreshUi();
+            typeof(ShiftOverForm).GetMethod("ShiftOver", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(handover, new object[] { false });
+
+            var screen = Open(new ShiftRecordControl());
+            var grid = Field<ReportGrid>(screen, "reportGrid1");
+            var row = (GridRow)grid.PrimaryGrid.Rows[0];
+            typeof(ShiftRecordControl).GetMethod("OnOrderGridActivated", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(screen, new object[] { grid, new GridRowActivatedEventArgs(grid.PrimaryGrid, null, row) });
+
+            var pays = Field<List<ShiftOverTicketPay>>(screen, "_orderPayList");
+            Assert.Equal(4m, Assert.Single(pays).Amount);
+        }
+    }
+}
