@@ -186,8 +186,10 @@ namespace PELLABEX.Core.Helper
                 {
                     continue;
                 }
-                if (variable.DataType == PELLABEX.Printer.DataType.DataRow || variable.DataType == PELLABEX.Printer.DataType.OBJECT
+                // A table of rows (a JSON array, as the business tickets' tables are) is printed row by row below.
+                if ((variable.DataType == PELLABEX.Printer.DataType.DataRow || variable.DataType == PELLABEX.Printer.DataType.OBJECT
                     || variable.DataType == PELLABEX.Printer.DataType.数据表 || variable.DataType == PELLABEX.Printer.DataType.Array)
+                    && !variable.Value.TrimStart().StartsWith("["))
                 {
                     var row = JsonUtils.Deserialize<Dictionary<string, string>>(variable.Value);
                     if (row == null)

@@ -398,6 +398,8 @@ namespace DevComponents.DotNetBar.SuperGrid
         internal static string FormatValue(GridCell cell, object value)
         {
             if (value == null || value == DBNull.Value) return cell.NullString;
+            // An enum value shows its first-declared name: the callers' enums give one value several names.
+            if (value is Enum) return value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).FirstOrDefault(f => Equals(f.GetValue(null), value))?.Name ?? Convert.ToString(value);
             return Convert.ToString(value);
         }
 

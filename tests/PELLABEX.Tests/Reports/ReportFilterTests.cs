@@ -90,6 +90,25 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
+        public void TheBusinessDayPrintsItsPayRowsOnTheTicketsPrinter()
+        {
+            using (var printer = new Devices.DeviceListener())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = PrintTicketEnum.营业日报.Name(), PrinterId = "prn1", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                Sale("P1", 5m);
+                var screen = Open(new BusinessDayControl());
+
+                Click(Field<TouchButtonX>(screen, "btnPrint"));
+                Assert.Contains("人民币", printer.WaitForText("营业日报", "人民币"));
+            }
+        }
+
+        [Fact]
         public void TheAbnormalPayListOffersTheQueryOnAnUnpaidScanPay()
         {
             OnLinePayLogUtils.SaveNewPayLog(OnLinePayBusTypeEnum.Sale, "T7", "P7", 6m, 0m, null, PayChannelEnum.JHFPay, "05", "支付宝");
