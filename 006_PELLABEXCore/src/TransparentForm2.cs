@@ -298,11 +298,17 @@ namespace PELLABEX.Core
 
         #region UserEvent
         /// <summary>
+        /// A child kept for reuse (the pay screen) answers only the overlay that showed it last; a
+        /// child that closes its overlay before it answers still answers that overlay.
+        /// </summary>
+        private bool Answers => _form.Owner == null || _form.Owner == this;
+
+        /// <summary>
         /// Passes the child's event args to the callback; the sender is dropped.
         /// </summary>
         private void OnAcceptClick(object sender, TransparentEventArgs args)
         {
-            if (this._accept != null)
+            if (this._accept != null && Answers)
             {
                 this._accept(args);
             }
@@ -310,7 +316,7 @@ namespace PELLABEX.Core
 
         private void OnNotifyClick(object sender, TransparentEventArgs args)
         {
-            if (this._notify != null)
+            if (this._notify != null && Answers)
             {
                 this._notify(args);
             }
@@ -318,7 +324,7 @@ namespace PELLABEX.Core
 
         private void OnCancelClick(object sender, TransparentEventArgs args)
         {
-            if (this._cancel != null)
+            if (this._cancel != null && Answers)
             {
                 this._cancel(args);
             }
@@ -338,10 +344,6 @@ namespace PELLABEX.Core
             {
                 // The child shares the same hook key, so it is released there too.
                 _form.UnRegisterHook("TransparentForm2");
-                // A child kept for reuse (the pay screen) answers only the overlay that shows it next.
-                this._form.AcceptButtonClick -= new TransparentEventHandler(this.OnAcceptClick);
-                this._form.CancelButtonClick -= new TransparentEventHandler(this.OnCancelClick);
-                this._form.NotifyChanged -= new TransparentEventHandler(this.OnNotifyClick);
             }
 
             if (_sourceControl != null)
