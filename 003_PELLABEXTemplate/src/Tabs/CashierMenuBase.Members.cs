@@ -229,7 +229,7 @@ namespace PELLABEX.Template.Tabs
 
         /// <summary>
         /// Lays the cart grid out again from a layout: one column per layout row, named after it,
-        /// hidden when the row is not displayed, in the layout's order, with its row height and colours.
+        /// hidden when the row is not displayed, shown at its place (No), with its row height and colours.
         /// </summary>
         protected void RefreshShoppingCart(ShoppingCartBase cart, SuperGridControl grid)
         {
@@ -246,6 +246,7 @@ namespace PELLABEX.Template.Tabs
                     HeaderText = string.IsNullOrWhiteSpace(row.Alias) ? row.Text : row.Alias,
                     Visible = row.Display,
                     Width = row.Width,
+                    DisplayIndex = row.No,
                 };
                 panel.Columns.Add(column);
             }
@@ -522,6 +523,11 @@ namespace PELLABEX.Template.Tabs
             if (Order.OrderStatus == OrderStatus.Completed || Order.OrderStatus == OrderStatus.Payed)
             {
                 DestoryOrderObject(true, false);
+            }
+            // A settled order's lines stay on show until the next order's first line.
+            else if (Order.Items.Count == 0 && _gridControl != null)
+            {
+                _gridControl.PrimaryGrid.Rows.Clear();
             }
             EnsureTradeNo();
             if (item == null)

@@ -81,9 +81,8 @@ namespace PELLABEX.Core.Bean
             // Returns null, not an empty list, when nothing is loaded; callers must check.
             if (_HookKeyItemList != null)
             {
-                // Matches the enum's name exactly, so stored group values must equal the Chinese
-                // enum names.
-                return _HookKeyItemList.FindAll(x => x.Group == group.ToString());
+                // A stored group matches by value, so any name of the group's value finds it.
+                return _HookKeyItemList.FindAll(x => PELLABEX.Entity.EnumName.Names(x.Group, group));
             }
             return null;
         }
@@ -101,7 +100,7 @@ namespace PELLABEX.Core.Bean
             {
                 // Module is compared case-sensitively and Equals is called on it, so a row with a
                 // null Module in the matching group throws.
-                return _HookKeyItemList.FirstOrDefault(x => x.Group == group.ToString() && x.Module.Equals(module));
+                return _HookKeyItemList.FirstOrDefault(x => PELLABEX.Entity.EnumName.Names(x.Group, group) && x.Module.Equals(module));
             }
             return null;
         }
@@ -150,7 +149,7 @@ namespace PELLABEX.Core.Bean
                     if (!string.IsNullOrWhiteSpace(x.Group))
                     {
                         // General (通用) shortcuts apply in every group.
-                        if (x.Group == @group.ToString() || x.Group == HookKeyGroupEnum.通用.ToString())
+                        if (PELLABEX.Entity.EnumName.Names(x.Group, @group) || x.Group == HookKeyGroupEnum.通用.ToString())
                         {
                             // Compares case-insensitively against both the translated text and the
                             // raw enum text, so either stored format matches.
@@ -178,7 +177,7 @@ namespace PELLABEX.Core.Bean
             if (_HookKeyItemList != null)
             {
                 // Includes the general group on top of the requested one, unlike GetHookKeyList.
-                return _HookKeyItemList.FindAll(x => (x.Group == group.ToString()) || (x.Group == HookKeyGroupEnum.通用.ToString()));
+                return _HookKeyItemList.FindAll(x => PELLABEX.Entity.EnumName.Names(x.Group, group) || (x.Group == HookKeyGroupEnum.通用.ToString()));
             }
             return null;
         }

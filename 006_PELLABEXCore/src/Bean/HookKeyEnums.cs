@@ -1,7 +1,8 @@
 namespace PELLABEX.Core.Bean
 {
     /// <summary>
-    /// 热键分组: the group a hook key belongs to; HookKeyItem.Group holds its name.
+    /// 热键分组: the group a hook key belongs to; HookKeyItem.Group holds its name, any name of
+    /// the value (compared by value).
     /// </summary>
     public enum HookKeyGroupEnum
     {
@@ -9,8 +10,9 @@ namespace PELLABEX.Core.Bean
         Common,
         Main,
         MainMenu,
-        Touch,
         Cashier,
+        // 收银界面: the hotkey settings list the cashier's keys under this name.
+        Touch = Cashier,
         BillPaymentKey,
         PayAndSettle,
         结算界面,
