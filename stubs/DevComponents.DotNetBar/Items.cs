@@ -389,7 +389,9 @@ namespace DevComponents.DotNetBar
         internal override Size Measure(Graphics g, Font font, int available)
         {
             if (!FixedSize.IsEmpty) return FixedSize;
-            Rectangle area = new Rectangle(0, 0, available > 0 ? available : int.MaxValue / 4, int.MaxValue / 4);
+            // a column that wraps (vertical, MultiLine) starts its next column at the bottom of the control it is on
+            int high = LayoutOrientation == eOrientation.Vertical && MultiLine && ContainerControl != null ? ContainerControl.ClientSize.Height : int.MaxValue / 4;
+            Rectangle area = new Rectangle(0, 0, available > 0 ? available : int.MaxValue / 4, high);
             Rectangle content = BackgroundStyle.Content(area);
             Size used = ItemLayout.Arrange(g, font, SubItems, content, LayoutOrientation, MultiLine, ItemSpacing, eHorizontalItemsAlignment.Left, false, false);
             int extraW = area.Width - content.Width, extraH = area.Height - content.Height;
