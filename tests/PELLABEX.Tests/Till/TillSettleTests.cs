@@ -2,8 +2,10 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Order;
@@ -20,7 +22,8 @@ namespace PELLABEX.Tests.Till
     /// <summary>
     /// The till's walk from a line's quantity to the settled sale: the quantity dialog answers
     /// the line, the next order starts on a clean cart, the trade query shows the sale's lines
-    /// under their columns, and a hotkey set in the settings runs at the till.
+    /// under their columns, the stocktake mode shows all its keys, and a hotkey set in the
+    /// settings runs at the till.
     /// </summary>
     [Collection("Core database")]
     public class TillSettleTests
@@ -93,6 +96,26 @@ namespace PELLABEX.Tests.Till
             var row = grid.PrimaryGrid.Rows.OfType<GridRow>().First();
             Assert.Equal(3m, (decimal)row["quantity"].Value);
             Assert.Equal(4.50m, (decimal)row["price"].Value);
+        }
+
+        [Fact]
+        public void TheStocktakeModesKeysAllShowInItsPanelItsExitKeyAmongThem()
+        {
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.FastCheck;
+            var menu = new OtherMenuControl { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 741, Height = 103, FormBorderStyle = FormBorderStyle.None })
+            {
+                host.Controls.Add(menu);
+                host.Show();
+                menu.RefreshUi();
+                Application.DoEvents();
+                var panel = (ItemPanel)typeof(OtherMenuControl).GetField("otherItemPanel", Hidden).GetValue(menu);
+                var keys = ((ItemContainer)panel.Items[0]).SubItems.Cast<BaseItem>().ToList();
+
+                Assert.Contains(keys, x => x.Text == "退出");
+                Assert.All(keys, x => Assert.True(panel.ClientRectangle.Contains(x.Bounds), x.Text + " " + x.Bounds));
+            }
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
         }
 
         [Fact]
