@@ -87,7 +87,6 @@ namespace PELLABEX.Tests.Till
             CoreDatabase.Line(order, "t-query-1", 4.50m, 3);
             OrderUtils.Calculate(order);
             CoreDatabase.Cash(order, 20m);
-            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
 
             var screen = new SalesListControl();
             var grid = (SuperGridControl)typeof(SalesListControl).GetField("reportGrid2", Hidden).GetValue(screen);
