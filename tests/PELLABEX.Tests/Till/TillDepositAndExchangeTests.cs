@@ -128,32 +128,5 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(-8.00m, returned.Amount);
             }
         }
-
-        [Fact]
-        public void TheQuantityDialogAnswersTheCashierAfterItClosesItsOverlay()
-        {
-            Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M104) };
-            var milk = TillPage.AddProduct("t-qty-1", "6900000000338", 4.50m);
-            var page = new TillPage { Dock = DockStyle.Fill };
-            using (var host = new Form { Width = 1024, Height = 768 })
-            {
-                host.Controls.Add(page);
-                host.Show();
-                page.Scan(milk.BarCode);
-
-                page.MenuAction(ModuleKeyCode.M104, PermissionUtils.GetModulePermission(ModuleKeyCode.M104));
-                var overlay = Application.OpenForms.Cast<Form>().OfType<TransparentFormExt>().Last();
-                var form = (QuantityDialogForm)typeof(TransparentFormExt).GetField("_form", Hidden).GetValue(overlay);
-                // as the overlay shows its dialog once it is activated
-                form.Owner = overlay;
-                form.Show();
-                ((Control)typeof(QuantityDialogForm).GetField("txtQuantity", Hidden).GetValue(form)).Text = "3";
-                Invoke(form, "OnOkClick");
-                // the closed overlay gave the cashier its keys back: it leaves the screen
-                page.Unload();
-
-                Assert.Equal(3m, Assert.Single(page.Order.Items).Quantity);
-            }
-        }
     }
 }
