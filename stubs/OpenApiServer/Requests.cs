@@ -113,6 +113,18 @@ namespace OpenApiServer
                             : new JArray(_store.Docs(x[1])))));
                     }
                     return Reply(0, string.Empty, page);
+                case "find":
+                    // A lookup by keyword (member.info): an empty keyword finds nothing.
+                    if (string.IsNullOrEmpty(Text(data, "keyword")))
+                    {
+                        return Reply(0, string.Empty, null);
+                    }
+                    goto case "detail";
+                case "days":
+                    // The date that many days from today, the days read from the request by the
+                    // answer column (purchase.receive.supplier.dealDate: the supplier's dealCycle).
+                    var days = Source(rule.Answer, data);
+                    return days == null || days.Type == JTokenType.Null ? Reply(1, "未找到", null) : Reply(0, string.Empty, DateTime.Today.AddDays((int)days).ToString("yyyy-MM-dd"));
                 case "detail":
                     var found = Filter(_store.Docs(rule.Kind), data).FirstOrDefault();
                     return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
@@ -420,8 +432,11 @@ namespace OpenApiServer
 
         /// <summary>
         /// The answer's fields from the rule (field=source: @ the document, @x its field x, @x.y the
-        /// lists y of the rows of its list x joined, @x>kind:y the field y of the row of that kind
-        /// whose id is the document's field x, chained as often as written, a JSON array or object
+        /// field y of its object x or the lists y of the rows of its list x joined, @x>kind:y the
+        /// field y of the row of that kind whose id (kind:y:z: whose field z) is the document's
+        /// field x, chained as often as written, @x+y the sum of the fields y of the rows of its
+        /// list x, @x?{...} the name the value of @x has in that JSON
+        /// object, a JSON array or object
         /// whose "@..." strings are such sources, # the number the stand-in gave the stored document
         /// in that field, else the value itself), or the document. A list's rows are each shaped so.
         /// </summary>
@@ -455,18 +470,30 @@ namespace OpenApiServer
                 }
                 return template;
             }
+            int names = source.IndexOf("?{", StringComparison.Ordinal);
+            if (source.StartsWith("@") && names > 0)
+            {
+                var named = Source(source.Substring(0, names), doc);
+                return JObject.Parse(source.Substring(names + 1))[named?.ToString() ?? string.Empty];
+            }
+            if (source.StartsWith("@") && source.Contains("+"))
+            {
+                var sum = source.Substring(1).Split('+');
+                return new JValue((doc[sum[0]] as JArray ?? new JArray()).Sum(x => x.Value<decimal?>(sum[1]) ?? 0));
+            }
             if (source.StartsWith("@") && source.Contains(">"))
             {
                 var joins = source.Substring(1).Split('>');
-                JToken value = doc[joins[0]];
+                JToken value = Source("@" + joins[0], doc);
                 foreach (var join in joins.Skip(1).Select(x => x.Split(':')))
                 {
-                    value = _store.Docs(join[0]).FirstOrDefault(x => Text(x, "id") == value?.ToString())?[join[1]];
+                    value = _store.Docs(join[0]).FirstOrDefault(x => Text(x, join.Length > 2 ? join[2] : "id") == value?.ToString())?[join[1]];
                 }
                 return value;
             }
             var path = source.StartsWith("@") ? source.Substring(1).Split('.') : null;
             return path == null ? source : path[0].Length == 0 ? doc : path.Length == 1 ? doc[path[0]]
+                : doc[path[0]] is JObject inner ? inner[path[1]]
                 : new JArray((doc[path[0]] as JArray ?? new JArray()).SelectMany(x => x[path[1]] as JArray ?? new JArray()));
         }
 

@@ -62,10 +62,10 @@ namespace PELLABEX.Tests.BackOffice
         public void EnterInTheGoodsPickersSearchBoxFindsTheStoresGoods()
         {
             using (new StandIn(
-                "Product/product.json", "[{\"id\":\"p-2\",\"categoryId\":\"c-1\",\"categoryPath\":\"0,c-1,\",\"no\":\"300002\",\"barCode\":\"6901234500110\",\"name\":\"酸奶200g\",\"unitId\":\"u-1\"}]",
-                "Product/product.spec.json", "[{\"id\":\"p-2-s\",\"productId\":\"p-2\",\"specification\":\"默认\"}]",
-                "Product/store.product.json", "[{\"id\":\"p-2-sp\",\"productId\":\"p-2\",\"specId\":\"p-2-s\",\"storeId\":\"9001\",\"postPrice\":3.60}]",
-                "ProductUnit/product.unit.json", "[{\"id\":\"u-1\",\"name\":\"盒\"}]"))
+                "Product/product.json", "[{\"id\":\"30002\",\"categoryId\":\"101\",\"categoryPath\":\"0,101,\",\"no\":\"300002\",\"barCode\":\"6901234500110\",\"name\":\"酸奶200g\",\"unitId\":\"201\"}]",
+                "Product/product.spec.json", "[{\"id\":\"31002\",\"productId\":\"30002\",\"specification\":\"默认\"}]",
+                "Product/store.product.json", "[{\"id\":\"32002\",\"productId\":\"30002\",\"specId\":\"31002\",\"storeId\":\"9001\",\"postPrice\":3.60}]",
+                "ProductUnit/product.unit.json", "[{\"id\":\"201\",\"name\":\"盒\"}]"))
             using (var picker = new SelectProductForm())
             {
                 picker.Show();
@@ -79,8 +79,8 @@ namespace PELLABEX.Tests.BackOffice
                 StockDocumentTests.PumpUntil(() => picked.Items.Count > 0);
                 picker.Close();
 
-                Assert.Equal("p-2", Assert.Single(picked.Items).ProductId);
-                Assert.Equal("p-2-s", picked.Items[0].SpecId);
+                Assert.Equal("30002", Assert.Single(picked.Items).ProductId);
+                Assert.Equal("31002", picked.Items[0].SpecId);
             }
         }
 

@@ -55,7 +55,7 @@ namespace PELLABEX.Tests.BackOffice
             using (var db = Global.Instance.OpenDataBase)
             {
                 db.Execute("delete from pos_supplier");
-                db.Insert(new Supplier { Id = "s-1", No = "S001", Name = "示例食品供应商", ManagerType = "G" });
+                db.Insert(new Supplier { Id = "401", No = "S001", Name = "示例食品供应商", ManagerType = "G" });
             }
             DataCacheManager.GetCacheList<Supplier>(DataCacheEnum.PurchaseReceiptSupplier, true);
             PurchaseReceiptUtils.warehouses.Clear();
@@ -72,12 +72,12 @@ namespace PELLABEX.Tests.BackOffice
                 var add = BackOfficeEntryTests.Shown<PurchaseReceiptAddParameter>(list);
 
                 // The supplier is one of the store's suppliers the editor lists.
-                Field<ComboBoxEx>(add, "cmbSupllier").SelectedValue = "s-1";
+                Field<ComboBoxEx>(add, "cmbSupllier").SelectedValue = "401";
                 Field<ComboBoxEx>(add, "cmbWarehouse").SelectedValue = "9101";
                 Field<DateTimeInput>(add, "dateValid").Value = DateTime.Now.AddDays(30);
                 // A line as the goods picker puts it: 2 boxes of 1 at 2.70.
                 Field<SuperGridControl>(add, "superGridControl1").PrimaryGrid.Rows.Add(new GridRow("6901234500103", "", "纯牛奶250ml", "默认", "盒", "乳品", "",
-                    2m, 2m, 0m, 2.7m, 2.7m, 5.4m, 0m, 2.7m, "", "", 0m, 0m, 5.4m, 4.5m, 9m, "", "p-1", "p-1-s", "u-1", 1m));
+                    2m, 2m, 0m, 2.7m, 2.7m, 5.4m, 0m, 2.7m, "", "", 0m, 0m, 5.4m, 4.5m, 9m, "", "30001", "31001", "201", 1m));
                 closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
                 closer.Start();
                 BackOfficeEntryTests.Invoke(add, "OnSaveTouchClick", null, null);
@@ -86,7 +86,7 @@ namespace PELLABEX.Tests.BackOffice
                 form.Hide();
 
                 var saved = Assert.Single(PurchaseReceiptUtils.TicketList("9001", null, null, null, null, -1, 1, 15, null, null).Item3.ListData);
-                Assert.Equal("s-1", saved.SupplierId);
+                Assert.Equal("401", saved.SupplierId);
                 Assert.Equal("9101", saved.warehouseId);
             }
         }
@@ -151,12 +151,12 @@ namespace PELLABEX.Tests.BackOffice
             using (new StandIn(
                 "Takeout/takeout.order.json", "[{\"id\":\"to-1\",\"storeId\":\"9001\",\"orderNo\":\"WD1\",\"orderStatus\":2}]",
                 "Takeout/takeout.order.return.json", "[{\"id\":\"to-2\",\"storeId\":\"9001\",\"orderNo\":\"WD2\",\"orderStatus\":6}]",
-                "Takeout/takeout.product.json", "[{\"id\":\"p-1\",\"storeId\":\"9001\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"p-1-s\"}]"))
+                "Takeout/takeout.product.json", "[{\"id\":\"30001\",\"storeId\":\"9001\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"31001\"}]"))
             {
                 // The 待处理 and 退单 tabs and the 网店商品 page, as they ask.
                 Assert.Equal("WD1", Assert.Single(TakeoutOrderUtils.Instance.UnDealTakeoutOrderList(string.Empty, 1, 15, null, null).Item4.ListData).OrderNo);
                 Assert.Equal("WD2", Assert.Single(TakeoutOrderUtils.Instance.ReturnTakeoutOrderList(string.Empty, null, null, 1, 15).Item4.ListData).OrderNo);
-                Assert.Equal("p-1-s", Assert.Single(TakeoutProductUtils.Instance.GetAllTakeoutProductLists().Item3).SpecId);
+                Assert.Equal("31001", Assert.Single(TakeoutProductUtils.Instance.GetAllTakeoutProductLists().Item3).SpecId);
             }
         }
 

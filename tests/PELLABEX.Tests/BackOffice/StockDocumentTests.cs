@@ -68,7 +68,7 @@ namespace PELLABEX.Tests.BackOffice
                 var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(add);
                 editor.Bind(null, null, "试做", new List<StockTicketLine>
                 {
-                    new StockTicketLine { ProductId = "p-1", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "p-1-s", UnitId = "u-1", UnitName = "盒", Quantity = 2, Price = 4.5m }
+                    new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", UnitId = "201", UnitName = "盒", Quantity = 2, Price = 4.5m }
                 }, false);
                 var before = grid.PrimaryGrid.DataSource;
                 BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);

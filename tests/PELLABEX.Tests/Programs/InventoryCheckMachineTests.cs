@@ -49,8 +49,8 @@ namespace PELLABEX.Tests.Programs
         {
             using (new StandIn(
                 "Inventory/inventory.apply.json", "[{\"id\":\"ck-1\",\"no\":\"PD001\",\"status\":1},{\"id\":\"ck-0\",\"no\":\"PD000\",\"status\":2}]",
-                "Inventory/inventory.goods.json", "[{\"id\":\"p-1\",\"checkId\":\"ck-1\",\"productNo\":\"690001\",\"productName\":\"水\",\"specId\":\"s-1\"}," +
-                    "{\"id\":\"p-2\",\"checkId\":\"ck-1\",\"productNo\":\"690002\",\"productName\":\"茶\",\"specId\":\"s-2\"}]"))
+                "Inventory/inventory.goods.json", "[{\"id\":\"30001\",\"checkId\":\"ck-1\",\"productNo\":\"690001\",\"productName\":\"水\",\"specId\":\"31001\"}," +
+                    "{\"id\":\"30002\",\"checkId\":\"ck-1\",\"productNo\":\"690002\",\"productName\":\"茶\",\"specId\":\"31002\"}]"))
             using (var form = new Form())
             {
                 var screen = new InventoryCheckMachineUploadParameter();

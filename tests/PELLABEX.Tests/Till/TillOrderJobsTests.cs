@@ -164,7 +164,7 @@ namespace PELLABEX.Tests.Till
             };
             deposit.OrderJson = JsonUtils.Serialize(new List<DepositOrderItem>
             {
-                new DepositOrderItem { Id = "t-dep-1-1", DepositNo = "JC0001", ClientOrderId = "o-dep-1", ClientTradeNo = "T-DEP-1", StoreId = "9001", MemberId = "m-1", ProductId = "p-1", ProductName = "红酒", Quantity = 2 }
+                new DepositOrderItem { Id = "t-dep-1-1", DepositNo = "JC0001", ClientOrderId = "o-dep-1", ClientTradeNo = "T-DEP-1", StoreId = "9001", MemberId = "m-1", ProductId = "30001", ProductName = "红酒", Quantity = 2 }
             });
             using (var db = Global.Instance.OpenDataBase)
             {
