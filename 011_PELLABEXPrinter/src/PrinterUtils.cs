@@ -19,6 +19,9 @@ namespace PELLABEX.Printer
         static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         public static object _lock = new object();
 
+        /// <summary>Receipt printers for Chinese take their text in GBK (code page 936).</summary>
+        static readonly Encoding TextEncoding = Encoding.GetEncoding("GBK");
+
         /// <summary>
         /// Serial printing through SerialPortExtension. It makes a second open attempt one second
         /// later, but only when the first one throws. If Open returns false, nothing is printed and
@@ -66,7 +69,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] textCmd = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] textCmd = TextEncoding.GetBytes(p.Content.ToString());
                                     serialPort.Send(textCmd);
                                 }
                                 #region 是否使用图片打印
@@ -81,7 +84,7 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] textCmd = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] textCmd = TextEncoding.GetBytes(p.Content.ToString());
                                     serialPort.Send(textCmd);
                                 }
 
@@ -95,7 +98,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] textCmd = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] textCmd = TextEncoding.GetBytes(p.Content.ToString());
                                     serialPort.Send(textCmd);
 
                                 }
@@ -106,10 +109,9 @@ namespace PELLABEX.Printer
                                 }
                                 break;
                             default:
-                                // Rows that are plain text are sent as-is in the system ANSI code
-                                // page. A null Content throws here and ends the rest of the
-                                // receipt.
-                                byte[] cmds = Encoding.Default.GetBytes(p.Content.ToString());
+                                // Rows that are plain text are sent as-is in GBK. A null Content
+                                // throws here and ends the rest of the receipt.
+                                byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
                                 serialPort.Send(cmds);
                                 break;
                         }
@@ -216,7 +218,7 @@ namespace PELLABEX.Printer
                                 case RowFormat.Barcode://打印条码
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
-                                        byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                        byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                         ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                     }
                                     #region 是否使用图片打印
@@ -231,7 +233,7 @@ namespace PELLABEX.Printer
                                 case RowFormat.QRCode://打印移动支付、统一支付码
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
-                                        byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                        byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                         ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                     }
                                     if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -244,7 +246,7 @@ namespace PELLABEX.Printer
                                 case RowFormat.Bitmap2:
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
-                                        byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                        byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                         ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                     }
                                     if (p.BitmapFile != null)
@@ -254,7 +256,7 @@ namespace PELLABEX.Printer
                                     }
                                     break;
                                 default:
-                                    byte[] cmds = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
                                     break;
                             }
@@ -354,7 +356,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 #region 是否使用图片打印
@@ -369,7 +371,7 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -382,7 +384,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 // Unlike the other ports, this one does not check BitmapFile for
@@ -391,7 +393,7 @@ namespace PELLABEX.Printer
                                 ByPosDll.POS_WriteFile(_IntPtr, bitmapCmds, (uint)bitmapCmds.Length);
                                 break;
                             default:
-                                byte[] cmds = Encoding.Default.GetBytes(p.Content.ToString());
+                                byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
                                 ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
                                 break;
                         }
@@ -420,7 +422,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 #region 是否使用图片打印
@@ -435,7 +437,7 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -448,7 +450,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
@@ -458,7 +460,7 @@ namespace PELLABEX.Printer
                                 }
                                 break;
                             default:
-                                byte[] cmds = Encoding.Default.GetBytes(p.Content.ToString());
+                                byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
                                 ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
                                 break;
                         }
@@ -487,7 +489,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 #region 是否使用图片打印
@@ -502,7 +504,7 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -515,7 +517,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
@@ -525,7 +527,7 @@ namespace PELLABEX.Printer
                                 }
                                 break;
                             default:
-                                byte[] cmds = Encoding.Default.GetBytes(p.Content.ToString());
+                                byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
                                 ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
                                 break;
                         }
@@ -554,7 +556,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 #region 是否使用图片打印
@@ -569,7 +571,7 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -582,7 +584,7 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = Encoding.Default.GetBytes(p.Content.ToString());
+                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
                                     ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
@@ -592,7 +594,7 @@ namespace PELLABEX.Printer
                                 }
                                 break;
                             default:
-                                byte[] cmds = Encoding.Default.GetBytes(p.Content.ToString());
+                                byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
                                 ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
                                 break;
                         }

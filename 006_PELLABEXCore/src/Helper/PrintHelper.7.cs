@@ -102,7 +102,7 @@ namespace PELLABEX.Core.Helper
         /// <summary>
         /// 打印单据: the given rows, or rows laid out from the ticket's variables, sent with the
         /// printer's own commands: initialise first, each text row's alignment and size before it,
-        /// and the paper cut last when the printer cuts.
+        /// each row ended by a line feed, and the paper cut last when the printer cuts.
         /// </summary>
         public static Tuple<bool, string> PrintTicket(PrintTicketEnum ticket, PrinterObject printerObject, List<VariableValue> variables, string tradeNo, List<PrintContent> contents = null)
         {
@@ -122,6 +122,10 @@ namespace PELLABEX.Core.Helper
                         rows.Add(CommandRow(row.FontStyle == FontStyle.DoubleBoth ? commands.DoubleWidthHeightCommand : row.FontStyle == FontStyle.DoubleHeight ? commands.DoubleHeightCommand : row.FontStyle == FontStyle.DoubleWidth ? commands.DoubleWidthCommand : commands.NormalCommand));
                     }
                     rows.Add(row);
+                    if (row.Content != null && row.Format != RowFormat.Image && !row.Content.ToString().EndsWith("\n"))
+                    {
+                        row.Content.Append('\n');
+                    }
                 }
                 if (printerObject.CutPager)
                 {
