@@ -25,6 +25,9 @@ namespace PELLABEX.Tests.Devices
             Task.Run(() => Accept());
         }
 
+        /// <summary>How the device reads the text sent to it (a receipt printer: GBK).</summary>
+        public Encoding Encoding { get; set; } = Encoding.UTF8;
+
         /// <summary>The address with its port, as a printer's setting names it.</summary>
         public string Address => "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
 
@@ -76,7 +79,7 @@ namespace PELLABEX.Tests.Devices
             string text = string.Empty;
             for (int i = 0; i < 50; i++)
             {
-                text = Encoding.UTF8.GetString(Bytes);
+                text = Encoding.GetString(Bytes);
                 if (Array.TrueForAll(parts, text.Contains))
                 {
                     break;

@@ -18,7 +18,7 @@ namespace PELLABEX.Tests.Devices
         [Fact]
         public void A_finished_sales_receipt_reaches_the_network_printer_as_escpos_with_its_lines()
         {
-            using (var printer = new DeviceListener())
+            using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             {
                 using (var db = Global.Instance.OpenDataBase)
                 {

@@ -92,7 +92,7 @@ namespace PELLABEX.Tests.Reports
         [Fact]
         public void TheBusinessDayPrintsItsPayRowsOnTheTicketsPrinter()
         {
-            using (var printer = new Devices.DeviceListener())
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             {
                 using (var db = Global.Instance.OpenDataBase)
                 {

@@ -1,0 +1,51 @@
+using System.Text;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.Utils;
+using PELLABEX.Common;
+using PELLABEX.Entity;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Devices
+{
+    [Collection("Core database")]
+    public class SaleReceiptLinesTests
+    {
+        public SaleReceiptLinesTests(CoreDatabase database)
+        {
+            database.Use();
+        }
+
+        [Fact]
+        public void A_sales_receipt_reaches_the_printer_in_gbk_with_one_line_a_row()
+        {
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_item");
+                    db.Execute("delete from pos_printer_ticket");
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = PrintTicketEnum.结账单.Name(), PrinterId = "prn1", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                Global.Instance.Authc = new Authc { TenantId = "t1", PosNo = "01" };
+                Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", PrintName = "试用门店" };
+                var order = CoreDatabase.NewOrder();
+                CoreDatabase.Line(order, "A1", 3.5m, 1);
+                CoreDatabase.Line(order, "B2", 8.8m, 2);
+                OrderUtils.Calculate(order);
+                CoreDatabase.Cash(order, 30m);
+
+                PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, order);
+
+                var lines = printer.WaitForText("商品A1", "商品B2", "找零").Split('\n');
+                // The 58 mm template's rows: the column titles 数量 单价 小计 on one line, each
+                // product's name on its own line, its quantity, price and line total on the next.
+                Assert.Contains(lines, line => line.Contains("数量") && line.Contains("小计"));
+                Assert.Contains(lines, line => line.Contains("商品A1") && !line.Contains("商品B2") && !line.Contains("小计"));
+                Assert.Contains(lines, line => line.Contains("8.8") && line.TrimEnd().EndsWith("17.60") && !line.Contains("商品"));
+            }
+        }
+    }
+}
