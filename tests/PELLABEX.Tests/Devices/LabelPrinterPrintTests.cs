@@ -51,7 +51,7 @@ namespace PELLABEX.Tests.Devices
         [Fact]
         public void Two_products_labels_reach_the_network_printer_as_tspl()
         {
-            using (var listener = new DeviceListener())
+            using (var listener = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             {
                 var printer = new PrinterObject { PortType = PortType.网口 };
                 printer.Data["ip"] = listener.Address;
