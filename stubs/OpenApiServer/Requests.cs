@@ -339,7 +339,10 @@ namespace OpenApiServer
         /// Deposits and their pick-up, kept under depositNo: a deposit is held (status 1) with each
         /// line's quantity as its depositQuantity and nothing received; a pick-up (pickNo) adds each
         /// line's quantity to the receiveQuantity of the deposit's line of that spec, leaves what is
-        /// still held as the line's quantity, and closes the deposit (status 2) once all is picked.
+        /// still held as the line's quantity, and closes the deposit (status 2) once all is picked;
+        /// its lines deposited are kept as JSON text in ext1, where the deposit report reads them;
+        /// each line picked is kept as a pick.record (the pick-up report's row: the pick-up's number,
+        /// time and mobile, the quantities deposited, picked so far and still held).
         /// Answered with the request, shaped by the rule (a pick-up: status 1, taken).
         /// </summary>
         private string Deposit(Rule rule, JObject data)
@@ -366,9 +369,18 @@ namespace OpenApiServer
                 {
                     line["receiveQuantity"] = line.Value<decimal>("receiveQuantity") + picked.Value<decimal>("quantity");
                     line["quantity"] = line.Value<decimal>("depositQuantity") - line.Value<decimal>("receiveQuantity");
+                    var record = (JObject)picked.DeepClone();
+                    record["pickNo"] = data["pickNo"];
+                    record["happendTime"] = data["pickTime"];
+                    record["mobile"] = data["mobile"];
+                    record["aquantity"] = line["depositQuantity"];
+                    record["afterRquantity"] = line["receiveQuantity"];
+                    record["cquantity"] = line["quantity"];
+                    _store.Save("pick.record", Text(data, "pickNo") + "-" + Text(picked, "specId"), record);
                 }
             }
             deposit["status"] = lines.Any(x => x.Value<decimal>("quantity") > 0) ? 1 : 2;
+            deposit["ext1"] = new JArray(lines.Select(x => new JObject { ["productName"] = x["productName"], ["specName"] = x["specName"], ["quantity"] = x["depositQuantity"] })).ToString(Formatting.None);
             _store.Save(rule.Kind, Text(deposit, "depositNo"), deposit);
             return Reply(0, string.Empty, Shape(rule, data));
         }
