@@ -201,6 +201,7 @@ namespace PELLABEX.Template.Forms
                             }
                         }
 
+                        first.Id = IdWorkerUtils.Instance.NextId();
                         first.TenantId = Global.Instance.Authc.TenantId;
                         first.OrderId = _orderObject.Id;
                         first.TradeNo = _orderObject.TradeNo;

@@ -1,11 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Deposit;
+using PELLABEX.Template.Forms;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using Xunit;
@@ -15,7 +21,8 @@ namespace PELLABEX.Tests.Reports
     /// <summary>
     /// 寄存报表: a deposit the till uploaded is listed by the deposit record report (deposit.record.rpt),
     /// and its pick-up by the pick-up report (pick.record.rpt), asked as their screens ask with every
-    /// filter left at 全部.
+    /// filter left at 全部; a deposit the new-deposit dialog saved is uploaded once, so a later upload
+    /// pass does not send it again over its pick-up.
     /// </summary>
     [Collection("Core database")]
     public class DepositReportTests
@@ -84,6 +91,41 @@ namespace PELLABEX.Tests.Reports
                 Assert.Equal("JC0092", row.DepositNo);
                 Assert.Equal(1m, decimal.Parse(row.Quantity));
                 Assert.Equal(1m, decimal.Parse(row.Cquantity));
+            }
+        }
+
+        [Fact]
+        public void ADepositSavedByTheDialogIsUploadedOnce()
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            var sale = CoreDatabase.NewOrder();
+            sale.TradeNo = "1" + DateTime.Now.ToString("yyyyMMddHHmmssfffffff");
+            CoreDatabase.Line(sale, "t-rpt-dep-3", 6.00m, 1).StockFlag = 1;
+            OrderUtils.Calculate(sale);
+            CoreDatabase.Cash(sale, 6m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
+
+            using (var confirming = new Timer { Interval = 100 })
+            using (var form = new DepositAddDialogForm())
+            {
+                confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirming.Start();
+                form.Show();
+                form.RefreshUi(sale.TradeNo);
+                typeof(DepositAddDialogForm).GetMethod("OnButtonSearchClick", hidden).Invoke(form, new[] { typeof(DepositAddDialogForm).GetField("ButtonSearch", hidden).GetValue(form), EventArgs.Empty });
+                ((SuperGridControl)typeof(DepositAddDialogForm).GetField("gridControl", hidden).GetValue(form)).PrimaryGrid.Rows.OfType<GridRow>().Single()["Checked"].Value = true;
+                typeof(DepositAddDialogForm).GetMethod("OnButtonAcceptClick", hidden).Invoke(form, new object[] { null, null });
+            }
+
+            using (new StandIn())
+            {
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                Assert.Equal(0, LowerLevelUploadJob.UploadDeposits());
+            }
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_deposit_order where tradeNo = @0", sale.TradeNo);
+                db.Execute("update pos_order set uploadStatus = 1 where id = @0", sale.Id);
             }
         }
     }
