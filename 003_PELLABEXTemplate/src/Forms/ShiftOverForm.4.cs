@@ -115,6 +115,11 @@ namespace PELLABEX.Template.Forms
                                         where r.payStatus in (1, 2, 4, 5) and r.rechargeStatus in ('1','3') and r.shiftId = @0 group by p.[no],r.[rechargeStatus]";
                     _timeRechargeList = db.Fetch<ShiftOverTicketPay>(sqlTimeRecharge, shiftId);
 
+                    // Pays of the stored-value card recharges of the shift.
+                    _cardPayList = db.Fetch<ShiftOverTicketPay>(@"select p.[no] as payModeNo, p.name as payModeName, sum(p.paidAmount) as amount, count(1) as quantity
+                                        from pos_card_recharge_order_pay p left join pos_card_recharge_order r on p.orderId = r.id
+                                        where r.rechargeStatus = 1 and r.shiftId = @0 group by p.[no]", shiftId);
+
                     var sqlSmallChange = @"select '01' as payModeNo, '存入人民币' as payModeName, sum(smallChangeAmount) as amount, count(1) as quantity
                                         from pos_order where orderStatus in (2, 4) and shiftId = @0 and orderSource = @1 and smallChangeAmount > 0";
                     _smallChangeAmountList = db.Fetch<ShiftOverTicketPay>(sqlSmallChange, shiftId, 0).FindAll(x => x.Quantity > 0);
@@ -153,18 +158,19 @@ namespace PELLABEX.Template.Forms
                 }).ToList();
                 _amount = OrderUtils.ToRound(_shiftPayList.Sum(x => x.Amount), 2);
 
-                // Cash in hand: cash of sales less cash refunds, member small change, timed
-                // recharges and the imprest.
+                // Cash in hand: cash of sales less cash refunds, member small change, card and
+                // timed recharges and the imprest.
                 _cashDetail = new ShiftOverTicketCash
                 {
                     ConsumeCash = _orderPayList.FindAll(x => x.PayModeNo == "01" && x.Ext1 != "2").Sum(x => x.Amount),
                     ConsumeCashRefund = _orderPayList.FindAll(x => x.PayModeNo == "01" && x.Ext1 == "2").Sum(x => x.Amount),
                     SmallChangeAmount = _smallChangeAmountList.Sum(x => x.Amount),
+                    CardRechargeCash = _cardPayList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
                     TimesCashRecharge = _timesPayList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
                     TimesCashRefund = _timesReturnList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
                     Imprest = _shift.Imprest
                 };
-                _cashDetail.TotalCash = _cashDetail.ConsumeCash + _cashDetail.ConsumeCashRefund + _cashDetail.SmallChangeAmount
+                _cashDetail.TotalCash = _cashDetail.ConsumeCash + _cashDetail.ConsumeCashRefund + _cashDetail.SmallChangeAmount + _cashDetail.CardRechargeCash
                                         + _cashDetail.TimesCashRecharge + _cashDetail.TimesCashRefund + _cashDetail.Imprest;
             }
             catch (Exception ex)
