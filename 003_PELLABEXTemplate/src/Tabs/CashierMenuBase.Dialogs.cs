@@ -104,8 +104,8 @@ namespace PELLABEX.Template.Tabs
                     var promotion = PromotionUtils.NewPromotion(item, PromotionType.Ordinary);
                     promotion.DiscountRate = value.Item1 / 100M;
                     promotion.Reason = value.Item2;
+                    promotion.BargainPrice = OrderUtils.ToRound(item.SalePrice * promotion.DiscountRate, 4);
                     item.Promotions.Add(promotion);
-                    item.Price = OrderUtils.ToRound(item.SalePrice * promotion.DiscountRate, 4);
                     RepriceItem(item);
                 }
                 else if (args.Action == TransparentAction.CancelDiscount)

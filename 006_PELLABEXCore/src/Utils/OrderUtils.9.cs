@@ -209,14 +209,22 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 生成单据号 = POS编号 + 时间(yyMMddHHmmss) + 当日流水(length 位)。Item3 为单据号
+        /// 单号 = 首位 + 门店编号 + POS编号 + 时间(yyMMddHHmmss) + 当日流水, 流水补足到 size 位
+        /// </summary>
+        private static string NextNo(string head, string key, int size)
+        {
+            string prefix = string.Format("{0}{1}{2}{3}", head, Global.Instance.Authc?.StoreNo, Global.Instance.Authc?.PosNo, DateTime.Now.ToString("yyMMddHHmmss"));
+            return prefix + NextDailySerial(key, size - prefix.Length);
+        }
+
+        /// <summary>
+        /// 生成单据号: "1" 开头的 22 位(退单、寄存按此查询)。Item3 为单据号
         /// </summary>
         public Tuple<bool, string, string> GenerateTicketNo(int length = 4, bool refund = false, bool deposit = false)
         {
             try
             {
-                string serial = NextDailySerial("ticket_no", length);
-                string ticketNo = string.Format("{0}{1}{2}", Global.Instance.Authc?.PosNo, DateTime.Now.ToString("yyMMddHHmmss"), serial);
+                string ticketNo = NextNo("1", "ticket_no", 22);
                 return new Tuple<bool, string, string>(true, string.Empty, ticketNo);
             }
             catch (Exception ex)
@@ -227,11 +235,11 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 寄存单号
+        /// 寄存单号: "9" 开头的 21 位
         /// </summary>
         public string GenerateDepositNo()
         {
-            return string.Format("JC{0}{1}", DateTime.Now.ToString("yyMMddHHmmss"), NextDailySerial("deposit_no", 4));
+            return NextNo("9", "deposit_no", 21);
         }
 
         /// <summary>
