@@ -58,6 +58,12 @@ namespace PELLABEX.Core
             this._form.Dock = DockStyle.Fill;
             // Owning the child keeps it above the overlay.
             this._form.Owner = this;
+            // A child left at the default location would be placed anew, one step lower, on each
+            // show: it is centred on the overlay instead.
+            if (this._form.StartPosition == FormStartPosition.WindowsDefaultLocation)
+            {
+                this._form.StartPosition = FormStartPosition.CenterParent;
+            }
             // ShowDialog refuses a form that is already visible, so the child is hidden before
             // either show call.
             this._form.Visible = false;
