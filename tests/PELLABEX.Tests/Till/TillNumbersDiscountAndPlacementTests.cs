@@ -1,0 +1,95 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Core;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// A sale's trade number and a deposit's number in the form the refund and deposit searches
+    /// take, a line discount that prices the line by its rate, and a dialog that opens where it
+    /// opened before.
+    /// </summary>
+    [Collection("Core database")]
+    public class TillNumbersDiscountAndPlacementTests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        public TillNumbersDiscountAndPlacementTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", TenantId = "880001", Code = "0001", Name = "试用门店" };
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        [Fact]
+        public void ASalesTradeNumberAndADepositNumberHaveTheFormTheRefundAndDepositSearchesTake()
+        {
+            var milk = TillPage.AddProduct("t-no-1", "6900000000400", 4.50m);
+            var page = new TillPage();
+            page.Scan(milk.BarCode);
+
+            // the refund looks up 22 characters, the deposit search a "1" of 22 or a "9" of 21
+            Assert.Matches("^1[0-9]{21}$", page.Order.TradeNo);
+            Assert.Matches("^9[0-9]{20}$", OrderUtils.Instance.GenerateDepositNo());
+        }
+
+        [Fact]
+        public void ANinetyPercentLineDiscountPricesATenYuanLineAtNine()
+        {
+            var tea = TillPage.AddProduct("t-disc-9", "6900000000417", 10.00m);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan(tea.BarCode);
+                var line = page.Order.Items.Single();
+
+                typeof(CashierMenuBase).GetMethod("OpenDiscountDialog", Hidden).Invoke(page, new object[] { line, null });
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+                typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
+                var dialog = Application.OpenForms.OfType<DiscountDialogForm>().Last();
+                ((Control)typeof(DiscountDialogForm).GetField("txtValue", Hidden).GetValue(dialog)).Text = "90";
+                typeof(DiscountDialogForm).GetMethod("OnTouchClick", Hidden).Invoke(dialog, new object[] { dialog, new TouchButtonXEventArgs("accept") });
+                page.Unload();
+
+                Assert.Equal(9.00m, line.Price);
+                Assert.Equal(9.00m, page.Order.ReceivableAmount);
+            }
+        }
+
+        [Fact]
+        public void ADialogShownAgainOverTheTillOpensWhereItOpenedBefore()
+        {
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                host.Show();
+                Func<Point> show = () =>
+                {
+                    var dialog = new QuantityDialogForm();
+                    var overlay = TransparentFormExt.CreateInstrance();
+                    overlay.ShowForm(host, host, host, dialog, 0.8, null);
+                    typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
+                    var location = dialog.Location;
+                    dialog.Dispose();
+                    overlay.Dispose();
+                    return location;
+                };
+
+                Assert.Equal(show(), show());
+            }
+        }
+    }
+}
