@@ -77,6 +77,12 @@ namespace OpenApiServer
                     var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
                     doc.Merge(data);
                     doc["id"] = doc["id"] ?? id;
+                    // The lines of a document (sent with the caller's own id as clientId) get the
+                    // server's id, by which the callers read them back (a refund finds its sale's lines).
+                    foreach (var line in doc.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>().Where(x => x["clientId"] != null && x["id"] == null))
+                    {
+                        line["id"] = Guid.NewGuid().ToString("N");
+                    }
                     foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
                     {
                         doc[field] = DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(rule.Kind).Count + 1).ToString("D4");

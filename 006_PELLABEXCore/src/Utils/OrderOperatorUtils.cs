@@ -22,7 +22,8 @@ namespace PELLABEX.Core.Utils
         {
             try
             {
-                var saved = OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
+                // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.5.cs reads it).
+                var saved = !OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
                 return new OperatorResult { Result = saved ? SubmitResult.正常 : SubmitResult.异常 };
             }
             catch (Exception ex)
