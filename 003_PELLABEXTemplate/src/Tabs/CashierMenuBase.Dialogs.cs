@@ -423,6 +423,8 @@ namespace PELLABEX.Template.Tabs
                     RefreshSummary();
                 }
             });
+            // A saved refund closes the dialog alone (DialogResult OK): its overlay goes with it.
+            form.FormClosed += (sender, e) => form.Owner?.Close();
             form.RefreshUi(Order);
         }
 
