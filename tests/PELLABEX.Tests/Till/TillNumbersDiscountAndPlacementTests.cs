@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Core;
+using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
@@ -17,7 +18,7 @@ namespace PELLABEX.Tests.Till
 {
     /// <summary>
     /// A sale's trade number and a deposit's number in the form the refund and deposit searches
-    /// take, a line discount that prices the line by its rate, and a dialog that opens where it
+    /// take, a refund submitted as saved, a line discount that prices the line by its rate, and a dialog that opens where it
     /// opened before.
     /// </summary>
     [Collection("Core database")]
@@ -43,6 +44,23 @@ namespace PELLABEX.Tests.Till
             // the refund looks up 22 characters, the deposit search a "1" of 22 or a "9" of 21
             Assert.Matches("^1[0-9]{21}$", page.Order.TradeNo);
             Assert.Matches("^9[0-9]{20}$", OrderUtils.Instance.GenerateDepositNo());
+        }
+
+        [Fact]
+        public void ARefundOfASettledSaleIsSubmittedAsSaved()
+        {
+            var sale = CoreDatabase.NewOrder();
+            CoreDatabase.Line(sale, "t-refund-1", 4.50m, 1);
+            OrderUtils.Calculate(sale);
+            CoreDatabase.Cash(sale, 4.50m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
+            var refund = OrderUtils.Instance.NewOrderObject();
+            refund.TradeNo = OrderUtils.Instance.GenerateTicketNo().Item3;
+            refund.OrgTradeNo = sale.TradeNo;
+            refund.OrderStatus = OrderStatus.退单;
+
+            // what the refund dialog's submission hands to its receipt and message
+            Assert.Equal(SubmitResult.正常, OrderOperatorUtils.ReturnOrder(null, refund, sale).Result);
         }
 
         [Fact]
