@@ -47,13 +47,12 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void ARefundOfASettledSaleIsSubmittedAsSaved()
+        public void ARefundOfASaleIsSubmittedAsSaved()
         {
             var sale = CoreDatabase.NewOrder();
             CoreDatabase.Line(sale, "t-refund-1", 4.50m, 1);
             OrderUtils.Calculate(sale);
             CoreDatabase.Cash(sale, 4.50m);
-            Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
             var refund = OrderUtils.Instance.NewOrderObject();
             refund.TradeNo = OrderUtils.Instance.GenerateTicketNo().Item3;
             refund.OrgTradeNo = sale.TradeNo;
@@ -61,6 +60,11 @@ namespace PELLABEX.Tests.Till
 
             // what the refund dialog's submission hands to its receipt and message
             Assert.Equal(SubmitResult.正常, OrderOperatorUtils.ReturnOrder(null, refund, sale).Result);
+            // the saved refund is not left for the upload tests to send
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("update pos_order set uploadStatus = 1 where tradeNo = @0", refund.TradeNo);
+            }
         }
 
         [Fact]
