@@ -104,8 +104,8 @@ namespace PELLABEX.Template.Tabs
                     var promotion = PromotionUtils.NewPromotion(item, PromotionType.Ordinary);
                     promotion.DiscountRate = value.Item1 / 100M;
                     promotion.Reason = value.Item2;
+                    promotion.BargainPrice = OrderUtils.ToRound(item.SalePrice * promotion.DiscountRate, 4);
                     item.Promotions.Add(promotion);
-                    item.Price = OrderUtils.ToRound(item.SalePrice * promotion.DiscountRate, 4);
                     RepriceItem(item);
                 }
                 else if (args.Action == TransparentAction.CancelDiscount)
@@ -423,6 +423,8 @@ namespace PELLABEX.Template.Tabs
                     RefreshSummary();
                 }
             });
+            // A saved refund closes the dialog alone (DialogResult OK): its overlay goes with it.
+            form.FormClosed += (sender, e) => form.Owner?.Close();
             form.RefreshUi(Order);
         }
 
