@@ -102,6 +102,18 @@ namespace OpenApiServer
                     return Point(rule, data);
                 case "deposit":
                     return Deposit(rule, data);
+                case "held":
+                    // The pick-up search asks for status 1: the deposits still held, fresh (0) or
+                    // partly picked up (1); one wholly picked up (2) is not found. A list answers
+                    // them as a page, a detail (answered in its shape) the first.
+                    var docs = _store.Docs(rule.Kind);
+                    if (Text(data, "status") == "1")
+                    {
+                        data.Remove("status");
+                        docs = docs.Where(x => x.Value<int?>("status") != 2).ToList();
+                    }
+                    var held = Filter(docs, data);
+                    return Reply(0, string.Empty, string.IsNullOrEmpty(rule.Answer) ? Page(held, data) : held.Select(x => Shape(rule, x)).FirstOrDefault());
                 case "page":
                     // A list its caller reads as a page though it sends no paging.
                     data["pageSize"] = data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) ?? 10000;
@@ -354,10 +366,11 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// Deposits and their pick-up, kept under depositNo: a deposit is held (status 1) with each
+        /// Deposits and their pick-up, kept under depositNo: a deposit is held (status 0) with each
         /// line's quantity as its depositQuantity and nothing received; a pick-up (pickNo) adds each
         /// line's quantity to the receiveQuantity of the deposit's line of that spec, leaves what is
-        /// still held as the line's quantity, and closes the deposit (status 2) once all is picked;
+        /// still held as the line's quantity, marks the deposit partly picked up (status 1) and
+        /// closes it (status 2) once all is picked;
         /// its lines deposited are kept as JSON text in ext1, where the deposit report reads them;
         /// each line picked is kept as a pick.record (the pick-up report's row: the pick-up's number,
         /// time and mobile, the quantities deposited, picked so far and still held).
@@ -397,7 +410,7 @@ namespace OpenApiServer
                     _store.Save("pick.record", Text(data, "pickNo") + "-" + Text(picked, "specId"), record);
                 }
             }
-            deposit["status"] = lines.Any(x => x.Value<decimal>("quantity") > 0) ? 1 : 2;
+            deposit["status"] = lines.All(x => x.Value<decimal>("quantity") <= 0) ? 2 : lines.Any(x => x.Value<decimal>("receiveQuantity") > 0) ? 1 : 0;
             deposit["ext1"] = new JArray(lines.Select(x => new JObject { ["productName"] = x["productName"], ["specName"] = x["specName"], ["quantity"] = x["depositQuantity"] })).ToString(Formatting.None);
             _store.Save(rule.Kind, Text(deposit, "depositNo"), deposit);
             return Reply(0, string.Empty, Shape(rule, data));

@@ -569,7 +569,23 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (row.Bounds.Height <= 0) return;
             var s = new TextRowVisualStyle { Font = Font, TextColor = ForeColor };
             control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false);
-            PaintBox(g, row.Bounds, s, BaseItem.PlainText(row.Text));
+            // Markup spans of a given width (a footer's sums under their columns) are laid side by side.
+            var spans = System.Text.RegularExpressions.Regex.Matches(row.Text ?? "", "<span[^>]*width=\"(\\d+)\"[^>]*>(.*?)</span>");
+            if (spans.Count == 0)
+            {
+                PaintBox(g, row.Bounds, s, BaseItem.PlainText(row.Text));
+                return;
+            }
+            PaintBox(g, row.Bounds, s, null);
+            int x = row.Bounds.X;
+            using (var b = new SolidBrush(s.TextColor.IsEmpty ? ForeColor : s.TextColor))
+            using (StringFormat f = Format(s))
+                foreach (System.Text.RegularExpressions.Match span in spans)
+                {
+                    int width = int.Parse(span.Groups[1].Value);
+                    g.DrawString(BaseItem.PlainText(span.Groups[2].Value), FontOf(s), b, Inner(new Rectangle(x, row.Bounds.Y, width, row.Bounds.Height), s.Padding), f);
+                    x += width;
+                }
         }
 
         private void PaintCell(Graphics g, GridCell cell, GridColumn c)
