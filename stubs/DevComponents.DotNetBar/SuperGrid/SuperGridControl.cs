@@ -569,7 +569,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (row.Bounds.Height <= 0) return;
             var s = new TextRowVisualStyle { Font = Font, TextColor = ForeColor };
             control.ApplyTo(s, false, false); panel.ApplyTo(s, false, false);
-            // Markup spans of a given width (a footer's sums under their columns) are laid side by side.
+            // Markup spans of a given width (a footer's sums under their columns) are laid side by side from the first column.
             var spans = System.Text.RegularExpressions.Regex.Matches(row.Text ?? "", "<span[^>]*width=\"(\\d+)\"[^>]*>(.*?)</span>");
             if (spans.Count == 0)
             {
@@ -577,7 +577,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 return;
             }
             PaintBox(g, row.Bounds, s, null);
-            int x = row.Bounds.X;
+            int x = row.Bounds.X + RowHeaderWidth;
             using (var b = new SolidBrush(s.TextColor.IsEmpty ? ForeColor : s.TextColor))
             using (StringFormat f = Format(s))
                 foreach (System.Text.RegularExpressions.Match span in spans)
