@@ -32,6 +32,7 @@ namespace PELLABEX.Template.Forms
             // 查找 and 查商品 search as F2 does
             ButtonSearch.Click += OnButtonSearchClick;
             btnSearchGoods.Click += BtnSearchGoods_Click;
+            this.newTopControl1.CloseClick += new EventHandler(this.OnCloseClick);
         }
 
         /// <summary>
