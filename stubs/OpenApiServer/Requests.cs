@@ -83,6 +83,16 @@ namespace OpenApiServer
                     {
                         line["id"] = Guid.NewGuid().ToString("N");
                     }
+                    // A line's pays name the line and the order's pay by the caller's ids
+                    // (clientOrderItemId, clientPayId); the callers read them back by the server's (itemId, payId).
+                    foreach (var line in (doc["orderItems"] as JArray ?? new JArray()).OfType<JObject>())
+                    {
+                        foreach (var itemPay in (line["itemPays"] as JArray ?? new JArray()).OfType<JObject>())
+                        {
+                            itemPay["itemId"] = line["id"];
+                            itemPay["payId"] = (doc["pays"] as JArray ?? new JArray()).OfType<JObject>().FirstOrDefault(x => (string)x["clientId"] == (string)itemPay["clientPayId"])?["id"];
+                        }
+                    }
                     foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
                     {
                         doc[field] = DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(rule.Kind).Count + 1).ToString("D4");
