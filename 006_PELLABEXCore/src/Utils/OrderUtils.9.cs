@@ -424,6 +424,8 @@ namespace PELLABEX.Core.Utils
             order.UploadStatus = 0;
             order.Pays.ForEach(x => { x.OrderId = order.Id; x.TradeNo = order.TradeNo; x.FinishDate = now; });
             order.Items.ForEach(x => { x.OrderId = order.Id; x.TradeNo = order.TradeNo; x.FinishDate = now; });
+            // each line keeps its share of the pays, from which a refund gives back by the pay
+            BuilderItemPayShared(order);
             if (!string.IsNullOrWhiteSpace(order.MemberId))
             {
                 CalculatePoint(order);

@@ -47,6 +47,25 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void ASettledSaleKeepsEachLinesShareOfItsPayForTheRefund()
+        {
+            var sale = CoreDatabase.NewOrder();
+            CoreDatabase.Line(sale, "t-share-1", 4.50m, 1);
+            CoreDatabase.Line(sale, "t-share-2", 3.50m, 1);
+            OrderUtils.Calculate(sale);
+            CoreDatabase.Cash(sale, 8.00m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
+
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                var shares = db.Fetch<OrderItemPay>("where orderId = @0", sale.Id);
+                db.Execute("update pos_order set uploadStatus = 1 where id = @0", sale.Id);
+                Assert.Equal(new[] { 3.50m, 4.50m }, shares.Select(x => x.ShareAmount).OrderBy(x => x));
+                Assert.All(shares, x => Assert.Equal(sale.Pays.Single().Id, x.PayId));
+            }
+        }
+
+        [Fact]
         public void ARefundOfASaleIsSubmittedAsSaved()
         {
             var sale = CoreDatabase.NewOrder();
