@@ -18,7 +18,7 @@ namespace PELLABEX.Entity
         [Description("已申请")]
         待退回=2,
         Agreed = 待退回,
-        NEED_RETURN = 待退回,
+        NEED_RETURN = 新建,
         [Description("已退回")]
         已退回待处理=3,
         AlreadyReturn = 已退回待处理,

@@ -37,6 +37,9 @@ namespace PELLABEX.Template.Forms
             listInfo.DrawMode = DrawMode.OwnerDrawVariable;
             this.listInfo.DrawItem += listBox1_DrawItem;
             this.listInfo.MeasureItem += listBox1_MeasureItem;
+            // Subscribed here, not in OnLoad: the upload started right after the form is handed to
+            // its overlay sends its first messages before the form is shown.
+            MsgEvent.Receive("barcodescale_status:notify", BarcodeScaleStatusEventNotify, this);
         }
 
         void listBox1_MeasureItem(object sender, MeasureItemEventArgs e)
@@ -85,10 +88,6 @@ namespace PELLABEX.Template.Forms
 
             // Clears the blank placeholder item set in the designer, so the list starts empty.
             listInfo.Items.Clear();
-            // Removing before adding keeps a single subscription if the form is loaded again, so
-            // each status message is added to the list only once.
-            MsgEvent.RemoveListener("barcodescale_status:notify", BarcodeScaleStatusEventNotify, this);
-            MsgEvent.Receive("barcodescale_status:notify", BarcodeScaleStatusEventNotify, this);
         }
 
         private void OnTopCloseClick(object sender, EventArgs e)

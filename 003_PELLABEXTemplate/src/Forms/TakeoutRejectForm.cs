@@ -51,7 +51,7 @@ namespace PELLABEX.Template.Forms
                 // order not yet taken is rejected.
                 if (order.ReturnStatus != TakeoutOrderReturnStatus.NONE)
                 {
-                    var r = TakeoutOrderUtils.Instance.TakeoutOrderReturn(order.Id, 0);
+                    var r = TakeoutOrderUtils.Instance.TakeoutOrderReturn(order.Id, 0, reason);
                     return new System.Tuple<bool, string>(r.Item1, r.Item3);
                 }
                 var res = ServerCall.Call<Dictionary<string, object>>("外卖拒单", "takeout.order.reject",

@@ -57,6 +57,7 @@ namespace PELLABEX.Template.Tabs
         public BarcodeScaleParameter()
         {
             InitializeComponent();
+            controlBox.BackToClick += BackToTouchClick;
             cbxBrandName.DataSource = Enum.GetNames(typeof(BarCodeScaleBrandEnum)).ToList();
             cbxLabelNum.DataSource = Enumerable.Range(0, 10).Select(x => x.ToString()).ToList();
             cmbTransStatus.DisplayMember = null;

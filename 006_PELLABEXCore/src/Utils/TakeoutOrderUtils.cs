@@ -141,11 +141,11 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 处理退货申请: 0 拒绝退货, 1 同意退货
+        /// 处理退货申请: 0 拒绝退货(reason: 拒绝原因), 1 同意退货
         /// </summary>
-        public Tuple<bool, int, string, Dictionary<string, object>> TakeoutOrderReturn(string orderId, int agree)
+        public Tuple<bool, int, string, Dictionary<string, object>> TakeoutOrderReturn(string orderId, int agree, string reason = null)
         {
-            return Step("外卖退货处理", "takeout.order.return", new Dictionary<string, object> { { "id", orderId }, { "agree", agree } });
+            return Step("外卖退货处理", "takeout.order.return", new Dictionary<string, object> { { "id", orderId }, { "agree", agree }, { "reason", reason } });
         }
 
         /// <summary>
