@@ -81,6 +81,13 @@ namespace PELLABEX.Template.Tabs
             LoadUiByItem(false, false, "updateTime", false, true, false);
         }
 
+        /// <summary>The back arrow returns to the list of scales, read again.</summary>
+        public override void BackToTouchClick(object sender, EventArgs e)
+        {
+            base.BackToTouchClick(sender, e);
+            CacheManager.ShowOtherItem<BarcodeScaleListParameter>(this, MainMenuItem.SettingBarcodeScale, null).RefreshUi();
+        }
+
         /// <summary>
         /// Shows the group's settings and its products. search: the key words narrow the list;
         /// filter: the date and transfer-status filter applies.
