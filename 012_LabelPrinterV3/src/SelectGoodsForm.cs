@@ -1105,11 +1105,12 @@ namespace LabelPrinterV3
                     }
                 }
 
+                // Bound before returning (inline on the UI thread), so Enter reads the rows of this search.
                 ControlExtensions.UIControlSafeInvoke(this, () =>
                 {
                     superGridControl1.PrimaryGrid.DataSource = products;
                     panelShadow.Visible = false;
-                });
+                }, true, false);
                 searchProductStock = true;
             }
             catch (Exception ex)
