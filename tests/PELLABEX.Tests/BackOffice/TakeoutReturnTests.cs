@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Transport;
+using PELLABEX.Core.Order.TakeoutOrder;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.BackOffice
+{
+    /// <summary>网店 退货申请 (新建): 同意 and 拒绝 as the grid's buttons call them, seen in what the stand-in holds.</summary>
+    [Collection("Core database")]
+    public class TakeoutReturnTests : IDisposable
+    {
+        private readonly bool _wasOnline = Global.Instance.Online;
+
+        public TakeoutReturnTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Online = true;
+        }
+
+        public void Dispose()
+        {
+            Global.Instance.Online = _wasOnline;
+        }
+
+        /// <summary>The order as the server holds it once the field sent has the value looked for.</summary>
+        private static Dictionary<string, object> Held(string field, string value)
+        {
+            for (int tries = 0; ; tries++)
+            {
+                Application.DoEvents();
+                var page = ApiCallUtils.Call<BasePagerResponseData<Dictionary<string, object>>>("外卖订单列表", "takeout.order.list", new Dictionary<string, object> { { "pageNumber", 1 }, { "pageSize", 15 } });
+                var order = page.Item4.ListData.Single(x => Convert.ToString(x["id"]) == "to-9");
+                if (Convert.ToString(order.ContainsKey(field) ? order[field] : null) == value || tries == 50)
+                {
+                    return order;
+                }
+                Thread.Sleep(100);
+            }
+        }
+
+        [Fact]
+        public void AReturnAskedForIsAgreedAndRefusedWithTheChosenReason()
+        {
+            using (new StandIn("Takeout/takeout.order.json", "[{\"id\":\"to-9\",\"storeId\":\"9001\",\"orderNo\":\"WD9\",\"tradeNo\":\"WD9\",\"orderStatus\":6,\"returnStatus\":1}]"))
+            using (var control = BackOfficeEntryTests.Hosted(new TakeoutOrderControl()))
+            using (var reject = new TakeoutRejectForm())
+            {
+                var order = new TakeoutOrder { Id = "to-9", TradeNo = "WD9", ReturnStatus = TakeoutOrderReturnStatus.新建 };
+
+                control.WeidianAcceptOrderReturn(order);
+                Assert.Equal("1", Convert.ToString(Held("agree", "1")["agree"]));
+
+                reject.RefreshUi(order);
+                ((ComboBox)typeof(TakeoutRejectForm).GetField("cbxReason", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reject)).Text = "其他原因";
+                typeof(TakeoutRejectForm).GetMethod("OnOkClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reject, null);
+                var refused = Held("reason", "其他原因");
+                Assert.Equal("0", Convert.ToString(refused["agree"]));
+                Assert.Equal("其他原因", refused["reason"]);
+            }
+        }
+    }
+}
