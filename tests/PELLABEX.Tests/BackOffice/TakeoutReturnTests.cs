@@ -19,20 +19,12 @@ namespace PELLABEX.Tests.BackOffice
 {
     /// <summary>网店 退货申请 (新建): 同意 and 拒绝 as the grid's buttons call them, seen in what the stand-in holds.</summary>
     [Collection("Core database")]
-    public class TakeoutReturnTests : IDisposable
+    public class TakeoutReturnTests
     {
-        private readonly bool _wasOnline = Global.Instance.Online;
-
         public TakeoutReturnTests(CoreDatabase db)
         {
             db.Use();
             Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
-            Global.Instance.Online = true;
-        }
-
-        public void Dispose()
-        {
-            Global.Instance.Online = _wasOnline;
         }
 
         /// <summary>The order as the server holds it once the field sent has the value looked for.</summary>
@@ -53,6 +45,20 @@ namespace PELLABEX.Tests.BackOffice
 
         [Fact]
         public void AReturnAskedForIsAgreedAndRefusedWithTheChosenReason()
+        {
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = true;
+            try
+            {
+                AgreeAndRefuse();
+            }
+            finally
+            {
+                Global.Instance.Online = wasOnline;
+            }
+        }
+
+        private static void AgreeAndRefuse()
         {
             using (new StandIn("Takeout/takeout.order.json", "[{\"id\":\"to-9\",\"storeId\":\"9001\",\"orderNo\":\"WD9\",\"tradeNo\":\"WD9\",\"orderStatus\":6,\"returnStatus\":1}]"))
             using (var control = BackOfficeEntryTests.Hosted(new TakeoutOrderControl()))
