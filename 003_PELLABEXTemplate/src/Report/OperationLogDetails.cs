@@ -34,6 +34,7 @@ namespace PELLABEX.Template.Report
             reportGrid1.PostRenderRow += new EventHandler<GridPostRenderRowEventArgs>(OnReportGridPostRenderRow);
 
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            OperationLogSummary.BindFilters(cbxWorker, cbxModule, cbxAction);
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;

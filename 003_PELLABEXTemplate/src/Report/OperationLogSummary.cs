@@ -9,6 +9,10 @@ using System.Drawing;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Template.Tabs;
 using System.Text;
+using DevComponents.DotNetBar.Controls;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
 
 namespace PELLABEX.Template.Report
 {
@@ -26,12 +30,34 @@ namespace PELLABEX.Template.Report
             this.reportGrid1.PostRenderRow += OnReportGridPostRenderRow;
             //事件订阅
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            BindFilters(cbxWorker, cbxModule, cbxAction);
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
             cbxWorker.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxModule.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxAction.SelectedIndexChanged += OnSelectedIndexChanged;
+        }
+
+        /// <summary>
+        /// 筛选项：收银员、日志中记过的操作模块、操作功能，第一项为全部
+        /// </summary>
+        internal static void BindFilters(ComboBoxEx worker, ComboBoxEx module, ComboBoxEx action)
+        {
+            var workers = new List<SalePlantEx> { new SalePlantEx { Text = "全部收银员" } };
+            workers.AddRange(OrderUtils.GetAllCashier().Select(x => new SalePlantEx { Text = x.Name, Value = x.No }));
+            worker.BindDataTable(workers);
+            var modules = new List<SalePlantEx> { new SalePlantEx { Text = "全部操作模块" } };
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                modules.AddRange(db.Fetch<string>("select distinct module from pos_log where module is not null")
+                    .Select(x => new SalePlantEx { Text = x, Value = x }));
+            }
+            module.BindDataTable(modules);
+            var actions = new List<SalePlantEx> { new SalePlantEx { Text = "全部操作功能" } };
+            actions.AddRange(Enum.GetValues(typeof(LogAction)).Cast<LogAction>().Select(x => x.Name()).Distinct()
+                .Select(x => new SalePlantEx { Text = x, Value = x }));
+            action.BindDataTable(actions);
         }
 
         /// <summary>

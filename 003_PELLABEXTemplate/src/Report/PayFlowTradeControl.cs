@@ -42,6 +42,16 @@ namespace PELLABEX.Template.Report
 
             //接受主题变更消息
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, this.ThemeChangeEventNotify);
+
+            //筛选项：销售方式、收款方式、收银员、导购
+            cbxTradeWay.BindDataTable(_tradeWay.Select(x => new SalePlantEx { Text = x, Value = x }).ToList());
+            var payModes = new List<SalePlantEx> { new SalePlantEx { Text = "全部收款方式" } };
+            payModes.AddRange((DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode) ?? new List<PayMode>())
+                .Select(x => new SalePlantEx { Text = x.Name, Value = x.No }));
+            cbxPayType.BindDataTable(payModes);
+            cbxCashier.BindDataTable(Workers("全部收银员", OrderUtils.GetAllCashier()));
+            cbxSales.BindDataTable(Workers("全部导购", OrderUtils.GetAllSales()));
+
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
@@ -53,6 +63,16 @@ namespace PELLABEX.Template.Report
             txtMemberInfo.CommandKeyDown += OnTxtValueCommandKeyDown;
             txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
             txtMemberInfo.ButtonCustomClick += OnTxtKeyBoardClick;
+        }
+
+        /// <summary>
+        /// 员工筛选项：第一项为全部，取值为工号
+        /// </summary>
+        private static List<SalePlantEx> Workers(string all, List<Worker> workers)
+        {
+            var list = new List<SalePlantEx> { new SalePlantEx { Text = all } };
+            list.AddRange(workers.Select(x => new SalePlantEx { Text = x.Name, Value = x.No }));
+            return list;
         }
 
         #region 事件消息

@@ -411,7 +411,7 @@ namespace PELLABEX.Template.Report
                             // Missing optional keys are shown as empty strings. The store code and
                             // name come from the current store, not from the row.
                             var unitPrice = StringUtils.GetDecimal(x["salePrice"]);//单价
-                            var row = new { goodsCode= x["tradeNo"], saleDate = x["finishDate"], saleType=str, barCode = x["barCode"], productName = x["productName"],
+                            var row = new { tradeNo = x["tradeNo"], finishDate = x["finishDate"], saleType=str, barCode = x["barCode"], productName = x["productName"],
                                 subNo = x["subNo"], productUnitName = x["productUnitName"], specName = x["specName"], salePrice = StringUtils.GetDecimal(x["salePrice"])
                                 , discountPrice = StringUtils.GetDecimal(x["discountPrice"]), quantity=quantity, totalAmount = StringUtils.GetDecimal(x["totalAmount"])
                                 , totalReceivableAmount = StringUtils.GetDecimal(x["totalReceivableAmount"]), totalDiscountAmount = StringUtils.GetDecimal(x["totalDiscountAmount"])

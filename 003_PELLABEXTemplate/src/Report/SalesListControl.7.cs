@@ -66,6 +66,15 @@ namespace PELLABEX.Template.Report
         }
 
         /// <summary>
+        /// 每次打开时按当前筛选条件重新查询
+        /// </summary>
+        public override void Reload(object args = null)
+        {
+            base.Reload(args);
+            QueryOrder(cbxOnline.Checked, 1);
+        }
+
+        /// <summary>
         /// 收银员：本机订单中出现过的工号
         /// </summary>
         private void BindCashiers()

@@ -108,7 +108,7 @@ namespace PELLABEX.Core.Helper
         {
             if (contents == null)
             {
-                contents = BuilderContents(variables, printerObject.PageWidth);
+                contents = TemplateContents(ticket, variables, printerObject.PageWidth) ?? BuilderContents(variables, printerObject.PageWidth);
             }
             var commands = printerObject.EscPosCommand;
             if (commands != null)
@@ -223,6 +223,62 @@ namespace PELLABEX.Core.Helper
                 }
             }
             return contents;
+        }
+
+        /// <summary>
+        /// Lays the ticket's variables out by the ticket's template (as the checkout ticket's, by
+        /// ticket name and paper width): each item's "@name@" marks take the values of the default
+        /// record, and an area whose LoopDataSourceProperty names a table repeats its items once
+        /// per row of that table, with the row's values. Null when the ticket has no template.
+        /// </summary>
+        private static List<PrintContent> TemplateContents(PrintTicketEnum ticket, List<VariableValue> variables, int pageWidth)
+        {
+            var template = variables == null ? null : GetSalesOrderTemplate(ticket.Name(), pageWidth);
+            if (template == null)
+            {
+                return null;
+            }
+            var head = new Dictionary<string, string>();
+            var tables = new Dictionary<string, List<Dictionary<string, string>>>();
+            foreach (var variable in variables.Where(x => !string.IsNullOrEmpty(x.Value)))
+            {
+                if (variable.Value.TrimStart().StartsWith("["))
+                {
+                    tables[variable.Key] = JsonUtils.Deserialize<List<Dictionary<string, string>>>(variable.Value);
+                    continue;
+                }
+                foreach (var field in JsonUtils.Deserialize<Dictionary<string, string>>(variable.Value) ?? head)
+                {
+                    head[field.Key] = field.Value;
+                }
+            }
+            foreach (var area in template.Template.PrintAreas)
+            {
+                List<Dictionary<string, string>> rows = null;
+                if (string.IsNullOrEmpty(area.LoopDataSourceProperty))
+                {
+                    rows = new List<Dictionary<string, string>> { head };
+                }
+                else
+                {
+                    tables.TryGetValue(area.LoopDataSourceProperty, out rows);
+                }
+                area.Items = (rows ?? new List<Dictionary<string, string>>()).SelectMany(row => area.Items.Select(item =>
+                {
+                    var filled = item.DeepCloneByEmit();
+                    filled.DefaultValue = System.Text.RegularExpressions.Regex.Replace(Convert.ToString(item.DefaultValue) ?? string.Empty, "@[^@]+@",
+                        m => row.ContainsKey(m.Value) ? row[m.Value] : head.ContainsKey(m.Value) ? head[m.Value] : string.Empty);
+                    return filled;
+                })).ToList();
+                area.LoopDataSourceProperty = string.Empty;
+            }
+            int length = template.PrintCharLength > 0 ? template.PrintCharLength : pageWidth == 80 ? 42 : pageWidth == 76 ? 40 : 32;
+            return new PELLABEX.Core.PrintEngine.PrintPage(new TicketDataSource(), template.Template, length, false).GetPrintContent();
+        }
+
+        /// <summary>The data source of a template ticket: its items carry their values themselves.</summary>
+        private sealed class TicketDataSource : PELLABEX.Core.PrintEngine.BaseDataSource
+        {
         }
 
         private static PrintContent NewRow(string text)

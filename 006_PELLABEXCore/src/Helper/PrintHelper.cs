@@ -469,7 +469,7 @@ namespace PELLABEX.Core.Helper
         {
             // Template files are looked up per tenant and page width, e.g.
             // 结账单_{tenant}_58.designer; if absent the shared 通用模版 file for the same width is used,
-            // and a missing fallback throws from ReadAllText.
+            // and without either the ticket has no template (null).
             string designerFilePath = string.Format(@"template\printer\{0}_{1}_{2}.designer", ticketName, Global.Instance.Authc.TenantId, pageWidth);
             // File lookup and reading are serialized so concurrent prints do not read templates at
             // the same time.
@@ -480,6 +480,10 @@ namespace PELLABEX.Core.Helper
                 {
                     designerFilePath = string.Format(@"template\printer\{0}_通用模版_{1}.designer", ticketName, pageWidth);
                     designerFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, designerFilePath);
+                }
+                if (!File.Exists(designerFile))
+                {
+                    return null;
                 }
                 string content = File.ReadAllText(designerFile);
 
