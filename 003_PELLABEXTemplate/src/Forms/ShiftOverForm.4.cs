@@ -56,6 +56,25 @@ namespace PELLABEX.Template.Forms
         {
             InitializeComponent();
             RenderingBackColor();
+            btnPrint.TouchClick += OnPrintTouchClick;
+            txtMemo.TextChanged += OnMemoTextChanged;
+            txtMemo.ButtonCustomClick += OnTxtKeyBoardClick;
+        }
+
+        /// <summary>打印(F2): prints the handover ticket as a preview, without handing over.</summary>
+        private void OnPrintTouchClick(object sender, TouchButtonXEventArgs e)
+        {
+            ShiftOver(onlyPrint: true);
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F2)
+            {
+                OnPrintTouchClick(btnPrint, null);
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>

@@ -485,7 +485,7 @@ namespace PELLABEX.Template.Forms
 
                                 // A preview keeps the form open so the real handover can still
                                 // follow.
-                                if (onlyPrint) return;
+                                if (onlyPrint) { touchButtonX1.Enabled = true; return; }
 
                                 this.CloseForm(true);
                             }, false);
@@ -504,7 +504,7 @@ namespace PELLABEX.Template.Forms
                             // clicking.
                             DialogForm.ShowAlert(this, "交班单打印失败", ex.Message);
                             clickOneParam = false;
-                            if (onlyPrint) return;
+                            if (onlyPrint) { touchButtonX1.Enabled = true; return; }
                             this.CloseForm(true);
                         }, false);
                     }
