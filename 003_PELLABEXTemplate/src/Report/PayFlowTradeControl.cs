@@ -68,7 +68,7 @@ namespace PELLABEX.Template.Report
         /// <summary>
         /// 员工筛选项：第一项为全部，取值为工号
         /// </summary>
-        private static List<SalePlantEx> Workers(string all, List<Worker> workers)
+        internal static List<SalePlantEx> Workers(string all, List<Worker> workers)
         {
             var list = new List<SalePlantEx> { new SalePlantEx { Text = all } };
             list.AddRange(workers.Select(x => new SalePlantEx { Text = x.Name, Value = x.No }));

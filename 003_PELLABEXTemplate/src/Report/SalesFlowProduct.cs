@@ -46,6 +46,8 @@ namespace PELLABEX.Template.Report
             treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxSaleType.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxPromotionType.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxWorer.BindDataTable(PayFlowTradeControl.Workers("全部收银员", OrderUtils.GetAllCashier()));
+            cbxSale.BindDataTable(PayFlowTradeControl.Workers("全部导购", OrderUtils.GetAllSales()));
             cbxWorer.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxSale.SelectedIndexChanged += OnSelectedIndexChanged;
             txtBarCode.CommandKeyDown += OnTxtValueCommandKeyDown;
