@@ -42,6 +42,7 @@ namespace PELLABEX.Template.Report
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
+            PayFlowTradeControl.BindPayFilters(cbxPayType, cbxCashier, cbxSales);
             cbxSales.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxCashier.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxPayType.SelectedIndexChanged += OnSelectedIndexChanged;

@@ -41,6 +41,7 @@ namespace PELLABEX.Template.Report
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
+            PayFlowTradeControl.BindPayFilters(cbxPayType, cbxCashier, cbxSales);
             cbxPayType.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxCashier.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxSales.SelectedIndexChanged += OnSelectedIndexChanged;

@@ -45,12 +45,7 @@ namespace PELLABEX.Template.Report
 
             //筛选项：销售方式、收款方式、收银员、导购
             cbxTradeWay.BindDataTable(_tradeWay.Select(x => new SalePlantEx { Text = x, Value = x }).ToList());
-            var payModes = new List<SalePlantEx> { new SalePlantEx { Text = "全部收款方式" } };
-            payModes.AddRange((DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode) ?? new List<PayMode>())
-                .Select(x => new SalePlantEx { Text = x.Name, Value = x.No }));
-            cbxPayType.BindDataTable(payModes);
-            cbxCashier.BindDataTable(Workers("全部收银员", OrderUtils.GetAllCashier()));
-            cbxSales.BindDataTable(Workers("全部导购", OrderUtils.GetAllSales()));
+            BindPayFilters(cbxPayType, cbxCashier, cbxSales);
 
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
@@ -63,6 +58,19 @@ namespace PELLABEX.Template.Report
             txtMemberInfo.CommandKeyDown += OnTxtValueCommandKeyDown;
             txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
             txtMemberInfo.ButtonCustomClick += OnTxtKeyBoardClick;
+        }
+
+        /// <summary>
+        /// 收款方式、收银员、导购筛选项(收款流水各页)：第一项为全部，取值为编号、工号
+        /// </summary>
+        internal static void BindPayFilters(ComboBoxEx payType, ComboBoxEx cashier, ComboBoxEx sales)
+        {
+            var payModes = new List<SalePlantEx> { new SalePlantEx { Text = "全部收款方式" } };
+            payModes.AddRange((DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode) ?? new List<PayMode>())
+                .Select(x => new SalePlantEx { Text = x.Name, Value = x.No }));
+            payType.BindDataTable(payModes);
+            cashier.BindDataTable(Workers("全部收银员", OrderUtils.GetAllCashier()));
+            sales.BindDataTable(Workers("全部导购", OrderUtils.GetAllSales()));
         }
 
         /// <summary>
