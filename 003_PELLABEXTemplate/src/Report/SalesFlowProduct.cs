@@ -41,6 +41,7 @@ namespace PELLABEX.Template.Report
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
+            SalesSummaryProduct.BindBrandSupplier(cbxBrand, cbxSupplier);
             cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
             treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;

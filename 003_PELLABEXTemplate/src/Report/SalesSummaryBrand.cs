@@ -31,6 +31,7 @@ namespace PELLABEX.Template.Report
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
+            SalesSummaryProduct.BindBrandSupplier(cbxBrand, null);
             cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
            
            //注册主题更改事件

@@ -78,6 +78,15 @@ namespace PELLABEX.Template.Report
 
 		private bool isSearch;
 
+		/// <summary>
+		/// 品牌、供应商筛选项(销售报表各页)：缓存中的档案，第一项为全部；没有该下拉框的页传 null
+		/// </summary>
+		internal static void BindBrandSupplier(ComboBoxEx brand, ComboBoxEx supplier)
+		{
+			new ComboxListParamer<ProductBrand> { CacheEnum = DataCacheEnum.ProductBrand, CmbEx = brand, Entity = new ProductBrand { Name = "全部品牌" } }.BindListSource();
+			new ComboxListParamer<Supplier> { CacheEnum = DataCacheEnum.Supplier, CmbEx = supplier, Entity = new Supplier { Name = "全部供应商" } }.BindListSource();
+		}
+
 		public SalesSummaryProduct()
 		{
 			InitializeComponent();
@@ -88,6 +97,7 @@ namespace PELLABEX.Template.Report
 			btnQuery.TouchClick += OnQueryTouchClick;
 			pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
 			dpFinishDate.ValueChanged += OnDateValueChanged;
+			BindBrandSupplier(cbxBrand, cbxSupplier);
 			cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
 			cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
 			treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;

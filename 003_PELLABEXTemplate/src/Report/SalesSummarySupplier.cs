@@ -37,6 +37,7 @@ namespace PELLABEX.Template.Report
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
+            SalesSummaryProduct.BindBrandSupplier(null, cbxSupplier);
             cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
             // Re-applies the theme colours to this tab whenever the theme-change message is
             // received.
