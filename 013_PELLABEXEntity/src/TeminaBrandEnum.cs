@@ -23,14 +23,15 @@ namespace PELLABEX.Entity
         科融世纪=4,
         [Description("优伟斯RF")]
         RFCard=5,
-        // 调用方使用的终端品牌名：同一品牌取原值，新品牌取新值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）
-        Privilin = 6,
-        Aisino = 7,
-        EPCH = 8,
-        Ybtong = 9,
-        卡仁公司 = 10,
-        日日顺盛 = 11,
-        聚合支付 = 12,
+        // 调用方使用的终端品牌名，各是设置页六个品牌之一（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）：
+        // 串口的 POS485 由 PosTerminalApi 收发，客易捷由 PrivilinApi，威富通由 A903Api，科融世纪由 KrsjApi
+        Privilin = 客易捷,
+        Aisino = POS485,
+        EPCH = POS485,
+        Ybtong = 科融世纪,
+        卡仁公司 = 科融世纪,
+        日日顺盛 = POS485,
+        聚合支付 = A903_A732,
         富友读卡器 = RFCard,
         科融 = 科融世纪,
     }

@@ -751,7 +751,7 @@ namespace PELLABEX.Template.Bill
                             }
                             if (_otherPayControl == null)
                             {
-                                var payModeList = GetPayModeList();
+                                var payModeList = GetPayModeList(true);
                                 if (payModeList != null)
                                 {
                                     payModeList.Sort();

@@ -251,6 +251,8 @@ namespace PELLABEX.Template.Tabs
             // member page does for a member of one card.
             member.DefaultCard = card ?? member.DefaultCard ?? member.CardList?.FirstOrDefault();
             Order.Member = member;
+            // the order is the member's (订单绑定会员), as the small-change and points pays ask
+            OrderUtils.BindMember(Order);
             foreach (var item in Order.Items)
             {
                 OrderUtils.Instance.ApplyVipDiscount(item, Order, false, null);

@@ -727,7 +727,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>
         /// Looks the search text up as a bar code or product number (then as part of a name) and
         /// adds the match; several matches go to the selection dialog. Empty text with items in
-        /// the cart opens the payment.
+        /// the cart opens the payment, a pay code the scan pay.
         /// </summary>
         protected void Enter2Search(bool fromKeyboard)
         {
@@ -755,6 +755,13 @@ namespace PELLABEX.Template.Tabs
                 {
                     AddProduct(weighed, OrderItemJoinType.扫描金额码, OrderUtils.ToRound(scale.Item2 / weighed.SalePrice, 3));
                 }
+                return;
+            }
+            // A pay code (支付码) with lines on the order starts the scan pay with it.
+            var payMode = Order.Items.Count > 0 ? OrderUtils.Instance.GetSearchValuePayMode(text) : null;
+            if (payMode != null)
+            {
+                CheckOut4Table(payMode.No, text);
                 return;
             }
             var list = products.FindAll(x => x.BarCode == text || x.No == text);

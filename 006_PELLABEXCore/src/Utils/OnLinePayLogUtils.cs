@@ -233,6 +233,7 @@ namespace PELLABEX.Core.Utils
             UpdatePayLogPayStatus(payLog.Id, OnLinePayPayStatusEnum.成功, "查询支付成功", voucherNo);
             payLog.PayStatus = OnLinePayPayStatusEnum.成功;
             payLog.VoucheNo = voucherNo;
+            payLog.StatusDesc = "查询支付成功";
             return new Tuple<bool, string, ScanPayResult>(true, message, TransPaylog2ScanPay(payLog));
         }
 

@@ -384,6 +384,20 @@ namespace PELLABEX.Core.Utils
         #region 结账
 
         /// <summary>
+        /// 订单绑定会员: the order takes its loaded member (Order.Member) as its member, as a
+        /// stored-value pay binds its card's member.
+        /// </summary>
+        public static void BindMember(OrderObject order)
+        {
+            order.MemberId = order.Member.Id;
+            order.IsMember = 1;
+            order.MemberName = order.Member.Name;
+            order.MemberMobileNo = order.Member.Mobile;
+            order.MemberNo = order.Member.DefaultCard?.CardNo ?? order.Member.CardNo;
+            order.CardFaceNo = order.Member.DefaultCard?.CardFaceNo ?? order.Member.CardFaceNo;
+        }
+
+        /// <summary>
         /// 订单完成: checks the totals against the lines and pays, books the rounding-off pay,
         /// marks the order paid and not yet uploaded, saves it (which raises the upload flag),
         /// takes the sold quantities off the cached stock of stock-tracked products and prints the
@@ -406,12 +420,7 @@ namespace PELLABEX.Core.Utils
             // stored-value pay binds its card's member, so 按单寄存 and pick-up find it by member
             if (order.Member != null && string.IsNullOrEmpty(order.MemberId))
             {
-                order.MemberId = order.Member.Id;
-                order.IsMember = 1;
-                order.MemberName = order.Member.Name;
-                order.MemberMobileNo = order.Member.Mobile;
-                order.MemberNo = order.Member.DefaultCard?.CardNo ?? order.Member.CardNo;
-                order.CardFaceNo = order.Member.DefaultCard?.CardFaceNo ?? order.Member.CardFaceNo;
+                BindMember(order);
             }
             BuilderMalingPayMode(order);
             var now = DateTimeUtils.GetNowFormat();
