@@ -114,8 +114,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         if (!string.IsNullOrEmpty(sCode))
                         {
                             // Padding does not change the number parsed below; "42" becomes
-                            // "000042" and still parses to 42. A null or empty code makes
-                            // Convert.ToInt32 give 0.
+                            // "000042" and still parses to 42. A null or empty code gives 0.
                             sCode = sCode.PadLeft(6, '0');
                         }
 
@@ -152,7 +151,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         tpl.Code = new byte[10];
                         var byCode = Encoding.Default.GetBytes(barCode);
                         Array.Copy(byCode, tpl.Code, byCode.Length);
-                        tpl.LFCode = Convert.ToInt32(sCode);
+                        tpl.LFCode = StringUtils.GetInt(sCode);
                         // FourBitCode gives barcode type 7; every other type gives 12.
                         tpl.BarCode = barcodeType == BarCodeTypeEnum.FourBitCode ? 7 : 12;
                         tpl.UnitPrice = price;
@@ -175,7 +174,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
 
                         PluList.Add(tpl);
 
-                        HotkeyList.Add(Convert.ToInt32(sCode));
+                        HotkeyList.Add(StringUtils.GetInt(sCode));
                     }
                 }
 

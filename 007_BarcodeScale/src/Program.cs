@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.Core.Utils;
-using PELLABEX.Template;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Entity;

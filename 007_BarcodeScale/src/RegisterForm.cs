@@ -8,10 +8,10 @@ namespace BarcodeScale
 {
     /// <summary>
     /// 外设助手的注册窗口. The assistant opens only on a terminal registered with the cloud, as
-    /// Global.CheckAuthc judges it: a registered terminal passes straight through with OK. An
-    /// unregistered one gets the suite's registration control; the window closes with OK only
-    /// when that registration succeeds and the new authorization checks out, and closing it
-    /// cancels.
+    /// Global.CheckAuthc judges it: a registered terminal goes on to the suite's cashier login. An
+    /// unregistered one gets the suite's registration control first, and goes on to the login only
+    /// when that registration succeeds and the new authorization checks out. The window closes
+    /// with OK once a cashier has signed in (Global.Instance.Worker), and closing it cancels.
     /// </summary>
     public class RegisterForm : Form
     {
@@ -30,8 +30,7 @@ namespace BarcodeScale
             base.OnLoad(e);
             if (Global.Instance.CheckAuthc(Global.Instance.Authc))
             {
-                DialogResult = DialogResult.OK;
-                Close();
+                ShowLogin();
                 return;
             }
 
@@ -40,7 +39,12 @@ namespace BarcodeScale
             registControl.Registed += (sender, args) =>
             {
                 Global.Instance.Authc = args.Authc;
-                DialogResult = Global.Instance.CheckAuthc(Global.Instance.Authc) ? DialogResult.OK : DialogResult.Cancel;
+                if (Global.Instance.CheckAuthc(Global.Instance.Authc))
+                {
+                    ShowLogin();
+                    return;
+                }
+                DialogResult = DialogResult.Cancel;
                 Close();
             };
             registControl.Closed += (sender, args) =>
@@ -49,6 +53,21 @@ namespace BarcodeScale
                 Close();
             };
             Controls.Add(registControl);
+        }
+
+        private void ShowLogin()
+        {
+            Controls.Clear();
+            var loginControl = new LoginControl();
+            loginControl.Dock = DockStyle.Fill;
+            loginControl.Signin += (sender, args) =>
+            {
+                Global.Instance.Worker = args.Worker;
+                DialogResult = DialogResult.OK;
+                Close();
+            };
+            Controls.Add(loginControl);
+            loginControl.RefreshUi();
         }
     }
 }
