@@ -1,6 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
 using PELLABEX.Core;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 
 namespace PELLABEX.Template.Forms
@@ -14,6 +19,8 @@ namespace PELLABEX.Template.Forms
         protected readonly Label lblMember = new Label { Dock = DockStyle.Top, Height = 48 };
         protected readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };
         protected Member _member;
+        private PayModeControl payModeControl;
+        private PayMode _payMode;
 
         public MemberDialogForm()
         {
@@ -31,6 +38,43 @@ namespace PELLABEX.Template.Forms
             return input;
         }
 
+        /// <summary>
+        /// The pay mode row of a recharge: the store's recharge pay modes, as 储值充值 offers them.
+        /// </summary>
+        protected void AddPayModeRow()
+        {
+            payModeControl = AddRow("付款方式", new PayModeControl { Name = "payModeControl", ItemHeight = 46, ItemWidth = 80, ItemSpace = 2, Height = 48 });
+            payModeControl.PayModeClick += (s, e) => _payMode = e.Data;
+        }
+
+        /// <summary>The pay mode chosen, cash when none is.</summary>
+        protected PayMode PayMode => _payMode ?? OrderUtils.GetPayMode("01") ?? new PayMode { No = "01", Name = "现金" };
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (payModeControl != null)
+            {
+                var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
+                payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
+            }
+        }
+
+        /// <summary>A recharge's order and its pay, saved together.</summary>
+        protected static void SaveOrder(object order, object pay)
+        {
+            lock (Global.Instance.SyncLock)
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                using (var transaction = db.GetTransaction())
+                {
+                    db.Insert(order);
+                    db.Insert(pay);
+                    transaction.Complete();
+                }
+            }
+        }
+
         protected static TextBox PasswordBox()
         {
             return new TextBox { PasswordChar = '*', MaxLength = 20 };
@@ -39,6 +83,7 @@ namespace PELLABEX.Template.Forms
         public virtual void RefreshUi(Member member)
         {
             _member = member;
+            _payMode = null;
             var card = member?.DefaultCard;
             lblMember.Text = string.Format("会员：{0}  手机：{1}\r\n卡号：{2}  余额：{3}  积分：{4}", member?.Name, member?.Mobile,
                 card?.CardNo, card != null ? card.TotalAmount : member?.TotalAmount ?? 0, member?.TotalPoint ?? 0);

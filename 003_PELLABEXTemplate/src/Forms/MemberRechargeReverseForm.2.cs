@@ -224,6 +224,7 @@ namespace PELLABEX.Template.Forms
             {
                 this.UIControlSafeInvoke(() =>
                 {
+                    new MemberAlertLoader { Form = this, memberResult = memberResult, isLoad = isLoad }.Apply();
                 }, false, true);
             }
             else

@@ -223,6 +223,7 @@ namespace PELLABEX.Template.Forms
             {
                 this.UIControlSafeInvoke(() =>
                 {
+                    new MemberLoader { Form = this, memberResult = memberResult, isLoad = isLoad }.Apply();
                     var memberCard = _member.DefaultCard;
                     if (memberCard != null && !isLoad)
                     {

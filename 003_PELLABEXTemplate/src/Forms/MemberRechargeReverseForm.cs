@@ -197,11 +197,11 @@ namespace PELLABEX.Template.Forms
                             mobile = x["mobile"],
                             totalChargeAmount = x["totalChargeAmount"],
                             actualAmount = x["actualAmount"],
-                            payName = x["payName"],
+                            payTypeName = x["payName"],
                             workerName = x["workerName"],
                             salesName = x["salesName"],
                             description = x["description"],
-                            cardPoint = x["giftAmount"],
+                            giftAmount = x["giftAmount"],
                             orgGiftAmount = x["aftAmount"],
                             orgPoint = x["chargeAmount"],
                             orgOfflineFlag = x["payName"]

@@ -119,6 +119,10 @@ namespace PELLABEX.Template.Forms
                     _cardPayList = db.Fetch<ShiftOverTicketPay>(@"select p.[no] as payModeNo, p.name as payModeName, sum(p.paidAmount) as amount, count(1) as quantity
                                         from pos_card_recharge_order_pay p left join pos_card_recharge_order r on p.orderId = r.id
                                         where r.rechargeStatus = 1 and r.shiftId = @0 group by p.[no]", shiftId);
+                    // Pays of the PLUS memberships bought in the shift.
+                    _plusPayList = db.Fetch<ShiftOverTicketPay>(@"select p.[no] as payModeNo, p.name as payModeName, sum(p.paidAmount) as amount, count(1) as quantity
+                                        from pos_member_plus_recharge_order_pay p left join pos_member_plus_recharge_order r on p.orderId = r.id
+                                        where p.status = 1 and r.shiftId = @0 group by p.[no]", shiftId);
 
                     var sqlSmallChange = @"select '01' as payModeNo, '存入人民币' as payModeName, sum(smallChangeAmount) as amount, count(1) as quantity
                                         from pos_order where orderStatus in (2, 4) and shiftId = @0 and orderSource = @1 and smallChangeAmount > 0";

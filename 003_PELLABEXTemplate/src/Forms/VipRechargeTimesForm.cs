@@ -11,8 +11,8 @@ using PELLABEX.Entity;
 namespace PELLABEX.Template.Forms
 {
     /// <summary>
-    /// 计次项目充值: more times on one of the member's or the store's times-count projects, paid in cash at the
-    /// project's price, and kept in pos_member_times_recharge_order.
+    /// 计次项目充值: more times on one of the member's or the store's times-count projects, paid by the
+    /// pay mode chosen (cash when none) at the project's price, and kept in pos_member_times_recharge_order.
     /// </summary>
     public class VipRechargeTimesForm : MemberDialogForm
     {
@@ -27,6 +27,7 @@ namespace PELLABEX.Template.Forms
             AddRow("项目", cbxProject);
             AddRow("次数", txtTimes);
             AddRow("金额", lblAmount);
+            AddPayModeRow();
             cbxProject.SelectedIndexChanged += (s, e) => ShowAmount();
             txtTimes.TextChanged += (s, e) => ShowAmount();
         }
@@ -84,7 +85,7 @@ namespace PELLABEX.Template.Forms
                 ShowToastNotify(this, "请输入次数");
                 return;
             }
-            var payMode = OrderUtils.GetPayMode("01");
+            var payMode = PayMode;
             string tradeNo = OrderUtils.Instance.GenerateRechargeNo();
             var data = new Dictionary<string, object>
             {
@@ -92,12 +93,12 @@ namespace PELLABEX.Template.Forms
                 { "projectNo", project.projectNo },
                 { "times", times },
                 { "amount", DecimalUtils.Yuan2FenToInt(Amount()) },
-                { "payTypeNo", "01" },
-                { "payTypeName", payMode != null ? payMode.Name : "现金" }
+                { "payTypeNo", payMode.No },
+                { "payTypeName", payMode.Name }
             };
             if (CallMember("计次充值", "member.times.recharge", data))
             {
-                SaveRechargeOrder(tradeNo, project, times, payMode != null ? payMode.Name : "现金");
+                SaveRechargeOrder(tradeNo, project, times, payMode);
                 Answer(TransparentAction.OK);
             }
         }
@@ -106,7 +107,7 @@ namespace PELLABEX.Template.Forms
         /// 计次充值单 and its pay, as the times-card pay flow, the business-day report and the
         /// shift records read them.
         /// </summary>
-        private void SaveRechargeOrder(string tradeNo, MemberTimesCountProjectItem project, int times, string payTypeName)
+        private void SaveRechargeOrder(string tradeNo, MemberTimesCountProjectItem project, int times, PayMode payMode)
         {
             decimal amount = project.price * times;
             var order = new MemberTimesRechargeOrder
@@ -142,8 +143,8 @@ namespace PELLABEX.Template.Forms
                 TradeNo = tradeNo,
                 OrderId = order.Id,
                 OrderNo = 1,
-                No = "01",
-                Name = payTypeName,
+                No = payMode.No,
+                Name = payMode.Name,
                 Amount = amount,
                 InputAmount = amount,
                 PaidAmount = amount,
@@ -155,16 +156,7 @@ namespace PELLABEX.Template.Forms
                 ShiftNo = order.ShiftNo,
                 ShiftName = order.ShiftName
             };
-            lock (Global.Instance.SyncLock)
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                using (var transaction = db.GetTransaction())
-                {
-                    db.Insert(order);
-                    db.Insert(pay);
-                    transaction.Complete();
-                }
-            }
+            SaveOrder(order, pay);
         }
     }
 }

@@ -102,6 +102,8 @@ namespace PELLABEX.Core.Utils
 
         /// <summary>
         /// Clears the tenant id and card number and gives sectors 0 and 1 back the keys of a new card.
+        /// A new card, which opens with its own key A (FFFFFFFFFFFF) and not the store's key B, is
+        /// cleared with that key.
         /// </summary>
         public static Tuple<int, string> ResetToEmptyCard(int handle, string tenantId)
         {
@@ -111,11 +113,18 @@ namespace PELLABEX.Core.Utils
                 return new Tuple<int, string>(code, "未检测到会员卡");
             }
             byte[] keyB = Global.Instance.card_key_b;
-            code = WriteText(handle, 0, 1, string.Empty, keyB, KeyBMode);
-            if (code == 0) code = WriteText(handle, 1, 0, string.Empty, keyB, KeyBMode);
-            if (code == 0) code = WriteText(handle, 1, 1, string.Empty, keyB, KeyBMode);
-            if (code == 0) code = WriteKeys(handle, 0, keyB, EmptyCardKey, EmptyCardKey, KeyBMode);
-            if (code == 0) code = WriteKeys(handle, 1, keyB, EmptyCardKey, EmptyCardKey, KeyBMode);
+            int mode = KeyBMode;
+            if (Authenticate(handle, KeyAMode, 0, EmptyCardKey) == 0)
+            {
+                keyB = EmptyCardKey;
+                mode = KeyAMode;
+            }
+            Card(handle);
+            code = WriteText(handle, 0, 1, string.Empty, keyB, mode);
+            if (code == 0) code = WriteText(handle, 1, 0, string.Empty, keyB, mode);
+            if (code == 0) code = WriteText(handle, 1, 1, string.Empty, keyB, mode);
+            if (code == 0) code = WriteKeys(handle, 0, keyB, EmptyCardKey, EmptyCardKey, mode);
+            if (code == 0) code = WriteKeys(handle, 1, keyB, EmptyCardKey, EmptyCardKey, mode);
             return new Tuple<int, string>(code, code == 0 ? "还原成功" : "还原失败");
         }
 
