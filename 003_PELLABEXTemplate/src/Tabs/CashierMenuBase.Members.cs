@@ -85,7 +85,7 @@ namespace PELLABEX.Template.Tabs
                 }
                 return _order;
             }
-            set { _order = value; }
+            set { _order = OrderUtils.Order = value; }
         }
 
         /// <summary>The line selected in the cart, or null.</summary>
@@ -321,7 +321,8 @@ namespace PELLABEX.Template.Tabs
 
         private OrderObject NewOrder()
         {
-            return OrderUtils.Instance.NewOrderObject();
+            // The current order (OrderUtils.Order), whose member the lines are priced for.
+            return OrderUtils.Order = OrderUtils.Instance.NewOrderObject();
         }
 
         /// <summary>The order takes its ticket number when its first line is added.</summary>

@@ -295,6 +295,12 @@ namespace PELLABEX.Core.Utils
                 bargainPrice = item.VipPrice;
             }
             MemberLevel level = order.Member.MemberLevel;
+            if (level == null && !string.IsNullOrEmpty(order.Member.MemberLevelNo))
+            {
+                // The member's level by its number in the local level table, as the member page
+                // and the pay screen resolve it.
+                level = order.Member.MemberLevel = MemberUtils.Instance.GetMemberLevel(order.Member.MemberLevelNo);
+            }
             if (level != null && level.Discount > 0 && level.Discount < 100)
             {
                 decimal levelPrice = ToRound(item.SalePrice * Convert2CalculateRate(level.Discount), 2);

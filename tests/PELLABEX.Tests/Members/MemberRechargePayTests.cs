@@ -16,13 +16,15 @@ using PELLABEX.Template.Forms;
 using PELLABEX.Template.Services;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
+using PELLABEX.Tests.Till;
 using Xunit;
 
 namespace PELLABEX.Tests.Members
 {
     /// <summary>
     /// The pay mode a PLUS purchase and a times-card recharge are paid by, the recharge reversal's
-    /// gift and member after it, and a new card wiped on the M1 reader.
+    /// gift and member after it, a new card wiped on the M1 reader and a member's line sold at the
+    /// member level's price.
     /// </summary>
     [Collection("Core database")]
     public class MemberRechargePayTests
@@ -140,6 +142,36 @@ namespace PELLABEX.Tests.Members
             finally
             {
                 File.Delete(card);
+            }
+        }
+
+        [Fact]
+        public void ALineRungUpForAMemberIsSoldAtTheMemberLevelsPrice()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_member_level where no = @0", "L9");
+                db.Insert(new MemberLevel { Id = "lv9", No = "L9", Name = "九折会员", Discount = 90 });
+            }
+            DataCacheManager.GetCacheList<MemberLevel>(DataCacheEnum.MemberLevel, true);
+            var product = TillPage.AddProduct("t-member-level-1", "6900000000931", 10.00m);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form())
+            {
+                host.Controls.Add(page);
+                host.Show();
+                try
+                {
+                    page.Order.Member = new Member { Id = "m1", Name = "李四", MemberLevelNo = "L9" };
+                    page.Scan(product.BarCode);
+
+                    Assert.Equal(9.00m, Assert.Single(page.Order.Items).TotalReceivableAmonut);
+                }
+                finally
+                {
+                    page.Unload();
+                    OrderUtils.Order = null;
+                }
             }
         }
     }
