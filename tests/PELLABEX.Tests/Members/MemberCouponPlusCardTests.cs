@@ -91,6 +91,8 @@ namespace PELLABEX.Tests.Members
                     form.RefreshUi(MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.Auto, "13900000007").Item3);
                     ((TextBox)typeof(BuyPlusMemberForm).GetField("txtMonths", Hidden).GetValue(form)).Text = "12";
                     ((TextBox)typeof(BuyPlusMemberForm).GetField("txtAmount", Hidden).GetValue(form)).Text = "99";
+                    // Paid by bank card: cash would be taken on the PLUS cash pay screen first.
+                    typeof(MemberDialogForm).GetField("_payMode", Hidden).SetValue(form, new PayMode { No = "02", Name = "银行卡" });
                     typeof(BuyPlusMemberForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
 
                     var flow = PlusMemberRechargeOrderUtils.Instance.PayFlowRechargePlus(null, null, null, null, null, 20, 1);
