@@ -130,9 +130,10 @@ namespace DevComponents.DotNetBar
         internal BaseItem HitTest(Point pt)
         {
             EnsureLayout();
-            for (int i = Items.Count - 1; i >= 0; i--)
+            BaseItem[] items = Items.ToArray();
+            for (int i = items.Length - 1; i >= 0; i--)
             {
-                BaseItem hit = Items[i].HitTest(pt);
+                BaseItem hit = items[i].HitTest(pt);
                 if (hit != null) return hit;
             }
             return null;

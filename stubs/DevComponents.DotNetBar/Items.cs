@@ -153,16 +153,22 @@ namespace DevComponents.DotNetBar
             get { foreach (BaseItem i in List) if (i.Name == name) return i; return null; }
         }
 
+        // Callers fill items from a pool thread while the panel paints: changes are locked, and
+        // layout, paint and hit tests go over a copy.
+        private readonly object _sync = new object();
+
         // An item already held is moved, not held twice (CategoryX inserts its one container again on each bind).
-        public int Add(BaseItem item) { if (List.Contains(item)) List.Remove(item); return List.Add(item); }
+        public int Add(BaseItem item) { lock (_sync) { if (List.Contains(item)) List.Remove(item); return List.Add(item); } }
         public void AddRange(BaseItem[] items) { foreach (var i in items) Add(i); }
-        public void Insert(int index, BaseItem item) { if (List.Contains(item)) List.Remove(item); List.Insert(Math.Min(index, Count), item); }
-        public void Remove(BaseItem item) { List.Remove(item); }
-        public void Remove(string name) { var i = this[name]; if (i != null) List.Remove(i); }
+        public void Insert(int index, BaseItem item) { lock (_sync) { if (List.Contains(item)) List.Remove(item); List.Insert(Math.Min(index, Count), item); } }
+        public void Remove(BaseItem item) { lock (_sync) List.Remove(item); }
+        public void Remove(string name) { lock (_sync) { var i = this[name]; if (i != null) List.Remove(i); } }
+        public new void Clear() { lock (_sync) base.Clear(); }
         public bool Contains(BaseItem item) { return List.Contains(item); }
         public bool Contains(string name) { return this[name] != null; }
         public int IndexOf(BaseItem item) { return List.IndexOf(item); }
-        public BaseItem[] ToArray() { var a = new BaseItem[Count]; List.CopyTo(a, 0); return a; }
+        public BaseItem[] ToArray() { lock (_sync) { var a = new BaseItem[Count]; List.CopyTo(a, 0); return a; } }
+        public new IEnumerator GetEnumerator() { return ToArray().GetEnumerator(); }
 
         protected override void OnInsertComplete(int index, object value)
         {
@@ -424,9 +430,10 @@ namespace DevComponents.DotNetBar
         internal override BaseItem HitTest(Point pt)
         {
             if (!Visible || !Bounds.Contains(pt)) return null;
-            for (int i = SubItems.Count - 1; i >= 0; i--)
+            BaseItem[] items = SubItems.ToArray();
+            for (int i = items.Length - 1; i >= 0; i--)
             {
-                BaseItem hit = SubItems[i].HitTest(pt);
+                BaseItem hit = items[i].HitTest(pt);
                 if (hit != null) return hit;
             }
             return this;
@@ -464,7 +471,7 @@ namespace DevComponents.DotNetBar
     internal static class ItemLayout
     {
         /// <summary>Places the visible items inside area; returns the size they use.</summary>
-        public static Size Arrange(Graphics g, Font font, IList items, Rectangle area, eOrientation orientation, bool multiLine,
+        public static Size Arrange(Graphics g, Font font, SubItemsCollection items, Rectangle area, eOrientation orientation, bool multiLine,
             int spacing, eHorizontalItemsAlignment align, bool stretch, bool place)
         {
             var rows = new List<List<KeyValuePair<BaseItem, Size>>>();

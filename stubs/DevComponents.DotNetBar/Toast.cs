@@ -26,14 +26,23 @@ namespace DevComponents.DotNetBar
         {
             if (parent == null || parent.IsDisposed) return;
             Font font = ToastFont ?? parent.Font;
+            Color back = ToastBackColor, fore = ToastForeColor;
+            // Callers show a loading toast from a pool thread: it is added on the parent's own thread.
+            if (parent.InvokeRequired) { parent.BeginInvoke((Action)(() => Add(parent, message, image, timeoutInterval, position, font, back, fore))); return; }
+            Add(parent, message, image, timeoutInterval, position, font, back, fore);
+        }
+
+        private static void Add(Control parent, string message, Image image, int timeoutInterval, eToastPosition position, Font font, Color back, Color fore)
+        {
+            if (parent.IsDisposed) return;
             Size ts = TextRenderer.MeasureText(message ?? "", font, new Size(Math.Max(100, parent.ClientSize.Width - 2 * ToastMargin), int.MaxValue), TextFormatFlags.WordBreak);
             var label = new Label
             {
                 AutoSize = false,
                 Text = message ?? "",
                 Font = font,
-                BackColor = ToastBackColor,
-                ForeColor = ToastForeColor,
+                BackColor = back,
+                ForeColor = fore,
                 TextAlign = ContentAlignment.MiddleCenter,
                 Image = image,
                 ImageAlign = ContentAlignment.MiddleLeft,
@@ -52,7 +61,9 @@ namespace DevComponents.DotNetBar
         /// <summary>Closes the toasts shown over a control.</summary>
         public static void Close(Control parent)
         {
-            if (parent == null || !_open.TryGetValue(parent, out var list)) return;
+            if (parent == null) return;
+            if (!parent.IsDisposed && parent.InvokeRequired) { parent.BeginInvoke((Action)(() => Close(parent))); return; }
+            if (!_open.TryGetValue(parent, out var list)) return;
             foreach (var c in list.ToArray()) Remove(parent, c);
         }
 

@@ -686,12 +686,9 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
             GridCell cell = ClickRow(row, CellAt(row, e.Location), e);
             if (cell == null) return;
-            if (e.Button == MouseButtons.Left && cell.SuperGrid == this && !cell.IsReadOnly)
+            if (e.Button == MouseButtons.Left && cell.SuperGrid == this && !cell.IsReadOnly && !IsCheckCell(cell))
             {
-                GridColumn c = cell.GridColumn;
-                if (c != null && c.EditorType != null && typeof(GridCheckBoxXEditControl).IsAssignableFrom(c.EditorType))
-                    cell.Value = !GridCheckBoxXEditControl.ToBool(cell.Value);
-                else if (_PrimaryGrid.MouseEditMode == MouseEditMode.SingleClick || _PrimaryGrid.MouseEditMode == MouseEditMode.Single || _PrimaryGrid.MouseEditMode == MouseEditMode.OnMouseDown || _PrimaryGrid.MouseEditMode == MouseEditMode.StartWithClick)
+                if (_PrimaryGrid.MouseEditMode == MouseEditMode.SingleClick || _PrimaryGrid.MouseEditMode == MouseEditMode.Single || _PrimaryGrid.MouseEditMode == MouseEditMode.OnMouseDown || _PrimaryGrid.MouseEditMode == MouseEditMode.StartWithClick)
                     BeginEditCell(cell);
             }
         }
@@ -711,6 +708,9 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (toggle) row.IsSelected = !row.IsSelected;
             if (cell == null) return null;
             SetActiveCellInternal(cell);
+            // A check box cell takes the click first: CellClick sees the ticked value.
+            if (e.Button == MouseButtons.Left && cell.SuperGrid == this && !cell.IsReadOnly && IsCheckCell(cell))
+                cell.Value = !GridCheckBoxXEditControl.ToBool(cell.Value);
             if (CellClick != null)
             {
                 var cc = new GridCellClickEventArgs(_PrimaryGrid, cell, e);
@@ -718,6 +718,12 @@ namespace DevComponents.DotNetBar.SuperGrid
                 if (cc.Cancel) return null;
             }
             return cell;
+        }
+
+        private static bool IsCheckCell(GridCell cell)
+        {
+            Type t = cell.GridColumn?.EditorType;
+            return t != null && typeof(GridCheckBoxXEditControl).IsAssignableFrom(t);
         }
 
         /// <summary>A press on a control hosted over a cell counts as a click on that cell.</summary>
