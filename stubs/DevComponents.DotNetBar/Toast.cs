@@ -28,7 +28,7 @@ namespace DevComponents.DotNetBar
             Font font = ToastFont ?? parent.Font;
             Color back = ToastBackColor, fore = ToastForeColor;
             // Callers show a loading toast from a pool thread: it is added on the parent's own thread.
-            if (parent.InvokeRequired) { parent.BeginInvoke((Action)(() => Add(parent, message, image, timeoutInterval, position, font, back, fore))); return; }
+            if (OffThread(parent)) { parent.BeginInvoke((Action)(() => Add(parent, message, image, timeoutInterval, position, font, back, fore))); return; }
             Add(parent, message, image, timeoutInterval, position, font, back, fore);
         }
 
@@ -62,9 +62,15 @@ namespace DevComponents.DotNetBar
         public static void Close(Control parent)
         {
             if (parent == null) return;
-            if (!parent.IsDisposed && parent.InvokeRequired) { parent.BeginInvoke((Action)(() => Close(parent))); return; }
+            if (!parent.IsDisposed && OffThread(parent)) { parent.BeginInvoke((Action)(() => Close(parent))); return; }
             if (!_open.TryGetValue(parent, out var list)) return;
             foreach (var c in list.ToArray()) Remove(parent, c);
+        }
+
+        // Mono's InvokeRequired can answer false on a pool thread, which no window belongs to.
+        private static bool OffThread(Control parent)
+        {
+            return parent.IsHandleCreated && (parent.InvokeRequired || System.Threading.Thread.CurrentThread.IsThreadPoolThread);
         }
 
         private static void Remove(Control parent, Control toast)
