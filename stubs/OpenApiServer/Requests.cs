@@ -69,6 +69,8 @@ namespace OpenApiServer
                     return Reply(0, string.Empty, Page(_store.MasterRows(name), data));
                 case "login":
                     return Login(data);
+                case "password":
+                    return Password(data);
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
@@ -112,6 +114,9 @@ namespace OpenApiServer
                     return Point(rule, data);
                 case "deposit":
                     return Deposit(rule, data);
+                case "balance":
+                case "check":
+                    return Balance(rule, data, rule.Action == "balance");
                 case "held":
                     // The pick-up search asks for status 1: the deposits still held, fresh (0) or
                     // partly picked up (1); one wholly picked up (2) is not found. A list answers
@@ -185,8 +190,38 @@ namespace OpenApiServer
         }
 
         /// <summary>
+        /// pos.worker.password.update: the worker of that number, when the old password (DES, as
+        /// DesUtils) matches its BCrypt hash, keeps the new one's hash; else 原密码错误.
+        /// </summary>
+        private string Password(JObject data)
+        {
+            var worker = _store.Docs("worker").FirstOrDefault(x => Text(x, "no") == Text(data, "workerNo"));
+            if (worker == null)
+            {
+                return Reply(1, "工号不存在", null);
+            }
+            bool match;
+            try
+            {
+                match = BCrypt.Net.BCrypt.Verify(DesUtils.Decrypt(Text(data, "oldPasswd")), Text(worker, "passwd"));
+            }
+            catch (Exception)
+            {
+                match = false;
+            }
+            if (!match)
+            {
+                return Reply(1, "原密码错误", null);
+            }
+            worker["passwd"] = BCrypt.Net.BCrypt.HashPassword(DesUtils.Decrypt(Text(data, "newPasswd")));
+            _store.Save("worker", Text(worker, "id"), worker);
+            return Reply(0, "修改成功", worker);
+        }
+
+        /// <summary>
         /// member.open: the member is stored with the card it is opened with (the number sent, else
-        /// a new one) as its card list and default card, at balance 0.
+        /// a new one) as its card list and default card, at balance 0, with its card type's number,
+        /// name and medium (cardMedium 3: an IC card the till writes) from the card types held.
         /// </summary>
         private string Open(Rule rule, JObject data)
         {
@@ -198,6 +233,8 @@ namespace OpenApiServer
             data["cardNo"] = cardNo;
             string id = Key(data);
             data["id"] = id;
+            var cardType = _store.Docs("member.card.type").FirstOrDefault(x => Text(x, "id") == Text(data, "cardTypeId")) ?? new JObject();
+            data["cardMedium"] = cardType["cardMedium"] ?? 1;
             var card = new JObject
             {
                 ["id"] = cardNo,
@@ -205,8 +242,11 @@ namespace OpenApiServer
                 ["cardNo"] = cardNo,
                 ["cardFaceNo"] = data["cardFaceNo"],
                 ["cardTypeId"] = data["cardTypeId"],
+                ["cardTypeNo"] = cardType["no"],
+                ["cardTypeName"] = cardType["name"],
+                ["cardMedium"] = data["cardMedium"],
                 ["mobile"] = data["mobile"],
-                ["isStoredValue"] = 1,
+                ["isStoredValue"] = cardType["isStoredValue"] ?? 1,
                 ["defaultCard"] = true,
                 ["status"] = 1,
                 ["totalAmount"] = 0
@@ -285,6 +325,82 @@ namespace OpenApiServer
                 doc["aftAmount"] = before + fen / 100;
                 doc["status"] = 1;
                 _store.Save(rule.Kind, Text(data, "tradeNo"), doc);
+            }
+            return Reply(0, string.Empty, answer);
+        }
+
+        /// <summary>
+        /// Member pays and their refunds, the store's own bookkeeping: the balances named by the
+        /// rule's moves (amount: the card's stored value, paid part first, then gift; point: the
+        /// member's points; change: its small change; gift: the gift card's amount, as giftcard.sale
+        /// sold it), each moved by the request's field (+field or -field, /n for fen or points*100).
+        /// The member, card or gift card is the one the request names, else the one of the trade it
+        /// refunds (kept under the rule's kind by tradeNo or voucherNo). Refused when a balance would
+        /// go below 0; a check (save false) moves nothing. Answered with the balances before and
+        /// after in the request's units.
+        /// </summary>
+        private string Balance(Rule rule, JObject data, bool save)
+        {
+            var original = _store.Docs(rule.Kind).FirstOrDefault(x => (Text(data, "tradeNo") != null && Text(x, "tradeNo") == Text(data, "tradeNo")) || (Text(data, "voucherNo") != null && Text(x, "voucherNo") == Text(data, "voucherNo")));
+            string memberId = Text(data, "memberId") ?? (original == null ? null : Text(original, "memberId"));
+            string cardNo = Text(data, "cardNo") ?? (original == null ? null : Text(original, "cardNo"));
+            var member = _store.Docs("member").FirstOrDefault(x => memberId != null ? Text(x, "id") == memberId : x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == cardNo));
+            var giftCard = _store.Docs("giftcard").FirstOrDefault(x => cardNo != null && Text(x, "cardNo") == cardNo);
+            cardNo = cardNo ?? (member?["defaultCard"] as JObject)?.Value<string>("cardNo");
+            var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0))
+            {
+                int sign = term.Contains('-') ? -1 : 1;
+                var parts = term.Split('+', '-');
+                var source = parts[1].Split('/');
+                decimal scale = source.Length > 1 ? decimal.Parse(source[1], CultureInfo.InvariantCulture) : 1;
+                decimal move = sign * ((decimal?)data.GetValue(source[0], StringComparison.OrdinalIgnoreCase) ?? 0) / scale;
+                var holders = parts[0] == "gift" ? new[] { giftCard } : parts[0] == "amount" ? new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray() : new[] { member };
+                string field = parts[0] == "gift" ? "amount" : parts[0] == "point" ? "totalPoint" : parts[0] == "change" ? "smallChangeAmount" : "totalAmount";
+                if (holders.Length == 0 || holders[0] == null)
+                {
+                    return Reply(1, parts[0] == "gift" ? "礼品卡不存在:" + cardNo : "会员不存在", null);
+                }
+                decimal before = holders.Last().Value<decimal?>(field) ?? 0;
+                if (before + move < 0)
+                {
+                    return Reply(1, parts[0] == "point" ? "积分不足" : parts[0] == "change" ? "零钱余额不足" : "余额不足", null);
+                }
+                foreach (var holder in holders)
+                {
+                    holder[field] = (holder.Value<decimal?>(field) ?? 0) + move;
+                    if (parts[0] == "amount")
+                    {
+                        // A pay takes the paid part first, then the gift; a refund gives back to the paid part.
+                        decimal paid = Math.Max(move, -(holder.Value<decimal?>("globalAmount") ?? 0));
+                        holder["globalAmount"] = (holder.Value<decimal?>("globalAmount") ?? 0) + paid;
+                        holder["giftAmount"] = (holder.Value<decimal?>("giftAmount") ?? 0) + move - paid;
+                        answer["cardFaceNo"] = holder["cardFaceNo"] ?? answer["cardFaceNo"];
+                    }
+                }
+                string suffix = parts[0] == "point" ? "Point" : "Amount";
+                answer["pre" + suffix] = before * scale;
+                answer["aft" + suffix] = (before + move) * scale;
+                answer[parts[0] == "point" ? "pointValue" : parts[0] == "change" ? "changeAmount" : "totalAmount"] = data.GetValue(source[0], StringComparison.OrdinalIgnoreCase);
+            }
+            answer["consumeDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            if (save)
+            {
+                if (original != null && Text(data, "refundTradeNo") != null)
+                {
+                    answer["refundVoucherNo"] = answer["voucherNo"];
+                    answer["voucherNo"] = original["voucherNo"];
+                    answer["tradeNo"] = original["tradeNo"];
+                }
+                if (member != null)
+                {
+                    _store.Save("member", Text(member, "id"), member);
+                }
+                if (giftCard != null)
+                {
+                    _store.Save("giftcard", Key(giftCard), giftCard);
+                }
+                _store.Save(rule.Kind, Text(data, "refundTradeNo") ?? Text(answer, "tradeNo") ?? Text(answer, "voucherNo"), answer);
             }
             return Reply(0, string.Empty, answer);
         }
