@@ -7,6 +7,7 @@ using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PELLABEX.Common.Utils;
@@ -26,7 +27,12 @@ namespace OpenApiServer
         /// <summary>
         /// The fields that name a document, in the order they are looked for.
         /// </summary>
-        private static readonly string[] KeyFields = { "id", "tradeNo", "ticketNo", "no", "orderNo", "clientId", "payNo" };
+        private static readonly string[] KeyFields = { "id", "ticketId", "tradeNo", "ticketNo", "no", "orderNo", "orderId", "clientId", "payNo" };
+
+        /// <summary>
+        /// The last id the stand-in gave: numbers, as the callers read the ids of what they stored (long).
+        /// </summary>
+        private static long _lastId = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 
         private static readonly string[] PageFields = { "pageNumber", "pageSize" };
 
@@ -52,6 +58,19 @@ namespace OpenApiServer
                 return Reply(1, "未知的接口:" + name, null);
             }
             var data = string.IsNullOrEmpty(dataText) ? new JObject() : JToken.Parse(dataText) as JObject ?? new JObject();
+            if (data["ticketIdList"] is JArray ids && (rule.Action == "store" || rule.Action == "delete"))
+            {
+                // Several documents named at once (purchase.receive.audit/delete): each in turn.
+                data.Remove("ticketIdList");
+                string last = Reply(0, string.Empty, null);
+                foreach (var one in ids)
+                {
+                    var single = (JObject)data.DeepClone();
+                    single["id"] = one;
+                    last = Answer(name, single.ToString(), form);
+                }
+                return last;
+            }
             switch (rule.Action)
             {
                 case "refuse":
@@ -66,7 +85,11 @@ namespace OpenApiServer
                     _store.Import();
                     return Reply(0, string.Empty, _store.Versions());
                 case "download":
-                    return Reply(0, string.Empty, Page(_store.MasterRows(name), data));
+                    // The rows held, as stored again since (a price changed at the till) or as read.
+                    return Reply(0, string.Empty, Page(_store.Docs(name.Substring("download.".Length)), data));
+                case "price":
+                    Price(data);
+                    goto case "store";
                 case "login":
                     return Login(data);
                 case "password":
@@ -83,7 +106,7 @@ namespace OpenApiServer
                     // server's id, by which the callers read them back (a refund finds its sale's lines).
                     foreach (var line in doc.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>().Where(x => x["clientId"] != null && x["id"] == null))
                     {
-                        line["id"] = Guid.NewGuid().ToString("N");
+                        line["id"] = NextId();
                     }
                     // A line's pays name the line and the order's pay by the caller's ids
                     // (clientOrderItemId, clientPayId); the callers read them back by the server's (itemId, payId).
@@ -97,7 +120,29 @@ namespace OpenApiServer
                     }
                     foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
                     {
-                        doc[field] = DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(rule.Kind).Count + 1).ToString("D4");
+                        doc[field] = Number(rule.Kind);
+                    }
+                    // The moves column: field=value sets a field of the stored document (field?=value
+                    // only where it has none; value # a number, now the time, @x from the request),
+                    // list>kind keeps each row of its list as a row of that kind with the document's id
+                    // and number as ticketId and ticketNo (as the detail lists read its lines).
+                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)))
+                    {
+                        string field = term[0].TrimEnd('?');
+                        if (!term[0].EndsWith("?") || doc[field] == null || doc[field].Type == JTokenType.Null)
+                        {
+                            doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], data) : int.TryParse(term[1], out int number) ? number : (JToken)term[1];
+                        }
+                    }
+                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('>') && !x.Contains('=')).Select(x => x.Split('>')))
+                    {
+                        int line = 0;
+                        foreach (var row in (doc[term[0]] as JArray ?? new JArray()).OfType<JObject>().Select(x => (JObject)x.DeepClone()))
+                        {
+                            row["ticketId"] = doc["id"];
+                            row["ticketNo"] = doc["no"] ?? doc["ticketNo"];
+                            _store.Save(term[1], id + "-" + ++line, row);
+                        }
                     }
                     _store.Save(rule.Kind, id, doc);
                     return Reply(0, string.Empty, Shape(rule, doc));
@@ -216,6 +261,32 @@ namespace OpenApiServer
             worker["passwd"] = BCrypt.Net.BCrypt.HashPassword(DesUtils.Decrypt(Text(data, "newPasswd")));
             _store.Save("worker", Text(worker, "id"), worker);
             return Reply(0, "修改成功", worker);
+        }
+
+        /// <summary>
+        /// product.adjustPrice.add.fast: each detail's new prices (newSalePrice, newVipPrice; the
+        /// online shop's newMallSalePrice, newMallVipPrice) become the prices of the store's goods
+        /// of that spec (the shop's goods for the online ones), which the downloads then serve.
+        /// </summary>
+        private void Price(JObject data)
+        {
+            foreach (var detail in (data["details"] as JArray ?? new JArray()).OfType<JObject>())
+            {
+                foreach (var price in detail.Properties().Where(x => x.Name.StartsWith("new")).ToList())
+                {
+                    if (!decimal.TryParse(price.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal value))
+                    {
+                        continue;
+                    }
+                    string kind = price.Name.StartsWith("newMall") ? "takeout.product" : "store.product";
+                    string field = price.Name.Substring(price.Name.StartsWith("newMall") ? 7 : 3);
+                    foreach (var row in _store.Docs(kind).Where(x => Text(x, "specId") == Text(detail, "specId")))
+                    {
+                        row[char.ToLowerInvariant(field[0]) + field.Substring(1)] = value;
+                        _store.Save(kind, Text(row, "id"), row);
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -657,7 +728,20 @@ namespace OpenApiServer
         private static string Key(JObject doc)
         {
             var key = KeyFields.Select(x => Text(doc, x)).FirstOrDefault(x => !string.IsNullOrEmpty(x));
-            return key ?? (string)(doc["id"] = Guid.NewGuid().ToString("N"));
+            return key ?? (string)(doc["id"] = NextId());
+        }
+
+        private static string NextId()
+        {
+            return Interlocked.Increment(ref _lastId).ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A document's number: the date and its place among the documents of its kind.
+        /// </summary>
+        private string Number(string kind)
+        {
+            return DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(kind).Count + 1).ToString("D4");
         }
 
         private static string Text(JObject doc, string field)
