@@ -27,7 +27,7 @@ namespace OpenApiServer
         /// <summary>
         /// The fields that name a document, in the order they are looked for.
         /// </summary>
-        private static readonly string[] KeyFields = { "id", "ticketId", "tradeNo", "ticketNo", "no", "orderNo", "orderId", "clientId", "payNo" };
+        private static readonly string[] KeyFields = { "id", "ticketId", "tradeNo", "ticketNo", "no", "orderNo", "orderId", "clientId", "payNo", "bakId" };
 
         /// <summary>
         /// The last id the stand-in gave: numbers, as the callers read the ids of what they stored (long).
@@ -98,54 +98,12 @@ namespace OpenApiServer
                     CardStatus(rule, data);
                     goto case "store";
                 case "store":
-                    string id = Key(data);
-                    var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
-                    doc.Merge(data);
-                    doc["id"] = doc["id"] ?? id;
-                    // The lines of a document (sent with the caller's own id as clientId) get the
-                    // server's id, by which the callers read them back (a refund finds its sale's lines).
-                    foreach (var line in doc.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>().Where(x => x["clientId"] != null && x["id"] == null))
-                    {
-                        line["id"] = NextId();
-                    }
-                    // A line's pays name the line and the order's pay by the caller's ids
-                    // (clientOrderItemId, clientPayId); the callers read them back by the server's (itemId, payId).
-                    foreach (var line in (doc["orderItems"] as JArray ?? new JArray()).OfType<JObject>())
-                    {
-                        foreach (var itemPay in (line["itemPays"] as JArray ?? new JArray()).OfType<JObject>())
-                        {
-                            itemPay["itemId"] = line["id"];
-                            itemPay["payId"] = (doc["pays"] as JArray ?? new JArray()).OfType<JObject>().FirstOrDefault(x => (string)x["clientId"] == (string)itemPay["clientPayId"])?["id"];
-                        }
-                    }
-                    foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
-                    {
-                        doc[field] = Number(rule.Kind);
-                    }
-                    // The moves column: field=value sets a field of the stored document (field?=value
-                    // only where it has none; value # a number, now the time, @x from the request),
-                    // list>kind keeps each row of its list as a row of that kind with the document's id
-                    // and number as ticketId and ticketNo (as the detail lists read its lines).
-                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)))
-                    {
-                        string field = term[0].TrimEnd('?');
-                        if (!term[0].EndsWith("?") || doc[field] == null || doc[field].Type == JTokenType.Null)
-                        {
-                            doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], data) : int.TryParse(term[1], out int number) ? number : (JToken)term[1];
-                        }
-                    }
-                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('>') && !x.Contains('=')).Select(x => x.Split('>')))
-                    {
-                        int line = 0;
-                        foreach (var row in (doc[term[0]] as JArray ?? new JArray()).OfType<JObject>().Select(x => (JObject)x.DeepClone()))
-                        {
-                            row["ticketId"] = doc["id"];
-                            row["ticketNo"] = doc["no"] ?? doc["ticketNo"];
-                            _store.Save(term[1], id + "-" + ++line, row);
-                        }
-                    }
-                    _store.Save(rule.Kind, id, doc);
-                    return Reply(0, string.Empty, Shape(rule, doc));
+                    return Reply(0, string.Empty, Shape(rule, Store(rule, data)));
+                case "keep":
+                    // Stored, then answered with the documents of its kind that the request's fields
+                    // name, each in the rule's shape (a backup: the backups of this till).
+                    Store(rule, data);
+                    return Reply(0, string.Empty, new JArray(Filter(_store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList(), data)));
                 case "delete":
                     _store.Delete(rule.Kind, Key(data));
                     return Reply(0, string.Empty, null);
@@ -209,6 +167,62 @@ namespace OpenApiServer
                 default:
                     return Reply(0, string.Empty, Page(new List<JObject>(), data));
             }
+        }
+
+        /// <summary>
+        /// A document sent, merged into the one of its kind stored under the same key, with the
+        /// server's ids of its lines and the fields and line rows of the rule's moves.
+        /// </summary>
+        private JObject Store(Rule rule, JObject data)
+        {
+            string id = Key(data);
+            var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
+            doc.Merge(data);
+            doc["id"] = doc["id"] ?? id;
+            // The lines of a document (sent with the caller's own id as clientId) get the
+            // server's id, by which the callers read them back (a refund finds its sale's lines).
+            foreach (var line in doc.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>().Where(x => x["clientId"] != null && x["id"] == null))
+            {
+                line["id"] = NextId();
+            }
+            // A line's pays name the line and the order's pay by the caller's ids
+            // (clientOrderItemId, clientPayId); the callers read them back by the server's (itemId, payId).
+            foreach (var line in (doc["orderItems"] as JArray ?? new JArray()).OfType<JObject>())
+            {
+                foreach (var itemPay in (line["itemPays"] as JArray ?? new JArray()).OfType<JObject>())
+                {
+                    itemPay["itemId"] = line["id"];
+                    itemPay["payId"] = (doc["pays"] as JArray ?? new JArray()).OfType<JObject>().FirstOrDefault(x => (string)x["clientId"] == (string)itemPay["clientPayId"])?["id"];
+                }
+            }
+            foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
+            {
+                doc[field] = Number(rule.Kind);
+            }
+            // The moves column: field=value sets a field of the stored document (field?=value
+            // only where it has none; value # a number, now the time, @x from the request),
+            // list>kind keeps each row of its list as a row of that kind with the document's id
+            // and number as ticketId and ticketNo (as the detail lists read its lines).
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)))
+            {
+                string field = term[0].TrimEnd('?');
+                if (!term[0].EndsWith("?") || doc[field] == null || doc[field].Type == JTokenType.Null)
+                {
+                    doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], doc) : int.TryParse(term[1], out int number) ? number : (JToken)term[1];
+                }
+            }
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('>') && !x.Contains('=')).Select(x => x.Split('>')))
+            {
+                int line = 0;
+                foreach (var row in (doc[term[0]] as JArray ?? new JArray()).OfType<JObject>().Select(x => (JObject)x.DeepClone()))
+                {
+                    row["ticketId"] = doc["id"];
+                    row["ticketNo"] = doc["no"] ?? doc["ticketNo"];
+                    _store.Save(term[1], id + "-" + ++line, row);
+                }
+            }
+            _store.Save(rule.Kind, id, doc);
+            return doc;
         }
 
         /// <summary>
@@ -615,12 +629,12 @@ namespace OpenApiServer
 
         /// <summary>
         /// The documents whose fields equal the caller's fields of the same name (fields they do not
-        /// have, and -1 which the callers send for any, are no filter); keyword matches a document
+        /// have, and -1 or an id 0, which the callers send for any, are no filter); keyword matches a document
         /// with any field containing it.
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
-            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
+            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !(p.Name.EndsWith("Id") && p.Value.ToString() == "0") && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
                 if (field.Name == "keyword")
