@@ -104,6 +104,22 @@ namespace OpenApiServer
                     // name, each in the rule's shape (a backup: the backups of this till).
                     Store(rule, data);
                     return Reply(0, string.Empty, new JArray(Filter(_store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList(), data)));
+                case "each":
+                    // The documents of its kind that the request's list names (specIds: by specId),
+                    // each taking the fields of the rule's moves (an online shop's goods off or on shelf).
+                    var named = data.Properties().FirstOrDefault(x => x.Value is JArray && x.Name.EndsWith("s"));
+                    var values = (named?.Value as JArray ?? new JArray()).Select(x => x.ToString()).ToList();
+                    foreach (var one in _store.Docs(rule.Kind).Where(x => named != null && values.Contains(Text(x, named.Name.TrimEnd('s')))).ToList())
+                    {
+                        Store(rule, new JObject { ["id"] = one["id"] });
+                    }
+                    return Reply(0, string.Empty, new JObject());
+                case "sealed":
+                    // The store's settings row (store.config), DES-sealed with a salt and the store id
+                    // as the till opens it: {Salt, Data}.
+                    string salt = NextId();
+                    var settings = Filter(_store.Docs(rule.Kind), data).FirstOrDefault() ?? new JObject();
+                    return Reply(0, string.Empty, new JObject { ["Salt"] = salt, ["Data"] = SecurityUtil.DesEncrypt(salt + Text(data, "storeId"), settings.ToString(Formatting.None)) });
                 case "delete":
                     _store.Delete(rule.Kind, Key(data));
                     return Reply(0, string.Empty, null);
@@ -175,6 +191,11 @@ namespace OpenApiServer
         /// </summary>
         private JObject Store(Rule rule, JObject data)
         {
+            // A request that names its document by another field (weidian.store.update: storeId) has it as id=@field.
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("id=@")))
+            {
+                data["id"] = Source(term.Substring(3), data);
+            }
             string id = Key(data);
             var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
             doc.Merge(data);
