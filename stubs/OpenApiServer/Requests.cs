@@ -165,6 +165,29 @@ namespace OpenApiServer
                             : new JArray(_store.Docs(x[1])))));
                     }
                     return Reply(0, string.Empty, page);
+                case "sum":
+                    // A summary: the rows of its kind grouped by the fields in the moves column's first
+                    // term, the fields of its second summed, then shaped, filtered and paged; its
+                    // sumData the sums over all its rows of the answer's fields that are such sums.
+                    var by = rule.Moves.Split(' ')[0].Split(',');
+                    var sums = rule.Moves.Split(' ').Last().Split(',');
+                    var groups = _store.Docs(rule.Kind).GroupBy(x => string.Join("|", by.Select(f => Text(x, f)))).Select(g =>
+                    {
+                        var row = (JObject)g.First().DeepClone();
+                        foreach (var field in sums)
+                        {
+                            row[field] = g.Sum(x => (decimal?)x.GetValue(field, StringComparison.OrdinalIgnoreCase) ?? 0);
+                        }
+                        return (JObject)Shape(rule, row);
+                    }).ToList();
+                    var summed = Filter(groups, data);
+                    var sumPage = Page(summed, data);
+                    if (sumPage is JObject sumObject)
+                    {
+                        sumObject["sumData"] = new JArray(new JObject(Pairs(rule).Where(x => sums.Any(f => x[1] == "@" + f))
+                            .Select(x => new JProperty(x[0], summed.Sum(row => (decimal?)row[x[0]] ?? 0)))));
+                    }
+                    return Reply(0, string.Empty, sumPage);
                 case "find":
                     // A lookup by keyword (member.info): an empty keyword finds nothing.
                     if (string.IsNullOrEmpty(Text(data, "keyword")))
@@ -238,8 +261,26 @@ namespace OpenApiServer
                 foreach (var row in (doc[term[0]] as JArray ?? new JArray()).OfType<JObject>().Select(x => (JObject)x.DeepClone()))
                 {
                     row["ticketId"] = doc["id"];
-                    row["ticketNo"] = doc["no"] ?? doc["ticketNo"];
-                    _store.Save(term[1], id + "-" + ++line, row);
+                    row["ticketNo"] = doc["no"] ?? doc["ticketNo"] ?? doc["tradeNo"];
+                    // A row kept as a stock movement (list>-kind: going out) carries its quantity
+                    // signed, in or out, the document's store, warehouse and supplier, kind and time;
+                    // one going out keeps no amounts (they are the sale's, not the stock's).
+                    decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? 0);
+                    row["quantity"] = quantity;
+                    row["inQuantity"] = Math.Max(quantity, 0);
+                    row["outQuantity"] = Math.Max(-quantity, 0);
+                    foreach (var field in new[] { "storeId", "warehouseId", "supplierId" }.Where(x => row[x] == null))
+                    {
+                        row[field] = doc[field];
+                    }
+                    row["ticketType"] = rule.Kind;
+                    row["ticketDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    if (quantity < 0)
+                    {
+                        row.Remove("amount");
+                        row.Remove("saleAmount");
+                    }
+                    _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
                 }
             }
             _store.Save(rule.Kind, id, doc);
