@@ -647,7 +647,8 @@ namespace OpenApiServer
         /// its lines deposited are kept as JSON text in ext1, where the deposit report reads them;
         /// each line picked is kept as a pick.record (the pick-up report's row: the pick-up's number,
         /// time and mobile, the quantities deposited, picked so far and still held).
-        /// Answered with the request, shaped by the rule (a pick-up: status 1, taken).
+        /// A pick-up of more than a line still holds is refused. Answered with the request, shaped by
+        /// the rule (a pick-up: status 1, taken).
         /// </summary>
         private string Deposit(Rule rule, JObject data)
         {
@@ -666,7 +667,12 @@ namespace OpenApiServer
                     line["receiveQuantity"] = 0;
                 }
             }
-            foreach (var picked in (pick ? data["details"] as JArray ?? new JArray() : new JArray()).OfType<JObject>())
+            var pickedLines = (pick ? data["details"] as JArray ?? new JArray() : new JArray()).OfType<JObject>().ToList();
+            if (pickedLines.Any(p => p.Value<decimal>("quantity") > (lines.FirstOrDefault(x => Text(x, "specId") == Text(p, "specId"))?.Value<decimal>("quantity") ?? 0)))
+            {
+                return Reply(1, "取货数量超过寄存数量", null);
+            }
+            foreach (var picked in pickedLines)
             {
                 var line = lines.FirstOrDefault(x => Text(x, "specId") == Text(picked, "specId"));
                 if (line != null)
