@@ -526,8 +526,8 @@ namespace OpenApiServer
                     }
                 }
                 string suffix = parts[0] == "point" ? "Point" : "Amount";
-                answer["pre" + suffix] = before * scale;
-                answer["aft" + suffix] = (before + move) * scale;
+                answer["pre" + suffix] = scale == 1 ? (JToken)before : (long)(before * scale);
+                answer["aft" + suffix] = scale == 1 ? (JToken)(before + move) : (long)((before + move) * scale);
                 answer[parts[0] == "point" ? "pointValue" : parts[0] == "change" ? "changeAmount" : "totalAmount"] = data.GetValue(source[0], StringComparison.OrdinalIgnoreCase);
             }
             answer["consumeDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");

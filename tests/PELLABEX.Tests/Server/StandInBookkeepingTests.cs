@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Transport;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core.MemberApi;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Entity.AdjustPrice;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Server
+{
+    /// <summary>
+    /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: member pays,
+    /// a member opened with its card type, a purchase receipt audited and the stock it raised, the
+    /// password change, settings backups and the online shop's order accepted.
+    /// </summary>
+    [Collection("Core database")]
+    public class StandInBookkeepingTests : IDisposable
+    {
+        private readonly bool _wasOnline = Global.Instance.Online;
+
+        public StandInBookkeepingTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "一号店" };
+            Global.Instance.Worker = new Worker { Id = "w1", No = "1001", Name = "张三" };
+            Global.Instance.Online = true;
+        }
+
+        public void Dispose()
+        {
+            Global.Instance.Online = _wasOnline;
+        }
+
+        [Fact]
+        public void StoredValuePointsAndSmallChangePaysMoveTheMembersBalancesAndAShortOneIsRefused()
+        {
+            const string card = "{\"cardNo\":\"C5\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":80,\"giftAmount\":20}";
+            using (new StandIn("MemberServer_Member/member.json", "[{\"id\":\"m5\",\"name\":\"周五\",\"mobile\":\"13900000005\",\"cardNo\":\"C5\",\"totalAmount\":100,\"totalPoint\":1000,\"smallChangeAmount\":5,\"cardList\":[" + card + "],\"defaultCard\":" + card + "}]"))
+            {
+                var api = MemberApiFactory.GetMemberApi();
+                var stored = api.MemberConsume("P1", "m5", "13900000005", "C5", true, string.Empty, 9000, 900);
+                var short_ = api.MemberConsume("P2", "m5", "13900000005", "C5", true, string.Empty, 2000, 0);
+                var points = api.MemberPointPay("P3", "m5", "13900000005", "C5", true, string.Empty, 500, 50000, 1m);
+                var change = MemberUtils.Instance.MemberChangeAmountPay("m5", 2.5m, "P4", "13900000005");
+
+                Assert.True(stored.Item1, stored.Item2);
+                Assert.Equal(1000, stored.Item3.AftAmount);
+                Assert.False(short_.Item1);
+                Assert.True(points.Item1, points.Item2);
+                Assert.True(change.Item1, change.Item2);
+                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
+                Assert.Equal(10m, member.DefaultCard.TotalAmount);
+                Assert.Equal(509m, member.TotalPoint);
+                Assert.Equal(2.5m, member.SmallChangeAmount);
+            }
+        }
+
+        [Fact]
+        public void AMemberOpenedWithACardOfItsTypeIsEditedWithItsCardNumber()
+        {
+            using (new StandIn("Member_CardType/member.card.type.json", "[{\"id\":\"ct1\",\"no\":\"01\",\"name\":\"实体卡\",\"cardMedium\":3,\"isStoredValue\":1}]"))
+            {
+                // member.open as 会员开户 sends it (VipNewParameter).
+                var api = OpenApiUtils.Instance.NextApi(ApiType.Cbd);
+                var parameters = OpenApiUtils.Instance.NewParameters(api);
+                parameters.Add("name", "member.open");
+                parameters.Add("data", JsonUtils.Serialize(new Member { Mobile = "13900000008", Name = "孙八", CardTypeId = "ct1", CardNo = "E8" }));
+                parameters.Add("sign", OpenApiUtils.Instance.Sign(api, parameters, new List<string> { "data" }));
+                var opened = JsonUtils.Deserialize<EntityResponse<Dictionary<string, string>>>(HttpClientUtils.PostAsync(api, api.Url, parameters, 20));
+                Assert.Equal("3", opened.Data["cardMedium"]);
+
+                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000008").Item3;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_member_card_type");
+                    db.Execute("delete from pos_member_level");
+                    db.Insert(new MemberCardType { Id = "ct1", No = "01", Name = "实体卡", IsStoredValue = 1 });
+                    db.Insert(new MemberLevel { Id = "lv1", No = "01", Name = "普通会员" });
+                }
+                DataCacheManager.GetCacheList<MemberCardType>(DataCacheEnum.MEMBER_CARD_TYPE, true);
+                DataCacheManager.GetCacheList<MemberLevel>(DataCacheEnum.MEMBER_LEVEL, true);
+                using (var form = new Form())
+                {
+                    var control = new VipBaseInfoControl();
+                    form.Controls.Add(control);
+                    form.Show();
+                    // 会员信息修改 with 实体卡 ticked, as it was opened.
+                    control.RefreshUi(member);
+                    ((CheckBox)typeof(VipBaseInfoControl).GetField("cbxEntity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control)).Checked = true;
+                    var edited = control.GetMemberInfo();
+
+                    Assert.True(edited.Item1, edited.Item2);
+                    Assert.Equal(3, member.DefaultCard.CardMedium);
+                }
+            }
+        }
+
+        [Fact]
+        public void AnAuditedPurchaseReceiptIsListedAuditedAndRaisesTheStock()
+        {
+            using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"productId\":\"p1\",\"specId\":\"sp1\",\"quantity\":5}]", "Product/product.json", "[{\"id\":\"p1\",\"no\":\"P1\",\"name\":\"牛奶\"}]"))
+            {
+                var lines = new List<PurchaseReceiptTicketDetailResponse> { new PurchaseReceiptTicketDetailResponse { ProductId = "p1", SpecId = "sp1", Qty = 10, Price = 2, Amount = 20 } };
+                Assert.True(PurchaseReceiptUtils.TicketAdd(new Dictionary<string, object> { ["ticketId"] = 88L, ["storeId"] = "9001", ["supplierId"] = "s1", ["setMan"] = "张三", ["detailList"] = lines }).Item1);
+                Func<PurchaseReceiptTicketResponse> listed = () => PurchaseReceiptUtils.TicketList("9001", string.Empty, null, null, null, -1, 1, 20, "2000-01-01 00:00:00", "2099-12-31 23:59:59").Item3.ListData.Single();
+                var ticket = listed();
+                Assert.Equal((int)DoodStatusEnum.Unaudited, ticket.Status);
+                Assert.False(string.IsNullOrEmpty(ticket.Sn));
+
+                Assert.True(PurchaseReceiptUtils.TicketAudit(new List<long> { long.Parse(ticket.Id) }).Item1);
+                var stock = StockUtils.Instance.StockSummaryProduct<dynamic>(string.Empty, string.Empty, null, null, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, 1, 20, "9001");
+
+                Assert.Equal((int)DoodStatusEnum.Audited, listed().Status);
+                Assert.Equal(15m, (decimal)stock.Item4.ListData.Single().quantity);
+            }
+        }
+
+        [Fact]
+        public void AWrongOldPasswordIsRefusedAndTheRightOneChangesIt()
+        {
+            using (new StandIn("Worker/worker.json", "[{\"id\":\"w1\",\"no\":\"1001\",\"passwd\":\"" + BCrypt.Net.BCrypt.HashPassword("123456") + "\"}]"))
+            {
+                var wrong = LoginUtils.updatePwd(DesUtils.EncryptString("000000"), DesUtils.EncryptString("654321"));
+                var right = LoginUtils.updatePwd(DesUtils.EncryptString("123456"), DesUtils.EncryptString("654321"));
+                Tuple<bool, int, string, Worker> login = null;
+                LoginUtils.ServerLogin("9001", "01", "1001", "654321", x => login = x);
+
+                Assert.False(wrong.Item1);
+                Assert.Contains("原密码错误", wrong.Item3);
+                Assert.True(right.Item1, right.Item3);
+                Assert.True(login.Item1, login.Item3);
+            }
+        }
+
+        [Fact]
+        public void ABackupIsListedFoundByTheRestoreOfAnyStoreAndReadBack()
+        {
+            using (new StandIn())
+            {
+                var uploaded = CloudBackupUtil.Instance.UploadSetting("{\"k\":\"v\"}", "bak1");
+                var found = CloudBackupUtil.Instance.QuerySettingData("0", string.Empty);
+                var restored = CloudBackupUtil.Instance.QuerySettingData(found.Item3.Single().id);
+
+                Assert.Equal("bak1", uploaded.Item3.Single().name);
+                Assert.Equal("{\"k\":\"v\"}", restored.Item3.settingData);
+            }
+        }
+
+        [Fact]
+        public void AnAcceptedOnlineShopOrderIsListedToShip()
+        {
+            using (new StandIn("Takeout/takeout.order.json", "[{\"id\":\"2001\",\"orderNo\":\"W1\",\"orderStatus\":2,\"status\":2}]"))
+            {
+                Assert.True(TakeoutOrderUtils.Instance.TakeoutOrderReceive("2001").Item1);
+                Assert.Equal(TakeoutOrderStatus.待发货, TakeoutOrderUtils.Instance.TakeoutOrderList("2001").Item4.ListData.Single().OrderStatus);
+            }
+        }
+    }
+}
