@@ -98,7 +98,14 @@ namespace OpenApiServer
                     CardStatus(rule, data);
                     goto case "store";
                 case "store":
-                    return Reply(0, string.Empty, Shape(rule, Store(rule, data)));
+                    // A document kept in several kinds (an online order and its return request) is
+                    // stored in each.
+                    JObject stored = null;
+                    foreach (var kind in rule.Kind.Split(','))
+                    {
+                        stored = Store(new Rule { Action = rule.Action, Kind = kind, Answer = rule.Answer, Moves = rule.Moves }, (JObject)data.DeepClone());
+                    }
+                    return Reply(0, string.Empty, Shape(rule, stored));
                 case "keep":
                     // Stored, then answered with the documents of its kind that the request's fields
                     // name, each in the rule's shape (a backup: the backups of this till).
@@ -155,12 +162,18 @@ namespace OpenApiServer
                 case "list":
                 case "report":
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    // field:a,b in the moves column: only the rows whose field is one of those values
+                    // (the takeout orders still to handle).
+                    foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
+                    {
+                        rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]))).ToList();
+                    }
                     var page = Page(Filter(rows, data), data);
-                    if (rule.Moves.Length > 0 && page is JObject paged)
+                    if (rule.Moves.Contains('=') && page is JObject paged)
                     {
                         // What a page carries beside its rows, as otherData: field=kind the rows of
                         // that kind, field=kind[0] its first row (or an empty one).
-                        paged["otherData"] = new JObject(rule.Moves.Split(' ').Select(x => x.Split('=')).Select(x => new JProperty(x[0], x[1].EndsWith("[0]")
+                        paged["otherData"] = new JObject(rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split('=')).Select(x => new JProperty(x[0], x[1].EndsWith("[0]")
                             ? (JToken)(_store.Docs(x[1].Substring(0, x[1].Length - 3)).FirstOrDefault() ?? new JObject())
                             : new JArray(_store.Docs(x[1])))));
                     }
