@@ -555,6 +555,10 @@ namespace OpenApiServer
                 if (member != null)
                 {
                     _store.Save("member", Text(member, "id"), member);
+                    if (answer["prePoint"] != null && (long)answer["prePoint"] != (long)answer["aftPoint"])
+                    {
+                        PointRecord(member, rule.Kind == "member.point.trade" ? "积分支付" : "消费积分", (long)answer["prePoint"] / 100m, ((long)answer["aftPoint"] - (long)answer["prePoint"]) / 100m, data);
+                    }
                 }
                 if (giftCard != null)
                 {
@@ -647,8 +651,23 @@ namespace OpenApiServer
             }
             member["totalPoint"] = before + point;
             _store.Save("member", Text(member, "id"), member);
+            PointRecord(member, data["products"] != null ? "礼品兑换" : "积分调整", before, point, data);
             var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
             return Reply(0, string.Empty, Shape(rule, answer));
+        }
+
+        /// <summary>
+        /// A change of a member's points, kept as the points report reads it (member.point.record).
+        /// </summary>
+        private void PointRecord(JObject member, string subject, decimal before, decimal point, JObject data)
+        {
+            _store.Save("member.point.record", NextId(), new JObject
+            {
+                ["memberId"] = member["id"], ["memberNo"] = member["no"], ["memberName"] = member["name"], ["mobile"] = member["mobile"],
+                ["memberLevelName"] = member["memberLevelName"], ["subjectRealmName"] = subject, ["subjectId"] = Text(data, "tradeNo") ?? Text(data, "payNo"),
+                ["point"] = point, ["preTotalPoint"] = before, ["aftTotalPoint"] = before + point,
+                ["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["workerNo"] = data["workerNo"]
+            });
         }
 
         /// <summary>
