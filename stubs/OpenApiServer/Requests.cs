@@ -7,6 +7,7 @@ using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PELLABEX.Common.Utils;
@@ -26,7 +27,12 @@ namespace OpenApiServer
         /// <summary>
         /// The fields that name a document, in the order they are looked for.
         /// </summary>
-        private static readonly string[] KeyFields = { "id", "tradeNo", "ticketNo", "no", "orderNo", "clientId", "payNo" };
+        private static readonly string[] KeyFields = { "id", "ticketId", "tradeNo", "ticketNo", "no", "orderNo", "orderId", "clientId", "payNo", "bakId" };
+
+        /// <summary>
+        /// The last id the stand-in gave: numbers, as the callers read the ids of what they stored (long).
+        /// </summary>
+        private static long _lastId = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
 
         private static readonly string[] PageFields = { "pageNumber", "pageSize" };
 
@@ -52,6 +58,19 @@ namespace OpenApiServer
                 return Reply(1, "未知的接口:" + name, null);
             }
             var data = string.IsNullOrEmpty(dataText) ? new JObject() : JToken.Parse(dataText) as JObject ?? new JObject();
+            if (data["ticketIdList"] is JArray ids && (rule.Action == "store" || rule.Action == "delete"))
+            {
+                // Several documents named at once (purchase.receive.audit/delete): each in turn.
+                data.Remove("ticketIdList");
+                string last = Reply(0, string.Empty, null);
+                foreach (var one in ids)
+                {
+                    var single = (JObject)data.DeepClone();
+                    single["id"] = one;
+                    last = Answer(name, single.ToString(), form);
+                }
+                return last;
+            }
             switch (rule.Action)
             {
                 case "refuse":
@@ -66,39 +85,48 @@ namespace OpenApiServer
                     _store.Import();
                     return Reply(0, string.Empty, _store.Versions());
                 case "download":
-                    return Reply(0, string.Empty, Page(_store.MasterRows(name), data));
+                    // The rows held, as stored again since (a price changed at the till) or as read.
+                    return Reply(0, string.Empty, Page(_store.Docs(name.Substring("download.".Length)), data));
+                case "price":
+                    Price(data);
+                    goto case "store";
                 case "login":
                     return Login(data);
+                case "password":
+                    return Password(data);
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
                 case "store":
-                    string id = Key(data);
-                    var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
-                    doc.Merge(data);
-                    doc["id"] = doc["id"] ?? id;
-                    // The lines of a document (sent with the caller's own id as clientId) get the
-                    // server's id, by which the callers read them back (a refund finds its sale's lines).
-                    foreach (var line in doc.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>().Where(x => x["clientId"] != null && x["id"] == null))
+                    // A document kept in several kinds (an online order and its return request) is
+                    // stored in each.
+                    JObject stored = null;
+                    foreach (var kind in rule.Kind.Split(','))
                     {
-                        line["id"] = Guid.NewGuid().ToString("N");
+                        stored = Store(new Rule { Action = rule.Action, Kind = kind, Answer = rule.Answer, Moves = rule.Moves }, (JObject)data.DeepClone());
                     }
-                    // A line's pays name the line and the order's pay by the caller's ids
-                    // (clientOrderItemId, clientPayId); the callers read them back by the server's (itemId, payId).
-                    foreach (var line in (doc["orderItems"] as JArray ?? new JArray()).OfType<JObject>())
+                    return Reply(0, string.Empty, Shape(rule, stored));
+                case "keep":
+                    // Stored, then answered with the documents of its kind that the request's fields
+                    // name, each in the rule's shape (a backup: the backups of this till).
+                    Store(rule, data);
+                    return Reply(0, string.Empty, new JArray(Filter(_store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList(), data)));
+                case "each":
+                    // The documents of its kind that the request's list names (specIds: by specId),
+                    // each taking the fields of the rule's moves (an online shop's goods off or on shelf).
+                    var named = data.Properties().FirstOrDefault(x => x.Value is JArray && x.Name.EndsWith("s"));
+                    var values = (named?.Value as JArray ?? new JArray()).Select(x => x.ToString()).ToList();
+                    foreach (var one in _store.Docs(rule.Kind).Where(x => named != null && values.Contains(Text(x, named.Name.TrimEnd('s')))).ToList())
                     {
-                        foreach (var itemPay in (line["itemPays"] as JArray ?? new JArray()).OfType<JObject>())
-                        {
-                            itemPay["itemId"] = line["id"];
-                            itemPay["payId"] = (doc["pays"] as JArray ?? new JArray()).OfType<JObject>().FirstOrDefault(x => (string)x["clientId"] == (string)itemPay["clientPayId"])?["id"];
-                        }
+                        Store(rule, new JObject { ["id"] = one["id"] });
                     }
-                    foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
-                    {
-                        doc[field] = DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(rule.Kind).Count + 1).ToString("D4");
-                    }
-                    _store.Save(rule.Kind, id, doc);
-                    return Reply(0, string.Empty, Shape(rule, doc));
+                    return Reply(0, string.Empty, new JObject());
+                case "sealed":
+                    // The store's settings row (store.config), DES-sealed with a salt and the store id
+                    // as the till opens it: {Salt, Data}.
+                    string salt = NextId();
+                    var settings = Filter(_store.Docs(rule.Kind), data).FirstOrDefault() ?? new JObject();
+                    return Reply(0, string.Empty, new JObject { ["Salt"] = salt, ["Data"] = SecurityUtil.DesEncrypt(salt + Text(data, "storeId"), settings.ToString(Formatting.None)) });
                 case "delete":
                     _store.Delete(rule.Kind, Key(data));
                     return Reply(0, string.Empty, null);
@@ -112,6 +140,9 @@ namespace OpenApiServer
                     return Point(rule, data);
                 case "deposit":
                     return Deposit(rule, data);
+                case "balance":
+                case "check":
+                    return Balance(rule, data, rule.Action == "balance");
                 case "held":
                     // The pick-up search asks for status 1: the deposits still held, fresh (0) or
                     // partly picked up (1); one wholly picked up (2) is not found. A list answers
@@ -131,16 +162,45 @@ namespace OpenApiServer
                 case "list":
                 case "report":
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    // field:a,b in the moves column: only the rows whose field is one of those values
+                    // (the takeout orders still to handle).
+                    foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
+                    {
+                        rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]))).ToList();
+                    }
                     var page = Page(Filter(rows, data), data);
-                    if (rule.Moves.Length > 0 && page is JObject paged)
+                    if (rule.Moves.Contains('=') && page is JObject paged)
                     {
                         // What a page carries beside its rows, as otherData: field=kind the rows of
                         // that kind, field=kind[0] its first row (or an empty one).
-                        paged["otherData"] = new JObject(rule.Moves.Split(' ').Select(x => x.Split('=')).Select(x => new JProperty(x[0], x[1].EndsWith("[0]")
+                        paged["otherData"] = new JObject(rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split('=')).Select(x => new JProperty(x[0], x[1].EndsWith("[0]")
                             ? (JToken)(_store.Docs(x[1].Substring(0, x[1].Length - 3)).FirstOrDefault() ?? new JObject())
                             : new JArray(_store.Docs(x[1])))));
                     }
                     return Reply(0, string.Empty, page);
+                case "sum":
+                    // A summary: the rows of its kind grouped by the fields in the moves column's first
+                    // term, the fields of its second summed, then shaped, filtered and paged; its
+                    // sumData the sums over all its rows of the answer's fields that are such sums.
+                    var by = rule.Moves.Split(' ')[0].Split(',');
+                    var sums = rule.Moves.Split(' ').Last().Split(',');
+                    var groups = _store.Docs(rule.Kind).GroupBy(x => string.Join("|", by.Select(f => Text(x, f)))).Select(g =>
+                    {
+                        var row = (JObject)g.First().DeepClone();
+                        foreach (var field in sums)
+                        {
+                            row[field] = g.Sum(x => (decimal?)x.GetValue(field, StringComparison.OrdinalIgnoreCase) ?? 0);
+                        }
+                        return (JObject)Shape(rule, row);
+                    }).ToList();
+                    var summed = Filter(groups, data);
+                    var sumPage = Page(summed, data);
+                    if (sumPage is JObject sumObject)
+                    {
+                        sumObject["sumData"] = new JArray(new JObject(Pairs(rule).Where(x => sums.Any(f => x[1] == "@" + f))
+                            .Select(x => new JProperty(x[0], summed.Sum(row => (decimal?)row[x[0]] ?? 0)))));
+                    }
+                    return Reply(0, string.Empty, sumPage);
                 case "find":
                     // A lookup by keyword (member.info): an empty keyword finds nothing.
                     if (string.IsNullOrEmpty(Text(data, "keyword")))
@@ -159,6 +219,85 @@ namespace OpenApiServer
                 default:
                     return Reply(0, string.Empty, Page(new List<JObject>(), data));
             }
+        }
+
+        /// <summary>
+        /// A document sent, merged into the one of its kind stored under the same key, with the
+        /// server's ids of its lines and the fields and line rows of the rule's moves.
+        /// </summary>
+        private JObject Store(Rule rule, JObject data)
+        {
+            // A request that names its document by another field (weidian.store.update: storeId) has it as id=@field.
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("id=@")))
+            {
+                data["id"] = Source(term.Substring(3), data);
+            }
+            string id = Key(data);
+            var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
+            doc.Merge(data);
+            doc["id"] = doc["id"] ?? id;
+            // The lines of a document (sent with the caller's own id as clientId) get the
+            // server's id, by which the callers read them back (a refund finds its sale's lines).
+            foreach (var line in doc.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>().Where(x => x["clientId"] != null && x["id"] == null))
+            {
+                line["id"] = NextId();
+            }
+            // A line's pays name the line and the order's pay by the caller's ids
+            // (clientOrderItemId, clientPayId); the callers read them back by the server's (itemId, payId).
+            foreach (var line in (doc["orderItems"] as JArray ?? new JArray()).OfType<JObject>())
+            {
+                foreach (var itemPay in (line["itemPays"] as JArray ?? new JArray()).OfType<JObject>())
+                {
+                    itemPay["itemId"] = line["id"];
+                    itemPay["payId"] = (doc["pays"] as JArray ?? new JArray()).OfType<JObject>().FirstOrDefault(x => (string)x["clientId"] == (string)itemPay["clientPayId"])?["id"];
+                }
+            }
+            foreach (var field in Pairs(rule).Where(x => x[1] == "#" && doc[x[0]] == null).Select(x => x[0]))
+            {
+                doc[field] = Number(rule.Kind);
+            }
+            // The moves column: field=value sets a field of the stored document (field?=value
+            // only where it has none; value # a number, now the time, @x from the request),
+            // list>kind keeps each row of its list as a row of that kind with the document's id
+            // and number as ticketId and ticketNo (as the detail lists read its lines).
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)))
+            {
+                string field = term[0].TrimEnd('?');
+                if (!term[0].EndsWith("?") || doc[field] == null || doc[field].Type == JTokenType.Null)
+                {
+                    doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], doc) : int.TryParse(term[1], out int number) ? number : (JToken)term[1];
+                }
+            }
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('>') && !x.Contains('=')).Select(x => x.Split('>')))
+            {
+                int line = 0;
+                foreach (var row in (doc[term[0]] as JArray ?? new JArray()).OfType<JObject>().Select(x => (JObject)x.DeepClone()))
+                {
+                    row["ticketId"] = doc["id"];
+                    row["ticketNo"] = doc["no"] ?? doc["ticketNo"] ?? doc["tradeNo"];
+                    // A row kept as a stock movement (list>-kind: going out) carries its quantity
+                    // signed, in or out, the document's store, warehouse and supplier, kind and time;
+                    // one going out keeps no amounts (they are the sale's, not the stock's).
+                    decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? 0);
+                    row["quantity"] = quantity;
+                    row["inQuantity"] = Math.Max(quantity, 0);
+                    row["outQuantity"] = Math.Max(-quantity, 0);
+                    foreach (var field in new[] { "storeId", "warehouseId", "supplierId" }.Where(x => row[x] == null))
+                    {
+                        row[field] = doc[field];
+                    }
+                    row["ticketType"] = rule.Kind;
+                    row["ticketDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    if (quantity < 0)
+                    {
+                        row.Remove("amount");
+                        row.Remove("saleAmount");
+                    }
+                    _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
+                }
+            }
+            _store.Save(rule.Kind, id, doc);
+            return doc;
         }
 
         /// <summary>
@@ -185,8 +324,64 @@ namespace OpenApiServer
         }
 
         /// <summary>
+        /// pos.worker.password.update: the worker of that number, when the old password (DES, as
+        /// DesUtils) matches its BCrypt hash, keeps the new one's hash; else 原密码错误.
+        /// </summary>
+        private string Password(JObject data)
+        {
+            var worker = _store.Docs("worker").FirstOrDefault(x => Text(x, "no") == Text(data, "workerNo"));
+            if (worker == null)
+            {
+                return Reply(1, "工号不存在", null);
+            }
+            bool match;
+            try
+            {
+                match = BCrypt.Net.BCrypt.Verify(DesUtils.Decrypt(Text(data, "oldPasswd")), Text(worker, "passwd"));
+            }
+            catch (Exception)
+            {
+                match = false;
+            }
+            if (!match)
+            {
+                return Reply(1, "原密码错误", null);
+            }
+            worker["passwd"] = BCrypt.Net.BCrypt.HashPassword(DesUtils.Decrypt(Text(data, "newPasswd")));
+            _store.Save("worker", Text(worker, "id"), worker);
+            return Reply(0, "修改成功", worker);
+        }
+
+        /// <summary>
+        /// product.adjustPrice.add.fast: each detail's new prices (newSalePrice, newVipPrice; the
+        /// online shop's newMallSalePrice, newMallVipPrice) become the prices of the store's goods
+        /// of that spec (the shop's goods for the online ones), which the downloads then serve.
+        /// </summary>
+        private void Price(JObject data)
+        {
+            foreach (var detail in (data["details"] as JArray ?? new JArray()).OfType<JObject>())
+            {
+                foreach (var price in detail.Properties().Where(x => x.Name.StartsWith("new")).ToList())
+                {
+                    if (!decimal.TryParse(price.Value.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal value))
+                    {
+                        continue;
+                    }
+                    string kind = price.Name.StartsWith("newMall") ? "takeout.product" : "store.product";
+                    string field = price.Name.Substring(price.Name.StartsWith("newMall") ? 7 : 3);
+                    foreach (var row in _store.Docs(kind).Where(x => Text(x, "specId") == Text(detail, "specId")))
+                    {
+                        row[char.ToLowerInvariant(field[0]) + field.Substring(1)] = value;
+                        _store.Save(kind, Text(row, "id"), row);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// member.open: the member is stored with the card it is opened with (the number sent, else
-        /// a new one) as its card list and default card, at balance 0.
+        /// a new one) as its card list and default card, at balance 0, with its card type's number,
+        /// name and medium (cardMedium 3: an IC card the till writes) from the card types held.
         /// </summary>
         private string Open(Rule rule, JObject data)
         {
@@ -198,6 +393,8 @@ namespace OpenApiServer
             data["cardNo"] = cardNo;
             string id = Key(data);
             data["id"] = id;
+            var cardType = _store.Docs("member.card.type").FirstOrDefault(x => Text(x, "id") == Text(data, "cardTypeId")) ?? new JObject();
+            data["cardMedium"] = cardType["cardMedium"] ?? 1;
             var card = new JObject
             {
                 ["id"] = cardNo,
@@ -205,8 +402,11 @@ namespace OpenApiServer
                 ["cardNo"] = cardNo,
                 ["cardFaceNo"] = data["cardFaceNo"],
                 ["cardTypeId"] = data["cardTypeId"],
+                ["cardTypeNo"] = cardType["no"],
+                ["cardTypeName"] = cardType["name"],
+                ["cardMedium"] = data["cardMedium"],
                 ["mobile"] = data["mobile"],
-                ["isStoredValue"] = 1,
+                ["isStoredValue"] = cardType["isStoredValue"] ?? 1,
                 ["defaultCard"] = true,
                 ["status"] = 1,
                 ["totalAmount"] = 0
@@ -285,6 +485,86 @@ namespace OpenApiServer
                 doc["aftAmount"] = before + fen / 100;
                 doc["status"] = 1;
                 _store.Save(rule.Kind, Text(data, "tradeNo"), doc);
+            }
+            return Reply(0, string.Empty, answer);
+        }
+
+        /// <summary>
+        /// Member pays and their refunds, the store's own bookkeeping: the balances named by the
+        /// rule's moves (amount: the card's stored value, paid part first, then gift; point: the
+        /// member's points; change: its small change; gift: the gift card's amount, as giftcard.sale
+        /// sold it), each moved by the request's field (+field or -field, /n for fen or points*100).
+        /// The member, card or gift card is the one the request names, else the one of the trade it
+        /// refunds (kept under the rule's kind by tradeNo or voucherNo). Refused when a balance would
+        /// go below 0; a check (save false) moves nothing. Answered with the balances before and
+        /// after in the request's units.
+        /// </summary>
+        private string Balance(Rule rule, JObject data, bool save)
+        {
+            var original = _store.Docs(rule.Kind).FirstOrDefault(x => (Text(data, "tradeNo") != null && Text(x, "tradeNo") == Text(data, "tradeNo")) || (Text(data, "voucherNo") != null && Text(x, "voucherNo") == Text(data, "voucherNo")));
+            string memberId = Text(data, "memberId") ?? (original == null ? null : Text(original, "memberId"));
+            string cardNo = Text(data, "cardNo") ?? (original == null ? null : Text(original, "cardNo"));
+            var member = _store.Docs("member").FirstOrDefault(x => memberId != null ? Text(x, "id") == memberId : x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == cardNo));
+            var giftCard = _store.Docs("giftcard").FirstOrDefault(x => cardNo != null && Text(x, "cardNo") == cardNo);
+            cardNo = cardNo ?? (member?["defaultCard"] as JObject)?.Value<string>("cardNo");
+            var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0))
+            {
+                int sign = term.Contains('-') ? -1 : 1;
+                var parts = term.Split('+', '-');
+                var source = parts[1].Split('/');
+                decimal scale = source.Length > 1 ? decimal.Parse(source[1], CultureInfo.InvariantCulture) : 1;
+                decimal move = sign * ((decimal?)data.GetValue(source[0], StringComparison.OrdinalIgnoreCase) ?? 0) / scale;
+                var holders = parts[0] == "gift" ? new[] { giftCard } : parts[0] == "amount" ? new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray() : new[] { member };
+                string field = parts[0] == "gift" ? "amount" : parts[0] == "point" ? "totalPoint" : parts[0] == "change" ? "smallChangeAmount" : "totalAmount";
+                if (holders.Length == 0 || holders[0] == null)
+                {
+                    return Reply(1, parts[0] == "gift" ? "礼品卡不存在:" + cardNo : "会员不存在", null);
+                }
+                decimal before = holders.Last().Value<decimal?>(field) ?? 0;
+                if (before + move < 0)
+                {
+                    return Reply(1, parts[0] == "point" ? "积分不足" : parts[0] == "change" ? "零钱余额不足" : "余额不足", null);
+                }
+                foreach (var holder in holders)
+                {
+                    holder[field] = (holder.Value<decimal?>(field) ?? 0) + move;
+                    if (parts[0] == "amount")
+                    {
+                        // A pay takes the paid part first, then the gift; a refund gives back to the paid part.
+                        decimal paid = Math.Max(move, -(holder.Value<decimal?>("globalAmount") ?? 0));
+                        holder["globalAmount"] = (holder.Value<decimal?>("globalAmount") ?? 0) + paid;
+                        holder["giftAmount"] = (holder.Value<decimal?>("giftAmount") ?? 0) + move - paid;
+                        answer["cardFaceNo"] = holder["cardFaceNo"] ?? answer["cardFaceNo"];
+                    }
+                }
+                string suffix = parts[0] == "point" ? "Point" : "Amount";
+                answer["pre" + suffix] = scale == 1 ? (JToken)before : (long)(before * scale);
+                answer["aft" + suffix] = scale == 1 ? (JToken)(before + move) : (long)((before + move) * scale);
+                answer[parts[0] == "point" ? "pointValue" : parts[0] == "change" ? "changeAmount" : "totalAmount"] = data.GetValue(source[0], StringComparison.OrdinalIgnoreCase);
+            }
+            answer["consumeDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            if (save)
+            {
+                if (original != null && Text(data, "refundTradeNo") != null)
+                {
+                    answer["refundVoucherNo"] = answer["voucherNo"];
+                    answer["voucherNo"] = original["voucherNo"];
+                    answer["tradeNo"] = original["tradeNo"];
+                }
+                if (member != null)
+                {
+                    _store.Save("member", Text(member, "id"), member);
+                    if (answer["prePoint"] != null && (long)answer["prePoint"] != (long)answer["aftPoint"])
+                    {
+                        PointRecord(member, rule.Kind == "member.point.trade" ? "积分支付" : "消费积分", (long)answer["prePoint"] / 100m, ((long)answer["aftPoint"] - (long)answer["prePoint"]) / 100m, data);
+                    }
+                }
+                if (giftCard != null)
+                {
+                    _store.Save("giftcard", Key(giftCard), giftCard);
+                }
+                _store.Save(rule.Kind, Text(data, "refundTradeNo") ?? Text(answer, "tradeNo") ?? Text(answer, "voucherNo"), answer);
             }
             return Reply(0, string.Empty, answer);
         }
@@ -371,8 +651,23 @@ namespace OpenApiServer
             }
             member["totalPoint"] = before + point;
             _store.Save("member", Text(member, "id"), member);
+            PointRecord(member, data["products"] != null ? "礼品兑换" : "积分调整", before, point, data);
             var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
             return Reply(0, string.Empty, Shape(rule, answer));
+        }
+
+        /// <summary>
+        /// A change of a member's points, kept as the points report reads it (member.point.record).
+        /// </summary>
+        private void PointRecord(JObject member, string subject, decimal before, decimal point, JObject data)
+        {
+            _store.Save("member.point.record", NextId(), new JObject
+            {
+                ["memberId"] = member["id"], ["memberNo"] = member["no"], ["memberName"] = member["name"], ["mobile"] = member["mobile"],
+                ["memberLevelName"] = member["memberLevelName"], ["subjectRealmName"] = subject, ["subjectId"] = Text(data, "tradeNo") ?? Text(data, "payNo"),
+                ["point"] = point, ["preTotalPoint"] = before, ["aftTotalPoint"] = before + point,
+                ["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["workerNo"] = data["workerNo"]
+            });
         }
 
         /// <summary>
@@ -384,7 +679,8 @@ namespace OpenApiServer
         /// its lines deposited are kept as JSON text in ext1, where the deposit report reads them;
         /// each line picked is kept as a pick.record (the pick-up report's row: the pick-up's number,
         /// time and mobile, the quantities deposited, picked so far and still held).
-        /// Answered with the request, shaped by the rule (a pick-up: status 1, taken).
+        /// A pick-up of more than a line still holds is refused. Answered with the request, shaped by
+        /// the rule (a pick-up: status 1, taken).
         /// </summary>
         private string Deposit(Rule rule, JObject data)
         {
@@ -403,7 +699,12 @@ namespace OpenApiServer
                     line["receiveQuantity"] = 0;
                 }
             }
-            foreach (var picked in (pick ? data["details"] as JArray ?? new JArray() : new JArray()).OfType<JObject>())
+            var pickedLines = (pick ? data["details"] as JArray ?? new JArray() : new JArray()).OfType<JObject>().ToList();
+            if (pickedLines.Any(p => p.Value<decimal>("quantity") > (lines.FirstOrDefault(x => Text(x, "specId") == Text(p, "specId"))?.Value<decimal>("quantity") ?? 0)))
+            {
+                return Reply(1, "取货数量超过寄存数量", null);
+            }
+            foreach (var picked in pickedLines)
             {
                 var line = lines.FirstOrDefault(x => Text(x, "specId") == Text(picked, "specId"));
                 if (line != null)
@@ -428,12 +729,12 @@ namespace OpenApiServer
 
         /// <summary>
         /// The documents whose fields equal the caller's fields of the same name (fields they do not
-        /// have, and -1 which the callers send for any, are no filter); keyword matches a document
+        /// have, and -1 or an id 0, which the callers send for any, are no filter); keyword matches a document
         /// with any field containing it.
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
-            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
+            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !(p.Name.EndsWith("Id") && p.Value.ToString() == "0") && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
                 if (field.Name == "keyword")
@@ -541,7 +842,20 @@ namespace OpenApiServer
         private static string Key(JObject doc)
         {
             var key = KeyFields.Select(x => Text(doc, x)).FirstOrDefault(x => !string.IsNullOrEmpty(x));
-            return key ?? (string)(doc["id"] = Guid.NewGuid().ToString("N"));
+            return key ?? (string)(doc["id"] = NextId());
+        }
+
+        private static string NextId()
+        {
+            return Interlocked.Increment(ref _lastId).ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// A document's number: the date and its place among the documents of its kind.
+        /// </summary>
+        private string Number(string kind)
+        {
+            return DateTime.Now.ToString("yyyyMMdd") + (_store.Docs(kind).Count + 1).ToString("D4");
         }
 
         private static string Text(JObject doc, string field)
