@@ -543,6 +543,20 @@ namespace PELLABEX.Template.Business
         }
 
         /// <summary>
+        /// The kept form is shown again by another overlay: under Mono its window was moved into the
+        /// toolkit's hidden parent window when the last overlay closed, so it gets a window anew.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            bool again = value && !Visible && IsHandleCreated;
+            base.SetVisibleCore(value);
+            if (again)
+            {
+                RecreateHandle();
+            }
+        }
+
+        /// <summary>
         /// 重写关闭窗体方法
         /// </summary>
         protected override void CloseForm()
