@@ -74,6 +74,9 @@ namespace PELLABEX.Template.Forms
                         OrderPay newPayment = new OrderPay()
                         {
                             Id = IdWorkerUtils.Instance.NextId(),
+                            TenantId = refundOrderObject.TenantId,
+                            OrderId = refundOrderObject.Id,
+                            TradeNo = refundOrderObject.TradeNo,
                             OrgPayId = pay.PayId,
                             No = pay.No,
                             Name = pay.Name,
@@ -247,6 +250,7 @@ namespace PELLABEX.Template.Forms
                             refundItem.RefundQuantity = decimal.Zero;
                             refundItem.RefundAmount = decimal.Zero;
                             refundItem.ItemPayList = new List<OrderItemPay>();
+                            refundItem.TenantId = refundOrderObject.TenantId;
                             refundItem.OrderId = refundOrderObject.Id;
                             refundItem.TradeNo = refundOrderObject.TradeNo;
                             refundItem.OrgItemId = oldOrderItem.ClientId;
@@ -328,6 +332,7 @@ namespace PELLABEX.Template.Forms
                                     childItem.Id = IdWorkerUtils.Instance.NextId();
                                     childItem.RefundQuantity = 0;
                                     childItem.RefundAmount = 0;
+                                    childItem.TenantId = refundOrderObject.TenantId;
                                     childItem.OrderId = refundOrderObject.Id;
                                     childItem.TradeNo = refundOrderObject.TradeNo;
                                     childItem.OrgItemId = item.Id;

@@ -46,7 +46,7 @@ namespace PELLABEX.Template.Forms
             }
             try
             {
-                PrintHelper.PrintCheckoutTicket(PrintTicketEnum.退款单, order);
+                PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, order);
             }
             catch (Exception ex)
             {
