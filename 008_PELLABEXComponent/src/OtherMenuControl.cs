@@ -100,7 +100,7 @@ namespace PELLABEX.Component
             switch (mode)
             {
                 case CashierMenuItemModeEnum.TOPUPWND:
-                    var othersData = BuildNewModule(ModuleKeyCode.CASHIER_EXIT, "退出", null, null, 0);
+                    var othersData = BuildNewModule(ModuleKeyCode.M560, "退出", null, null, 0);
                     data.Add(othersData);
                     break;
                 case CashierMenuItemModeEnum.PADDLEWND:

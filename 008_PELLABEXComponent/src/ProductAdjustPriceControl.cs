@@ -37,6 +37,11 @@ namespace PELLABEX.Component
             this.RenderingBackColor();
             txtSearch.Focus();
             txtSearch.Text = string.Empty;
+            // The overlay may show the control after the caller's RefreshUi: the product it was given is shown again.
+            if (_product != null)
+            {
+                RefreshUi(_product, _mallAdjustFlag, _action);
+            }
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
         }
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)

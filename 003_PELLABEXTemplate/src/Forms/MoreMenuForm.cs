@@ -68,6 +68,11 @@ namespace PELLABEX.Template.Forms
             this.ItemHeight = this.itemPanel.Height / this.Rows - this.ItemSpace;
             //注册事件
             MsgEvent.Receive(Constant.THEME_CHANGE, new EventHandler<MsgEventArgs>(ThemeChangeEventNotify), null, false);
+            // The overlay may show the form after the caller's RefreshUi: its keys are laid out again by this size.
+            if (_dataSource != null)
+            {
+                RefreshUi(_dataSource);
+            }
         }
         /// <summary>
         /// Reapplies theme colours to the form and to every tile. The first module tile is checked

@@ -50,6 +50,8 @@ namespace PELLABEX.Template.Tabs
         protected LabelX _lblCardNo;
         protected Control _extControl18;
         protected Control _panelOtherMenuControl;
+        /// <summary>The mode bar's height as the page lays it out (调价 mode makes it 60 px).</summary>
+        private int _otherMenuHeight;
         protected Control _extControl20;
         protected ProductControlBase _productControl;
         protected OtherMenuControl _otherMenuControl;
@@ -168,6 +170,7 @@ namespace PELLABEX.Template.Tabs
             _lblCardNo = lblCardNo;
             _extControl18 = extControl18;
             _panelOtherMenuControl = panelOtherMenuControl;
+            _otherMenuHeight = panelOtherMenuControl?.Height ?? 0;
             _extControl20 = extControl20;
             _productControl = productControl;
             _otherMenuControl = otherMenuControl;
@@ -967,6 +970,7 @@ namespace PELLABEX.Template.Tabs
             {
                 _otherMenuControl.RefreshUi();
             }
+            _panelOtherMenuControl.Height = _otherMenuHeight;
             _panelOtherMenuControl.BringToFront();
         }
 
