@@ -558,6 +558,7 @@ namespace PELLABEX.Template.Tabs
                 {
                     item.Quantity = quantity;
                 }
+                OrderUtils.Calculate(item, false);
                 var result = OrderUtils.Instance.GenerateQuickInventoryOrderItem(Order, product, item);
                 if (result.Item1)
                 {

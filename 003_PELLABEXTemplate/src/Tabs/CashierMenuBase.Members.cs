@@ -739,7 +739,8 @@ namespace PELLABEX.Template.Tabs
             {
                 if (Order.Items.Count > 0 && Order.OrderStatus != OrderStatus.Completed)
                 {
-                    CheckOut4Table("-88", null);
+                    // as the 结账 key, which a special mode refuses
+                    MenuAction(ModuleKeyCode.M101, PermissionUtils.GetModulePermission(ModuleKeyCode.M101));
                 }
                 return;
             }

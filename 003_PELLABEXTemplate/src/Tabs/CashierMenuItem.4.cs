@@ -112,8 +112,8 @@ namespace PELLABEX.Template.Tabs
                         if (quantity > 0)
                         {
                             item.Quantity = quantity;
-                            OrderUtils.Calculate(item, false);
                         }
+                        OrderUtils.Calculate(item, false);
 
                         Tuple<bool, string, List<OrderItem>> tuple = null;
                         if (generateQuickItemFlag)

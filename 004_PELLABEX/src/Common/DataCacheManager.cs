@@ -87,7 +87,11 @@ namespace PELLABEX.Common
                 {
                     if (typeof(T) == typeof(ProductExt))
                     {
-                        return db.Fetch<T>(PRODUCT_EXT_SQL);
+                        // One row a spec; each carries the specs of its product (SpecList), as the spec checks read them.
+                        var products = db.Fetch<ProductExt>(PRODUCT_EXT_SQL);
+                        var specs = products.GroupBy(x => x.Id).ToDictionary(g => g.Key, g => g.Select(x => new ProductSpec { Id = x.SpecId, ProductId = x.Id, Specification = x.SpecName }).ToList());
+                        products.ForEach(x => x.SpecList = specs[x.Id]);
+                        return (List<T>)(IList)products;
                     }
                     if (typeof(T) == typeof(PromotionEntity))
                     {

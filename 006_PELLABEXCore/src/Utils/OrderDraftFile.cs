@@ -85,7 +85,7 @@ namespace PELLABEX.Core.Utils
             {
                 using (var db = Global.Instance.OpenDataBase)
                 {
-                    return db.ExecuteScalar<int>("select count(1) from pos_product where stockFlag = 1") > 0;
+                    return db.ExecuteScalar<int>("select count(1) from pos_store_product where stockFlag = 1") > 0;
                 }
             }
             catch (Exception ex)

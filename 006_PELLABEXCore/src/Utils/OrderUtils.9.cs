@@ -118,6 +118,8 @@ namespace PELLABEX.Core.Utils
                 PosNo = order.PosNo,
                 ProductExt = product,
                 Flavors = new List<FlavorItem>(),
+                Promotions = new List<PromotionItem>(),
+                ItemPayList = new List<OrderItemPay>(),
                 SaleDate = now,
                 FinishDate = now,
                 CreateUser = Global.Instance.Worker?.No,
