@@ -543,20 +543,6 @@ namespace PELLABEX.Template.Business
         }
 
         /// <summary>
-        /// The kept form is shown again by another overlay: under Mono its window was moved into the
-        /// toolkit's hidden parent window when the last overlay closed, so it gets a window anew.
-        /// </summary>
-        protected override void SetVisibleCore(bool value)
-        {
-            bool again = value && !Visible && IsHandleCreated;
-            base.SetVisibleCore(value);
-            if (again)
-            {
-                RecreateHandle();
-            }
-        }
-
-        /// <summary>
         /// 重写关闭窗体方法
         /// </summary>
         protected override void CloseForm()
@@ -567,6 +553,9 @@ namespace PELLABEX.Template.Business
             if (Owner != null)
             {
                 Owner.Close();// 关闭主收银界面
+                // The closed owner takes this form's window with it (under Mono into its hidden parent
+                // window, where a later show stays unseen): the next checkout makes a new pay screen.
+                BeginInvoke(new Action(Dispose));
             }
             // base.Close() still raises FormClosing, and the override above cancels the close and
             // hides the form instead.

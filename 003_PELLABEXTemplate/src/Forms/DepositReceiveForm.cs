@@ -89,6 +89,8 @@ namespace PELLABEX.Template.Forms
             this.newTopControl1.CloseClick += new EventHandler(this.OnCloseClick);
             this.txtTradeNo.ButtonCustomClick += OnTxtKeyBoardClick;
             this.reportGrid1.RowActivated += OnOrderGridActivated;
+            this.gridControl.CellClick += OnOrderGridCellClick;
+            this.gridControl.CellValueChanged += OnGridControlCellValueChanged;
         }
 
         public void RefreshUi(String orderId)
@@ -506,23 +508,23 @@ namespace PELLABEX.Template.Forms
                         }
                         if (row["MemberId"] != null)
                         {
-                            _order.MemberId = row["MemberId"].Value.ToString();
+                            _order.MemberId = row["MemberId"].Value?.ToString();
                         }
                         if (row["MemberName"] != null)
                         {
-                            _order.MemberName = row["MemberName"].Value.ToString();
+                            _order.MemberName = row["MemberName"].Value?.ToString();
                         }
                         if (row["Mobile"] != null)
                         {
-                            _order.Mobile = row["Mobile"].Value.ToString();
+                            _order.Mobile = row["Mobile"].Value?.ToString();
                         }
                         if (row["CardNo"] != null)
                         {
-                            _order.CardNo = row["CardNo"].Value.ToString();
+                            _order.CardNo = row["CardNo"].Value?.ToString();
                         }
                         if (row["CardfaceNo"] != null)
                         {
-                            _order.CardfaceNo = row["CardfaceNo"].Value.ToString();
+                            _order.CardfaceNo = row["CardfaceNo"].Value?.ToString();
                         }
                         if (row["WorkerNo"] != null)
                         {
@@ -751,8 +753,7 @@ namespace PELLABEX.Template.Forms
                     item.SpecId = canSaleProductExtList.Find(f => f.Id == item.ProductId)?.SpecId;
                 }
 
-                // the sellable goods hold one row per spec (SpecId), their SpecList is not filled
-                var find = canSaleProductExtList.FindAll(x => x.SpecId == item.SpecId);
+                var find = canSaleProductExtList.FindAll(x => x.SpecList.Find(f => f.Id == item.SpecId) != null);
                 if (find == null || find.Count == 0)
                 {
                     ShowToastNotify(this, String.Format("门店暂无[{0}]商品，不能进行寄存取货", item.ProductName));
@@ -1217,9 +1218,9 @@ namespace PELLABEX.Template.Forms
 
         private void OnGridKeyDown(object sender, KeyEventArgs e)
         {
-            // F1 is already handled through ProcessCmdKey. Passing it to DoCmdKey here as well
-            // would toggle the row twice and leave it unchanged.
-            if (e.KeyCode == Keys.F1)
+            // F1 and Enter are already handled through ProcessCmdKey. Passing them to DoCmdKey here
+            // as well would toggle the row twice, or ask to pick up twice.
+            if (e.KeyCode == Keys.F1 || e.KeyCode == Keys.Return)
             {
                 return;
             }
