@@ -148,10 +148,10 @@ namespace PELLABEX.Core.Helper
                     printItemTemplate.NewLine = true;
             }
 
-            // On an updated or unterminated order, a blank-title AutoText in the header whose
-            // default text equals the POS title becomes the OrderType field. OrderType is set
-            // further down to the update label for these orders.
-            if (orderObject.CashierAction == CashierAction.Update || orderObject.OrderStatus == OrderStatus.Unterminated)
+            // On an updated or unterminated order, or in practice mode, a blank-title AutoText in the
+            // header whose default text equals the POS title becomes the OrderType field. OrderType
+            // is set further down to the update or practice label for these orders.
+            if (orderObject.CashierAction == CashierAction.Update || orderObject.OrderStatus == OrderStatus.Unterminated || Global.Instance.CashierMenuItemMode == CashierMenuItemModeEnum.Practice)
             {
                 var topArea = tickParamer.Template.PrintAreas.Find(x => x.SortIndex == 1);
                 if (topArea != null && topArea.Items.Count > 0)
@@ -651,7 +651,8 @@ namespace PELLABEX.Core.Helper
                 Flow = orderObject.OrderNo,
                 HeadStoreName = tickParamer.HeadStoreName,
                 OrderNo = orderObject.TradeNo,
-                OrderType = orderObject.CashierAction == CashierAction.Update || orderObject.OrderStatus == OrderStatus.Unterminated ? $"{CashierAction.Update}单" : PrintTicketEnum.POS.ToString(),
+                OrderType = orderObject.CashierAction == CashierAction.Update || orderObject.OrderStatus == OrderStatus.Unterminated ? $"{CashierAction.Update}单"
+                    : Global.Instance.CashierMenuItemMode == CashierMenuItemModeEnum.Practice ? "结账单(练习模式)" : PrintTicketEnum.POS.ToString(),
                 PayDetails = checkoutPayItems,
                 Phone = Global.Instance.Store.OrderTel,
                 PlusConsume = orderObject.PlusDiscountAmount,

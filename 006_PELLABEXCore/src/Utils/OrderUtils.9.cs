@@ -433,13 +433,17 @@ namespace PELLABEX.Core.Utils
                 CalculatePoint(order);
             }
 
-            //SaveOrderObject returns true when saving failed
-            if (SaveOrderObject(order))
+            // 练习模式: a practice sale (charged nothing) is neither stored, so neither uploaded nor counted, nor taken off the stock
+            if (Global.Instance.CashierMenuItemMode != CashierMenuItemModeEnum.Practice)
             {
-                return new Tuple<bool, string>(false, "订单保存失败");
-            }
+                //SaveOrderObject returns true when saving failed
+                if (SaveOrderObject(order))
+                {
+                    return new Tuple<bool, string>(false, "订单保存失败");
+                }
 
-            StockUtils.Instance.ReduceCachedStock(order);
+                StockUtils.Instance.ReduceCachedStock(order);
+            }
 
             if (print && order.IsPrint)
             {
