@@ -33,6 +33,7 @@ namespace PELLABEX.Template.Tabs
         private readonly Button btnSave = new Button();
         private readonly Button btnTest = new Button();
         private readonly PrinterPartForeControl ticketPart = new PrinterPartForeControl();
+        private readonly PrinterPartLabelControl labelPart = new PrinterPartLabelControl();
         private readonly Dictionary<Control, Label> _labels = new Dictionary<Control, Label>();
 
         private PrinterItem _printer;
@@ -78,9 +79,11 @@ namespace PELLABEX.Template.Tabs
             buttons.Controls.Add(btnTest);
 
             ticketPart.Dock = DockStyle.Bottom;
+            labelPart.Dock = DockStyle.Bottom;
 
             Controls.Add(layout);
             Controls.Add(ticketPart);
+            Controls.Add(labelPart);
             Controls.Add(buttons);
             Controls.Add(controlBox);
         }
@@ -117,6 +120,7 @@ namespace PELLABEX.Template.Tabs
             cmbPort.SelectedItem = current;
             ShowPortFields();
             ticketPart.RefreshUi(printerItem);
+            labelPart.RefreshUi(printerItem);
         }
 
         private void ShowPortFields()
@@ -183,9 +187,9 @@ namespace PELLABEX.Template.Tabs
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Save(_printer);
-                    // The tickets printed on this printer (结账单 ...), as its ticket part is ticked.
+                    // The tickets printed on this printer (结账单 ..., 包装价签), as its ticket and label parts are ticked.
                     db.Execute("delete from pos_printer_ticket where printerId = @0", _printer.Id);
-                    foreach (var ticket in ticketPart.NewValues())
+                    foreach (var ticket in ticketPart.NewValues().Concat(labelPart.NewValues()))
                     {
                         ticket.PrinterId = _printer.Id;
                         ticket.PrinterName = _printer.Name;
