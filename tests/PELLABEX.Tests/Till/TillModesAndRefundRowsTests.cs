@@ -206,5 +206,43 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(new[] { "880001", refund.Id, "R28" }, new[] { pay.TenantId, pay.OrderId, pay.TradeNo });
             }
         }
+        [Fact]
+        public void APickUpTakesTheTypedQuantityUpToWhatIsStillHeld()
+        {
+            using (var form = new DepositReceiveForm())
+            {
+                var grid = (DevComponents.DotNetBar.SuperGrid.SuperGridControl)typeof(DepositReceiveForm).GetField("gridControl", Hidden).GetValue(form);
+                grid.PrimaryGrid.DataSource = new List<DepositOrderItem> { new DepositOrderItem { DepositQuantity = 5, ReceiveQuantity = 2, Quantity = 3 } };
+                var row = (DevComponents.DotNetBar.SuperGrid.GridRow)grid.PrimaryGrid.Rows[0];
+
+                row["Quantity"].Value = 9m;
+
+                Assert.Equal(3m, Convert.ToDecimal(row["Quantity"].Value));
+            }
+        }
+
+        [Fact]
+        public void APrepackLabelPrinterIsSetOnThePrinterPage()
+        {
+            using (var host = new Form())
+            {
+                var page = new PrinterParameter { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.RefreshUi(null, PrintPortType.驱动);
+                ((TextBox)typeof(PrinterParameter).GetField("txtName", Hidden).GetValue(page)).Text = "标签打印机";
+                ((ComboBox)typeof(PrinterParameter).GetField("cmbDriver", Hidden).GetValue(page)).Text = "127.0.0.1:9";
+                var labelPart = (Control)typeof(PrinterParameter).GetField("labelPart", Hidden).GetValue(page);
+                labelPart.Controls.OfType<DevComponents.DotNetBar.Controls.CheckBoxX>().Single(x => "包装价签".Equals(x.Tag)).Checked = true;
+
+                page.Save();
+
+                Assert.Equal("标签打印机", Assert.Single(PELLABEX.Core.Helper.PrintHelper.GetPrinterTicket(PrintTicketEnum.包装价签)).PrinterItem.Name);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_ticket where printTicket = @0", "包装价签");
+                }
+            }
+        }
     }
 }
