@@ -553,6 +553,9 @@ namespace PELLABEX.Template.Business
             if (Owner != null)
             {
                 Owner.Close();// 关闭主收银界面
+                // The closed owner takes this form's window with it (under Mono into its hidden parent
+                // window, where a later show stays unseen): the next checkout makes a new pay screen.
+                BeginInvoke(new Action(Dispose));
             }
             // base.Close() still raises FormClosing, and the override above cancels the close and
             // hides the form instead.
