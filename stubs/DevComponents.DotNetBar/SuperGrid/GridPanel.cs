@@ -241,7 +241,9 @@ namespace DevComponents.DotNetBar.SuperGrid
                 if (list == null) return;
                 _BoundList = list as IBindingList;
                 if (_BoundList != null) _BoundList.ListChanged += OnListChanged;
-                _Properties = ListBindingHelper.GetListItemProperties(list);
+                // A list typed only as object (a server's answer: JObject items) takes its properties from its first item, which names its own.
+                _Properties = !(list is ITypedList) && list.Count > 0 && list[0] is ICustomTypeDescriptor && !IsTypedList(list)
+                    ? TypeDescriptor.GetProperties(list[0]) : ListBindingHelper.GetListItemProperties(list);
                 if (AutoGenerateColumns && Columns.Count == 0)
                     foreach (PropertyDescriptor p in _Properties)
                         Columns.Add(new GridColumn(p.Name) { HeaderText = p.DisplayName, DataPropertyName = p.Name });
@@ -269,6 +271,13 @@ namespace DevComponents.DotNetBar.SuperGrid
                 List<GridContainer> rows = VisibleRows();
                 if (rows.Count > 0) SetActiveRow(InitialActiveRow == RelativeRow.LastRow ? rows[rows.Count - 1] : rows[0]);
             }
+        }
+
+        private static bool IsTypedList(IList list)
+        {
+            if (list.GetType().IsArray) return true;
+            var indexer = list.GetType().GetProperty("Item", new[] { typeof(int) });
+            return indexer != null && indexer.PropertyType != typeof(object);
         }
 
         private PropertyDescriptor FindProperty(GridColumn c)
