@@ -140,6 +140,8 @@ namespace OpenApiServer
                     return Point(rule, data);
                 case "deposit":
                     return Deposit(rule, data);
+                case "coupon":
+                    return Coupon(rule, data);
                 case "balance":
                 case "check":
                     return Balance(rule, data, rule.Action == "balance");
@@ -567,6 +569,31 @@ namespace OpenApiServer
                 _store.Save(rule.Kind, Text(data, "refundTradeNo") ?? Text(answer, "tradeNo") ?? Text(answer, "voucherNo"), answer);
             }
             return Reply(0, string.Empty, answer);
+        }
+
+        /// <summary>
+        /// member.coupon.chargeoff, the store's own bookkeeping: the member's coupons that the
+        /// request names (couponIds: each coupon's id), held and unused (status 1), are marked used
+        /// (status 2, 已核销) with the trade; one used already or not the member's refuses them all.
+        /// Answered as the till reads a charge-off done: status 1 and the trade's number.
+        /// </summary>
+        private string Coupon(Rule rule, JObject data)
+        {
+            var ids = (data["couponIds"] as JArray ?? new JArray()).Select(x => x.ToString()).Distinct().ToList();
+            var held = _store.Docs(rule.Kind).Where(x => Text(x, "memberId") == Text(data, "memberId") && x.Value<int?>("status") == 1).ToList();
+            var refused = ids.Where(id => !held.Any(x => Text(x, "id") == id)).ToList();
+            if (refused.Count > 0)
+            {
+                return Reply(1, "优惠券不可用:" + string.Join(",", refused), null);
+            }
+            foreach (var coupon in held.Where(x => ids.Contains(Text(x, "id"))))
+            {
+                coupon["status"] = 2;
+                coupon["usedNum"] = (coupon.Value<int?>("usedNum") ?? 0) + 1;
+                coupon["useTradeNo"] = data["tradeNo"];
+                _store.Save(rule.Kind, Text(coupon, "id"), coupon);
+            }
+            return Reply(0, "核销成功", new JObject { ["status"] = 1, ["msg"] = "核销成功", ["tradeNo"] = data["tradeNo"] });
         }
 
         /// <summary>

@@ -77,7 +77,10 @@ namespace PELLABEX.Core.Utils
 
         public override Tuple<bool, string, Dictionary<string, object>> OrderElecCouponChargeOff(OrderObject order)
         {
-            var couponIds = order.Promotions == null ? new List<string>() : order.Promotions.Where(x => !string.IsNullOrEmpty(x.CouponId)).Select(x => x.CouponId).ToList();
+            // The order's coupons: those of its promotions and of its coupon pay lines (07).
+            var couponIds = (order.Promotions ?? new List<PromotionOrder>()).Select(x => x.CouponId)
+                .Concat((order.Pays ?? new List<OrderPay>()).Where(x => x.No == "07").Select(x => x.CouponId))
+                .Where(x => !string.IsNullOrEmpty(x)).Distinct().ToList();
             return Post<Dictionary<string, object>>("member.coupon.chargeoff", new { shopNo = Global.Instance.Store?.Code, posNo = Global.Instance.Authc?.PosNo, tradeNo = order.TradeNo, memberId = order.MemberId, couponIds, amount = order.PaidAmount });
         }
 

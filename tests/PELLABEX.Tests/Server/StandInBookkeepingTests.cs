@@ -7,6 +7,7 @@ using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.MemberApi;
+using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.AdjustPrice;
@@ -161,6 +162,27 @@ namespace PELLABEX.Tests.Server
             {
                 Assert.True(TakeoutOrderUtils.Instance.TakeoutOrderReceive("2001").Item1);
                 Assert.Equal(TakeoutOrderStatus.待发货, TakeoutOrderUtils.Instance.TakeoutOrderList("2001").Item4.ListData.Single().OrderStatus);
+            }
+        }
+
+        [Fact]
+        public void AMemberCouponPaidWithIsChargedOffOnceAndNoLongerOffered()
+        {
+            using (new StandIn("Member_Coupon/member.coupon.json", "[{\"id\":\"q1\",\"memberId\":\"m5\",\"name\":\"满20减5元券\",\"discountType\":1,\"discountValue\":5,\"status\":1}]"))
+            {
+                // A member's order with the coupon's pay line (07) as the pay screen adds it, charged
+                // off as the settle (WaitDealPayForm) asks.
+                var order = new OrderObject { TradeNo = "T9", MemberId = "m5" };
+                order.Pays.Add(new OrderPay { No = "07", CouponId = "q1", PaidAmount = 5m });
+                var api = MemberApiFactory.GetMemberApi();
+
+                var done = api.OrderElecCouponChargeOff(order);
+                var again = api.OrderElecCouponChargeOff(order);
+
+                Assert.True(done.Item1, done.Item2);
+                Assert.Equal("1", done.Item3["status"].ToString());
+                Assert.False(again.Item1);
+                Assert.Empty(api.ElecCouponList("m5", null, 1, 1, 500).Item3.ListData);
             }
         }
     }
