@@ -58,6 +58,11 @@ namespace PELLABEX.Core
             this._form.Dock = DockStyle.Fill;
             // Owning the child keeps it above the overlay.
             this._form.Owner = this;
+            // A child left at the default location is centred on the overlay, as TransparentForm2 does.
+            if (this._form.StartPosition == FormStartPosition.WindowsDefaultLocation)
+            {
+                this._form.StartPosition = FormStartPosition.CenterParent;
+            }
             // ShowDialog refuses a form that is already visible, so the child is hidden before
             // either show call.
             this._form.Visible = false;

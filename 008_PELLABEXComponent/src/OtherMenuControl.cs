@@ -148,7 +148,7 @@ namespace PELLABEX.Component
                     data.Add(othersData);
                     break;
                 case CashierMenuItemModeEnum.RECHARGE:
-                    othersData = BuildNewModule(ModuleKeyCode.CASHIER_EXIT, "退出(F2)", null, null, 0);
+                    othersData = BuildNewModule(ModuleKeyCode.M612, "退出(F2)", null, null, 0);
                     data.Add(othersData);
                     break;
                 case CashierMenuItemModeEnum.TRADESYNTHEWND:

@@ -221,8 +221,15 @@ namespace PELLABEX.Template.Report
                 // The dialog is shown first and filled afterwards through RefreshUi. The caller
                 // gets no result back; completion arrives only through OKEvent.
                 form.ShowForm(this, this.FindForm(), this.FindForm(), frontRefundRuleForm, 0.8, OKEvent, null, null, "#000000");
-                // A saved refund closes the dialog alone: its overlay goes with it.
-                frontRefundRuleForm.FormClosed += (sender, e) => form.Close();
+                // A saved refund closes the dialog alone (DialogResult OK): its overlay goes with it, and the list is refreshed as on OK.
+                frontRefundRuleForm.FormClosed += (sender, e) =>
+                {
+                    form.Close();
+                    if (frontRefundRuleForm.DialogResult == DialogResult.OK)
+                    {
+                        OKEvent(new TransparentEventArgs(TransparentAction.OK, null, null));
+                    }
+                };
                 frontRefundRuleForm.RefreshUi(orderObject);
 
             }

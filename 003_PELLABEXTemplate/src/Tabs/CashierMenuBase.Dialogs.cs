@@ -253,9 +253,10 @@ namespace PELLABEX.Template.Tabs
             Order.Member = member;
             // the order is the member's (订单绑定会员), as the small-change and points pays ask
             OrderUtils.BindMember(Order);
+            // the lines already rung up are re-priced at the member price, as a line rung up for a member is
             foreach (var item in Order.Items)
             {
-                OrderUtils.Instance.ApplyVipDiscount(item, Order, false, null);
+                OrderUtils.Instance.ApplyVipDiscount(item, Order, true, null);
             }
             RefreshGrid(true);
             RefreshMemberInfo(false);
@@ -424,6 +425,10 @@ namespace PELLABEX.Template.Tabs
                     BindGrid(_gridControl, Order);
                     RefreshSummary();
                 }
+                else if (args.Action == TransparentAction.RefundClick)
+                {
+                    StartNotOrderRefund(args);
+                }
             });
             // A saved refund closes the dialog alone (DialogResult OK): its overlay goes with it.
             form.FormClosed += (sender, e) => form.Owner?.Close();
@@ -436,6 +441,10 @@ namespace PELLABEX.Template.Tabs
             Order.CashierAction = CashierAction.REFUND;
             TransparentEventArgs = args;
             TrainingModeChange("退货");
+            // 无单退货 mode: its bar holds the key that leaves it (M612)
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.无单退货;
+            SetOtherMenuSize();
+            _panelOtherMenuControl.Visible = true;
         }
 
         /// <summary>
