@@ -102,6 +102,11 @@ namespace PELLABEX.Tests.Till
                 dialog.Close();
 
                 Assert.Contains(((IEnumerable<OrderObject>)grid.PrimaryGrid.DataSource), x => x.TradeNo == order.TradeNo);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    // not left for the upload tests
+                    db.Execute("delete from pos_order where id = @0", order.Id);
+                }
             }
         }
 
