@@ -75,6 +75,8 @@ namespace PELLABEX.Tests.Till
                 var exit = ((List<Module>)typeof(OtherMenuControl).GetMethod("GetOtherItemDataSource", Hidden).Invoke(new OtherMenuControl(), null)).Single();
                 cashier.MenuAction((ModuleKeyCode)Enum.Parse(typeof(ModuleKeyCode), exit.KeyCode), "");
                 Assert.Equal(CashierMenuItemModeEnum.Normal, Global.Instance.CashierMenuItemMode);
+                overlay.Close();
+                Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
                 form.Hide();
             }
         }
