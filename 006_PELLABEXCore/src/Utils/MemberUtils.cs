@@ -352,8 +352,8 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 使用代金券: the coupon's value, up to the amount due, as an order promotion shared over
-        /// the lines
+        /// 使用折扣券: the coupon's value is its rate (90 => 9折, as the coupon panel shows it), taken
+        /// off the amount due as an order promotion shared over the lines
         /// </summary>
         public Tuple<bool, string> ApplyDiscountCoupon(OrderObject order, ElecCoupon coupon)
         {
@@ -371,7 +371,8 @@ namespace PELLABEX.Core.Utils
             promotion.CouponName = coupon.Name;
             promotion.SourceSign = coupon.SourceSign;
             promotion.Reason = coupon.Name;
-            promotion.DiscountAmount = Math.Min(coupon.DiscountValue, order.ReceivableAmount);
+            promotion.DiscountRate = OrderUtils.Convert2CalculateRate(coupon.DiscountValue);
+            promotion.DiscountAmount = order.ReceivableAmount - OrderUtils.ToRound(order.ReceivableAmount * promotion.DiscountRate, 2);
             promotion.BargainPrice = order.ReceivableAmount - promotion.DiscountAmount;
             PromotionUtils.Calculate(order, promotion);
             coupon.Selected = true;

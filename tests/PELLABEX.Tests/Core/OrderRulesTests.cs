@@ -183,7 +183,7 @@ namespace PELLABEX.Tests.Core
             var order = CoreDatabase.NewOrder();
             CoreDatabase.Line(order, "A", 20m, 1);
             OrderUtils.Calculate(order);
-            var coupon = new ElecCoupon { CouponId = "c1", CouponNo = "NO1", Name = "满30减10", DiscountValue = 10m, LeastCost = 30m, Enable = true };
+            var coupon = new ElecCoupon { CouponId = "c1", CouponNo = "NO1", Name = "满30打9折", DiscountType = 2, DiscountValue = 90m, LeastCost = 30m, Enable = true };
 
             var refused = MemberUtils.Instance.ApplyDiscountCoupon(order, coupon);
             Assert.False(refused.Item1);
@@ -194,10 +194,10 @@ namespace PELLABEX.Tests.Core
             OrderUtils.Calculate(order);
             Assert.True(MemberUtils.Instance.ApplyDiscountCoupon(order, coupon).Item1);
             Assert.True(coupon.Selected);
-            Assert.Equal(30m, order.ReceivableAmount);
-            Assert.Equal(5m, b.DiscountAmount);
+            Assert.Equal(36m, order.ReceivableAmount);
+            Assert.Equal(2m, b.DiscountAmount);
             Assert.Equal("c1", Assert.Single(order.Promotions).CouponId);
-            CoreDatabase.Cash(order, 30m);
+            CoreDatabase.Cash(order, 36m);
             var check = OrderUtils.Instance.OrderObjectCheckBeforSettle(order);
             Assert.True(check.Item1, check.Item2);
         }
