@@ -518,8 +518,16 @@ namespace PELLABEX.Template.Bill
                 // the Item1 amount.
                 if (coupon?.Item2 != null && coupon.Item2.DiscountType == 2)
                 {
-                    //折扣券
-                    return MemberUtils.Instance.ApplyDiscountCoupon(_orderObject, coupon.Item2).Item1;
+                    //折扣券: no pay line, it lowers what is due; 应收, the balance and the form's summary
+                    // are shown again here (a sender given: no automatic small-change pay), and true
+                    // leaves the caller nothing to refresh
+                    if (MemberUtils.Instance.ApplyDiscountCoupon(_orderObject, coupon.Item2).Item1)
+                    {
+                        lblReceivableAmount.AmountText = OrderUtils.ToRound(_orderObject.PaidAmount, 2).ToString();
+                        RefreshSummary(coupon, false);
+                        RefreshSummaryAction?.Invoke();
+                        return true;
+                    }
                 }
                 else
                 {
