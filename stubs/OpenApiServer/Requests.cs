@@ -142,6 +142,8 @@ namespace OpenApiServer
                     return Deposit(rule, data);
                 case "coupon":
                     return Coupon(rule, data);
+                case "trade":
+                    return Trade(rule, data, form);
                 case "balance":
                 case "check":
                     return Balance(rule, data, rule.Action == "balance");
@@ -181,12 +183,12 @@ namespace OpenApiServer
                     }
                     return Reply(0, string.Empty, page);
                 case "sum":
-                    // A summary: the rows of its kind grouped by the fields in the moves column's first
-                    // term, the fields of its second summed, then shaped, filtered and paged; its
+                    // A summary: the rows of its kind grouped by the fields (or @ sources: a product's
+                    // brand) in the moves column's first term, the fields of its second summed, then shaped, filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
                     var sums = rule.Moves.Split(' ').Last().Split(',');
-                    var groups = _store.Docs(rule.Kind).GroupBy(x => string.Join("|", by.Select(f => Text(x, f)))).Select(g =>
+                    var groups = _store.Docs(rule.Kind).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
                     {
                         var row = (JObject)g.First().DeepClone();
                         foreach (var field in sums)
@@ -486,6 +488,7 @@ namespace OpenApiServer
                 doc["preAmount"] = before;
                 doc["aftAmount"] = before + fen / 100;
                 doc["status"] = 1;
+                doc["answer"] = answer;
                 _store.Save(rule.Kind, Text(data, "tradeNo"), doc);
             }
             return Reply(0, string.Empty, answer);
@@ -509,13 +512,17 @@ namespace OpenApiServer
             var member = _store.Docs("member").FirstOrDefault(x => memberId != null ? Text(x, "id") == memberId : x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == cardNo));
             var giftCard = _store.Docs("giftcard").FirstOrDefault(x => cardNo != null && Text(x, "cardNo") == cardNo);
             cardNo = cardNo ?? (member?["defaultCard"] as JObject)?.Value<string>("cardNo");
+            decimal pointScale = 100;
             var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0))
             {
                 int sign = term.Contains('-') ? -1 : 1;
                 var parts = term.Split('+', '-');
                 var source = parts[1].Split('/');
-                decimal scale = source.Length > 1 ? decimal.Parse(source[1], CultureInfo.InvariantCulture) : 1;
+                // /@a:b: the held settings a per b (points per yuan, as line.system.set holds them).
+                var rate = source.Length > 1 && source[1].StartsWith("@") ? source[1].Substring(1).Split(':') : null;
+                decimal scale = rate != null ? Setting(rate[0]) / Setting(rate[1]) : source.Length > 1 ? decimal.Parse(source[1], CultureInfo.InvariantCulture) : 1;
+                pointScale = parts[0] == "point" ? scale : pointScale;
                 decimal move = sign * ((decimal?)data.GetValue(source[0], StringComparison.OrdinalIgnoreCase) ?? 0) / scale;
                 var holders = parts[0] == "gift" ? new[] { giftCard } : parts[0] == "amount" ? new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray() : new[] { member };
                 string field = parts[0] == "gift" ? "amount" : parts[0] == "point" ? "totalPoint" : parts[0] == "change" ? "smallChangeAmount" : "totalAmount";
@@ -557,9 +564,9 @@ namespace OpenApiServer
                 if (member != null)
                 {
                     _store.Save("member", Text(member, "id"), member);
-                    if (answer["prePoint"] != null && (long)answer["prePoint"] != (long)answer["aftPoint"])
+                    if (answer["prePoint"] != null && (decimal)answer["prePoint"] != (decimal)answer["aftPoint"])
                     {
-                        PointRecord(member, rule.Kind == "member.point.trade" ? "积分支付" : "消费积分", (long)answer["prePoint"] / 100m, ((long)answer["aftPoint"] - (long)answer["prePoint"]) / 100m, data);
+                        PointRecord(member, rule.Kind == "member.point.trade" ? "积分支付" : "消费积分", (decimal)answer["prePoint"] / pointScale, ((decimal)answer["aftPoint"] - (decimal)answer["prePoint"]) / pointScale, data);
                     }
                 }
                 if (giftCard != null)
@@ -569,6 +576,42 @@ namespace OpenApiServer
                 _store.Save(rule.Kind, Text(data, "refundTradeNo") ?? Text(answer, "tradeNo") ?? Text(answer, "voucherNo"), answer);
             }
             return Reply(0, string.Empty, answer);
+        }
+
+        /// <summary>
+        /// A member pay looked up by its pay number (payNo) among the trades of the kinds that the
+        /// moves column names (kind=the request refunding it; none: the rule's kind). A query answers
+        /// the trade, a refund (线上支付撤销) gives it back once through that request.
+        /// </summary>
+        private string Trade(Rule rule, JObject data, NameValueCollection form)
+        {
+            var refunds = rule.Moves.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Split('=')).ToList();
+            var kinds = refunds.Count == 0 ? new[] { rule.Kind } : refunds.Select(x => x[0]).ToArray();
+            var trades = kinds.SelectMany(k => _store.Docs(k).Where(x => Text(x, "tradeNo") == Text(data, "payNo")).Select(x => new { Kind = k, Doc = x })).ToList();
+            if (trades.Count == 0)
+            {
+                return Reply(1, "未找到支付:" + Text(data, "payNo"), null);
+            }
+            if (refunds.Count == 0)
+            {
+                return Reply(0, "支付成功", trades[0].Doc);
+            }
+            if (trades.Any(x => Text(x.Doc, "refundVoucherNo") != null))
+            {
+                return Reply(1, "该支付已退款", null);
+            }
+            var pay = trades[0].Doc;
+            var refund = new JObject { ["tradeNo"] = pay["tradeNo"], ["refundTradeNo"] = NextId(), ["totalAmount"] = pay["totalAmount"], ["pointValue"] = pay["pointValue"], ["amount"] = pay["changeAmount"], ["workerNo"] = data["workerNo"] };
+            return Answer(refunds.First(x => x[0] == trades[0].Kind)[1], refund.ToString(), form);
+        }
+
+        /// <summary>
+        /// A store setting held (line.system.set, by its setKey) as a number; 1 where none is held.
+        /// </summary>
+        private decimal Setting(string key)
+        {
+            var value = Text(_store.Docs("line.system.set").FirstOrDefault(x => Text(x, "setKey") == key) ?? new JObject(), "setValue");
+            return value == null ? 1 : decimal.Parse(value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -647,7 +690,7 @@ namespace OpenApiServer
                 times["effectiveCount"] = before - quantity;
                 times["totalCount"] = (times.Value<int?>("totalCount") ?? 0) + Math.Max(0, -quantity);
                 _store.Save(rule.Kind, Text(times, "recordId"), times);
-                moved.Add(new JObject { ["projectNo"] = times["projectNo"], ["projectName"] = times["projectName"], ["preQuantity"] = before, ["consumeQuantity"] = quantity, ["aftQuantity"] = before - quantity });
+                moved.Add(new JObject { ["projectNo"] = times["projectNo"], ["projectName"] = times["projectName"], ["preQuantity"] = before, ["consumeQuantity"] = quantity, ["returnQuantity"] = quantity, ["aftQuantity"] = before - quantity });
             }
             var answer = (JObject)data.DeepClone();
             answer["name"] = member?["name"];
