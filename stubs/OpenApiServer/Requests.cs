@@ -269,7 +269,7 @@ namespace OpenApiServer
                 string field = term[0].TrimEnd('?');
                 if (!term[0].EndsWith("?") || doc[field] == null || doc[field].Type == JTokenType.Null)
                 {
-                    doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], doc) : int.TryParse(term[1], out int number) ? number : (JToken)term[1];
+                    doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], doc) : int.TryParse(term[1], out int number) && number.ToString(CultureInfo.InvariantCulture) == term[1] ? number : (JToken)term[1];
                 }
             }
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('>') && !x.Contains('=')).Select(x => x.Split('>')))
