@@ -132,7 +132,7 @@ namespace PELLABEX.Tests.Component
                 host.Show();
                 page.Scan(product.BarCode);
                 page.MenuAction(ModuleKeyCode.M561, "");
-                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => Field(x, "_form") is PayForm);
                 var payForm = (PayForm)Field(overlay, "_form");
                 payForm.Show();
                 var main = (PayMainControl)Field(payForm, "payMainControl1");

@@ -19,8 +19,10 @@ namespace PELLABEX.Tests.Task82
             try
             {
                 new GassControl().Gass();
-                // The competitors are foreground threads: wait until all forty lines are written.
-                SpinWait.SpinUntil(() => output.ToString().Split('\n').Count(l => l.Trim().Length > 0) >= 40, 10000);
+                // The competitors are foreground threads: wait until all forty lines are written, reading
+                // under the lock of Console's synchronized writer, which they write through.
+                TextWriter synced = Console.Out;
+                SpinWait.SpinUntil(() => { lock (synced) { return output.ToString().Split('\n').Count(l => l.Trim().Length > 0) >= 40; } }, 10000);
             }
             finally
             {

@@ -41,6 +41,12 @@ namespace PELLABEX.Tests.Till
 
         private static T Dialog<T>(Type overlayType) where T : BaseForm
         {
+            // An overlay shows its child once it is activated: give the window manager a moment.
+            for (int i = 0; i < 50 && !Application.OpenForms.Cast<Form>().Any(x => x.GetType() == overlayType && overlayType.GetField("_form", Hidden).GetValue(x) is T); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
             return Application.OpenForms.Cast<Form>().Where(x => x.GetType() == overlayType)
                 .Select(x => overlayType.GetField("_form", Hidden).GetValue(x)).OfType<T>().Last();
         }
