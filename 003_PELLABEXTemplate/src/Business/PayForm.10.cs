@@ -168,8 +168,8 @@ namespace PELLABEX.Template.Business
         }
 
         /// <summary>
-        /// 会员栏或更多优惠券中点选的券: a selected coupon gets its pay line (07), an unselected one
-        /// loses it; then the order is recalculated
+        /// 会员栏或更多优惠券中点选的券: a selected coupon gets its pay line (07), or as a 折扣券 its
+        /// order promotion (优惠券); an unselected one loses it; then the order is recalculated
         /// </summary>
         private void ApplySelectedCoupons(object sender)
         {
@@ -177,7 +177,8 @@ namespace PELLABEX.Template.Business
                 : (sender as Tuple<OrderObject, List<ElecCoupon>>)?.Item2 ?? new List<ElecCoupon>();
             foreach (var coupon in coupons.Where(x => x != null && x.Enable))
             {
-                bool onOrder = _orderObject.Pays.Exists(x => x.No == "07" && x.CouponNo == coupon.CouponNo);
+                bool onOrder = _orderObject.Pays.Exists(x => x.No == "07" && x.CouponNo == coupon.CouponNo)
+                    || _orderObject.Promotions != null && _orderObject.Promotions.Exists(x => x.PromotionType == PromotionType.优惠券 && x.CouponNo == coupon.CouponNo);
                 if (coupon.Selected && !onOrder)
                 {
                     payMainControl1.AddPay(OrderUtils.GetPayMode("07"), null, coupon);
@@ -185,6 +186,8 @@ namespace PELLABEX.Template.Business
                 else if (!coupon.Selected && onOrder)
                 {
                     _orderObject.Pays.RemoveAll(x => x.No == "07" && x.CouponNo == coupon.CouponNo);
+                    _orderObject.Promotions?.RemoveAll(x => x.PromotionType == PromotionType.优惠券 && x.CouponNo == coupon.CouponNo);
+                    _orderObject.Items.ForEach(x => { if (x.Promotions?.RemoveAll(p => p.PromotionType == PromotionType.优惠券 && p.CouponNo == coupon.CouponNo) > 0) OrderUtils.Calculate(x, true); });
                 }
             }
             RefreshCalculateCoupon();
