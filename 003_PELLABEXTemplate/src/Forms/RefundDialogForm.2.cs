@@ -154,6 +154,8 @@ namespace PELLABEX.Template.Forms
                 var arrayPay = arr.ToList();
                 OrderPay newPayment = arrayPay.FirstOrDefault().DeepCloneByEmit();
                 newPayment.PaidAmount = arrayPay.Sum(x => x.PaidAmount);
+                newPayment.Amount = newPayment.PaidAmount;
+                newPayment.CardNo = orgOrderObject.Pays?.FirstOrDefault(x => x.Id == arr.Key)?.CardNo;
                 result.Add(newPayment);
             }
             return result;

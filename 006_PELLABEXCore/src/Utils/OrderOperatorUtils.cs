@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Order;
 using PELLABEX.Entity;
 using NLog;
@@ -22,6 +24,19 @@ namespace PELLABEX.Core.Utils
         {
             try
             {
+                // 储值卡退款: a stored-value pay (02) goes back onto its card through the member
+                // service, by the sale's pay number; a refusal leaves the refund unsaved.
+                foreach (var pay in refundOrder.Pays.Where(x => x.No == "02"))
+                {
+                    var orgPay = orgOrder?.Pays?.FirstOrDefault(x => x.Id == pay.OrgPayId);
+                    var refunded = MemberApiFactory.GetMemberApi().MemberRefund($"{Global.Instance.Store?.Code}_{refundOrder.TradeNo}{Global.Instance.NextPayNoSuffix}", orgPay?.PayNo, refundOrder.RefundCause, (0 - pay.PaidAmount).Yuan2FenToInt(), 0, orgPay?.VoucherNo);
+                    if (!refunded.Item1 || refunded.Item3?.Status != 1)
+                    {
+                        logger.Error("退单{0}储值卡退款失败:{1}", refundOrder.TradeNo, refunded.Item2);
+                        return new OperatorResult { Result = SubmitResult.异常 };
+                    }
+                    pay.VoucherNo = refunded.Item3.RefundVoucherNo;
+                }
                 // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.5.cs reads it).
                 var saved = !OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
                 return new OperatorResult { Result = saved ? SubmitResult.正常 : SubmitResult.异常 };
