@@ -154,7 +154,7 @@ namespace PELLABEX.Template.Forms
                 var arrayPay = arr.ToList();
                 OrderPay newPayment = arrayPay.FirstOrDefault().DeepCloneByEmit();
                 newPayment.PaidAmount = arrayPay.Sum(x => x.PaidAmount);
-                newPayment.Amount = newPayment.PaidAmount;
+                newPayment.InputAmount = newPayment.Amount = newPayment.PaidAmount;
                 newPayment.CardNo = orgOrderObject.Pays?.FirstOrDefault(x => x.Id == arr.Key)?.CardNo;
                 result.Add(newPayment);
             }
