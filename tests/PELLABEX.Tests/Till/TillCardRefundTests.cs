@@ -44,13 +44,14 @@ namespace PELLABEX.Tests.Till
                 pay.CardNo = "C28";
                 OrderUtils.Instance.BuilderItemPayShared(sale);
                 Assert.True(MemberApiFactory.GetMemberApi().MemberConsume("P28C", "m28", "13900000028", "C28", true, string.Empty, 428, 0).Item1);
+                // the refund dialog's line: the sale's line taken back whole
+                var back = line.Copy<OrderItem>();
+                back.ItemPayList = new List<OrderItemPay>();
+                back.OrgItemId = line.ClientId;
+                back.Quantity = -1;
+                OrderUtils.Calculate(back);
                 var refund = OrderUtils.Instance.NewOrderObject();
                 refund.TradeNo = OrderUtils.Instance.GenerateTicketNo().Item3;
-                var back = line.Copy<OrderItem>();
-                back.Quantity = -1;
-                back.OrgItemId = line.ClientId;
-                back.ItemPayList = new List<OrderItemPay>();
-                OrderUtils.Calculate(back);
                 refund.Items.Add(back);
 
                 using (var form = new RefundDialogForm())
