@@ -36,7 +36,7 @@ namespace PELLABEX.Core.Utils
                         return new OperatorResult { Result = SubmitResult.异常 };
                     }
                     pay.VoucherNo = refunded.Item3.RefundVoucherNo;
-                    refundOrder.AftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
+                    refundOrder.AftAmount = pay.CardAftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
                 }
                 // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.5.cs reads it).
                 var saved = !OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
