@@ -1149,21 +1149,21 @@ namespace PELLABEX.Template.Report
             // 
             // gridColumn8
             // 
-            this.gridColumn8.DataPropertyName = "Name";
+            this.gridColumn8.DataPropertyName = "PromotionType";
             this.gridColumn8.HeaderText = "促销方式";
             this.gridColumn8.Name = "Name";
             this.gridColumn8.Width = 90;
             // 
             // gridColumn9
             // 
-            this.gridColumn9.DataPropertyName = "Quantity";
+            this.gridColumn9.DataPropertyName = "TempTotalCount";
             this.gridColumn9.HeaderText = "数量";
             this.gridColumn9.Name = "Quantity";
             this.gridColumn9.Width = 70;
             // 
             // gridColumn10
             // 
-            this.gridColumn10.DataPropertyName = "PromotionAmount";
+            this.gridColumn10.DataPropertyName = "DiscountAmount";
             this.gridColumn10.HeaderText = "优惠金额";
             this.gridColumn10.Name = "PromotionAmount";
             this.gridColumn10.Width = 80;

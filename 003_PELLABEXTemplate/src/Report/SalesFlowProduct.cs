@@ -44,8 +44,11 @@ namespace PELLABEX.Template.Report
             SalesSummaryProduct.BindBrandSupplier(cbxBrand, cbxSupplier);
             cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+            BindCategoryDataSource(treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.CACHE_PRODUCT_CATEGORY_REPORT_BUILDER), new List<string>());
             treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxSaleType.SelectedIndexChanged += OnSelectedIndexChanged;
+            cbxPromotionType.BindDataTable(new[] { new SalePlantEx { Text = "全部", Value = "请选择优惠方式" } }.Concat(Enum.GetValues(typeof(PromotionType)).Cast<PromotionType>()
+                .Distinct().Where(x => x != PromotionType.None).Select(x => new SalePlantEx { Text = Core.Helper.EnumHelper.GetDescription(x), Value = EnumName.Name(x) })).ToList());
             cbxPromotionType.SelectedIndexChanged += OnSelectedIndexChanged;
             cbxWorer.BindDataTable(PayFlowTradeControl.Workers("全部收银员", OrderUtils.GetAllCashier()));
             cbxSale.BindDataTable(PayFlowTradeControl.Workers("全部导购", OrderUtils.GetAllSales()));

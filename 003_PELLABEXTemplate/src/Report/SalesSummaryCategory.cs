@@ -33,6 +33,7 @@ namespace PELLABEX.Template.Report
             btnQuery.TouchClick += OnQueryTouchClick;
             pagerControl1.PageChangeWithObject += OnQueryPageChangeWithObject;
             dpFinishDate.ValueChanged += OnDateValueChanged;
+            BindCategoryDataSource(treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.CACHE_PRODUCT_CATEGORY_REPORT_BUILDER), new List<string>());
             treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
 
             //注册整体颜色风格变更事件

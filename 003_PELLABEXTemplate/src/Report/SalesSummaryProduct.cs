@@ -100,6 +100,7 @@ namespace PELLABEX.Template.Report
 			BindBrandSupplier(cbxBrand, cbxSupplier);
 			cbxSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
 			cbxBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+			BindCategoryDataSource(treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.CACHE_PRODUCT_CATEGORY_REPORT_BUILDER), new List<string>());
 			treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
 			txtBarCode.CommandKeyDown += OnTxtValueCommandKeyDown;
 			txtSubNo.CommandKeyDown += OnTxtValueCommandKeyDown;
