@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Report;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Reports
+{
+    /// <summary>
+    /// The category tree of the goods summary, the promotion combo of the goods flow and the
+    /// business day's promotion grid, after a sale at the member's discount and a plain one.
+    /// </summary>
+    public sealed class ReportComboTests : IDisposable
+    {
+        private readonly CoreDatabase _db = new CoreDatabase();
+
+        private readonly Form _window = new Form { Size = new System.Drawing.Size(1200, 700) };
+
+        public ReportComboTests()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Name = "试用门店" };
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new ProductCategory { Id = "c1", Name = "饮料", Path = "c1", ParentId = "" });
+            }
+            DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.LIST_PRODUCT_CATEGORY, true);
+            Sale("M1", PromotionType.会员等级优惠);
+            Sale("N1", null);
+        }
+
+        public void Dispose()
+        {
+            _window.Dispose();
+            _db.Dispose();
+        }
+
+        private static void Sale(string specId, PromotionType? promotion)
+        {
+            var order = CoreDatabase.NewOrder();
+            order.TenantId = "t1";
+            var line = CoreDatabase.Line(order, specId, 5m, 1);
+            line.TenantId = "t1";
+            line.CategoryId = "c1";
+            OrderUtils.Calculate(order);
+            CoreDatabase.Cash(order, 5m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+            if (promotion == null) return;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new PromotionItem { Id = specId, TenantId = "t1", OrderId = order.Id, ItemId = line.Id, PromotionType = promotion.Value, DiscountAmount = 0.25m });
+            }
+        }
+
+        private T Open<T>(T screen) where T : Control
+        {
+            screen.Dock = DockStyle.Fill;
+            _window.Controls.Add(screen);
+            _window.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        [Fact]
+        public void TheGoodsSummaryListsTheCategoriesInItsTree()
+        {
+            var tree = Field<ComboTree>(Open(new SalesSummaryProduct()), "treeCategory");
+            Assert.Contains("饮料", tree.Nodes[0].Nodes[0].Text);
+        }
+
+        [Fact]
+        public void TheGoodsFlowFiltersByThePromotionPickedInItsCombo()
+        {
+            var screen = Open(new SalesFlowProduct());
+            var combo = Field<ComboBoxEx>(screen, "cbxPromotionType");
+            combo.SelectedItem = combo.Items.Cast<SalePlantEx>().First(x => x.Text == "会员优惠");
+            Assert.Single((System.Collections.IList)Field<ReportGrid>(screen, "reportGrid1").PrimaryGrid.DataSource);
+        }
+
+        [Fact]
+        public void TheBusinessDayNamesItsPromotionRows()
+        {
+            var grid = Field<ReportGrid>(Open(new BusinessDayControl()), "reportGridPromotion");
+            var row = (GridRow)grid.PrimaryGrid.Rows[0];
+            Assert.Equal(new object[] { "会员等级优惠", 1, 0.25m }, new[] { row.Cells[0].Value, row.Cells[1].Value, row.Cells[2].Value });
+        }
+    }
+}
