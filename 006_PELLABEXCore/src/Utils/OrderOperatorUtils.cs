@@ -38,6 +38,8 @@ namespace PELLABEX.Core.Utils
                     pay.VoucherNo = refunded.Item3.RefundVoucherNo;
                     refundOrder.AftAmount = pay.CardAftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
                 }
+                // The refund's pays were added after it was calculated: its received amount is theirs.
+                OrderUtils.Instance.CalculateOrderPays(refundOrder);
                 // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.5.cs reads it).
                 var saved = !OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
                 return new OperatorResult { Result = saved ? SubmitResult.正常 : SubmitResult.异常 };

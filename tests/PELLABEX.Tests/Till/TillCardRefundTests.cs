@@ -68,7 +68,7 @@ namespace PELLABEX.Tests.Till
 
                 Assert.Equal(SubmitResult.正常, result);
                 Assert.Equal(100m, member.DefaultCard.TotalAmount);
-                Assert.Equal(new object[] { "C28", -4.28m }, new object[] { refund.Pays[0].CardNo, refund.Pays[0].Amount });
+                Assert.Equal(new object[] { "C28", -4.28m, -4.28m }, new object[] { refund.Pays[0].CardNo, refund.Pays[0].Amount, refund.ReceivedAmount });
             }
         }
     }
