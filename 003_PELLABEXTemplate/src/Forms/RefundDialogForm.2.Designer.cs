@@ -201,6 +201,7 @@ namespace PELLABEX.Template.Forms
             this.gridControl.TabIndex = 0;
             this.gridControl.DataBindingComplete += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridDataBindingCompleteEventArgs>(this.gridControl_DataBindingComplete);
             this.gridControl.KeyDown += OnGridKeyDown;
+            this.gridControl.CellValueChanged += OnGridControlCellValueChanged;
             // 
             // Id
             // 

@@ -425,8 +425,8 @@ namespace PELLABEX.Template.Tabs
 
                     }
 
-                    // The order object is destroyed here but this.Order is still used below for
-                    // the trade number and amount in the log title.
+                    // The order object is destroyed here; the log below reads the finished order kept first.
+                    var finished = this.Order;
                     DestoryOrderObject(false, true, false);
                     if(ProductChangeTask) LOGGER.Info("结账完成  有未处理商品变动  执行商品刷新>>>");
 
@@ -446,9 +446,9 @@ namespace PELLABEX.Template.Tabs
                         payStr += "抹零:" + orderObject.MalingAmount + " ";
                     }
                     var title =
-                        $"门店:{Global.Instance.Store.Name},[{Global.Instance.Worker.Name}]执行了[结账]操作,单号:[{this.Order.TradeNo}],结账总金额为[{this.Order.ReceivableAmount}] 找零:{orderObject.ChangeAmount} 支付方式:{payStr}";
+                        $"门店:{Global.Instance.Store.Name},[{Global.Instance.Worker.Name}]执行了[结账]操作,单号:[{finished.TradeNo}],结账总金额为[{finished.ReceivableAmount}] 找零:{orderObject.ChangeAmount} 支付方式:{payStr}";
 
-                    LogUtils.WriteLog(LogAction.CASH, ModuleKeyCode.CASHIER, title, "", orderObject.TradeNo, orderObject.PaidAmount, "", "", "","", Order);
+                    LogUtils.WriteLog(LogAction.CASH, ModuleKeyCode.CASHIER, title, "", orderObject.TradeNo, orderObject.PaidAmount, "", "", "","", finished);
                 }
                 else
                 {
