@@ -67,6 +67,11 @@ namespace PELLABEX.Tests.Till
                     memo = db.FirstOrDefault<string>("select memo from pos_log where tradeNo = @0", order.TradeNo);
                 }
             }
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                // not left for the upload tests
+                db.Execute("delete from pos_order where tradeNo = @0", order.TradeNo);
+            }
             Assert.Contains($"单号:[{order.TradeNo}],结账总金额为[4.5", memo);
         }
     }
