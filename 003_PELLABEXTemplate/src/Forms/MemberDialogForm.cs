@@ -61,7 +61,7 @@ namespace PELLABEX.Template.Forms
         }
 
         /// <summary>A recharge's order and its pay, saved together.</summary>
-        protected static void SaveOrder(object order, object pay)
+        internal static void SaveOrder(object order, object pay)
         {
             lock (Global.Instance.SyncLock)
             {

@@ -134,16 +134,7 @@ namespace PELLABEX.Template.Services
                 ShiftNo = order.ShiftNo,
                 ShiftName = order.ShiftName
             };
-            lock (Global.Instance.SyncLock)
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                using (var transaction = db.GetTransaction())
-                {
-                    db.Insert(order);
-                    db.Insert(pay);
-                    transaction.Complete();
-                }
-            }
+            Forms.MemberDialogForm.SaveOrder(order, pay);
         }
     }
 
