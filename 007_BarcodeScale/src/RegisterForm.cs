@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Text;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Component;
@@ -12,6 +13,7 @@ namespace BarcodeScale
     /// unregistered one gets the suite's registration control first, and goes on to the login only
     /// when that registration succeeds and the new authorization checks out. The window closes
     /// with OK once a cashier has signed in (Global.Instance.Worker), and closing it cancels.
+    /// Typing SYSTEMSETKEYS opens the POS's 管理设置 (SystemSetForm) on the assistant's own pos_urls.
     /// </summary>
     public class RegisterForm : Form
     {
@@ -53,6 +55,21 @@ namespace BarcodeScale
                 Close();
             };
             Controls.Add(registControl);
+        }
+
+        private StringBuilder bs = new StringBuilder();
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            bs.Append(keyData.ToString());
+
+            if (bs.ToString().Contains("SYSTEMSETKEYS"))
+            {
+                bs.Clear();
+                new PELLABEX.SystemSetForm().ShowDialog(this);
+            }
+
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void ShowLogin()

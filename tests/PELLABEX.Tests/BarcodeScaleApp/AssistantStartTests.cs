@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Tests.Core;
 using Xunit;
@@ -10,7 +11,7 @@ namespace PELLABEX.Tests.BarcodeScaleApp
 {
     /// <summary>
     /// The assistant's start brings its database up to date: upgrade scripts are read from their
-    /// JSON form and missing columns are added once.
+    /// JSON form and missing columns are added once. Its registration page opens the server addresses.
     /// </summary>
     [Collection("Core database")]
     public class AssistantStartTests
@@ -68,6 +69,25 @@ namespace PELLABEX.Tests.BarcodeScaleApp
             {
                 Assert.Equal("A", db.ExecuteScalar<string>("select groupName from bs_scale_probe where id = '1'"));
             }
+        }
+
+        [Fact]
+        public void Typing_SYSTEMSETKEYS_at_the_registration_page_opens_the_server_addresses()
+        {
+            Form opened = null;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { opened = f; f.Close(); });
+            closer.Start();
+            using (var form = new global::BarcodeScale.RegisterForm())
+            {
+                var key = typeof(global::BarcodeScale.RegisterForm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (var c in "SYSTEMSETKEYS")
+                {
+                    key.Invoke(form, new object[] { new Message(), (Keys)c });
+                }
+            }
+            closer.Stop();
+            Assert.IsType<SystemSetForm>(opened);
         }
     }
 }

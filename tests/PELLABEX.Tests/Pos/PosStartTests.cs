@@ -16,7 +16,7 @@ namespace PELLABEX.Tests.Pos
     [Collection("Common database")]
     public class PosStartTests
     {
-        private static readonly Type ProgramType = typeof(PELLABEX.SystemSetForm).Assembly.GetType("PELLABEX.Program");
+        private static readonly Type ProgramType = typeof(PELLABEX.LoginForm).Assembly.GetType("PELLABEX.Program");
 
         public PosStartTests(CommonDatabase db)
         {
