@@ -128,6 +128,10 @@ namespace PELLABEX.Template.Forms
                                         where r.orderStatus in (2, 4) and r.shiftId = @0 and r.orderSource != @1 group by p.no";
                     _saleCount = db.Fetch<ShiftOverTicketPay>(sqlCount, shiftId, 20).Sum(x => x.Quantity);
 
+                    // 首单时间与尾单时间: the first and last finished order of the shift.
+                    _shift.FirstDealTime = db.ExecuteScalar<string>("select min(finishDate) from pos_order where orderStatus in (2, 4) and shiftId = @0", shiftId);
+                    _shift.EndDealTime = db.ExecuteScalar<string>("select max(finishDate) from pos_order where orderStatus in (2, 4) and shiftId = @0", shiftId);
+
                     var sqlTimeRecharge = @"select p.[no] as payModeNo, p.name as payModeName, sum(p.paidAmount) as amount, count(1) as quantity , r.rechargeStatus as ext1
                                         from pos_member_times_recharge_order_pay p
                                         left join pos_member_times_recharge_order r on p.orderId = r.id

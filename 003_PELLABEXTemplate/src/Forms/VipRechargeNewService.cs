@@ -67,6 +67,7 @@ namespace PELLABEX.Template.Services
             var saved = CardRechargeOrderUtils.UpdateRechargeStatus(request.TradeNo, result.Item4);
             if (saved.Item3 != null)
             {
+                saved.Item3.PayTypeName = request.PayTypeName;
                 PrintUtils.PrintWithDialog(saved.Item3, PrintType.Recharge, null);
             }
 

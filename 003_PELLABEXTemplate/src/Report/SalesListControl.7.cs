@@ -66,19 +66,21 @@ namespace PELLABEX.Template.Report
         }
 
         /// <summary>
-        /// 每次打开时按当前筛选条件重新查询
+        /// 每次打开时重新绑定收银员并按当前筛选条件重新查询
         /// </summary>
         public override void Reload(object args = null)
         {
             base.Reload(args);
+            BindCashiers();
             QueryOrder(cbxOnline.Checked, 1);
         }
 
         /// <summary>
-        /// 收银员：本机订单中出现过的工号
+        /// 收银员：本机订单中出现过的工号，保留原来的选择
         /// </summary>
         private void BindCashiers()
         {
+            var selected = SelectedValue(cbxCashier);
             var cashiers = new List<SalePlantEx> { new SalePlantEx { Text = "全部" } };
             try
             {
@@ -93,6 +95,7 @@ namespace PELLABEX.Template.Report
                 logger.Error(ex, "加载收银员异常");
             }
             cbxCashier.BindDataTable(cashiers);
+            cbxCashier.SetSelectedItem("Value", selected);
         }
 
         /// <summary>

@@ -121,11 +121,15 @@ namespace PELLABEX.Template.Report.Sales
             // more than once, so one click never opens the report twice.
             this.tabItemControl.TabItemClick -= this.OnTabItemClick;
             this.tabItemControl.TabItemClick += this.OnTabItemClick;
+        }
 
-
-            // The first tab is selected in code so the screen opens on the stored-goods records
-            // instead of an empty panel. This runs after the click handler is attached, which
-            // suggests the selection is meant to go through OnTabItemClick.
+        /// <summary>
+        /// Each open selects the first tab through OnTabItemClick, so the screen opens on the
+        /// stored-goods records, queried anew.
+        /// </summary>
+        public override void Reload(object args = null)
+        {
+            base.Reload(args);
             this.tabItemControl.SetSelectedItem(ReportDepositQueryType.寄存记录.ToString());
         }
 

@@ -1,0 +1,159 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Entity.Deposit;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report;
+using PELLABEX.Template.Report.Sales;
+using PELLABEX.Template.Services;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Members;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Reports
+{
+    /// <summary>
+    /// After a day of sales, a deposit, a recharge and a shift: the sales list's cashier combo,
+    /// 寄存报表 on open, 交班记录's first and last order times and the recharge ticket's pay line.
+    /// </summary>
+    public sealed class Reports3Tests : IDisposable
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private readonly CoreDatabase _db = new CoreDatabase();
+
+        private readonly Form _window = new Form { Size = new System.Drawing.Size(1200, 700) };
+
+        public Reports3Tests()
+        {
+            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Code = "0001", Name = "试用门店" };
+        }
+
+        public void Dispose()
+        {
+            _window.Dispose();
+            _db.Dispose();
+        }
+
+        private static OrderObject Sale(string workerNo)
+        {
+            var order = CoreDatabase.NewOrder();
+            order.WorkerNo = workerNo;
+            CoreDatabase.Line(order, "S" + workerNo, 5m, 1);
+            OrderUtils.Calculate(order);
+            CoreDatabase.Cash(order, 5m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+            return order;
+        }
+
+        private T Open<T>(T screen) where T : Control
+        {
+            screen.Dock = DockStyle.Fill;
+            _window.Controls.Add(screen);
+            _window.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Hidden).GetValue(owner);
+        }
+
+        [Fact]
+        public void TheSalesListsCashierComboListsWhoSoldSinceItWasBuiltAndKeepsTheChoice()
+        {
+            var screen = Open(new SalesListControl());
+            Sale("1001");
+            Sale("1002");
+            var combo = Field<ComboBoxEx>(screen, "cbxCashier");
+
+            screen.Reload();
+            combo.SelectedItem = combo.Items.Cast<SalePlantEx>().Single(x => x.Value == "1002");
+            screen.Reload();
+
+            Assert.Equal("1002", ((SalePlantEx)combo.SelectedItem).Value);
+            var row = Assert.Single((IList)Field<ReportGrid>(screen, "reportGrid1").PrimaryGrid.DataSource);
+            Assert.Equal("1002", ((OrderObject)row).WorkerNo);
+        }
+
+        [Fact]
+        public void TheDepositReportListsTheDepositsOnOpen()
+        {
+            using (new StandIn())
+            {
+                var deposit = new DepositOrder { Id = "d1", TenantId = "t1", OrderId = "o1", TradeNo = "T-D1", OrderNo = "JC01", TotalQuantity = 1, StoreId = "s1", WorkerId = "w1", WorkerNo = "1001", PosNo = "01", SetDate = DateTimeUtils.GetNowFormat() };
+                deposit.Items = new List<DepositOrderItem> { new DepositOrderItem { Id = "d1-1", DepositNo = "JC01", ClientOrderId = "o1", ClientTradeNo = "T-D1", StoreId = "s1", ProductId = "p1", ProductName = "红酒", SpecId = "p1-s", Quantity = 1 } };
+                deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Save(deposit);
+                }
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+
+                Open(new ReportDepositQuerySummary()).Reload();
+
+                var grid = Field<ReportGrid>(ReportCacheManager.CacheMenuItem<ReportDepositHistoryControl>(), "reportGrid");
+                for (int i = 0; i < 100 && grid.PrimaryGrid.DataSource == null; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                var row = Assert.Single((IList)grid.PrimaryGrid.DataSource);
+                Assert.Equal("JC01", ((DepositRecordInfo)row).DepositNo);
+            }
+        }
+
+        [Fact]
+        public void TheShiftRecordsShowTheShiftsFirstAndLastOrderTimes()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new ShiftLog { Id = "s1", No = "001", Name = "早班", WorkerNo = "1001", PosNo = "01", StoreId = "s1", StartTime = DateTimeUtils.GetNowFormat(), Status = 0 });
+                db.Insert(new OrderObject { Id = "o0", TradeNo = "T0", OrderStatus = OrderStatus.已完成, ShiftId = "s1", FinishDate = "2026-01-01 08:00:00" });
+            }
+            var last = Sale("1001");
+            var handover = new ShiftOverForm();
+            handover.RefreshUi();
+            typeof(ShiftOverForm).GetMethod("ShiftOver", Hidden).Invoke(handover, new object[] { false });
+
+            var shift = (ShiftOverTicket)Assert.Single((IList)Field<ReportGrid>(Open(new ShiftRecordControl()), "reportGrid1").PrimaryGrid.DataSource);
+            Assert.Equal(new[] { "2026-01-01 08:00:00", last.FinishDate }, new[] { shift.FirstDealTime, shift.EndDealTime });
+        }
+
+        [Fact]
+        public void TheRechargeTicketShowsItsPay()
+        {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            using (var server = new MemberServer())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = PrintTicketEnum.VipRecharge.Name(), PrinterId = "prn1", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                server.Answer("member.card.recharge", "{\"status\":1,\"voucherNo\":\"V1\",\"cardNo\":\"C1\",\"preAmount\":0,\"rechargeAmount\":10000,\"giftAmount\":0,\"aftAmount\":10000}");
+                var card = new MemberCard { Id = "c1", CardNo = "C1", IsStoredValue = 1, Status = 1 };
+
+                Assert.True(new VipRechargeNewService().Recharge(new Member { Id = "m1", Name = "李四", Mobile = "13800000001", DefaultCard = card, CardList = new List<MemberCard> { card } }, 100m, 0m, null));
+
+                Assert.Contains("人民币", printer.WaitForText("会员充值", "人民币"));
+            }
+        }
+    }
+}
