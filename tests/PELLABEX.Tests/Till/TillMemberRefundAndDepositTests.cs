@@ -123,7 +123,9 @@ namespace PELLABEX.Tests.Till
                 overlay.ShowForm(host, host, host, deposit, 0.8f);
                 typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
 
-                Assert.Equal(FormStartPosition.CenterParent, deposit.StartPosition);
+                var centre = new System.Drawing.Point(deposit.Left + deposit.Width / 2 - overlay.Left - overlay.Width / 2, deposit.Top + deposit.Height / 2 - overlay.Top - overlay.Height / 2);
+                Assert.InRange(centre.X, -2, 2);
+                Assert.InRange(centre.Y, -2, 2);
                 overlay.Close();
             }
         }

@@ -4,17 +4,21 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
+using PELLABEX.Core.Job;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
 using Xunit;
 using Module = PELLABEX.Entity.Module;
 
@@ -113,15 +117,22 @@ namespace PELLABEX.Tests.Till
         public void InTheStocktakeModeAnEmptyEnterOpensNoPayScreen()
         {
             var product = TillPage.AddProduct("t28-count", "6900000028035", 3.00m);
-            var page = new TillPage();
-            page.Order.Items.Add(OrderUtils.Instance.NewOrderItem(page.Order, product, OrderItemJoinType.扫描条码));
-            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.FastCheck;
-            int overlays = Application.OpenForms.OfType<TransparentFormExt>().Count();
+            var page = new TillPage { Dock = DockStyle.Fill };
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan(product.BarCode);
+                Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.FastCheck;
+                int overlays = Application.OpenForms.OfType<TransparentFormExt>().Count();
 
-            page.Scan("");
+                page.Scan("");
 
-            Assert.Equal(overlays, Application.OpenForms.OfType<TransparentFormExt>().Count());
-            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+                Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+                Assert.Equal(overlays, Application.OpenForms.OfType<TransparentFormExt>().Count());
+                page.Unload();
+                OrderUtils.Order = null;
+            }
         }
 
         [Fact]
@@ -209,15 +220,45 @@ namespace PELLABEX.Tests.Till
         [Fact]
         public void APickUpTakesTheTypedQuantityUpToWhatIsStillHeld()
         {
+            var product = TillPage.AddProduct("t28-pick", "6900000028066", 5.00m);
+            string tradeNo = "1" + DateTime.Now.ToString("yyyyMMddHHmmssfffffff");
+            var deposit = new DepositOrder { Id = "t28-pick", TenantId = "880001", OrderId = "o-t28-pick", TradeNo = tradeNo, OrderNo = "JC2866", TotalQuantity = 3, StoreId = "9001", WorkerId = "w1", SetDate = DateTimeUtils.GetNowFormat() };
+            deposit.Items = new List<DepositOrderItem> { new DepositOrderItem { Id = "t28-pick-1", DepositNo = "JC2866", ClientOrderId = deposit.OrderId, ProductId = product.Id, ProductNo = product.No, ProductName = product.Name, SpecId = product.SpecId, SpecName = "默认", Quantity = 3 } };
+            deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
+            using (new StandIn())
+            using (var confirming = new Timer { Interval = 100 })
             using (var form = new DepositReceiveForm())
             {
-                var grid = (DevComponents.DotNetBar.SuperGrid.SuperGridControl)typeof(DepositReceiveForm).GetField("gridControl", Hidden).GetValue(form);
-                grid.PrimaryGrid.DataSource = new List<DepositOrderItem> { new DepositOrderItem { DepositQuantity = 5, ReceiveQuantity = 2, Quantity = 3 } };
-                var row = (DevComponents.DotNetBar.SuperGrid.GridRow)grid.PrimaryGrid.Rows[0];
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Save(deposit);
+                }
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirming.Start();
+                form.Show();
+                var deposits = (SuperGridControl)typeof(DepositReceiveForm).GetField("reportGrid1", Hidden).GetValue(form);
+                var lines = (SuperGridControl)typeof(DepositReceiveForm).GetField("gridControl", Hidden).GetValue(form);
+                ((Control)typeof(DepositReceiveForm).GetField("txtTradeNo", Hidden).GetValue(form)).Text = tradeNo;
+                typeof(DepositReceiveForm).GetMethod("OnSearchClick", Hidden).Invoke(form, new object[] { null, null });
+                StockDocumentTests.PumpUntil(() => deposits.PrimaryGrid.Rows.Count > 0);
+                deposits.PrimaryGrid.SetActiveRow((GridRow)deposits.PrimaryGrid.Rows[0]);
+                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                var row = (GridRow)lines.PrimaryGrid.Rows[0];
+                row["Checked"].Value = true;
 
                 row["Quantity"].Value = 9m;
-
                 Assert.Equal(3m, Convert.ToDecimal(row["Quantity"].Value));
+                row["Quantity"].Value = 2m;
+                typeof(DepositReceiveForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+
+                Func<decimal> held = () => DepositOrderUtils.Instance.DepositOrderInfo("JC2866", "", "", "", "", 1, 15, 1).Item4.ListData.Single().Quantity;
+                StockDocumentTests.PumpUntil(() => held() != 3m);
+                Assert.Equal(1m, held());
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
+                }
             }
         }
 

@@ -48,14 +48,14 @@ namespace PELLABEX.Tests.Till
         }
 
         /// <summary>
-        /// One product as the master-data download leaves it: product, default spec and the
-        /// store's price row; the product cache is read again.
+        /// One product as the master-data download leaves it: product with its category, default
+        /// spec and the store's price row; the product cache is read again.
         /// </summary>
         public static ProductExt AddProduct(string id, string barcode, decimal price, int weightFlag = 0)
         {
             using (var db = Global.Instance.OpenDataBase)
             {
-                db.Insert(new Product { Id = id, No = "N" + id, BarCode = barcode, Name = "商品" + id, Status = 1, DeleteFlag = 0, PosSellFlag = 1, WeightFlag = weightFlag, WeightWay = weightFlag, ForeBargain = 1, ForeDiscount = 1 });
+                db.Insert(new Product { Id = id, CategoryId = "101", CategoryPath = "0,101,", No = "N" + id, BarCode = barcode, Name = "商品" + id, Status = 1, DeleteFlag = 0, PosSellFlag = 1, WeightFlag = weightFlag, WeightWay = weightFlag, ForeBargain = 1, ForeDiscount = 1 });
                 db.Insert(new ProductSpec { Id = id + "-s", ProductId = id, SpecNo = "N" + id, Specification = "默认", SalePrice = price, Status = 1, DeleteFlag = 0, IsDefault = 1 });
                 db.Insert(new StoreProduct { Id = id + "-sp", ProductId = id, SpecId = id + "-s", SalePrice = price, Status = 0, ForeBargain = 1, ForeDiscount = 1 });
             }
