@@ -54,6 +54,9 @@ namespace DevComponents.DotNetBar
         {
             Graphics g = e.Graphics;
             Rectangle r = ClientRectangle;
+            // A label paints its own back colour (a transparent one shows its parent) even where
+            // the Opaque style leaves the background unerased (TouchLabelX).
+            if (GetStyle(ControlStyles.Opaque)) base.OnPaintBackground(e);
             BackgroundStyle.PaintBack(g, r);
             Rectangle c = BackgroundStyle.Content(new Rectangle(r.X + PaddingLeft, r.Y + PaddingTop, r.Width - PaddingLeft - PaddingRight, r.Height - PaddingTop - PaddingBottom));
             Color fore = Enabled ? (!BackgroundStyle.TextColor.IsEmpty ? BackgroundStyle.TextColor : ForeColor) : SystemColors.GrayText;

@@ -19,6 +19,7 @@ using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
+using PELLABEX.Template.Settings;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using PELLABEX.Tests.Till;
@@ -28,8 +29,8 @@ namespace PELLABEX.Tests.Component
 {
     /// <summary>
     /// Screens whose jobs rest on the DotNetBar controls as their code uses them: 网店 and
-    /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, and the exchange
-    /// dialog takes the lines ticked in its grid.
+    /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, the exchange
+    /// dialog takes the lines ticked in its grid, and 其他更多's captions and 参数备份's boxes are drawn.
     /// </summary>
     [Collection("Core database")]
     public class DotNetBarCallersTests
@@ -195,6 +196,40 @@ namespace PELLABEX.Tests.Component
                 }
                 var returned = Assert.Single(page.Order.Items, x => x.Quantity < 0);
                 Assert.Equal("t-dnb-x2", returned.ProductId);
+            }
+        }
+
+        private static List<int> Drawn(Control control)
+        {
+            using (var shot = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(shot, new Rectangle(Point.Empty, control.Size));
+                return Enumerable.Range(0, control.Width * control.Height).Select(i => shot.GetPixel(i % control.Width, i / control.Width).ToArgb()).ToList();
+            }
+        }
+
+        [Fact]
+        public void TheMoreMenusGroupCaptionShowsItsPanelBehindItsText()
+        {
+            using (var form = new MoreOtherMenuForm())
+            {
+                form.Show();
+                var caption = (Control)Field(form, "touchLabelX2");
+
+                Assert.Equal(((PanelEx)Field(form, "doubleBufferPanelX2")).Style.BackColor1.Color.ToArgb(), Drawn(caption)[caption.Width * (caption.Height - 3) + 3]);
+            }
+        }
+
+        [Fact]
+        public void TheRestoresSettingBoxShowsItsTick()
+        {
+            using (var page = new CloudRestoreControl())
+            {
+                var box = (CheckBoxX)Field(page, "chkPrintSetting");
+                var unticked = Drawn(box);
+                box.Checked = true;
+
+                Assert.NotEqual(unticked, Drawn(box));
             }
         }
     }
