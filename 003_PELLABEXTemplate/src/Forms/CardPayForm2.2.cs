@@ -50,14 +50,17 @@ namespace PELLABEX.Template.Forms
             AddRow(new Label { Text = "本次支付", Dock = DockStyle.Fill }, txtCurrentPay);
             AddRow(lblPwdTitle, txtPwd);
             bodyPanel.Controls.Add(rows);
-            txtCardNo.KeyDown += (s, e) =>
+        }
+
+        /// <summary>Enter on the typed card number or mobile looks the card up; elsewhere it confirms.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter && ActiveControl == txtCardNo)
             {
-                if (e.KeyCode == Keys.Enter)
-                {
-                    e.SuppressKeyPress = true;
-                    QueryCard(txtCardNo.Text.Trim());
-                }
-            };
+                QueryCard(txtCardNo.Text.Trim());
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void AddRow(Control caption, Control input)

@@ -122,6 +122,12 @@ namespace PELLABEX.Template.Forms
 
 
         }
+        /// <summary>寄存数量: the quantity of the sale's ticked lines, after any change of a cell.</summary>
+        private void gridControl_CellValueChanged(object sender, GridCellValueChangedEventArgs e)
+        {
+            var total = gridControl.PrimaryGrid.Rows.OfType<GridRow>().Where(r => Convert.ToBoolean(r["Checked"].Value)).Sum(r => r["Quantity"].Value.ToDecimal(0));
+            lblQuantity.Text = string.Format(lblQuantity.Tag.ToString(), total);
+        }
         private void gridControl_RowMouseLeave(object sender, GridRowEventArgs e)
         {
         }

@@ -631,6 +631,7 @@ namespace PELLABEX.Template.Forms
 			this.gridControl.Size = new System.Drawing.Size(730, 545);
 			this.gridControl.TabIndex = 0;
 			this.gridControl.CellClick += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridCellClickEventArgs>(this.gridControl_CellClick);
+			this.gridControl.CellValueChanged += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridCellValueChangedEventArgs>(this.gridControl_CellValueChanged);
 			this.gridControl.CellInfoLeave += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridCellInfoLeaveEventArgs>(this.gridControl_CellInfoLeave);
 			this.gridControl.CellMouseLeave += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridCellEventArgs>(this.gridControl_CellMouseLeave);
 			this.gridControl.CancelEdit += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridEditEventArgs>(this.gridControl_CancelEdit);
@@ -772,7 +773,7 @@ namespace PELLABEX.Template.Forms
 			this.lblQuantity.Size = new System.Drawing.Size(728, 45);
 			this.lblQuantity.TabIndex = 0;
 			this.lblQuantity.Tag = "寄存数量：{0}";
-			this.lblQuantity.Text = "寄存数量：{0}";
+			this.lblQuantity.Text = "寄存数量：0";
 			// 
 			// panelRight
 			// 

@@ -551,7 +551,7 @@ namespace PELLABEX.Template.Forms
             this.lblQuantity.Size = new System.Drawing.Size(432, 48);
             this.lblQuantity.TabIndex = 0;
             this.lblQuantity.Tag = "退数量：{0}";
-            this.lblQuantity.Text = "退数量：{0}";
+            this.lblQuantity.Text = "退数量：0";
             // 
             // lblAmount
             // 
@@ -564,7 +564,7 @@ namespace PELLABEX.Template.Forms
             this.lblAmount.Size = new System.Drawing.Size(206, 48);
             this.lblAmount.TabIndex = 1;
             this.lblAmount.Tag = "退金额：{0}";
-            this.lblAmount.Text = "退金额：{0}";
+            this.lblAmount.Text = "退金额：0";
             // 
             // panelLeftBottom
             // 

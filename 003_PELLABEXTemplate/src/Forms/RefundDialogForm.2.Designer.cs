@@ -320,7 +320,7 @@ namespace PELLABEX.Template.Forms
             this.lblQuantity.Size = new System.Drawing.Size(464, 48);
             this.lblQuantity.TabIndex = 0;
             this.lblQuantity.Tag = "退数量：{0}";
-            this.lblQuantity.Text = "退数量：{0}";
+            this.lblQuantity.Text = "退数量：0";
             // 
             // lblAmount
             // 
@@ -333,7 +333,7 @@ namespace PELLABEX.Template.Forms
             this.lblAmount.Size = new System.Drawing.Size(206, 48);
             this.lblAmount.TabIndex = 1;
             this.lblAmount.Tag = "退金额：{0}";
-            this.lblAmount.Text = "退金额：{0}";
+            this.lblAmount.Text = "退金额：0";
             // 
             // labelX5
             // 

@@ -708,6 +708,7 @@ namespace PELLABEX.Template.Tabs
             if (_lblMemberLevel != null) _lblMemberLevel.Text = member?.MemberLevelName ?? "";
             if (_lblPoints != null) _lblPoints.Text = member != null ? OrderUtils.ToRound(member.TotalPoint).ToString() : "";
             if (_lblAmount != null) _lblAmount.Text = member != null ? ModifyUiShowForMoney(member.TotalAmount) : "";
+            if (_lblSmallChangeAmount != null) _lblSmallChangeAmount.Text = member != null ? ModifyUiShowForMoney(member.SmallChangeAmount) : "";
         }
 
         #endregion
@@ -816,6 +817,11 @@ namespace PELLABEX.Template.Tabs
             if (quantity > 0)
             {
                 item.Quantity = quantity;
+            }
+            // 无单退货: the line goes back negative, as a refund by receipt's lines do
+            if (Order.CashierAction == CashierAction.REFUND)
+            {
+                item.Quantity = 0 - item.Quantity;
             }
             if (Global.Instance.GlobalConfigBoolValue("add_product_check_stock") && (product.StockFlag == 1))
             {

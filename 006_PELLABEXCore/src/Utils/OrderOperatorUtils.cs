@@ -25,11 +25,13 @@ namespace PELLABEX.Core.Utils
             try
             {
                 // 储值卡退款: a stored-value pay (02) goes back onto its card through the member
-                // service, by the sale's pay number; a refusal leaves the refund unsaved.
+                // service, by the sale's pay number, and the sale's points for the part refunded go
+                // back with the first card; a refusal leaves the refund unsaved.
+                var point = Math.Abs(OrderUtils.Instance.CalculateRefundMemberPoint(orgOrder, refundOrder));
                 foreach (var pay in refundOrder.Pays.Where(x => x.No == "02"))
                 {
                     var orgPay = orgOrder?.Pays?.FirstOrDefault(x => x.Id == pay.OrgPayId);
-                    var refunded = MemberApiFactory.GetMemberApi().MemberRefund($"{Global.Instance.Store?.Code}_{refundOrder.TradeNo}{Global.Instance.NextPayNoSuffix}", orgPay?.PayNo, refundOrder.RefundCause, (0 - pay.PaidAmount).Yuan2FenToInt(), 0, orgPay?.VoucherNo);
+                    var refunded = MemberApiFactory.GetMemberApi().MemberRefund($"{Global.Instance.Store?.Code}_{refundOrder.TradeNo}{Global.Instance.NextPayNoSuffix}", orgPay?.PayNo, refundOrder.RefundCause, (0 - pay.PaidAmount).Yuan2FenToInt(), point.Yuan2FenToInt(), orgPay?.VoucherNo);
                     if (!refunded.Item1 || refunded.Item3?.Status != 1)
                     {
                         logger.Error("退单{0}储值卡退款失败:{1}", refundOrder.TradeNo, refunded.Item2);
@@ -37,6 +39,9 @@ namespace PELLABEX.Core.Utils
                     }
                     pay.VoucherNo = refunded.Item3.RefundVoucherNo;
                     refundOrder.AftAmount = pay.CardAftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
+                    refundOrder.AddPoint -= point;
+                    orgOrder.RefundPoint += point;
+                    point = 0;
                 }
                 // The refund's pays were added after it was calculated: its received amount is theirs.
                 OrderUtils.Instance.CalculateOrderPays(refundOrder);

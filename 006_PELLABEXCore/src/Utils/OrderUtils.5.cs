@@ -700,6 +700,8 @@ namespace PELLABEX.Core.Utils
                     orderObject.Items = orderItems;
                     orderObject.Pays = orderPays;
                     orderObject.Promotions = promotionOrders;
+                    // the card a stored-value pay used, as the receipt prints it (补打)
+                    orderPays.FindAll(x => x.No == "02").ForEach(x => x.Card = new OrderPayCard { CardNo = x.CardNo, TotalAmount = x.CardAftAmount, CardType = new OrderPayCardType { Name = x.Name } });
 
                     foreach (OrderItem item in orderItems)
                     {

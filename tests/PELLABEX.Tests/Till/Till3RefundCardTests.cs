@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Core;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.MemberApi;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Devices;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// 无单退货, the stored-value card's pay, receipt and refund, and the texts of the refund and
+    /// deposit dialogs and the cashier's member panel.
+    /// </summary>
+    [Collection("Core database")]
+    public class Till3RefundCardTests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+        private const string Card = "{\"cardNo\":\"C36\",\"cardTypeName\":\"普通卡\",\"isStoredValue\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":100}";
+        private const string Member = "[{\"id\":\"m36\",\"name\":\"卡会员\",\"mobile\":\"13900000036\",\"cardNo\":\"C36\",\"totalAmount\":100,\"totalPoint\":100,\"smallChangeAmount\":5,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
+
+        public Till3RefundCardTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "一号店", PrintName = "一号店" };
+            Global.Instance.Worker = Global.Instance.Worker ?? new Worker { Id = "w1", No = "1001", Name = "收银员" };
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        [Fact]
+        public void ANoOrderRefundRingsItsGoodsUpNegativeAndSettlesAsANegativeCashOrder()
+        {
+            var milk = TillPage.AddProduct("t36-milk", "6900000036101", 4.5m);
+            var banana = TillPage.AddProduct("t36-banana", "6900000036102", 6.5m, 1);
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(cashier);
+                form.Show();
+                typeof(CashierMenuBase).GetMethod("Refund", Hidden).Invoke(cashier, null);
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+                var dialog = (RefundDialogForm)typeof(TransparentFormExt).GetField("_form", Hidden).GetValue(overlay);
+                typeof(RefundDialogForm).GetMethod("OnButtonRefundClick", Hidden).Invoke(dialog, new object[] { null, null });
+                var add = typeof(CashierMenuBase).GetMethod("AddProduct", Hidden);
+                add.Invoke(cashier, new object[] { milk, OrderItemJoinType.扫描条码, 0m });
+                add.Invoke(cashier, new object[] { banana, OrderItemJoinType.扫描金额码, 1m });
+                var order = cashier.Order;
+                CoreDatabase.Cash(order, -11m);
+                var settled = OrderUtils.Instance.OrderObjectFinished(order, false);
+                overlay.Close();
+                Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+                form.Hide();
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_order set uploadStatus = 1 where tradeNo = @0", order.TradeNo);
+                }
+
+                Assert.True(settled.Item1, settled.Item2);
+                Assert.Equal(new[] { -1m, -1m }, order.Items.Select(x => x.Quantity));
+                Assert.Equal(new[] { -11m, -11m }, new[] { order.ReceivableAmount, order.ReceivedAmount });
+            }
+        }
+
+        [Fact]
+        public void EnterOnATypedMobileInTheCardPayDialogLooksTheCardUp()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var form = new CardPayForm2())
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                form.BindUi(OnLinePayBusTypeEnum.消费支付, "T36", "0001_T36", null, null, 4.5m, 0, null, 4.5m, null, null, false, 4.5m);
+                var number = (TextBox)typeof(CardPayForm2).GetField("txtCardNo", Hidden).GetValue(form);
+                number.Text = "13900000036";
+                form.ActiveControl = number;
+                var msg = new Message();
+                typeof(CardPayForm2).GetMethod("ProcessCmdKey", Hidden).Invoke(form, new object[] { msg, Keys.Enter });
+                Global.Instance.Online = wasOnline;
+
+                Assert.Equal("C36", ((MemberCard)typeof(CardPayForm2).GetField("_memberCard", Hidden).GetValue(form))?.CardNo);
+            }
+        }
+
+        [Fact]
+        public void AStoredValueSalesReceiptAndItsReprintPrintTheCardsLine()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
+            using (var pay = new PELLABEX.Template.Bill.WaitDealPayForm(false))
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_item");
+                    db.Execute("delete from pos_printer_ticket");
+                    db.Insert(new PrinterItem { Id = "prn36", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk36", PrintTicket = PrintTicketEnum.结账单.Name(), PrinterId = "prn36", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var sale = CardSale(4.36m);
+                typeof(PELLABEX.Template.Bill.WaitDealPayForm).GetField("_orderObject", Hidden).SetValue(pay, sale);
+                var args = new object[] { sale, sale.Pays[0], null };
+                var paid = (Tuple<bool, string>)typeof(PELLABEX.Template.Bill.WaitDealPayForm).GetMethod("PayByMemberCardAmount", Hidden).Invoke(pay, args);
+                Global.Instance.Online = wasOnline;
+                Assert.True(paid.Item1, paid.Item2);
+                Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_order set uploadStatus = 1, finishDate = @1 where tradeNo = @0", sale.TradeNo, "2999-12-31 23:59:59");
+                }
+
+                PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, sale);
+                Assert.Contains("储值卡 4.36", printer.WaitForText("储值卡"));
+                OrderUtils.Instance.PrintLastSaleOrder();
+                var reprint = printer.WaitForText("补打", "储值卡");
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_ticket");
+                }
+                Assert.Contains("储值卡 4.36", reprint.Substring(reprint.IndexOf("补打")));
+            }
+        }
+
+        [Fact]
+        public void AStoredValueRefundGivesTheCardItsMoneyAndTakesTheSalesPointsBack()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var sale = CardSale(4.28m);
+                Assert.True(MemberApiFactory.GetMemberApi().MemberConsume(sale.Pays[0].PayNo, "m36", "13900000036", "C36", true, string.Empty, 428, 0).Item1);
+                sale.AddPoint = 4.28m;
+                sale.OrderStatus = OrderStatus.Finished;
+                // the refund dialog's own refund: the sale found, its line ticked, 确定
+                form.Show(host);
+                form.RefreshUi(sale);
+                var grid = (SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form);
+                ((GridRow)grid.PrimaryGrid.Rows[0])["Checked"].Value = true;
+                typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+                for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+                Global.Instance.Online = wasOnline;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_order set uploadStatus = 1 where orgTradeNo = @0", sale.TradeNo);
+                }
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(new object[] { 100m, 95.72m }, new object[] { member.DefaultCard.TotalAmount, member.TotalPoint });
+            }
+        }
+
+        [Fact]
+        public void TheTextsShowTheirNumbers()
+        {
+            using (var refund = new RefundDialogForm())
+            using (var deposit = new DepositAddDialogForm())
+            using (var host = new Form())
+            {
+                var grid = (SuperGridControl)typeof(DepositAddDialogForm).GetField("gridControl", Hidden).GetValue(deposit);
+                grid.PrimaryGrid.DataSource = new List<OrderItem> { new OrderItem { Id = "d36", Quantity = 2 } };
+                ((GridRow)grid.PrimaryGrid.Rows[0])["Checked"].Value = true;
+                var page = new TillPage();
+                var change = new LabelX();
+                typeof(CashierMenuBase).GetField("_lblSmallChangeAmount", Hidden).SetValue(page, change);
+                host.Controls.Add(page);
+                host.Show();
+                typeof(CashierMenuBase).GetMethod("LoadVip", Hidden).Invoke(page, new object[] { new Member { Id = "m36", Name = "卡会员", SmallChangeAmount = 5m }, null, OrderItemJoinType.扫描条码, 0m, 0 });
+                host.Hide();
+
+                Assert.Equal("退金额：0", ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(refund)).Text);
+                Assert.Equal("寄存数量：2", ((LabelX)typeof(DepositAddDialogForm).GetField("lblQuantity", Hidden).GetValue(deposit)).Text);
+                Assert.Equal("5.00", change.Text);
+            }
+        }
+
+        /// <summary>A sale of one line paid whole by the stand-in member's stored-value card.</summary>
+        private static OrderObject CardSale(decimal price)
+        {
+            var sale = CoreDatabase.NewOrder();
+            sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+            var line = CoreDatabase.Line(sale, "t36-card", price, 1);
+            line.ClientId = line.Id;
+            OrderUtils.Calculate(sale);
+            var pay = CoreDatabase.Cash(sale, price);
+            pay.No = "02";
+            pay.Name = "储值卡";
+            pay.PayNo = "0001_" + sale.TradeNo;
+            pay.CardNo = "C36";
+            pay.MemberId = "m36";
+            pay.MemberMobileNo = "13900000036";
+            sale.MemberId = "m36";
+            OrderUtils.Instance.BuilderItemPayShared(sale);
+            return sale;
+        }
+    }
+}
