@@ -16,10 +16,8 @@ namespace PELLABEX.Entity
         结账 = 2,
         [Description("更多操作")]
         更多 = 3,
-        BottomRightMore = 更多,
         MORE = 更多,
         Moreover = 更多,
-        RightMore = 更多,
         [Description("其他操作")]
         其他 = 4,
         Function = 其他,
@@ -38,5 +36,8 @@ namespace PELLABEX.Entity
         Other = 其他,
         State = 9,
         Checkout = 结账,
+        // 其他更多's two groups: 功能类 and 开关类
+        BottomRightMore = 10,
+        RightMore = 11,
     }
 }

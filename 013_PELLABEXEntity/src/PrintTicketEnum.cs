@@ -26,6 +26,9 @@ namespace PELLABEX.Entity
         寄存单=5,
         DEPOSIT = 寄存单,
         Deposit_Ticket_Print = 寄存单,
+        // the pick-up slip (取货单 as its title) prints on the printers ticked for 寄存单
+        DepositOrder = 寄存单,
+        PickUp = 寄存单,
         挂单 = 6,
         快速盘点单=7,
 
@@ -103,8 +106,6 @@ namespace PELLABEX.Entity
         JP308商品汇总单 = 商品汇总,
 
         取货单 = 309,
-        DepositOrder = 取货单,
-        PickUp = 取货单,
 
         会员退次卡 = 310,
         // 调用方使用的票据名：同一票据取原值（别名写在原名之后：ToString 可返回任一同值名，存储、发送与显示的文本用 EnumName.Name 取先声明的原名）

@@ -3,10 +3,12 @@
  * takes the printer's name: a network address goes over TCP to port 9100 (or "address:port"),
  * any other name is a file of that name in the ports folder (port.h). Each call writes its TSPL
  * command there; windowsfont, which the printer library draws with a Windows font, is sent as a
- * TSPL TEXT of the printer's own font at the given height. Calls answer 1 for a good write, 0 when
- * no port is open, as the library does.
+ * TSPL TEXT of the printer's own GB font at the given height, its text in GBK as the library
+ * receives it on a Chinese Windows. Calls answer 1 for a good write, 0 when no port is open, as
+ * the library does.
  */
 #include "port.h"
+#include <iconv.h>
 #include <stdarg.h>
 
 static int printer = -1;
@@ -62,7 +64,13 @@ int windowsfont(int x, int y, int fontheight, int rotation, int fontstyle, int f
 {
     (void)fontstyle; (void)fontunderline; (void)szFaceName;
     int scale = fontheight / 24 > 0 ? fontheight / 24 : 1;
-    return command("TEXT %d,%d,\"TSS24.BF2\",%d,%d,%d,\"%s\"", x, y, rotation, scale, scale, content ? content : "");
+    char text[4096] = "", *in = (char *)(content ? content : ""), *out = text;
+    size_t inLeft = strlen(in), outLeft = sizeof text - 1;
+    iconv_t gbk = iconv_open("GBK", "UTF-8");
+    iconv(gbk, &in, &inLeft, &out, &outLeft);
+    iconv_close(gbk);
+    *out = 0;
+    return command("TEXT %d,%d,\"TSS24.BF2\",%d,%d,%d,\"%s\"", x, y, rotation, scale, scale, text);
 }
 
 int printlabel(const char *set, const char *copy)

@@ -415,9 +415,9 @@ namespace PELLABEX.Template.Bill
                 var metroTitleItem = new DevComponents.DotNetBar.Metro.MetroTileItem();
                 switch (payMode.No)
                 {
-                    case "02"://银行卡
+                    case "02"://储值卡
                         metroTitleItem.Image = Properties.Resources.card;
-                        metroTitleItem.Text = PayTypeEnum.BankCard.Name();
+                        metroTitleItem.Text = PayTypeEnum.储值卡.Name();
                         break;
 
                     case "05"://微付宝-商户扫商家
@@ -441,9 +441,9 @@ namespace PELLABEX.Template.Bill
                         metroTitleItem.Text = PayTypeEnum.MaLing.Name();
                         break;
 
-                    case "03"://银联支付
+                    case "03"://银行卡支付
                         metroTitleItem.Image = Properties.Resources.unionPay;
-                        metroTitleItem.Text = PayTypeEnum.UnionTemplate.Name();
+                        metroTitleItem.Text = PayTypeEnum.BankCard.Name();
                         break;
 
                     case "07"://优惠券

@@ -1141,7 +1141,7 @@ namespace PELLABEX.Template.Tabs
             // 
             // txtSearchCode
             // 
-            this.txtSearchCode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtSearchCode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.txtSearchCode.BackgroundColor = System.Drawing.Color.Empty;
             // 
             // 

@@ -181,16 +181,25 @@ namespace PELLABEX.Core.Helper
                 return PrintData(PrintTicketEnum.包装价签, "商品标签", order?.TradeNo, item, new { printBarCode });
             }
             // The label template designed in the settings (#name# texts: the line's fields by name,
-            // #品名# its name, #条形码# the barcode printed) goes to the label printer driver.
+            // #品名# its name, #条形码# the barcode printed) goes to a printer on its driver; a
+            // printer on a port takes the label's ticket.
             var args = JObject.Parse(JsonUtils.Serialize(item)).Properties().Where(p => p.Value is JValue)
                 .ToDictionary(p => "#" + p.Name + "#", p => Convert.ToString(((JValue)p.Value).Value));
             args["#品名#"] = item.ProductName;
             args["#条形码#"] = printBarCode;
             foreach (var pt in printerTickets)
             {
+                var pobj = ConvertPrinterObject(pt, false);
                 for (int i = 0; i < pt.Copies; i++)
                 {
-                    TSCDriverPrinter.Print(ConvertPrinterObject(pt, false), args, GetLabelTemplate());
+                    if (pobj.PortType == PortType.驱动)
+                    {
+                        TSCDriverPrinter.Print(pobj, args, GetLabelTemplate());
+                    }
+                    else
+                    {
+                        PrintTicket(PrintTicketEnum.包装价签, pobj, BuilderObjectVariables("商品标签", item, new { printBarCode }), order?.TradeNo);
+                    }
                 }
             }
             return true;

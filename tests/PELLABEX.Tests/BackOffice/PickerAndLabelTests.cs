@@ -101,7 +101,7 @@ namespace PELLABEX.Tests.BackOffice
         [Fact]
         public void APrepackLabelIsPrintedOnTheTemplateSavedInTheSettings()
         {
-            using (var printer = new DeviceListener())
+            using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             {
                 using (var db = Global.Instance.OpenDataBase)
                 {

@@ -74,7 +74,7 @@ namespace PELLABEX.Tests.Devices
         [Fact]
         public void Two_products_labels_reach_the_printer_through_the_tsc_library()
         {
-            using (var listener = new DeviceListener())
+            using (var listener = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             {
                 var printer = new PrinterObject { PortType = PortType.驱动 };
                 printer.Data["drive"] = listener.Address;

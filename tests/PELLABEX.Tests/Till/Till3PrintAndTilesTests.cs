@@ -1,0 +1,190 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Metro;
+using PELLABEX.Common;
+using PELLABEX.Core.Bean;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.Order;
+using PELLABEX.Entity;
+using PELLABEX.Template.Bill;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Devices;
+using Xunit;
+using Module = PELLABEX.Entity.Module;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// The till's labels and tickets on the printers ticked for them, the pay tiles' names, the
+    /// two groups of 其他更多, and the cashier's search box over repeated visits.
+    /// </summary>
+    [Collection("Core database")]
+    public class Till3PrintAndTilesTests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        public Till3PrintAndTilesTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Hidden).GetValue(target);
+        }
+
+        /// <summary>A 网口 printer at the listener, ticked for the ticket.</summary>
+        private static void NetworkPrinter(DeviceListener printer, PrintTicketEnum ticket)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_printer_item");
+                db.Execute("delete from pos_printer_ticket");
+                db.Insert(new PrinterItem { Id = "prn1", Name = "网口打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = ticket.Name(), PrinterId = "prn1", Copies = 1 });
+            }
+            DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+        }
+
+        [Fact]
+        public void APrepackLabelWithATemplateSavedPrintsOnANetworkLabelPrinter()
+        {
+            using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            {
+                NetworkPrinter(printer, PrintTicketEnum.包装价签);
+                var design = new Ticket4LabelDesignParameter();
+                design.RefreshUi();
+                Field<BindingList<PrinterContent>>(design, "_contents").Add(new PrinterContent { Text = "#品名#", X = 10, Y = 10, Width = 200, Height = 30 });
+                design.Save();
+                try
+                {
+                    PrintHelper.PrintItemLabel(null, new OrderItem { ProductName = "酸奶200g", BarCode = "6901234500110" });
+                    Assert.Contains("酸奶200g", printer.WaitForText("酸奶200g"));
+                }
+                finally
+                {
+                    File.Delete(PrintHelper.LabelTemplatePath("880001"));
+                }
+            }
+        }
+
+        [Fact]
+        public void APickUpSlipPrintsOnThePrinterTickedForDeposits()
+        {
+            using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            {
+                NetworkPrinter(printer, PrintTicketEnum.寄存单);
+                var slip = new DepositOrder { OrderNo = "JC0001", StoreName = "试用门店", Items = new List<DepositOrderItem> { new DepositOrderItem { ProductName = "纯牛奶250ml", Quantity = 2 } } };
+
+                // as the pick-up dialog prints it once the pick-up is booked
+                PrintHelper.PrintDepositTicket(PrintTicketEnum.PickUp, "取货单", slip);
+
+                Assert.Contains("纯牛奶250ml", printer.WaitForText("取货单", "JC0001", "纯牛奶250ml"));
+            }
+        }
+
+        [Fact]
+        public void ThePayTilesAreNamedAfterThePayTheyOpen()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no in ('02', '03')");
+                db.Insert(new PayMode { Id = "t3-02", No = "02", Name = "储值卡", FrontFlag = 1 });
+                db.Insert(new PayMode { Id = "t3-03", No = "03", Name = "银行卡", FrontFlag = 1 });
+            }
+            DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+            try
+            {
+                using (var host = new Form { Width = 1366, Height = 768 })
+                using (var pay = new PayMainControl { Dock = DockStyle.Fill })
+                {
+                    host.Controls.Add(pay);
+                    host.Show();
+                    var tiles = pay.itemPanel1.Items.OfType<MetroTileItem>().ToList();
+                    // 02 opens 储值卡支付, 03 opens 银行卡支付
+                    Assert.Equal("储值卡", tiles.Single(x => "02".Equals(x.Tag)).Text);
+                    Assert.Equal("银行卡", tiles.Single(x => "03".Equals(x.Tag)).Text);
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_pay_mode where id in ('t3-02', 't3-03')");
+                }
+                DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+            }
+        }
+
+        [Fact]
+        public void TheTwoGroupsOfMoreOtherListTheirOwnKeys()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_module where id like 't3-%'");
+                db.Insert(new Module { Id = "t3-1", Area = "BottomRightMore", Name = "换货", Alias = "换货", KeyCode = "换货", OrderNo = 1, Enable = 1, Color3 = "#000000" });
+                db.Insert(new Module { Id = "t3-2", Area = "RightMore", Name = "打印开关", Alias = "打印开关", KeyCode = "打印开关", OrderNo = 1, Enable = 1, Color3 = "#000000" });
+            }
+            DataCacheManager.GetCacheList<Module>(DataCacheEnum.Module, true);
+            try
+            {
+                using (var form = new MoreOtherMenuForm())
+                {
+                    form.Show();
+                    var functions = Field<ItemContainer>(form, "mainContainer").SubItems.OfType<MetroTileItem>().Select(x => x.Text).ToList();
+                    var switches = Field<ItemContainer>(form, "mainContainer1").SubItems.OfType<MetroTileItem>().Select(x => x.Text).ToList();
+                    Assert.Contains("换货", functions);
+                    Assert.DoesNotContain("打印开关", functions);
+                    Assert.Contains("打印开关", switches);
+                    Assert.DoesNotContain("换货", switches);
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_module where id like 't3-%'");
+                }
+                DataCacheManager.GetCacheList<Module>(DataCacheEnum.Module, true);
+            }
+        }
+
+        [Fact]
+        public void TheSearchBoxStaysInItsPanelAfterTenPageVisits()
+        {
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var other = new Panel { Dock = DockStyle.Fill, Visible = false })
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(other);
+                form.Controls.Add(cashier);
+                form.Show();
+                Application.DoEvents();
+                var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", Hidden).GetValue(cashier);
+                int top = box.Top;
+                for (int i = 0; i < 10; i++)
+                {
+                    // another page shown over the cashier, then the cashier again, as the main menu switches them
+                    cashier.Visible = false;
+                    other.Visible = true;
+                    Application.DoEvents();
+                    other.Visible = false;
+                    cashier.Visible = true;
+                    Application.DoEvents();
+                }
+                Assert.Equal(top, box.Top);
+                Assert.InRange(box.Top, 0, box.Parent.ClientSize.Height - box.Height);
+                form.Hide();
+            }
+        }
+    }
+}
