@@ -42,15 +42,18 @@ namespace PELLABEX.Tests.Till
             return (T)target.GetType().GetField(name, Hidden).GetValue(target);
         }
 
-        /// <summary>A 网口 printer at the listener, ticked for the ticket.</summary>
+        /// <summary>A 网口 printer at the listener, ticked for the ticket (none when printer is null).</summary>
         private static void NetworkPrinter(DeviceListener printer, PrintTicketEnum ticket)
         {
             using (var db = Global.Instance.OpenDataBase)
             {
                 db.Execute("delete from pos_printer_item");
                 db.Execute("delete from pos_printer_ticket");
-                db.Insert(new PrinterItem { Id = "prn1", Name = "网口打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
-                db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = ticket.Name(), PrinterId = "prn1", Copies = 1 });
+                if (printer != null)
+                {
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "网口打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = ticket.Name(), PrinterId = "prn1", Copies = 1 });
+                }
             }
             DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
         }
@@ -73,6 +76,7 @@ namespace PELLABEX.Tests.Till
                 finally
                 {
                     File.Delete(PrintHelper.LabelTemplatePath("880001"));
+                    NetworkPrinter(null, PrintTicketEnum.包装价签);
                 }
             }
         }
@@ -87,6 +91,7 @@ namespace PELLABEX.Tests.Till
 
                 // as the pick-up dialog prints it once the pick-up is booked
                 PrintHelper.PrintDepositTicket(PrintTicketEnum.PickUp, "取货单", slip);
+                NetworkPrinter(null, PrintTicketEnum.寄存单);
 
                 Assert.Contains("纯牛奶250ml", printer.WaitForText("取货单", "JC0001", "纯牛奶250ml"));
             }
