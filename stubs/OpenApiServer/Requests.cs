@@ -76,10 +76,9 @@ namespace OpenApiServer
                 case "refuse":
                     return Reply(1, "本服务不受理授权请求", null);
                 case "pay":
-                    var paid = _store.Paid(Text(data, "payNo")) ?? _store.Paid(Text(data, "tradeNo"));
-                    return paid == null ? Reply(1, "未支付", null) : Reply(0, "支付成功", paid);
+                    return Pay(rule, data);
                 case "paid":
-                    _store.SetPaid(Text(data, "payNo") ?? Text(data, "tradeNo"), data);
+                    _store.SetPaid(Text(data, "payNo") ?? Text(data, "tradeNo") ?? Text(data, "orderNo") ?? Text(data, "couponId"), data);
                     return Reply(0, "已设为已支付", data);
                 case "version":
                     _store.Import();
@@ -236,6 +235,12 @@ namespace OpenApiServer
             {
                 data["id"] = Source(term.Substring(3), data);
             }
+            // -field: the request's field is not taken (member.update: the balances move only by
+            // the bookkeeping requests).
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("-")))
+            {
+                data.Remove(term.Substring(1));
+            }
             string id = Key(data);
             var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
             doc.Merge(data);
@@ -302,6 +307,36 @@ namespace OpenApiServer
             }
             _store.Save(rule.Kind, id, doc);
             return doc;
+        }
+
+        /// <summary>
+        /// An outside payment (douyin.coupon.consume): unpaid until a test's own openapi.test.paid
+        /// call marked the order (payNo, tradeNo or orderNo) or the coupon (couponId) paid; then each
+        /// coupon of details, held under the rule's kind and unused, is marked used (status 2) and
+        /// answered as the till reads it, one a coupon. A used or unknown coupon refuses them all.
+        /// </summary>
+        private string Pay(Rule rule, JObject data)
+        {
+            bool orderPaid = new[] { "payNo", "tradeNo", "orderNo" }.Any(x => _store.Paid(Text(data, x)) != null);
+            var details = (data["details"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            var coupons = details.Select(x => _store.Docs(rule.Kind).FirstOrDefault(c => Text(c, "id") == Text(x, "couponId"))).ToList();
+            if (coupons.Any(x => x == null || x.Value<int?>("status") == 2))
+            {
+                return Reply(1, "券不可用", null);
+            }
+            if (coupons.Count == 0 || !orderPaid && coupons.Any(x => _store.Paid(Text(x, "id")) == null))
+            {
+                return Reply(1, "未支付", null);
+            }
+            var consumed = new JArray();
+            foreach (var coupon in coupons)
+            {
+                coupon["status"] = 2;
+                _store.Save(rule.Kind, Text(coupon, "id"), coupon);
+                var held = coupon["coupon"] as JObject ?? coupon;
+                consumed.Add(new JObject { ["couponId"] = coupon["id"], ["status"] = 2, ["msg"] = "核销成功", ["couponName"] = held["couponName"] ?? held["name"], ["couponNo"] = held["couponNo"] ?? coupon["code"] });
+            }
+            return Reply(0, "核销成功", consumed);
         }
 
         /// <summary>
@@ -531,6 +566,14 @@ namespace OpenApiServer
                     return Reply(1, parts[0] == "gift" ? "礼品卡不存在:" + cardNo : "会员不存在", null);
                 }
                 decimal before = holders.Last().Value<decimal?>(field) ?? 0;
+                // A refund of a pay (refundTradeNo) gives back no more than the pay took, less its
+                // refunds before; its points are taken back as sent.
+                string paidField = parts[0] == "change" ? "changeAmount" : "totalAmount";
+                if (original != null && Text(data, "refundTradeNo") != null && parts[0] != "point"
+                    && _store.Docs(rule.Kind).Where(x => Text(x, "tradeNo") == Text(original, "tradeNo") && Text(x, "refundVoucherNo") != null).Sum(x => x.Value<decimal?>(paidField) ?? 0) + Math.Abs(move * scale) > (original.Value<decimal?>(paidField) ?? 0))
+                {
+                    return Reply(1, "退款金额超过原支付", null);
+                }
                 if (before + move < 0)
                 {
                     return Reply(1, parts[0] == "point" ? "积分不足" : parts[0] == "change" ? "零钱余额不足" : "余额不足", null);

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
@@ -17,6 +18,7 @@ namespace PELLABEX.Tests.Server
     public sealed class StandIn : IDisposable
     {
         private readonly Process _process;
+        private readonly int _port;
 
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "pellabex-openapi-" + Guid.NewGuid().ToString("N"));
 
@@ -28,7 +30,7 @@ namespace PELLABEX.Tests.Server
             }
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = _port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
             // tests/PELLABEX.Tests/bin/CONFIG/net48 -> stubs/OpenApiServer/bin/CONFIG/net48
@@ -57,6 +59,16 @@ namespace PELLABEX.Tests.Server
                 db.Insert(new Urls { Id = "u1", ApiType = "Business", Protocol = "http", Url = "127.0.0.1:" + port, Enable = 1 });
             }
             OpenApiUtils.Instance.Refresh();
+        }
+
+        /// <summary>The test's own call that marks an outside payment paid (openapi.test.paid).</summary>
+        public void Paid(string json)
+        {
+            using (var client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+                client.UploadString("http://127.0.0.1:" + _port + "/", "name=openapi.test.paid&data=" + Uri.EscapeDataString(json));
+            }
         }
 
         public void Write(string path, string json)
