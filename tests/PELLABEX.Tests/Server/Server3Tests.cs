@@ -45,7 +45,7 @@ namespace PELLABEX.Tests.Server
         }
 
         /// <summary>结账 on the pay screen's waiting pays (WaitDealPayForm); true when the sale was settled.</summary>
-        private static bool Settle(OrderObject order)
+        internal static bool Settle(OrderObject order)
         {
             bool settled = false, failed = false;
             var closer = new Timer { Interval = 200 };
@@ -68,7 +68,7 @@ namespace PELLABEX.Tests.Server
         }
 
         /// <summary>The dialog riding on the newest overlay.</summary>
-        private static T Child<T>()
+        internal static T Child<T>()
         {
             var overlay = Application.OpenForms.OfType<TransparentForm>().Last();
             return (T)typeof(TransparentForm).GetField("_form", Hidden).GetValue(overlay);

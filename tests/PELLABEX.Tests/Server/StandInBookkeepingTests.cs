@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using PELLABEX.Common;
@@ -12,20 +13,26 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.AdjustPrice;
+using PELLABEX.Template.Bill;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using Xunit;
 
 namespace PELLABEX.Tests.Server
 {
     /// <summary>
-    /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: member pays,
-    /// a member opened with its card type, a purchase receipt audited and the stock it raised, the
+    /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a stored-value
+    /// card pay and its points, a member edited keeping its balances, a purchase receipt audited and the stock it raised, the
     /// password change, settings backups, the online shop's order accepted, a stored-value pay
     /// cancelled, 库存查询's brand summary and a 要货单 listed with its status and stores.
     /// </summary>
     [Collection("Core database")]
     public class StandInBookkeepingTests : IDisposable
     {
+        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        private const string Card = "{\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"isStoredValue\":1,\"isConsumePoint\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":80,\"giftAmount\":20}";
+        private const string Member = "[{\"id\":\"m5\",\"name\":\"周五\",\"mobile\":\"13900000005\",\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"memberLevelId\":\"lv1\",\"totalAmount\":100,\"totalPoint\":1000,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
         private readonly bool _wasOnline = Global.Instance.Online;
 
         public StandInBookkeepingTests(CoreDatabase db)
@@ -43,66 +50,79 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void StoredValuePointsAndSmallChangePaysMoveTheMembersBalancesAndAShortOneIsRefused()
+        public void AStoredValueCardPaysASaleAtThePayScreenAndTheMemberEarnsItsPoints()
         {
-            const string card = "{\"cardNo\":\"C5\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":80,\"giftAmount\":20}";
-            using (new StandIn("MemberServer_Member/member.json", "[{\"id\":\"m5\",\"name\":\"周五\",\"mobile\":\"13900000005\",\"cardNo\":\"C5\",\"totalAmount\":100,\"totalPoint\":1000,\"smallChangeAmount\":5,\"cardList\":[" + card + "],\"defaultCard\":" + card + "}]"))
+            using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                var api = MemberApiFactory.GetMemberApi();
-                var stored = api.MemberConsume("P1", "m5", "13900000005", "C5", true, string.Empty, 9000, 900);
-                var short_ = api.MemberConsume("P2", "m5", "13900000005", "C5", true, string.Empty, 2000, 0);
-                var points = api.MemberPointPay("P3", "m5", "13900000005", "C5", true, string.Empty, 500, 50000, 1m);
-                var change = MemberUtils.Instance.MemberChangeAmountPay("m5", 2.5m, "P4", "13900000005");
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_pay_mode where no = '02'");
+                    db.Insert(new PayMode { Id = "pm02", No = "02", Name = "储值卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
+                }
+                DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+                var order = CoreDatabase.NewOrder();
+                var line = CoreDatabase.Line(order, "g1", 30m, 1);
+                // A point a yuan, as the goods' download gives them.
+                line.PointFlag = 1;
+                line.PointValue = 1;
+                order.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
+                order.MemberId = order.Member.Id;
+                order.IsMember = 1;
+                OrderUtils.Calculate(order);
+                var screen = new PayMainControl { Dock = DockStyle.Fill };
+                using (var till = new Form())
+                using (var host = new Form { Width = 900, Height = 700, Owner = till })
+                {
+                    host.Controls.Add(screen);
+                    till.Show();
+                    host.Show();
+                    screen.RefreshUi(order, null);
+                    // 储值卡: the member's card offered with the sale's amount, confirmed.
+                    screen.AddPay(OrderUtils.GetPayMode("02"));
+                    typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null);
+                }
 
-                Assert.True(stored.Item1, stored.Item2);
-                Assert.Equal(1000, stored.Item3.AftAmount);
-                Assert.False(short_.Item1);
-                Assert.True(points.Item1, points.Item2);
-                Assert.True(change.Item1, change.Item2);
+                Assert.True(Server3Tests.Settle(order));
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
-                Assert.Equal(10m, member.DefaultCard.TotalAmount);
-                Assert.Equal(509m, member.TotalPoint);
-                Assert.Equal(2.5m, member.SmallChangeAmount);
+                Assert.Equal(70m, member.DefaultCard.TotalAmount);
+                Assert.Equal(1030m, member.TotalPoint);
             }
         }
 
         [Fact]
-        public void AMemberOpenedWithACardOfItsTypeIsEditedWithItsCardNumber()
+        public void AMemberEditedAtItsPageKeepsTheBalanceAndPointsItHolds()
         {
-            using (new StandIn("Member_CardType/member.card.type.json", "[{\"id\":\"ct1\",\"no\":\"01\",\"name\":\"实体卡\",\"cardMedium\":3,\"isStoredValue\":1}]"))
+            using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                // member.open as 会员开户 sends it (VipNewParameter).
-                var api = OpenApiUtils.Instance.NextApi(ApiType.Cbd);
-                var parameters = OpenApiUtils.Instance.NewParameters(api);
-                parameters.Add("name", "member.open");
-                parameters.Add("data", JsonUtils.Serialize(new Member { Mobile = "13900000008", Name = "孙八", CardTypeId = "ct1", CardNo = "E8" }));
-                parameters.Add("sign", OpenApiUtils.Instance.Sign(api, parameters, new List<string> { "data" }));
-                var opened = JsonUtils.Deserialize<EntityResponse<Dictionary<string, string>>>(HttpClientUtils.PostAsync(api, api.Url, parameters, 20));
-                Assert.Equal("3", opened.Data["cardMedium"]);
-
-                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000008").Item3;
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Execute("delete from pos_member_card_type");
                     db.Execute("delete from pos_member_level");
-                    db.Insert(new MemberCardType { Id = "ct1", No = "01", Name = "实体卡", IsStoredValue = 1 });
+                    db.Insert(new MemberCardType { Id = "ct1", No = "01", Name = "普通卡", IsStoredValue = 1 });
                     db.Insert(new MemberLevel { Id = "lv1", No = "01", Name = "普通会员" });
                 }
                 DataCacheManager.GetCacheList<MemberCardType>(DataCacheEnum.MEMBER_CARD_TYPE, true);
                 DataCacheManager.GetCacheList<MemberLevel>(DataCacheEnum.MEMBER_LEVEL, true);
-                using (var form = new Form())
+                // The page's answers (操作成功, or a failure) are closed as the cashier would.
+                var closer = new Timer { Interval = 200 };
+                closer.Tick += (s, e) => Application.OpenForms.OfType<Form>().FirstOrDefault(x => x.Modal)?.Close();
+                closer.Start();
+                using (var host = new Form { Width = 1000, Height = 700 })
                 {
-                    var control = new VipBaseInfoControl();
-                    form.Controls.Add(control);
-                    form.Show();
-                    // 会员信息修改 with 实体卡 ticked, as it was opened.
-                    control.RefreshUi(member);
-                    ((CheckBox)typeof(VipBaseInfoControl).GetField("cbxEntity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control)).Checked = true;
-                    var edited = control.GetMemberInfo();
-
-                    Assert.True(edited.Item1, edited.Item2);
-                    Assert.Equal(3, member.DefaultCard.CardMedium);
+                    var page = new VipMemberEdit { Dock = DockStyle.Fill };
+                    host.Controls.Add(page);
+                    host.Show();
+                    // 会员信息修改: the member found, renamed and saved.
+                    page.Reload(MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3);
+                    var info = (VipBaseInfoControl)typeof(VipMemberEdit).GetField("vipBaseInfoControl1", Hidden).GetValue(page);
+                    ((Control)typeof(VipBaseInfoControl).GetField("txtName", Hidden).GetValue(info)).Text = "周五五";
+                    typeof(VipMemberEdit).GetMethod("EditMemberInfo", Hidden).Invoke(page, new object[] { null });
                 }
+                closer.Stop();
+
+                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
+                Assert.Equal("周五五", member.Name);
+                Assert.Equal(new[] { 100m, 100m, 1000m }, new[] { member.TotalAmount, member.DefaultCard.TotalAmount, member.TotalPoint });
             }
         }
 
