@@ -591,8 +591,10 @@ namespace OpenApiServer
                     }
                 }
                 string suffix = parts[0] == "point" ? "Point" : "Amount";
-                answer["pre" + suffix] = scale == 1 ? (JToken)before : (long)(before * scale);
-                answer["aft" + suffix] = scale == 1 ? (JToken)(before + move) : (long)((before + move) * scale);
+                // Whole numbers where the request's are (fen, points*100), as the callers read them.
+                bool whole = scale != 1 || data.GetValue(source[0], StringComparison.OrdinalIgnoreCase)?.Type == JTokenType.Integer;
+                answer["pre" + suffix] = whole ? (long)(before * scale) : (JToken)before;
+                answer["aft" + suffix] = whole ? (long)((before + move) * scale) : (JToken)(before + move);
                 answer[parts[0] == "point" ? "pointValue" : parts[0] == "change" ? "changeAmount" : "totalAmount"] = data.GetValue(source[0], StringComparison.OrdinalIgnoreCase);
             }
             answer["consumeDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
