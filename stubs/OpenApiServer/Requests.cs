@@ -165,6 +165,11 @@ namespace OpenApiServer
                     goto case "list";
                 case "list":
                 case "report":
+                    if (name == "takeout.product.list" && Text(data, "categoryId")?.Contains(",") == true)
+                    {
+                        // A category named by its path (the 网店商品 refresh: "0,101,") is its last id.
+                        data["categoryId"] = Text(data, "categoryId").TrimEnd(',').Split(',').Last();
+                    }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
                     // field:a,b in the moves column: only the rows whose field is one of those values
                     // (the takeout orders still to handle).

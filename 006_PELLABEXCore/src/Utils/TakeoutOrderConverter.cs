@@ -99,6 +99,7 @@ namespace PELLABEX.Core.Utils
                 {
                     item.OrderId = order.Id;
                     item.TradeNo = order.TradeNo;
+                    item.Promotions = item.Promotions ?? new List<PromotionItem>();
                 }
                 foreach (var pay in order.Pays)
                 {

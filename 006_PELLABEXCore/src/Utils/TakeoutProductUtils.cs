@@ -6,7 +6,8 @@ using PELLABEX.Entity;
 namespace PELLABEX.Core.Utils
 {
     /// <summary>
-    /// 网店商品: the products the store sells online (by category, status 1 = on sale), and
+    /// 网店商品: the products the store sells online (by category, status 1 = on sale; by default
+    /// those taken off, 0, as the 上架 picker offers them), and
     /// putting specs on or off sale.
     /// </summary>
     public class TakeoutProductUtils
@@ -15,7 +16,7 @@ namespace PELLABEX.Core.Utils
 
         public static TakeoutProductUtils Instance => _instance;
 
-        public Tuple<bool, string, List<ProductExt>> GetAllTakeoutProductLists(string categoryId = null, int status = 1)
+        public Tuple<bool, string, List<ProductExt>> GetAllTakeoutProductLists(string categoryId = null, int status = 0)
         {
             var result = ApiCallUtils.Call<List<ProductExt>>("网店商品列表", "takeout.product.list", new Dictionary<string, object>
             {

@@ -156,7 +156,7 @@ namespace PELLABEX.Tests.BackOffice
                 // The 待处理 and 退单 tabs and the 网店商品 page, as they ask.
                 Assert.Equal("WD1", Assert.Single(TakeoutOrderUtils.Instance.UnDealTakeoutOrderList(string.Empty, 1, 15, null, null).Item4.ListData).OrderNo);
                 Assert.Equal("WD2", Assert.Single(TakeoutOrderUtils.Instance.ReturnTakeoutOrderList(string.Empty, null, null, 1, 15).Item4.ListData).OrderNo);
-                Assert.Equal("31001", Assert.Single(TakeoutProductUtils.Instance.GetAllTakeoutProductLists().Item3).SpecId);
+                Assert.Equal("31001", Assert.Single(TakeoutProductUtils.Instance.GetAllTakeoutProductLists(null, 1).Item3).SpecId);
             }
         }
 

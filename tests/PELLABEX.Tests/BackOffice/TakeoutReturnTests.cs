@@ -17,7 +17,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>网店 退货申请 (新建): 同意 and 拒绝 as the grid's buttons call them, seen in what the stand-in holds.</summary>
+    /// <summary>网店 退货申请 (新建): 同意 and 拒绝 as the grid's buttons call them, seen in the return status the 网店 list then reads.</summary>
     [Collection("Core database")]
     public class TakeoutReturnTests
     {
@@ -27,17 +27,16 @@ namespace PELLABEX.Tests.BackOffice
             Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
         }
 
-        /// <summary>The order as the server holds it once the field sent has the value looked for.</summary>
-        private static Dictionary<string, object> Held(string field, string value)
+        /// <summary>The order's return status as the 网店 list reads it once it is the one looked for.</summary>
+        private static TakeoutOrderReturnStatus Held(TakeoutOrderReturnStatus status)
         {
             for (int tries = 0; ; tries++)
             {
                 Application.DoEvents();
-                var page = ApiCallUtils.Call<BasePagerResponseData<Dictionary<string, object>>>("外卖订单列表", "takeout.order.list", new Dictionary<string, object> { { "pageNumber", 1 }, { "pageSize", 15 } });
-                var order = page.Item4.ListData.Single(x => Convert.ToString(x["id"]) == "to-9");
-                if (Convert.ToString(order.ContainsKey(field) ? order[field] : null) == value || tries == 50)
+                var held = TakeoutOrderUtils.Instance.TakeoutOrderList("to-9").Item4.ListData.Single().ReturnStatus;
+                if (held == status || tries == 50)
                 {
-                    return order;
+                    return held;
                 }
                 Thread.Sleep(100);
             }
@@ -67,14 +66,12 @@ namespace PELLABEX.Tests.BackOffice
                 var order = new TakeoutOrder { Id = "to-9", TradeNo = "WD9", ReturnStatus = TakeoutOrderReturnStatus.新建 };
 
                 control.WeidianAcceptOrderReturn(order);
-                Assert.Equal("1", Convert.ToString(Held("agree", "1")["agree"]));
+                Assert.Equal(TakeoutOrderReturnStatus.待退回, Held(TakeoutOrderReturnStatus.待退回));
 
                 reject.RefreshUi(order);
                 ((ComboBox)typeof(TakeoutRejectForm).GetField("cbxReason", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reject)).Text = "其他原因";
                 typeof(TakeoutRejectForm).GetMethod("OnOkClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reject, null);
-                var refused = Held("reason", "其他原因");
-                Assert.Equal("0", Convert.ToString(refused["agree"]));
-                Assert.Equal("其他原因", refused["reason"]);
+                Assert.Equal(TakeoutOrderReturnStatus.商家驳回, Held(TakeoutOrderReturnStatus.商家驳回));
             }
         }
     }

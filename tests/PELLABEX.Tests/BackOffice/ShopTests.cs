@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Component.Category.Horizontal;
+using PELLABEX.Component.Forms;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Report;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.BackOffice
+{
+    /// <summary>网店: 接单, 网店管理's 微商店 card, the goods list after 下架 and the 上架 picker, against the OpenAPI stand-in.</summary>
+    [Collection("Core database")]
+    public class ShopTests : IDisposable
+    {
+        private const string Goods = "[{\"id\":\"30001\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"31001\"},"
+            + "{\"id\":\"30002\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"酸奶200g\",\"specId\":\"31002\"}]";
+
+        private readonly bool _wasOnline = Global.Instance.Online;
+
+        public ShopTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Online = true;
+        }
+
+        public void Dispose()
+        {
+            Global.Instance.Online = _wasOnline;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static T Shown<T>(T control, Form form) where T : Control
+        {
+            form.Controls.Add(BackOfficeEntryTests.Hosted(control).Parent);
+            form.Show();
+            return control;
+        }
+
+        [Fact]
+        public void AnOrderAcceptedIsStoredAsAnOrderOfTheTill()
+        {
+            using (new StandIn("Takeout/takeout.order.json", "[{\"id\":\"to-7\",\"storeId\":\"9001\",\"tradeNo\":\"WD7\",\"orderNo\":\"WD7\",\"orderStatus\":2,\"postWay\":1,\"amount\":9.0,\"receivableAmount\":9.0,\"paidAmount\":9.0,\"totalQuantity\":2,"
+                + "\"items\":[{\"id\":\"ti-7\",\"productId\":\"30001\",\"specId\":\"31001\",\"productName\":\"纯牛奶250ml\",\"quantity\":2,\"price\":4.5,\"amount\":9.0,\"receivableAmount\":9.0}]}]"))
+            using (var form = new Form())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                // An alert (订单入库失败) is closed, so a failed accept fails here rather than waits.
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
+                var control = Shown(new TakeoutOrderControl(), form);
+                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData.Single());
+                StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("WD7").Count > 0);
+                form.Hide();
+
+                Assert.Equal(9.0M, OrderUtils.Instance.GetOrderByTradeNo("WD7").Single().ReceivableAmount);
+            }
+        }
+
+        [Fact]
+        public void TheShopSettingsDrawTheStoresWeidianCardWithItsHours()
+        {
+            using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\",\"name\":\"试用门店\",\"mallStroeFlag\":1,\"mallBusinessFlag\":1,\"mallStart\":\"08:00\",\"mallEnd\":\"22:00\"},"
+                + "{\"id\":\"9000\",\"code\":\"0000\",\"name\":\"总部\",\"mallStroeFlag\":0,\"mallBusinessFlag\":0}]"))
+            using (var form = new Form())
+            {
+                var control = Shown(new TakeoutSettingControl(), form);
+                BackOfficeEntryTests.Invoke(control, "RefreshWeidianUi");
+                var cards = Field<Dictionary<WaimaiEnum, ItemContainer>>(control, "wmContainerDic");
+                StockDocumentTests.PumpUntil(() => cards.ContainsKey(WaimaiEnum.WDSwift));
+                form.Hide();
+
+                // The card's lines: platform, store, hours, status.
+                Assert.Equal("08:00-22:00", cards[WaimaiEnum.WDSwift].SubItems[2].Text);
+            }
+        }
+
+        [Fact]
+        public void AfterAGoodIsTakenOffTheListShowsTheOthersOfItsCategory()
+        {
+            using (new StandIn("Takeout/takeout.product.json", Goods))
+            using (var form = new Form())
+            {
+                var control = Shown(new TakeoutProductControl(), form);
+                control.Reload();
+                var categories = Field<CategoryControlX>(control, "categoryControl1");
+                categories.BindDataSource(new List<ProductCategory> { new ProductCategory { Id = "101", Path = "0,101,", Name = "乳品" } });
+                categories.CheckItemByIndex(0);
+                var goods = Field<ProductControl>(control, "productControl1");
+                StockDocumentTests.PumpUntil(() => goods.TotalCount == 2);
+                BackOfficeEntryTests.Invoke(control, "TakeOutProductOff", new List<string> { "31001" });
+                StockDocumentTests.PumpUntil(() => goods.TotalCount != 2);
+                form.Hide();
+
+                Assert.Equal(1, goods.TotalCount);
+            }
+        }
+
+        [Fact]
+        public void TheShelvingPickerOffersAGoodTakenOff()
+        {
+            using (new StandIn("Takeout/takeout.product.json", Goods.Replace("\"status\":1,\"name\":\"纯牛奶", "\"status\":0,\"name\":\"纯牛奶")))
+            using (var picker = new SelectWeightForm())
+            {
+                picker.Show();
+                picker.RefreshUi(false, null, true, true, true, false);
+                var grid = Field<SuperGridControl>(picker, "superGridControl1").PrimaryGrid;
+                StockDocumentTests.PumpUntil(() => grid.DataSource != null);
+                picker.Hide();
+
+                Assert.Equal("31001", Assert.Single((List<ProductExt>)grid.DataSource).SpecId);
+            }
+        }
+    }
+}
