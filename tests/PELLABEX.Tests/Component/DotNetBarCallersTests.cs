@@ -30,7 +30,7 @@ namespace PELLABEX.Tests.Component
     /// <summary>
     /// Screens whose jobs rest on the DotNetBar controls as their code uses them: 网店 and
     /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, the exchange
-    /// dialog takes the lines ticked in its grid, and 其他更多's captions and 参数备份's boxes are drawn.
+    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, and 管理设置's addresses show after their captions.
     /// </summary>
     [Collection("Core database")]
     public class DotNetBarCallersTests
@@ -230,6 +230,19 @@ namespace PELLABEX.Tests.Component
                 box.Checked = true;
 
                 Assert.NotEqual(unticked, Drawn(box));
+            }
+        }
+
+        [Fact]
+        public void TheServerAddressStartsAfterItsCaptionIn管理设置()
+        {
+            using (var form = new PELLABEX.SystemSetForm())
+            {
+                form.Show();
+                var box = (TextBoxX)Field(form, "txtServerUrl");
+                box.Text = "127.0.0.1:18440";
+
+                Assert.InRange(box.GetPositionFromCharIndex(0).X, box.Border.PaddingLeft, box.Width);
             }
         }
     }
