@@ -39,6 +39,8 @@ namespace PELLABEX.Core.Utils
                     }
                     pay.VoucherNo = refunded.Item3.RefundVoucherNo;
                     refundOrder.AftAmount = pay.CardAftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
+                    refundOrder.PrePoint = DecimalUtils.Fen2Yuan(refunded.Item3.PrePoint);
+                    refundOrder.AftPoint = DecimalUtils.Fen2Yuan(refunded.Item3.AftPoint);
                     refundOrder.AddPoint -= point;
                     orgOrder.RefundPoint += point;
                     point = 0;

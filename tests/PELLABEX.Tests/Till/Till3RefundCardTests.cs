@@ -163,13 +163,15 @@ namespace PELLABEX.Tests.Till
                 }
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
                 Global.Instance.Online = wasOnline;
+                decimal aftPoint;
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Execute("update pos_order set uploadStatus = 1 where orgTradeNo = @0", sale.TradeNo);
+                    aftPoint = db.ExecuteScalar<decimal>("select aftPoint from pos_order where orgTradeNo = @0", sale.TradeNo);
                 }
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(new object[] { 100m, 95.72m }, new object[] { member.DefaultCard.TotalAmount, member.TotalPoint });
+                Assert.Equal(new object[] { 100m, 95.72m, 95.72m }, new object[] { member.DefaultCard.TotalAmount, member.TotalPoint, aftPoint });
             }
         }
 
