@@ -96,6 +96,9 @@ namespace OpenApiServer
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
+                case "sale":
+                    SalePoints(rule, data);
+                    goto case "store";
                 case "store":
                     // A document kept in several kinds (an online order and its return request) is
                     // stored in each.
@@ -774,6 +777,26 @@ namespace OpenApiServer
             PointRecord(member, data["products"] != null ? "礼品兑换" : "积分调整", before, point, data);
             var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
             return Reply(0, string.Empty, Shape(rule, answer));
+        }
+
+        /// <summary>
+        /// A member's sale or refund uploaded the first time whose points no card pay moved (cash
+        /// and the like; a card pay's member.consume or member.refund moves them) moves the
+        /// member's points by its addPoint.
+        /// </summary>
+        private void SalePoints(Rule rule, JObject data)
+        {
+            var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            decimal point = data.Value<decimal?>("addPoint") ?? 0;
+            if (member == null || point == 0 || _store.Docs(rule.Kind).Any(x => Text(x, "tradeNo") == Text(data, "tradeNo"))
+                || (data["pays"] as JArray ?? new JArray()).Any(x => (x.Value<decimal?>("cardChangePoint") ?? 0) != 0))
+            {
+                return;
+            }
+            decimal before = member.Value<decimal?>("totalPoint") ?? 0;
+            member["totalPoint"] = before + point;
+            _store.Save("member", Text(member, "id"), member);
+            PointRecord(member, "消费积分", before, point, data);
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
+using PELLABEX.Core.Job;
 using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
@@ -23,7 +24,7 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a stored-value
-    /// card pay and its points, a member edited keeping its balances, a purchase receipt audited and the stock it raised, the
+    /// card pay and its points, a member's cash sale earning its points when uploaded, a member edited keeping its balances, a purchase receipt audited and the stock it raised, the
     /// password change, settings backups, the online shop's order accepted, a stored-value pay
     /// cancelled, 库存查询's brand summary and a 要货单 listed with its status and stores.
     /// </summary>
@@ -86,6 +87,27 @@ namespace PELLABEX.Tests.Server
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
                 Assert.Equal(70m, member.DefaultCard.TotalAmount);
                 Assert.Equal(1030m, member.TotalPoint);
+            }
+        }
+
+        [Fact]
+        public void AMemberPayingCashEarnsTheSalesPointsWhenTheSaleIsUploaded()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            {
+                var order = CoreDatabase.NewOrder();
+                var line = CoreDatabase.Line(order, "g1", 30m, 1);
+                line.PointFlag = 1;
+                line.PointValue = 1;
+                order.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
+                order.MemberId = order.Member.Id;
+                order.IsMember = 1;
+                OrderUtils.Calculate(order);
+                CoreDatabase.Cash(order, 30m);
+                Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+
+                LowerLevelUploadJob.UploadOrders();
+                Assert.Equal(1030m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
             }
         }
 
