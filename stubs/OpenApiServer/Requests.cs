@@ -780,16 +780,17 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// A member's sale or refund uploaded the first time whose points no card pay moved (cash
-        /// and the like; a card pay's member.consume or member.refund moves them) moves the
-        /// member's points by its addPoint.
+        /// A member's sale or refund uploaded the first time moves the member's points by its
+        /// addPoint, less what its card pays' member.consume or member.refund (by their voucherNo)
+        /// moved already.
         /// </summary>
         private void SalePoints(Rule rule, JObject data)
         {
             var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
-            decimal point = data.Value<decimal?>("addPoint") ?? 0;
-            if (member == null || point == 0 || _store.Docs(rule.Kind).Any(x => Text(x, "tradeNo") == Text(data, "tradeNo"))
-                || (data["pays"] as JArray ?? new JArray()).Any(x => (x.Value<decimal?>("cardChangePoint") ?? 0) != 0))
+            var vouchers = (data["pays"] as JArray ?? new JArray()).Select(x => Text((JObject)x, "voucherNo")).Where(x => x != null).ToList();
+            decimal point = (data.Value<decimal?>("addPoint") ?? 0) - _store.Docs("member.trade").Where(x => vouchers.Contains(Text(x, "refundVoucherNo") ?? Text(x, "voucherNo")))
+                .Sum(x => ((x.Value<decimal?>("aftPoint") ?? 0) - (x.Value<decimal?>("prePoint") ?? 0)) / 100);
+            if (member == null || point == 0 || _store.Docs(rule.Kind).Any(x => Text(x, "tradeNo") == Text(data, "tradeNo")))
             {
                 return;
             }

@@ -84,6 +84,9 @@ namespace PELLABEX.Tests.Server
                 }
 
                 Assert.True(Server3Tests.Settle(order));
+                // The sale uploaded adds no points beyond those its card pay earned.
+                Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+                LowerLevelUploadJob.UploadOrders();
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
                 Assert.Equal(70m, member.DefaultCard.TotalAmount);
                 Assert.Equal(1030m, member.TotalPoint);
