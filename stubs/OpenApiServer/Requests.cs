@@ -173,6 +173,12 @@ namespace OpenApiServer
                         data["categoryId"] = Text(data, "categoryId").TrimEnd(',').Split(',').Last();
                     }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    // -field in the moves column: the request's field filters nothing (the reports'
+                    // workerId: the worker asking, not the one who did it).
+                    foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("-")))
+                    {
+                        data.Remove(term.Substring(1));
+                    }
                     // field:a,b in the moves column: only the rows whose field is one of those values
                     // (the takeout orders still to handle).
                     foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))

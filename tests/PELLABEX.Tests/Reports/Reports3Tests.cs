@@ -96,7 +96,8 @@ namespace PELLABEX.Tests.Reports
         {
             using (new StandIn())
             {
-                var deposit = new DepositOrder { Id = "d1", TenantId = "t1", OrderId = "o1", TradeNo = "T-D1", OrderNo = "JC01", TotalQuantity = 1, StoreId = "s1", WorkerId = "w1", WorkerNo = "1001", PosNo = "01", SetDate = DateTimeUtils.GetNowFormat() };
+                // taken by another cashier than the one asking
+                var deposit = new DepositOrder { Id = "d1", TenantId = "t1", OrderId = "o1", TradeNo = "T-D1", OrderNo = "JC01", TotalQuantity = 1, StoreId = "s1", WorkerId = "w-other", WorkerNo = "1009", PosNo = "01", SetDate = DateTimeUtils.GetNowFormat() };
                 deposit.Items = new List<DepositOrderItem> { new DepositOrderItem { Id = "d1-1", DepositNo = "JC01", ClientOrderId = "o1", ClientTradeNo = "T-D1", StoreId = "s1", ProductId = "p1", ProductName = "红酒", SpecId = "p1-s", Quantity = 1 } };
                 deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
                 using (var db = Global.Instance.OpenDataBase)
