@@ -96,6 +96,9 @@ namespace OpenApiServer
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
+                case "sale":
+                    SalePoints(rule, data);
+                    goto case "store";
                 case "store":
                     // A document kept in several kinds (an online order and its return request) is
                     // stored in each.
@@ -170,6 +173,12 @@ namespace OpenApiServer
                         data["categoryId"] = Text(data, "categoryId").TrimEnd(',').Split(',').Last();
                     }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    // -field in the moves column: the request's field filters nothing (the reports'
+                    // workerId: the worker asking, not the one who did it).
+                    foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("-")))
+                    {
+                        data.Remove(term.Substring(1));
+                    }
                     // field:a,b in the moves column: only the rows whose field is one of those values
                     // (the takeout orders still to handle).
                     foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
@@ -774,6 +783,27 @@ namespace OpenApiServer
             PointRecord(member, data["products"] != null ? "礼品兑换" : "积分调整", before, point, data);
             var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
             return Reply(0, string.Empty, Shape(rule, answer));
+        }
+
+        /// <summary>
+        /// A member's sale or refund uploaded the first time moves the member's points by its
+        /// addPoint, less what its card pays' member.consume or member.refund (by their voucherNo)
+        /// moved already.
+        /// </summary>
+        private void SalePoints(Rule rule, JObject data)
+        {
+            var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            var vouchers = (data["pays"] as JArray ?? new JArray()).Select(x => Text((JObject)x, "voucherNo")).Where(x => x != null).ToList();
+            decimal point = (data.Value<decimal?>("addPoint") ?? 0) - _store.Docs("member.trade").Where(x => vouchers.Contains(Text(x, "refundVoucherNo") ?? Text(x, "voucherNo")))
+                .Sum(x => ((x.Value<decimal?>("aftPoint") ?? 0) - (x.Value<decimal?>("prePoint") ?? 0)) / 100);
+            if (member == null || point == 0 || _store.Docs(rule.Kind).Any(x => Text(x, "tradeNo") == Text(data, "tradeNo")))
+            {
+                return;
+            }
+            decimal before = member.Value<decimal?>("totalPoint") ?? 0;
+            member["totalPoint"] = before + point;
+            _store.Save("member", Text(member, "id"), member);
+            PointRecord(member, "消费积分", before, point, data);
         }
 
         /// <summary>
