@@ -98,6 +98,7 @@ namespace OpenApiServer
                     goto case "store";
                 case "sale":
                     SalePoints(rule, data);
+                    Refunded(rule, data);
                     goto case "store";
                 case "store":
                     // A document kept in several kinds (an online order and its return request) is
@@ -804,6 +805,30 @@ namespace OpenApiServer
             member["totalPoint"] = before + point;
             _store.Save("member", Text(member, "id"), member);
             PointRecord(member, "消费积分", before, point, data);
+        }
+
+        /// <summary>
+        /// A refund's OrgOrderForUpdate: the refunded quantities and amounts so far of its sale's
+        /// lines, pays and line pays, each named by the server's id or the till's own (clientId),
+        /// taken by the sale held under its orgTradeNo, as sale.order.detail answers them.
+        /// </summary>
+        private void Refunded(Rule rule, JObject data)
+        {
+            var sale = _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "tradeNo") == Text(data, "orgTradeNo"));
+            if (sale == null || !(data["OrgOrderForUpdate"] is JObject update))
+            {
+                return;
+            }
+            var rows = sale.Descendants().OfType<JObject>().ToList();
+            foreach (var refunded in update.Properties().Select(x => x.Value).OfType<JArray>().SelectMany(x => x).OfType<JObject>())
+            {
+                var row = rows.FirstOrDefault(x => Text(x, "id") == Text(refunded, "id") || Text(x, "clientId") == Text(refunded, "id"));
+                foreach (var field in refunded.Properties().Where(x => row != null && x.Name != "id"))
+                {
+                    row[field.Name] = field.Value;
+                }
+            }
+            _store.Save(rule.Kind, Key(sale), sale);
         }
 
         /// <summary>

@@ -7,8 +7,10 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.Helper;
+using PELLABEX.Core.Job;
 using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
@@ -172,6 +174,47 @@ namespace PELLABEX.Tests.Till
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(new object[] { 100m, 95.72m, 95.72m }, new object[] { member.DefaultCard.TotalAmount, member.TotalPoint, aftPoint });
+            }
+        }
+
+        [Fact]
+        public void ACashSaleRefundedWholeOffersNothingToRefundWhenOpenedAgain()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // the till's line ids are numbers (IdWorkerUtils), as the refund's OrgOrderForUpdate sends them
+                CoreDatabase.Line(sale, "t36-twice", 4.5m, 1).Id = IdWorkerUtils.Instance.NextId();
+                OrderUtils.Calculate(sale);
+                CoreDatabase.Cash(sale, 4.5m);
+                var finished = OrderUtils.Instance.OrderObjectFinished(sale, false);
+                Assert.True(finished.Item1, finished.Item2);
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单: the sale as the server holds it in the refund dialog, its line ticked, 确定
+                GridRow Open(RefundDialogForm form)
+                {
+                    form.Show(host);
+                    form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
+                    return (GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0];
+                }
+                using (var form = new RefundDialogForm())
+                {
+                    Open(form)["Checked"].Value = true;
+                    typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+                    for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                LowerLevelUploadJob.UploadOrders();
+                using (var again = new RefundDialogForm())
+                {
+                    Assert.Equal(0m, Convert.ToDecimal(Open(again)["Quantity"].Value));
+                }
             }
         }
 
