@@ -174,12 +174,8 @@ namespace OpenApiServer
                         data["categoryId"] = Text(data, "categoryId").TrimEnd(',').Split(',').Last();
                     }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
-                    // -field in the moves column: the request's field filters nothing (the reports'
-                    // workerId: the worker asking, not the one who did it).
-                    foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("-")))
-                    {
-                        data.Remove(term.Substring(1));
-                    }
+                    // -field: the request's field filters nothing (the reports' workerId: the worker asking).
+                    Untaken(rule, data);
                     // field:a,b in the moves column: only the rows whose field is one of those values
                     // (the takeout orders still to handle).
                     foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
@@ -252,10 +248,7 @@ namespace OpenApiServer
             }
             // -field: the request's field is not taken (member.update: the balances move only by
             // the bookkeeping requests).
-            foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("-")))
-            {
-                data.Remove(term.Substring(1));
-            }
+            Untaken(rule, data);
             string id = Key(data);
             var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
             doc.Merge(data);
@@ -322,6 +315,15 @@ namespace OpenApiServer
             }
             _store.Save(rule.Kind, id, doc);
             return doc;
+        }
+
+        /// <summary>-field in the rule's moves column: that field of the request is dropped.</summary>
+        private static void Untaken(Rule rule, JObject data)
+        {
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.StartsWith("-")))
+            {
+                data.Remove(term.Substring(1));
+            }
         }
 
         /// <summary>
