@@ -126,7 +126,7 @@ namespace PELLABEX.Tests.Reports
         {
             using (var db = Global.Instance.OpenDataBase)
             {
-                db.Insert(new ProductCategory { Id = "c1", Name = "饮料", Path = "c1" });
+                db.Insert(new ProductCategory { Id = "c1", Name = "饮料", Path = "c1", ParentId = "" });
                 db.Insert(new ShiftLog { Id = "s1", No = "001", Name = "早班", WorkerNo = "1001", PosNo = "01", StoreId = "s1", StartTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Status = 0 });
             }
             Sale("H1", 4m);
