@@ -367,16 +367,20 @@ namespace OpenApiServer
             {
                 return Reply(1, "工号不存在", null);
             }
-            bool match;
+            return Matches(worker, Text(data, "passwd")) ? Reply(0, "登录成功", worker) : Reply(1, "密码错误", null);
+        }
+
+        /// <summary>Whether a password the till sends (DES, as DesUtils) matches the worker's BCrypt hash.</summary>
+        private static bool Matches(JObject worker, string passwd)
+        {
             try
             {
-                match = BCrypt.Net.BCrypt.Verify(DesUtils.Decrypt(Text(data, "passwd")), Text(worker, "passwd"));
+                return BCrypt.Net.BCrypt.Verify(DesUtils.Decrypt(passwd), Text(worker, "passwd"));
             }
             catch (Exception)
             {
-                match = false;
+                return false;
             }
-            return match ? Reply(0, "登录成功", worker) : Reply(1, "密码错误", null);
         }
 
         /// <summary>
@@ -390,16 +394,7 @@ namespace OpenApiServer
             {
                 return Reply(1, "工号不存在", null);
             }
-            bool match;
-            try
-            {
-                match = BCrypt.Net.BCrypt.Verify(DesUtils.Decrypt(Text(data, "oldPasswd")), Text(worker, "passwd"));
-            }
-            catch (Exception)
-            {
-                match = false;
-            }
-            if (!match)
+            if (!Matches(worker, Text(data, "oldPasswd")))
             {
                 return Reply(1, "原密码错误", null);
             }

@@ -27,9 +27,7 @@ namespace PELLABEX.Tests.BackOffice
         public BackOfficeEntryTests(CoreDatabase db)
         {
             _db = db;
-            _db.Use();
-            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+            _db.UseStore();
             Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
         }
 

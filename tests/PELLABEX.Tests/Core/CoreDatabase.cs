@@ -37,6 +37,16 @@ namespace PELLABEX.Tests.Core
         }
 
         /// <summary>
+        /// Use, signed in as till 01 of the trial store 9001 (tenant 880001), as pos-seed registers it.
+        /// </summary>
+        public void UseStore()
+        {
+            Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+        }
+
+        /// <summary>
         /// Sets (or clears, with null) one setting and reloads the settings.
         /// </summary>
         public void SetConfig(string key, string value)

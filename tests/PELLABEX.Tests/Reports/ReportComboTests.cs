@@ -19,16 +19,10 @@ namespace PELLABEX.Tests.Reports
     /// The category tree of the goods summary, the promotion combo of the goods flow and the
     /// business day's promotion grid, after a sale at the member's discount and a plain one.
     /// </summary>
-    public sealed class ReportComboTests : IDisposable
+    public sealed class ReportComboTests : ReportScreenTestBase
     {
-        private readonly CoreDatabase _db = new CoreDatabase();
-
-        private readonly Form _window = new Form { Size = new System.Drawing.Size(1200, 700) };
-
         public ReportComboTests()
         {
-            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Name = "试用门店" };
             using (var db = Global.Instance.OpenDataBase)
             {
                 db.Insert(new ProductCategory { Id = "c1", Name = "饮料", Path = "c1", ParentId = "" });
@@ -36,12 +30,6 @@ namespace PELLABEX.Tests.Reports
             DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.LIST_PRODUCT_CATEGORY, true);
             Sale("M1", PromotionType.会员等级优惠);
             Sale("N1", null);
-        }
-
-        public void Dispose()
-        {
-            _window.Dispose();
-            _db.Dispose();
         }
 
         private static void Sale(string specId, PromotionType? promotion)
@@ -59,20 +47,6 @@ namespace PELLABEX.Tests.Reports
             {
                 db.Insert(new PromotionItem { Id = specId, TenantId = "t1", OrderId = order.Id, ItemId = line.Id, PromotionType = promotion.Value, DiscountAmount = 0.25m });
             }
-        }
-
-        private T Open<T>(T screen) where T : Control
-        {
-            screen.Dock = DockStyle.Fill;
-            _window.Controls.Add(screen);
-            _window.Show();
-            Application.DoEvents();
-            return screen;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         [Fact]

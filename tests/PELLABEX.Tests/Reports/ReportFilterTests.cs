@@ -19,24 +19,8 @@ namespace PELLABEX.Tests.Reports
     /// The business day's filters, the abnormal-pay list's re-query link and the shift records of a
     /// handover, as the business menu opens them.
     /// </summary>
-    public sealed class ReportFilterTests : IDisposable
+    public sealed class ReportFilterTests : ReportScreenTestBase
     {
-        private readonly CoreDatabase _db = new CoreDatabase();
-
-        private readonly Form _window = new Form();
-
-        public ReportFilterTests()
-        {
-            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Name = "试用门店" };
-        }
-
-        public void Dispose()
-        {
-            _window.Dispose();
-            _db.Dispose();
-        }
-
         private static void Sale(string specId, decimal price)
         {
             var order = CoreDatabase.NewOrder();
@@ -48,27 +32,6 @@ namespace PELLABEX.Tests.Reports
             CoreDatabase.Cash(order, price);
             var finish = OrderUtils.Instance.OrderObjectFinished(order, false);
             Assert.True(finish.Item1, finish.Item2);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Click(TouchButtonX button)
-        {
-            typeof(TouchButtonX).GetMethod("OnTouchClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(button, new object[] { new TouchButtonXEventArgs(button.KeyCode) });
-        }
-
-        private T Open<T>(T screen) where T : Control
-        {
-            _window.Size = new System.Drawing.Size(1200, 700);
-            screen.Dock = DockStyle.Fill;
-            _window.Controls.Add(screen);
-            _window.Show();
-            Application.DoEvents();
-            return screen;
         }
 
         [Fact]

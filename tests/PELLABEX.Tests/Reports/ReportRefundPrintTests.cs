@@ -20,24 +20,8 @@ namespace PELLABEX.Tests.Reports
     /// A sale and its refund (the rows the refund screen stores: status 已退单, negative lines and
     /// pays) in the reports of 业务, the sales list opened again, and the handover's printed ticket.
     /// </summary>
-    public sealed class ReportRefundPrintTests : IDisposable
+    public sealed class ReportRefundPrintTests : ReportScreenTestBase
     {
-        private readonly CoreDatabase _db = new CoreDatabase();
-
-        private readonly Form _window = new Form();
-
-        public ReportRefundPrintTests()
-        {
-            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Code = "0001", Name = "试用门店" };
-        }
-
-        public void Dispose()
-        {
-            _window.Dispose();
-            _db.Dispose();
-        }
-
         private static OrderObject Sale(string specId, decimal price)
         {
             var order = CoreDatabase.NewOrder();
@@ -70,30 +54,6 @@ namespace PELLABEX.Tests.Reports
                 db.Insert(refund.Items[0]);
                 db.Insert(pay);
             }
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Click(TouchButtonX button)
-        {
-            typeof(TouchButtonX).GetMethod("OnTouchClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(button, new object[] { new TouchButtonXEventArgs(button.KeyCode) });
-        }
-
-        private T Open<T>(T screen) where T : Control
-        {
-            _window.Controls.Add(screen);
-            _window.Show();
-            Application.DoEvents();
-            return screen;
-        }
-
-        private static int Rows(ReportGrid grid)
-        {
-            return grid.PrimaryGrid.DataSource is ICollection list ? list.Count : 0;
         }
 
         [Fact]

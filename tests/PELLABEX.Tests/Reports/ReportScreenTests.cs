@@ -16,24 +16,8 @@ namespace PELLABEX.Tests.Reports
     /// The report screens as the business menu opens them: each queries the sales that the till
     /// stored, on open, on its query button and when its pager moves.
     /// </summary>
-    public sealed class ReportScreenTests : IDisposable
+    public sealed class ReportScreenTests : ReportScreenTestBase
     {
-        private readonly CoreDatabase _db = new CoreDatabase();
-
-        private readonly Form _window = new Form();
-
-        public ReportScreenTests()
-        {
-            Global.Instance.Authc = new Authc { TenantId = "t1", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Name = "试用门店" };
-        }
-
-        public void Dispose()
-        {
-            _window.Dispose();
-            _db.Dispose();
-        }
-
         private static void Sale(string specId, decimal price)
         {
             var order = CoreDatabase.NewOrder();
@@ -44,34 +28,6 @@ namespace PELLABEX.Tests.Reports
             CoreDatabase.Cash(order, price);
             var finish = OrderUtils.Instance.OrderObjectFinished(order, false);
             Assert.True(finish.Item1, finish.Item2);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static void Click(TouchButtonX button)
-        {
-            typeof(TouchButtonX).GetMethod("OnTouchClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(button, new object[] { new TouchButtonXEventArgs(button.KeyCode) });
-        }
-
-        /// <summary>
-        /// Puts the screen on a shown window, as the business menu does, so that its date range
-        /// loads.
-        /// </summary>
-        private T Open<T>(T screen) where T : Control
-        {
-            _window.Controls.Add(screen);
-            _window.Show();
-            Application.DoEvents();
-            return screen;
-        }
-
-        private static int Rows(ReportGrid grid)
-        {
-            return grid.PrimaryGrid.DataSource is ICollection list ? list.Count : 0;
         }
 
         [Fact]

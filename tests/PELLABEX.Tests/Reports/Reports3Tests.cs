@@ -29,26 +29,8 @@ namespace PELLABEX.Tests.Reports
     /// After a day of sales, a deposit, a recharge and a shift: the sales list's cashier combo,
     /// 寄存报表 on open, 交班记录's first and last order times and the recharge ticket's pay line.
     /// </summary>
-    public sealed class Reports3Tests : IDisposable
+    public sealed class Reports3Tests : ReportScreenTestBase
     {
-        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        private readonly CoreDatabase _db = new CoreDatabase();
-
-        private readonly Form _window = new Form { Size = new System.Drawing.Size(1200, 700) };
-
-        public Reports3Tests()
-        {
-            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Code = "0001", Name = "试用门店" };
-        }
-
-        public void Dispose()
-        {
-            _window.Dispose();
-            _db.Dispose();
-        }
-
         private static OrderObject Sale(string workerNo)
         {
             var order = CoreDatabase.NewOrder();
@@ -58,20 +40,6 @@ namespace PELLABEX.Tests.Reports
             CoreDatabase.Cash(order, 5m);
             Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
             return order;
-        }
-
-        private T Open<T>(T screen) where T : Control
-        {
-            screen.Dock = DockStyle.Fill;
-            _window.Controls.Add(screen);
-            _window.Show();
-            Application.DoEvents();
-            return screen;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Hidden).GetValue(owner);
         }
 
         [Fact]

@@ -16,26 +16,8 @@ namespace PELLABEX.Tests.Reports
     /// 交班记录: a stored-value card recharge paid in cash during the shift is the handover's
     /// 储值卡现金充值 and part of its cash in hand.
     /// </summary>
-    public sealed class ShiftRecordRechargeTests : IDisposable
+    public sealed class ShiftRecordRechargeTests : ReportScreenTestBase
     {
-        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        private readonly CoreDatabase _db = new CoreDatabase();
-
-        private readonly Form _window = new Form { Size = new System.Drawing.Size(1200, 700) };
-
-        public ShiftRecordRechargeTests()
-        {
-            Global.Instance.Authc = new Authc { TenantId = "t1", StoreId = "s1", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { TenantId = "t1", Id = "s1", Name = "试用门店" };
-        }
-
-        public void Dispose()
-        {
-            _window.Dispose();
-            _db.Dispose();
-        }
-
         [Fact]
         public void TheShiftRecordsShowACashCardRechargeOfTheShift()
         {
@@ -49,10 +31,7 @@ namespace PELLABEX.Tests.Reports
             handover.RefreshUi();
             typeof(ShiftOverForm).GetMethod("ShiftOver", Hidden).Invoke(handover, new object[] { false });
 
-            var screen = new ShiftRecordControl { Dock = DockStyle.Fill };
-            _window.Controls.Add(screen);
-            _window.Show();
-            Application.DoEvents();
+            var screen = Open(new ShiftRecordControl());
             var grid = (ReportGrid)typeof(ShiftRecordControl).GetField("reportGrid1", Hidden).GetValue(screen);
             typeof(ShiftRecordControl).GetMethod("OnOrderGridActivated", Hidden)
                 .Invoke(screen, new object[] { grid, new GridRowActivatedEventArgs(grid.PrimaryGrid, null, (GridRow)grid.PrimaryGrid.Rows[0]) });

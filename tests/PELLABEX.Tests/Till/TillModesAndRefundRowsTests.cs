@@ -35,9 +35,7 @@ namespace PELLABEX.Tests.Till
 
         public TillModesAndRefundRowsTests(CoreDatabase db)
         {
-            db.Use();
-            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", TenantId = "880001" };
+            db.UseStore();
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
             Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M561) };
         }

@@ -32,9 +32,7 @@ namespace PELLABEX.Tests.Till
 
         public TillSettleTests(CoreDatabase db)
         {
-            db.Use();
-            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
-            Global.Instance.Store = new StoreInfo { Id = "9001", TenantId = "880001", Code = "0001", Name = "试用门店" };
+            db.UseStore();
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
         }
 
