@@ -102,6 +102,7 @@ namespace PELLABEX.Template.Forms
 								exchangeGoods.Add(gridRow);
 							}
 						});
+						BindDetailGrid();
 						if (((CustomCollection<GridElement>)((GridContainer)gridControl.PrimaryGrid).Rows).Count > 0)
 						{
 							gridControl.PrimaryGrid.SetActiveRow((GridContainer)(((CustomCollection<GridElement>)((GridContainer)gridControl.PrimaryGrid).Rows).FirstOrDefault() as GridRow));

@@ -92,6 +92,8 @@ namespace PELLABEX.Tests.Till
             {
                 form.Show();
                 ((Control)typeof(ExchangeGoodsDialogForm).GetField("txtValue", Hidden).GetValue(form)).Text = order.TradeNo;
+                // typed by a scanner: the rows come ticked, and the totals count them
+                typeof(ExchangeGoodsDialogForm).GetField("_scaningFlag", Hidden).SetValue(form, true);
                 typeof(ExchangeGoodsDialogForm).GetMethod("OnButtonSearchClick", Hidden).Invoke(form, new[] { typeof(ExchangeGoodsDialogForm).GetField("ButtonSearch", Hidden).GetValue(form), EventArgs.Empty });
                 var grid = (SuperGridControl)typeof(ExchangeGoodsDialogForm).GetField("gridControl", Hidden).GetValue(form);
 
@@ -102,6 +104,7 @@ namespace PELLABEX.Tests.Till
                     db.Execute("update pos_order set uploadStatus = 1 where id = @0", order.Id);
                 }
                 Assert.Equal(1, rows);
+                Assert.Equal("退金额：10.0", ((Control)typeof(ExchangeGoodsDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text);
             }
         }
 
