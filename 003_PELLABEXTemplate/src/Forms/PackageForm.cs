@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
 
 namespace PELLABEX.Template.Forms
 {
@@ -40,6 +41,7 @@ namespace PELLABEX.Template.Forms
                 return;
             }
             _orderItem.Quantity = quantity;
+            OrderUtils.Calculate(_orderItem);
             Answer(TransparentAction.OK, _orderItem);
         }
     }

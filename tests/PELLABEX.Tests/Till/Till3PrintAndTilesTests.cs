@@ -57,6 +57,19 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void APrepackLineGivenANewQuantityIsPricedForIt()
+        {
+            var item = CoreDatabase.Line(CoreDatabase.NewOrder(), "10001", 8.8m, 1);
+            using (var form = new PackageForm())
+            {
+                form.RefreshUi(null, item, false);
+                Field<TextBox>(form, "txtQuantity").Text = "2.5";
+                typeof(PackageForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+            }
+            Assert.Equal(22.00m, item.Amount);
+        }
+
+        [Fact]
         public void APrepackLabelWithATemplateSavedPrintsOnANetworkLabelPrinter()
         {
             using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
