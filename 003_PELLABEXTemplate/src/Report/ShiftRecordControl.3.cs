@@ -48,6 +48,11 @@ namespace PELLABEX.Template.Report
         {
             QueryOrder();
         }
+        public override void Reload(object args = null)
+        {
+            base.Reload(args);
+            QueryOrder();
+        }
         private void OnReportBodyPanelPaint(object sender, PaintEventArgs e)
         {
             // Nothing is drawn until a shift is selected.

@@ -88,8 +88,9 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
-        public void TheShiftRecordsShowTheShiftsFirstAndLastOrderTimes()
+        public void TheShiftRecordsOpenedAgainShowANewShiftsFirstAndLastOrderTimes()
         {
+            var screen = Open(new ShiftRecordControl());
             using (var db = Global.Instance.OpenDataBase)
             {
                 db.Insert(new ShiftLog { Id = "s1", No = "001", Name = "早班", WorkerNo = "1001", PosNo = "01", StoreId = "s1", StartTime = DateTimeUtils.GetNowFormat(), Status = 0 });
@@ -100,7 +101,8 @@ namespace PELLABEX.Tests.Reports
             handover.RefreshUi();
             typeof(ShiftOverForm).GetMethod("ShiftOver", Hidden).Invoke(handover, new object[] { false });
 
-            var shift = (ShiftOverTicket)Assert.Single((IList)Field<ReportGrid>(Open(new ShiftRecordControl()), "reportGrid1").PrimaryGrid.DataSource);
+            screen.Reload();
+            var shift = (ShiftOverTicket)Assert.Single((IList)Field<ReportGrid>(screen, "reportGrid1").PrimaryGrid.DataSource);
             Assert.Equal(new[] { "2026-01-01 08:00:00", last.FinishDate }, new[] { shift.FirstDealTime, shift.EndDealTime });
         }
 
