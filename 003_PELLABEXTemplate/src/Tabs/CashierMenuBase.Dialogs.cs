@@ -562,6 +562,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>Adds products to the stocktake, each line carrying its stock on hand.</summary>
         protected void AddQuickInventoryProduct(List<ProductExt> products, decimal quantity, bool select, bool rebuild)
         {
+            var added = new List<OrderItem>();
             foreach (var product in products)
             {
                 var item = OrderUtils.Instance.NewOrderItem(Order, product, OrderItemJoinType.系统自动添加);
@@ -574,8 +575,10 @@ namespace PELLABEX.Template.Tabs
                 if (result.Item1)
                 {
                     Order.Items.AddRange(result.Item3);
+                    added.AddRange(result.Item3);
                 }
             }
+            QuickInventoryUtils.Instance.QueryProductStockQuantity(added);
             if (rebuild)
             {
                 RefreshGrid(true);
