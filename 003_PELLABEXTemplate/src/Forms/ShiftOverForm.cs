@@ -376,6 +376,9 @@ namespace PELLABEX.Template.Forms
                             trans.Complete();
                         }
                     }
+                    // The shift is handed over: the till sells on next on a new open shift, as
+                    // login gives one.
+                    OrderUtils.Instance.BuilderShiftLog();
 
                     // Offline, the ticket is still saved locally with UploadStatus Default. Only
                     // the immediate upload is skipped.

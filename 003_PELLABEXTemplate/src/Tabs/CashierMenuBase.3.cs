@@ -1615,8 +1615,10 @@ namespace PELLABEX.Template.Tabs
                         {
                             Common.Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.AdjustPrice;
                             _panelOtherMenuControl.Visible = true;
-                            // Price-adjust mode uses a fixed 60 px bar, while the other modes size
-                            // the bar with SetOtherMenuSize.
+                            // The bar's keys are rebuilt for this mode (its 退出), as another mode may
+                            // have built them last. Price-adjust mode uses a fixed 60 px bar, while
+                            // the other modes size the bar with SetOtherMenuSize.
+                            _otherMenuControl?.RefreshUi();
                             _panelOtherMenuControl.Height = 60;
                             DestoryOrderObject(true, true);
                             TrainingModeChange("");

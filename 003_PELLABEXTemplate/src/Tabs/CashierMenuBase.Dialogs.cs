@@ -482,6 +482,8 @@ namespace PELLABEX.Template.Tabs
                         RefreshMemberInfo(false);
                     }
                     Order.ExchangeGoods = true;
+                    // the sale the lines come back from: the settled exchange books them on it
+                    Order.OrgTradeNo = OrderUtils.Instance.OrgOrderObject?.TradeNo ?? Order.OrgTradeNo;
                     RefreshGrid(true);
                 }
             });

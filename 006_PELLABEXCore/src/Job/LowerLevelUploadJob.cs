@@ -73,7 +73,9 @@ namespace PELLABEX.Core.Job
                     continue;
                 }
                 bool isRefund = !string.IsNullOrEmpty(order.OrgTradeNo) && order.OrderStatus == OrderStatus.已退单;
-                OrderObject orgOrder = isRefund ? OrderUtils.Instance.BuilderOrderObject(null, order.OrgTradeNo) : null;
+                // an exchange (a settled sale taking lines back from OrgTradeNo) goes with its sale too
+                bool isExchange = !string.IsNullOrEmpty(order.OrgTradeNo) && order.OrderStatus == OrderStatus.已完成;
+                OrderObject orgOrder = isRefund || isExchange ? OrderUtils.Instance.BuilderOrderObject(null, order.OrgTradeNo) : null;
                 var json = OrderUtils.Instance.BuildUploadOrder(order, orgOrder, isRefund);
                 if (!json.Item1)
                 {

@@ -501,6 +501,15 @@ namespace PELLABEX.Core.Utils
                         {
                             dbContext.Insert(pay);
                         }
+                        // 换货: each line taken back is booked on its sale's line (rquantity,
+                        // ramount), as a refund by receipt books it, so 退货 offers it no more.
+                        if (orderObject.ExchangeGoods && !string.IsNullOrEmpty(orderObject.OrgTradeNo))
+                        {
+                            foreach (var item in orderObject.Items.Where(x => x.Quantity < 0 && !string.IsNullOrEmpty(x.OrgItemId)))
+                            {
+                                dbContext.Execute("update pos_order_item set rquantity = rquantity - @0, ramount = ramount - @1 where id = @2 and tradeNo = @3", item.Quantity, item.Amount, item.OrgItemId, orderObject.OrgTradeNo);
+                            }
+                        }
                         transaction.Complete();
                     }
 

@@ -533,10 +533,10 @@ namespace PELLABEX.Core.Utils
                 uploadOrder.ext2 = order.Ext2;
                 uploadOrder.ext3 = order.Ext3;
 
-                // Refund details of the original order are attached only when both the flag is set
-                // and orgOrder is given. A refund without orgOrder uploads no refundOrderCount,
-                // RefundPointParam or OrgOrderForUpdate.
-                if (isRefundOrder && orgOrder != null)
+                // Refund details of the original order are attached whenever orgOrder is given: a
+                // refund's sale, or an exchange's sale whose lines it took back. An order without
+                // orgOrder uploads no refundOrderCount, RefundPointParam or OrgOrderForUpdate.
+                if (orgOrder != null)
                 {
                     uploadOrder.refundOrderCount = order.RefundOrderCount;
                     // RefundPointParam and OrgOrderForUpdate keep capitalised names, so their JSON
