@@ -93,6 +93,8 @@ namespace OpenApiServer
                     return Login(data);
                 case "password":
                     return Password(data);
+                case "cardpassword":
+                    return CardPassword(rule, data);
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
@@ -168,21 +170,19 @@ namespace OpenApiServer
                     goto case "list";
                 case "list":
                 case "report":
-                    if (name == "takeout.product.list" && Text(data, "categoryId")?.Contains(",") == true)
+                    // field/sep in the moves column: the request's field, a path so separated, is its
+                    // last part (the 网店商品 refresh's category "0,101,": 101).
+                    foreach (var path in rule.Moves.Split(' ').Where(x => x.Contains('/')).Select(x => x.Split(new[] { '/' }, 2)))
                     {
-                        // A category named by its path (the 网店商品 refresh: "0,101,") is its last id.
-                        data["categoryId"] = Text(data, "categoryId").TrimEnd(',').Split(',').Last();
+                        if (Text(data, path[0])?.Contains(path[1]) == true)
+                        {
+                            data[path[0]] = Text(data, path[0]).Split(new[] { path[1] }, StringSplitOptions.RemoveEmptyEntries).Last();
+                        }
                     }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
                     // -field: the request's field filters nothing (the reports' workerId: the worker asking).
                     Untaken(rule, data);
-                    // field:a,b in the moves column: only the rows whose field is one of those values
-                    // (the takeout orders still to handle).
-                    foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
-                    {
-                        rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]))).ToList();
-                    }
-                    var page = Page(Filter(rows, data), data);
+                    var page = Page(Filter(Only(rule, rows), data), data);
                     if (rule.Moves.Contains('=') && page is JObject paged)
                     {
                         // What a page carries beside its rows, as otherData: field=kind the rows of
@@ -228,7 +228,7 @@ namespace OpenApiServer
                     var days = Source(rule.Answer, data);
                     return days == null || days.Type == JTokenType.Null ? Reply(1, "未找到", null) : Reply(0, string.Empty, DateTime.Today.AddDays((int)days).ToString("yyyy-MM-dd"));
                 case "detail":
-                    var found = Filter(_store.Docs(rule.Kind), data).FirstOrDefault();
+                    var found = Filter(Only(rule, _store.Docs(rule.Kind)), data).FirstOrDefault();
                     return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
                 default:
                     return Reply(0, string.Empty, Page(new List<JObject>(), data));
@@ -294,7 +294,8 @@ namespace OpenApiServer
                     row["ticketNo"] = doc["no"] ?? doc["ticketNo"] ?? doc["tradeNo"];
                     // A row kept as a stock movement (list>-kind: going out) carries its quantity
                     // signed, in or out, the document's store, warehouse and supplier, kind and time;
-                    // one going out keeps no amounts (they are the sale's, not the stock's).
+                    // one going out takes its share of the amounts its spec's stock holds (the sale's
+                    // own amounts are not the stock's).
                     decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? 0);
                     row["quantity"] = quantity;
                     row["inQuantity"] = Math.Max(quantity, 0);
@@ -307,14 +308,31 @@ namespace OpenApiServer
                     row["ticketDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     if (quantity < 0)
                     {
-                        row.Remove("amount");
-                        row.Remove("saleAmount");
+                        var stock = _store.Docs(term[1].TrimStart('-')).Where(x => Text(x, "specId") == Text(row, "specId") && Text(x, "storeId") == Text(row, "storeId")).ToList();
+                        decimal held = stock.Sum(x => (decimal?)x["quantity"] ?? 0);
+                        foreach (var field in new[] { "amount", "saleAmount" })
+                        {
+                            row[field] = held > 0 ? Math.Round(quantity * stock.Sum(x => (decimal?)x[field] ?? 0) / held, 2) : 0;
+                        }
                     }
                     _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
                 }
             }
             _store.Save(rule.Kind, id, doc);
             return doc;
+        }
+
+        /// <summary>
+        /// field:a,b in the rule's moves column: only the rows whose field is one of those values, an
+        /// empty one a row without it (the takeout orders still to handle, a Douyin coupon unused).
+        /// </summary>
+        private static List<JObject> Only(Rule rule, List<JObject> rows)
+        {
+            foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
+            {
+                rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty)).ToList();
+            }
+            return rows;
         }
 
         /// <summary>-field in the rule's moves column: that field of the request is dropped.</summary>
@@ -329,7 +347,8 @@ namespace OpenApiServer
         /// <summary>
         /// An outside payment (douyin.coupon.consume): unpaid until a test's own openapi.test.paid
         /// call marked the order (payNo, tradeNo or orderNo) or the coupon (couponId) paid; then each
-        /// coupon of details, held under the rule's kind and unused, is marked used (status 2) and
+        /// coupon of details, held under the rule's kind and unused, is marked used (status 2, it and
+        /// the coupon it holds) and
         /// answered as the till reads it, one a coupon. A used or unknown coupon refuses them all.
         /// </summary>
         private string Pay(Rule rule, JObject data)
@@ -348,9 +367,10 @@ namespace OpenApiServer
             var consumed = new JArray();
             foreach (var coupon in coupons)
             {
-                coupon["status"] = 2;
-                _store.Save(rule.Kind, Text(coupon, "id"), coupon);
                 var held = coupon["coupon"] as JObject ?? coupon;
+                coupon["status"] = 2;
+                held["status"] = 2;
+                _store.Save(rule.Kind, Text(coupon, "id"), coupon);
                 consumed.Add(new JObject { ["couponId"] = coupon["id"], ["status"] = 2, ["msg"] = "核销成功", ["couponName"] = held["couponName"] ?? held["name"], ["couponNo"] = held["couponNo"] ?? coupon["code"] });
             }
             return Reply(0, "核销成功", consumed);
@@ -404,6 +424,27 @@ namespace OpenApiServer
         }
 
         /// <summary>
+        /// member.card.password.modify: the member's password (kept DES-sealed as the till sends it;
+        /// none is an empty one), when the old one sent matches it, becomes the new one; else 原密码错误.
+        /// </summary>
+        private string CardPassword(Rule rule, JObject data)
+        {
+            var member = _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            if (member == null)
+            {
+                return Reply(1, "会员不存在", null);
+            }
+            string held = Text(member, "password");
+            if ((string.IsNullOrEmpty(held) ? DesUtils.EncryptString(string.Empty) : held) != Text(data, "oldPassword"))
+            {
+                return Reply(1, "原密码错误", null);
+            }
+            member["password"] = data["newPassword"];
+            _store.Save(rule.Kind, Text(member, "id"), member);
+            return Reply(0, string.Empty, new JObject());
+        }
+
+        /// <summary>
         /// product.adjustPrice.add.fast: each detail's new prices (newSalePrice, newVipPrice; the
         /// online shop's newMallSalePrice, newMallVipPrice) become the prices of the store's goods
         /// of that spec (the shop's goods for the online ones), which the downloads then serve.
@@ -432,7 +473,8 @@ namespace OpenApiServer
         /// <summary>
         /// member.open: the member is stored with the card it is opened with (the number sent, else
         /// a new one) as its card list and default card, at balance 0, with its card type's number,
-        /// name and medium (cardMedium 3: an IC card the till writes) from the card types held.
+        /// name and medium (cardMedium 3: an IC card the till writes) from the card types held; one
+        /// sent without a number gets one, and its level's name from the levels held.
         /// </summary>
         private string Open(Rule rule, JObject data)
         {
@@ -442,6 +484,11 @@ namespace OpenApiServer
                 cardNo = DateTime.Now.ToString("yyMMddHHmmssfff");
             }
             data["cardNo"] = cardNo;
+            if (string.IsNullOrEmpty(Text(data, "no")))
+            {
+                data["no"] = Number(rule.Kind);
+            }
+            data["memberLevelName"] = _store.Docs("member.level").FirstOrDefault(x => Text(x, "id") == Text(data, "memberLevelId"))?["name"] ?? data["memberLevelName"];
             string id = Key(data);
             data["id"] = id;
             var cardType = _store.Docs("member.card.type").FirstOrDefault(x => Text(x, "id") == Text(data, "cardTypeId")) ?? new JObject();
@@ -850,7 +897,8 @@ namespace OpenApiServer
         /// closes it (status 2) once all is picked;
         /// its lines deposited are kept as JSON text in ext1, where the deposit report reads them;
         /// each line picked is kept as a pick.record (the pick-up report's row: the pick-up's number,
-        /// time and mobile, the quantities deposited, picked so far and still held).
+        /// time and mobile, the quantities deposited, picked so far and still held), and each line
+        /// as a deposit.item with its deposit's store and member (the per-good sums' rows).
         /// A pick-up of more than a line still holds is refused. Answered with the request, shaped by
         /// the rule (a pick-up: status 1, taken).
         /// </summary>
@@ -895,6 +943,15 @@ namespace OpenApiServer
             }
             deposit["status"] = lines.All(x => x.Value<decimal>("quantity") <= 0) ? 2 : lines.Any(x => x.Value<decimal>("receiveQuantity") > 0) ? 1 : 0;
             deposit["ext1"] = new JArray(lines.Select(x => new JObject { ["productName"] = x["productName"], ["specName"] = x["specName"], ["quantity"] = x["depositQuantity"] })).ToString(Formatting.None);
+            foreach (var line in lines)
+            {
+                var item = (JObject)line.DeepClone();
+                foreach (var field in new[] { "storeId", "memberId", "memberName", "mobile" })
+                {
+                    item[field] = deposit[field];
+                }
+                _store.Save("deposit.item", Text(deposit, "depositNo") + "-" + Text(line, "specId"), item);
+            }
             _store.Save(rule.Kind, Text(deposit, "depositNo"), deposit);
             return Reply(0, string.Empty, Shape(rule, data));
         }
@@ -902,10 +959,16 @@ namespace OpenApiServer
         /// <summary>
         /// The documents whose fields equal the caller's fields of the same name (fields they do not
         /// have, and -1 or an id 0, which the callers send for any, are no filter); keyword matches a document
-        /// with any field containing it.
+        /// with any field containing it; a list of values (productIds) keeps the documents whose field
+        /// of that name less its s (productId) is one of them.
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
+            foreach (var list in data.Properties().Where(p => p.Value is JArray array && array.Count > 0 && array.All(x => x is JValue) && p.Name.EndsWith("s")))
+            {
+                var values = list.Value.Select(x => x.ToString()).ToList();
+                docs = docs.Where(d => !(d.GetValue(list.Name.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) is JValue v) || values.Contains(v.ToString())).ToList();
+            }
             foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !(p.Name.EndsWith("Id") && p.Value.ToString() == "0") && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
