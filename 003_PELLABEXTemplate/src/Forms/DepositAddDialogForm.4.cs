@@ -74,12 +74,10 @@ namespace PELLABEX.Template.Forms
 
         private void gridControl_Product_CellClick(object sender, GridCellClickEventArgs e)
         {
-            // Column 8 holds a check flag; each click toggles it, with an empty or non-boolean
-            // value read as false so the first click sets it, and then CheckRow is applied to the
-            // active row.
+            // Column 8 holds a check flag, which the grid has already toggled on the click (as in
+            // the 按单 grid); CheckRow is applied to the active row.
             if (e.GridCell.ColumnIndex == 8)
             {
-                e.GridCell.Value = !TryConvertUtil.ToBool(e.GridCell.Value);
                 CheckRow(gridControl_product.ActiveRow as GridRow);
             }
         }

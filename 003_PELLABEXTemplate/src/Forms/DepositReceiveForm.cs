@@ -883,9 +883,11 @@ namespace PELLABEX.Template.Forms
 
                                 // The slip is printed under the new pickup number. OrderNo is
                                 // overwritten before the clone, so the clone carries the pickup
-                                // number too.
+                                // number too. The slip lists only the rows picked up (those ticked,
+                                // which carry the deposit's ClientOrderId).
                                 order.OrderNo = order.PickNo;
                                 DepositOrder copyOrder = ObjectUtils.DeepCloneByEmit(order);
+                                copyOrder.Items = copyOrder.Items.FindAll(x => !string.IsNullOrEmpty(x.ClientOrderId));
 
                                 //获取当前会员 
                                 var queryResponse = DepositOrderUtils.Instance.DepositOrderList("", "", order.Mobile, order.CardNo, order.CardfaceNo, 1, 2000, order.MemberId);

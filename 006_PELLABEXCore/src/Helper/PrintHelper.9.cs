@@ -187,6 +187,7 @@ namespace PELLABEX.Core.Helper
                 .ToDictionary(p => "#" + p.Name + "#", p => Convert.ToString(((JValue)p.Value).Value));
             args["#品名#"] = item.ProductName;
             args["#条形码#"] = printBarCode;
+            bool ok = true;
             foreach (var pt in printerTickets)
             {
                 var pobj = ConvertPrinterObject(pt, false);
@@ -198,11 +199,11 @@ namespace PELLABEX.Core.Helper
                     }
                     else
                     {
-                        PrintTicket(PrintTicketEnum.包装价签, pobj, BuilderObjectVariables("商品标签", item, new { printBarCode }), order?.TradeNo);
+                        ok &= PrintTicket(PrintTicketEnum.包装价签, pobj, BuilderObjectVariables("商品标签", item, new { printBarCode }), order?.TradeNo).Item1;
                     }
                 }
             }
-            return true;
+            return ok;
         }
 
         /// <summary>The label template file of a branch (the tenant, or the shared 通用模版).</summary>

@@ -1,0 +1,210 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Core;
+using PELLABEX.Core.Bean;
+using PELLABEX.Core.Helper;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.MemberApi;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.BackOffice;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Devices;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// The 取货单 of a part pick-up, a stored-value refund's receipt, the 是否寄存 click of
+    /// 按商品寄存 and a prepack label to a 网口 printer that is down.
+    /// </summary>
+    [Collection("Core database")]
+    public class Till4PrintAndDepositTests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+        private const string Card = "{\"cardNo\":\"C44\",\"cardTypeName\":\"普通卡\",\"isStoredValue\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":100}";
+        private const string Member = "[{\"id\":\"m44\",\"name\":\"卡会员\",\"mobile\":\"13900000044\",\"cardNo\":\"C44\",\"totalAmount\":100,\"totalPoint\":100,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
+
+        public Till4PrintAndDepositTests(CoreDatabase db)
+        {
+            db.UseStore();
+            Global.Instance.Worker = Global.Instance.Worker ?? new Worker { Id = "w1", No = "1001", Name = "收银员" };
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Hidden).GetValue(target);
+        }
+
+        /// <summary>A 网口 printer at the address, ticked for the ticket (none when address is null).</summary>
+        private static void NetworkPrinter(string address, PrintTicketEnum ticket)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_printer_item");
+                db.Execute("delete from pos_printer_ticket");
+                if (address != null)
+                {
+                    db.Insert(new PrinterItem { Id = "prn44", Name = "网口打印机", Port = "网口", IpAddress = address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk44", PrintTicket = ticket.Name(), PrinterId = "prn44", Copies = 1 });
+                }
+            }
+            DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+        }
+
+        [Fact]
+        public void APartPickUpsSlipListsOnlyWhatWasPickedUp()
+        {
+            var yogurt = TillPage.AddProduct("t44-yogurt", "6900000044101", 6.00m);
+            var bread = TillPage.AddProduct("t44-bread", "6900000044102", 9.00m);
+            string tradeNo = "1" + DateTime.Now.ToString("yyyyMMddHHmmssfffffff");
+            var deposit = new DepositOrder { Id = "t44-pick", TenantId = "880001", OrderId = "o-t44-pick", TradeNo = tradeNo, OrderNo = "JC4401", TotalQuantity = 2, StoreId = "9001", WorkerId = "w1", SetDate = DateTimeUtils.GetNowFormat() };
+            deposit.Items = new[] { yogurt, bread }.Select(p => new DepositOrderItem { Id = p.Id + "-1", DepositNo = "JC4401", ClientOrderId = deposit.OrderId, ProductId = p.Id, ProductNo = p.No, ProductName = p.Name, SpecId = p.SpecId, SpecName = "默认", Quantity = 1 }).ToList();
+            deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
+            using (new StandIn())
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
+            using (var confirming = new Timer { Interval = 100 })
+            using (var form = new DepositReceiveForm())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Save(deposit);
+                }
+                NetworkPrinter(printer.Address, PrintTicketEnum.寄存单);
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirming.Start();
+                // 更多 → 取货: the deposit found, only the bread ticked, 确定
+                form.Show();
+                var deposits = Field<SuperGridControl>(form, "reportGrid1");
+                var lines = Field<SuperGridControl>(form, "gridControl");
+                Field<Control>(form, "txtTradeNo").Text = tradeNo;
+                typeof(DepositReceiveForm).GetMethod("OnSearchClick", Hidden).Invoke(form, new object[] { null, null });
+                StockDocumentTests.PumpUntil(() => deposits.PrimaryGrid.Rows.Count > 0);
+                deposits.PrimaryGrid.SetActiveRow((GridRow)deposits.PrimaryGrid.Rows[0]);
+                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 1);
+                lines.PrimaryGrid.Rows.OfType<GridRow>().Single(r => bread.Name.Equals(r["ProductName"].Value))["Checked"].Value = true;
+                typeof(DepositReceiveForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+
+                StockDocumentTests.PumpUntil(() => printer.Bytes.Length > 0);
+                string slip = printer.WaitForText("取货单", bread.Name);
+                NetworkPrinter(null, PrintTicketEnum.寄存单);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
+                }
+                Assert.Contains(bread.Name, slip);
+                Assert.DoesNotContain(yogurt.Name, slip);
+            }
+        }
+
+        [Fact]
+        public void AStoredValueRefundPrintsItsReceiptWithTheCardsLine()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                var line = CoreDatabase.Line(sale, "t44-card", 4.28m, 1);
+                line.ClientId = line.Id;
+                OrderUtils.Calculate(sale);
+                var pay = CoreDatabase.Cash(sale, 4.28m);
+                pay.No = "02";
+                pay.Name = "储值卡";
+                pay.PayNo = "0001_" + sale.TradeNo;
+                pay.CardNo = "C44";
+                sale.MemberId = "m44";
+                OrderUtils.Instance.BuilderItemPayShared(sale);
+                Assert.True(MemberApiFactory.GetMemberApi().MemberConsume(pay.PayNo, "m44", "13900000044", "C44", true, string.Empty, 428, 0).Item1);
+                sale.OrderStatus = OrderStatus.Finished;
+                NetworkPrinter(printer.Address, PrintTicketEnum.结账单);
+                // 交易查询 → 退货: the sale's line ticked, 确定
+                form.Show(host);
+                form.RefreshUi(sale);
+                ((GridRow)Field<SuperGridControl>(form, "gridControl").PrimaryGrid.Rows[0])["Checked"].Value = true;
+                typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+                StockDocumentTests.PumpUntil(() => form.DialogResult == DialogResult.OK);
+                Global.Instance.Online = wasOnline;
+
+                string receipt = printer.WaitForText("储值卡 -4.28");
+                NetworkPrinter(null, PrintTicketEnum.结账单);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_order set uploadStatus = 1 where orgTradeNo = @0", sale.TradeNo);
+                }
+                Assert.Contains("储值卡 -4.28", receipt);
+            }
+        }
+
+        [Fact]
+        public void OneClickTicksAGoodsRowForDeposit()
+        {
+            TillPage.AddProduct("t44-dep", "6900000044103", 5.00m);
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new DepositAddDialogForm())
+            {
+                form.Show(host);
+                // 按商品寄存 (F3), the product searched, a click on its 是否寄存 box
+                typeof(DepositAddDialogForm).GetMethod("DoCmdKey", Hidden).Invoke(form, new object[] { Keys.F3 });
+                Field<Control>(form, "txtSearchGoods").Text = "6900000044103";
+                typeof(DepositAddDialogForm).GetMethod("BtnSearchGoods_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty });
+                var grid = Field<SuperGridControl>(form, "gridControl_product");
+                grid.Refresh();
+                var row = (GridRow)grid.PrimaryGrid.Rows[0];
+                Rectangle box = row["Checked"].Bounds;
+                typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
+
+                Assert.True(Convert.ToBoolean(row["Checked"].Value));
+                Assert.Equal(1, Field<SuperGridControl>(form, "gridDetail").PrimaryGrid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void APrepackLabelToAStoppedNetworkPrinterSaysItFailed()
+        {
+            string address;
+            using (var stopped = new DeviceListener())
+            {
+                address = stopped.Address;
+            }
+            NetworkPrinter(address, PrintTicketEnum.包装价签);
+            var design = new Ticket4LabelDesignParameter();
+            design.RefreshUi();
+            Field<BindingList<PrinterContent>>(design, "_contents").Add(new PrinterContent { Text = "#品名#", X = 10, Y = 10, Width = 200, Height = 30 });
+            design.Save();
+            try
+            {
+                // the package mode's queue prints the line's label
+                var print = typeof(PrinterQueue).GetMethod("Print", BindingFlags.Static | BindingFlags.NonPublic);
+                var result = (Tuple<bool, string>)print.Invoke(null, new object[] { PrintTicketEnum.PACKAGE_SALE_MODE, new OrderItem { ProductName = "酸奶200g", BarCode = "6901234500110" } });
+
+                Assert.Equal(new Tuple<bool, string>(false, "包装价签打印失败"), result);
+            }
+            finally
+            {
+                File.Delete(PrintHelper.LabelTemplatePath("880001"));
+                NetworkPrinter(null, PrintTicketEnum.包装价签);
+            }
+        }
+    }
+}
