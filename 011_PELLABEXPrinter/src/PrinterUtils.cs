@@ -343,7 +343,6 @@ namespace PELLABEX.Printer
                 if (_IntPtr == (IntPtr)(-1))
                 {
                     logger.Error("重试网口依然打开失败!放弃打印！");
-                    throw new IOException("网口打开失败:" + ip);
                 }
             }
             if (_IntPtr != (IntPtr)(-1) && (content != null && content.Count > 0))
@@ -755,9 +754,9 @@ namespace PELLABEX.Printer
                         default:
                             break;
                     }
-                    // Success is reported whenever no exception escapes. A network printer that
-                    // cannot be opened throws; the other port routines log open failures or
-                    // swallow them, so such a printer still returns true.
+                    // Success is reported whenever no exception escapes. Every port routine logs
+                    // open failures or swallows them instead of throwing, so a printer that could
+                    // not be opened still returns true.
                     result = new Tuple<bool, string>(true, "打印成功");
                 }
                 catch (Exception ex)

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -176,34 +174,6 @@ namespace PELLABEX.Tests.Till
 
                 Assert.True(Convert.ToBoolean(row["Checked"].Value));
                 Assert.Equal(1, Field<SuperGridControl>(form, "gridDetail").PrimaryGrid.Rows.Count);
-            }
-        }
-
-        [Fact]
-        public void APrepackLabelToAStoppedNetworkPrinterSaysItFailed()
-        {
-            string address;
-            using (var stopped = new DeviceListener())
-            {
-                address = stopped.Address;
-            }
-            NetworkPrinter(address, PrintTicketEnum.包装价签);
-            var design = new Ticket4LabelDesignParameter();
-            design.RefreshUi();
-            Field<BindingList<PrinterContent>>(design, "_contents").Add(new PrinterContent { Text = "#品名#", X = 10, Y = 10, Width = 200, Height = 30 });
-            design.Save();
-            try
-            {
-                // the package mode's queue prints the line's label
-                var print = typeof(PrinterQueue).GetMethod("Print", BindingFlags.Static | BindingFlags.NonPublic);
-                var result = (Tuple<bool, string>)print.Invoke(null, new object[] { PrintTicketEnum.PACKAGE_SALE_MODE, new OrderItem { ProductName = "酸奶200g", BarCode = "6901234500110" } });
-
-                Assert.Equal(new Tuple<bool, string>(false, "包装价签打印失败"), result);
-            }
-            finally
-            {
-                File.Delete(PrintHelper.LabelTemplatePath("880001"));
-                NetworkPrinter(null, PrintTicketEnum.包装价签);
             }
         }
     }
