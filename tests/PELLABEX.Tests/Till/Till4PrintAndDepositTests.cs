@@ -68,8 +68,8 @@ namespace PELLABEX.Tests.Till
         [Fact]
         public void APartPickUpsSlipListsOnlyWhatWasPickedUp()
         {
-            var yogurt = TillPage.AddProduct("t44-yogurt", "6900000044101", 6.00m);
-            var bread = TillPage.AddProduct("t44-bread", "6900000044102", 9.00m);
+            var yogurt = TillPage.AddProduct("t44-pick-yogurt", "6900000044101", 6.00m);
+            var bread = TillPage.AddProduct("t44-pick-bread", "6900000044102", 9.00m);
             string tradeNo = "1" + DateTime.Now.ToString("yyyyMMddHHmmssfffffff");
             var deposit = new DepositOrder { Id = "t44-pick", TenantId = "880001", OrderId = "o-t44-pick", TradeNo = tradeNo, OrderNo = "JC4401", TotalQuantity = 2, StoreId = "9001", WorkerId = "w1", SetDate = DateTimeUtils.GetNowFormat() };
             deposit.Items = new[] { yogurt, bread }.Select(p => new DepositOrderItem { Id = p.Id + "-1", DepositNo = "JC4401", ClientOrderId = deposit.OrderId, ProductId = p.Id, ProductNo = p.No, ProductName = p.Name, SpecId = p.SpecId, SpecName = "默认", Quantity = 1 }).ToList();
