@@ -26,7 +26,7 @@ namespace PELLABEX.Core.CloudBakup
         {
             "cashier_parameter_common", "payMode", "PayModeMenu", "CheckoutMenu", "ShortcutMenu", "ShortSettingGroup",
             "category", "CategorySettingGroup", "CategorySettingRowsGroup", "productStyle", "keyboardStyle", "themeStyle",
-            "MENU", "moreMenu", "OtherMenu", "tabItem", "simpleItem", "OptionGroup", "make", "Reason"
+            "MENU", "moreMenu", "OtherMenu", "tabItem", "simpleItem", "OptionGroup", "make", "Reason", "maling"
         };
 
         /// <summary>

@@ -149,7 +149,7 @@ namespace PELLABEX.Core.Helper
 
         public static void PrintVipRechargeTicket(PrintTicketEnum ticket, object order)
         {
-            PrintData(ticket, "会员充值", null, order);
+            PrintData(ticket, "会员充值" + ((order as CardRechargeOrder)?.RePrint == true ? "(补打)" : ""), null, order);
         }
 
         public static void PrintVipRechargeErrorTicket(PrintTicketEnum ticket, object data)

@@ -156,7 +156,8 @@ namespace PELLABEX.Core.Utils
 
         /// <summary>
         /// 由支付流水计算订单的已收、找零、溢收、收入金额和支付笔数; the change is what the amounts
-        /// handed over (抹零 "06" aside) exceed the order's paid amount by; the cash pay keeps it as its change
+        /// handed over (抹零 "06" aside) exceed the order's paid amount by, less what was saved to the
+        /// member's 零钱; the cash pay keeps it as its change
         /// </summary>
         public void CalculateOrderPays(OrderObject order)
         {
@@ -170,7 +171,7 @@ namespace PELLABEX.Core.Utils
             }
             order.PayCount = order.Pays.Count;
             order.ReceivedAmount = order.Pays.Sum(x => x.PaidAmount);
-            order.ChangeAmount = Math.Max(0, Math.Abs(order.Pays.FindAll(x => x.No != "06").Sum(x => x.InputAmount)) - Math.Abs(order.PaidAmount));
+            order.ChangeAmount = Math.Max(0, Math.Abs(order.Pays.FindAll(x => x.No != "06").Sum(x => x.InputAmount)) - Math.Abs(order.PaidAmount)) - order.SmallChangeAmount;
             order.OverAmount = order.Pays.Sum(x => x.OverAmount);
             order.RealPayAmount = order.Pays.FindAll(x => x.IncomeFlag == 1).Sum(x => x.PaidAmount);
         }
