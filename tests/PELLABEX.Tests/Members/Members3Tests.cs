@@ -146,7 +146,12 @@ namespace PELLABEX.Tests.Members
                 window.Show();
                 screen.Reload();
                 var grid = ((ReportGrid)typeof(PayFlowRechargeAmountControl).GetField("reportGrid1", Hidden).GetValue(screen)).PrimaryGrid;
-                var row = grid.Rows.OfType<GridRow>().Single();
+                string tradeNo;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    tradeNo = db.ExecuteScalar<string>("select tradeNo from pos_card_recharge_order where cardNo = 'C7'");
+                }
+                var row = grid.Rows.OfType<GridRow>().Single(x => (string)x["tradeNo"].Value == tradeNo);
                 grid.SetActiveRow(row);
                 row.IsSelected = true;
                 typeof(PayFlowRechargeAmountControl).GetMethod("OnReprintTouchClick", Hidden).Invoke(screen, new object[] { null, null });
