@@ -58,7 +58,6 @@ namespace PELLABEX.Template.Report
             postWays.AddRange(Enum.GetValues(typeof(PostWay)).Cast<PostWay>().Select(x => (int)x).Distinct()
                 .Select(x => new SalePlantEx { Text = ((PostWay)x).Name(), Value = x.ToString() }));
             cbxPostWay.BindDataTable(postWays);
-            BindCashiers();
 
             GridStyle();
             _initializing = false;
