@@ -18,7 +18,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>网店: 接单, 网店管理's 微商店 card, the goods list after 下架 and the 上架 picker, against the OpenAPI stand-in.</summary>
+    /// <summary>网店: 接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and the 上架 picker, against the OpenAPI stand-in.</summary>
     [Collection("Core database")]
     public class ShopTests : IDisposable
     {
@@ -89,23 +89,30 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
-        public void AfterAGoodIsTakenOffTheListShowsTheOthersOfItsCategory()
+        public void AGoodTakenOffIsMarkedOffTheShopAmongTheTillsGoods()
         {
             using (new StandIn("Takeout/takeout.product.json", Goods))
             using (var form = new Form())
             {
+                Func<int> mallFlag = () =>
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        return db.ExecuteScalar<int>("select mallFlag from pos_store_product where specId = '31001'");
+                    }
+                };
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_product where specId = '31001'");
+                    db.Insert(new StoreProduct { Id = "sp-31001", ProductId = "30001", SpecId = "31001", MallFlag = 1 });
+                }
                 var control = Shown(new TakeoutProductControl(), form);
-                control.Reload();
-                var categories = Field<CategoryControlX>(control, "categoryControl1");
-                categories.BindDataSource(new List<ProductCategory> { new ProductCategory { Id = "101", Path = "0,101,", Name = "乳品" } });
-                categories.CheckItemByIndex(0);
-                var goods = Field<ProductControl>(control, "productControl1");
-                StockDocumentTests.PumpUntil(() => goods.TotalCount == 2);
+                // 下架 of 纯牛奶250ml
                 BackOfficeEntryTests.Invoke(control, "TakeOutProductOff", new List<string> { "31001" });
-                StockDocumentTests.PumpUntil(() => goods.TotalCount != 2);
+                StockDocumentTests.PumpUntil(() => mallFlag() == 0);
                 form.Hide();
 
-                Assert.Equal(1, goods.TotalCount);
+                Assert.Equal(0, mallFlag());
             }
         }
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Entity;
 using PELLABEX.Tests.Core;
 using Xunit;
 
@@ -11,7 +12,7 @@ namespace PELLABEX.Tests.BarcodeScaleApp
 {
     /// <summary>
     /// The assistant's start brings its database up to date: upgrade scripts are read from their
-    /// JSON form and missing columns are added once. Its registration page opens the server addresses.
+    /// JSON form and missing columns are added once. The server addresses saved on its registration page's hidden settings are those its database holds.
     /// </summary>
     [Collection("Core database")]
     public class AssistantStartTests
@@ -72,11 +73,31 @@ namespace PELLABEX.Tests.BarcodeScaleApp
         }
 
         [Fact]
-        public void Typing_SYSTEMSETKEYS_at_the_registration_page_opens_the_server_addresses()
+        public void The_server_addresses_saved_on_the_page_SYSTEMSETKEYS_opens_are_the_ones_pos_urls_holds()
         {
-            Form opened = null;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_urls");
+                db.Insert(new Urls { Id = "u1", ApiType = ApiType.BusinessApi.ToString(), Protocol = "http", Url = "old:1" });
+                db.Insert(new Urls { Id = "u2", ApiType = ApiType.WaiMai.ToString(), Protocol = "http", Url = "old:2" });
+            }
+            bool saved = false;
             var closer = new Timer { Interval = 200 };
-            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { opened = f; f.Close(); });
+            closer.Tick += (s, e) =>
+            {
+                // the page opened: both addresses typed and 保存 pressed; then it and its answer closed
+                var page = Application.OpenForms.OfType<SystemSetForm>().FirstOrDefault();
+                if (page != null && !saved)
+                {
+                    saved = true;
+                    ((Control)typeof(SystemSetForm).GetField("txtServerUrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text = "127.0.0.1:18761";
+                    ((Control)typeof(SystemSetForm).GetField("txtWMServerUrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text = "127.0.0.1:18762";
+                    var save = typeof(SystemSetForm).GetMethod("OnButtonSaveClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    page.BeginInvoke(new Action(() => save.Invoke(page, new object[] { null, null })));
+                    return;
+                }
+                Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+            };
             closer.Start();
             using (var form = new global::BarcodeScale.RegisterForm())
             {
@@ -87,7 +108,10 @@ namespace PELLABEX.Tests.BarcodeScaleApp
                 }
             }
             closer.Stop();
-            Assert.IsType<SystemSetForm>(opened);
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal(new[] { "127.0.0.1:18761", "127.0.0.1:18762" }, db.Fetch<string>("select url from pos_urls order by id"));
+            }
         }
     }
 }

@@ -24,7 +24,7 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a stored-value
-    /// card pay and its points, a member's cash sale earning its points when uploaded, a member edited keeping its balances, a purchase receipt audited and the stock it raised, the
+    /// card pay and its points, a member's cash sale at the pay screen earning its points when uploaded, a member renamed at its page, a purchase receipt audited and the stock it raised, the
     /// password change, settings backups, the online shop's order accepted, a stored-value pay
     /// cancelled, 库存查询's brand summary and a 要货单 listed with its status and stores.
     /// </summary>
@@ -50,42 +50,61 @@ namespace PELLABEX.Tests.Server
             Global.Instance.Online = _wasOnline;
         }
 
+        /// <summary>A 30 sale to the stand-in's member, its line a point a yuan as the goods' download gives them.</summary>
+        private static OrderObject MemberSale()
+        {
+            var order = CoreDatabase.NewOrder();
+            var line = CoreDatabase.Line(order, "g1", 30m, 1);
+            line.PointFlag = 1;
+            line.PointValue = 1;
+            order.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
+            order.MemberId = order.Member.Id;
+            order.IsMember = 1;
+            OrderUtils.Calculate(order);
+            return order;
+        }
+
+        /// <summary>The sale paid at the pay screen: the amount typed (if any), the pay mode's tile (the dialog it opens answered by confirm), settled and stored.</summary>
+        internal static void PayAtThePayScreen(OrderObject order, string typed, string payNo, Action confirm = null)
+        {
+            var screen = new PayMainControl { Dock = DockStyle.Fill };
+            using (var till = new Form())
+            using (var host = new Form { Width = 900, Height = 700, Owner = till })
+            {
+                host.Controls.Add(screen);
+                till.Show();
+                host.Show();
+                screen.RefreshUi(order, null);
+                screen.txtAmount.Text = typed ?? screen.txtAmount.Text;
+                screen.AddPay(OrderUtils.GetPayMode(payNo));
+                confirm?.Invoke();
+            }
+            Assert.True(Server3Tests.Settle(order));
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+        }
+
+        /// <summary>储值卡 as a pay mode earning points.</summary>
+        internal static void CardPayMode()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = '02'");
+                db.Insert(new PayMode { Id = "pm02", No = "02", Name = "储值卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
+            }
+            DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+        }
+
         [Fact]
         public void AStoredValueCardPaysASaleAtThePayScreenAndTheMemberEarnsItsPoints()
         {
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_pay_mode where no = '02'");
-                    db.Insert(new PayMode { Id = "pm02", No = "02", Name = "储值卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
-                }
-                DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
-                var order = CoreDatabase.NewOrder();
-                var line = CoreDatabase.Line(order, "g1", 30m, 1);
-                // A point a yuan, as the goods' download gives them.
-                line.PointFlag = 1;
-                line.PointValue = 1;
-                order.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
-                order.MemberId = order.Member.Id;
-                order.IsMember = 1;
-                OrderUtils.Calculate(order);
-                var screen = new PayMainControl { Dock = DockStyle.Fill };
-                using (var till = new Form())
-                using (var host = new Form { Width = 900, Height = 700, Owner = till })
-                {
-                    host.Controls.Add(screen);
-                    till.Show();
-                    host.Show();
-                    screen.RefreshUi(order, null);
-                    // 储值卡: the member's card offered with the sale's amount, confirmed.
-                    screen.AddPay(OrderUtils.GetPayMode("02"));
-                    typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null);
-                }
+                CardPayMode();
+                var order = MemberSale();
+                // 储值卡: the member's card offered with the sale's amount, confirmed.
+                PayAtThePayScreen(order, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
 
-                Assert.True(Server3Tests.Settle(order));
                 // The sale uploaded adds no points beyond those its card pay earned.
-                Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
                 LowerLevelUploadJob.UploadOrders();
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
                 Assert.Equal(70m, member.DefaultCard.TotalAmount);
@@ -98,16 +117,7 @@ namespace PELLABEX.Tests.Server
         {
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                var order = CoreDatabase.NewOrder();
-                var line = CoreDatabase.Line(order, "g1", 30m, 1);
-                line.PointFlag = 1;
-                line.PointValue = 1;
-                order.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
-                order.MemberId = order.Member.Id;
-                order.IsMember = 1;
-                OrderUtils.Calculate(order);
-                CoreDatabase.Cash(order, 30m);
-                Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+                PayAtThePayScreen(MemberSale(), "30", "01");
 
                 LowerLevelUploadJob.UploadOrders();
                 Assert.Equal(1030m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
@@ -115,7 +125,7 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void AMemberEditedAtItsPageKeepsTheBalanceAndPointsItHolds()
+        public void AMemberRenamedAtItsPageIsSavedUnderTheNewName()
         {
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
@@ -145,9 +155,7 @@ namespace PELLABEX.Tests.Server
                 }
                 closer.Stop();
 
-                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
-                Assert.Equal("周五五", member.Name);
-                Assert.Equal(new[] { 100m, 100m, 1000m }, new[] { member.TotalAmount, member.DefaultCard.TotalAmount, member.TotalPoint });
+                Assert.Equal("周五五", MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.Name);
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -6,23 +7,31 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
+using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Helper;
+using PELLABEX.Core.Job;
 using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Devices;
+using PELLABEX.Tests.Server;
 using Xunit;
 using Module = PELLABEX.Entity.Module;
 
 namespace PELLABEX.Tests.Till
 {
     /// <summary>
-    /// The till's labels and tickets on the printers ticked for them, the pay tiles' names, the
+    /// The till's labels and tickets on the printers ticked for them, the pay tiles and what they open, the
     /// two groups of 其他更多, and the cashier's search box over repeated visits.
     /// </summary>
     [Collection("Core database")]
@@ -95,21 +104,50 @@ namespace PELLABEX.Tests.Till
         [Fact]
         public void APickUpSlipPrintsOnThePrinterTickedForDeposits()
         {
+            var product = TillPage.AddProduct("t3-pick", "6900000003066", 5.00m);
+            string tradeNo = "1" + DateTime.Now.ToString("yyyyMMddHHmmssfffffff");
+            var deposit = new DepositOrder { Id = "t3-pick", TenantId = "880001", OrderId = "o-t3-pick", TradeNo = tradeNo, OrderNo = "JC0301", TotalQuantity = 2, StoreId = "9001", WorkerId = "w1", SetDate = DateTimeUtils.GetNowFormat() };
+            deposit.Items = new List<DepositOrderItem> { new DepositOrderItem { Id = "t3-pick-1", DepositNo = "JC0301", ClientOrderId = deposit.OrderId, ProductId = product.Id, ProductNo = product.No, ProductName = product.Name, SpecId = product.SpecId, SpecName = "默认", Quantity = 2 } };
+            deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
+            using (new StandIn())
             using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            using (var confirming = new Timer { Interval = 100 })
+            using (var form = new DepositReceiveForm())
             {
                 NetworkPrinter(printer, PrintTicketEnum.寄存单);
-                var slip = new DepositOrder { OrderNo = "JC0001", StoreName = "试用门店", Items = new List<DepositOrderItem> { new DepositOrderItem { ProductName = "纯牛奶250ml", Quantity = 2 } } };
-
-                // as the pick-up dialog prints it once the pick-up is booked
-                PrintHelper.PrintDepositTicket(PrintTicketEnum.PickUp, "取货单", slip);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Save(deposit);
+                }
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirming.Start();
+                // 取货: the deposit found by its sale's number, its line ticked, 确定
+                form.Show();
+                var deposits = Field<SuperGridControl>(form, "reportGrid1");
+                var lines = Field<SuperGridControl>(form, "gridControl");
+                Field<Control>(form, "txtTradeNo").Text = tradeNo;
+                typeof(DepositReceiveForm).GetMethod("OnSearchClick", Hidden).Invoke(form, new object[] { null, null });
+                StockDocumentTests.PumpUntil(() => deposits.PrimaryGrid.Rows.Count > 0);
+                deposits.PrimaryGrid.SetActiveRow((GridRow)deposits.PrimaryGrid.Rows[0]);
+                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                ((GridRow)lines.PrimaryGrid.Rows[0])["Checked"].Value = true;
+                typeof(DepositReceiveForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+                // booked, the dialog closes and prints the slip
+                StockDocumentTests.PumpUntil(() => !form.Visible);
+                var slip = printer.WaitForText("取货单", "JC0301", product.Name);
                 NetworkPrinter(null, PrintTicketEnum.寄存单);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
+                }
 
-                Assert.Contains("纯牛奶250ml", printer.WaitForText("取货单", "JC0001", "纯牛奶250ml"));
+                Assert.Contains(product.Name, slip);
             }
         }
 
         [Fact]
-        public void ThePayTilesAreNamedAfterThePayTheyOpen()
+        public void ThePayTilesOpenThePayTheyAreNamedAfter()
         {
             using (var db = Global.Instance.OpenDataBase)
             {
@@ -118,21 +156,36 @@ namespace PELLABEX.Tests.Till
                 db.Insert(new PayMode { Id = "t3-03", No = "03", Name = "银行卡", FrontFlag = 1 });
             }
             DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = true;
             try
             {
-                using (var host = new Form { Width = 1366, Height = 768 })
+                var order = CoreDatabase.NewOrder();
+                CoreDatabase.Line(order, "t3-tile", 9m, 1);
+                OrderUtils.Calculate(order);
+                using (var till = new Form())
+                using (var host = new Form { Width = 1366, Height = 768, Owner = till })
                 using (var pay = new PayMainControl { Dock = DockStyle.Fill })
                 {
                     host.Controls.Add(pay);
+                    till.Show();
                     host.Show();
-                    var tiles = pay.itemPanel1.Items.OfType<MetroTileItem>().ToList();
-                    // 02 opens 储值卡支付, 03 opens 银行卡支付
-                    Assert.Equal("储值卡", tiles.Single(x => "02".Equals(x.Tag)).Text);
-                    Assert.Equal("银行卡", tiles.Single(x => "03".Equals(x.Tag)).Text);
+                    pay.RefreshUi(order, null);
+                    // a tile clicked, found by its name: 储值卡 opens the card's pay dialog; 银行卡 takes what is owed by bank card
+                    void Click(string name) => typeof(PayMainControl).GetMethod("OnPayTypeClick", Hidden).Invoke(pay, new object[] { pay.itemPanel1.Items.OfType<MetroTileItem>().Single(x => x.Text == name), EventArgs.Empty });
+                    Click("储值卡");
+                    var card = Server3Tests.Child<CardPayForm2>();
+                    Application.OpenForms.OfType<TransparentForm>().Last().Close();
+                    pay.txtAmount.Text = "9";
+                    Click("银行卡");
+
+                    Assert.NotNull(card);
+                    Assert.Equal("03", Assert.Single(order.Pays).No);
                 }
             }
             finally
             {
+                Global.Instance.Online = wasOnline;
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Execute("delete from pos_pay_mode where id in ('t3-02', 't3-03')");

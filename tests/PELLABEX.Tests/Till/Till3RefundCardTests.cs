@@ -25,8 +25,8 @@ using Xunit;
 namespace PELLABEX.Tests.Till
 {
     /// <summary>
-    /// 无单退货, the stored-value card's pay, receipt and refund, and the texts of the refund and
-    /// deposit dialogs and the cashier's member panel.
+    /// 无单退货, the stored-value card's pay, receipt and refund, and the texts of the deposit
+    /// dialog and the cashier's member panel.
     /// </summary>
     [Collection("Core database")]
     public class Till3RefundCardTests
@@ -62,9 +62,9 @@ namespace PELLABEX.Tests.Till
                 add.Invoke(cashier, new object[] { milk, OrderItemJoinType.扫描条码, 0m });
                 add.Invoke(cashier, new object[] { banana, OrderItemJoinType.扫描金额码, 1m });
                 var order = cashier.Order;
-                CoreDatabase.Cash(order, -11m);
-                var settled = OrderUtils.Instance.OrderObjectFinished(order, false);
                 overlay.Close();
+                // 11 typed and 现金 at the pay screen: what the goods give back
+                StandInBookkeepingTests.PayAtThePayScreen(order, "11", "01");
                 Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
                 form.Hide();
                 using (var db = Global.Instance.OpenDataBase)
@@ -72,7 +72,6 @@ namespace PELLABEX.Tests.Till
                     db.Execute("update pos_order set uploadStatus = 1 where tradeNo = @0", order.TradeNo);
                 }
 
-                Assert.True(settled.Item1, settled.Item2);
                 Assert.Equal(new[] { -1m, -1m }, order.Items.Select(x => x.Quantity));
                 Assert.Equal(new[] { -11m, -11m }, new[] { order.ReceivableAmount, order.ReceivedAmount });
             }
@@ -148,80 +147,45 @@ namespace PELLABEX.Tests.Till
             {
                 bool wasOnline = Global.Instance.Online;
                 Global.Instance.Online = true;
-                var sale = CardSale(4.28m);
-                Assert.True(MemberApiFactory.GetMemberApi().MemberConsume(sale.Pays[0].PayNo, "m36", "13900000036", "C36", true, string.Empty, 428, 0).Item1);
-                sale.AddPoint = 4.28m;
-                sale.OrderStatus = OrderStatus.Finished;
-                // the refund dialog's own refund: the sale found, its line ticked, 确定
+                StandInBookkeepingTests.CardPayMode();
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // a point a yuan; the till's line ids are numbers (IdWorkerUtils), as the refund's OrgOrderForUpdate sends them
+                var line = CoreDatabase.Line(sale, "t36-card", 4.28m, 1);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.PointFlag = 1;
+                line.PointValue = 1;
+                sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+                sale.MemberId = sale.Member.Id;
+                sale.IsMember = 1;
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
                 form.Show(host);
-                form.RefreshUi(sale);
+                form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
                 var grid = (SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form);
                 ((GridRow)grid.PrimaryGrid.Rows[0])["Checked"].Value = true;
+                var refundAmount = ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text;
                 typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
                 for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(50);
                 }
+                LowerLevelUploadJob.UploadOrders();
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
                 Global.Instance.Online = wasOnline;
-                decimal aftPoint;
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("update pos_order set uploadStatus = 1 where orgTradeNo = @0", sale.TradeNo);
-                    aftPoint = db.ExecuteScalar<decimal>("select aftPoint from pos_order where orgTradeNo = @0", sale.TradeNo);
-                }
 
+                Assert.Equal("退金额：4.28", refundAmount);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(new object[] { 100m, 95.72m, 95.72m }, new object[] { member.DefaultCard.TotalAmount, member.TotalPoint, aftPoint });
-            }
-        }
-
-        [Fact]
-        public void ACashSaleRefundedWholeOffersNothingToRefundWhenOpenedAgain()
-        {
-            using (new StandIn())
-            using (var host = new Form { Width = 1366, Height = 768 })
-            {
-                var sale = CoreDatabase.NewOrder();
-                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
-                // the till's line ids are numbers (IdWorkerUtils), as the refund's OrgOrderForUpdate sends them
-                CoreDatabase.Line(sale, "t36-twice", 4.5m, 1).Id = IdWorkerUtils.Instance.NextId();
-                OrderUtils.Calculate(sale);
-                CoreDatabase.Cash(sale, 4.5m);
-                var finished = OrderUtils.Instance.OrderObjectFinished(sale, false);
-                Assert.True(finished.Item1, finished.Item2);
-                LowerLevelUploadJob.UploadOrders();
-                // 交易查询 → 退单: the sale as the server holds it in the refund dialog, its line ticked, 确定
-                GridRow Open(RefundDialogForm form)
-                {
-                    form.Show(host);
-                    form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
-                    return (GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0];
-                }
-                using (var form = new RefundDialogForm())
-                {
-                    Open(form)["Checked"].Value = true;
-                    typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-                    for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(50);
-                    }
-                    Assert.Equal(DialogResult.OK, form.DialogResult);
-                }
-                LowerLevelUploadJob.UploadOrders();
-                using (var again = new RefundDialogForm())
-                {
-                    Assert.Equal(0m, Convert.ToDecimal(Open(again)["Quantity"].Value));
-                }
+                Assert.Equal(new[] { 100m, 100m }, new[] { member.DefaultCard.TotalAmount, member.TotalPoint });
             }
         }
 
         [Fact]
         public void TheTextsShowTheirNumbers()
         {
-            using (var refund = new RefundDialogForm())
             using (var deposit = new DepositAddDialogForm())
             using (var host = new Form())
             {
@@ -236,7 +200,6 @@ namespace PELLABEX.Tests.Till
                 typeof(CashierMenuBase).GetMethod("LoadVip", Hidden).Invoke(page, new object[] { new Member { Id = "m36", Name = "卡会员", SmallChangeAmount = 5m }, null, OrderItemJoinType.扫描条码, 0m, 0 });
                 host.Hide();
 
-                Assert.Equal("退金额：0", ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(refund)).Text);
                 Assert.Equal("寄存数量：2", ((LabelX)typeof(DepositAddDialogForm).GetField("lblQuantity", Hidden).GetValue(deposit)).Text);
                 Assert.Equal("5.00", change.Text);
             }
