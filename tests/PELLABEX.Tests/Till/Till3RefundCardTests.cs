@@ -179,7 +179,47 @@ namespace PELLABEX.Tests.Till
 
                 Assert.Equal("退金额：4.28", refundAmount);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
+                // the card's money and the points the sale earned (104.28 after it) back
                 Assert.Equal(new[] { 100m, 100m }, new[] { member.DefaultCard.TotalAmount, member.TotalPoint });
+            }
+        }
+
+        [Fact]
+        public void ACashSaleRefundedWholeOffersNothingToRefundWhenOpenedAgain()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // the till's line ids are numbers (IdWorkerUtils), as the refund's OrgOrderForUpdate sends them
+                CoreDatabase.Line(sale, "t36-twice", 4.5m, 1).Id = IdWorkerUtils.Instance.NextId();
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "4.5", "01");
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单: the sale as the server holds it in the refund dialog, its line ticked, 确定
+                GridRow Open(RefundDialogForm form)
+                {
+                    form.Show(host);
+                    form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
+                    return (GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0];
+                }
+                using (var form = new RefundDialogForm())
+                {
+                    Open(form)["Checked"].Value = true;
+                    typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+                    for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                LowerLevelUploadJob.UploadOrders();
+                using (var again = new RefundDialogForm())
+                {
+                    Assert.Equal(0m, Convert.ToDecimal(Open(again)["Quantity"].Value));
+                }
             }
         }
 
