@@ -49,22 +49,6 @@ namespace PELLABEX.Tests.Till
             return (T)target.GetType().GetField(name, Hidden).GetValue(target);
         }
 
-        /// <summary>A 网口 printer at the listener, ticked for the ticket (none when printer is null).</summary>
-        private static void NetworkPrinter(DeviceListener printer, PrintTicketEnum ticket)
-        {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("delete from pos_printer_item");
-                db.Execute("delete from pos_printer_ticket");
-                if (printer != null)
-                {
-                    db.Insert(new PrinterItem { Id = "prn1", Name = "网口打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
-                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = ticket.Name(), PrinterId = "prn1", Copies = 1 });
-                }
-            }
-            DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
-        }
-
         [Fact]
         public void APrepackLineGivenANewQuantityIsPricedForIt()
         {
@@ -83,7 +67,7 @@ namespace PELLABEX.Tests.Till
         {
             using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             {
-                NetworkPrinter(printer, PrintTicketEnum.包装价签);
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.包装价签);
                 var design = new Ticket4LabelDesignParameter();
                 design.RefreshUi();
                 Field<BindingList<PrinterContent>>(design, "_contents").Add(new PrinterContent { Text = "#品名#", X = 10, Y = 10, Width = 200, Height = 30 });
@@ -96,7 +80,7 @@ namespace PELLABEX.Tests.Till
                 finally
                 {
                     File.Delete(PrintHelper.LabelTemplatePath("880001"));
-                    NetworkPrinter(null, PrintTicketEnum.包装价签);
+                    TillPage.NetworkPrinter(null, PrintTicketEnum.包装价签);
                 }
             }
         }
@@ -114,7 +98,7 @@ namespace PELLABEX.Tests.Till
             using (var confirming = new Timer { Interval = 100 })
             using (var form = new DepositReceiveForm())
             {
-                NetworkPrinter(printer, PrintTicketEnum.寄存单);
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.寄存单);
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Save(deposit);
@@ -136,7 +120,7 @@ namespace PELLABEX.Tests.Till
                 // booked, the dialog closes and prints the slip
                 StockDocumentTests.PumpUntil(() => !form.Visible);
                 var slip = printer.WaitForText("取货单", "JC0301", product.Name);
-                NetworkPrinter(null, PrintTicketEnum.寄存单);
+                TillPage.NetworkPrinter(null, PrintTicketEnum.寄存单);
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);

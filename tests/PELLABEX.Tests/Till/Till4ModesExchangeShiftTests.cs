@@ -37,28 +37,13 @@ namespace PELLABEX.Tests.Till
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
         }
 
-        /// <summary>Answers every confirm and alert the job raises with 确定 until disposed.</summary>
-        private static Timer Confirming()
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
-                {
-                    dialog.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         [Fact]
         public void ThePriceAdjustModeEnteredAfterTheLossReportShowsItsExitKey()
         {
             Global.Instance.Worker.Permission = new[] { ModuleKeyCode.M706, ModuleKeyCode.M559 }.Select(PermissionUtils.GetModulePermission).ToList();
             bool wasOnline = Global.Instance.Online;
             Global.Instance.Online = true;
-            using (Confirming())
+            using (TillPage.Confirming())
             using (var form = new Form { Width = 1366, Height = 768 })
             using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
             {
@@ -88,7 +73,7 @@ namespace PELLABEX.Tests.Till
             var milk = TillPage.AddProduct("t44-milk", "6900000044011", 4.50m);
             var yogurt = TillPage.AddProduct("t44-yogurt", "6900000044028", 6.00m);
             using (new StandIn())
-            using (Confirming())
+            using (TillPage.Confirming())
             using (var host = new Form { Width = 1366, Height = 768 })
             {
                 var sale = CoreDatabase.NewOrder();

@@ -49,22 +49,6 @@ namespace PELLABEX.Tests.Till
             return (T)target.GetType().GetField(name, Hidden).GetValue(target);
         }
 
-        /// <summary>A 网口 printer at the address, ticked for the ticket (none when address is null).</summary>
-        private static void NetworkPrinter(string address, PrintTicketEnum ticket)
-        {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("delete from pos_printer_item");
-                db.Execute("delete from pos_printer_ticket");
-                if (address != null)
-                {
-                    db.Insert(new PrinterItem { Id = "prn44", Name = "网口打印机", Port = "网口", IpAddress = address, PageWidth = 58, Delay = 0 });
-                    db.Insert(new PrinterTicket { Id = "tk44", PrintTicket = ticket.Name(), PrinterId = "prn44", Copies = 1 });
-                }
-            }
-            DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
-        }
-
         [Fact]
         public void APartPickUpsSlipListsOnlyWhatWasPickedUp()
         {
@@ -83,7 +67,7 @@ namespace PELLABEX.Tests.Till
                 {
                     db.Save(deposit);
                 }
-                NetworkPrinter(printer.Address, PrintTicketEnum.寄存单);
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.寄存单);
                 Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
                 confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
                 confirming.Start();
@@ -101,7 +85,7 @@ namespace PELLABEX.Tests.Till
 
                 StockDocumentTests.PumpUntil(() => printer.Bytes.Length > 0);
                 string slip = printer.WaitForText("取货单", bread.Name);
-                NetworkPrinter(null, PrintTicketEnum.寄存单);
+                TillPage.NetworkPrinter(null, PrintTicketEnum.寄存单);
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
@@ -135,7 +119,7 @@ namespace PELLABEX.Tests.Till
                 OrderUtils.Instance.BuilderItemPayShared(sale);
                 Assert.True(MemberApiFactory.GetMemberApi().MemberConsume(pay.PayNo, "m44", "13900000044", "C44", true, string.Empty, 428, 0).Item1);
                 sale.OrderStatus = OrderStatus.Finished;
-                NetworkPrinter(printer.Address, PrintTicketEnum.结账单);
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
                 // 交易查询 → 退货: the sale's line ticked, 确定
                 form.Show(host);
                 form.RefreshUi(sale);
@@ -145,7 +129,7 @@ namespace PELLABEX.Tests.Till
                 Global.Instance.Online = wasOnline;
 
                 string receipt = printer.WaitForText("储值卡 -4.28");
-                NetworkPrinter(null, PrintTicketEnum.结账单);
+                TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Execute("update pos_order set uploadStatus = 1 where orgTradeNo = @0", sale.TradeNo);

@@ -32,21 +32,6 @@ namespace PELLABEX.Tests.Till
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
         }
 
-        /// <summary>Answers every confirm and alert the job raises with 确定 until disposed.</summary>
-        private static Timer Confirming()
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
-                {
-                    dialog.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         private static void Invoke(object form, string method, params object[] args)
         {
             form.GetType().GetMethod(method, Hidden).Invoke(form, args);
@@ -63,7 +48,7 @@ namespace PELLABEX.Tests.Till
             CoreDatabase.Cash(sale, 12m);
             Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
 
-            using (Confirming())
+            using (TillPage.Confirming())
             using (var form = new DepositAddDialogForm())
             {
                 form.Show();
@@ -104,7 +89,7 @@ namespace PELLABEX.Tests.Till
             Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
 
             var page = new TillPage { Dock = DockStyle.Fill };
-            using (Confirming())
+            using (TillPage.Confirming())
             using (var host = new Form { Width = 1024, Height = 768 })
             {
                 host.Controls.Add(page);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
@@ -9,6 +10,7 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Devices;
 
 namespace PELLABEX.Tests.Till
 {
@@ -60,6 +62,37 @@ namespace PELLABEX.Tests.Till
                 db.Insert(new StoreProduct { Id = id + "-sp", ProductId = id, SpecId = id + "-s", SalePrice = price, Status = 0, ForeBargain = 1, ForeDiscount = 1 });
             }
             return OrderUtils.GetPosCanSaleProduct(true).Find(x => x.Id == id);
+        }
+
+        /// <summary>A 网口 printer at the listener, ticked for the ticket (none when printer is null).</summary>
+        public static void NetworkPrinter(DeviceListener printer, PrintTicketEnum ticket)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_printer_item");
+                db.Execute("delete from pos_printer_ticket");
+                if (printer != null)
+                {
+                    db.Insert(new PrinterItem { Id = "prn1", Name = "网口打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk1", PrintTicket = ticket.Name(), PrinterId = "prn1", Copies = 1 });
+                }
+            }
+            DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+        }
+
+        /// <summary>Answers every confirm and alert the job raises with 确定 until disposed.</summary>
+        public static Timer Confirming()
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    dialog.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            return timer;
         }
     }
 }
