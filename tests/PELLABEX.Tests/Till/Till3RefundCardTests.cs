@@ -142,6 +142,7 @@ namespace PELLABEX.Tests.Till
         public void AStoredValueRefundGivesTheCardItsMoneyAndTakesTheSalesPointsBack()
         {
             using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
             using (var host = new Form { Width = 1366, Height = 768 })
             using (var form = new RefundDialogForm())
             {
@@ -161,6 +162,7 @@ namespace PELLABEX.Tests.Till
                 OrderUtils.Calculate(sale);
                 StandInBookkeepingTests.PayAtThePayScreen(sale, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
                 LowerLevelUploadJob.UploadOrders();
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
                 // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
                 form.Show(host);
                 form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
@@ -173,6 +175,8 @@ namespace PELLABEX.Tests.Till
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(50);
                 }
+                string receipt = printer.WaitForText("储值卡 -4.28");
+                TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
                 LowerLevelUploadJob.UploadOrders();
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
                 Global.Instance.Online = wasOnline;
@@ -181,6 +185,8 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 // the card's money and the points the sale earned (104.28 after it) back
                 Assert.Equal(new[] { 100m, 100m }, new[] { member.DefaultCard.TotalAmount, member.TotalPoint });
+                // the refund's receipt, with the card's line
+                Assert.Contains("储值卡 -4.28", receipt);
             }
         }
 

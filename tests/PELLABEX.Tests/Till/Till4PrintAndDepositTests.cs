@@ -10,9 +10,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
-using PELLABEX.Core.Helper;
 using PELLABEX.Core.Job;
-using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
@@ -27,15 +25,12 @@ using Xunit;
 namespace PELLABEX.Tests.Till
 {
     /// <summary>
-    /// The 取货单 of a part pick-up, a stored-value refund's receipt, the 是否寄存 click of
-    /// 按商品寄存 and a prepack label to a 网口 printer that is down.
+    /// The 取货单 of a part pick-up and the 是否寄存 click of 按商品寄存.
     /// </summary>
     [Collection("Core database")]
     public class Till4PrintAndDepositTests
     {
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
-        private const string Card = "{\"cardNo\":\"C44\",\"cardTypeName\":\"普通卡\",\"isStoredValue\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":100}";
-        private const string Member = "[{\"id\":\"m44\",\"name\":\"卡会员\",\"mobile\":\"13900000044\",\"cardNo\":\"C44\",\"totalAmount\":100,\"totalPoint\":100,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
 
         public Till4PrintAndDepositTests(CoreDatabase db)
         {
@@ -92,49 +87,6 @@ namespace PELLABEX.Tests.Till
                 }
                 Assert.Contains(bread.Name, slip);
                 Assert.DoesNotContain(yogurt.Name, slip);
-            }
-        }
-
-        [Fact]
-        public void AStoredValueRefundPrintsItsReceiptWithTheCardsLine()
-        {
-            using (new StandIn("MemberServer_Member/member.json", Member))
-            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
-            using (var host = new Form { Width = 1366, Height = 768 })
-            using (var form = new RefundDialogForm())
-            {
-                bool wasOnline = Global.Instance.Online;
-                Global.Instance.Online = true;
-                var sale = CoreDatabase.NewOrder();
-                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
-                var line = CoreDatabase.Line(sale, "t44-card", 4.28m, 1);
-                line.ClientId = line.Id;
-                OrderUtils.Calculate(sale);
-                var pay = CoreDatabase.Cash(sale, 4.28m);
-                pay.No = "02";
-                pay.Name = "储值卡";
-                pay.PayNo = "0001_" + sale.TradeNo;
-                pay.CardNo = "C44";
-                sale.MemberId = "m44";
-                OrderUtils.Instance.BuilderItemPayShared(sale);
-                Assert.True(MemberApiFactory.GetMemberApi().MemberConsume(pay.PayNo, "m44", "13900000044", "C44", true, string.Empty, 428, 0).Item1);
-                sale.OrderStatus = OrderStatus.Finished;
-                TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
-                // 交易查询 → 退货: the sale's line ticked, 确定
-                form.Show(host);
-                form.RefreshUi(sale);
-                ((GridRow)Field<SuperGridControl>(form, "gridControl").PrimaryGrid.Rows[0])["Checked"].Value = true;
-                typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-                StockDocumentTests.PumpUntil(() => form.DialogResult == DialogResult.OK);
-                Global.Instance.Online = wasOnline;
-
-                string receipt = printer.WaitForText("储值卡 -4.28");
-                TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("update pos_order set uploadStatus = 1 where orgTradeNo = @0", sale.TradeNo);
-                }
-                Assert.Contains("储值卡 -4.28", receipt);
             }
         }
 
