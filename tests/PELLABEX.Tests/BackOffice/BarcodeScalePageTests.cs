@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,7 +14,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>条码秤配置: its back arrow, and the sync window of an upload started as the window is handed to its overlay.</summary>
+    /// <summary>条码秤配置: its back arrow, and the sync window of an upload started as the window is handed to its overlay, with its close box.</summary>
     [Collection("Core database")]
     public class BarcodeScalePageTests
     {
@@ -51,6 +52,18 @@ namespace PELLABEX.Tests.BackOffice
 
                 Assert.Equal(new[] { "<S1>开始下传", "传秤结束" }, ((ListBox)Field(window, "listInfo")).Items.Cast<string>().ToArray());
                 window.AutoClose();
+            }
+        }
+
+        [Fact]
+        public void TheSyncWindowsCloseBoxIsDrawn()
+        {
+            using (var window = new BarcodeSyncInfoForm(null))
+            using (var bitmap = new Bitmap(66, 66))
+            {
+                ((Control)Field(Field(window, "newTopControl1"), "lblClose")).DrawToBitmap(bitmap, new Rectangle(0, 0, 66, 66));
+
+                Assert.Contains(Enumerable.Range(0, 66 * 66).Select(i => bitmap.GetPixel(i % 66, i / 66)), c => c.R > 200 && c.G > 200 && c.B > 200);
             }
         }
     }
