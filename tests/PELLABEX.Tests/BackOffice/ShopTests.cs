@@ -18,7 +18,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>网店: 接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and the 上架 picker, against the OpenAPI stand-in.</summary>
+    /// <summary>网店: 接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and its category's list, and the 上架 picker, against the OpenAPI stand-in.</summary>
     [Collection("Core database")]
     public class ShopTests : IDisposable
     {
@@ -89,7 +89,7 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
-        public void AGoodTakenOffIsMarkedOffTheShopAmongTheTillsGoods()
+        public void AGoodTakenOffIsMarkedOffTheShopAmongTheTillsGoodsAndLeavesItsCategorysList()
         {
             using (new StandIn("Takeout/takeout.product.json", Goods))
             using (var form = new Form())
@@ -105,14 +105,22 @@ namespace PELLABEX.Tests.BackOffice
                 {
                     db.Execute("delete from pos_store_product where specId = '31001'");
                     db.Insert(new StoreProduct { Id = "sp-31001", ProductId = "30001", SpecId = "31001", MallFlag = 1 });
+                    db.Execute("delete from pos_product_category where id = '101'");
+                    db.Insert(new ProductCategory { Id = "101", Name = "乳品", Path = "0,101,", ParentId = "" });
                 }
+                // A good of the till in the category, so 网店商品 shows its tile.
+                Till.TillPage.AddProduct("t54-shop", "6900000054010", 4.50m);
+                DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.PRODUCT_CATEGORY, true);
                 var control = Shown(new TakeoutProductControl(), form);
-                // 下架 of 纯牛奶250ml
+                control.Reload();
+                Func<List<ProductExt>> listed = () => Field<List<ProductExt>>(Field<ProductControl>(control, "productControl1"), "_dataSource");
+                // 下架 of 纯牛奶250ml, then the category's goods asked again
                 BackOfficeEntryTests.Invoke(control, "TakeOutProductOff", new List<string> { "31001" });
-                StockDocumentTests.PumpUntil(() => mallFlag() == 0);
+                StockDocumentTests.PumpUntil(() => mallFlag() == 0 && listed()?.Count == 1);
                 form.Hide();
 
                 Assert.Equal(0, mallFlag());
+                Assert.Equal(new[] { "酸奶200g" }, listed()?.Select(x => x.Name));
             }
         }
 

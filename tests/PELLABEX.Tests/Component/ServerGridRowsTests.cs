@@ -1,18 +1,21 @@
-using System.Diagnostics;
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Report;
+using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using Xunit;
 
 namespace PELLABEX.Tests.Component
 {
-    /// <summary>库存查询 lists the rows the server answers (JSON objects) in its grid.</summary>
+    /// <summary>库存查询 lists the rows the server answers (JSON objects) in its grid, a sale uploaded taking its share.</summary>
     [Collection("Core database")]
     public class ServerGridRowsTests
     {
@@ -22,30 +25,41 @@ namespace PELLABEX.Tests.Component
         }
 
         [Fact]
-        public void TheStockQueryDrawsTheServersRowsAndTheirTotal()
+        public void TheStockQueryDrawsTheServersRowsAndTheirTotalLessAnUploadedSale()
         {
             using (new StandIn(
-                "Product/product.json", "[{\"id\":1,\"tenantId\":\"880001\",\"no\":\"300001\",\"name\":\"纯牛奶\"}]",
-                "Stock/stock.record.json", "[{\"id\":1,\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketType\":\"stock.record\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":5,\"amount\":10,\"saleAmount\":20}]"))
+                "Product/product.json", "[{\"id\":\"p-t54\",\"tenantId\":\"880001\",\"no\":\"300001\",\"name\":\"纯牛奶\"}]",
+                "Stock/stock.record.json", "[{\"id\":1,\"storeId\":\"9001\",\"productId\":\"p-t54\",\"specId\":\"t54\",\"ticketType\":\"stock.record\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":53,\"amount\":143.1,\"saleAmount\":238.5}]"))
             using (var host = new Form { Width = 1366, Height = 768 })
             {
+                bool online = Global.Instance.Online;
                 Global.Instance.Online = true;
-                var page = new StockSummaryProductControl { Dock = DockStyle.Fill };
-                host.Controls.Add(page);
-                host.Show();
-                var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
-                page.RefreshUi();
-                var watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 10000 && grid.PrimaryGrid.Rows.Count == 0)
+                try
                 {
-                    Application.DoEvents();
-                }
+                    // 3 of the good sold at the till and uploaded, then 库存查询 opened.
+                    var order = CoreDatabase.NewOrder();
+                    order.StoreId = "9001";
+                    CoreDatabase.Line(order, "t54", 5m, 3);
+                    OrderUtils.Calculate(order);
+                    CoreDatabase.Cash(order, 15m);
+                    Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+                    LowerLevelUploadJob.UploadOrders();
+                    var page = new StockSummaryProductControl { Dock = DockStyle.Fill };
+                    host.Controls.Add(page);
+                    host.Show();
+                    var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                    page.RefreshUi();
+                    StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
 
-                var rows = grid.PrimaryGrid.Rows.Cast<GridRow>().ToList();
-                Assert.Equal(new[] { "300001", "合计" }, rows.Select(x => x["productNo"].Value.ToString()));
-                Assert.Equal("纯牛奶", rows[0]["productName"].Value.ToString());
-                Assert.Equal("5.0000", rows[0]["quantity"].Value.ToString());
-                Assert.Equal("20", rows[1]["saleAmount"].Value.ToString());
+                    var rows = grid.PrimaryGrid.Rows.Cast<GridRow>().ToList();
+                    Assert.Equal(new[] { "300001", "合计" }, rows.Select(x => x["productNo"].Value.ToString()));
+                    Assert.Equal(new[] { "纯牛奶", "50.0000" }, new[] { rows[0]["productName"].Value.ToString(), rows[0]["quantity"].Value.ToString() });
+                    Assert.Equal(new[] { 225m, 135m, 225m }, new[] { rows[0]["saleAmount"].Value, rows[0]["costAmount"].Value, rows[1]["saleAmount"].Value }.Select(Convert.ToDecimal));
+                }
+                finally
+                {
+                    Global.Instance.Online = online;
+                }
             }
         }
     }

@@ -25,8 +25,8 @@ using Xunit;
 namespace PELLABEX.Tests.Members
 {
     /// <summary>
-    /// A member's change partly saved to 零钱, 收银设置's restore of 抹零, the recharge ticket's
-    /// 补打 and the card type a stored-value pay prints under.
+    /// A member's change partly saved to 零钱, 收银设置's restore of 抹零 and the recharge ticket's
+    /// 补打.
     /// </summary>
     [Collection("Core database")]
     public class Members3Tests : IDisposable
@@ -160,39 +160,5 @@ namespace PELLABEX.Tests.Members
             }
         }
 
-        [Fact]
-        public void AStoredValuePayIsPrintedUnderTheMembersCardType()
-        {
-            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
-            using (new StandIn("MemberServer_Member/member.json", Member))
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_pay_mode where no = '02'");
-                    db.Insert(new PayMode { Id = "pm02", No = "02", Name = "储值卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
-                    db.Insert(new PrinterItem { Id = "prn-m4", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
-                    db.Insert(new PrinterTicket { Id = "tk-m4", PrintTicket = PrintTicketEnum.结账单.Name(), PrinterId = "prn-m4", Copies = 1 });
-                }
-                DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
-                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
-                var order = MemberSale(30m);
-                var screen = new PayMainControl { Dock = DockStyle.Fill };
-                using (var till = new Form())
-                using (var host = new Form { Width = 900, Height = 700, Owner = till })
-                {
-                    host.Controls.Add(screen);
-                    till.Show();
-                    host.Show();
-                    screen.RefreshUi(order, null);
-                    // 储值卡: the member's card offered with the sale's amount, confirmed.
-                    screen.AddPay(OrderUtils.GetPayMode("02"));
-                    typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null);
-                }
-                Assert.True(Server3Tests.Settle(order));
-
-                Assert.True(OrderUtils.Instance.OrderObjectFinished(order, true).Item1);
-                Assert.Contains("普通卡 30", printer.WaitForText("普通卡 30"));
-            }
-        }
     }
 }

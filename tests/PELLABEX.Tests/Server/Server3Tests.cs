@@ -17,7 +17,8 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// Outside payments at the till against the OpenAPI stand-in: a Douyin coupon taken as a pay
-    /// settles the sale only once the coupon's platform took it (a test's own call).
+    /// settles the sale only once the coupon's platform took it (a test's own call), and is not
+    /// offered again.
     /// </summary>
     [Collection("Core database")]
     public class Server3Tests : IDisposable
@@ -105,6 +106,16 @@ namespace PELLABEX.Tests.Server
                 Assert.True(Settle(order));
                 Assert.Equal(1, pay.Status);
                 Assert.Equal("DY0001", pay.CouponNo);
+                // Taken, the code is searched again: no certificates are offered (未查询到可用的抖音券).
+                Func<int> offered = () => Application.OpenForms.OfType<TransparentForm>().Count(x => typeof(TransparentForm).GetField("_form", Hidden).GetValue(x) is SelectDouyinCouponForm);
+                int before = offered();
+                using (var search = new SearchDouyinForm())
+                {
+                    search.Show();
+                    ((TextBox)typeof(SearchDouyinForm).GetField("txtCode", Hidden).GetValue(search)).Text = "DY0001";
+                    typeof(SearchDouyinForm).GetMethod("OnOkClick", Hidden).Invoke(search, null);
+                    Assert.Equal(before, offered());
+                }
             }
         }
     }

@@ -3,15 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Newtonsoft.Json.Linq;
+using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
-using PELLABEX.Core.Job;
-using PELLABEX.Core.Order;
+using PELLABEX.Component;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report.Sales;
 using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
 using Xunit;
 
@@ -19,9 +20,8 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a member
-    /// card password changed only with the right old one, a new member without a number, a used
-    /// Douyin coupon, the per-good deposit sums, the stock amounts after a sale, a stock query by
-    /// goods and the online shop's goods of a category named by its path.
+    /// card password changed only with the right old one, a new member without a number and
+    /// 寄存报表's per-good deposit sums.
     /// </summary>
     [Collection("Core database")]
     public class Server4Tests : IDisposable
@@ -116,23 +116,10 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void AUsedDouyinCouponIsNoLongerFound()
-        {
-            using (var standIn = new StandIn("Douyin/douyin.coupon.json", "[{\"id\":1701,\"code\":\"DY0001\",\"coupon\":{\"id\":1701,\"couponName\":\"抖音10元代金券\",\"discountValue\":10,\"status\":1},\"certificates\":[{\"couponId\":1701,\"certificateId\":170101}]}]"))
-            {
-                standIn.Paid("{\"couponId\":\"1701\"}");
-                var consumed = DouyinUtils.Instance.DouyinCouponConsume(new ElecCouponCheckExtendParam { OrderNo = "T1", Details = new List<ElecCouponCheckExtendParam.ElecCouponCheckDetailRequest> { new ElecCouponCheckExtendParam.ElecCouponCheckDetailRequest { CouponId = 1701 } } });
-
-                Assert.True(consumed.Item1, consumed.Item3);
-                // What 抖音券's search (SearchDouyinForm) reads: no coupon, 未查询到可用的抖音券.
-                Assert.Null(DouyinUtils.Instance.DouyinCouponQuery("DY0001").Item4?.Coupon);
-            }
-        }
-
-        [Fact]
-        public void BothDepositSumsListTheGoodDepositedPickedUpAndHeld()
+        public void BothDepositSumTabsListTheGoodDepositedPickedUpAndHeld()
         {
             using (new StandIn("Product/product.json", "[{\"id\":\"p1\",\"name\":\"酸奶\",\"categoryId\":\"c1\"}]", "ProductCategory/product.category.json", "[{\"id\":\"c1\",\"name\":\"乳品\"}]"))
+            using (var host = new Form { Width = 1366, Height = 768 })
             {
                 var line = new DepositOrderItem { ClientOrderId = "o1", ProductId = "p1", ProductName = "酸奶", SpecId = "s1", Quantity = 2 };
                 var deposit = new DepositOrder { OrderId = "o1", OrderNo = "D1", StoreId = "9001", MemberId = "m5", MemberName = "周五", Items = new List<DepositOrderItem> { line } };
@@ -142,54 +129,23 @@ namespace PELLABEX.Tests.Server
                 deposit.PickNo = "K1";
                 Assert.True(DepositOrderUtils.Instance.DepositOrderReceive(deposit).Item1);
 
-                var sum = DepositOrderUtils.Instance.DepositProductSum("9001", null, null, null, null, null, "2000-01-01", "2099-12-31", 1, 20, null).Item4.ListData.Single();
-                var held = DepositOrderUtils.Instance.DepositProductQty("9001", null, null, null, null, null, "2000-01-01", "2099-12-31", 1, 20).Item4.ListData.Single();
+                // 业务 → 寄存报表: the tab opened and searched (搜索), its one row.
+                Func<Control, GridRow> searched = tab =>
+                {
+                    host.Controls.Clear();
+                    host.Controls.Add(tab);
+                    host.Show();
+                    var button = (TouchButtonX)tab.GetType().GetField("btnQuery", Hidden).GetValue(tab);
+                    typeof(TouchButtonX).GetMethod("OnTouchClick", Hidden).Invoke(button, new object[] { new TouchButtonXEventArgs(button.KeyCode) });
+                    var grid = (SuperGridControl)tab.GetType().GetField("reportGrid", Hidden).GetValue(tab);
+                    StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                    return (GridRow)grid.PrimaryGrid.Rows.Cast<GridElement>().Single();
+                };
+                var sum = searched(new ReportDepositProductSumControl { Dock = DockStyle.Fill });
+                var held = searched(new ReportDepositProductQtyControl { Dock = DockStyle.Fill });
 
-                Assert.Equal(new[] { "酸奶", "周五", "乳品", "2", "1" }, new[] { sum.ProductName, sum.Name, sum.CategoryName, sum.DepositQuantity, sum.ReciveQuantity }.Select(x => x.Replace(".0", string.Empty)));
-                Assert.Equal(new[] { "酸奶", "1" }, new[] { held.ProductName, held.Cquantity.Replace(".0", string.Empty) });
-            }
-        }
-
-        [Fact]
-        public void AnUploadedSaleLowersTheStocksSaleAmount()
-        {
-            using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"productId\":\"p-g1\",\"specId\":\"g1\",\"quantity\":53,\"amount\":143.1,\"saleAmount\":238.5}]"))
-            {
-                var order = CoreDatabase.NewOrder();
-                order.StoreId = "9001";
-                CoreDatabase.Line(order, "g1", 5m, 3);
-                OrderUtils.Calculate(order);
-                CoreDatabase.Cash(order, 15m);
-                Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
-                LowerLevelUploadJob.UploadOrders();
-
-                // 库存查询: the good's row.
-                var row = (JObject)StockUtils.Instance.StockSummaryProduct<dynamic>(string.Empty, string.Empty, null, null, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, 1, 20, "9001").Item4.ListData.Single();
-                Assert.Equal(new[] { 50m, 225m, 135m }, new[] { (decimal)row["quantity"], (decimal)row["saleAmount"], (decimal)row["costAmount"] });
-            }
-        }
-
-        [Fact]
-        public void AStockQueryByGoodsAnswersEachGoodsOwnRow()
-        {
-            using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":1,\"quantity\":50},{\"id\":\"s3\",\"storeId\":\"9001\",\"productId\":30003,\"specId\":3,\"quantity\":20}]"))
-            {
-                // As 快速盘点 asks for one good's stock: its id, a page of one.
-                var rows = StockUtils.Instance.StockSummaryProductQuantity<dynamic>(null, null, null, null, null, null, 0, 0, null, null, 1, 1, "9001", new List<long> { 30003 }).Item4.ListData;
-
-                Assert.Equal(new[] { 20m }, rows.Select(x => (decimal)((JObject)x)["quantity"]));
-            }
-        }
-
-        [Fact]
-        public void TheOnlineShopsGoodsOfACategoryNamedByItsPathAreListed()
-        {
-            using (new StandIn("Takeout/takeout.product.json", "[{\"id\":1,\"name\":\"纯牛奶\",\"categoryId\":101,\"status\":1},{\"id\":2,\"name\":\"面包\",\"categoryId\":102,\"status\":1}]"))
-            {
-                // The 网店商品 refresh names the category by its path.
-                var goods = TakeoutProductUtils.Instance.GetAllTakeoutProductLists("0,101,", 1).Item3;
-
-                Assert.Equal(new[] { "纯牛奶" }, goods.Select(x => x.Name));
+                Assert.Equal(new object[] { "酸奶", "周五", "乳品", 2m, 1m }, new object[] { sum["productName"].Value, sum["name"].Value, sum["categoryName"].Value, Convert.ToDecimal(sum["depositQuantity"].Value), Convert.ToDecimal(sum["reciveQuantity"].Value) });
+                Assert.Equal(new object[] { "酸奶", 1m }, new object[] { held["productName"].Value, Convert.ToDecimal(held["cquantity"].Value) });
             }
         }
     }

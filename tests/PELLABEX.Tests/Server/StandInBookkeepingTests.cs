@@ -24,7 +24,7 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a stored-value
-    /// card pay and its points, a member's cash sale at the pay screen earning its points when uploaded, a member renamed at its page, a purchase receipt audited and the stock it raised, the
+    /// card pay printed under its card type and its points, a member's cash sale at the pay screen earning its points when uploaded, a member renamed at its page, a purchase receipt audited and the stock it raised, the
     /// password change, settings backups, the online shop's order accepted, a stored-value pay
     /// cancelled, 库存查询's brand summary and a 要货单 listed with its status and stores.
     /// </summary>
@@ -32,7 +32,7 @@ namespace PELLABEX.Tests.Server
     public class StandInBookkeepingTests : IDisposable
     {
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
-        private const string Card = "{\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"isStoredValue\":1,\"isConsumePoint\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":80,\"giftAmount\":20}";
+        private const string Card = "{\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"cardTypeName\":\"普通卡\",\"isStoredValue\":1,\"isConsumePoint\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":80,\"giftAmount\":20}";
         private const string Member = "[{\"id\":\"m5\",\"name\":\"周五\",\"mobile\":\"13900000005\",\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"memberLevelId\":\"lv1\",\"totalAmount\":100,\"totalPoint\":1000,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
         private readonly bool _wasOnline = Global.Instance.Online;
 
@@ -80,7 +80,7 @@ namespace PELLABEX.Tests.Server
                 confirm?.Invoke();
             }
             Assert.True(Server3Tests.Settle(order));
-            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, false).Item1);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(order, true).Item1);
         }
 
         /// <summary>储值卡 as a pay mode earning points.</summary>
@@ -95,18 +95,29 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void AStoredValueCardPaysASaleAtThePayScreenAndTheMemberEarnsItsPoints()
+        public void AStoredValueCardPaysASaleAtThePayScreenPrintedUnderItsCardTypeAndTheMemberEarnsItsPoints()
         {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
                 CardPayMode();
-                var order = MemberSale();
-                // 储值卡: the member's card offered with the sale's amount, confirmed.
-                PayAtThePayScreen(order, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
+                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
+                string receipt;
+                try
+                {
+                    // 储值卡: the member's card offered with the sale's amount, confirmed.
+                    PayAtThePayScreen(MemberSale(), null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
+                    receipt = printer.WaitForText("普通卡 30");
+                }
+                finally
+                {
+                    Till.TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
+                }
 
                 // The sale uploaded adds no points beyond those its card pay earned.
                 LowerLevelUploadJob.UploadOrders();
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
+                Assert.Contains("普通卡 30", receipt);
                 Assert.Equal(70m, member.DefaultCard.TotalAmount);
                 Assert.Equal(1030m, member.TotalPoint);
             }

@@ -7,21 +7,17 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
-using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Bean;
 using PELLABEX.Core.Helper;
-using PELLABEX.Core.Job;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
-using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Devices;
 using PELLABEX.Tests.Server;
@@ -82,51 +78,6 @@ namespace PELLABEX.Tests.Till
                     File.Delete(PrintHelper.LabelTemplatePath("880001"));
                     TillPage.NetworkPrinter(null, PrintTicketEnum.包装价签);
                 }
-            }
-        }
-
-        [Fact]
-        public void APickUpSlipPrintsOnThePrinterTickedForDeposits()
-        {
-            var product = TillPage.AddProduct("t3-pick", "6900000003066", 5.00m);
-            string tradeNo = "1" + DateTime.Now.ToString("yyyyMMddHHmmssfffffff");
-            var deposit = new DepositOrder { Id = "t3-pick", TenantId = "880001", OrderId = "o-t3-pick", TradeNo = tradeNo, OrderNo = "JC0301", TotalQuantity = 2, StoreId = "9001", WorkerId = "w1", SetDate = DateTimeUtils.GetNowFormat() };
-            deposit.Items = new List<DepositOrderItem> { new DepositOrderItem { Id = "t3-pick-1", DepositNo = "JC0301", ClientOrderId = deposit.OrderId, ProductId = product.Id, ProductNo = product.No, ProductName = product.Name, SpecId = product.SpecId, SpecName = "默认", Quantity = 2 } };
-            deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
-            using (new StandIn())
-            using (var printer = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
-            using (var confirming = new Timer { Interval = 100 })
-            using (var form = new DepositReceiveForm())
-            {
-                TillPage.NetworkPrinter(printer, PrintTicketEnum.寄存单);
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Save(deposit);
-                }
-                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
-                confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
-                confirming.Start();
-                // 取货: the deposit found by its sale's number, its line ticked, 确定
-                form.Show();
-                var deposits = Field<SuperGridControl>(form, "reportGrid1");
-                var lines = Field<SuperGridControl>(form, "gridControl");
-                Field<Control>(form, "txtTradeNo").Text = tradeNo;
-                typeof(DepositReceiveForm).GetMethod("OnSearchClick", Hidden).Invoke(form, new object[] { null, null });
-                StockDocumentTests.PumpUntil(() => deposits.PrimaryGrid.Rows.Count > 0);
-                deposits.PrimaryGrid.SetActiveRow((GridRow)deposits.PrimaryGrid.Rows[0]);
-                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
-                ((GridRow)lines.PrimaryGrid.Rows[0])["Checked"].Value = true;
-                typeof(DepositReceiveForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-                // booked, the dialog closes and prints the slip
-                StockDocumentTests.PumpUntil(() => !form.Visible);
-                var slip = printer.WaitForText("取货单", "JC0301", product.Name);
-                TillPage.NetworkPrinter(null, PrintTicketEnum.寄存单);
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
-                }
-
-                Assert.Contains(product.Name, slip);
             }
         }
 

@@ -47,22 +47,27 @@ namespace PELLABEX.Tests.Till
             using (var form = new Form { Width = 1366, Height = 768 })
             using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
             {
-                form.Controls.Add(cashier);
-                form.Show();
-                // 其他更多 → 报损, its 退出, then 其他更多 → 调价模式
-                cashier.MenuAction(ModuleKeyCode.M706, "");
-                cashier.MenuAction(ModuleKeyCode.M707, "");
-                cashier.MenuAction(ModuleKeyCode.M559, "");
-                Application.DoEvents();
-                var menu = (OtherMenuControl)typeof(CashierMenuBase).GetField("_otherMenuControl", Hidden).GetValue(cashier);
-                var panel = (ItemPanel)typeof(OtherMenuControl).GetField("otherItemPanel", Hidden).GetValue(menu);
-                var key = (Module)Assert.Single(((ItemContainer)panel.Items[0]).SubItems.Cast<BaseItem>()).Tag;
-                Assert.Equal(ModuleKeyCode.M560.Name(), key.KeyCode);
-
-                cashier.MenuAction(ModuleKeyCode.M560, "");
-                Global.Instance.Online = wasOnline;
+                try
+                {
+                    form.Controls.Add(cashier);
+                    form.Show();
+                    // 其他更多 → 报损, its 退出, then 其他更多 → 调价模式
+                    cashier.MenuAction(ModuleKeyCode.M706, "");
+                    cashier.MenuAction(ModuleKeyCode.M707, "");
+                    cashier.MenuAction(ModuleKeyCode.M559, "");
+                    Application.DoEvents();
+                    var menu = (OtherMenuControl)typeof(CashierMenuBase).GetField("_otherMenuControl", Hidden).GetValue(cashier);
+                    var panel = (ItemPanel)typeof(OtherMenuControl).GetField("otherItemPanel", Hidden).GetValue(menu);
+                    var key = (Module)Assert.Single(((ItemContainer)panel.Items[0]).SubItems.Cast<BaseItem>()).Tag;
+                    Assert.Equal(ModuleKeyCode.M560.Name(), key.KeyCode);
+                }
+                finally
+                {
+                    cashier.MenuAction(ModuleKeyCode.M560, "");
+                    Global.Instance.Online = wasOnline;
+                    form.Hide();
+                }
                 Assert.Equal(CashierMenuItemModeEnum.MENU, Global.Instance.CashierMenuItemMode);
-                form.Hide();
             }
         }
 

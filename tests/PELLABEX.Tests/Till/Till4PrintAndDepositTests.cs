@@ -25,7 +25,8 @@ using Xunit;
 namespace PELLABEX.Tests.Till
 {
     /// <summary>
-    /// The 取货单 of a part pick-up and the 是否寄存 click of 按商品寄存.
+    /// The 取货单 of a part pick-up on the printer ticked for deposits and the 是否寄存 click of
+    /// 按商品寄存.
     /// </summary>
     [Collection("Core database")]
     public class Till4PrintAndDepositTests
@@ -45,7 +46,7 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void APartPickUpsSlipListsOnlyWhatWasPickedUp()
+        public void APartPickUpsSlipPrintsOnThePrinterTickedForDepositsListingOnlyWhatWasPickedUp()
         {
             var yogurt = TillPage.AddProduct("t44-pick-yogurt", "6900000044101", 6.00m);
             var bread = TillPage.AddProduct("t44-pick-bread", "6900000044102", 9.00m);
@@ -55,7 +56,7 @@ namespace PELLABEX.Tests.Till
             deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
             using (new StandIn())
             using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
-            using (var confirming = new Timer { Interval = 100 })
+            using (TillPage.Confirming())
             using (var form = new DepositReceiveForm())
             {
                 using (var db = Global.Instance.OpenDataBase)
@@ -63,30 +64,36 @@ namespace PELLABEX.Tests.Till
                     db.Save(deposit);
                 }
                 TillPage.NetworkPrinter(printer, PrintTicketEnum.寄存单);
-                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
-                confirming.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
-                confirming.Start();
-                // 更多 → 取货: the deposit found, only the bread ticked, 确定
-                form.Show();
-                var deposits = Field<SuperGridControl>(form, "reportGrid1");
-                var lines = Field<SuperGridControl>(form, "gridControl");
-                Field<Control>(form, "txtTradeNo").Text = tradeNo;
-                typeof(DepositReceiveForm).GetMethod("OnSearchClick", Hidden).Invoke(form, new object[] { null, null });
-                StockDocumentTests.PumpUntil(() => deposits.PrimaryGrid.Rows.Count > 0);
-                deposits.PrimaryGrid.SetActiveRow((GridRow)deposits.PrimaryGrid.Rows[0]);
-                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 1);
-                lines.PrimaryGrid.Rows.OfType<GridRow>().Single(r => bread.Name.Equals(r["ProductName"].Value))["Checked"].Value = true;
-                typeof(DepositReceiveForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-
-                StockDocumentTests.PumpUntil(() => printer.Bytes.Length > 0);
-                string slip = printer.WaitForText("取货单", bread.Name);
-                TillPage.NetworkPrinter(null, PrintTicketEnum.寄存单);
-                using (var db = Global.Instance.OpenDataBase)
+                try
                 {
-                    db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
+                    Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                    // 更多 → 取货: the deposit found by its sale's number, only the bread ticked, 确定
+                    form.Show();
+                    var deposits = Field<SuperGridControl>(form, "reportGrid1");
+                    var lines = Field<SuperGridControl>(form, "gridControl");
+                    Field<Control>(form, "txtTradeNo").Text = tradeNo;
+                    typeof(DepositReceiveForm).GetMethod("OnSearchClick", Hidden).Invoke(form, new object[] { null, null });
+                    StockDocumentTests.PumpUntil(() => deposits.PrimaryGrid.Rows.Count > 0);
+                    deposits.PrimaryGrid.SetActiveRow((GridRow)deposits.PrimaryGrid.Rows[0]);
+                    StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 1);
+                    lines.PrimaryGrid.Rows.OfType<GridRow>().Single(r => bread.Name.Equals(r["ProductName"].Value))["Checked"].Value = true;
+                    typeof(DepositReceiveForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+
+                    // booked, the dialog closes and prints the slip
+                    StockDocumentTests.PumpUntil(() => !form.Visible);
+                    string slip = printer.WaitForText("取货单", bread.Name);
+                    Assert.False(form.Visible);
+                    Assert.Contains(bread.Name, slip);
+                    Assert.DoesNotContain(yogurt.Name, slip);
                 }
-                Assert.Contains(bread.Name, slip);
-                Assert.DoesNotContain(yogurt.Name, slip);
+                finally
+                {
+                    TillPage.NetworkPrinter(null, PrintTicketEnum.寄存单);
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Execute("delete from pos_deposit_order where id = @0", deposit.Id);
+                    }
+                }
             }
         }
 
