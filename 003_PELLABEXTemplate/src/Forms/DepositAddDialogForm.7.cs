@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Component;
 using PELLABEX.Core;
@@ -52,6 +53,9 @@ namespace PELLABEX.Template.Forms
             panelLeft.Visible = order;
             panelProduct.Visible = !order;
             panelDepositGoods.Visible = !order;
+            btnExchangeOrder.Style.BorderSide = order ? eBorderSide.Bottom : eBorderSide.None;
+            btnExchangeGoods.Style.BorderSide = order ? eBorderSide.None : eBorderSide.Bottom;
+            panelEx1.Invalidate(true);
             lblReason.Text = order ? "订单信息" : "寄存商品";
             member = null;
             gridControl.PrimaryGrid.DataSource = null;
@@ -134,7 +138,7 @@ namespace PELLABEX.Template.Forms
             {
                 if (existing == null)
                 {
-                    gridDetail.PrimaryGrid.Rows.Add(new GridRow(id, "√", row["BarCode"].Value, row["ProductName"].Value, row["SpecName"].Value,
+                    gridDetail.PrimaryGrid.Rows.Add(new GridRow(id, true, row["BarCode"].Value, row["ProductName"].Value, row["SpecName"].Value,
                         Convert.ToDecimal(row["Quantity"].Value ?? 1M), specId, row["ProductNo"].Value));
                 }
             }

@@ -61,7 +61,6 @@ namespace PELLABEX.Template.Report
 
             GridStyle();
             _initializing = false;
-            QueryOrder(false, 1);
         }
 
         /// <summary>

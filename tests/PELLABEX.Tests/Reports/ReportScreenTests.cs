@@ -40,6 +40,7 @@ namespace PELLABEX.Tests.Reports
             var screen = new SalesListControl();
             var pager = Field<PagerControl>(screen, "pagerControl1");
             var grid = Field<ReportGrid>(screen, "reportGrid1");
+            screen.Reload();
             Assert.Equal(17, pager.RecordCount);
             Assert.Equal(pager.RowsPerPage, Rows(grid));
 

@@ -174,6 +174,15 @@ namespace PELLABEX.Template.Report.Sales
         #region Query
 
         /// <summary>
+        /// 每次打开时按当前筛选条件查询
+        /// </summary>
+        public override void Reload(object args = null)
+        {
+            base.Reload(args);
+            this.OnQueryTouchClick(this, null);
+        }
+
+        /// <summary>
         /// 查询
         /// </summary>
         /// <param name="sender"></param>

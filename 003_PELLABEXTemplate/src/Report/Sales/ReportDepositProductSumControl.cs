@@ -149,6 +149,15 @@ namespace PELLABEX.Template.Report.Sales
             }
         }
 
+        /// <summary>
+        /// 每次打开时按当前筛选条件查询
+        /// </summary>
+        public override void Reload(object args = null)
+        {
+            base.Reload(args);
+            this.OnQueryTouchClick(this, null);
+        }
+
         /// <summary>查询</summary>
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
         {
