@@ -17,7 +17,7 @@ namespace PELLABEX.Template.Forms
     public class MemberDialogForm : TemplateDialogForm
     {
         protected readonly Label lblMember = new Label { Dock = DockStyle.Top, Height = 48 };
-        protected readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };
+        protected readonly TableLayoutPanel rows = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 2, AutoSize = true };
         protected Member _member;
         private PayModeControl payModeControl;
         private PayMode _payMode;
