@@ -586,13 +586,10 @@ namespace LabelPrinterV3
                         productList = dataBase.Fetch<ProductExt>(sql, start, end);
                     }
                 }
-                // The keyword is lower-cased once here. Name, ShortName, AllCode, SubNo and Rem
-                // are lower-cased per row, so a null in any of them makes the whole search throw
-                // and reach the catch below.
                 keyword = keyword.ToLower();
                 if (productList != null)
                 {
-                    var queryResult = productList.Where(p => (weightFlag ? p.WeightFlag.Equals(1) : true) && (_searchProperty == "brandId" ? p.BrandId == _searchValue : true) && (_searchProperty == "supplierId" ? p.SupplierId == _searchValue : true) && (string.IsNullOrEmpty(keyword) || (p.Name.ToLower().Contains(keyword) || p.ShortName.ToLower().Contains(keyword) || p.AllCode.ToLower().Contains(keyword) || p.SubNo.ToLower().Contains(keyword) || p.Rem.ToLower().Contains(keyword))));
+                    var queryResult = productList.Where(p => (weightFlag ? p.WeightFlag.Equals(1) : true) && (_searchProperty == "brandId" ? p.BrandId == _searchValue : true) && (_searchProperty == "supplierId" ? p.SupplierId == _searchValue : true) && (string.IsNullOrEmpty(keyword) || (p.Name.ToLower().Contains(keyword) || p.ShortName.ToLower().Contains(keyword) || (p.AllCode ?? "").ToLower().Contains(keyword) || (p.SubNo ?? "").ToLower().Contains(keyword) || (p.Rem ?? "").ToLower().Contains(keyword))));
                     // The category filter matches the id itself or any product whose CategoryPath
                     // contains it, so picking a parent category also lists goods in its
                     // subcategories.
