@@ -682,6 +682,7 @@ namespace PELLABEX.Template.Forms
             depositOrder.WorkerId = Global.Instance.Worker.Id;
             depositOrder.WorkerNo = Global.Instance.Worker.No;
             depositOrder.WorkerName = Global.Instance.Worker.Name;
+            depositOrder.StoreName = Global.Instance.Store.Name;
             depositOrder.SetDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             decimal totalQuantity = 0;
