@@ -595,8 +595,10 @@ namespace PELLABEX.Template.Bill
                             pay.CardAftPoint = DecimalUtils.Fen2Yuan(memberPayResult.AftPoint);
                             pay.PayTime = DateTimeUtils.GetNowFormat();
                             pay.Memo = memberPayResult.Memo;
-                            // the card the pay used, as the receipt prints it, under the member's card type
-                            pay.Card = new OrderPayCard { CardNo = pay.CardNo, TotalAmount = pay.CardAftAmount, CardType = new OrderPayCardType { Name = order.Member?.CardList?.Find(x => x.CardNo == pay.CardNo)?.CardTypeName ?? pay.Name } };
+                            // The card the pay used, as the receipt prints it, under the member's
+                            // card type.
+                            pay.Card = new OrderPayCard { CardNo = pay.CardNo, TotalAmount = pay.CardAftAmount,
+                                CardType = new OrderPayCardType { Name = order.Member?.CardList?.Find(x => x.CardNo == pay.CardNo)?.CardTypeName ?? pay.Name } };
                             // Member details are filled from the card only when the order had no
                             // member. The next check then compares against this id.
                             if (string.IsNullOrEmpty(_orderObject.MemberId))

@@ -54,7 +54,7 @@ namespace PELLABEX.Core.Job
         }
 
         /// <summary>
-        /// 上传未上传的订单; a refund goes with its original order
+        /// 上传未上传的订单; a refund or an exchange goes with its original order
         /// </summary>
         public static int UploadOrders()
         {
@@ -73,7 +73,8 @@ namespace PELLABEX.Core.Job
                     continue;
                 }
                 bool isRefund = !string.IsNullOrEmpty(order.OrgTradeNo) && order.OrderStatus == OrderStatus.已退单;
-                // an exchange (a settled sale taking lines back from OrgTradeNo) goes with its sale too
+                // An exchange (a settled sale taking lines back from OrgTradeNo) goes with its sale
+                // too.
                 bool isExchange = !string.IsNullOrEmpty(order.OrgTradeNo) && order.OrderStatus == OrderStatus.已完成;
                 OrderObject orgOrder = isRefund || isExchange ? OrderUtils.Instance.BuilderOrderObject(null, order.OrgTradeNo) : null;
                 var json = OrderUtils.Instance.BuildUploadOrder(order, orgOrder, isRefund);

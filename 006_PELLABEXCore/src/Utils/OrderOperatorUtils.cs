@@ -39,8 +39,10 @@ namespace PELLABEX.Core.Utils
                     }
                     pay.VoucherNo = refunded.Item3.RefundVoucherNo;
                     refundOrder.AftAmount = pay.CardAftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
-                    // the receipt prints the card's line: the sale pay's card (else the pay's name), with its balance after the refund
-                    pay.Card = new OrderPayCard { CardNo = orgPay?.Card?.CardNo ?? pay.CardNo, TotalAmount = pay.CardAftAmount, CardType = orgPay?.Card?.CardType ?? new OrderPayCardType { Name = pay.Name } };
+                    // The receipt prints the card's line: the sale pay's card (else the pay's
+                    // name), with its balance after the refund.
+                    pay.Card = new OrderPayCard { CardNo = orgPay?.Card?.CardNo ?? pay.CardNo, TotalAmount = pay.CardAftAmount,
+                        CardType = orgPay?.Card?.CardType ?? new OrderPayCardType { Name = pay.Name } };
                     refundOrder.PrePoint = DecimalUtils.Fen2Yuan(refunded.Item3.PrePoint);
                     refundOrder.AftPoint = DecimalUtils.Fen2Yuan(refunded.Item3.AftPoint);
                     refundOrder.AddPoint -= point;
