@@ -1,0 +1,62 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Threading;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core.Job;
+using PELLABEX.Entity;
+using PELLABEX.Entity.Deposit;
+using PELLABEX.Template.Report;
+using PELLABEX.Template.Report.Sales;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Reports
+{
+    /// <summary>
+    /// 寄存报表's 寄存商品存取汇总 and 商品寄存数量 tabs list the deposited goods when their tab is
+    /// opened, before any 搜索.
+    /// </summary>
+    public sealed class Tidy3ReportsTests : ReportScreenTestBase
+    {
+        [Fact]
+        public void TheDepositGoodsTabsListTheDepositedGoodsOnOpen()
+        {
+            using (new StandIn())
+            {
+                var deposit = new DepositOrder { Id = "t54-d1", TenantId = "t1", OrderId = "t54-o1", TradeNo = "T-T54", OrderNo = "JC5401", TotalQuantity = 2, StoreId = "s1", WorkerId = "w1", WorkerNo = "1001", PosNo = "01", SetDate = DateTimeUtils.GetNowFormat() };
+                deposit.Items = new List<DepositOrderItem> { new DepositOrderItem { Id = "t54-d1-1", DepositNo = "JC5401", ClientOrderId = "t54-o1", ClientTradeNo = "T-T54", StoreId = "s1", ProductId = "t54-p1", ProductName = "红酒", SpecId = "t54-p1-s", Quantity = 2 } };
+                deposit.OrderJson = JsonUtils.Serialize(deposit.Items);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Save(deposit);
+                }
+                Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                var summary = Open(new ReportDepositQuerySummary());
+                summary.Reload();
+                var tabs = Field<TabItemControl>(summary, "tabItemControl");
+
+                tabs.SetSelectedItem(ReportDepositQueryType.寄存商品存取汇总.ToString());
+                var sums = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductSumControl>());
+                Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(sums)).ProductName);
+
+                tabs.SetSelectedItem(ReportDepositQueryType.商品寄存数量.ToString());
+                var left = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductQtyControl>());
+                Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(left)).ProductName);
+            }
+        }
+
+        private static IList Rows(Control tab)
+        {
+            var grid = Field<ReportGrid>(tab, "reportGrid");
+            for (int i = 0; i < 100 && grid.PrimaryGrid.DataSource == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return (IList)grid.PrimaryGrid.DataSource ?? new object[0];
+        }
+    }
+}
