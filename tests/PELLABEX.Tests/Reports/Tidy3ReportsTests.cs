@@ -34,17 +34,36 @@ namespace PELLABEX.Tests.Reports
                     db.Save(deposit);
                 }
                 Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
-                var summary = Open(new ReportDepositQuerySummary());
-                summary.Reload();
-                var tabs = Field<TabItemControl>(summary, "tabItemControl");
+                ForgetTabs();
+                try
+                {
+                    var summary = Open(new ReportDepositQuerySummary());
+                    summary.Reload();
+                    var tabs = Field<TabItemControl>(summary, "tabItemControl");
 
-                tabs.SetSelectedItem(ReportDepositQueryType.寄存商品存取汇总.ToString());
-                var sums = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductSumControl>());
-                Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(sums)).ProductName);
+                    tabs.SetSelectedItem(ReportDepositQueryType.寄存商品存取汇总.ToString());
+                    var sums = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductSumControl>());
+                    Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(sums)).ProductName);
 
-                tabs.SetSelectedItem(ReportDepositQueryType.商品寄存数量.ToString());
-                var left = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductQtyControl>());
-                Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(left)).ProductName);
+                    tabs.SetSelectedItem(ReportDepositQueryType.商品寄存数量.ToString());
+                    var left = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductQtyControl>());
+                    Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(left)).ProductName);
+                }
+                finally
+                {
+                    ForgetTabs();
+                }
+            }
+        }
+
+        /// <summary>
+        /// The report cache would keep the tabs of a test's window, disposed with the window.
+        /// </summary>
+        private static void ForgetTabs()
+        {
+            foreach (var type in new[] { typeof(ReportDepositHistoryControl), typeof(ReportDepositProductSumControl), typeof(ReportDepositProductQtyControl) })
+            {
+                ReportCacheManager.RemoveCache(type);
             }
         }
 
