@@ -6,6 +6,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Job;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Deposit;
 using PELLABEX.Template.Report;
@@ -17,7 +18,7 @@ namespace PELLABEX.Tests.Reports
 {
     /// <summary>
     /// 寄存报表's 寄存商品存取汇总 and 商品寄存数量 tabs list the deposited goods when their tab is
-    /// opened, before any 搜索.
+    /// opened, before any 搜索, with the sums over the deposits' lines (deposited, picked up, held).
     /// </summary>
     public sealed class Tidy3ReportsTests : ReportScreenTestBase
     {
@@ -34,6 +35,10 @@ namespace PELLABEX.Tests.Reports
                     db.Save(deposit);
                 }
                 Assert.Equal(1, LowerLevelUploadJob.UploadDeposits());
+                // A part pick-up: 1 of the 2.
+                deposit.Items[0].Quantity = 1;
+                deposit.PickNo = "K5401";
+                Assert.True(DepositOrderUtils.Instance.DepositOrderReceive(deposit).Item1);
                 ForgetTabs();
                 try
                 {
@@ -43,11 +48,13 @@ namespace PELLABEX.Tests.Reports
 
                     tabs.SetSelectedItem(ReportDepositQueryType.寄存商品存取汇总.ToString());
                     var sums = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductSumControl>());
-                    Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(sums)).ProductName);
+                    var sum = (DepositProductInfo)Assert.Single(sums);
+                    Assert.Equal(new object[] { "红酒", 2m, 1m }, new object[] { sum.ProductName, decimal.Parse(sum.DepositQuantity), decimal.Parse(sum.ReciveQuantity) });
 
                     tabs.SetSelectedItem(ReportDepositQueryType.商品寄存数量.ToString());
                     var left = Rows(ReportCacheManager.CacheMenuItem<ReportDepositProductQtyControl>());
-                    Assert.Equal("红酒", ((DepositProductInfo)Assert.Single(left)).ProductName);
+                    var held = (DepositProductInfo)Assert.Single(left);
+                    Assert.Equal(new object[] { "红酒", 1m }, new object[] { held.ProductName, decimal.Parse(held.Cquantity) });
                 }
                 finally
                 {

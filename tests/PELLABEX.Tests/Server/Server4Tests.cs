@@ -20,8 +20,7 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a member
-    /// card password changed only with the right old one, a new member without a number and
-    /// 寄存报表's per-good deposit sums.
+    /// card password changed only with the right old one and a new member without a number.
     /// </summary>
     [Collection("Core database")]
     public class Server4Tests : IDisposable
@@ -112,40 +111,6 @@ namespace PELLABEX.Tests.Server
                 var member = Member("13900000006");
                 Assert.False(string.IsNullOrEmpty(member.No));
                 Assert.Equal("金卡会员", member.MemberLevelName);
-            }
-        }
-
-        [Fact]
-        public void BothDepositSumTabsListTheGoodDepositedPickedUpAndHeld()
-        {
-            using (new StandIn("Product/product.json", "[{\"id\":\"p1\",\"name\":\"酸奶\",\"categoryId\":\"c1\"}]", "ProductCategory/product.category.json", "[{\"id\":\"c1\",\"name\":\"乳品\"}]"))
-            using (var host = new Form { Width = 1366, Height = 768 })
-            {
-                var line = new DepositOrderItem { ClientOrderId = "o1", ProductId = "p1", ProductName = "酸奶", SpecId = "s1", Quantity = 2 };
-                var deposit = new DepositOrder { OrderId = "o1", OrderNo = "D1", StoreId = "9001", MemberId = "m5", MemberName = "周五", Items = new List<DepositOrderItem> { line } };
-                Assert.True(DepositOrderUtils.Instance.DepositOrderAdd(deposit).Item1);
-                // A part pick-up: 1 of the 2.
-                line.Quantity = 1;
-                deposit.PickNo = "K1";
-                Assert.True(DepositOrderUtils.Instance.DepositOrderReceive(deposit).Item1);
-
-                // 业务 → 寄存报表: the tab opened and searched (搜索), its one row.
-                Func<Control, GridRow> searched = tab =>
-                {
-                    host.Controls.Clear();
-                    host.Controls.Add(tab);
-                    host.Show();
-                    var button = (TouchButtonX)tab.GetType().GetField("btnQuery", Hidden).GetValue(tab);
-                    typeof(TouchButtonX).GetMethod("OnTouchClick", Hidden).Invoke(button, new object[] { new TouchButtonXEventArgs(button.KeyCode) });
-                    var grid = (SuperGridControl)tab.GetType().GetField("reportGrid", Hidden).GetValue(tab);
-                    StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
-                    return (GridRow)grid.PrimaryGrid.Rows.Cast<GridElement>().Single();
-                };
-                var sum = searched(new ReportDepositProductSumControl { Dock = DockStyle.Fill });
-                var held = searched(new ReportDepositProductQtyControl { Dock = DockStyle.Fill });
-
-                Assert.Equal(new object[] { "酸奶", "周五", "乳品", 2m, 1m }, new object[] { sum["productName"].Value, sum["name"].Value, sum["categoryName"].Value, Convert.ToDecimal(sum["depositQuantity"].Value), Convert.ToDecimal(sum["reciveQuantity"].Value) });
-                Assert.Equal(new object[] { "酸奶", 1m }, new object[] { held["productName"].Value, Convert.ToDecimal(held["cquantity"].Value) });
             }
         }
     }

@@ -85,6 +85,7 @@ namespace PELLABEX.Tests.Till
                     Assert.False(form.Visible);
                     Assert.Contains(bread.Name, slip);
                     Assert.DoesNotContain(yogurt.Name, slip);
+                    Assert.Contains(Global.Instance.Store.Name, slip);
                 }
                 finally
                 {
