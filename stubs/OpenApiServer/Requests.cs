@@ -36,6 +36,14 @@ namespace OpenApiServer
 
         private static readonly string[] PageFields = { "pageNumber", "pageSize" };
 
+        /// <summary>
+        /// The range a request asks for, and the fields that give a document's time, in the order
+        /// they are looked for (a pick-up's, a stock move's, a member trade's, a ticket's).
+        /// </summary>
+        private static readonly string[] RangeFields = { "startTime", "endTime" };
+
+        private static readonly string[] TimeFields = { "happendTime", "ticketDate", "operateTime", "rechargeDate", "consumeDate", "setDate", "createDate" };
+
         private readonly Store _store;
         private readonly Dictionary<string, Rule> _rules = new Dictionary<string, Rule>();
 
@@ -149,6 +157,15 @@ namespace OpenApiServer
                     return Coupon(rule, data);
                 case "trade":
                     return Trade(rule, data, form);
+                case "variance":
+                    return Variance(rule, data);
+                case "count":
+                    // Per value of the moves column's first field, the number of the documents of its
+                    // kind that its field:a,b terms keep and that name the request's member and trade
+                    // (member.marketing.count: the coupons held that the sale gave its member, per plan
+                    // code, which the receipt adds to those it lists), as {detailList:{value:count}}.
+                    var counted = Only(rule, _store.Docs(rule.Kind)).Where(x => Text(x, "memberId") == Text(data, "memberId") && Text(x, "tradeNo") == Text(data, "tradeNo"));
+                    return Reply(0, string.Empty, new JObject { ["detailList"] = new JObject(counted.GroupBy(x => Text(x, rule.Moves.Split(' ')[0]) ?? string.Empty).Select(g => new JProperty(g.Key, g.Count()))) });
                 case "balance":
                 case "check":
                     return Balance(rule, data, rule.Action == "balance");
@@ -193,12 +210,12 @@ namespace OpenApiServer
                     }
                     return Reply(0, string.Empty, page);
                 case "sum":
-                    // A summary: the rows of its kind grouped by the fields (or @ sources: a product's
+                    // A summary: the rows of its kind (in the range asked) grouped by the fields (or @ sources: a product's
                     // brand) in the moves column's first term, the fields of its second summed, then shaped, filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
                     var sums = rule.Moves.Split(' ').Last().Split(',');
-                    var groups = _store.Docs(rule.Kind).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
+                    var groups = _store.Docs(rule.Kind).Where(x => InRange(x, data)).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
                     {
                         var row = (JObject)g.First().DeepClone();
                         foreach (var field in sums)
@@ -434,14 +451,20 @@ namespace OpenApiServer
             {
                 return Reply(1, "会员不存在", null);
             }
-            string held = Text(member, "password");
-            if ((string.IsNullOrEmpty(held) ? DesUtils.EncryptString(string.Empty) : held) != Text(data, "oldPassword"))
+            if (MemberPassword(member) != Text(data, "oldPassword"))
             {
                 return Reply(1, "原密码错误", null);
             }
             member["password"] = data["newPassword"];
             _store.Save(rule.Kind, Text(member, "id"), member);
             return Reply(0, string.Empty, new JObject());
+        }
+
+        /// <summary>A member's password, DES-sealed as the till sends it; none is an empty one.</summary>
+        private static string MemberPassword(JObject member)
+        {
+            string held = Text(member, "password");
+            return string.IsNullOrEmpty(held) ? DesUtils.EncryptString(string.Empty) : held;
         }
 
         /// <summary>
@@ -595,7 +618,8 @@ namespace OpenApiServer
         /// sold it), each moved by the request's field (+field or -field, /n for fen or points*100).
         /// The member, card or gift card is the one the request names, else the one of the trade it
         /// refunds (kept under the rule's kind by tradeNo or voucherNo). Refused when a balance would
-        /// go below 0; a check (save false) moves nothing. Answered with the balances before and
+        /// go below 0, or when a password is asked (isNoPwd false) and the one sent is not the
+        /// member's; a check (save false) moves nothing. Answered with the balances before and
         /// after in the request's units.
         /// </summary>
         private string Balance(Rule rule, JObject data, bool save)
@@ -606,6 +630,10 @@ namespace OpenApiServer
             var member = _store.Docs("member").FirstOrDefault(x => memberId != null ? Text(x, "id") == memberId : x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == cardNo));
             var giftCard = _store.Docs("giftcard").FirstOrDefault(x => cardNo != null && Text(x, "cardNo") == cardNo);
             cardNo = cardNo ?? (member?["defaultCard"] as JObject)?.Value<string>("cardNo");
+            if (member != null && Text(data, "isNoPwd") == "False" && MemberPassword(member) != Text(data, "passwd"))
+            {
+                return Reply(1, "密码错误", null);
+            }
             decimal pointScale = 100;
             var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0))
@@ -707,6 +735,82 @@ namespace OpenApiServer
             var pay = trades[0].Doc;
             var refund = new JObject { ["tradeNo"] = pay["tradeNo"], ["refundTradeNo"] = NextId(), ["totalAmount"] = pay["totalAmount"], ["pointValue"] = pay["pointValue"], ["amount"] = pay["changeAmount"], ["workerNo"] = data["workerNo"] };
             return Answer(refunds.First(x => x[0] == trades[0].Kind)[1], refund.ToString(), form);
+        }
+
+        /// <summary>
+        /// A stocktake (inventory.apply) taken to its end. Its variance (inventory.update.variance,
+        /// the stocktake's id): the count tickets (inventory.check: 盘点单, 快速盘点's 速盘单) of its
+        /// store and warehouse in no other stocktake join it, and each good they count becomes a
+        /// line of the rule's kind with the stock held, the count and their difference; the
+        /// stocktake is 差异生成 (status 3). Its audit (inventory.variance.audit: checkId, the lines
+        /// ticked) books each ticked line as a stock move (stock.record) of the count less the stock
+        /// then held, so that the good's stock is its count, and the stocktake is 审核完成 (status 2),
+        /// answered with its number.
+        /// </summary>
+        private string Variance(Rule rule, JObject data)
+        {
+            var ticked = data["detailList"] as JArray;
+            string checkId = ticked == null ? Text(data, "id") : Text(data, "checkId");
+            var apply = _store.Docs("inventory.apply").FirstOrDefault(x => Text(x, "id") == checkId);
+            if (apply == null)
+            {
+                return Reply(1, "盘点单不存在:" + checkId, null);
+            }
+            string storeId = Text(apply, "storeId"), now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            Func<string, List<JObject>> stock = specId => _store.Docs("stock.record").Where(x => Text(x, "specId") == specId && Text(x, "storeId") == storeId).ToList();
+            if (ticked == null)
+            {
+                var tickets = _store.Docs("inventory.check").Where(x => Text(x, "storeId") == storeId && (Text(x, "checkId") ?? checkId) == checkId
+                    && (Text(x, "warehouseId") ?? Text(apply, "warehouseId")) == Text(apply, "warehouseId")).ToList();
+                foreach (var ticket in tickets)
+                {
+                    ticket["checkId"] = apply["id"];
+                    ticket["checkNo"] = apply["no"];
+                    _store.Save("inventory.check", Text(ticket, "id"), ticket);
+                }
+                foreach (var good in tickets.SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().GroupBy(x => Text(x, "specId")))
+                {
+                    var line = (JObject)good.First().DeepClone();
+                    decimal held = stock(good.Key).Sum(x => (decimal?)x["quantity"] ?? 0), counted = good.Sum(x => (decimal?)x["quantity"] ?? 0);
+                    line["id"] = NextId();
+                    line["checkId"] = apply["id"];
+                    line["storeId"] = storeId;
+                    line["stockQuantity"] = held;
+                    line["checkQuantity"] = counted;
+                    line["varianceQuantity"] = counted - held;
+                    line["costPrice"] = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == good.Key && Text(x, "storeId") == storeId)?["purPrice"] ?? line["price"];
+                    _store.Save(rule.Kind, Text(line, "id"), line);
+                }
+                apply["status"] = 3;
+                apply["statusStr"] = "差异生成";
+                _store.Save("inventory.apply", checkId, apply);
+                return Reply(0, "盘点差异已生成", null);
+            }
+            foreach (var line in _store.Docs(rule.Kind).Where(x => Text(x, "checkId") == checkId && ticked.Any(t => Text((JObject)t, "id") == Text(x, "id"))))
+            {
+                var held = stock(Text(line, "specId"));
+                decimal heldQuantity = held.Sum(x => (decimal?)x["quantity"] ?? 0), quantity = line.Value<decimal>("checkQuantity") - heldQuantity;
+                var move = new JObject
+                {
+                    ["storeId"] = storeId, ["warehouseId"] = apply["warehouseId"], ["productId"] = line["productId"], ["specId"] = line["specId"],
+                    ["ticketId"] = apply["id"], ["ticketNo"] = apply["no"], ["ticketType"] = "inventory.check", ["ticketDate"] = now,
+                    ["quantity"] = quantity, ["inQuantity"] = Math.Max(quantity, 0), ["outQuantity"] = Math.Max(-quantity, 0), ["price"] = line["costPrice"]
+                };
+                // Its amounts at the stock's own prices (the cost price where none is held).
+                foreach (var field in new[] { "amount", "saleAmount" })
+                {
+                    move[field] = Math.Round(quantity * (heldQuantity > 0 ? held.Sum(x => (decimal?)x[field] ?? 0) / heldQuantity : line.Value<decimal?>("costPrice") ?? 0), 2);
+                }
+                _store.Save("stock.record", checkId + "-" + Text(line, "id"), move);
+                line["reason"] = ticked.OfType<JObject>().First(t => Text(t, "id") == Text(line, "id"))["reason"];
+                _store.Save(rule.Kind, Text(line, "id"), line);
+            }
+            apply["status"] = 2;
+            apply["statusStr"] = "审核完成";
+            apply["checkMan"] = data["workerNo"];
+            apply["checkDate"] = now;
+            _store.Save("inventory.apply", checkId, apply);
+            return Reply(0, "审核成功", new JObject { ["ticketNo"] = apply["no"] });
         }
 
         /// <summary>
@@ -960,16 +1064,19 @@ namespace OpenApiServer
         /// The documents whose fields equal the caller's fields of the same name (fields they do not
         /// have, and -1 or an id 0, which the callers send for any, are no filter); keyword matches a document
         /// with any field containing it; a list of values (productIds) keeps the documents whose field
-        /// of that name less its s (productId) is one of them.
+        /// of that name less its s (productId) is one of them (its values for any left out, and no
+        /// filter when none is left); startTime/endTime keep the documents whose time is in that range.
         /// </summary>
         private static List<JObject> Filter(List<JObject> docs, JObject data)
         {
+            docs = docs.Where(x => InRange(x, data)).ToList();
             foreach (var list in data.Properties().Where(p => p.Value is JArray array && array.Count > 0 && array.All(x => x is JValue) && p.Name.EndsWith("s")))
             {
-                var values = list.Value.Select(x => x.ToString()).ToList();
-                docs = docs.Where(d => !(d.GetValue(list.Name.TrimEnd('s'), StringComparison.OrdinalIgnoreCase) is JValue v) || values.Contains(v.ToString())).ToList();
+                string name = list.Name.TrimEnd('s');
+                var values = list.Value.Select(x => x.ToString()).Where(x => x.Length > 0 && x != "-1" && !(name.EndsWith("Id") && x == "0")).ToList();
+                docs = docs.Where(d => values.Count == 0 || !(d.GetValue(name, StringComparison.OrdinalIgnoreCase) is JValue v) || values.Contains(v.ToString())).ToList();
             }
-            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !(p.Name.EndsWith("Id") && p.Value.ToString() == "0") && !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
+            foreach (var field in data.Properties().Where(p => p.Value is JValue && !string.IsNullOrEmpty(p.Value.ToString()) && p.Value.ToString() != "-1" && !(p.Name.EndsWith("Id") && p.Value.ToString() == "0") && !PageFields.Concat(RangeFields).Contains(p.Name, StringComparer.OrdinalIgnoreCase)))
             {
                 string value = field.Value.ToString();
                 if (field.Name == "keyword")
@@ -982,6 +1089,23 @@ namespace OpenApiServer
                 }
             }
             return docs;
+        }
+
+        /// <summary>
+        /// Whether a document's time (the first of TimeFields it has) lies in the range the request
+        /// asks by startTime and endTime (a date alone: up to the end of that day); a document
+        /// without a time, or a request without a range, is no filter.
+        /// </summary>
+        private static bool InRange(JObject doc, JObject data)
+        {
+            var time = TimeFields.Select(x => Text(doc, x)).FirstOrDefault(x => !string.IsNullOrEmpty(x));
+            if (time == null || !DateTime.TryParse(time, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime at))
+            {
+                return true;
+            }
+            string start = Text(data, RangeFields[0]), end = Text(data, RangeFields[1]);
+            return !(DateTime.TryParse(start, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime from) && at < from)
+                && !(DateTime.TryParse(end, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime to) && (end.Trim().Length <= 10 ? at >= to.Date.AddDays(1) : at > to));
         }
 
         /// <summary>
@@ -1011,7 +1135,8 @@ namespace OpenApiServer
         /// The answer's fields from the rule (field=source: @ the document, @x its field x, @x.y the
         /// field y of its object x or the lists y of the rows of its list x joined, @x>kind:y the
         /// field y of the row of that kind whose id (kind:y:z: whose field z) is the document's
-        /// field x, chained as often as written, @x+y the sum of the fields y of the rows of its
+        /// field x, chained as often as written (kind:+y:z the sum of the fields y of such rows of
+        /// the document's store), @x+y the sum of the fields y of the rows of its
         /// list x, @x?{...} the name the value of @x has in that JSON
         /// object, a JSON array or object
         /// whose "@..." strings are such sources, # the number the stand-in gave the stored document
@@ -1053,7 +1178,7 @@ namespace OpenApiServer
                 var named = Source(source.Substring(0, names), doc);
                 return JObject.Parse(source.Substring(names + 1))[named?.ToString() ?? string.Empty];
             }
-            if (source.StartsWith("@") && source.Contains("+"))
+            if (source.StartsWith("@") && source.Contains("+") && !source.Contains(">"))
             {
                 var sum = source.Substring(1).Split('+');
                 return new JValue((doc[sum[0]] as JArray ?? new JArray()).Sum(x => x.Value<decimal?>(sum[1]) ?? 0));
@@ -1064,7 +1189,9 @@ namespace OpenApiServer
                 JToken value = Source("@" + joins[0], doc);
                 foreach (var join in joins.Skip(1).Select(x => x.Split(':')))
                 {
-                    value = _store.Docs(join[0]).FirstOrDefault(x => Text(x, join.Length > 2 ? join[2] : "id") == value?.ToString())?[join[1]];
+                    var rows = _store.Docs(join[0]).Where(x => Text(x, join.Length > 2 ? join[2] : "id") == value?.ToString());
+                    value = !join[1].StartsWith("+") ? rows.FirstOrDefault()?[join[1]]
+                        : new JValue(rows.Where(x => Text(doc, "storeId") == null || Text(x, "storeId") == Text(doc, "storeId")).Sum(x => x.Value<decimal?>(join[1].Substring(1)) ?? 0));
                 }
                 return value;
             }
