@@ -500,6 +500,7 @@ namespace PELLABEX.Template.Forms
                             PurPrice = StringUtils.GetDictionaryValue<decimal>(d, "purPrice", 0),
                             StockFlag = StringUtils.GetDictionaryValue<int>(d, "stockFlag", 0),
                             BatchStockFlag = StringUtils.GetDictionaryValue<int>(d, "batchStockFlag", 0),
+                            StockQuantity = StringUtils.GetDictionaryValue<decimal>(d, "warehouseStockQuantity", 0),
                             SubNo = StringUtils.GetDictionaryValue<string>(d, "subNo", default(string)),
                             ShortName = StringUtils.GetDictionaryValue<string>(d, "shortName", default(string)),
                             Rem = StringUtils.GetDictionaryValue<string>(d, "rem", default(string)),

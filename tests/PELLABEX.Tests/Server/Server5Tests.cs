@@ -174,7 +174,7 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void TheWholesaleGoodsPickerGivesEachGoodsStock()
+        public void TheGoodsPickersGiveEachGoodsStock()
         {
             using (new StandIn(
                 "Product/store.product.json", "[{\"id\":32052,\"productId\":30052,\"specId\":31052,\"storeId\":\"9001\",\"salePrice\":4.5,\"batchPrice\":3.6,\"stockFlag\":1}]",
@@ -186,6 +186,14 @@ namespace PELLABEX.Tests.Server
                 var good = WholesableUtils.GetStoreProductWholesaleProducts(new StoreProductPagerWholesaleDataParam { storeId = 9001, page = 1, rows = 20 }).Item3.ListData.Single();
 
                 Assert.Equal(new[] { 45m, 1m }, new[] { good.warehouseStockQuantity, good.stockFlag });
+
+                // 要货's 选择商品: its goods as the picker builds them from its request.
+                using (var picker = new SelectProductForm())
+                {
+                    var asked = StockUtils.Instance.DispatchAskProduct("9001", null, null, null, null, 1, 20).Item4.ListData;
+                    var built = (List<ProductExt>)typeof(SelectProductForm).GetMethod("BuildProductData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { asked });
+                    Assert.Equal(45m, built.Single().StockQuantity);
+                }
             }
         }
     }
