@@ -560,6 +560,9 @@ namespace PELLABEX.Template.Tabs
                 var data = PromotionEngine.Calculate(Order, line);
                 rebuild |= data.Item2;
             }
+            // The lines take the prices of the promotions the engine gave them; a second-item
+            // price gives the order's other lines theirs too.
+            (rebuild ? Order.Items : result.Item3).ForEach(x => OrderUtils.Calculate(x));
             OrderUtils.Calculate(Order);
             if (rebuild)
             {

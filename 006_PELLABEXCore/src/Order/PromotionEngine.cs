@@ -448,12 +448,12 @@ namespace PELLABEX.Core.Order
                         {
                             // The remaining allowance is the smallest of the per-order limit, the
                             // daily limit minus today's quantity, and the total limit minus the
-                            // lifetime quantity. A limit of 0 means unset and is passed as -1. For
+                            // lifetime quantity. A limit of 0 means unset and limits nothing. For
                             // example, order 5, daily 3 with 1 used, and total 10 with 4 used give
                             // 2.
-                            var restQuantity = Math.Min(orderNumLimit > 0 ? orderNumLimit : -1,
-                                                        dayNumLimit > 0 ? dayNumLimit - dayQuantity : -1);
-                            restQuantity = Math.Min(allNumLimit > 0 ? allNumLimit - totalQuantity : -1,
+                            var restQuantity = Math.Min(orderNumLimit > 0 ? orderNumLimit : decimal.MaxValue,
+                                                        dayNumLimit > 0 ? dayNumLimit - dayQuantity : decimal.MaxValue);
+                            restQuantity = Math.Min(allNumLimit > 0 ? allNumLimit - totalQuantity : decimal.MaxValue,
                                                     restQuantity);
 
                             // If the allowance left after lines already in the order covers
