@@ -50,6 +50,12 @@ namespace PELLABEX.Template.Business
 				payMainControl1.RefreshUi(_orderObject, AppHookKeyDown, sender, true, isFirstLoad || isSplit);
 			}
 			_initFinished = true;
+			// The whole-order plans the order reached are offered (a single one is applied at
+			// once), less the plans its goods already took.
+			if (p.Count > 0)
+			{
+				OpenSelectPromotion(p, _orderObject.Promotions.Select(x => x.PromotionPlan).Distinct().ToList(), action);
+			}
 
             bool bindOfflineConsumschange = false;
             var offlineParm = PELLABEX.Core.Utils.OrderUtils.GetSmallPayMode();

@@ -49,7 +49,6 @@ namespace PELLABEX.Core.Order
                         p.ScheduleSn = ticket.ScheduleSn;
                         p.Reason = string.IsNullOrEmpty(ticket.ScheduleName) ? ticket.Memo : ticket.ScheduleName;
                         p.PromotionEntity = promotion;
-                        p.IsDiscountAmount = true;
 
                         var effectItems = new List<OrderItem>();
                         var discount = p.CalculateDiscount(p.GetAvailOrderItems(order), effectItems);
@@ -211,9 +210,13 @@ namespace PELLABEX.Core.Order
             return best;
         }
 
+        /// <summary>
+        /// What a unit of the line costs now, after the prices its goods took (a special price, a
+        /// second-item price), so a plan's floor and discount go by what the customer pays.
+        /// </summary>
         private static decimal UnitAmount(OrderItem item)
         {
-            return item.Quantity == 0 ? item.SalePrice : item.Amount / item.Quantity;
+            return item.Quantity == 0 ? item.Price : item.ReceivableAmount / item.Quantity;
         }
 
         /// <summary>
