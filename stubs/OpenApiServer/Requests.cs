@@ -14,7 +14,7 @@ using PELLABEX.Common.Utils;
 
 namespace OpenApiServer
 {
-    public class Requests
+    public partial class Requests
     {
         private class Rule
         {
@@ -227,6 +227,10 @@ namespace OpenApiServer
                     // answer column (purchase.receive.supplier.dealDate: the supplier's dealCycle).
                     var days = Source(rule.Answer, data);
                     return days == null || days.Type == JTokenType.Null ? Reply(1, "未找到", null) : Reply(0, string.Empty, DateTime.Today.AddDays((int)days).ToString("yyyy-MM-dd"));
+                case "promotions":
+                    return Reply(0, string.Empty, Page(Promotions(rule, data), data));
+                case "promotionsold":
+                    return Reply(0, string.Empty, PromotionSold(rule, data));
                 case "detail":
                     var found = Filter(Only(rule, _store.Docs(rule.Kind)), data).FirstOrDefault();
                     return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
