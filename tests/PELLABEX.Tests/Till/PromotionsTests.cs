@@ -1,0 +1,191 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Component;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Business;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// The till's promotions: the example data's downloaded by 数据下载, a sale's lines priced by
+    /// them, the whole-order plan taken at the pay screen and the promotions carried by the upload.
+    /// </summary>
+    [Collection("Core database")]
+    public class PromotionsTests : IDisposable
+    {
+        private static readonly string[] Goods = { "cola", "chips", "water", "milk" };
+
+        private const string Promotion = "{{\"id\":\"{0}\",\"sn\":\"{0}\",\"type\":\"{1}\",\"scopeType\":\"{2}\",\"mode\":\"{3}\",\"startDate\":\"2000-01-01\",\"endDate\":\"2099-12-31\",\"startTime\":\"00:00:00\",\"endTime\":\"23:59:59\",\"dayType\":\"N\"}}";
+
+        public PromotionsTests(CoreDatabase db)
+        {
+            db.Use();
+            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+            Dispose();
+        }
+
+        public void Dispose()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_promotion_ticket");
+                db.Execute("delete from pos_promotion_product");
+                db.Execute("delete from pos_promotion_category");
+                db.Execute("delete from pos_data_version");
+            }
+            DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.Promotion, true);
+        }
+
+        /// <summary>
+        /// A stand-in holding promotions t53-d (可乐 8折), t53-t (薯片 5.90, 5 a member a day),
+        /// t53-w (矿泉水 second one 1.00) and t53-c (those goods' category 9折 from 20.00), the
+        /// goods and 牛奶 outside every promotion; the till has downloaded them.
+        /// </summary>
+        private static StandIn Promotions()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_product where id like 't53-%'");
+                db.Execute("delete from pos_product_spec where id like 't53-%'");
+                db.Execute("delete from pos_store_product where id like 't53-%'");
+            }
+            for (int i = 0; i < Goods.Length; i++)
+            {
+                TillPage.AddProduct("t53-" + Goods[i], "53000000000" + i, new[] { 3.5m, 8m, 2m, 4.5m }[i]);
+            }
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("update pos_product set categoryId = 't53' where id in ('t53-cola', 't53-chips', 't53-water')");
+                db.Execute("update pos_store_product set promotionFlag = 1 where id like 't53-%'");
+            }
+            OrderUtils.GetPosCanSaleProduct(true);
+            var standIn = new StandIn(
+                "Promotion_Ticket/promotion.ticket.json", "[" + string.Join(",", string.Format(Promotion, "t53-d", "p_d_s_zjzk", "P", "D"), string.Format(Promotion, "t53-t", "p_t_s_zjtj", "P", "T"),
+                    string.Format(Promotion, "t53-w", "p_t_s_doubleprice", "P", "T"), string.Format(Promotion, "t53-c", "c_d_s_fullmoney", "C", "D")) + "]",
+                "Promotion_Ticket/promotion.product.json", "[{\"id\":\"t53-pd\",\"promotionId\":\"t53-d\",\"specId\":\"t53-cola-s\",\"discount\":80},"
+                    + "{\"id\":\"t53-pt\",\"promotionId\":\"t53-t\",\"specId\":\"t53-chips-s\",\"specialPrice\":5.9,\"dayNumLimit\":5},"
+                    + "{\"id\":\"t53-pw\",\"promotionId\":\"t53-w\",\"specId\":\"t53-water-s\",\"specialPrice\":1}]",
+                "Promotion_Ticket/promotion.category.json", "[{\"id\":\"t53-pc\",\"promotionId\":\"t53-c\",\"categoryId\":\"t53\",\"lowerAmountLimit\":20,\"discount\":90}]");
+            Assert.True(Download());
+            return standIn;
+        }
+
+        /// <summary>Runs the download screen's control as 增量下传 does and waits for its result.</summary>
+        private static bool Download()
+        {
+            bool? success = null;
+            using (var form = new Form())
+            {
+                var control = new DownloadControl();
+                form.Controls.Add(control);
+                form.Show();
+                control.Download += (sender, e) => success = e.Success;
+                control.TimerStartDownload(false);
+                var watch = Stopwatch.StartNew();
+                while (success == null && watch.Elapsed < TimeSpan.FromSeconds(60))
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+            }
+            // The download form then reads its promotions again.
+            DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+            return success == true;
+        }
+
+        private static TillPage Sale(params string[] goods)
+        {
+            var page = new TillPage();
+            foreach (var good in goods)
+            {
+                page.Scan("53000000000" + Array.IndexOf(Goods, good));
+            }
+            return page;
+        }
+
+        /// <summary>The pay screen opened on the order, as 结账 opens it.</summary>
+        private static void Pay(OrderObject order)
+        {
+            using (var form = new PayForm())
+            {
+                Assert.NotEqual(IntPtr.Zero, form.Handle);
+                form.RefreshUi(order, null, null);
+                // The plans are offered once the screen's queued refresh runs.
+                Application.DoEvents();
+            }
+        }
+
+        [Fact]
+        public void TheExampleDataHoldsPromotionsOfEachKindTheTillAppliesAndTheDownloadStoresThem()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "OpenApiServer", "example-data", "master", "Promotion_Ticket");
+            using (new StandIn(Directory.GetFiles(folder).SelectMany(x => new[] { "Promotion_Ticket/" + Path.GetFileName(x), File.ReadAllText(x) }).ToArray()))
+            {
+                Assert.True(Download());
+            }
+
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.Promotion);
+            Assert.Equal(new[] { "c_d_s_fullmoney", "p_d_s_zjzk", "p_t_s_doubleprice", "p_t_s_zjtj" }, promotions.Select(x => x.Ticket.Type).OrderBy(x => x));
+            Assert.All(promotions, x => Assert.NotEmpty(x.Products.Count > 0 ? (System.Collections.IList)x.Products : x.Categorys));
+        }
+
+        [Fact]
+        public void ASalesLinesTakeTheirGoodsPromotionsAndAGoodOutsideThemKeepsItsPrice()
+        {
+            using (Promotions())
+            {
+                var page = Sale("cola", "chips", "water", "water", "milk");
+
+                Assert.Equal(new[] { 2.80m, 5.90m, 1.00m, 2.00m, 4.50m }, page.Order.Items.Select(x => x.Price));
+                Assert.Equal(16.20m, page.Order.ReceivableAmount);
+            }
+        }
+
+        [Fact]
+        public void TheOrderPlanTakesItsDiscountAtThePayScreenOnceItsFloorIsReached()
+        {
+            using (Promotions())
+            {
+                var below = Sale("chips", "cola").Order;
+                var reached = Sale("chips", "chips", "chips", "cola").Order;
+
+                Pay(below);
+                Pay(reached);
+
+                Assert.Equal(8.70m, below.ReceivableAmount);
+                // 9折 of the 20.50 its lines cost after their own promotions, on each line
+                Assert.Equal(new[] { 5.31m, 5.31m, 5.31m, 2.52m }, reached.Items.Select(x => x.Price));
+                Assert.Equal("t53-c", Assert.Single(reached.Promotions).PromotionId);
+            }
+        }
+
+        [Fact]
+        public void TheUploadedSaleCarriesItsLinesAndItsOrdersPromotions()
+        {
+            using (Promotions())
+            {
+                var order = Sale("chips", "chips", "chips", "cola").Order;
+                Pay(order);
+                StandInBookkeepingTests.PayAtThePayScreen(order, "20", "01");
+
+                Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
+                var online = OrderUtils.Instance.GetOrderDetails(new System.Collections.Generic.Dictionary<string, object> { ["tradeNo"] = order.TradeNo }).Item3;
+                Assert.Equal("t53-c", Assert.Single(online.Promotions).PromotionId);
+                Assert.Equal(new[] { "t53-t", "t53-t", "t53-t", "t53-d" }, online.Items.Select(x => x.Promotions.First().PromotionId));
+            }
+        }
+    }
+}
