@@ -414,9 +414,11 @@ namespace PELLABEX.Core.Order
                         }
 
                         //判断是否超出当前商品数量
+                        // The other lines of the good already in the order; item is weighed
+                        // against what they leave.
                         order.Items.ForEach(i =>
                         {
-                            if (i.SpecId == p.SpecId && i.CustomizedGoodsFlag == 0 && i.ProductArithFlag != 1 && i.CombineCodeSn == null)
+                            if (i != item && i.SpecId == p.SpecId && i.CustomizedGoodsFlag == 0 && i.ProductArithFlag != 1 && i.CombineCodeSn == null)
                                 tempTotalOrderNum += i.Quantity;
                         });
 

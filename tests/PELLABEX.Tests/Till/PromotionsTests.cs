@@ -173,6 +173,38 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void AMembersDailyLimitLeavesWhatTheirSalesUploadedTodayDidNotTake()
+        {
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = true;
+            try
+            {
+                using (Promotions())
+                {
+                    var first = new TillPage();
+                    first.Order.Member = new Member { Id = "t53-m" };
+                    first.Order.MemberId = "t53-m";
+                    Enumerable.Range(0, 4).ToList().ForEach(x => first.Scan("530000000001"));
+                    StandInBookkeepingTests.PayAtThePayScreen(first.Order, "30", "01");
+                    Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
+
+                    var second = new TillPage();
+                    second.Order.Member = first.Order.Member;
+                    second.Scan("530000000001");
+                    second.Scan("530000000001");
+
+                    Assert.Equal(new[] { 5.90m, 5.90m, 5.90m, 5.90m }, first.Order.Items.Select(x => x.Price));
+                    // 薯片 at 5.90 five a member a day: one left
+                    Assert.Equal(new[] { 5.90m, 8m }, second.Order.Items.Select(x => x.Price));
+                }
+            }
+            finally
+            {
+                Global.Instance.Online = wasOnline;
+            }
+        }
+
+        [Fact]
         public void TheUploadedSaleCarriesItsLinesAndItsOrdersPromotions()
         {
             using (Promotions())
