@@ -12,6 +12,7 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Business;
+using PELLABEX.Template.Report;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using Xunit;
@@ -128,11 +129,17 @@ namespace PELLABEX.Tests.Till
             }
         }
 
+        /// <summary>A stand-in holding the example data's promotions.</summary>
+        private static StandIn ExampleData()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "OpenApiServer", "example-data", "master", "Promotion_Ticket");
+            return new StandIn(Directory.GetFiles(folder).SelectMany(x => new[] { "Promotion_Ticket/" + Path.GetFileName(x), File.ReadAllText(x) }).ToArray());
+        }
+
         [Fact]
         public void TheExampleDataHoldsPromotionsOfEachKindTheTillAppliesAndTheDownloadStoresThem()
         {
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "OpenApiServer", "example-data", "master", "Promotion_Ticket");
-            using (new StandIn(Directory.GetFiles(folder).SelectMany(x => new[] { "Promotion_Ticket/" + Path.GetFileName(x), File.ReadAllText(x) }).ToArray()))
+            using (ExampleData())
             {
                 Assert.True(Download());
             }
@@ -140,6 +147,24 @@ namespace PELLABEX.Tests.Till
             var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.Promotion);
             Assert.Equal(new[] { "c_d_s_fullmoney", "p_d_s_zjzk", "p_t_s_doubleprice", "p_t_s_zjtj" }, promotions.Select(x => x.Ticket.Type).OrderBy(x => x));
             Assert.All(promotions, x => Assert.NotEmpty(x.Products.Count > 0 ? (System.Collections.IList)x.Products : x.Categorys));
+        }
+
+        [Fact]
+        public void ThePromotionQueryListsTheExampleDatasPromotions()
+        {
+            using (ExampleData())
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var screen = new ReportPromotionQueryControl { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(screen);
+                form.Show();
+                // 搜索, today's promotions
+                typeof(ReportPromotionQueryControl).GetMethod("OnQueryTouchClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, null });
+                var grid = ((ReportGrid)typeof(ReportPromotionQueryControl).GetField("reportGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).PrimaryGrid;
+                PELLABEX.Tests.Pay.ScanPayTests.Pump(() => grid.DataSource != null);
+
+                Assert.Equal(new[] { "CX0001", "CX0002", "CX0003", "CX0004" }, ((System.Collections.Generic.List<PromotionQueryRptInfo>)grid.DataSource).Select(x => x.SN));
+            }
         }
 
         [Fact]
