@@ -414,9 +414,11 @@ namespace PELLABEX.Core.Order
                         }
 
                         //判断是否超出当前商品数量
+                        // The other lines of the good already in the order; item is weighed
+                        // against what they leave.
                         order.Items.ForEach(i =>
                         {
-                            if (i.SpecId == p.SpecId && i.CustomizedGoodsFlag == 0 && i.ProductArithFlag != 1 && i.CombineCodeSn == null)
+                            if (i != item && i.SpecId == p.SpecId && i.CustomizedGoodsFlag == 0 && i.ProductArithFlag != 1 && i.CombineCodeSn == null)
                                 tempTotalOrderNum += i.Quantity;
                         });
 
@@ -448,12 +450,12 @@ namespace PELLABEX.Core.Order
                         {
                             // The remaining allowance is the smallest of the per-order limit, the
                             // daily limit minus today's quantity, and the total limit minus the
-                            // lifetime quantity. A limit of 0 means unset and is passed as -1. For
+                            // lifetime quantity. A limit of 0 means unset and limits nothing. For
                             // example, order 5, daily 3 with 1 used, and total 10 with 4 used give
                             // 2.
-                            var restQuantity = Math.Min(orderNumLimit > 0 ? orderNumLimit : -1,
-                                                        dayNumLimit > 0 ? dayNumLimit - dayQuantity : -1);
-                            restQuantity = Math.Min(allNumLimit > 0 ? allNumLimit - totalQuantity : -1,
+                            var restQuantity = Math.Min(orderNumLimit > 0 ? orderNumLimit : decimal.MaxValue,
+                                                        dayNumLimit > 0 ? dayNumLimit - dayQuantity : decimal.MaxValue);
+                            restQuantity = Math.Min(allNumLimit > 0 ? allNumLimit - totalQuantity : decimal.MaxValue,
                                                     restQuantity);
 
                             // If the allowance left after lines already in the order covers
