@@ -44,6 +44,7 @@ namespace PELLABEX.Template.Report
             btnPrint.TouchClick += OnOrderOperateClick;
             btnReUpload.TouchClick += BtnReUpload_TouchClick;
             btnPageUp.TouchClick += OnPageUpTouchClick;
+            reportTopControl.BackToClick += BackToTouchClick;
             pagerControl1.PageChangeWithObject += obj => QueryOrder(cbxOnline.Checked, pagerControl1.CurrentPage);
             reportGrid1.RowClick += (s, e) => ShowSelectedOrder();
             reportGrid1.SelectionChanged += (s, e) => ShowSelectedOrder();
