@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using System.Threading;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
@@ -77,11 +76,7 @@ namespace PELLABEX.Tests.Reports
         private static IList Rows(Control tab)
         {
             var grid = Field<ReportGrid>(tab, "reportGrid");
-            for (int i = 0; i < 100 && grid.PrimaryGrid.DataSource == null; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
+            BackOffice.StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
             return (IList)grid.PrimaryGrid.DataSource ?? new object[0];
         }
     }

@@ -33,7 +33,7 @@ namespace PELLABEX.Tests.Server
         /// <summary>
         /// Runs the download screen's control as 数据下载 does and waits for its result.
         /// </summary>
-        private static bool Download(bool fullDownload)
+        internal static bool Download(bool fullDownload)
         {
             bool? success = null;
             using (var form = new Form())

@@ -24,7 +24,7 @@ namespace PELLABEX.Tests.Server
     /// <summary>
     /// The OpenAPI stand-in through the till's own code: the card password at a stored-value pay,
     /// the 批发 list for all customers, 出入库明细 for today, a stock count audited, a member sale's
-    /// marketing count, 会员管理's 开户门店 and the 批发 goods picker's stock.
+    /// marketing count, 会员管理's 开户门店 and the goods pickers' stock.
     /// </summary>
     [Collection("Core database")]
     public class Server5Tests : IDisposable
@@ -42,11 +42,6 @@ namespace PELLABEX.Tests.Server
         public void Dispose()
         {
             Global.Instance.Online = _wasOnline;
-        }
-
-        private static string Stock(string rows)
-        {
-            return "[" + rows + "]";
         }
 
         [Fact]
@@ -115,9 +110,9 @@ namespace PELLABEX.Tests.Server
         [Fact]
         public void TodaysStockMovesListOnlyTodaysMoves()
         {
-            using (new StandIn("Stock/stock.record.json", Stock(
-                "{\"id\":\"r1\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"QC52\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":50},"
-                + "{\"id\":\"r2\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"XS52\",\"ticketDate\":\"" + Now + "\",\"quantity\":-2}")))
+            using (new StandIn("Stock/stock.record.json",
+                "[{\"id\":\"r1\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"QC52\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":50},"
+                + "{\"id\":\"r2\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"XS52\",\"ticketDate\":\"" + Now + "\",\"quantity\":-2}]"))
             {
                 // 出入库明细 under 今天.
                 string today = DateTime.Today.ToString("yyyy-MM-dd");
@@ -132,7 +127,7 @@ namespace PELLABEX.Tests.Server
         {
             using (new StandIn(
                 "Inventory/inventory.apply.json", "[{\"id\":7052,\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"no\":\"PD52\",\"status\":1,\"statusStr\":\"盘点中\"}]",
-                "Stock/stock.record.json", Stock("{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}")))
+                "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]"))
             {
                 // 快速盘点's 生成速盘单: 45 counted; 盘点号申请's 生成盘点差异; 盘点差异's lines ticked, 审核.
                 var line = new Dictionary<string, object> { ["productId"] = "30052", ["specId"] = "31052", ["quantity"] = 45m, ["price"] = 4.5m };
@@ -180,7 +175,7 @@ namespace PELLABEX.Tests.Server
                 "Product/store.product.json", "[{\"id\":32052,\"productId\":30052,\"specId\":31052,\"storeId\":\"9001\",\"salePrice\":4.5,\"batchPrice\":3.6,\"stockFlag\":1}]",
                 "Product/product.json", "[{\"id\":30052,\"name\":\"牛奶\",\"categoryId\":101}]",
                 "Product/product.spec.json", "[{\"id\":31052,\"specification\":\"默认\",\"purchaseSpec\":1}]",
-                "Stock/stock.record.json", Stock("{\"id\":\"s1\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":50},{\"id\":\"s2\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":-5},{\"id\":\"s3\",\"storeId\":\"9052\",\"specId\":31052,\"quantity\":7}")))
+                "Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":50},{\"id\":\"s2\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":-5},{\"id\":\"s3\",\"storeId\":\"9052\",\"specId\":31052,\"quantity\":7}]"))
             {
                 // 批发出库's 选择商品, as the picker asks.
                 var good = WholesableUtils.GetStoreProductWholesaleProducts(new StoreProductPagerWholesaleDataParam { storeId = 9001, page = 1, rows = 20 }).Item3.ListData.Single();

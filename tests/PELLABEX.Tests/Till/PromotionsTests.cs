@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Component;
@@ -84,27 +82,12 @@ namespace PELLABEX.Tests.Till
             return standIn;
         }
 
-        /// <summary>Runs the download screen's control as 增量下传 does and waits for its result.</summary>
+        /// <summary>增量下传, after which the download form reads its promotions again.</summary>
         private static bool Download()
         {
-            bool? success = null;
-            using (var form = new Form())
-            {
-                var control = new DownloadControl();
-                form.Controls.Add(control);
-                form.Show();
-                control.Download += (sender, e) => success = e.Success;
-                control.TimerStartDownload(false);
-                var watch = Stopwatch.StartNew();
-                while (success == null && watch.Elapsed < TimeSpan.FromSeconds(60))
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
-            }
-            // The download form then reads its promotions again.
+            bool success = OnlineJobsTests.Download(false);
             DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
-            return success == true;
+            return success;
         }
 
         private static TillPage Sale(params string[] goods)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
@@ -99,15 +100,18 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void OneClickTicksAGoodsRowForDeposit()
+        public void OneClickTicksAGoodsRowForDepositShownTickedUnderTheChosenGoods()
         {
             TillPage.AddProduct("t44-dep", "6900000044103", 5.00m);
             using (var host = new Form { Width = 1366, Height = 768 })
             using (var form = new DepositAddDialogForm())
             {
                 form.Show(host);
-                // 按商品寄存 (F3), the product searched, a click on its 是否寄存 box
-                typeof(DepositAddDialogForm).GetMethod("DoCmdKey", Hidden).Invoke(form, new object[] { Keys.F3 });
+                // 按商品寄存 (F3, its tab underlined), the product searched, a click on its 是否寄存 box
+                var cmd = typeof(DepositAddDialogForm).GetMethod("DoCmdKey", Hidden);
+                cmd.Invoke(form, new object[] { Keys.F3 });
+                Assert.Equal(eBorderSide.Bottom, Field<PanelEx>(form, "btnExchangeGoods").Style.BorderSide);
+                Assert.Equal(eBorderSide.None, Field<PanelEx>(form, "btnExchangeOrder").Style.BorderSide);
                 Field<Control>(form, "txtSearchGoods").Text = "6900000044103";
                 typeof(DepositAddDialogForm).GetMethod("BtnSearchGoods_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty });
                 var grid = Field<SuperGridControl>(form, "gridControl_product");
@@ -117,7 +121,12 @@ namespace PELLABEX.Tests.Till
                 typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
 
                 Assert.True(Convert.ToBoolean(row["Checked"].Value));
-                Assert.Equal(1, Field<SuperGridControl>(form, "gridDetail").PrimaryGrid.Rows.Count);
+                // shown ticked under 已选择; F3 again underlines 按单寄存
+                var chosen = (GridRow)Field<SuperGridControl>(form, "gridDetail").PrimaryGrid.Rows.Cast<GridRow>().Single();
+                Assert.Equal(true, chosen["Check"].Value);
+                cmd.Invoke(form, new object[] { Keys.F3 });
+                Assert.Equal(eBorderSide.None, Field<PanelEx>(form, "btnExchangeGoods").Style.BorderSide);
+                Assert.Equal(eBorderSide.Bottom, Field<PanelEx>(form, "btnExchangeOrder").Style.BorderSide);
             }
         }
     }
