@@ -268,6 +268,7 @@ namespace PELLABEX.Template.Tabs
                                     // because the split below compares against it.
                                     var quantity = item.Quantity;
                                     var data = PromotionEngine.Calculate(Order, item);
+                                    (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
                                     // Item2 set means the whole grid needs a refresh; it is
                                     // deferred so the grid is refreshed once after the loop, not
                                     // once per row.
@@ -378,6 +379,7 @@ namespace PELLABEX.Template.Tabs
                                     }
 
                                     var data = PromotionEngine.Calculate(Order, item);
+                                    (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
                                     if (data.Item2)
                                     {
                                         if (!needRefresh)

@@ -30,11 +30,17 @@ namespace PELLABEX.Template.Tabs
             TransparentFormExt.CreateInstrance().ShowForm(this, FindForm(), FindForm(), form, 0.8, accept);
         }
 
-        /// <summary>Re-prices a line after its quantity or price changed and repaints the cart.</summary>
+        /// <summary>
+        /// Re-prices a line after its quantity or price changed and repaints the cart; what a
+        /// promotion's limit leaves over goes on its own line, as 数量加 puts it.
+        /// </summary>
         private void RepriceItem(OrderItem item)
         {
             OrderUtils.Calculate(item);
+            var quantity = item.Quantity;
             var data = PromotionEngine.Calculate(Order, item);
+            // The lines take the prices of the promotions the engine gave them, as in AddGridRow.
+            (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
             ContactProduct(item);
             if (data.Item2)
             {
@@ -43,6 +49,13 @@ namespace PELLABEX.Template.Tabs
             else
             {
                 UpdateGridRow(item, true, true, true);
+            }
+            if (data.Item3 != quantity && data.Item3 != 0)
+            {
+                var rowItem = OrderUtils.Instance.NewOrderItem(Order, item.ProductExt, OrderItemJoinType.Split);
+                rowItem.Quantity = quantity - data.Item3;
+                rowItem.SplitFlag = true;
+                AddGridRow(item.ProductExt, rowItem);
             }
         }
 

@@ -1,15 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
+using PELLABEX.Core;
 using PELLABEX.Core.Job;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Business;
+using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
@@ -24,14 +28,15 @@ namespace PELLABEX.Tests.Till
     [Collection("Core database")]
     public class PromotionsTests : IDisposable
     {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+
         private static readonly string[] Goods = { "cola", "chips", "water", "milk" };
 
         private const string Promotion = "{{\"id\":\"{0}\",\"sn\":\"{0}\",\"type\":\"{1}\",\"scopeType\":\"{2}\",\"mode\":\"{3}\",\"startDate\":\"2000-01-01\",\"endDate\":\"2099-12-31\",\"startTime\":\"00:00:00\",\"endTime\":\"23:59:59\",\"dayType\":\"N\"}}";
 
         public PromotionsTests(CoreDatabase db)
         {
-            db.Use();
-            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            db.UseStore();
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
             Dispose();
         }
@@ -163,7 +168,7 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void TheOrderPlanTakesItsDiscountAtThePayScreenOnceItsFloorIsReached()
+        public void TheOrderPlanTakesItsDiscountAtThePayScreenOnceItsFloorIsReachedAndTheUploadedSaleCarriesIt()
         {
             using (Promotions())
             {
@@ -172,11 +177,16 @@ namespace PELLABEX.Tests.Till
 
                 Pay(below);
                 Pay(reached);
+                StandInBookkeepingTests.PayAtThePayScreen(reached, "20", "01");
 
                 Assert.Equal(8.70m, below.ReceivableAmount);
                 // 9折 of the 20.50 its lines cost after their own promotions, on each line
                 Assert.Equal(new[] { 5.31m, 5.31m, 5.31m, 2.52m }, reached.Items.Select(x => x.Price));
                 Assert.Equal("t53-c", Assert.Single(reached.Promotions).PromotionId);
+                Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
+                var online = OrderUtils.Instance.GetOrderDetails(new System.Collections.Generic.Dictionary<string, object> { ["tradeNo"] = reached.TradeNo }).Item3;
+                Assert.Equal("t53-c", Assert.Single(online.Promotions).PromotionId);
+                Assert.Equal(new[] { "t53-t", "t53-t", "t53-t", "t53-d" }, online.Items.Select(x => x.Promotions.First().PromotionId));
             }
         }
 
@@ -212,19 +222,60 @@ namespace PELLABEX.Tests.Till
             }
         }
 
-        [Fact]
-        public void TheUploadedSaleCarriesItsLinesAndItsOrdersPromotions()
+        /// <summary>数量 (F9) on the page's selected line: the quantity typed in its dialog and taken.</summary>
+        private static void TypeQuantity(TillPage page, string quantity)
         {
-            using (Promotions())
-            {
-                var order = Sale("chips", "chips", "chips", "cola").Order;
-                Pay(order);
-                StandInBookkeepingTests.PayAtThePayScreen(order, "20", "01");
+            page.MenuAction(ModuleKeyCode.M104, "");
+            // the window manager activates the overlay, which then shows the dialog it owns
+            var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+            typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
+            var dialog = Application.OpenForms.OfType<QuantityDialogForm>().Last();
+            ((TextBox)typeof(QuantityDialogForm).GetField("txtQuantity", Hidden).GetValue(dialog)).Text = quantity;
+            typeof(QuantityDialogForm).GetMethod("OnOkClick", Hidden).Invoke(dialog, null);
+        }
 
-                Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
-                var online = OrderUtils.Instance.GetOrderDetails(new System.Collections.Generic.Dictionary<string, object> { ["tradeNo"] = order.TradeNo }).Item3;
-                Assert.Equal("t53-c", Assert.Single(online.Promotions).PromotionId);
-                Assert.Equal(new[] { "t53-t", "t53-t", "t53-t", "t53-d" }, online.Items.Select(x => x.Promotions.First().PromotionId));
+        [Fact]
+        public void APromotedLinesQuantityChangedAtTheTillIsPricedByItsPromotionAndTheSalePays()
+        {
+            Global.Instance.Worker.Permission = new[] { ModuleKeyCode.M104, ModuleKeyCode.M105 }.Select(PermissionUtils.GetModulePermission).ToList();
+            using (Promotions())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var page = new TillPage { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan("530000000002");
+
+                // 矿泉水 to 2 by 数量: the second one at 1.00
+                TypeQuantity(page, "2");
+                Assert.Equal(3.00m, page.Order.ReceivableAmount);
+                // and a third by 数量加
+                page.MenuAction(ModuleKeyCode.M105, "");
+                page.Unload();
+
+                Assert.Equal(5.00m, page.Order.ReceivableAmount);
+                StandInBookkeepingTests.PayAtThePayScreen(page.Order, "5", "01");
+            }
+        }
+
+        [Fact]
+        public void AQuantityOverThePromotionsDailyLimitGoesOnItsOwnLineAtTheNormalPrice()
+        {
+            Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M104) };
+            using (Promotions())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var page = new TillPage { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan("530000000001");
+
+                // 薯片 at 5.90 five a day
+                TypeQuantity(page, "7");
+                page.Unload();
+
+                Assert.Equal(new[] { Tuple.Create(5m, 5.90m), Tuple.Create(2m, 8m) }, page.Order.Items.Select(x => Tuple.Create(x.Quantity, x.Price)));
+                Assert.Equal(45.50m, page.Order.ReceivableAmount);
             }
         }
     }
