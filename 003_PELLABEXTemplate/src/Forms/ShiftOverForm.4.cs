@@ -59,6 +59,7 @@ namespace PELLABEX.Template.Forms
             btnPrint.TouchClick += OnPrintTouchClick;
             txtMemo.TextChanged += OnMemoTextChanged;
             txtMemo.ButtonCustomClick += OnTxtKeyBoardClick;
+            newTopControl1.CloseClick += (o, e) => CloseForm();
         }
 
         /// <summary>打印(F2): prints the handover ticket as a preview, without handing over.</summary>

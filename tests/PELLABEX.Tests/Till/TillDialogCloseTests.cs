@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Windows.Forms;
 using PELLABEX.Component;
 using PELLABEX.Template.Forms;
 using PELLABEX.Tests.Core;
@@ -8,7 +9,7 @@ using Xunit;
 namespace PELLABEX.Tests.Till
 {
     /// <summary>
-    /// The close (X) on the 新建寄存 dialog's top bar closes the dialog.
+    /// The close (X) on the top bar of the 新建寄存 and 交班 dialogs closes the dialog.
     /// </summary>
     [Collection("Core database")]
     public class TillDialogCloseTests
@@ -20,13 +21,15 @@ namespace PELLABEX.Tests.Till
             db.Use();
         }
 
-        [Fact]
-        public void DepositDialogClosesFromItsTopBar()
+        [Theory]
+        [InlineData(typeof(DepositAddDialogForm))]
+        [InlineData(typeof(ShiftOverForm))]
+        public void TheDialogClosesFromItsTopBar(Type dialog)
         {
-            using (var form = new DepositAddDialogForm())
+            using (var form = (Form)Activator.CreateInstance(dialog))
             {
                 form.Show();
-                var top = (newTopControl)typeof(DepositAddDialogForm).GetField("newTopControl1", Hidden).GetValue(form);
+                var top = (newTopControl)dialog.GetField("newTopControl1", Hidden).GetValue(form);
                 typeof(newTopControl).GetMethod("OnCloseTouchClick", Hidden).Invoke(top, new object[] { top, EventArgs.Empty });
                 Assert.True(form.IsDisposed);
             }
