@@ -74,7 +74,7 @@ namespace DevComponents.DotNetBar
                     default: ir = new Rectangle(c.X, c.Y + (c.Height - isz.Height) / 2, isz.Width, isz.Height); c.X += isz.Width + ImageTextSpacing; c.Width -= isz.Width + ImageTextSpacing; break;
                 }
                 if (Image != null) g.DrawImage(Image, ir);
-                else StylePainter.Symbol(g, Symbol, SymbolSize, SymbolColor.IsEmpty ? fore : SymbolColor, ir, Font);
+                else StylePainter.Symbol(g, Symbol, SymbolSize, SymbolColor.IsEmpty ? fore : SymbolColor, ir, Font, SymbolSet);
             }
             StylePainter.Text(g, text, BackgroundStyle.Font ?? Font, fore, c, TextAlignment, TextLineAlignment, WordWrap || text.Contains("\n"));
             base.OnPaint(e);
@@ -171,7 +171,7 @@ namespace DevComponents.DotNetBar
             {
                 Rectangle r = ClientRectangle;
                 Rectangle sr = string.IsNullOrEmpty(Text) ? r : new Rectangle(r.X + 4, r.Y, r.Height, r.Height);
-                StylePainter.Symbol(e.Graphics, Symbol, SymbolSize, SymbolColor.IsEmpty ? ForeColor : SymbolColor, sr, Font);
+                StylePainter.Symbol(e.Graphics, Symbol, SymbolSize, SymbolColor.IsEmpty ? ForeColor : SymbolColor, sr, Font, SymbolSet);
             }
         }
     }

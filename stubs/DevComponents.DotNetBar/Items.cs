@@ -312,7 +312,7 @@ namespace DevComponents.DotNetBar
                 tr = new Rectangle(r.X + Image.Width + 6, r.Y, Math.Max(0, r.Width - Image.Width - 6), r.Height);
             }
             else if (!string.IsNullOrEmpty(Symbol) && string.IsNullOrEmpty(Text))
-                StylePainter.Symbol(g, Symbol, SymbolSize, SymbolColor, r, p.Font);
+                StylePainter.Symbol(g, Symbol, SymbolSize, SymbolColor, r, p.Font, SymbolSet);
             Color fore = !ForeColor.IsEmpty ? ForeColor : Checked ? SystemColors.HighlightText : p.ForeColor;
             using (var f = FontBold ? new Font(p.Font, FontStyle.Bold) : null)
                 StylePainter.Text(g, PlainText(Text), f ?? p.Font, Enabled ? fore : SystemColors.GrayText, tr, StringAlignment.Center, StringAlignment.Center, true);

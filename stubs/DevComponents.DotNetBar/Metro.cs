@@ -92,7 +92,7 @@ namespace DevComponents.DotNetBar.Metro
             Color fore = !st.TextColor.IsEmpty ? st.TextColor : Color.White;
             Font font = st.Font ?? p.Font;
             string text = EnableMarkup ? PlainText(Text) : Text;
-            bool hasImage = Image != null || StylePainter.CanDrawSymbol(Symbol);
+            bool hasImage = Image != null || StylePainter.CanDrawSymbol(Symbol, SymbolSet);
             Rectangle textRect = c;
             if (hasImage)
             {
@@ -105,7 +105,7 @@ namespace DevComponents.DotNetBar.Metro
                 else if (ImageTextAlignment == ContentAlignment.TopRight || ImageTextAlignment == ContentAlignment.MiddleRight || ImageTextAlignment == ContentAlignment.BottomRight) at.X = c.Right - isz.Width;
                 at.Offset(ImageIndent);
                 if (Image != null) g.DrawImage(Image, new Rectangle(at, isz));
-                else StylePainter.Symbol(g, Symbol, SymbolSize, SymbolColor.IsEmpty ? fore : SymbolColor, new Rectangle(at, isz), font);
+                else StylePainter.Symbol(g, Symbol, SymbolSize, SymbolColor.IsEmpty ? fore : SymbolColor, new Rectangle(at, isz), font, SymbolSet);
                 if (th > 0) textRect = new Rectangle(c.X, block.Y + isz.Height + 2, c.Width, Math.Max(th, c.Bottom - block.Y - isz.Height - 2));
             }
             if (!string.IsNullOrEmpty(text))

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
+using DevComponents.DotNetBar.Metro;
 using PELLABEX.Component;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
@@ -14,7 +15,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>条码秤配置: its back arrow, and the sync window of an upload started as the window is handed to its overlay, with its close box.</summary>
+    /// <summary>条码秤配置: its back arrow, and the sync window of an upload started as the window is handed to its overlay, with its close box, and the list's 手动添加 tile.</summary>
     [Collection("Core database")]
     public class BarcodeScalePageTests
     {
@@ -55,16 +56,28 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
+        /// <summary>The pixels of a control as it draws itself, within an area of it.</summary>
+        private static Color[] Drawn(Control control, Func<Rectangle> area)
+        {
+            using (var bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
+                Rectangle r = area();
+                return Enumerable.Range(0, r.Width * r.Height).Select(i => bitmap.GetPixel(r.X + i % r.Width, r.Y + i / r.Width)).ToArray();
+            }
+        }
+
         [Fact]
-        public void TheSyncWindowsCloseBoxIsDrawn()
+        public void TheSyncWindowsCloseBoxAndTheListsAddTileAreDrawn()
         {
             using (var window = new BarcodeSyncInfoForm(null))
-            using (var bitmap = new Bitmap(66, 66))
             {
-                ((Control)Field(Field(window, "newTopControl1"), "lblClose")).DrawToBitmap(bitmap, new Rectangle(0, 0, 66, 66));
-
-                Assert.Contains(Enumerable.Range(0, 66 * 66).Select(i => bitmap.GetPixel(i % 66, i / 66)), c => c.R > 200 && c.G > 200 && c.B > 200);
+                Assert.Contains(Drawn((Control)Field(Field(window, "newTopControl1"), "lblClose"), () => new Rectangle(0, 0, 66, 66)), c => c.R > 200 && c.G > 200 && c.B > 200);
             }
+            // 手动添加's Material symbol (dim grey), above the tile's title
+            var list = BackOfficeEntryTests.Hosted(new BarcodeScaleListParameter());
+            var tile = (MetroTileItem)Field(list, "addBarcodeScale");
+            Assert.Contains(Drawn((Control)Field(list, "operatePanel"), () => new Rectangle(tile.Bounds.X, tile.Bounds.Y, tile.Bounds.Width, tile.Bounds.Height / 2)), c => c.R < 120);
         }
     }
 }
