@@ -113,7 +113,7 @@ namespace PELLABEX.Template.Forms
             gridControl_product.PrimaryGrid.Rows.Clear();
             foreach (var p in products)
             {
-                var row = new GridRow(p.Id, null, p.BarCode, p.Name, p.SpecName, p.SalePrice, p.SpecId, 1M, false, p.No);
+                var row = new GridRow(p.Id, null, p.BarCode, p.Name, p.SpecName, p.SalePrice, p.SpecId, 1M, false, p.BarCode);
                 gridControl_product.PrimaryGrid.Rows.Add(row);
             }
             if (products.Count == 0)

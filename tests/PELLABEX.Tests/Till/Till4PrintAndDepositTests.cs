@@ -121,9 +121,10 @@ namespace PELLABEX.Tests.Till
                 typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0) });
 
                 Assert.True(Convert.ToBoolean(row["Checked"].Value));
-                // shown ticked under 已选择; F3 again underlines 按单寄存
+                // shown ticked under 已选择, its barcode kept as the line's 编码/条码; F3 again underlines 按单寄存
                 var chosen = (GridRow)Field<SuperGridControl>(form, "gridDetail").PrimaryGrid.Rows.Cast<GridRow>().Single();
                 Assert.Equal(true, chosen["Check"].Value);
+                Assert.Equal("6900000044103", chosen["ProductNo"].Value);
                 cmd.Invoke(form, new object[] { Keys.F3 });
                 Assert.Equal(eBorderSide.None, Field<PanelEx>(form, "btnExchangeGoods").Style.BorderSide);
                 Assert.Equal(eBorderSide.Bottom, Field<PanelEx>(form, "btnExchangeOrder").Style.BorderSide);
