@@ -523,22 +523,22 @@ namespace PELLABEX.Template.Tabs
                 // At 58 mm (32 characters), the double-width choices are turned off. The three
                 // controls are re-enabled at the top of this method so that switching to a wider
                 // paper restores them.
-                case PagerType.mmm58:
+                case PagerType._58mm:
                     printSize = 32;
                     this.panelShow.Width = 230;
                     this.chkProductDouble.Enabled = false;
                     this.cmbSalesTotalDouble.Enabled = false;
                     this.cmbVipDouble.Enabled = false;
                     break;
-                case PagerType.mmm76:
+                case PagerType._76mm:
                     printSize = 40;
                     this.panelShow.Width = 280;
                     break;
-                case PagerType.mmm80:
+                case PagerType._80mm:
                     printSize = 42;
                     this.panelShow.Width = 290;
                     break;
-                case PagerType.mmm80_48:
+                case PagerType._48mm:
                     printSize = 48;
                     this.panelShow.Width = 340;
                     break;

@@ -1,21 +1,18 @@
 namespace PELLABEX.Core.PrintEngine
 {
     /// <summary>
-    /// 纸张类型
+    /// 纸张类型: a paper's value is its characters a line (the paper radios' Tags, PrintCharLength);
+    /// the ticket designer reads the template's width from the name, so no two names share a value.
     /// </summary>
     public enum PagerType
     {
-        _58mm,
-        _76mm,
-        _80mm,
-        _48mm,
-        TICKET_96,
+        _58mm = 32,
+        _76mm = 40,
+        _80mm = 42,
+        _48mm = 48,
+        TICKET_96 = 96,
         Char42,
         Char48,
-        mmm58 = _58mm,
-        mmm76 = _76mm,
-        mmm80 = _80mm,
-        mmm80_48 = _48mm,
     }
 
     /// <summary>

@@ -123,5 +123,27 @@ namespace PELLABEX.Tests.BackOffice
             Assert.True(Shown<StoreProductParameter>(ClickSetting("商品档案")).Visible);
             Assert.True(Shown<ConfigBakAndRestore>(ClickSetting("参数备份")).Visible);
         }
+
+        [Fact]
+        public void PrintTemplateOpensOnTheDefaultPaperAndAPaperLoadsItsWidth()
+        {
+            var menu = ClickSetting("收银模板");
+            using (var form = new Form())
+            {
+                // Shown in a window, the page loads the template of the default paper (no sale_tick_print_size).
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                var page = Shown<Ticket4SalesDesignExtend>(menu);
+                DevComponents.DotNetBar.Controls.CheckBoxX Radio(string name) => (DevComponents.DotNetBar.Controls.CheckBoxX)Find(page, x => x.Name == name);
+                var charLength = (NumberSpinner)Find(page, x => x.Name == "numberCharLength");
+                Assert.True(Radio("radio58").Checked);
+                Assert.Equal(32, charLength.Value);
+
+                Invoke(Radio("radio80"), "OnClick", EventArgs.Empty);
+                Assert.True(Radio("radio80").Checked);
+                Assert.False(Radio("radio58").Checked);
+                Assert.Equal(42, charLength.Value);
+            }
+        }
     }
 }
