@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
 using Newtonsoft.Json.Linq;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
@@ -12,9 +13,12 @@ using PELLABEX.Core.Helper;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Entity.Inventory;
 using PELLABEX.Entity.Wholesale;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
 using Xunit;
@@ -123,23 +127,100 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void AStockCountAuditedSetsTheGoodsStockToItsCount()
+        public void AStocktakeMadeAtTheTillIsCountedAuditedAndTheStockQueryShowsItsCount()
         {
             using (new StandIn(
-                "Inventory/inventory.apply.json", "[{\"id\":7052,\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"no\":\"PD52\",\"status\":1,\"statusStr\":\"盘点中\"}]",
+                "Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"no\":\"01\",\"name\":\"门店主仓\",\"status\":1}]",
                 "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 快速盘点's 生成速盘单: 45 counted; 盘点号申请's 生成盘点差异; 盘点差异's lines ticked, 审核.
-                var line = new Dictionary<string, object> { ["productId"] = "30052", ["specId"] = "31052", ["quantity"] = 45m, ["price"] = 4.5m };
-                Assert.True(StockUtils.Instance.InventoryCheckAdd(new Dictionary<string, object> { ["storeId"] = "9001", ["setMan"] = "1001", ["description"] = "快速盘点", ["detailList"] = new List<Dictionary<string, object>> { line } }).Item1);
-                Assert.True(StockUtils.Instance.InventoryUpdateVarianceAudit(7052).Item1);
-                var ticked = StockUtils.Instance.InventoryVarianceDetail("7052", 1, 500).Item4.ListData.Select(x => new Dictionary<string, object> { ["id"] = x.Id, ["reason"] = null }).ToList();
-                Assert.True(StockUtils.Instance.InventoryVarianceAudit(new Dictionary<string, object> { ["storeId"] = "9001", ["workerNo"] = "1001", ["checkId"] = "7052", ["detailList"] = ticked }).Item1);
+                // The warehouses fetched by 数据下载, which then drops the till's caches.
+                Assert.True(OnlineJobsTests.Download(false));
+                DataCacheManager.ClearData();
+                Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                menu.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(menu.Parent);
+                form.Show();
 
-                // 库存查询: the good's row.
-                var row = (JObject)StockUtils.Instance.StockSummaryProduct<dynamic>(string.Empty, string.Empty, null, null, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, 1, 20, "9001").Item4.ListData.Single();
-                Assert.Equal(new[] { 45m, 121.5m }, new[] { (decimal)row["quantity"], (decimal)row["costAmount"] });
+                // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
+                var applies = Saved<InventoryApplyListParameter>(menu, "盘点号申请", 1m);
+                var apply = Rows(applies).Single();
+                Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
+                Saved<InventoryCheckListParameter>(menu, "商品盘点单", 45m);
+
+                // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
+                // 差异生成): it chosen, 审核差异, 全选, 审核.
+                Open<InventoryApplyListParameter>(menu, "盘点号申请");
+                Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
+                BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
+                var variances = Open<InventoryVarianceListParameter>(menu, "盘点差异处理");
+                int asked = 0;
+                StockDocumentTests.PumpUntil(() =>
+                {
+                    if (Rows(variances).Any(x => ((InventoryApplyLists)x.DataItem).Status == 3))
+                    {
+                        return true;
+                    }
+                    if (++asked % 25 == 0)
+                    {
+                        BackOfficeEntryTests.Invoke(variances, "OnQueryTouchClick", null, null);
+                    }
+                    return false;
+                });
+                Rows(variances).First().GridPanel.SetActiveRow(Rows(variances).First());
+                BackOfficeEntryTests.Invoke(variances, "OnEditTouchClick", null, null);
+                var audit = BackOfficeEntryTests.Shown<InventoryVarianceAddParameter>(menu);
+                var lines = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
+                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
+                var closer = new Timer { Interval = 100 };
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewDialogForm>().ToList().ForEach(x => x.Close());
+                closer.Start();
+                BackOfficeEntryTests.Invoke(audit, "OnSaveTouchClick", null, null);
+                StockDocumentTests.PumpUntil(() => menu.Parent.Controls.GetChildIndex(variances) == 0);
+                closer.Stop();
+
+                // 库存查询: the good's stock is its count.
+                var stock = new StockSummaryProductControl { Dock = DockStyle.Fill };
+                form.Controls.Add(stock);
+                var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", Hidden).GetValue(stock);
+                stock.RefreshUi();
+                StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                form.Hide();
+
+                Assert.Equal("45.0000", ((GridRow)grid.PrimaryGrid.Rows[0])["quantity"].Value.ToString());
             }
+        }
+
+        private static List<GridRow> Rows(AbstractTabItem list)
+        {
+            return ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
+        }
+
+        /// <summary>Clicks the 业务 stock page's button and returns its list once the list's first query is in.</summary>
+        private static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
+        {
+            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+            var list = menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
+            var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
+            StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
+            return list;
+        }
+
+        /// <summary>The list's 新增 with a line of the good as its goods picker puts it, 保存, and the list once it is back.</summary>
+        private static TList Saved<TList>(BusinessMenuItem menu, string button, decimal quantity) where TList : AbstractTabItem
+        {
+            var list = Open<TList>(menu, button);
+            var grid = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+            BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+            var add = menu.Parent.Controls.OfType<AbstractTabItem>().First(x => x.Visible && x.GetType().BaseType.IsGenericType);
+            var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", Hidden).GetValue(add);
+            editor.Bind(null, null, null, new List<StockTicketLine> { new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = quantity, Price = 2.7m } }, false);
+            var before = grid.DataSource;
+            BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
+            StockDocumentTests.PumpUntil(() => grid.DataSource != before && grid.Rows.Count > 0);
+            return list;
         }
 
         [Fact]
