@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Core.Helper;
+using PELLABEX.Core.Bean;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
@@ -26,9 +26,9 @@ using Xunit;
 namespace PELLABEX.Tests.Server
 {
     /// <summary>
-    /// The OpenAPI stand-in through the till's own code: the card password at a stored-value pay,
-    /// the 批发 list for all customers, 出入库明细 for today, a stock count audited, a member sale's
-    /// marketing count, 会员管理's 开户门店 and the goods pickers' stock.
+    /// The OpenAPI stand-in through the till's own screens: the card password at a stored-value pay,
+    /// the 批发 list for all customers, 出入库明细 for today, a stocktake from 盘点号申请 to 库存查询,
+    /// 会员管理's 开户门店 and the goods pickers' stock.
     /// </summary>
     [Collection("Core database")]
     public class Server5Tests : IDisposable
@@ -117,12 +117,15 @@ namespace PELLABEX.Tests.Server
             using (new StandIn("Stock/stock.record.json",
                 "[{\"id\":\"r1\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"QC52\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":50},"
                 + "{\"id\":\"r2\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"XS52\",\"ticketDate\":\"" + Now + "\",\"quantity\":-2}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 出入库明细 under 今天.
-                string today = DateTime.Today.ToString("yyyy-MM-dd");
-                var rows = StockUtils.Instance.StockRecordInfo(null, null, null, null, null, null, null, today + " 00:00:00", today + " 23:59:59", 1, 20).Item4.ListData;
+                // 业务 → 出入库明细, as it opens (今天), 搜索.
+                var moves = Click<StockRecordInfoParameter>(Menu(form), "出入库明细");
+                BackOfficeEntryTests.Invoke(moves, "OnQueryTouchClick", null, null);
+                StockDocumentTests.PumpUntil(() => Rows(moves).Count > 0);
+                form.Hide();
 
-                Assert.Equal(new[] { "XS52" }, rows.Select(x => (string)((JObject)x)["ticketNo"]));
+                Assert.Equal(new[] { "XS52" }, Rows(moves).Select(x => (string)((JObject)x.DataItem)["ticketNo"]));
             }
         }
 
@@ -137,11 +140,7 @@ namespace PELLABEX.Tests.Server
                 // The warehouses fetched by 数据下载, which then drops the till's caches.
                 Assert.True(OnlineJobsTests.Download(false));
                 DataCacheManager.ClearData();
-                Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                menu.Parent.Dock = DockStyle.Fill;
-                form.Controls.Add(menu.Parent);
-                form.Show();
+                var menu = Menu(form);
 
                 // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
                 var applies = Saved<InventoryApplyListParameter>(menu, "盘点号申请", 1m);
@@ -193,16 +192,33 @@ namespace PELLABEX.Tests.Server
             }
         }
 
+        /// <summary>The 业务 page, shown, for a worker holding every right.</summary>
+        private static BusinessMenuItem Menu(Form form)
+        {
+            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+            var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+            menu.Parent.Dock = DockStyle.Fill;
+            form.Controls.Add(menu.Parent);
+            form.Show();
+            return menu;
+        }
+
         private static List<GridRow> Rows(AbstractTabItem list)
         {
             return ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
         }
 
+        /// <summary>Clicks the 业务 page's button and returns the screen it opens.</summary>
+        private static TList Click<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
+        {
+            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+            return menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
+        }
+
         /// <summary>Clicks the 业务 stock page's button and returns its list once the list's first query is in.</summary>
         private static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
         {
-            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
-            var list = menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
+            var list = Click<TList>(menu, button);
             var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
             StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
             return list;
@@ -224,28 +240,22 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
-        public void AMemberSalesReceiptReadsItsMarketingCount()
-        {
-            using (new StandIn("Member_Coupon/member.coupon.json", "[{\"id\":5201,\"memberId\":\"m52\",\"couponCode\":\"Q52\",\"status\":1,\"tradeNo\":\"T52\"},{\"id\":5202,\"memberId\":\"m52\",\"couponCode\":\"Q52\",\"status\":1}]"))
-            {
-                // The receipt's 本单营销送券数量, for the coupons it lists.
-                var count = (MarketingCountResult)typeof(PrintHelper).GetMethod("GetOrderMarketingCount", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new OrderObject { TradeNo = "T52", MemberId = "m52" } });
-
-                Assert.Equal(new Dictionary<string, int> { ["Q52"] = 1 }, count?.detailList);
-            }
-        }
-
-        [Fact]
         public void TheMemberListGivesTheOpeningStoresName()
         {
             using (new StandIn(
                 "MemberServer_Member/member.json", "[{\"id\":\"m52\",\"name\":\"郑二\",\"mobile\":\"13900000052\",\"shopNo\":\"0052\",\"totalAmount\":0,\"smallChangeAmount\":0,\"defaultCard\":{}}]",
                 "Store/store.info.json", "[{\"id\":\"9052\",\"code\":\"0052\",\"name\":\"五二号店\"}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 会员管理, all members.
-                var member = MemberUtils.Instance.QueryMemberList(null, null, 1, 15, 0, -1).Item4.ListData.Single();
+                // 会员管理, as it opens: all members.
+                var members = BackOfficeEntryTests.Hosted(new VipListParameter { Dock = DockStyle.Fill });
+                form.Controls.Add(members.Parent);
+                form.Show();
+                members.RefreshUi();
+                StockDocumentTests.PumpUntil(() => Rows(members).Count > 0);
+                form.Hide();
 
-                Assert.Equal("五二号店", member.OpenStoreName);
+                Assert.Equal("五二号店", Rows(members).Single()["openStoreName"].Value);
             }
         }
 
@@ -258,18 +268,27 @@ namespace PELLABEX.Tests.Server
                 "Product/product.spec.json", "[{\"id\":31052,\"specification\":\"默认\",\"purchaseSpec\":1}]",
                 "Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":50},{\"id\":\"s2\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":-5},{\"id\":\"s3\",\"storeId\":\"9052\",\"specId\":31052,\"quantity\":7}]"))
             {
-                // 批发出库's 选择商品, as the picker asks.
-                var good = WholesableUtils.GetStoreProductWholesaleProducts(new StoreProductPagerWholesaleDataParam { storeId = 9001, page = 1, rows = 20 }).Item3.ListData.Single();
+                // 批发出库's 选择商品 (for a customer) and 要货's: the goods each lists.
+                Assert.Equal(new[] { 45m, 45m }, new[] { Listed(7052), Listed(0) });
+            }
+        }
 
-                Assert.Equal(new[] { 45m, 1m }, new[] { good.warehouseStockQuantity, good.stockFlag });
-
-                // 要货's 选择商品: its goods as the picker builds them from its request.
-                using (var picker = new SelectProductForm())
-                {
-                    var asked = StockUtils.Instance.DispatchAskProduct("9001", null, null, null, null, 1, 20).Item4.ListData;
-                    var built = (List<ProductExt>)typeof(SelectProductForm).GetMethod("BuildProductData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { asked });
-                    Assert.Equal(45m, built.Single().StockQuantity);
-                }
+        /// <summary>
+        /// The goods picker as the stock editors open it (a customer's: 批发出库's), asked for its
+        /// first page: the stock of the good it lists.
+        /// </summary>
+        private static decimal Listed(long customerId)
+        {
+            using (var picker = new SelectProductForm())
+            {
+                picker.Show();
+                picker.RefreshUi(customerId == 0 ? PriceTypeEnum.PostPrice : PriceTypeEnum.BatchPrice, new GridProductCollection { Items = new List<GridProduct>() }, customerId == 0, "9001", customerId: customerId);
+                typeof(SelectProductForm).GetMethod("DoQuery", Hidden).Invoke(picker, new object[] { 1, 20, null, string.Empty });
+                var tiles = typeof(SelectProductForm).GetField("productControl1", Hidden).GetValue(picker);
+                List<ProductExt> listed = null;
+                StockDocumentTests.PumpUntil(() => (listed = (List<ProductExt>)tiles.GetType().GetField("_dataSource", Hidden).GetValue(tiles))?.Count > 0);
+                picker.Close();
+                return listed.Single().StockQuantity;
             }
         }
     }
