@@ -15,6 +15,7 @@ using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Inventory;
 using PELLABEX.Entity.Wholesale;
+using PELLABEX.Template;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
@@ -119,8 +120,10 @@ namespace PELLABEX.Tests.Server
                 + "{\"id\":\"r2\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"XS52\",\"ticketDate\":\"" + Now + "\",\"quantity\":-2}]"))
             using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 业务 → 出入库明细, as it opens (今天), 搜索.
-                var moves = Click<StockRecordInfoParameter>(Menu(form), "出入库明细");
+                // 出入库明细, as it opens (今天), 搜索.
+                var moves = BackOfficeEntryTests.Hosted(new StockRecordInfoParameter { Dock = DockStyle.Fill });
+                form.Controls.Add(moves.Parent);
+                form.Show();
                 BackOfficeEntryTests.Invoke(moves, "OnQueryTouchClick", null, null);
                 StockDocumentTests.PumpUntil(() => Rows(moves).Count > 0);
                 form.Hide();
@@ -140,49 +143,63 @@ namespace PELLABEX.Tests.Server
                 // The warehouses fetched by 数据下载, which then drops the till's caches.
                 Assert.True(OnlineJobsTests.Download(false));
                 DataCacheManager.ClearData();
-                var menu = Menu(form);
-
-                // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
-                var applies = Saved<InventoryApplyListParameter>(menu, "盘点号申请", 1m);
-                var apply = Rows(applies).Single();
-                Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
-                Saved<InventoryCheckListParameter>(menu, "商品盘点单", 45m);
-
-                // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
-                // 差异生成): it chosen, 审核差异, 全选, 审核.
-                Open<InventoryApplyListParameter>(menu, "盘点号申请");
-                Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
-                BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
-                var variances = Open<InventoryVarianceListParameter>(menu, "盘点差异处理");
-                int asked = 0;
-                StockDocumentTests.PumpUntil(() =>
+                Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                menu.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                try
                 {
-                    if (Rows(variances).Any(x => ((InventoryApplyLists)x.DataItem).Status == 3))
+                    // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
+                    var applies = Saved<InventoryApplyListParameter>(menu, "盘点号申请", 1m);
+                    var apply = Rows(applies).Single();
+                    Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
+                    Saved<InventoryCheckListParameter>(menu, "商品盘点单", 45m);
+
+                    // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
+                    // 差异生成): it chosen, 审核差异, 全选, 审核.
+                    Open<InventoryApplyListParameter>(menu, "盘点号申请");
+                    Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
+                    BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
+                    var variances = Open<InventoryVarianceListParameter>(menu, "盘点差异处理");
+                    int asked = 0;
+                    StockDocumentTests.PumpUntil(() =>
                     {
-                        return true;
-                    }
-                    if (++asked % 25 == 0)
+                        if (Rows(variances).Any(x => ((InventoryApplyLists)x.DataItem).Status == 3))
+                        {
+                            return true;
+                        }
+                        if (++asked % 25 == 0)
+                        {
+                            BackOfficeEntryTests.Invoke(variances, "OnQueryTouchClick", null, null);
+                        }
+                        return false;
+                    });
+                    Rows(variances).First().GridPanel.SetActiveRow(Rows(variances).First());
+                    BackOfficeEntryTests.Invoke(variances, "OnEditTouchClick", null, null);
+                    var audit = BackOfficeEntryTests.Shown<InventoryVarianceAddParameter>(menu);
+                    var lines = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
+                    StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                    BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
+                    using (var closer = new Timer { Interval = 100 })
                     {
-                        BackOfficeEntryTests.Invoke(variances, "OnQueryTouchClick", null, null);
+                        closer.Tick += (s, e) => Application.OpenForms.OfType<NewDialogForm>().ToList().ForEach(x => x.Close());
+                        closer.Start();
+                        BackOfficeEntryTests.Invoke(audit, "OnSaveTouchClick", null, null);
+                        StockDocumentTests.PumpUntil(() => menu.Parent.Controls.GetChildIndex(variances) == 0);
                     }
-                    return false;
-                });
-                Rows(variances).First().GridPanel.SetActiveRow(Rows(variances).First());
-                BackOfficeEntryTests.Invoke(variances, "OnEditTouchClick", null, null);
-                var audit = BackOfficeEntryTests.Shown<InventoryVarianceAddParameter>(menu);
-                var lines = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
-                StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
-                BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
-                var closer = new Timer { Interval = 100 };
-                closer.Tick += (s, e) => Application.OpenForms.OfType<NewDialogForm>().ToList().ForEach(x => x.Close());
-                closer.Start();
-                BackOfficeEntryTests.Invoke(audit, "OnSaveTouchClick", null, null);
-                StockDocumentTests.PumpUntil(() => menu.Parent.Controls.GetChildIndex(variances) == 0);
-                closer.Stop();
+                }
+                finally
+                {
+                    // The screens it opened are kept by the program's cache: dropped with the form.
+                    CacheManager.RemoveTabItemCache(typeof(InventoryApplyListParameter), typeof(InventoryApplyAddParameter), typeof(InventoryCheckListParameter),
+                        typeof(InventoryCheckAddParameter), typeof(InventoryVarianceListParameter), typeof(InventoryVarianceAddParameter));
+                }
 
                 // 库存查询: the good's stock is its count.
                 var stock = new StockSummaryProductControl { Dock = DockStyle.Fill };
                 form.Controls.Add(stock);
+                stock.BringToFront();
                 var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", Hidden).GetValue(stock);
                 stock.RefreshUi();
                 StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
@@ -192,33 +209,16 @@ namespace PELLABEX.Tests.Server
             }
         }
 
-        /// <summary>The 业务 page, shown, for a worker holding every right.</summary>
-        private static BusinessMenuItem Menu(Form form)
-        {
-            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
-            var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-            menu.Parent.Dock = DockStyle.Fill;
-            form.Controls.Add(menu.Parent);
-            form.Show();
-            return menu;
-        }
-
         private static List<GridRow> Rows(AbstractTabItem list)
         {
             return ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
         }
 
-        /// <summary>Clicks the 业务 page's button and returns the screen it opens.</summary>
-        private static TList Click<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
-        {
-            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
-            return menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
-        }
-
         /// <summary>Clicks the 业务 stock page's button and returns its list once the list's first query is in.</summary>
         private static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
         {
-            var list = Click<TList>(menu, button);
+            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+            var list = menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
             var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
             StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
             return list;
