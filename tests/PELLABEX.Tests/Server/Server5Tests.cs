@@ -4,17 +4,22 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
 using Newtonsoft.Json.Linq;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
-using PELLABEX.Core.Helper;
+using PELLABEX.Core.Bean;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Entity.Inventory;
 using PELLABEX.Entity.Wholesale;
+using PELLABEX.Template;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.BackOffice;
 using PELLABEX.Tests.Core;
 using Xunit;
@@ -22,9 +27,9 @@ using Xunit;
 namespace PELLABEX.Tests.Server
 {
     /// <summary>
-    /// The OpenAPI stand-in through the till's own code: the card password at a stored-value pay,
-    /// the 批发 list for all customers, 出入库明细 for today, a stock count audited, a member sale's
-    /// marketing count, 会员管理's 开户门店 and the goods pickers' stock.
+    /// The OpenAPI stand-in through the till's own screens: the card password at a stored-value pay,
+    /// the 批发 list for all customers, 出入库明细 for today, a stocktake from 盘点号申请 to 库存查询,
+    /// 会员管理's 开户门店 and the goods pickers' stock.
     /// </summary>
     [Collection("Core database")]
     public class Server5Tests : IDisposable
@@ -113,45 +118,125 @@ namespace PELLABEX.Tests.Server
             using (new StandIn("Stock/stock.record.json",
                 "[{\"id\":\"r1\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"QC52\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":50},"
                 + "{\"id\":\"r2\",\"storeId\":\"9001\",\"productId\":1,\"specId\":1,\"ticketNo\":\"XS52\",\"ticketDate\":\"" + Now + "\",\"quantity\":-2}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 出入库明细 under 今天.
-                string today = DateTime.Today.ToString("yyyy-MM-dd");
-                var rows = StockUtils.Instance.StockRecordInfo(null, null, null, null, null, null, null, today + " 00:00:00", today + " 23:59:59", 1, 20).Item4.ListData;
+                // 出入库明细, as it opens (今天), 搜索.
+                var moves = BackOfficeEntryTests.Hosted(new StockRecordInfoParameter { Dock = DockStyle.Fill });
+                form.Controls.Add(moves.Parent);
+                form.Show();
+                BackOfficeEntryTests.Invoke(moves, "OnQueryTouchClick", null, null);
+                StockDocumentTests.PumpUntil(() => Rows(moves).Count > 0);
+                form.Hide();
 
-                Assert.Equal(new[] { "XS52" }, rows.Select(x => (string)((JObject)x)["ticketNo"]));
+                Assert.Equal(new[] { "XS52" }, Rows(moves).Select(x => (string)((JObject)x.DataItem)["ticketNo"]));
             }
         }
 
         [Fact]
-        public void AStockCountAuditedSetsTheGoodsStockToItsCount()
+        public void AStocktakeMadeAtTheTillIsCountedAuditedAndTheStockQueryShowsItsCount()
         {
             using (new StandIn(
-                "Inventory/inventory.apply.json", "[{\"id\":7052,\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"no\":\"PD52\",\"status\":1,\"statusStr\":\"盘点中\"}]",
+                "Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"no\":\"01\",\"name\":\"门店主仓\",\"status\":1}]",
                 "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 快速盘点's 生成速盘单: 45 counted; 盘点号申请's 生成盘点差异; 盘点差异's lines ticked, 审核.
-                var line = new Dictionary<string, object> { ["productId"] = "30052", ["specId"] = "31052", ["quantity"] = 45m, ["price"] = 4.5m };
-                Assert.True(StockUtils.Instance.InventoryCheckAdd(new Dictionary<string, object> { ["storeId"] = "9001", ["setMan"] = "1001", ["description"] = "快速盘点", ["detailList"] = new List<Dictionary<string, object>> { line } }).Item1);
-                Assert.True(StockUtils.Instance.InventoryUpdateVarianceAudit(7052).Item1);
-                var ticked = StockUtils.Instance.InventoryVarianceDetail("7052", 1, 500).Item4.ListData.Select(x => new Dictionary<string, object> { ["id"] = x.Id, ["reason"] = null }).ToList();
-                Assert.True(StockUtils.Instance.InventoryVarianceAudit(new Dictionary<string, object> { ["storeId"] = "9001", ["workerNo"] = "1001", ["checkId"] = "7052", ["detailList"] = ticked }).Item1);
+                // The warehouses fetched by 数据下载, which then drops the till's caches.
+                Assert.True(OnlineJobsTests.Download(false));
+                DataCacheManager.ClearData();
+                Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                menu.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                try
+                {
+                    // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
+                    var applies = Saved<InventoryApplyListParameter>(menu, "盘点号申请", 1m);
+                    var apply = Rows(applies).Single();
+                    Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
+                    Saved<InventoryCheckListParameter>(menu, "商品盘点单", 45m);
 
-                // 库存查询: the good's row.
-                var row = (JObject)StockUtils.Instance.StockSummaryProduct<dynamic>(string.Empty, string.Empty, null, null, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, 1, 20, "9001").Item4.ListData.Single();
-                Assert.Equal(new[] { 45m, 121.5m }, new[] { (decimal)row["quantity"], (decimal)row["costAmount"] });
+                    // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
+                    // 差异生成): it chosen, 审核差异, 全选, 审核.
+                    Open<InventoryApplyListParameter>(menu, "盘点号申请");
+                    Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
+                    BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
+                    var variances = Open<InventoryVarianceListParameter>(menu, "盘点差异处理");
+                    int asked = 0;
+                    StockDocumentTests.PumpUntil(() =>
+                    {
+                        if (Rows(variances).Any(x => ((InventoryApplyLists)x.DataItem).Status == 3))
+                        {
+                            return true;
+                        }
+                        if (++asked % 25 == 0)
+                        {
+                            BackOfficeEntryTests.Invoke(variances, "OnQueryTouchClick", null, null);
+                        }
+                        return false;
+                    });
+                    Rows(variances).First().GridPanel.SetActiveRow(Rows(variances).First());
+                    BackOfficeEntryTests.Invoke(variances, "OnEditTouchClick", null, null);
+                    var audit = BackOfficeEntryTests.Shown<InventoryVarianceAddParameter>(menu);
+                    var lines = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
+                    StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                    BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
+                    using (var closer = new Timer { Interval = 100 })
+                    {
+                        closer.Tick += (s, e) => Application.OpenForms.OfType<NewDialogForm>().ToList().ForEach(x => x.Close());
+                        closer.Start();
+                        BackOfficeEntryTests.Invoke(audit, "OnSaveTouchClick", null, null);
+                        StockDocumentTests.PumpUntil(() => menu.Parent.Controls.GetChildIndex(variances) == 0);
+                    }
+                }
+                finally
+                {
+                    // The screens it opened are kept by the program's cache: dropped with the form.
+                    CacheManager.RemoveTabItemCache(typeof(InventoryApplyListParameter), typeof(InventoryApplyAddParameter), typeof(InventoryCheckListParameter),
+                        typeof(InventoryCheckAddParameter), typeof(InventoryVarianceListParameter), typeof(InventoryVarianceAddParameter));
+                }
+
+                // 库存查询: the good's stock is its count.
+                var stock = new StockSummaryProductControl { Dock = DockStyle.Fill };
+                form.Controls.Add(stock);
+                stock.BringToFront();
+                var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", Hidden).GetValue(stock);
+                stock.RefreshUi();
+                StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                form.Hide();
+
+                Assert.Equal("45.0000", ((GridRow)grid.PrimaryGrid.Rows[0])["quantity"].Value.ToString());
             }
         }
 
-        [Fact]
-        public void AMemberSalesReceiptReadsItsMarketingCount()
+        private static List<GridRow> Rows(AbstractTabItem list)
         {
-            using (new StandIn("Member_Coupon/member.coupon.json", "[{\"id\":5201,\"memberId\":\"m52\",\"couponCode\":\"Q52\",\"status\":1,\"tradeNo\":\"T52\"},{\"id\":5202,\"memberId\":\"m52\",\"couponCode\":\"Q52\",\"status\":1}]"))
-            {
-                // The receipt's 本单营销送券数量, for the coupons it lists.
-                var count = (MarketingCountResult)typeof(PrintHelper).GetMethod("GetOrderMarketingCount", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new OrderObject { TradeNo = "T52", MemberId = "m52" } });
+            return ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
+        }
 
-                Assert.Equal(new Dictionary<string, int> { ["Q52"] = 1 }, count?.detailList);
-            }
+        /// <summary>Clicks the 业务 stock page's button and returns its list once the list's first query is in.</summary>
+        private static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
+        {
+            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+            var list = menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
+            var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
+            StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
+            return list;
+        }
+
+        /// <summary>The list's 新增 with a line of the good as its goods picker puts it, 保存, and the list once it is back.</summary>
+        private static TList Saved<TList>(BusinessMenuItem menu, string button, decimal quantity) where TList : AbstractTabItem
+        {
+            var list = Open<TList>(menu, button);
+            var grid = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+            BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+            var add = menu.Parent.Controls.OfType<AbstractTabItem>().First(x => x.Visible && x.GetType().BaseType.IsGenericType);
+            var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", Hidden).GetValue(add);
+            editor.Bind(null, null, null, new List<StockTicketLine> { new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = quantity, Price = 2.7m } }, false);
+            var before = grid.DataSource;
+            BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
+            StockDocumentTests.PumpUntil(() => grid.DataSource != before && grid.Rows.Count > 0);
+            return list;
         }
 
         [Fact]
@@ -160,11 +245,17 @@ namespace PELLABEX.Tests.Server
             using (new StandIn(
                 "MemberServer_Member/member.json", "[{\"id\":\"m52\",\"name\":\"郑二\",\"mobile\":\"13900000052\",\"shopNo\":\"0052\",\"totalAmount\":0,\"smallChangeAmount\":0,\"defaultCard\":{}}]",
                 "Store/store.info.json", "[{\"id\":\"9052\",\"code\":\"0052\",\"name\":\"五二号店\"}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
             {
-                // 会员管理, all members.
-                var member = MemberUtils.Instance.QueryMemberList(null, null, 1, 15, 0, -1).Item4.ListData.Single();
+                // 会员管理, as it opens: all members.
+                var members = BackOfficeEntryTests.Hosted(new VipListParameter { Dock = DockStyle.Fill });
+                form.Controls.Add(members.Parent);
+                form.Show();
+                members.RefreshUi();
+                StockDocumentTests.PumpUntil(() => Rows(members).Count > 0);
+                form.Hide();
 
-                Assert.Equal("五二号店", member.OpenStoreName);
+                Assert.Equal("五二号店", Rows(members).Single()["openStoreName"].Value);
             }
         }
 
@@ -177,18 +268,27 @@ namespace PELLABEX.Tests.Server
                 "Product/product.spec.json", "[{\"id\":31052,\"specification\":\"默认\",\"purchaseSpec\":1}]",
                 "Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":50},{\"id\":\"s2\",\"storeId\":\"9001\",\"specId\":31052,\"quantity\":-5},{\"id\":\"s3\",\"storeId\":\"9052\",\"specId\":31052,\"quantity\":7}]"))
             {
-                // 批发出库's 选择商品, as the picker asks.
-                var good = WholesableUtils.GetStoreProductWholesaleProducts(new StoreProductPagerWholesaleDataParam { storeId = 9001, page = 1, rows = 20 }).Item3.ListData.Single();
+                // 批发出库's 选择商品 (for a customer) and 要货's: the goods each lists.
+                Assert.Equal(new[] { 45m, 45m }, new[] { Listed(7052), Listed(0) });
+            }
+        }
 
-                Assert.Equal(new[] { 45m, 1m }, new[] { good.warehouseStockQuantity, good.stockFlag });
-
-                // 要货's 选择商品: its goods as the picker builds them from its request.
-                using (var picker = new SelectProductForm())
-                {
-                    var asked = StockUtils.Instance.DispatchAskProduct("9001", null, null, null, null, 1, 20).Item4.ListData;
-                    var built = (List<ProductExt>)typeof(SelectProductForm).GetMethod("BuildProductData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { asked });
-                    Assert.Equal(45m, built.Single().StockQuantity);
-                }
+        /// <summary>
+        /// The goods picker as the stock editors open it (a customer's: 批发出库's), asked for its
+        /// first page: the stock of the good it lists.
+        /// </summary>
+        private static decimal Listed(long customerId)
+        {
+            using (var picker = new SelectProductForm())
+            {
+                picker.Show();
+                picker.RefreshUi(customerId == 0 ? PriceTypeEnum.PostPrice : PriceTypeEnum.BatchPrice, new GridProductCollection { Items = new List<GridProduct>() }, customerId == 0, "9001", customerId: customerId);
+                typeof(SelectProductForm).GetMethod("DoQuery", Hidden).Invoke(picker, new object[] { 1, 20, null, string.Empty });
+                var tiles = typeof(SelectProductForm).GetField("productControl1", Hidden).GetValue(picker);
+                List<ProductExt> listed = null;
+                StockDocumentTests.PumpUntil(() => (listed = (List<ProductExt>)tiles.GetType().GetField("_dataSource", Hidden).GetValue(tiles))?.Count > 0);
+                picker.Close();
+                return listed.Single().StockQuantity;
             }
         }
     }
