@@ -159,6 +159,10 @@ namespace PELLABEX.Template.Stock
             btnChoose.Visible = !readOnly;
             btnSave.Visible = !readOnly;
             grid.PrimaryGrid.ReadOnly = readOnly;
+            // Price and amount show only to workers with the price-view permission the goods picker checks.
+            bool priceAuth = Global.Instance.WorkerPriceAuth("postprice", "select", "price");
+            grid.PrimaryGrid.Columns["price"].Visible = priceAuth;
+            grid.PrimaryGrid.Columns["amount"].Visible = priceAuth;
             SetLines(lines ?? Enumerable.Empty<StockTicketLine>());
         }
 

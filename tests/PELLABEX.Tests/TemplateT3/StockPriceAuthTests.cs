@@ -1,12 +1,16 @@
 using PELLABEX.Common;
 using PELLABEX.Core.PrintEngine;
 using PELLABEX.Entity;
+using PELLABEX.Template.Stock;
+using DevComponents.DotNetBar.SuperGrid;
+using System.Reflection;
 using Xunit;
 
 namespace PELLABEX.Tests.TemplateT3
 {
     /// <summary>
-    /// 配送单的价格显示权限：工号的 pos_worker_data 中有 postprice/select/price 才能看价格。
+    /// 配送单的价格显示权限：工号的 pos_worker_data 中有 postprice/select/price 才能看价格
+    /// (要货、盘点单据的明细也按它显示单价、金额)。
     /// </summary>
     [Collection("Common database")]
     public class StockPriceAuthTests
@@ -25,13 +29,26 @@ namespace PELLABEX.Tests.TemplateT3
 
                 Global.Instance.Worker = new Worker { Id = "t3-worker", No = "9001" };
                 Assert.True(Global.Instance.WorkerPriceAuth(PELLABEXPermedConst.PERMED_POST_PRICE, PermedTypeEnum.SELECT, PermedPriceEnum.PRICE));
+                Assert.True(TicketPriceShown());
 
                 Global.Instance.Worker = new Worker { Id = "t3-other", No = "9002" };
                 Assert.False(Global.Instance.WorkerPriceAuth(PELLABEXPermedConst.PERMED_POST_PRICE, PermedTypeEnum.SELECT, PermedPriceEnum.PRICE));
+                Assert.False(TicketPriceShown());
             }
             finally
             {
                 Global.Instance.Worker = oldWorker;
+            }
+        }
+
+        /// <summary>A stock ticket's lines (要货单, 盘点单 ...) as 新增 opens them: whether 单价 and 金额 show.</summary>
+        private static bool TicketPriceShown()
+        {
+            using (var editor = new StockTicketEditor())
+            {
+                editor.Bind(null, null, null, null, false);
+                var grid = ((SuperGridControl)typeof(StockTicketEditor).GetField("grid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor)).PrimaryGrid;
+                return grid.Columns["price"].Visible && grid.Columns["amount"].Visible;
             }
         }
     }
