@@ -267,8 +267,7 @@ namespace PELLABEX.Template.Tabs
                                     // The quantity is captured before the promotion engine runs,
                                     // because the split below compares against it.
                                     var quantity = item.Quantity;
-                                    var data = PromotionEngine.Calculate(Order, item);
-                                    (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
+                                    var data = Promote(item);
                                     // Item2 set means the whole grid needs a refresh; it is
                                     // deferred so the grid is refreshed once after the loop, not
                                     // once per row.
@@ -378,8 +377,7 @@ namespace PELLABEX.Template.Tabs
                                         }
                                     }
 
-                                    var data = PromotionEngine.Calculate(Order, item);
-                                    (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
+                                    var data = Promote(item);
                                     if (data.Item2)
                                     {
                                         if (!needRefresh)

@@ -38,9 +38,7 @@ namespace PELLABEX.Template.Tabs
         {
             OrderUtils.Calculate(item);
             var quantity = item.Quantity;
-            var data = PromotionEngine.Calculate(Order, item);
-            // The lines take the prices of the promotions the engine gave them, as in AddGridRow.
-            (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
+            var data = Promote(item);
             ContactProduct(item);
             if (data.Item2)
             {
@@ -57,6 +55,17 @@ namespace PELLABEX.Template.Tabs
                 rowItem.SplitFlag = true;
                 AddGridRow(item.ProductExt, rowItem);
             }
+        }
+
+        /// <summary>
+        /// Runs the promotions for a line; the lines take the prices they gave them (the order's
+        /// lines when a promotion touched others), as in AddGridRow.
+        /// </summary>
+        private Tuple<bool, bool, decimal> Promote(OrderItem item)
+        {
+            var data = PromotionEngine.Calculate(Order, item);
+            (data.Item2 ? Order.Items : new List<OrderItem> { item }).ForEach(x => OrderUtils.Calculate(x));
+            return data;
         }
 
         #region 明细

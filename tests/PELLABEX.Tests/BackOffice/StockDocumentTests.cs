@@ -42,41 +42,48 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
+        /// <summary>Clicks the stock page's button and returns its list once the list's own first query has landed.</summary>
+        internal static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
+        {
+            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+            var list = menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
+            var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
+            var stale = grid.PrimaryGrid.DataSource;
+            PumpUntil(() => grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != stale);
+            return list;
+        }
+
         /// <summary>
-        /// Clicks the stock page's button, then the list's 新增, saves one line and returns the
-        /// list's rows once the page is back on the list.
+        /// Opens the stock page's list, its 新增, saves the line and returns the list once the page
+        /// is back on it and it asked the server again.
         /// </summary>
+        internal static TList Saved<TList>(BusinessMenuItem menu, string button, StockTicketLine line) where TList : AbstractTabItem
+        {
+            var list = Open<TList>(menu, button);
+            var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
+            BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+            // the page in front: an earlier document's page stays in the host behind it
+            var add = menu.Parent.Controls.OfType<AbstractTabItem>().First(x => x.Visible && x.GetType().BaseType.IsGenericType);
+            var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(add);
+            editor.Bind(null, null, "试做", new List<StockTicketLine> { line }, false);
+            var before = grid.PrimaryGrid.DataSource;
+            BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
+            PumpUntil(() => list.Parent.Controls.GetChildIndex(list) == 0 && grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != before);
+            return list;
+        }
+
+        /// <summary>A document of one line made through the stock page's button: the rows its list then shows.</summary>
         private static int MakeDocument<TList>(string button) where TList : AbstractTabItem
         {
             var form = new Form { Width = 1024, Height = 768 };
-            {
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                menu.Parent.Dock = DockStyle.Fill;
-                form.Controls.Add(menu.Parent);
-                form.Show();
-                var host = menu.Parent;
-                BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
-                var list = host.Controls.OfType<TList>().Single(x => x.Visible);
-                var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
-                var stale = grid.PrimaryGrid.DataSource;
-                // The list's own first query lands before the document is made.
-                PumpUntil(() => grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != stale);
-                BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
-                var add = host.Controls.OfType<AbstractTabItem>().Single(x => x.Visible && x.GetType().BaseType.IsGenericType);
-                var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(add);
-                editor.Bind(null, null, "试做", new List<StockTicketLine>
-                {
-                    new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", UnitId = "201", UnitName = "盒", Quantity = 2, Price = 4.5m }
-                }, false);
-                var before = grid.PrimaryGrid.DataSource;
-                BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
-
-                // Saved, back on the list, and the list asked the server again.
-                PumpUntil(() => list.Parent.Controls.GetChildIndex(list) == 0 && grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != before);
-                var rows = grid.PrimaryGrid.Rows.Count;
-                form.Hide();
-                return rows;
-            }
+            var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+            menu.Parent.Dock = DockStyle.Fill;
+            form.Controls.Add(menu.Parent);
+            form.Show();
+            var list = Saved<TList>(menu, button, new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", UnitId = "201", UnitName = "盒", Quantity = 2, Price = 4.5m });
+            var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Count;
+            form.Hide();
+            return rows;
         }
 
         [Fact]

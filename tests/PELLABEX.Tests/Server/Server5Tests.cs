@@ -151,17 +151,17 @@ namespace PELLABEX.Tests.Server
                 try
                 {
                     // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
-                    var applies = Saved<InventoryApplyListParameter>(menu, "盘点号申请", 1m);
+                    var applies = StockDocumentTests.Saved<InventoryApplyListParameter>(menu, "盘点号申请", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 1m, Price = 2.7m });
                     var apply = Rows(applies).Single();
                     Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
-                    Saved<InventoryCheckListParameter>(menu, "商品盘点单", 45m);
+                    StockDocumentTests.Saved<InventoryCheckListParameter>(menu, "商品盘点单", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 45m, Price = 2.7m });
 
                     // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
                     // 差异生成): it chosen, 审核差异, 全选, 审核.
-                    Open<InventoryApplyListParameter>(menu, "盘点号申请");
+                    StockDocumentTests.Open<InventoryApplyListParameter>(menu, "盘点号申请");
                     Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
                     BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
-                    var variances = Open<InventoryVarianceListParameter>(menu, "盘点差异处理");
+                    var variances = StockDocumentTests.Open<InventoryVarianceListParameter>(menu, "盘点差异处理");
                     int asked = 0;
                     StockDocumentTests.PumpUntil(() =>
                     {
@@ -212,31 +212,6 @@ namespace PELLABEX.Tests.Server
         private static List<GridRow> Rows(AbstractTabItem list)
         {
             return ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
-        }
-
-        /// <summary>Clicks the 业务 stock page's button and returns its list once the list's first query is in.</summary>
-        private static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
-        {
-            BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
-            var list = menu.Parent.Controls.OfType<TList>().Single(x => x.Visible);
-            var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
-            StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
-            return list;
-        }
-
-        /// <summary>The list's 新增 with a line of the good as its goods picker puts it, 保存, and the list once it is back.</summary>
-        private static TList Saved<TList>(BusinessMenuItem menu, string button, decimal quantity) where TList : AbstractTabItem
-        {
-            var list = Open<TList>(menu, button);
-            var grid = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
-            BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
-            var add = menu.Parent.Controls.OfType<AbstractTabItem>().First(x => x.Visible && x.GetType().BaseType.IsGenericType);
-            var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", Hidden).GetValue(add);
-            editor.Bind(null, null, null, new List<StockTicketLine> { new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = quantity, Price = 2.7m } }, false);
-            var before = grid.DataSource;
-            BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
-            StockDocumentTests.PumpUntil(() => grid.DataSource != before && grid.Rows.Count > 0);
-            return list;
         }
 
         [Fact]

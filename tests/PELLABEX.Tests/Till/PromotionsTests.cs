@@ -184,7 +184,7 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(new[] { 5.31m, 5.31m, 5.31m, 2.52m }, reached.Items.Select(x => x.Price));
                 Assert.Equal("t53-c", Assert.Single(reached.Promotions).PromotionId);
                 Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
-                var online = OrderUtils.Instance.GetOrderDetails(new System.Collections.Generic.Dictionary<string, object> { ["tradeNo"] = reached.TradeNo }).Item3;
+                var online = OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { ["tradeNo"] = reached.TradeNo }).Item3;
                 Assert.Equal("t53-c", Assert.Single(online.Promotions).PromotionId);
                 Assert.Equal(new[] { "t53-t", "t53-t", "t53-t", "t53-d" }, online.Items.Select(x => x.Promotions.First().PromotionId));
             }
