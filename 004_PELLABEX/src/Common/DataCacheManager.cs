@@ -89,7 +89,7 @@ namespace PELLABEX.Common
                     {
                         // One row a spec; each carries the specs of its product (SpecList), as the spec checks read them.
                         var products = db.Fetch<ProductExt>(PRODUCT_EXT_SQL);
-                        var specs = products.GroupBy(x => x.Id).ToDictionary(g => g.Key, g => g.Select(x => new ProductSpec { Id = x.SpecId, ProductId = x.Id, Specification = x.SpecName }).ToList());
+                        var specs = products.GroupBy(x => x.Id).ToDictionary(g => g.Key, g => g.Select(x => new ProductSpec { Id = x.SpecId, ProductId = x.Id, Specification = x.SpecName, IsDefault = x.IsDefault, SalePrice = x.SalePrice, PurPrice = x.PurPrice, MinPrice = x.MinPrice, VipPrice = x.VipPrice, PostPrice = x.PostPrice, BatchPrice = x.BatchPrice, OtherPrice = x.OtherPrice }).ToList());
                         products.ForEach(x => x.SpecList = specs[x.Id]);
                         return (List<T>)(IList)products;
                     }
