@@ -744,12 +744,13 @@ namespace OpenApiServer
         /// <summary>
         /// A stocktake (inventory.apply) taken to its end. Its variance (inventory.update.variance,
         /// the stocktake's id): the count tickets (inventory.check: 盘点单, 快速盘点's 速盘单) of its
-        /// store and warehouse in no other stocktake join it, and each good they count becomes a
-        /// line of the rule's kind with the stock held, the count and their difference; the
-        /// stocktake is 差异生成 (status 3). Its audit (inventory.variance.audit: checkId, the lines
-        /// ticked) books each ticked line as a stock move (stock.record) of the count less the stock
-        /// then held, so that the good's stock is its count, and the stocktake is 审核完成 (status 2),
-        /// answered with its number.
+        /// store and warehouse in no other stocktake join it (taking its type), and each good they
+        /// count becomes a line of the rule's kind with the stock held, the count and their
+        /// difference, and the count and the difference at the cost price; the stocktake is 差异生成
+        /// (status 3). Its audit (inventory.variance.audit: checkId, the lines ticked) books each
+        /// ticked line as a stock move (stock.record) of the count less the stock then held, so that
+        /// the good's stock is its count, and the stocktake is 审核完成 (status 2), answered with its
+        /// number.
         /// </summary>
         private string Variance(Rule rule, JObject data)
         {
@@ -770,6 +771,7 @@ namespace OpenApiServer
                 {
                     ticket["checkId"] = apply["id"];
                     ticket["checkNo"] = apply["no"];
+                    ticket["typeStr"] = apply["typeStr"];
                     _store.Save("inventory.check", Text(ticket, "id"), ticket);
                 }
                 foreach (var good in tickets.SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().GroupBy(x => Text(x, "specId")))
@@ -783,6 +785,8 @@ namespace OpenApiServer
                     line["checkQuantity"] = counted;
                     line["varianceQuantity"] = counted - held;
                     line["costPrice"] = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == good.Key && Text(x, "storeId") == storeId)?["purPrice"] ?? line["price"];
+                    line["checkCostAmount"] = Math.Round(counted * (line.Value<decimal?>("costPrice") ?? 0), 2);
+                    line["varianceCostAmount"] = Math.Round((counted - held) * (line.Value<decimal?>("costPrice") ?? 0), 2);
                     _store.Save(rule.Kind, Text(line, "id"), line);
                 }
                 apply["status"] = 3;

@@ -16,6 +16,7 @@ namespace PELLABEX.Template.Stock
     {
         public InventoryApplyAddParameter() : base("盘点申请单")
         {
+            editor.PriceAuth = "costprice";
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ namespace PELLABEX.Template.Stock
     {
         public InventoryCheckAddParameter() : base("盘点单")
         {
+            editor.PriceAuth = "costprice";
         }
 
         private InventoryCheckLists _ticket;

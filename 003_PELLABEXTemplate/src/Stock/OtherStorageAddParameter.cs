@@ -16,6 +16,7 @@ namespace PELLABEX.Template.Stock
     {
         public OtherStorageAddParameter() : base("其他出入库单")
         {
+            editor.PriceAuth = "costprice";
         }
 
         private OtherStorageTypeEnum _ticketType;

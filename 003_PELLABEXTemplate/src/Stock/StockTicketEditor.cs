@@ -79,6 +79,11 @@ namespace PELLABEX.Template.Stock
         public PriceTypeEnum PriceType { get; set; } = PriceTypeEnum.PurchasePrice;
 
         /// <summary>
+        /// 查看单价、金额的价格权限：盘点、其他出入库为 costprice，其余单据为 postprice
+        /// </summary>
+        public string PriceAuth { get; set; } = "postprice";
+
+        /// <summary>
         /// 保存：单据头与明细(detailList)交给页面提交
         /// </summary>
         public event Action<Dictionary<string, object>> SaveClick;
@@ -159,8 +164,8 @@ namespace PELLABEX.Template.Stock
             btnChoose.Visible = !readOnly;
             btnSave.Visible = !readOnly;
             grid.PrimaryGrid.ReadOnly = readOnly;
-            // Price and amount show only to workers with the price-view permission the goods picker checks.
-            bool priceAuth = Global.Instance.WorkerPriceAuth("postprice", "select", "price");
+            // Price and amount show only to workers with the price-view permission the ticket kind's screens check.
+            bool priceAuth = Global.Instance.WorkerPriceAuth(PriceAuth, "select", "price");
             grid.PrimaryGrid.Columns["price"].Visible = priceAuth;
             grid.PrimaryGrid.Columns["amount"].Visible = priceAuth;
             SetLines(lines ?? Enumerable.Empty<StockTicketLine>());

@@ -28,7 +28,7 @@ namespace PELLABEX.Tests.Component
         public void TheStockQueryDrawsTheServersRowsAndTheirTotalLessAnUploadedSale()
         {
             using (new StandIn(
-                "Product/product.json", "[{\"id\":\"p-t54\",\"tenantId\":\"880001\",\"no\":\"300001\",\"name\":\"纯牛奶\"}]",
+                "Product/product.json", "[{\"id\":\"p-t54\",\"tenantId\":\"880001\",\"no\":\"300001\",\"barCode\":\"6901234500103\",\"name\":\"纯牛奶\"}]",
                 "Stock/stock.record.json", "[{\"id\":1,\"storeId\":\"9001\",\"productId\":\"p-t54\",\"specId\":\"t54\",\"ticketType\":\"stock.record\",\"ticketDate\":\"2026-12-01 08:00:00\",\"quantity\":53,\"amount\":143.1,\"saleAmount\":238.5}]"))
             using (var host = new Form { Width = 1366, Height = 768 })
             {
@@ -52,7 +52,7 @@ namespace PELLABEX.Tests.Component
                     StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
 
                     var rows = grid.PrimaryGrid.Rows.Cast<GridRow>().ToList();
-                    Assert.Equal(new[] { "300001", "合计" }, rows.Select(x => x["productNo"].Value.ToString()));
+                    Assert.Equal(new[] { "6901234500103", "合计" }, rows.Select(x => x["productNo"].Value.ToString()));
                     Assert.Equal(new[] { "纯牛奶", "50.0000" }, new[] { rows[0]["productName"].Value.ToString(), rows[0]["quantity"].Value.ToString() });
                     Assert.Equal(new[] { 225m, 135m, 225m }, new[] { rows[0]["saleAmount"].Value, rows[0]["costAmount"].Value, rows[1]["saleAmount"].Value }.Select(Convert.ToDecimal));
                 }

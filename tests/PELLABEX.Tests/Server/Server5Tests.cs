@@ -137,6 +137,9 @@ namespace PELLABEX.Tests.Server
         {
             using (new StandIn(
                 "Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"no\":\"01\",\"name\":\"门店主仓\",\"status\":1}]",
+                "Product/product.json", "[{\"id\":30052,\"no\":\"300052\",\"barCode\":\"6901234500052\",\"name\":\"牛奶\",\"deleteFlag\":0}]",
+                "Product/product.spec.json", "[{\"id\":31052,\"productId\":30052,\"specification\":\"默认\",\"deleteFlag\":0}]",
+                "Product/store.product.json", "[{\"id\":32052,\"productId\":30052,\"specId\":31052,\"storeId\":\"9001\",\"purPrice\":2.7,\"salePrice\":4.5,\"status\":0}]",
                 "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]"))
             using (var form = new Form { Width = 1366, Height = 768 })
             {
@@ -154,7 +157,8 @@ namespace PELLABEX.Tests.Server
                     var applies = StockDocumentTests.Saved<InventoryApplyListParameter>(menu, "盘点号申请", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 1m, Price = 2.7m });
                     var apply = Rows(applies).Single();
                     Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
-                    StockDocumentTests.Saved<InventoryCheckListParameter>(menu, "商品盘点单", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 45m, Price = 2.7m });
+                    var checks = StockDocumentTests.Saved<InventoryCheckListParameter>(menu, "商品盘点单", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 45m, Price = 2.7m });
+                    Assert.Equal(new[] { "新建", "门店主仓" }, new[] { Rows(checks).Single()["status"].Value, Rows(checks).Single()["warehouseName"].Value });
 
                     // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
                     // 差异生成): it chosen, 审核差异, 全选, 审核.
@@ -180,6 +184,8 @@ namespace PELLABEX.Tests.Server
                     var audit = BackOfficeEntryTests.Shown<InventoryVarianceAddParameter>(menu);
                     var lines = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
                     StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                    // 销售价 the good's, from the goods downloaded.
+                    Assert.Equal(4.5m, ((GridRow)lines.PrimaryGrid.Rows[0])["salePrice"].Value);
                     BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
                     using (var closer = new Timer { Interval = 100 })
                     {
@@ -196,16 +202,18 @@ namespace PELLABEX.Tests.Server
                         typeof(InventoryCheckAddParameter), typeof(InventoryVarianceListParameter), typeof(InventoryVarianceAddParameter));
                 }
 
-                // 库存查询: the good's stock is its count.
+                // 库存查询, the good's barcode typed in 商品条码: the good, its stock its count.
                 var stock = new StockSummaryProductControl { Dock = DockStyle.Fill };
                 form.Controls.Add(stock);
                 stock.BringToFront();
                 var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", Hidden).GetValue(stock);
+                ((Control)typeof(StockSummaryProductControl).GetField("txtBarCode", Hidden).GetValue(stock)).Text = "6901234500052";
                 stock.RefreshUi();
                 StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
                 form.Hide();
 
-                Assert.Equal("45.0000", ((GridRow)grid.PrimaryGrid.Rows[0])["quantity"].Value.ToString());
+                var found = (GridRow)grid.PrimaryGrid.Rows[0];
+                Assert.Equal(new[] { "6901234500052", "45.0000" }, new[] { found["productNo"].Value.ToString(), found["quantity"].Value.ToString() });
             }
         }
 
