@@ -609,6 +609,7 @@ namespace PELLABEX.Template.Tabs
                 return;
             }
             Order.Items.Remove(item);
+            Order.WeightContinueItems.Remove(item);
             var row = item.GridRow as GridRow;
             if (row != null && _gridControl != null)
             {
@@ -799,10 +800,27 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         protected void AddProduct(ProductExt product, OrderItemJoinType joinType, decimal quantity = 0)
         {
-            // A weighed product takes the weight on the scale as its quantity.
+            // A weighed product takes the stable weight on the scale as its quantity; under 连续称重
+            // only what the scale holds beyond the goods already weighed.
+            bool continuous = false;
             if (quantity <= 0 && product.WeightFlag == 1 && _weightControl != null && _weightControl.Weight > 0)
             {
+                if (_weightControl.WeightStatus != WeightStatusEnum.Stable)
+                {
+                    ShowToastNotify(this, string.Format("秤状态[{0}]未稳定，请稳定后重试！", _weightControl.WeightStatus.Name()));
+                    return;
+                }
                 quantity = _weightControl.Weight;
+                continuous = product.WeightWay == 1 && OrderUtils.Instance.WeightContinueSwitch();
+                if (continuous && Order.OrderStatus != OrderStatus.Completed && Order.OrderStatus != OrderStatus.Payed)
+                {
+                    quantity -= OrderUtils.Instance.GetWeightProductTotalQuantity(Order);
+                    if (quantity <= 0)
+                    {
+                        ShowToastNotify(this, "连续称重:请放上新的商品后重试！");
+                        return;
+                    }
+                }
             }
             switch (Global.Instance.CashierMenuItemMode)
             {
@@ -837,6 +855,10 @@ namespace PELLABEX.Template.Tabs
             var added = AddGridRow(product, item);
             if (added != null)
             {
+                if (continuous)
+                {
+                    Order.WeightContinueItems.Add(added);
+                }
                 ContactProduct(added);
                 DoProductClick?.Invoke(product);
             }

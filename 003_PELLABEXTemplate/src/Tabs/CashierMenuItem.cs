@@ -188,8 +188,10 @@ namespace PELLABEX.Template.Tabs
                 this.weightControl.Dock = DockStyle.Top;
                 this.leftContainer.Controls.Add(this.weightControl);
             }
-            this.weightControl.Visible = false;
+            // 启用电子秤时显示称重并启动秤
+            this.weightControl.Visible = Global.Instance.GlobalConfigBoolValue("SteelyardEnable");
             this.weightPanel.Visible = false;
+            this.weightControl.StartEngine();
 
             txtSearchCode.Multiline = false;
             this.txtSearchCode.ButtonCustom.Visible = false;

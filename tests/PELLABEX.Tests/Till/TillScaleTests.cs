@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Tabs;
+using PELLABEX.Tests.Core;
+using Xunit;
+
+namespace PELLABEX.Tests.Till
+{
+    /// <summary>
+    /// Weighed goods on the cashier as it opens with the scale enabled (设置 → 外设 → 电子秤): the
+    /// scale's frames handed to the engine as its port reads them, the goods typed in the search box.
+    /// </summary>
+    [Collection("Core database")]
+    public class TillScaleTests : IDisposable
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+        private readonly CoreDatabase _db;
+
+        public TillScaleTests(CoreDatabase db)
+        {
+            _db = db;
+            _db.Use();
+            Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        public void Dispose()
+        {
+            _db.SetConfig("SteelyardEnable", null);
+            _db.SetConfig("SteelyardDeviceParameter", null);
+            _db.SetConfig("enableWeightContinue", null);
+        }
+
+        /// <summary>The frames one by one, as the port hands them to the engine.</summary>
+        private static void Frames(string frames)
+        {
+            foreach (var frame in frames.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                WeightUtils.Instance.OnReceived(Encoding.ASCII.GetBytes(frame + "\n"));
+            }
+        }
+
+        /// <summary>A weight the scale holds still: three frames alike.</summary>
+        private static string Steady(string kg)
+        {
+            return string.Concat(Enumerable.Repeat("ST,GS,   +" + kg + "kg\r\n", 3));
+        }
+
+        /// <summary>
+        /// Opens the cashier with the scale on a port this machine lacks (its engine's start ends at
+        /// 异常), then for each step hands the scale the frame and types the code; gives the order.
+        /// </summary>
+        private OrderObject Weigh(bool continuous, params string[] framesAndCodes)
+        {
+            _db.SetConfig("SteelyardEnable", "1");
+            _db.SetConfig("SteelyardDeviceParameter", "{\"name\":26,\"port\":\"COM65\",\"baud\":9600}");
+            _db.SetConfig("enableWeightContinue", continuous ? "1" : null);
+            Frames("OL,GS,+  OL  kg\r\n");
+            using (var cashier = new CashierMenuItem())
+            {
+                Assert.True(SpinWait.SpinUntil(() => WeightUtils.Instance.Status == WeightStatusEnum.异常, 5000));
+                var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", Hidden).GetValue(cashier);
+                for (int i = 0; i < framesAndCodes.Length; i += 2)
+                {
+                    Frames(framesAndCodes[i]);
+                    box.Text = framesAndCodes[i + 1];
+                    typeof(Control).GetMethod("OnKeyDown", Hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                }
+                return cashier.Order;
+            }
+        }
+
+        [Fact]
+        public void AWeighedGoodTakesTheWeightTheScaleSends()
+        {
+            var apple = TillPage.AddProduct("t-scale-apple", "65001", 8.80m, weightFlag: 1);
+
+            var order = Weigh(false, Steady("1.250"), apple.BarCode);
+
+            Assert.Equal(1.250m, Assert.Single(order.Items).Quantity);
+            Assert.Equal(11.00m, order.ReceivableAmount);
+        }
+
+        [Fact]
+        public void AWeightIsNotTakenWhileTheScaleIsUnstable()
+        {
+            var apple = TillPage.AddProduct("t-scale-wobble", "65011", 8.80m, weightFlag: 1);
+
+            var order = Weigh(false, "US,GS,   +0.500kg\r\nUS,GS,   +0.501kg\r\nUS,GS,   +0.500kg\r\n", apple.BarCode);
+
+            Assert.Empty(order.Items);
+        }
+
+        [Fact]
+        public void UnderContinuousWeighingTheSecondGoodTakesOnlyTheAddedWeight()
+        {
+            var apple = TillPage.AddProduct("t-scale-c1", "65021", 8.80m, weightFlag: 1);
+            var banana = TillPage.AddProduct("t-scale-c2", "65022", 6.50m, weightFlag: 1);
+
+            var order = Weigh(true, Steady("1.250"), apple.BarCode, Steady("2.095"), banana.BarCode);
+
+            Assert.Equal(new[] { 1.250m, 0.845m }, order.Items.Select(x => x.Quantity));
+            Assert.Equal(16.49m, order.ReceivableAmount);
+        }
+    }
+}
