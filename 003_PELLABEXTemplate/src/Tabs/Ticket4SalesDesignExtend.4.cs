@@ -2,6 +2,7 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.PrintEngine;
+using PELLABEX.Core.PrintEngine.Template;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using System;
@@ -17,9 +18,112 @@ namespace PELLABEX.Template.Tabs
     /// </summary>
     public partial class Ticket4SalesDesignExtend
     {
-        /// <summary>Draws the preview again after a setting changed.</summary>
+        /// <summary>The settings whose field CheckoutDataSource (or its rows) fills under another name.</summary>
+        private static readonly Dictionary<string, string> itemCodes = new Dictionary<string, string>
+        {
+            { nameof(SalesOrderTemplate.ProductName), nameof(PrintItemNameEnums.Name) },
+            { nameof(SalesOrderTemplate.BarCode), nameof(PrintItemNameEnums.Barcode) },
+            { nameof(SalesOrderTemplate.SmallChange), nameof(PrintItemNameEnums.SmallChangeAmount) },
+            { nameof(SalesOrderTemplate.SmallChangeResidue), nameof(PrintItemNameEnums.SmallChangeAmountResidue) },
+            { nameof(SalesOrderTemplate.Card), nameof(PrintItemNameEnums.CardNo) },
+            { nameof(SalesOrderTemplate.SurplusConsume), nameof(PrintItemNameEnums.CouponName) },
+            { nameof(SalesOrderTemplate.PayDetails), nameof(PrintItemNameEnums.PaymentName) },
+            { nameof(SalesOrderTemplate.FootMsg), nameof(PrintItemNameEnums.TickFootMsg) },
+            { nameof(SalesOrderTemplate.ChkPrintTime), nameof(PrintItemNameEnums.PrintTime) },
+        };
+
+        /// <summary>
+        /// Brings the template up to date from the settings, then draws the preview again: an item
+        /// whose ItemCode names a check box's setting is in the template only while that box is
+        /// ticked (ticked back on, it comes from the shared template of this width, into the area
+        /// and place it has there), and the columns take their widths, alignments, cuts, line ends
+        /// and titles, the areas their font sizes.
+        /// </summary>
         private void RefreshPaint()
         {
+            var areas = tickParamer.Template.PrintAreas;
+            var shared = JsonUtils.Deserialize<SalesOrderTemplate>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+                string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.Name(), "通用模版", this.width)))).Template;
+            foreach (var setting in typeof(SalesOrderTemplate).GetProperties().Where(x => x.PropertyType == typeof(bool)))
+            {
+                string name;
+                PrintItemNameEnums code;
+                if (!Enum.TryParse(itemCodes.TryGetValue(setting.Name, out name) ? name : setting.Name, out code))
+                {
+                    continue;
+                }
+                if (!(bool)setting.GetValue(tickParamer, null))
+                {
+                    areas.ForEach(x => x.Items.RemoveAll(i => i.ItemCode == code));
+                    continue;
+                }
+                foreach (var sharedArea in shared.PrintAreas.Where(x => x.Items.Exists(i => i.ItemCode == code)))
+                {
+                    var area = areas.Find(x => x.SortIndex == sharedArea.SortIndex);
+                    if (area == null)
+                    {
+                        area = new PrintArea { SortIndex = sharedArea.SortIndex, LoopDataSourceProperty = sharedArea.LoopDataSourceProperty, AvgSpacing = sharedArea.AvgSpacing };
+                        areas.Insert(areas.Count(x => x.SortIndex < area.SortIndex), area);
+                    }
+                    if (!area.Items.Exists(i => i.ItemCode == code))
+                    {
+                        var place = sharedArea.Items.FindIndex(i => i.ItemCode == code);
+                        area.Items.Insert(area.Items.Count(i => sharedArea.Items.FindIndex(s => s.ItemCode == i.ItemCode) < place), sharedArea.Items[place]);
+                    }
+                }
+            }
+            var columns = new[]
+            {
+                Tuple.Create(PrintItemNameEnums.Name, tickParamer.ProductNameWidth, tickParamer.ProductAlign, tickParamer.ProductCut, tickParamer.ProductNewLine, tickParamer.ProductNameHead),
+                Tuple.Create(PrintItemNameEnums.Barcode, tickParamer.BarCodeWidth, tickParamer.BarCodeAlign, tickParamer.BarCodeCut, tickParamer.BarCodeNewLine, tickParamer.BarCodeHead),
+                Tuple.Create(PrintItemNameEnums.Number, tickParamer.NumberWidth, tickParamer.NumberAlign, tickParamer.NumberCut, tickParamer.NumberNewLine, tickParamer.QuantityHead),
+                Tuple.Create(PrintItemNameEnums.Price, tickParamer.PriceWidth, tickParamer.PriceAlign, tickParamer.PriceCut, tickParamer.PriceNewLine, tickParamer.PriceHead),
+                Tuple.Create(PrintItemNameEnums.OldPrice, tickParamer.OldPriceWidth, tickParamer.OldPriceAlign, tickParamer.OldPriceCut, tickParamer.OldPriceNewLine, tickParamer.OldPriceHead),
+                Tuple.Create(PrintItemNameEnums.Total, tickParamer.TotalWidth, tickParamer.TotalAlign, tickParamer.TotalCut, tickParamer.TotalNewLine, tickParamer.TotalHead),
+            };
+            foreach (var area in areas)
+            {
+                foreach (var item in area.Items)
+                {
+                    var column = columns.FirstOrDefault(x => x.Item1 == item.ItemCode);
+                    if (column != null)
+                    {
+                        item.Width = column.Item2;
+                        item.Align = column.Item3;
+                        item.CutType = column.Item4;
+                        item.NewLine = column.Item5;
+                        if (string.IsNullOrEmpty(area.LoopDataSourceProperty))
+                        {
+                            item.DefaultValue = column.Item6;
+                        }
+                        else
+                        {
+                            item.FontSize = tickParamer.ProductFontSize ? PrintItemFontSize.DoubleHeightWidth : PrintItemFontSize.Normal;
+                        }
+                    }
+                    if (item.ItemCode == PrintItemNameEnums.StoreName)
+                    {
+                        item.FontSize = tickParamer.StoreFontSize;
+                    }
+                    if (item.ItemCode == PrintItemNameEnums.TickFootMsg)
+                    {
+                        item.DefaultValue = tickParamer.TickFootMsg;
+                    }
+                    if (area.SortIndex == 5)
+                    {
+                        item.FontSize = tickParamer.SalesTotalFontSize;
+                    }
+                    if (area.SortIndex >= 7 && area.SortIndex <= 9)
+                    {
+                        item.FontSize = tickParamer.VipFontSize;
+                    }
+                }
+                // A row ends with its area, whichever of its columns is left.
+                if (area.Items.Count > 0)
+                {
+                    area.Items[area.Items.Count - 1].NewLine = true;
+                }
+            }
             panelShow.Invalidate();
         }
 

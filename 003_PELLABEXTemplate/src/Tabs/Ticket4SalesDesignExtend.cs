@@ -228,9 +228,10 @@ namespace PELLABEX.Template.Tabs
             controlBox.Text = "销售小票配置";
             //配置时加载的文件都是 以前配置
             string size = Global.Instance.GlobalConfigStringValue("sale_tick_print_size", "");
+            // With no paper set, the page shows 58mm ticked, so that paper's template is loaded and saved.
             if (string.IsNullOrWhiteSpace(size))
             {
-                size = this.tickParamer.TickSize.ToString();
+                size = PagerType._58mm.ToString();
             }
 
             PagerType _tickers;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
@@ -143,6 +144,59 @@ namespace PELLABEX.Tests.BackOffice
                 Assert.True(Radio("radio80").Checked);
                 Assert.False(Radio("radio58").Checked);
                 Assert.Equal(42, charLength.Value);
+            }
+        }
+
+        [Fact]
+        public void ABoxUntickedOnThePrintTemplateLeavesItsFieldOffTheTicketAndAMemberFieldTickedShows()
+        {
+            // A page of its own, dropped from the program's cache with its form.
+            PELLABEX.Template.CacheManager.RemoveTabItemCache(typeof(Ticket4SalesDesignExtend));
+            var menu = ClickSetting("收银模板");
+            var saved = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "template/printer/结账单_880001_58.designer");
+            using (var printer = new PELLABEX.Tests.Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            using (var form = new Form())
+            {
+                try
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Execute("delete from pos_printer_item");
+                        db.Execute("delete from pos_printer_ticket");
+                        db.Insert(new PrinterItem { Id = "prn63", Name = "前台小票打印机", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                        db.Insert(new PrinterTicket { Id = "tk63", PrintTicket = PrintTicketEnum.结账单.Name(), PrinterId = "prn63", Copies = 1 });
+                    }
+                    DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                    form.Controls.Add(menu.Parent);
+                    form.Show();
+                    var page = Shown<Ticket4SalesDesignExtend>(menu);
+                    // 单号 unticked, 会员编号 ticked, 保存
+                    Invoke(Find(page, x => x.Name == "chkOrderNo"), "OnClick", EventArgs.Empty);
+                    Invoke(Find(page, x => x.Name == "cbxMemberNo"), "OnClick", EventArgs.Empty);
+                    Invoke(page, "ButtonSave_Click", null, EventArgs.Empty);
+
+                    var order = CoreDatabase.NewOrder();
+                    CoreDatabase.Line(order, "A1", 3.5m, 1);
+                    OrderUtils.Calculate(order);
+                    CoreDatabase.Cash(order, 5m);
+                    order.MemberNo = "M63";
+                    order.Member = new Member { No = "M63" };
+                    order.CouponList = new System.Collections.Generic.List<ElecCoupon>();
+                    PELLABEX.Core.Helper.PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, order);
+
+                    var text = printer.WaitForText("商品A1", "会员编号");
+                    Assert.Contains("会员编号:M63", text);
+                    Assert.DoesNotContain("单号", text);
+                }
+                finally
+                {
+                    System.IO.File.Delete(saved);
+                    PELLABEX.Template.CacheManager.RemoveTabItemCache(typeof(Ticket4SalesDesignExtend));
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Execute("delete from pos_printer_ticket");
+                    }
+                }
             }
         }
     }
