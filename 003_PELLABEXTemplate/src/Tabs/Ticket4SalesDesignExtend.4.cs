@@ -30,6 +30,7 @@ namespace PELLABEX.Template.Tabs
             { nameof(SalesOrderTemplate.PayDetails), nameof(PrintItemNameEnums.PaymentName) },
             { nameof(SalesOrderTemplate.FootMsg), nameof(PrintItemNameEnums.TickFootMsg) },
             { nameof(SalesOrderTemplate.ChkPrintTime), nameof(PrintItemNameEnums.PrintTime) },
+            { nameof(SalesOrderTemplate.Title), nameof(PrintItemNameEnums.TitleMsg) },
         };
 
         /// <summary>
@@ -52,7 +53,8 @@ namespace PELLABEX.Template.Tabs
                 {
                     continue;
                 }
-                if (!(bool)setting.GetValue(tickParamer, null))
+                // The cashier's line prints the name, the number or both (PrintHelper joins them).
+                if (!(bool)setting.GetValue(tickParamer, null) && !(code == PrintItemNameEnums.Cashier && tickParamer.CashierNo))
                 {
                     areas.ForEach(x => x.Items.RemoveAll(i => i.ItemCode == code));
                     continue;
@@ -105,6 +107,11 @@ namespace PELLABEX.Template.Tabs
                     {
                         item.FontSize = tickParamer.StoreFontSize;
                     }
+                    if (item.ItemCode == PrintItemNameEnums.TitleMsg)
+                    {
+                        item.DefaultValue = tickParamer.TitleMsg;
+                        item.FontSize = tickParamer.TitleFontSize;
+                    }
                     if (item.ItemCode == PrintItemNameEnums.TickFootMsg)
                     {
                         item.DefaultValue = tickParamer.TickFootMsg;
@@ -140,7 +147,9 @@ namespace PELLABEX.Template.Tabs
             }
             try
             {
-                var items = areas.OrderBy(x => x.SortIndex).SelectMany(x => x.Items).ToList();
+                // Drawn as text, so an amount shows its title as the others do.
+                var items = areas.OrderBy(x => x.SortIndex).SelectMany(x => x.Items).Select(x => x.DeepCloneByEmit()).ToList();
+                items.ForEach(x => x.ItemType = PrintItemType.Text);
                 var values = items.Select(x => x.DefaultValue ?? (object)x.Title).ToList();
                 var grid = new PGridUtil().GetPrintGrid(items, values);
                 PrintPreview.ShowPreview(e.Graphics, panelShow, grid);

@@ -69,6 +69,8 @@ namespace PELLABEX.Core.PrintEngine
         Phone,
         TickFootMsg,
         PrintTime,
+        // 抬头: the page's own text (SalesOrderTemplate.TitleMsg), which no data source fills.
+        TitleMsg,
     }
 
     /// <summary>
