@@ -239,6 +239,16 @@ namespace OpenApiServer
                         return Reply(0, string.Empty, null);
                     }
                     goto case "detail";
+                case "newer":
+                    // The newest held version above the one sent (pos.version.check), with hasNew.
+                    var sent = Version.TryParse(Text(data, "versionNum"), out var v0) ? v0 : new Version();
+                    data.Remove("versionNum");
+                    var newest = Filter(_store.Docs(rule.Kind), data).Where(x => Version.TryParse(Text(x, "versionNum"), out var v) && v > sent).OrderByDescending(x => Version.Parse(Text(x, "versionNum"))).FirstOrDefault();
+                    if (newest != null)
+                    {
+                        newest["hasNew"] = true;
+                    }
+                    return Reply(0, string.Empty, newest);
                 case "days":
                     // The date that many days from today, the days read from the request by the
                     // answer column (purchase.receive.supplier.dealDate: the supplier's dealCycle).

@@ -256,6 +256,7 @@ namespace PELLABEX.Template.Settings
                     // The guestshow group is reloaded only after commit, so other code reading the
                     // global config sees the new values.
                     Global.Instance.ReloadConfig("guestshow");
+                    GuestShowUtils.RefreshInstance();
                 }
             
                 result = new Tuple<bool, string>(true, "保存成功");

@@ -427,6 +427,8 @@ namespace PELLABEX.Template.Tabs
 
                     // The order object is destroyed here; the log below reads the finished order kept first.
                     var finished = this.Order;
+                    GuestShowUtils.Instance.DisplayData(CustomerDisplayType.Recive, finished.Pays.FindAll(x => x.No != "06").Sum(x => x.InputAmount).ToString("f2"));
+                    GuestShowUtils.Instance.DisplayData(CustomerDisplayType.Change, finished.ChangeAmount.ToString("f2"));
                     DestoryOrderObject(false, true, false);
                     if(ProductChangeTask) LOGGER.Info("结账完成  有未处理商品变动  执行商品刷新>>>");
 

@@ -581,6 +581,7 @@ namespace PELLABEX.Template.Tabs
             {
                 EventsManager.MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER, Order), null);
             }
+            GuestShowUtils.Instance.DisplayData(CustomerDisplayType.Price, item.Price.ToString("f2"));
             return item;
         }
 
@@ -880,7 +881,7 @@ namespace PELLABEX.Template.Tabs
             }
             var products = OrderUtils.GetPosCanSaleProduct(false) ?? new List<ProductExt>();
             var categoryId = e?.Data?.Id;
-            var list = string.IsNullOrEmpty(categoryId) ? products : products.FindAll(x => x.CategoryId == categoryId);
+            var list = string.IsNullOrEmpty(categoryId) ? products : categoryId == "15638590767" ? HotSellingUtils.HotSellingProducts(products) : products.FindAll(x => x.CategoryId == categoryId);
             _productControl.BindDataSource(list, PriceTypeEnum.零售价);
         }
 

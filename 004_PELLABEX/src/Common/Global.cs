@@ -496,7 +496,7 @@ namespace PELLABEX.Common
         {
             var name = font.Name();
             var style = name.Contains("加粗") ? FontStyle.Bold : FontStyle.Regular;
-            var match = Regex.Match(name, @"\d+");
+            var match = Regex.Match(name, @"^\d+");
             if (match.Success)
             {
                 return new Font("微软雅黑", float.Parse(match.Value), style, GraphicsUnit.Pixel);

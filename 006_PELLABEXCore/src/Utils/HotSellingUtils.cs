@@ -88,6 +88,16 @@ namespace PELLABEX.Core.Utils
             }
         }
 
+        /// <summary>
+        /// 热卖商品: the goods of the hand-picked rows (setting 1) or of the ranked ones (setting 2),
+        /// in their order
+        /// </summary>
+        public static List<ProductExt> HotSellingProducts(List<ProductExt> products)
+        {
+            var localFlag = Global.Instance.GlobalConfigIntValue("hotSellingProductEnable") == 1 ? 1 : 0;
+            return DataCacheManager.GetCacheList<HotSelling>(DataCacheEnum.HOTSELLING).Where(x => x.LocalFlag == localFlag).OrderBy(x => x.OrderNo)
+                .SelectMany(x => products.Where(p => p.Id == x.ProductId)).ToList();
+        }
 
         /// <summary>
         /// 下载热卖商品排行信息

@@ -22,7 +22,7 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         protected override void InsertItem(int index, T item) { Attach(item); base.InsertItem(index, item); OnChanged(); }
         protected override void RemoveItem(int index) { Detach(this[index]); base.RemoveItem(index); OnChanged(); }
-        protected override void SetItem(int index, T item) { Detach(this[index]); Attach(item); base.SetItem(index, item); OnChanged(); }
+        protected override void SetItem(int index, T item) { T old = this[index]; Attach(item); base.SetItem(index, item); if (!Items.Contains(old)) Detach(old); OnChanged(); }
         protected override void ClearItems() { foreach (T item in Items) Detach(item); base.ClearItems(); OnChanged(); }
         /// <summary>An item joins the list.</summary>
         protected virtual void Attach(T item) { }

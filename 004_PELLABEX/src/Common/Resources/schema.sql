@@ -543,6 +543,8 @@ CREATE TABLE IF NOT EXISTS "pos_guestshow_device" (
     "isLocal" INTEGER,
     PRIMARY KEY ("id")
 );
+-- The customer display GuestShowUtils drives: ESC s n lights price (1), total (2), paid (3), change (4) or none (0), ESC Q A text CR shows the text.
+INSERT INTO "pos_guestshow_device" ("id", "name", "param", "isLocal") VALUES ('1', '通用数字客显', '{"r1DisplayCmd":"27,81,65,d,13","offLightCmd":"27,115,48","priceLightCmd":"27,115,49","totalLightCmd":"27,115,50","paidLightCmd":"27,115,51","changeLightCmd":"27,115,52"}', 1);
 
 -- HookKeyItem
 CREATE TABLE IF NOT EXISTS "pos_hook_key" (
