@@ -46,6 +46,26 @@ namespace PELLABEX.Template.Forms
             txtValue.Text = keyword ?? string.Empty;
         }
 
+        /// <summary>
+        /// 寄存 from a cashier line: 按商品寄存 for the order's member, the line's good searched by
+        /// its barcode and its spec ticked at the line's quantity.
+        /// </summary>
+        public void RefreshUi(Member orderMember, OrderItem item)
+        {
+            SwitchMode(ExchangeDepositType.Deposit);
+            Init();
+            QueryMemberInfo(orderMember.Id, MemberCardNoType.MemberId, orderMember.Id);
+            txtSearchGoods.Text = item.BarCode;
+            BtnSearchGoods_Click(btnSearchGoods, EventArgs.Empty);
+            var row = gridControl_product.PrimaryGrid.Rows.OfType<GridRow>().FirstOrDefault(r => Convert.ToString(r["SpecId"].Value) == item.SpecId);
+            if (row != null)
+            {
+                row["Quantity"].Value = item.Quantity;
+                row["Checked"].Value = true;
+                CheckRow(row);
+            }
+        }
+
         private void SwitchMode(ExchangeDepositType type)
         {
             _exchangeType = type;

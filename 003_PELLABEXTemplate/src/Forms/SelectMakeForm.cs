@@ -105,6 +105,9 @@ namespace PELLABEX.Template.Forms
 
             makeControl1.MakeClick -= OnMakeClick;
             makeControl1.MakeClick += OnMakeClick;
+            // The options are bound once the form is shown (it has a handle then); null shows
+            // options from all categories.
+            LoadMake(null);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -357,11 +360,9 @@ namespace PELLABEX.Template.Forms
         /// </summary>
         public void RefreshUi(OrderItem orderItem)
         {
-            // The order item must be set before the loads below, since the handlers read it.
+            // The order item must be set before the refresh below, which reads it.
             _orderItem = orderItem;
             newTopControl1.Title = $"设置做法：{_orderItem.DisplayName}";
-            // Passing null shows options from all categories.
-            LoadMake(null);
             RefreshItemMake();
         }
 

@@ -111,7 +111,7 @@ namespace PELLABEX.Template.Tabs
         {
             var form = (DepositAddDialogForm)Application.OpenForms["DepositAddDialogForm"] ?? new DepositAddDialogForm();
             ShowDialog(form, null);
-            form.RefreshUi(item?.BarCode ?? "");
+            form.RefreshUi(Order.Member, item);
         }
 
         /// <summary>Applies a line discount: the percentage paid (80 = 80%) with its reason.</summary>

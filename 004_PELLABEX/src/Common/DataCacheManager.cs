@@ -93,6 +93,11 @@ namespace PELLABEX.Common
                         products.ForEach(x => x.SpecList = specs[x.Id]);
                         return (List<T>)(IList)products;
                     }
+                    if (typeof(T) == typeof(MakeInfo))
+                    {
+                        // Each option carries its category's type, single choice and colour (MakeInfo's result columns), as 做法 applies them.
+                        return (List<T>)(IList)db.Fetch<MakeInfo>("select m.*, c.type as Type, c.isRadio as IsRadio, c.color as CategoryColor from pos_make_info m left join pos_make_category c on c.id = m.categoryId");
+                    }
                     if (typeof(T) == typeof(PromotionEntity))
                     {
                         return (List<T>)(IList)LoadPromotions(db);
