@@ -66,6 +66,14 @@ namespace OpenApiServer
                 return Reply(1, "未知的接口:" + name, null);
             }
             var data = string.IsNullOrEmpty(dataText) ? new JObject() : JToken.Parse(dataText) as JObject ?? new JObject();
+            // 缴款单 sends its filter and paging inside param and the ticket it saves inside ticket:
+            // read as though sent at the top.
+            foreach (var inner in new[] { "param", "ticket" }.Where(x => data[x] is JObject).ToList())
+            {
+                var fields = (JObject)data[inner];
+                data.Remove(inner);
+                data.Merge(fields);
+            }
             if (data["ticketIdList"] is JArray ids && (rule.Action == "store" || rule.Action == "delete"))
             {
                 // Several documents named at once (purchase.receive.audit/delete): each in turn.
@@ -159,6 +167,8 @@ namespace OpenApiServer
                     return Trade(rule, data, form);
                 case "variance":
                     return Variance(rule, data);
+                case "create":
+                    return Create(rule, data);
                 case "count":
                     // Per value of the moves column's first field, the number of the documents of its
                     // kind that its field:a,b terms keep and that name the request's member and trade
@@ -1062,6 +1072,39 @@ namespace OpenApiServer
             }
             _store.Save(rule.Kind, Text(deposit, "depositNo"), deposit);
             return Reply(0, string.Empty, Shape(rule, data));
+        }
+
+        /// <summary>
+        /// 快速建档 (product.quick.create): the good sent becomes a product of the rule's kind,
+        /// numbered and on sale, with its default spec (product.spec) and the store's row of it
+        /// (store.product) at the prices sent, answered as the till keeps them: {product, specList,
+        /// storeProductList}.
+        /// </summary>
+        private string Create(Rule rule, JObject data)
+        {
+            string id = NextId(), specId = NextId(), storeProductId = NextId();
+            var product = new JObject
+            {
+                ["id"] = id, ["no"] = Number(rule.Kind), ["barCode"] = data["barcode"], ["name"] = data["name"], ["categoryId"] = data["categoryId"],
+                ["categoryPath"] = _store.Docs("product.category").FirstOrDefault(x => Text(x, "id") == Text(data, "categoryId"))?["path"],
+                ["unitId"] = data["unitId"], ["weightFlag"] = data["weightFlag"], ["weightWay"] = data["weightWay"], ["validDays"] = data["validDays"],
+                ["productArea"] = data["productArea"], ["stockFlag"] = data["stockFlag"], ["status"] = 1, ["deleteFlag"] = 0, ["posSellFlag"] = 1
+            };
+            var spec = new JObject
+            {
+                ["id"] = specId, ["productId"] = id, ["specNo"] = product["no"], ["specification"] = string.IsNullOrEmpty(Text(data, "spec")) ? "默认" : data["spec"],
+                ["salePrice"] = data["salePrice"], ["purPrice"] = data["purPrice"], ["vipPrice"] = data["vipPrice"], ["status"] = 1, ["deleteFlag"] = 0, ["isDefault"] = 1
+            };
+            var storeProduct = new JObject
+            {
+                ["id"] = storeProductId, ["productId"] = id, ["specId"] = specId, ["storeId"] = data["storeId"], ["supplierId"] = data["supplierId"],
+                ["salePrice"] = data["salePrice"], ["purPrice"] = data["purPrice"], ["vipPrice"] = data["vipPrice"], ["stockFlag"] = data["stockFlag"], ["status"] = 0,
+                ["foreDiscount"] = 1, ["foreGift"] = 1, ["foreBargain"] = 1, ["pointFlag"] = 1
+            };
+            _store.Save(rule.Kind, id, product);
+            _store.Save("product.spec", specId, spec);
+            _store.Save("store.product", storeProductId, storeProduct);
+            return Reply(0, string.Empty, new JObject { ["product"] = product, ["specList"] = new JArray(spec), ["storeProductList"] = new JArray(storeProduct) });
         }
 
         /// <summary>

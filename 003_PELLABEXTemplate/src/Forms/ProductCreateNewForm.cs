@@ -891,6 +891,9 @@ namespace PELLABEX.Template.Forms
             if (this.Owner != null)
             {
                 this.Owner.Close();
+                // The closed owner takes this form's window with it (under Mono into its hidden
+                // parent window, where a later show stays unseen): the next 快速建档 makes a new form.
+                BeginInvoke(new Action(Dispose));
             }
             base.Close();
         }

@@ -521,8 +521,7 @@ namespace PELLABEX.Template.Tabs
                                 Order.WeightContinueItems = new List<OrderItem>();
                             });
                         };
-                        // The permission is taken from M129, not from M159. If M129 has no entry
-                        // in the dictionary, nothing happens and no message is shown.
+                        // The permission is taken from M129, not from M159.
                         if (PermissionUtils.PermissionDic.TryGetValue(ModuleKeyCode.M129, out var permission))
                         {
                             AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), ModuleKeyCode.M129, permission.Code, Order, action);

@@ -515,7 +515,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>Opens the new-product form on the code and adds the product it creates.</summary>
         protected void CreateNewProduct(string code)
         {
-            var form = new ProductCreateNewForm();
+            var form = (ProductCreateNewForm)Application.OpenForms["ProductCreateNewForm"] ?? new ProductCreateNewForm();
             ShowDialog(form, args =>
             {
                 if (args.Data is ProductExt product)
@@ -523,7 +523,15 @@ namespace PELLABEX.Template.Tabs
                     AddProduct(product, OrderItemJoinType.扫描条码);
                 }
             });
-            form.RefreshUi(code);
+            // A new form loads once its overlay shows it: it takes the code then.
+            if (form.IsHandleCreated)
+            {
+                form.RefreshUi(code);
+            }
+            else
+            {
+                form.Shown += (s, e) => form.RefreshUi(code);
+            }
         }
 
         /// <summary>Opens the cash drawer after the permission check.</summary>

@@ -75,7 +75,9 @@ namespace PELLABEX.Core.Utils
             var baseAmounts = items.Select(x => x.Amount - (x.Promotions == null ? 0 : x.Promotions.Where(p => p.PromotionType != promotion.PromotionType).Select(p => p.DiscountAmount).LastOrDefault())).ToList();
             decimal total = baseAmounts.Sum();
             bool byRate = promotion.PromotionType == PromotionType.整单折扣;
-            decimal left = OrderUtils.ToRound(promotion.DiscountAmount, 2);
+            //整单议价的优惠金额按订单原价算出(含各行已有的优惠), 分摊的是其余部分
+            decimal amount = promotion.PromotionType == PromotionType.整单议价 ? promotion.DiscountAmount - (items.Sum(x => x.Amount) - total) : promotion.DiscountAmount;
+            decimal left = OrderUtils.ToRound(amount, 2);
 
             for (int i = 0; i < items.Count; i++)
             {
@@ -92,7 +94,7 @@ namespace PELLABEX.Core.Utils
                 }
                 else
                 {
-                    share = total == 0 ? 0 : OrderUtils.ToRound(promotion.DiscountAmount * baseAmounts[i] / total, 2);
+                    share = total == 0 ? 0 : OrderUtils.ToRound(amount * baseAmounts[i] / total, 2);
                 }
                 left -= share;
 

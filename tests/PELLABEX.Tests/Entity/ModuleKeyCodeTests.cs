@@ -17,7 +17,7 @@ namespace PELLABEX.Tests.Entity
             Assert.Equal(ModuleKeyCode.结账, fromRow);
             Assert.Equal(ModuleKeyCode.M101, fromRow);
 
-            Assert.Equal(185, PermissionUtils.PermissionDic.Count);
+            Assert.Equal(186, PermissionUtils.PermissionDic.Count);
             Assert.Equal("10028", PermissionUtils.GetModulePermission(ModuleKeyCode.基本资料_10028));
             Assert.Equal("admin/purchasereceipt/list", PermissionUtils.GetWebModuleUrl(ModuleKeyCode.BO_报表_采购入库));
             Assert.Equal(string.Empty, PermissionUtils.GetModulePermission(ModuleKeyCode.M101));

@@ -191,6 +191,38 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void AnOrderBargainOverASpecialPricedLineComesToThePriceAgreed()
+        {
+            Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.WholeOrderBargain) };
+            using (Promotions())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var page = new TillPage { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.Scan("530000000003");
+                page.Scan("530000000001");
+
+                // 整单议价 at 9.00 for 牛奶 4.50 and 薯片 at its special 5.90 (list 8.00)
+                page.MenuAction(ModuleKeyCode.WholeOrderBargain, "");
+                var payForm = TillOrderJobsTests.Dialog<PayForm>(typeof(TransparentFormExt));
+                payForm.Show();
+                Application.DoEvents();
+                PELLABEX.Tests.Pay.ScanPayTests.Pump(() => Application.OpenForms.OfType<TransparentFormExt2>().Any());
+                var overlay = Application.OpenForms.OfType<TransparentFormExt2>().Last();
+                var bargain = (OrderBargainDialogForm)typeof(TransparentFormExt).GetField("_form", Hidden).GetValue(overlay);
+                ((Control)typeof(OrderBargainDialogForm).GetField("txtValue", Hidden).GetValue(bargain)).Text = "9";
+                typeof(OrderBargainDialogForm).GetMethod("OnTouchClick", Hidden, null, new[] { typeof(object), typeof(TouchButtonXEventArgs) }, null).Invoke(bargain, new object[] { bargain, new TouchButtonXEventArgs("accept") });
+                var order = (OrderObject)typeof(PayForm).GetField("_orderObject", Hidden).GetValue(payForm);
+                overlay.Close();
+                payForm.Close();
+                page.Unload();
+
+                Assert.Equal(9.00m, order.PaidAmount);
+            }
+        }
+
+        [Fact]
         public void AMembersDailyLimitLeavesWhatTheirSalesUploadedTodayDidNotTake()
         {
             bool wasOnline = Global.Instance.Online;

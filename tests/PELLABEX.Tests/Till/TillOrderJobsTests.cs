@@ -37,7 +37,7 @@ namespace PELLABEX.Tests.Till
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
         }
 
-        private static T Dialog<T>(Type overlayType) where T : BaseForm
+        internal static T Dialog<T>(Type overlayType) where T : BaseForm
         {
             // An overlay shows its child once it is activated: give the window manager a moment.
             for (int i = 0; i < 50 && !Application.OpenForms.Cast<Form>().Any(x => x.GetType() == overlayType && overlayType.GetField("_form", Hidden).GetValue(x) is T); i++)
@@ -76,6 +76,59 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(0.80m, promotion.DiscountRate);
                 Assert.Equal(8.00m, order.ReceivableAmount);
                 payForm.Close();
+            }
+        }
+
+        [Fact]
+        public void QuickCreateTakesTheSearchBoxsCodeAndItsNewGoodGoesInTheCart()
+        {
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = true;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_product_unit where id = 't-qc-u'");
+                db.Execute("delete from pos_supplier where id = 't-qc-s'");
+                db.Execute("delete from pos_product_category where id = 't-qc-c'");
+                db.Insert(new ProductUnit { Id = "t-qc-u", Name = "盒" });
+                db.Insert(new Supplier { Id = "t-qc-s", No = "S9", Name = "供应商" });
+                db.Insert(new ProductCategory { Id = "t-qc-c", Name = "烘焙", Path = "0,t-qc-c,", ParentId = "" });
+            }
+            DataCacheManager.GetCacheList<ProductUnit>(DataCacheEnum.ProductUnit, true);
+            DataCacheManager.GetCacheList<Supplier>(DataCacheEnum.Supplier, true);
+            var page = new TillPage { Dock = DockStyle.Fill };
+            try
+            {
+                using (new StandIn())
+                using (TillPage.Confirming())
+                using (var host = new Form { Width = 1366, Height = 768 })
+                {
+                    host.Controls.Add(page);
+                    host.Show();
+                    page.Search.Text = "6900000000998";
+
+                    // 快速建档 on the code typed; the form shows once its overlay is activated
+                    page.MenuAction(ModuleKeyCode.M840, "");
+                    var form = Dialog<ProductCreateNewForm>(typeof(TransparentFormExt));
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.Equal("6900000000998", ((Control)typeof(ProductCreateNewForm).GetField("txtBarcode", Hidden).GetValue(form)).Text);
+                    ((Control)typeof(ProductCreateNewForm).GetField("txtName", Hidden).GetValue(form)).Text = "曲奇";
+                    ((Control)typeof(ProductCreateNewForm).GetField("txtPrice", Hidden).GetValue(form)).Text = "9.9";
+                    var tree = (DevComponents.DotNetBar.Controls.ComboTree)typeof(ProductCreateNewForm).GetField("treeCategory", Hidden).GetValue(form);
+                    tree.SelectedNode = tree.Nodes[1].Nodes.Cast<DevComponents.AdvTree.Node>().First(x => (x.Tag as ProductCategory)?.Id == "t-qc-c");
+                    typeof(ProductCreateNewForm).GetMethod("Accept", Hidden).Invoke(form, new object[] { false });
+                    PELLABEX.Tests.Pay.ScanPayTests.Pump(() => page.Order.Items.Count > 0);
+
+                    form.Dispose();
+                    Application.OpenForms.OfType<TransparentFormExt>().Last().Close();
+                    var line = Assert.Single(page.Order.Items);
+                    Assert.Equal(Tuple.Create("曲奇", "6900000000998", 9.90m), Tuple.Create(line.ProductName, line.BarCode, line.Amount));
+                }
+            }
+            finally
+            {
+                page.Unload();
+                Global.Instance.Online = wasOnline;
             }
         }
 

@@ -55,6 +55,7 @@ namespace PELLABEX.Common.Utils
                     _permissionDic.Add(ModuleKeyCode.系统配置, PermissionObject.Wrapper(string.Empty, string.Empty));
                     _permissionDic.Add(ModuleKeyCode.锁定系统, PermissionObject.Wrapper(string.Empty, string.Empty));
                     _permissionDic.Add(ModuleKeyCode.回到昨天, PermissionObject.Wrapper(string.Empty, string.Empty));
+                    _permissionDic.Add(ModuleKeyCode.M129, PermissionObject.Wrapper(string.Empty, string.Empty));
                     #endregion
 
                     #region 基本资料
