@@ -22,6 +22,8 @@ namespace DevComponents.DotNetBar
         public LabelX()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+            // A label takes no focus when clicked: the focused box keeps the keys sent to it.
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         public Image Image { get; set; }

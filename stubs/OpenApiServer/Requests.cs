@@ -622,8 +622,8 @@ namespace OpenApiServer
         /// sold it), each moved by the request's field (+field or -field, /n for fen or points*100).
         /// The member, card or gift card is the one the request names, else the one of the trade it
         /// refunds (kept under the rule's kind by tradeNo or voucherNo). Refused when a balance would
-        /// go below 0, or when a password is asked (isNoPwd false) and the one sent is not the
-        /// member's; a check (save false) moves nothing. Answered with the balances before and
+        /// go below 0, when a card not normal (status 1) would pay, or when a password is asked
+        /// (isNoPwd false) and the one sent is not the member's; a check (save false) moves nothing. Answered with the balances before and
         /// after in the request's units.
         /// </summary>
         private string Balance(Rule rule, JObject data, bool save)
@@ -664,6 +664,10 @@ namespace OpenApiServer
                     && _store.Docs(rule.Kind).Where(x => Text(x, "tradeNo") == Text(original, "tradeNo") && Text(x, "refundVoucherNo") != null).Sum(x => x.Value<decimal?>(paidField) ?? 0) + Math.Abs(move * scale) > (original.Value<decimal?>(paidField) ?? 0))
                 {
                     return Reply(1, "退款金额超过原支付", null);
+                }
+                if (parts[0] == "amount" && move < 0 && holders.Any(o => (o.Value<int?>("status") ?? 1) != 1))
+                {
+                    return Reply(1, "会员卡状态非法", null);
                 }
                 if (before + move < 0)
                 {

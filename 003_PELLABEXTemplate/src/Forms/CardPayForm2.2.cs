@@ -155,6 +155,11 @@ namespace PELLABEX.Template.Forms
                 ShowToastNotify(this, "此卡已付，请更换会员卡付款");
                 return;
             }
+            if (_memberCard.Status != 1)
+            {
+                ShowToastNotify(this, "会员卡状态非法");
+                return;
+            }
             if (!decimal.TryParse(txtCurrentPay.Text.Trim(), out currentPay) || currentPay <= 0 || currentPay > _payAmount)
             {
                 ShowToastNotify(this, "支付金额不正确");

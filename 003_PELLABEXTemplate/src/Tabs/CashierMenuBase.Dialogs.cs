@@ -117,7 +117,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>Applies a line discount: the percentage paid (80 = 80%) with its reason.</summary>
         protected void OpenDiscountDialog(OrderItem item, Tuple<decimal, decimal, List<string>, Worker> authz)
         {
-            var form = new DiscountDialogForm();
+            var form = (DiscountDialogForm)Application.OpenForms["DiscountDialogForm"] ?? new DiscountDialogForm();
             ShowDialog(form, args =>
             {
                 if (args.Action == TransparentAction.ApplyDiscount && args.Data is Tuple<decimal, string> value)

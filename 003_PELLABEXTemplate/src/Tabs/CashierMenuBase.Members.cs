@@ -622,6 +622,8 @@ namespace PELLABEX.Template.Tabs
                 DestoryOrderObject(true, false);
                 return;
             }
+            // The good's lines left are priced again, so a second-item price goes with its line.
+            Order.Items.FindAll(x => x.SpecId == item.SpecId).ForEach(x => Promote(x));
             RefreshGrid(true);
             if (CurrentItem != null)
             {

@@ -27,7 +27,7 @@ using Xunit;
 namespace PELLABEX.Tests.Server
 {
     /// <summary>
-    /// The OpenAPI stand-in through the till's own screens: the card password at a stored-value pay,
+    /// The OpenAPI stand-in through the till's own screens: the card password and a frozen card at a stored-value pay,
     /// the 批发 list for all customers, 出入库明细 for today, a stocktake from 盘点号申请 to 库存查询,
     /// 会员管理's 开户门店 and the goods pickers' stock.
     /// </summary>
@@ -87,6 +87,47 @@ namespace PELLABEX.Tests.Server
                 }
 
                 Assert.Equal(70m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000052").Item3.DefaultCard.TotalAmount);
+            }
+        }
+
+        [Fact]
+        public void AFrozenCardIsRefusedAtTheStoredValuePayAndPaysOnceUnfrozen()
+        {
+            const string card = "{\"cardNo\":\"C62\",\"isStoredValue\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":100}";
+            using (new StandIn("MemberServer_Member/member.json", "[{\"id\":\"m62\",\"name\":\"冯二\",\"mobile\":\"13900000062\",\"cardNo\":\"C62\",\"totalAmount\":100,\"cardList\":[" + card + "],\"defaultCard\":" + card + "}]"))
+            using (var manager = new VipCardManagerForm())
+            using (var closer = new Timer { Interval = 100 })
+            {
+                StandInBookkeepingTests.CardPayMode();
+                Func<Member> member = () => MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000062").Item3;
+                Action<ModuleKeyCode> status = type =>
+                {
+                    manager.RefreshUi(member(), type);
+                    typeof(VipCardManagerForm).GetMethod("OnOkClick", Hidden).Invoke(manager, null);
+                };
+                // 会员 → 冻结, then the member taken on the sale
+                status(ModuleKeyCode.vip_update_status);
+                var order = CoreDatabase.NewOrder();
+                CoreDatabase.Line(order, "g1", 30m, 1);
+                order.Member = member();
+                order.MemberId = order.Member.Id;
+                order.IsMember = 1;
+                OrderUtils.Calculate(order);
+                closer.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.Close());
+                closer.Start();
+                // 储值卡 确定 refused; 解冻, the card looked up again by Enter on its number, 确定
+                StandInBookkeepingTests.PayAtThePayScreen(order, null, "02", () =>
+                {
+                    var form = Server3Tests.Child<CardPayForm2>();
+                    typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+                    Assert.Contains(form.Controls.OfType<Label>(), x => x.Text == "会员卡状态非法");
+                    status(ModuleKeyCode.会员卡解冻);
+                    form.ActiveControl = (TextBox)typeof(CardPayForm2).GetField("txtCardNo", Hidden).GetValue(form);
+                    typeof(CardPayForm2).GetMethod("ProcessCmdKey", Hidden).Invoke(form, new object[] { new Message(), Keys.Enter });
+                    typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+                });
+
+                Assert.Equal(70m, member().DefaultCard.TotalAmount);
             }
         }
 

@@ -15,6 +15,7 @@ using PELLABEX.Entity;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using Xunit;
@@ -31,6 +32,8 @@ namespace PELLABEX.Tests.Till
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
 
         private static readonly string[] Goods = { "cola", "chips", "water", "milk" };
+
+        private readonly List<string> _permission = Global.Instance.Worker?.Permission;
 
         private const string Promotion = "{{\"id\":\"{0}\",\"sn\":\"{0}\",\"type\":\"{1}\",\"scopeType\":\"{2}\",\"mode\":\"{3}\",\"startDate\":\"2000-01-01\",\"endDate\":\"2099-12-31\",\"startTime\":\"00:00:00\",\"endTime\":\"23:59:59\",\"dayType\":\"N\"}}";
 
@@ -51,6 +54,10 @@ namespace PELLABEX.Tests.Till
                 db.Execute("delete from pos_data_version");
             }
             DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.Promotion, true);
+            if (Global.Instance.Worker != null)
+            {
+                Global.Instance.Worker.Permission = _permission;
+            }
         }
 
         /// <summary>
@@ -235,9 +242,9 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void APromotedLinesQuantityChangedAtTheTillIsPricedByItsPromotionAndTheSalePays()
+        public void APromotedLinesQuantityChangedOrLineDeletedAtTheTillIsPricedByItsPromotionAndTheSalePays()
         {
-            Global.Instance.Worker.Permission = new[] { ModuleKeyCode.M104, ModuleKeyCode.M105 }.Select(PermissionUtils.GetModulePermission).ToList();
+            Global.Instance.Worker.Permission = new[] { ModuleKeyCode.M104, ModuleKeyCode.M105, ModuleKeyCode.M106, ModuleKeyCode.M109 }.Select(PermissionUtils.GetModulePermission).ToList();
             using (Promotions())
             using (var host = new Form { Width = 1366, Height = 768 })
             {
@@ -246,15 +253,22 @@ namespace PELLABEX.Tests.Till
                 host.Show();
                 page.Scan("530000000002");
 
-                // 矿泉水 to 2 by 数量: the second one at 1.00
-                TypeQuantity(page, "2");
+                // 矿泉水 to 3 by 数量: one of them at 1.00; back to 2 by 数量减
+                TypeQuantity(page, "3");
+                Assert.Equal(5.00m, page.Order.ReceivableAmount);
+                page.MenuAction(ModuleKeyCode.M106, "");
                 Assert.Equal(3.00m, page.Order.ReceivableAmount);
-                // and a third by 数量加
+                // 删除单品 on the 2.00 line: the water left at 2.00
+                typeof(CashierMenuBase).GetProperty("CurrentItem", Hidden).SetValue(page, page.Order.Items.Single(x => x.Price == 2.00m));
+                page.MenuAction(ModuleKeyCode.M109, "");
+                Assert.Equal(2.00m, page.Order.ReceivableAmount);
+                // and a second by 数量加
                 page.MenuAction(ModuleKeyCode.M105, "");
                 page.Unload();
 
-                Assert.Equal(5.00m, page.Order.ReceivableAmount);
-                StandInBookkeepingTests.PayAtThePayScreen(page.Order, "5", "01");
+                Assert.Equal(3.00m, page.Order.ReceivableAmount);
+                StandInBookkeepingTests.PayAtThePayScreen(page.Order, "3", "01");
+                LowerLevelUploadJob.UploadOrders();
             }
         }
 

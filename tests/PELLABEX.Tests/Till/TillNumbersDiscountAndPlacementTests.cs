@@ -85,27 +85,33 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void ANinetyPercentLineDiscountPricesATenYuanLineAtNine()
+        public void TwoLineDiscountsInASessionEachPriceTheirLineByItsRate()
         {
             var tea = TillPage.AddProduct("t-disc-9", "6900000000417", 10.00m);
+            var juice = TillPage.AddProduct("t-disc-8", "6900000000418", 20.00m);
             var page = new TillPage { Dock = DockStyle.Fill };
             using (var host = new Form { Width = 1366, Height = 768 })
             {
                 host.Controls.Add(page);
                 host.Show();
                 page.Scan(tea.BarCode);
-                var line = page.Order.Items.Single();
+                page.Scan(juice.BarCode);
+                Action<OrderItem, string> discount = (line, rate) =>
+                {
+                    typeof(CashierMenuBase).GetMethod("OpenDiscountDialog", Hidden).Invoke(page, new object[] { line, null });
+                    var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
+                    typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
+                    var dialog = Application.OpenForms.OfType<DiscountDialogForm>().Last();
+                    ((Control)typeof(DiscountDialogForm).GetField("txtValue", Hidden).GetValue(dialog)).Text = rate;
+                    typeof(DiscountDialogForm).GetMethod("OnTouchClick", Hidden).Invoke(dialog, new object[] { dialog, new TouchButtonXEventArgs("accept") });
+                };
 
-                typeof(CashierMenuBase).GetMethod("OpenDiscountDialog", Hidden).Invoke(page, new object[] { line, null });
-                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
-                typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
-                var dialog = Application.OpenForms.OfType<DiscountDialogForm>().Last();
-                ((Control)typeof(DiscountDialogForm).GetField("txtValue", Hidden).GetValue(dialog)).Text = "90";
-                typeof(DiscountDialogForm).GetMethod("OnTouchClick", Hidden).Invoke(dialog, new object[] { dialog, new TouchButtonXEventArgs("accept") });
+                discount(page.Order.Items[0], "90");
+                discount(page.Order.Items[1], "80");
                 page.Unload();
 
-                Assert.Equal(9.00m, line.Price);
-                Assert.Equal(9.00m, page.Order.ReceivableAmount);
+                Assert.Equal(new[] { 9.00m, 16.00m }, page.Order.Items.Select(x => x.Price));
+                Assert.Equal(25.00m, page.Order.ReceivableAmount);
             }
         }
 
