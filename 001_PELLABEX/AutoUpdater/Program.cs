@@ -22,7 +22,8 @@ namespace PELLABEX.AutoUpdater
         private static int Main(string[] args)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            string appName = args.Length > 10 ? args[10] : "PELLABEX.exe";
+            // The line ends with appName mode 1: an empty appKey or appSecret (a server without keys) leaves no argument.
+            string appName = args.Length > 2 ? args[args.Length - 3] : "PELLABEX.exe";
             string log = Path.Combine(folder, "AutoUpdater.log");
             try
             {

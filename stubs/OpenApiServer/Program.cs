@@ -73,6 +73,7 @@ namespace OpenApiServer
                 body = reader.ReadToEnd();
             }
             var form = HttpUtility.ParseQueryString(body, Encoding.UTF8);
+            requests.Address = new Uri(context.Request.Url, "/");
             string answer = requests.Answer(form["name"], form["data"], form);
             Console.WriteLine("{0} {1}", form["name"], answer.Length > 200 ? answer.Substring(0, 200) + "..." : answer);
             var reply = Encoding.UTF8.GetBytes(answer);

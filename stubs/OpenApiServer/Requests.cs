@@ -44,6 +44,12 @@ namespace OpenApiServer
 
         private static readonly string[] TimeFields = { "happendTime", "ticketDate", "operateTime", "rechargeDate", "consumeDate", "setDate", "createDate" };
 
+        /// <summary>
+        /// The address the request came to (http://host:port/): a held version's url names its
+        /// package against it (pos.version.check).
+        /// </summary>
+        public Uri Address { get; set; }
+
         private readonly Store _store;
         private readonly Dictionary<string, Rule> _rules = new Dictionary<string, Rule>();
 
@@ -209,6 +215,7 @@ namespace OpenApiServer
                             : new JArray(_store.Docs(x[1])))));
                     }
                     return Reply(0, string.Empty, page);
+                case "rank":
                 case "sum":
                     // A summary: the rows of its kind (in the range asked) grouped by the fields (or @ sources: a product's
                     // brand) in the moves column's first term, the fields of its second summed, then shaped, filtered and paged; its
@@ -224,7 +231,8 @@ namespace OpenApiServer
                         }
                         return (JObject)Shape(rule, row);
                     }).ToList();
-                    var summed = Filter(groups, data);
+                    // A ranking (rank) lists them by the first sum, highest first.
+                    var summed = Filter(groups, data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
                     var sumPage = Page(summed, data);
                     if (sumPage is JObject sumObject)
                     {
@@ -247,6 +255,7 @@ namespace OpenApiServer
                     if (newest != null)
                     {
                         newest["hasNew"] = true;
+                        newest["url"] = new Uri(Address, Text(newest, "url") ?? string.Empty).ToString();
                     }
                     return Reply(0, string.Empty, newest);
                 case "days":

@@ -35,7 +35,8 @@ namespace PELLABEX.Tests.BackOffice
                     }
                 }
 
-                var cmd = "http://localhost/open key secret 880001 0001 01 estore 1 POS-X86 1.0.0 UpdatedPos.exe 0 1";
+                // As LoginForm joins it for a server without appKey and appSecret.
+                var cmd = "http://localhost/open   880001 0001 01 estore 1 POS-X86 1.0.0 UpdatedPos.exe 0 1";
                 using (var process = Process.Start(new ProcessStartInfo(updater, cmd) { WorkingDirectory = folder, UseShellExecute = false }))
                 {
                     Assert.True(process.WaitForExit(30000));
