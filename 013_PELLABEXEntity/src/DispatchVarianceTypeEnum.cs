@@ -11,7 +11,7 @@ namespace PELLABEX.Entity
         直配收货差异,
         店间直调差异,
         // 调用方使用的差异类型名：按所开模块（统配收货差异、店间直调差异）取原值
-        Dispatch = 店间直调差异,
+        Dispatch = 直配收货差异,
         DispatchVariance = 店间直调差异,
         PurchaseDispatchVariance = 直配收货差异,
     }

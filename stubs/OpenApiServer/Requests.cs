@@ -314,16 +314,17 @@ namespace OpenApiServer
                     row["ticketId"] = doc["id"];
                     row["ticketNo"] = doc["no"] ?? doc["ticketNo"] ?? doc["tradeNo"];
                     // A row kept as a stock movement (list>-kind: going out) carries its quantity
-                    // signed, in or out, the document's store, warehouse and supplier, kind and time;
+                    // signed, in or out (a receipt's receiveQuantity), the document's store (list>kind>field:
+                    // the store that field names, a return's dispatchStoreId), warehouse and supplier, kind and time;
                     // one going out takes its share of the amounts its spec's stock holds (the sale's
                     // own amounts are not the stock's).
-                    decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? 0);
+                    decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? (decimal?)row["receiveQuantity"] ?? 0);
                     row["quantity"] = quantity;
                     row["inQuantity"] = Math.Max(quantity, 0);
                     row["outQuantity"] = Math.Max(-quantity, 0);
                     foreach (var field in new[] { "storeId", "warehouseId", "supplierId" }.Where(x => row[x] == null))
                     {
-                        row[field] = doc[field];
+                        row[field] = doc[field == "storeId" && term.Length > 2 ? term[2] : field];
                     }
                     row["ticketType"] = rule.Kind;
                     row["ticketDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");

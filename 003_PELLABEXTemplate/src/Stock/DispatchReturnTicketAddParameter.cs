@@ -261,6 +261,7 @@ namespace PELLABEX.Template.Stock
                                 break;
                         }
                         this.lblNo.Text = string.Format(this.lblNo.Tag.ToString(), "");
+                        this.txtDescription.Text = string.Empty;
 					}
 					break;
 				// Edit mode needs a non-null _ticket. Its header is filled from the ticket and its

@@ -10,6 +10,8 @@ using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Entity;
+using PELLABEX.Entity.Stock;
+using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
@@ -103,6 +105,65 @@ namespace PELLABEX.Tests.BackOffice
             {
                 Assert.True(MakeDocument<OtherStorageListParameter>("其他入库") > 0);
                 Assert.True(MakeDocument<OtherStorageListParameter>("其他出库") > 0);
+            }
+        }
+
+        [Fact]
+        public void AnAuditedOtherOutTakesItsGoodsOffTheStockQuery()
+        {
+            using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s68\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"quantity\":50,\"amount\":135}]"))
+            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                var form = new Form { Width = 1366, Height = 768 };
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                // 其他出库 → 新增, 2 of a good, 保存; the document chosen, 审核, confirmed.
+                var list = Saved<OtherStorageListParameter>(menu, "其他出库", new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m });
+                var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+                rows.SetActiveRow((GridRow)rows.Rows[0]);
+                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirm.Start();
+                BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
+                confirm.Stop();
+
+                // 库存查询 (online): the good's stock less the 2 gone out.
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var stock = new StockSummaryProductControl { Dock = DockStyle.Fill };
+                form.Controls.Add(stock);
+                stock.BringToFront();
+                var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stock);
+                stock.RefreshUi();
+                PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                Global.Instance.Online = wasOnline;
+                form.Hide();
+
+                Assert.Equal("48.0000", ((GridRow)grid.PrimaryGrid.Rows[0])["quantity"].Value.ToString());
+            }
+        }
+
+        /// <summary>A variance list opened by the stock page's button: its title and the numbers of the variances it lists.</summary>
+        private static string[] Variances(string button)
+        {
+            var form = new Form { Width = 1024, Height = 768 };
+            var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+            form.Controls.Add(menu.Parent);
+            form.Show();
+            var list = Open<DispatchVarianceListParameter>(menu, button);
+            form.Hide();
+            var title = ((ReportTopControl)typeof(DispatchVarianceListParameter).GetField("reportTopControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(list)).Title;
+            var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>();
+            return new[] { title }.Concat(rows.Select(x => ((DispatchVarianceLists)x.DataItem).No)).ToArray();
+        }
+
+        [Fact]
+        public void EachVarianceListOpensUnderItsOwnTitleAndListsItsOwnType()
+        {
+            using (new StandIn("Stock/dispatch.variance.json", "[{\"id\":\"v0\",\"no\":\"CY0\",\"ticketType\":0,\"status\":0,\"refStatus\":0},{\"id\":\"v1\",\"no\":\"CY1\",\"ticketType\":1,\"status\":0,\"refStatus\":0}]"))
+            {
+                Assert.Equal(new[] { "直配收货差异", "CY0" }, Variances("统配收货差异"));
+                Assert.Equal(new[] { "店间直调差异", "CY1" }, Variances("店间直调差异"));
             }
         }
 
