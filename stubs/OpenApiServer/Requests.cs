@@ -343,11 +343,11 @@ namespace OpenApiServer
                     row["ticketId"] = doc["id"];
                     row["ticketNo"] = doc["no"] ?? doc["ticketNo"] ?? doc["tradeNo"];
                     // A row kept as a stock movement (list>-kind: going out) carries its quantity
-                    // signed, in or out (a receipt's receiveQuantity), the document's store (list>kind>field:
+                    // signed, in or out (a receipt's receiveQuantity, a dispatch's dispatchQuantity), the document's store (list>kind>field:
                     // the store that field names, a return's dispatchStoreId), warehouse and supplier, kind and time;
                     // one going out takes its share of the amounts its spec's stock holds (the sale's
                     // own amounts are not the stock's).
-                    decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? (decimal?)row["receiveQuantity"] ?? 0);
+                    decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? (decimal?)row["receiveQuantity"] ?? (decimal?)row["dispatchQuantity"] ?? 0);
                     row["quantity"] = quantity;
                     row["inQuantity"] = Math.Max(quantity, 0);
                     row["outQuantity"] = Math.Max(-quantity, 0);
