@@ -26,12 +26,12 @@ namespace PELLABEX.Component
             InitializeComponent();
             RenderingBackColor();
             this.Name = "NumericDialogForm";
-            // Any loss of focus closes the pad, so touching elsewhere dismisses it without calling
-            // the callback.
-            this.LostFocus += NumericDialogForm_LostFocus;
+            // Deactivation closes the pad, so touching elsewhere dismisses it without calling the
+            // callback (under Mono the pad loses the focus once while it opens).
+            this.Deactivate += NumericDialogForm_Deactivate;
         }
 
-        void NumericDialogForm_LostFocus(object sender, EventArgs e)
+        void NumericDialogForm_Deactivate(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -133,6 +133,25 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void QuickCreatesNumberPadTypesThePriceAndClosesOnItsAcceptKey()
+        {
+            using (var form = new ProductCreateNewForm())
+            {
+                form.Show();
+                var price = (NumericTextBox)typeof(ProductCreateNewForm).GetField("txtPrice", Hidden).GetValue(form);
+                price.Text = "";
+                // the keyboard icon beside 零售价 opens the pad, which takes the focus
+                price.NumericTextBox_ButtonCustomClick(price, EventArgs.Empty);
+                var pad = (NumericDialogForm)Application.OpenForms["NumericDialogForm"];
+                var touch = typeof(NumericDialogForm).GetMethod("OnTouchClick", Hidden);
+                touch.Invoke(pad, new object[] { pad, new TouchButtonXEventArgs("9") });
+                touch.Invoke(pad, new object[] { pad, new TouchButtonXEventArgs("accept") });
+                Assert.Equal("9", price.Text);
+                Assert.Null(Application.OpenForms["NumericDialogForm"]);
+            }
+        }
+
+        [Fact]
         public void TheExchangeDialogFindsASettledSaleByItsTradeNumber()
         {
             var order = CoreDatabase.NewOrder();
