@@ -448,13 +448,16 @@ namespace PELLABEX.Template.Forms
 
         /// <summary>
         /// The owner is closed before the form itself. Because closing is cancelled, this form
-        /// stays hidden rather than disposed.
+        /// is hidden, then disposed.
         /// </summary>
         protected override void CloseForm()
         {
             if (Owner != null)
             {
                 Owner.Close();
+                // The closed owner takes this form's window with it (under Mono into its hidden
+                // parent window, where a later show stays unseen): the next 整单议价 makes a new form.
+                BeginInvoke(new Action(Dispose));
             }
             this.Close();
         }
