@@ -467,6 +467,9 @@ namespace PELLABEX.Template.Forms
             if (this.Owner != null)
             {
                 this.Owner.Close();
+                // The closed owner takes this form's window with it (under Mono into its hidden
+                // parent window, where a later show stays unseen): the next 折扣 makes a new form.
+                this.BeginInvoke(new Action(this.Dispose));
             }
 
             this.Close();
