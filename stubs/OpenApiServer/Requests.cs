@@ -1116,8 +1116,10 @@ namespace OpenApiServer
                 ["id"] = id, ["no"] = Number(rule.Kind), ["barCode"] = data["barcode"], ["name"] = data["name"], ["categoryId"] = data["categoryId"],
                 ["categoryPath"] = _store.Docs("product.category").FirstOrDefault(x => Text(x, "id") == Text(data, "categoryId"))?["path"],
                 ["unitId"] = data["unitId"], ["weightFlag"] = data["weightFlag"], ["weightWay"] = data["weightWay"], ["validDays"] = data["validDays"],
-                ["productArea"] = data["productArea"], ["stockFlag"] = data["stockFlag"], ["status"] = 1, ["deleteFlag"] = 0, ["posSellFlag"] = 1
+                ["productArea"] = data["productArea"], ["stockFlag"] = data["stockFlag"], ["status"] = 1, ["deleteFlag"] = 0, ["posSellFlag"] = 1,
+                ["shortName"] = data["name"], ["rem"] = string.Empty
             };
+            product["subNo"] = product["no"];
             var spec = new JObject
             {
                 ["id"] = specId, ["productId"] = id, ["specNo"] = product["no"], ["specification"] = string.IsNullOrEmpty(Text(data, "spec")) ? "默认" : data["spec"],

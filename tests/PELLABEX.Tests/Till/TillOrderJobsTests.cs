@@ -80,7 +80,7 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void QuickCreateTakesTheSearchBoxsCodeAndItsNewGoodGoesInTheCart()
+        public void QuickCreateTakesTheSearchBoxsCodeAndItsNewGoodGoesInTheCartAndIsFoundByTheProductSearch()
         {
             bool wasOnline = Global.Instance.Online;
             Global.Instance.Online = true;
@@ -123,6 +123,24 @@ namespace PELLABEX.Tests.Till
                     Application.OpenForms.OfType<TransparentFormExt>().Last().Close();
                     var line = Assert.Single(page.Order.Items);
                     Assert.Equal(Tuple.Create("曲奇", "6900000000998", 9.90m), Tuple.Create(line.ProductName, line.BarCode, line.Amount));
+
+                    // 商品查询 then finds the new good by its name and by its code
+                    PELLABEX.Tests.Pay.ScanPayTests.Pump(() => OrderUtils.GetPosCanSaleProduct().Any(x => x.BarCode == "6900000000998"));
+                    page.MenuAction(ModuleKeyCode.商品查询, "");
+                    var searchType = typeof(PELLABEX.Component.Forms.SelectWeightForm);
+                    using (var search = Dialog<PELLABEX.Component.Forms.SelectWeightForm>(typeof(TransparentFormExt)))
+                    {
+                        var grid = ((SuperGridControl)searchType.GetField("superGridControl1", Hidden).GetValue(search)).PrimaryGrid;
+                        PELLABEX.Tests.Pay.ScanPayTests.Pump(() => grid.DataSource != null);
+                        foreach (var keyword in new[] { "曲奇", "6900000000998" })
+                        {
+                            var before = grid.DataSource;
+                            ((Control)searchType.GetField("txtKeyword", Hidden).GetValue(search)).Text = keyword;
+                            searchType.GetMethod("DoQuery", Hidden).Invoke(search, null);
+                            PELLABEX.Tests.Pay.ScanPayTests.Pump(() => grid.DataSource != before && (grid.DataSource as List<ProductExt>)?.Count == 1 && ((List<ProductExt>)grid.DataSource)[0].Name == "曲奇");
+                        }
+                    }
+                    Application.OpenForms.OfType<TransparentFormExt>().Last().Close();
                 }
             }
             finally

@@ -57,7 +57,7 @@ namespace PELLABEX.Tests.Till
         {
             using (var db = Global.Instance.OpenDataBase)
             {
-                db.Insert(new Product { Id = id, CategoryId = "101", CategoryPath = "0,101,", No = "N" + id, BarCode = barcode, Name = "商品" + id, Status = 1, DeleteFlag = 0, PosSellFlag = 1, WeightFlag = weightFlag, WeightWay = weightFlag, ForeBargain = 1, ForeDiscount = 1 });
+                db.Insert(new Product { Id = id, CategoryId = "101", CategoryPath = "0,101,", No = "N" + id, BarCode = barcode, Name = "商品" + id, ShortName = "商品" + id, SubNo = "N" + id, Rem = "", Status = 1, DeleteFlag = 0, PosSellFlag = 1, WeightFlag = weightFlag, WeightWay = weightFlag, ForeBargain = 1, ForeDiscount = 1 });
                 db.Insert(new ProductSpec { Id = id + "-s", ProductId = id, SpecNo = "N" + id, Specification = "默认", SalePrice = price, Status = 1, DeleteFlag = 0, IsDefault = 1 });
                 db.Insert(new StoreProduct { Id = id + "-sp", ProductId = id, SpecId = id + "-s", SalePrice = price, Status = 0, ForeBargain = 1, ForeDiscount = 1 });
             }
