@@ -103,7 +103,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         public object DataSource
         {
             get { return _DataSource; }
-            set { _DataSource = value; Bind(); }
+            set
+            {
+                // A list set from a pool thread (SelectWeightForm's search) is bound on the grid's own thread, where its rows are painted.
+                SuperGridControl g = SuperGrid;
+                if (g != null && g.IsHandleCreated && g.InvokeRequired) { g.BeginInvoke((Action)(() => DataSource = value)); return; }
+                _DataSource = value; Bind();
+            }
         }
 
         /// <summary>Makes a row the active one (null clears it), telling the grid's RowActivating and RowActivated handlers.</summary>
