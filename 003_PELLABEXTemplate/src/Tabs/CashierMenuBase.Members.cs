@@ -352,6 +352,7 @@ namespace PELLABEX.Template.Tabs
             _order = NewOrder();
             _order.Member = member;
             CurrentItem = null;
+            _weightControl?.InitUi();
             TransparentEventArgs = null;
             if (clearGrid && _gridControl != null)
             {
@@ -506,11 +507,22 @@ namespace PELLABEX.Template.Tabs
             }
             _gridControl.PrimaryGrid.SetActiveRow(row, true);
             CurrentItem = item;
+            BindWeightControl(item);
         }
 
         private void OnGridRowActivated(object sender, GridRowActivatedEventArgs e)
         {
             CurrentItem = e.NewActiveRow?.Tag as OrderItem;
+            BindWeightControl(CurrentItem);
+        }
+
+        /// <summary>The weight control shows the weighed line added or selected: its name, 单价 and 金额.</summary>
+        private void BindWeightControl(OrderItem item)
+        {
+            if (item?.WeightFlag == 1)
+            {
+                _weightControl?.BindUi(item);
+            }
         }
 
         /// <summary>
@@ -1050,10 +1062,11 @@ namespace PELLABEX.Template.Tabs
 
         #region 热键
 
-        /// <summary>While the cashier is shown its hook keys go to it, as the member page does.</summary>
+        /// <summary>While the cashier is shown its hook keys go to it, as the member page does; each time it is shown it follows the settings (RefreshBySetting).</summary>
         public override void Reload(object args = null)
         {
             base.Reload(args);
+            RefreshBySetting();
             UnRegisterHook("收银界面Reload");
             RegisterHook("收银界面Reload");
         }

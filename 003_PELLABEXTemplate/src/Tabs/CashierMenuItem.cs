@@ -209,6 +209,21 @@ namespace PELLABEX.Template.Tabs
             toolTip1.ToolTipTitle = string.Format("购物车宽度调整范围{0}-{1}", this.minWidth, this.maxWidth);
         }
 
+        /// <summary>
+        /// Each time the cashier is shown: 启用电子秤时显示称重并启动秤, else hides it and stops the
+        /// scale, so 设置 → 外设 → 电子秤's save takes effect at once.
+        /// </summary>
+        public override void RefreshBySetting()
+        {
+            bool enable = Global.Instance.GlobalConfigBoolValue("SteelyardEnable");
+            this.weightControl.Visible = enable;
+            this.weightControl.StartEngine();
+            if (!enable)
+            {
+                this.weightControl.CloseEngine();
+            }
+        }
+
         private void CashierTopContentBack_Resize(object sender, EventArgs e)
         {
             this.SettingHYLocation();

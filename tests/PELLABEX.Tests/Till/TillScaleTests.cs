@@ -5,9 +5,11 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Component;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Template.Settings;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using Xunit;
@@ -108,6 +110,64 @@ namespace PELLABEX.Tests.Till
 
             Assert.Equal(new[] { 1.250m, 0.845m }, order.Items.Select(x => x.Quantity));
             Assert.Equal(16.49m, order.ReceivableAmount);
+        }
+
+        /// <summary>
+        /// 设置 → 外设 → 电子秤: 启用 on a port and 保存, then the cashier shown again shows its weight
+        /// control, a weighed good takes the scale's weight and its 单价 and 金额 show on the control;
+        /// 取消启用 and 保存 hide it again.
+        /// </summary>
+        [Fact]
+        public void TheScaleSavedOnItsPageShowsOnTheCashierShownAgain()
+        {
+            _db.UseStore();
+            var apple = TillPage.AddProduct("t-scale-page", "65031", 8.80m, weightFlag: 1);
+            Frames("OL,GS,+  OL  kg\r\n");
+            using (var host = new Form())
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            using (var page = new SteelyardControl())
+            {
+                host.Controls.Add(page);
+                host.Controls.Add(cashier);
+                host.Show();
+                cashier.Reload();
+                try
+                {
+                    var weight = (WeightControlBase)typeof(CashierMenuItem).GetField("weightControl", Hidden).GetValue(cashier);
+                    Assert.False(weight.Visible);
+
+                    page.Reload();
+                    ((CheckBox)typeof(SteelyardControl).GetField("cbxEnable", Hidden).GetValue(page)).Checked = true;
+                    var brand = (ComboBox)typeof(SteelyardControl).GetField("cmbSteelyardBrand", Hidden).GetValue(page);
+                    brand.SelectedIndex = brand.FindString(SteelyardBrandEnum.顶尖PS1X.Name());
+                    ((ComboBox)typeof(SteelyardControl).GetField("cmbCom", Hidden).GetValue(page)).SelectedItem = "COM16";
+                    Assert.Equal("保存成功", page.Save().Item2);
+                    cashier.Unload();
+                    cashier.Reload();
+
+                    Assert.True(weight.Visible);
+                    Assert.True(SpinWait.SpinUntil(() => WeightUtils.Instance.Status == WeightStatusEnum.异常, 5000));
+                    Frames(Steady("1.500"));
+                    var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", Hidden).GetValue(cashier);
+                    box.Text = apple.BarCode;
+                    typeof(Control).GetMethod("OnKeyDown", Hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                    Assert.Equal(1.500m, Assert.Single(cashier.Order.Items).Quantity);
+                    Assert.Equal("8.8", ((Control)typeof(WeightControlBase).GetField("lblPrice", Hidden).GetValue(weight)).Text);
+                    Assert.Equal("13.20", ((Control)typeof(WeightControlBase).GetField("lblAmount", Hidden).GetValue(weight)).Text);
+
+                    page.Reload();
+                    ((CheckBox)typeof(SteelyardControl).GetField("cbxEnable", Hidden).GetValue(page)).Checked = false;
+                    Assert.Equal("保存成功", page.Save().Item2);
+                    cashier.Unload();
+                    cashier.Reload();
+                    Assert.False(weight.Visible);
+                }
+                finally
+                {
+                    cashier.Unload();
+                    Frames("ST,GS,   +0.000kg\r\n");
+                }
+            }
         }
     }
 }
