@@ -120,6 +120,9 @@ namespace OpenApiServer
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
+                case "plus":
+                    PlusTerm(data);
+                    goto case "store";
                 case "sale":
                     SalePoints(rule, data);
                     Refunded(rule, data);
@@ -695,7 +698,8 @@ namespace OpenApiServer
                 {
                     return Reply(1, "退款金额超过原支付", null);
                 }
-                if (parts[0] == "amount" && move < 0 && holders.Any(o => (o.Value<int?>("status") ?? 1) != 1))
+                // A card not normal pays nothing: no stored value, points or small change.
+                if (parts[0] != "gift" && move < 0 && Text(data, "refundTradeNo") == null && new[] { member }.Concat(member.Descendants().OfType<JObject>()).Any(o => Text(o, "cardNo") == cardNo && (o.Value<int?>("status") ?? 1) != 1))
                 {
                     return Reply(1, "会员卡状态非法", null);
                 }
@@ -887,6 +891,20 @@ namespace OpenApiServer
                 _store.Save(rule.Kind, Text(coupon, "id"), coupon);
             }
             return Reply(0, "核销成功", new JObject { ["status"] = 1, ["msg"] = "核销成功", ["tradeNo"] = data["tradeNo"] });
+        }
+
+        /// <summary>
+        /// A PLUS purchase (months, amount in fen): kept with its time, its amount in yuan as sold and
+        /// paid, and its term from now to as many months on, in days, as its purchase list reads it.
+        /// </summary>
+        private static void PlusTerm(JObject data)
+        {
+            var now = DateTime.Now;
+            var end = now.AddMonths(data.Value<int?>("months") ?? 0);
+            data["operateTime"] = data["startDate"] = now.ToString("yyyy-MM-dd HH:mm:ss");
+            data["endDate"] = end.ToString("yyyy-MM-dd HH:mm:ss");
+            data["validiteDays"] = (end.Date - now.Date).Days;
+            data["saleAmount"] = data["paidAmount"] = (data.Value<decimal?>("amount") ?? 0) / 100;
         }
 
         /// <summary>

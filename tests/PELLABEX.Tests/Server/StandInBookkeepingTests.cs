@@ -58,8 +58,8 @@ namespace PELLABEX.Tests.Server
             line.PointFlag = 1;
             line.PointValue = 1;
             order.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
-            order.MemberId = order.Member.Id;
-            order.IsMember = 1;
+            // the order is the member's, as the till binds a member loaded (its card printed)
+            OrderUtils.BindMember(order);
             OrderUtils.Calculate(order);
             return order;
         }
@@ -126,12 +126,58 @@ namespace PELLABEX.Tests.Server
         [Fact]
         public void AMemberPayingCashEarnsTheSalesPointsWhenTheSaleIsUploaded()
         {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                PayAtThePayScreen(MemberSale(), "30", "01");
+                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
+                string receipt;
+                try
+                {
+                    PayAtThePayScreen(MemberSale(), "30", "01");
+                    receipt = printer.WaitForText("剩余积分");
+                }
+                finally
+                {
+                    Till.TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
+                }
 
                 LowerLevelUploadJob.UploadOrders();
                 Assert.Equal(1030m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
+                // 剩余积分: the member's points after the sale, as uploaded.
+                Assert.Contains("剩余积分:1030", receipt);
+            }
+        }
+
+        [Fact]
+        public void AMembersSalePaidByPointsPrintsThePointsLeftAfterIt()
+        {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_pay_mode where no = '08'");
+                    db.Insert(new PayMode { Id = "pm08", No = "08", Name = "积分", IncomeFlag = 1, PointFlag = 0, FrontFlag = 1 });
+                }
+                DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
+                string receipt;
+                try
+                {
+                    // 积分: 10 points a yuan at the member's level, the 30 sale paid with 300 points.
+                    var order = MemberSale();
+                    order.Member.MemberLevel = new MemberLevel { Enable = 1, pointConsumeFlag = 1, PointConsumeValue = 10, PointConsumeMoneyValue = 1 };
+                    PayAtThePayScreen(order, null, "08", () => typeof(PointPayForm).GetMethod("OnButtonSaveClick", Hidden).Invoke(Server3Tests.Child<PointPayForm>(), new object[] { null, null }));
+                    receipt = printer.WaitForText("剩余积分");
+                }
+                finally
+                {
+                    Till.TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
+                }
+
+                LowerLevelUploadJob.UploadOrders();
+                Assert.Equal(700m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
+                Assert.Contains("剩余积分:700", receipt);
             }
         }
 
