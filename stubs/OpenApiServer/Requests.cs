@@ -301,7 +301,8 @@ namespace OpenApiServer
             Untaken(rule, data);
             string id = Key(data);
             var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
-            doc.Merge(data);
+            // A list sent again (an edited document's lines) takes the place of the one held.
+            doc.Merge(data, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
             doc["id"] = doc["id"] ?? id;
             // The lines of a document (sent with the caller's own id as clientId) get the
             // server's id, by which the callers read them back (a refund finds its sale's lines).
@@ -366,6 +367,9 @@ namespace OpenApiServer
                             row[field] = held > 0 ? Math.Round(quantity * stock.Sum(x => (decimal?)x[field] ?? 0) / held, 2) : 0;
                         }
                     }
+                    // Its price and amount on the side it moves (出入库明细's 进项 or 出项 columns).
+                    row[quantity < 0 ? "outPrice" : "inPrice"] = row["price"];
+                    row[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal?)row["amount"] ?? 0);
                     _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
                 }
             }
@@ -821,6 +825,10 @@ namespace OpenApiServer
                     line["costPrice"] = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == good.Key && Text(x, "storeId") == storeId)?["purPrice"] ?? line["price"];
                     line["checkCostAmount"] = Math.Round(counted * (line.Value<decimal?>("costPrice") ?? 0), 2);
                     line["varianceCostAmount"] = Math.Round((counted - held) * (line.Value<decimal?>("costPrice") ?? 0), 2);
+                    // 自编码, 品类 and 品牌 from its product, as the stock moves answer them.
+                    line["subNo"] = Source("@productId>product:subNo", line);
+                    line["categoryName"] = Source("@productId>product:categoryId>product.category:name", line);
+                    line["brandName"] = Source("@productId>product:brandId>product.brand:name", line);
                     _store.Save(rule.Kind, Text(line, "id"), line);
                 }
                 apply["status"] = 3;
@@ -843,6 +851,8 @@ namespace OpenApiServer
                 {
                     move[field] = Math.Round(quantity * (heldQuantity > 0 ? held.Sum(x => (decimal?)x[field] ?? 0) / heldQuantity : line.Value<decimal?>("costPrice") ?? 0), 2);
                 }
+                move[quantity < 0 ? "outPrice" : "inPrice"] = move["price"];
+                move[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal)move["amount"]);
                 _store.Save("stock.record", checkId + "-" + Text(line, "id"), move);
                 line["reason"] = ticked.OfType<JObject>().First(t => Text(t, "id") == Text(line, "id"))["reason"];
                 _store.Save(rule.Kind, Text(line, "id"), line);

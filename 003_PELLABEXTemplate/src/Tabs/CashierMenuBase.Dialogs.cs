@@ -560,6 +560,7 @@ namespace PELLABEX.Template.Tabs
             var ticket = new Dictionary<string, object>
             {
                 ["storeId"] = Global.Instance.Store?.Id,
+                ["warehouseId"] = DataCacheManager.GetCacheList<Warehouse>(DataCacheEnum.Warehouse)?.FirstOrDefault()?.Id,
                 ["setMan"] = Global.Instance.Worker?.No,
                 ["description"] = "快速盘点",
                 ["detailList"] = Order.Items.Select(x => new Dictionary<string, object>

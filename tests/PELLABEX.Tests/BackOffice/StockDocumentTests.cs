@@ -143,6 +143,37 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
+        [Fact]
+        public void AnAuditedOtherInShowsItsLinesWhenViewed()
+        {
+            using (new StandIn())
+            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                var form = new Form { Width = 1366, Height = 768 };
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                // 其他入库 → 新增, 2 of a good, 保存; the document chosen, 审核, confirmed; chosen again once listed audited, 修改 (查看).
+                var list = Saved<OtherStorageListParameter>(menu, "其他入库", new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m });
+                var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+                rows.SetActiveRow((GridRow)rows.Rows[0]);
+                var unaudited = rows.DataSource;
+                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirm.Start();
+                BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
+                confirm.Stop();
+                PumpUntil(() => rows.DataSource != unaudited && rows.Rows.Count > 0);
+                rows.SetActiveRow((GridRow)rows.Rows[0]);
+                BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
+                var view = menu.Parent.Controls.OfType<OtherStorageAddParameter>().Single(x => x.Visible);
+                var editor = (StockTicketEditor)view.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                PumpUntil(() => editor.Lines.Count > 0);
+                form.Hide();
+
+                Assert.Equal(new[] { "30001 2" }, editor.Lines.Select(x => x.ProductId + " " + x.Quantity.ToString("0")));
+            }
+        }
+
         /// <summary>A variance list opened by the stock page's button: its title and the numbers of the variances it lists.</summary>
         private static string[] Variances(string button)
         {
