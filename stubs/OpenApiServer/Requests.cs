@@ -1145,7 +1145,8 @@ namespace OpenApiServer
                 ["categoryPath"] = _store.Docs("product.category").FirstOrDefault(x => Text(x, "id") == Text(data, "categoryId"))?["path"],
                 ["unitId"] = data["unitId"], ["weightFlag"] = data["weightFlag"], ["weightWay"] = data["weightWay"], ["validDays"] = data["validDays"],
                 ["productArea"] = data["productArea"], ["stockFlag"] = data["stockFlag"], ["status"] = 1, ["deleteFlag"] = 0, ["posSellFlag"] = 1,
-                ["shortName"] = data["name"], ["rem"] = string.Empty
+                ["shortName"] = data["name"], ["rem"] = string.Empty,
+                ["foreDiscount"] = 1, ["foreGift"] = 1, ["foreBargain"] = 1, ["promotionFlag"] = 1, ["pointFlag"] = 1, ["pointValue"] = 1
             };
             product["subNo"] = product["no"];
             var spec = new JObject

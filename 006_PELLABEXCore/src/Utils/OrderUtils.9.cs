@@ -345,8 +345,8 @@ namespace PELLABEX.Core.Utils
         /// 订单积分: each line that earns points (PointFlag 1) earns its receivable amount times its
         /// point value; the total is scaled by the share of the paid amount made with pay modes that
         /// earn points (all of it while nothing is paid yet). Sets the lines' and the order's
-        /// AddPoint and the order's AftPoint (its PrePoint, the member's points where no member pay
-        /// answered it, with these points, less the points paid), and returns the order's points.
+        /// AddPoint and the order's AftPoint (its PrePoint, the member's points before the sale, with
+        /// these points, less the points paid), and returns the order's points.
         /// </summary>
         public static decimal CalculatePoint(OrderObject order)
         {
@@ -372,11 +372,17 @@ namespace PELLABEX.Core.Utils
                 total += item.AddPoint;
             }
             order.AddPoint = total;
-            if (order.PrePoint == 0 && order.Member != null)
+            // The first points pay answered the points before the sale (a later card pay answers them less that pay).
+            var pointPays = order.Pays == null ? new List<OrderPay>() : order.Pays.FindAll(x => x.No == "08");
+            if (pointPays.Count > 0)
+            {
+                order.PrePoint = pointPays[0].CardPrePoint;
+            }
+            else if (order.PrePoint == 0 && order.Member != null)
             {
                 order.PrePoint = order.Member.TotalPoint;
             }
-            order.AftPoint = order.PrePoint + order.AddPoint - (order.Pays == null ? 0 : order.Pays.FindAll(x => x.No == "08").Sum(x => x.CardChangePoint));
+            order.AftPoint = order.PrePoint + order.AddPoint - pointPays.Sum(x => x.CardChangePoint);
             return total;
         }
 
