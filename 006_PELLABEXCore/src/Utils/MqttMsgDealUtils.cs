@@ -163,7 +163,8 @@ namespace PELLABEX.Core.Utils
 
         /// <summary>
         /// Starts (once) the task that downloads a new version into the upgrade folder and, once
-        /// the file matches its length and check number, runs its start program.
+        /// the file matches its length and check number, runs its start program (one that does not
+        /// is deleted, so the updater never unpacks it).
         /// </summary>
         public static void StartDownTask()
         {
@@ -206,6 +207,7 @@ namespace PELLABEX.Core.Utils
             if (version.Length > 0 && length != version.Length)
             {
                 logger.Error("新版本{0}文件长度不符:{1}/{2}", version.VersionNum, length, version.Length);
+                File.Delete(file);
                 return;
             }
             if (!string.IsNullOrEmpty(version.CheckNum))
@@ -219,6 +221,7 @@ namespace PELLABEX.Core.Utils
                 if (!md5.Equals(version.CheckNum, StringComparison.OrdinalIgnoreCase))
                 {
                     logger.Error("新版本{0}校验失败", version.VersionNum);
+                    File.Delete(file);
                     return;
                 }
             }

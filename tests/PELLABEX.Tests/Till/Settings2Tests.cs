@@ -193,15 +193,29 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void UpgradeFindsTheNewestVersionHeldAboveTheRunningOne()
+        public void UpgradeKeepsAPackageThatPassesItsChecksumAndLeavesNoneThatFailsIt()
         {
-            const string Version = "{{\"id\":\"{0}\",\"terminalType\":\"{1}\",\"versionNum\":\"{0}\",\"url\":\"http://127.0.0.1/{0}.zip\"}}";
-            using (new StandIn("Upgrade/pos.version.json", "[" + string.Join(",", string.Format(Version, "0.0.1.0", MqttClientUtils.ClientType), string.Format(Version, "98.0.0.0", MqttClientUtils.ClientType), string.Format(Version, "99.1.0.0", MqttClientUtils.ClientType), string.Format(Version, "99.2.0.0", "other")) + "]"))
+            string upgrade = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, MqttMsgDealUtils.UpgradeDir);
+            // The 升级 tile's check, then its download of the package held (3 bytes, "abc") with this checksum.
+            Func<string, string, bool> kept = (name, checkNum) =>
             {
-                VersionObject found = MqttMsgDealUtils.GetVersionObject();
-
-                Assert.True(found.HasNew);
-                Assert.Equal("99.1.0.0", found.VersionNum);
+                using (var standIn = new StandIn("Upgrade/pos.version.json", string.Format("[{{\"id\":\"1\",\"terminalType\":\"{0}\",\"versionNum\":\"99.0.0.0\",\"url\":\"{1}\",\"length\":3,\"checkNum\":\"{2}\"}}]", MqttClientUtils.ClientType, name, checkNum)))
+                {
+                    System.IO.Directory.CreateDirectory(System.IO.Path.Combine(standIn.Folder, "files"));
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(standIn.Folder, "files", name), "abc");
+                    typeof(MqttMsgDealUtils).GetMethod("Download", Any).Invoke(null, new object[] { MqttMsgDealUtils.GetVersionObject() });
+                    return System.IO.File.Exists(System.IO.Path.Combine(upgrade, name));
+                }
+            };
+            try
+            {
+                Assert.True(kept("good.zip", "900150983cd24fb0d6963f7d28e17f72"));
+                Assert.False(kept("bad.zip", "00000000000000000000000000000000"));
+            }
+            finally
+            {
+                System.IO.File.Delete(System.IO.Path.Combine(upgrade, "good.zip"));
+                System.IO.File.Delete(System.IO.Path.Combine(upgrade, "bad.zip"));
             }
         }
     }

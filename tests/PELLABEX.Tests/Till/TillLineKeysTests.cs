@@ -29,6 +29,7 @@ namespace PELLABEX.Tests.Till
     {
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly bool _wasOnline = Global.Instance.Online;
+        private readonly List<string> _permission = Global.Instance.Worker?.Permission;
 
         public TillLineKeysTests(CoreDatabase db)
         {
@@ -40,6 +41,10 @@ namespace PELLABEX.Tests.Till
         public void Dispose()
         {
             Global.Instance.Online = _wasOnline;
+            if (Global.Instance.Worker != null)
+            {
+                Global.Instance.Worker.Permission = _permission;
+            }
         }
 
         /// <summary>
