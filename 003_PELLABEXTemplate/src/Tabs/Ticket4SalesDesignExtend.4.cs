@@ -7,6 +7,7 @@ using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,46 +19,31 @@ namespace PELLABEX.Template.Tabs
     /// </summary>
     public partial class Ticket4SalesDesignExtend
     {
-        /// <summary>The settings whose field CheckoutDataSource (or its rows) fills under another name.</summary>
-        private static readonly Dictionary<string, string> itemCodes = new Dictionary<string, string>
-        {
-            { nameof(SalesOrderTemplate.ProductName), nameof(PrintItemNameEnums.Name) },
-            { nameof(SalesOrderTemplate.BarCode), nameof(PrintItemNameEnums.Barcode) },
-            { nameof(SalesOrderTemplate.SmallChange), nameof(PrintItemNameEnums.SmallChangeAmount) },
-            { nameof(SalesOrderTemplate.SmallChangeResidue), nameof(PrintItemNameEnums.SmallChangeAmountResidue) },
-            { nameof(SalesOrderTemplate.Card), nameof(PrintItemNameEnums.CardNo) },
-            { nameof(SalesOrderTemplate.SurplusConsume), nameof(PrintItemNameEnums.CouponName) },
-            { nameof(SalesOrderTemplate.PayDetails), nameof(PrintItemNameEnums.PaymentName) },
-            { nameof(SalesOrderTemplate.FootMsg), nameof(PrintItemNameEnums.TickFootMsg) },
-            { nameof(SalesOrderTemplate.ChkPrintTime), nameof(PrintItemNameEnums.PrintTime) },
-            { nameof(SalesOrderTemplate.Title), nameof(PrintItemNameEnums.TitleMsg) },
-        };
-
         /// <summary>
         /// Brings the template up to date from the settings, then draws the preview again: an item
         /// whose ItemCode names a check box's setting is in the template only while that box is
         /// ticked (ticked back on, it comes from the shared template of this width, into the area
         /// and place it has there), and the columns take their widths, alignments, cuts, line ends
-        /// and titles, the areas their font sizes.
+        /// and titles, the store name, the totals and the member items their font sizes.
         /// </summary>
         private void RefreshPaint()
         {
             var areas = tickParamer.Template.PrintAreas;
             var shared = JsonUtils.Deserialize<SalesOrderTemplate>(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
                 string.Format("template\\printer\\{0}_{1}_{2}.designer", PrintTicketEnum.销售小票.Name(), "通用模版", this.width)))).Template;
+            tickParamer.RemoveUnticked();
+            // The member items (those of the 会员 panel's boxes) take the page's 会员 font size wherever they stand.
+            var vipCodes = new List<PrintItemNameEnums>();
             foreach (var setting in typeof(SalesOrderTemplate).GetProperties().Where(x => x.PropertyType == typeof(bool)))
             {
-                string name;
                 PrintItemNameEnums code;
-                if (!Enum.TryParse(itemCodes.TryGetValue(setting.Name, out name) ? name : setting.Name, out code))
+                if (!SalesOrderTemplate.ItemCode(setting, out code) || !tickParamer.Ticked(setting, code))
                 {
                     continue;
                 }
-                // The cashier's line prints the name, the number or both (PrintHelper joins them).
-                if (!(bool)setting.GetValue(tickParamer, null) && !(code == PrintItemNameEnums.Cashier && tickParamer.CashierNo))
+                if (panelVip.Controls.ContainsKey(setting.GetCustomAttributes(typeof(DisplayNameAttribute), false).Cast<DisplayNameAttribute>().Select(x => x.DisplayName).FirstOrDefault()))
                 {
-                    areas.ForEach(x => x.Items.RemoveAll(i => i.ItemCode == code));
-                    continue;
+                    vipCodes.Add(code);
                 }
                 foreach (var sharedArea in shared.PrintAreas.Where(x => x.Items.Exists(i => i.ItemCode == code)))
                 {
@@ -120,7 +106,7 @@ namespace PELLABEX.Template.Tabs
                     {
                         item.FontSize = tickParamer.SalesTotalFontSize;
                     }
-                    if (area.SortIndex >= 7 && area.SortIndex <= 9)
+                    if (vipCodes.Contains(item.ItemCode))
                     {
                         item.FontSize = tickParamer.VipFontSize;
                     }

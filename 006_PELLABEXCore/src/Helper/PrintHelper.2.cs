@@ -59,6 +59,8 @@ namespace PELLABEX.Core.Helper
             // No template means nothing can be printed, and the caller gets null rather than an
             // empty list.
             if (tickParamer == null) return null;
+            // A shop that never saved 收银模板 prints the shared template: what its ticks leave.
+            tickParamer.RemoveUnticked();
 
             if (tickParamer.PrintCharLength > 0)
                 length = tickParamer.PrintCharLength;

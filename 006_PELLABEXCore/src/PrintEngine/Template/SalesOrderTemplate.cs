@@ -1,7 +1,10 @@
 using PELLABEX.Printer;
 using Newtonsoft.Json;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 
 namespace PELLABEX.Core.PrintEngine.Template
 {
@@ -703,5 +706,49 @@ namespace PELLABEX.Core.PrintEngine.Template
         public CheckoutPrintTemplate Template { get; set; }
 
         #endregion
+
+        /// <summary>The settings whose field CheckoutDataSource (or its rows) fills under another name.</summary>
+        private static readonly Dictionary<string, string> itemCodes = new Dictionary<string, string>
+        {
+            { nameof(ProductName), nameof(PrintItemNameEnums.Name) },
+            { nameof(BarCode), nameof(PrintItemNameEnums.Barcode) },
+            { nameof(SmallChange), nameof(PrintItemNameEnums.SmallChangeAmount) },
+            { nameof(SmallChangeResidue), nameof(PrintItemNameEnums.SmallChangeAmountResidue) },
+            { nameof(Card), nameof(PrintItemNameEnums.CardNo) },
+            { nameof(SurplusConsume), nameof(PrintItemNameEnums.CouponName) },
+            { nameof(PayDetails), nameof(PrintItemNameEnums.PaymentName) },
+            { nameof(FootMsg), nameof(PrintItemNameEnums.TickFootMsg) },
+            { nameof(ChkPrintTime), nameof(PrintItemNameEnums.PrintTime) },
+            { nameof(Title), nameof(PrintItemNameEnums.TitleMsg) },
+        };
+
+        /// <summary>The print item a check box's setting (one of the bool properties) stands for; false when none.</summary>
+        public static bool ItemCode(PropertyInfo setting, out PrintItemNameEnums code)
+        {
+            string name;
+            return Enum.TryParse(itemCodes.TryGetValue(setting.Name, out name) ? name : setting.Name, out code);
+        }
+
+        /// <summary>Whether the setting's item prints: its box is ticked (the cashier's line prints the name, the number or both).</summary>
+        public bool Ticked(PropertyInfo setting, PrintItemNameEnums code)
+        {
+            return (bool)setting.GetValue(this, null) || (code == PrintItemNameEnums.Cashier && CashierNo);
+        }
+
+        /// <summary>
+        /// Takes out of the template the items whose box is unticked, so it prints what 设置 → 收银模板
+        /// shows ticked (a shared template holds an item for each field the page offers).
+        /// </summary>
+        public void RemoveUnticked()
+        {
+            foreach (var setting in GetType().GetProperties().Where(x => x.PropertyType == typeof(bool)))
+            {
+                PrintItemNameEnums code;
+                if (ItemCode(setting, out code) && !Ticked(setting, code))
+                {
+                    Template.PrintAreas.ForEach(x => x.Items.RemoveAll(i => i.ItemCode == code));
+                }
+            }
+        }
     }
 }
