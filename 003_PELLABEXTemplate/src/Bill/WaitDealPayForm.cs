@@ -597,7 +597,7 @@ namespace PELLABEX.Template.Bill
                             pay.Memo = memberPayResult.Memo;
                             // The card the pay used, as the receipt prints it, under the member's
                             // card type.
-                            pay.Card = new OrderPayCard { CardNo = pay.CardNo, TotalAmount = pay.CardAftAmount,
+                            pay.Card = new OrderPayCard { CardNo = pay.CardNo, TotalAmount = pay.CardAftAmount, PreAmount = pay.CardPreAmount,
                                 CardType = new OrderPayCardType { Name = order.Member?.CardList?.Find(x => x.CardNo == pay.CardNo)?.CardTypeName ?? pay.Name } };
                             // Member details are filled from the card only when the order had no
                             // member. The next check then compares against this id.

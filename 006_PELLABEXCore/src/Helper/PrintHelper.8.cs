@@ -43,23 +43,25 @@ namespace PELLABEX.Core.Helper
         /// <summary>
         /// 储值卡余额行
         /// </summary>
-        private static void GetCardBlances(List<VipSurplusAmountResidueItems> cardBalance, List<BeforeSurplusAmountResidueItems> beforeCardBalance, string cardNo, decimal totalAmount)
+        private static void GetCardBlances(List<VipSurplusAmountResidueItems> cardBalance, List<BeforeSurplusAmountResidueItems> beforeCardBalance, string cardNo, decimal totalAmount, decimal preAmount)
         {
             if (string.IsNullOrEmpty(cardNo) || cardBalance.Exists(x => x.CardNo == cardNo))
             {
                 return;
             }
             cardBalance.Add(new VipSurplusAmountResidueItems { CardNo = cardNo, SurplusAmountResidue = totalAmount.ToString("0.00") });
+            beforeCardBalance.Add(new BeforeSurplusAmountResidueItems { CardNo = cardNo, BeforeSurplusAmountResidue = preAmount.ToString("0.00") });
         }
 
+        /// <summary>A card no pay of this sale used: its balance is its balance before the sale.</summary>
         private static void GetCardBlances(List<VipSurplusAmountResidueItems> cardBalance, List<BeforeSurplusAmountResidueItems> beforeCardBalance, MemberCard card, decimal totalAmount)
         {
-            GetCardBlances(cardBalance, beforeCardBalance, card?.CardNo, totalAmount);
+            GetCardBlances(cardBalance, beforeCardBalance, card?.CardNo, totalAmount, totalAmount);
         }
 
         private static void GetCardBlances(List<VipSurplusAmountResidueItems> cardBalance, List<BeforeSurplusAmountResidueItems> beforeCardBalance, OrderPayCard card, decimal totalAmount)
         {
-            GetCardBlances(cardBalance, beforeCardBalance, card?.CardNo, totalAmount);
+            GetCardBlances(cardBalance, beforeCardBalance, card?.CardNo, totalAmount, card?.PreAmount ?? 0);
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System;
 namespace PELLABEX.Core.Order
 {
     /// <summary>
-    /// 支付所用的卡(储值卡、礼品卡): its number, balance after the pay, expiry and kind, as the
+    /// 支付所用的卡(储值卡、礼品卡): its number, balance after and before the pay, expiry and kind, as the
     /// card service returned them. Carried in the pay's JSON only.
     /// </summary>
     [Serializable]
@@ -19,6 +19,12 @@ namespace PELLABEX.Core.Order
         /// </summary>
         [JsonProperty(PropertyName = "totalAmount")]
         public decimal TotalAmount { get; set; }
+
+        /// <summary>
+        /// 支付前余额
+        /// </summary>
+        [JsonProperty(PropertyName = "preAmount")]
+        public decimal PreAmount { get; set; }
 
         /// <summary>
         /// 有效期(yyyyMMdd)

@@ -710,7 +710,7 @@ namespace PELLABEX.Core.Utils
                     orderObject.Pays = orderPays;
                     orderObject.Promotions = promotionOrders;
                     // the card a stored-value pay used, as the receipt prints it (补打)
-                    orderPays.FindAll(x => x.No == "02").ForEach(x => x.Card = new OrderPayCard { CardNo = x.CardNo, TotalAmount = x.CardAftAmount, CardType = new OrderPayCardType { Name = x.Name } });
+                    orderPays.FindAll(x => x.No == "02").ForEach(x => x.Card = new OrderPayCard { CardNo = x.CardNo, TotalAmount = x.CardAftAmount, PreAmount = x.CardPreAmount, CardType = new OrderPayCardType { Name = x.Name } });
 
                     foreach (OrderItem item in orderItems)
                     {

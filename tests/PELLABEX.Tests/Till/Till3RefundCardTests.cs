@@ -115,6 +115,7 @@ namespace PELLABEX.Tests.Till
                 bool wasOnline = Global.Instance.Online;
                 Global.Instance.Online = true;
                 var sale = CardSale(4.36m);
+                sale.MemberNo = "C36";
                 typeof(PELLABEX.Template.Bill.WaitDealPayForm).GetField("_orderObject", Hidden).SetValue(pay, sale);
                 var args = new object[] { sale, sale.Pays[0], null };
                 var paid = (Tuple<bool, string>)typeof(PELLABEX.Template.Bill.WaitDealPayForm).GetMethod("PayByMemberCardAmount", Hidden).Invoke(pay, args);
@@ -127,7 +128,10 @@ namespace PELLABEX.Tests.Till
                 }
 
                 PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, sale);
-                Assert.Contains("储值卡 4.36", printer.WaitForText("储值卡"));
+                var receipt = printer.WaitForText("储值卡");
+                Assert.Contains("储值卡 4.36", receipt);
+                // a member's sale: the card's balance before it (the stand-in member's card holds 100)
+                Assert.Contains("消费前余额:100.00", receipt);
                 OrderUtils.Instance.PrintLastSaleOrder();
                 var reprint = printer.WaitForText("补打", "储值卡");
                 using (var db = Global.Instance.OpenDataBase)
@@ -135,6 +139,7 @@ namespace PELLABEX.Tests.Till
                     db.Execute("delete from pos_printer_ticket");
                 }
                 Assert.Contains("储值卡 4.36", reprint.Substring(reprint.IndexOf("补打")));
+                Assert.Contains("消费前余额:100.00", reprint.Substring(reprint.IndexOf("补打")));
             }
         }
 
