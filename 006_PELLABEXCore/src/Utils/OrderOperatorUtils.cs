@@ -40,8 +40,8 @@ namespace PELLABEX.Core.Utils
                     pay.VoucherNo = refunded.Item3.RefundVoucherNo;
                     refundOrder.AftAmount = pay.CardAftAmount = DecimalUtils.Fen2Yuan(refunded.Item3.AftAmount);
                     // The receipt prints the card's line: the sale pay's card (else the pay's
-                    // name), with its balance after the refund.
-                    pay.Card = new OrderPayCard { CardNo = orgPay?.Card?.CardNo ?? pay.CardNo, TotalAmount = pay.CardAftAmount,
+                    // name), with its balances after and before the refund.
+                    pay.Card = new OrderPayCard { CardNo = orgPay?.Card?.CardNo ?? pay.CardNo, TotalAmount = pay.CardAftAmount, PreAmount = DecimalUtils.Fen2Yuan(refunded.Item3.PreAmount),
                         CardType = orgPay?.Card?.CardType ?? new OrderPayCardType { Name = pay.Name } };
                     refundOrder.PrePoint = DecimalUtils.Fen2Yuan(refunded.Item3.PrePoint);
                     refundOrder.AftPoint = DecimalUtils.Fen2Yuan(refunded.Item3.AftPoint);

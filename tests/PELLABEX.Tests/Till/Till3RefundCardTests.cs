@@ -164,6 +164,7 @@ namespace PELLABEX.Tests.Till
                 sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
                 sale.MemberId = sale.Member.Id;
                 sale.IsMember = 1;
+                sale.MemberNo = "C36";
                 OrderUtils.Calculate(sale);
                 StandInBookkeepingTests.PayAtThePayScreen(sale, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
                 LowerLevelUploadJob.UploadOrders();
@@ -190,8 +191,9 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 // the card's money and the points the sale earned (104.28 after it) back
                 Assert.Equal(new[] { 100m, 100m }, new[] { member.DefaultCard.TotalAmount, member.TotalPoint });
-                // the refund's receipt, with the card's line
+                // the refund's receipt, with the card's line and its balance before the refund
                 Assert.Contains("储值卡 -4.28", receipt);
+                Assert.Contains("消费前余额:95.72", receipt);
             }
         }
 
