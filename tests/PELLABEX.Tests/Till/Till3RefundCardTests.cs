@@ -115,6 +115,7 @@ namespace PELLABEX.Tests.Till
                 bool wasOnline = Global.Instance.Online;
                 Global.Instance.Online = true;
                 var sale = CardSale(4.36m);
+                sale.MemberNo = "C36";
                 typeof(PELLABEX.Template.Bill.WaitDealPayForm).GetField("_orderObject", Hidden).SetValue(pay, sale);
                 var args = new object[] { sale, sale.Pays[0], null };
                 var paid = (Tuple<bool, string>)typeof(PELLABEX.Template.Bill.WaitDealPayForm).GetMethod("PayByMemberCardAmount", Hidden).Invoke(pay, args);
@@ -127,7 +128,10 @@ namespace PELLABEX.Tests.Till
                 }
 
                 PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, sale);
-                Assert.Contains("储值卡 4.36", printer.WaitForText("储值卡"));
+                var receipt = printer.WaitForText("储值卡");
+                Assert.Contains("储值卡 4.36", receipt);
+                // a member's sale: the card's balance before it (the stand-in member's card holds 100)
+                Assert.Contains("消费前余额:100.00", receipt);
                 OrderUtils.Instance.PrintLastSaleOrder();
                 var reprint = printer.WaitForText("补打", "储值卡");
                 using (var db = Global.Instance.OpenDataBase)
@@ -135,6 +139,7 @@ namespace PELLABEX.Tests.Till
                     db.Execute("delete from pos_printer_ticket");
                 }
                 Assert.Contains("储值卡 4.36", reprint.Substring(reprint.IndexOf("补打")));
+                Assert.Contains("消费前余额:100.00", reprint.Substring(reprint.IndexOf("补打")));
             }
         }
 
@@ -159,6 +164,7 @@ namespace PELLABEX.Tests.Till
                 sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
                 sale.MemberId = sale.Member.Id;
                 sale.IsMember = 1;
+                sale.MemberNo = "C36";
                 OrderUtils.Calculate(sale);
                 StandInBookkeepingTests.PayAtThePayScreen(sale, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
                 LowerLevelUploadJob.UploadOrders();
@@ -185,8 +191,9 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 // the card's money and the points the sale earned (104.28 after it) back
                 Assert.Equal(new[] { 100m, 100m }, new[] { member.DefaultCard.TotalAmount, member.TotalPoint });
-                // the refund's receipt, with the card's line
+                // the refund's receipt, with the card's line and its balance before the refund
                 Assert.Contains("储值卡 -4.28", receipt);
+                Assert.Contains("消费前余额:95.72", receipt);
             }
         }
 
