@@ -133,6 +133,11 @@ namespace OpenApiServer
                         stored = Store(new Rule { Action = rule.Action, Kind = kind, Answer = rule.Answer, Moves = rule.Moves }, (JObject)data.DeepClone());
                     }
                     return Reply(0, string.Empty, Shape(rule, stored));
+                case "received":
+                    // A receipt's audit: stored, then the dispatch it takes marked as received.
+                    var receipt = Store(rule, data);
+                    Received(rule, receipt);
+                    return Reply(0, string.Empty, Shape(rule, receipt));
                 case "keep":
                     // Stored, then answered with the documents of its kind that the request's fields
                     // name, each in the rule's shape (a backup: the backups of this till).
@@ -371,6 +376,26 @@ namespace OpenApiServer
             }
             _store.Save(rule.Kind, id, doc);
             return doc;
+        }
+
+        /// <summary>
+        /// A receipt audited (status 1) that takes a dispatch (dispatchTicketId): the dispatch is
+        /// 全部收货 (refStatus 3) once the audited receipts of the rule's kind that take it received
+        /// each of its lines' dispatchQuantity, else 部分收货 (2).
+        /// </summary>
+        private void Received(Rule rule, JObject receipt)
+        {
+            var dispatch = _store.Docs("dispatch.ticket").FirstOrDefault(x => Text(receipt, "status") == "1" && Text(x, "id") == Text(receipt, "dispatchTicketId"));
+            if (dispatch == null)
+            {
+                return;
+            }
+            var received = _store.Docs(rule.Kind).Where(x => Text(x, "status") == "1" && Text(x, "dispatchTicketId") == Text(dispatch, "id"))
+                .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            bool all = _store.Docs("dispatch.ticket.detail").Where(x => Text(x, "ticketId") == Text(dispatch, "id"))
+                .All(line => received.Where(x => Text(x, "specId") == Text(line, "specId")).Sum(x => (decimal?)x["receiveQuantity"] ?? 0) >= ((decimal?)line["dispatchQuantity"] ?? 0));
+            dispatch["refStatus"] = all ? 3 : 2;
+            _store.Save("dispatch.ticket", Text(dispatch, "id"), dispatch);
         }
 
         /// <summary>

@@ -92,6 +92,8 @@ namespace PELLABEX.Template.Stock
             _refId = null;
             _refType = null;
             _no = null;
+            txtDescription.Text = string.Empty;
+            txtAddress.Text = string.Empty;
             
             // The label's Tag holds the format template, and the worker name is filled into it.
             lblSetMan.Text = string.Format(lblSetMan.Tag.ToString(), Global.Instance.Worker.Name);

@@ -5,12 +5,15 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
+using PELLABEX.Core;
 using PELLABEX.Entity;
 using PELLABEX.Entity.Stock;
+using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
 using PELLABEX.Template.Tabs;
@@ -164,6 +167,57 @@ namespace PELLABEX.Tests.BackOffice
             {
                 Assert.Equal(new[] { "直配收货差异", "CY0" }, Variances("统配收货差异"));
                 Assert.Equal(new[] { "店间直调差异", "CY1" }, Variances("店间直调差异"));
+            }
+        }
+
+        [Fact]
+        public void AStoreTransferReceiptTakesThePickedGoodsAtTheirWholesalePrice()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" });
+            }
+            DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
+            try
+            {
+                using (new StandIn(
+                    "Product/store.product.json", "[{\"id\":32001,\"productId\":30001,\"specId\":31001,\"storeId\":\"9001\",\"postPrice\":2.7,\"batchPrice\":3.6},{\"id\":32002,\"productId\":30002,\"specId\":31002,\"storeId\":\"9001\",\"postPrice\":3.6,\"batchPrice\":4.8}]",
+                    "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\"},{\"id\":30002,\"name\":\"酸奶200g\"}]"))
+                {
+                    var form = new Form { Width = 1366, Height = 768 };
+                    var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                    form.Controls.Add(menu.Parent);
+                    form.Show();
+                    // 店间直调收货 → 新增 → 选择商品: 纯牛奶 ×4 and 酸奶 ×2 picked, 确定.
+                    BackOfficeEntryTests.Invoke(Open<DispatchReceiveListParameter>(menu, "店间直调收货"), "OnAddTouchClick", null, null);
+                    var add = menu.Parent.Controls.OfType<DispatchReceiveAddParameter>().Single(x => x.Visible);
+                    BackOfficeEntryTests.Invoke(add, "OnSelectProductTouchClick", null, null);
+                    // the window manager activates the overlay, which then shows the picker it owns
+                    typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Application.OpenForms.OfType<TransparentFormExt>().Last(), new object[] { EventArgs.Empty });
+                    var picker = Application.OpenForms.OfType<SelectProductForm>().Last();
+                    BackOfficeEntryTests.Invoke(picker, "DoQuery", 1, 20, null, string.Empty);
+                    var tiles = typeof(SelectProductForm).GetField("productControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
+                    List<ProductExt> listed = null;
+                    PumpUntil(() => (listed = (List<ProductExt>)tiles.GetType().GetField("_dataSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tiles))?.Count == 2);
+                    foreach (var good in new[] { 0, 0, 0, 0, 1, 1 })
+                    {
+                        BackOfficeEntryTests.Invoke(picker, "OnProductClick", picker, new ProductEventArgs(listed[good]));
+                    }
+                    BackOfficeEntryTests.Invoke(picker, "OnBottomFuncItemClick", new MetroTileItem { Tag = "确定" }, EventArgs.Empty);
+                    var rows = ((SuperGridControl)BackOfficeEntryTests.Find(add, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
+                    form.Hide();
+
+                    Assert.Equal(new[] { 3.6m, 4.8m }, rows.Select(x => (decimal)x["price"].Value));
+                    Assert.Equal(24.0m, rows.Sum(x => (decimal)x["amount"].Value));
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_info where id = @0", "9002");
+                }
+                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
             }
         }
 
