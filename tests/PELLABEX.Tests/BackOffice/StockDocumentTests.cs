@@ -182,7 +182,7 @@ namespace PELLABEX.Tests.BackOffice
             {
                 using (new StandIn(
                     "Product/store.product.json", "[{\"id\":32001,\"productId\":30001,\"specId\":31001,\"storeId\":\"9001\",\"postPrice\":2.7,\"batchPrice\":3.6},{\"id\":32002,\"productId\":30002,\"specId\":31002,\"storeId\":\"9001\",\"postPrice\":3.6,\"batchPrice\":4.8}]",
-                    "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\"},{\"id\":30002,\"name\":\"酸奶200g\"}]"))
+                    "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\",\"categoryId\":101},{\"id\":30002,\"name\":\"酸奶200g\",\"categoryId\":101}]"))
                 {
                     var form = new Form { Width = 1366, Height = 768 };
                     var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
@@ -193,8 +193,10 @@ namespace PELLABEX.Tests.BackOffice
                     var add = menu.Parent.Controls.OfType<DispatchReceiveAddParameter>().Single(x => x.Visible);
                     BackOfficeEntryTests.Invoke(add, "OnSelectProductTouchClick", null, null);
                     // the window manager activates the overlay, which then shows the picker it owns
-                    typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Application.OpenForms.OfType<TransparentFormExt>().Last(), new object[] { EventArgs.Empty });
-                    var picker = Application.OpenForms.OfType<SelectProductForm>().Last();
+                    var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(x) is SelectProductForm);
+                    typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+                    var picker = (SelectProductForm)typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(overlay);
+                    // its first category's goods (乳品 where the till holds categories), else all goods as asked here
                     BackOfficeEntryTests.Invoke(picker, "DoQuery", 1, 20, null, string.Empty);
                     var tiles = typeof(SelectProductForm).GetField("productControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
                     List<ProductExt> listed = null;
