@@ -376,7 +376,7 @@ namespace OpenApiServer
                         }
                     }
                     // Its price and amount on the side it moves (出入库明细's 进项 or 出项 columns).
-                    row[quantity < 0 ? "outPrice" : "inPrice"] = row["price"];
+                    row[quantity < 0 ? "outPrice" : "inPrice"] = quantity < 0 ? Math.Round(Math.Abs(((decimal?)row["amount"] ?? 0) / quantity), 2) : row["price"];
                     row[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal?)row["amount"] ?? 0);
                     _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
                 }
@@ -845,7 +845,8 @@ namespace OpenApiServer
                 {
                     var line = (JObject)good.First().DeepClone();
                     decimal held = stock(good.Key).Sum(x => (decimal?)x["quantity"] ?? 0), counted = good.Sum(x => (decimal?)x["quantity"] ?? 0);
-                    line["id"] = NextId();
+                    // Generated again, a good's line keeps its id (it takes the place of the one held).
+                    line["id"] = _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "checkId") == checkId && Text(x, "specId") == good.Key)?["id"] ?? NextId();
                     line["checkId"] = apply["id"];
                     line["storeId"] = storeId;
                     line["stockQuantity"] = held;
