@@ -77,6 +77,27 @@ namespace PELLABEX.Tests.BackOffice
             return list;
         }
 
+        /// <summary>
+        /// The button's list → 新增, 2 of a good, 保存; the document chosen, 审核, confirmed; the list
+        /// once it asked the server again.
+        /// </summary>
+        private static OtherStorageListParameter Audited(BusinessMenuItem menu, string button)
+        {
+            var list = Saved<OtherStorageListParameter>(menu, button, new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m });
+            var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+            rows.SetActiveRow((GridRow)rows.Rows[0]);
+            var unaudited = rows.DataSource;
+            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                confirm.Start();
+                BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
+                confirm.Stop();
+            }
+            PumpUntil(() => rows.DataSource != unaudited && rows.Rows.Count > 0);
+            return list;
+        }
+
         /// <summary>A document of one line made through the stock page's button: the rows its list then shows.</summary>
         private static int MakeDocument<TList>(string button) where TList : AbstractTabItem
         {
@@ -115,20 +136,12 @@ namespace PELLABEX.Tests.BackOffice
         public void AnAuditedOtherOutTakesItsGoodsOffTheStockQuery()
         {
             using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s68\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"quantity\":50,\"amount\":135}]"))
-            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 var form = new Form { Width = 1366, Height = 768 };
                 var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
                 form.Controls.Add(menu.Parent);
                 form.Show();
-                // 其他出库 → 新增, 2 of a good, 保存; the document chosen, 审核, confirmed.
-                var list = Saved<OtherStorageListParameter>(menu, "其他出库", new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m });
-                var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
-                rows.SetActiveRow((GridRow)rows.Rows[0]);
-                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
-                confirm.Start();
-                BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
-                confirm.Stop();
+                Audited(menu, "其他出库");
 
                 // 库存查询 (online): the good's stock less the 2 gone out.
                 bool wasOnline = Global.Instance.Online;
@@ -150,22 +163,14 @@ namespace PELLABEX.Tests.BackOffice
         public void AnAuditedOtherInShowsItsLinesWhenViewed()
         {
             using (new StandIn())
-            using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 var form = new Form { Width = 1366, Height = 768 };
                 var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
                 form.Controls.Add(menu.Parent);
                 form.Show();
-                // 其他入库 → 新增, 2 of a good, 保存; the document chosen, 审核, confirmed; chosen again once listed audited, 修改 (查看).
-                var list = Saved<OtherStorageListParameter>(menu, "其他入库", new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m });
+                // The audited document chosen again once listed, 修改 (查看).
+                var list = Audited(menu, "其他入库");
                 var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
-                rows.SetActiveRow((GridRow)rows.Rows[0]);
-                var unaudited = rows.DataSource;
-                confirm.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
-                confirm.Start();
-                BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
-                confirm.Stop();
-                PumpUntil(() => rows.DataSource != unaudited && rows.Rows.Count > 0);
                 rows.SetActiveRow((GridRow)rows.Rows[0]);
                 BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
                 var view = menu.Parent.Controls.OfType<OtherStorageAddParameter>().Single(x => x.Visible);

@@ -94,25 +94,32 @@ namespace PELLABEX.Tests.Server
             DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
         }
 
-        [Fact]
-        public void AStoredValueCardPaysASaleAtThePayScreenPrintedUnderItsCardTypeAndTheMemberEarnsItsPoints()
+        /// <summary>The 结账单 printed to a 网口 listener by the pay, read up to the text.</summary>
+        private static string Printed(string text, Action pay)
         {
             using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
-            using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                CardPayMode();
                 Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
-                string receipt;
                 try
                 {
-                    // 储值卡: the member's card offered with the sale's amount, confirmed.
-                    PayAtThePayScreen(MemberSale(), null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
-                    receipt = printer.WaitForText("普通卡 30");
+                    pay();
+                    return printer.WaitForText(text);
                 }
                 finally
                 {
                     Till.TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
                 }
+            }
+        }
+
+        [Fact]
+        public void AStoredValueCardPaysASaleAtThePayScreenPrintedUnderItsCardTypeAndTheMemberEarnsItsPoints()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            {
+                CardPayMode();
+                // 储值卡: the member's card offered with the sale's amount, confirmed.
+                string receipt = Printed("普通卡 30", () => PayAtThePayScreen(MemberSale(), null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null)));
 
                 // The sale uploaded adds no points beyond those its card pay earned.
                 LowerLevelUploadJob.UploadOrders();
@@ -126,20 +133,9 @@ namespace PELLABEX.Tests.Server
         [Fact]
         public void AMemberPayingCashEarnsTheSalesPointsWhenTheSaleIsUploaded()
         {
-            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
-                string receipt;
-                try
-                {
-                    PayAtThePayScreen(MemberSale(), "30", "01");
-                    receipt = printer.WaitForText("剩余积分");
-                }
-                finally
-                {
-                    Till.TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
-                }
+                string receipt = Printed("剩余积分", () => PayAtThePayScreen(MemberSale(), "30", "01"));
 
                 LowerLevelUploadJob.UploadOrders();
                 Assert.Equal(1030m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
@@ -151,7 +147,6 @@ namespace PELLABEX.Tests.Server
         [Fact]
         public void AMembersSalePaidByPointsPrintsThePointsLeftAfterIt()
         {
-            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
                 using (var db = Global.Instance.OpenDataBase)
@@ -160,20 +155,10 @@ namespace PELLABEX.Tests.Server
                     db.Insert(new PayMode { Id = "pm08", No = "08", Name = "积分", IncomeFlag = 1, PointFlag = 0, FrontFlag = 1 });
                 }
                 DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
-                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
-                string receipt;
-                try
-                {
-                    // 积分: 10 points a yuan at the member's level, the 30 sale paid with 300 points.
-                    var order = MemberSale();
-                    order.Member.MemberLevel = new MemberLevel { Enable = 1, pointConsumeFlag = 1, PointConsumeValue = 10, PointConsumeMoneyValue = 1 };
-                    PayAtThePayScreen(order, null, "08", () => typeof(PointPayForm).GetMethod("OnButtonSaveClick", Hidden).Invoke(Server3Tests.Child<PointPayForm>(), new object[] { null, null }));
-                    receipt = printer.WaitForText("剩余积分");
-                }
-                finally
-                {
-                    Till.TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
-                }
+                // 积分: 10 points a yuan at the member's level, the 30 sale paid with 300 points.
+                var order = MemberSale();
+                order.Member.MemberLevel = new MemberLevel { Enable = 1, pointConsumeFlag = 1, PointConsumeValue = 10, PointConsumeMoneyValue = 1 };
+                string receipt = Printed("剩余积分", () => PayAtThePayScreen(order, null, "08", () => typeof(PointPayForm).GetMethod("OnButtonSaveClick", Hidden).Invoke(Server3Tests.Child<PointPayForm>(), new object[] { null, null })));
 
                 LowerLevelUploadJob.UploadOrders();
                 Assert.Equal(700m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
