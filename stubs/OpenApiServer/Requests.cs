@@ -375,9 +375,17 @@ namespace OpenApiServer
                             row[field] = held > 0 ? Math.Round(quantity * stock.Sum(x => (decimal?)x[field] ?? 0) / held, 2) : 0;
                         }
                     }
-                    // Its price and amount on the side it moves (出入库明细's 进项 or 出项 columns).
-                    row[quantity < 0 ? "outPrice" : "inPrice"] = quantity < 0 ? Math.Round(Math.Abs(((decimal?)row["amount"] ?? 0) / quantity), 2) : row["price"];
-                    row[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal?)row["amount"] ?? 0);
+                    // Its price and amount on the side it moves (出入库明细's 进项 or 出项 columns); going out, at the stock's cost.
+                    if (quantity < 0)
+                    {
+                        row["outPrice"] = Math.Round((decimal)row["amount"] / quantity, 2);
+                        row["outAmount"] = -(decimal)row["amount"];
+                    }
+                    else
+                    {
+                        row["inPrice"] = row["price"];
+                        row["inAmount"] = Math.Abs((decimal?)row["amount"] ?? 0);
+                    }
                     _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
                 }
             }
@@ -701,6 +709,8 @@ namespace OpenApiServer
                 return Reply(1, "密码错误", null);
             }
             decimal pointScale = 100;
+            // The member's card sent (the member itself or one of its cards), which stored value and a card's status are kept on.
+            var cards = new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray();
             var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0))
             {
@@ -712,7 +722,7 @@ namespace OpenApiServer
                 decimal scale = rate != null ? Setting(rate[0]) / Setting(rate[1]) : source.Length > 1 ? decimal.Parse(source[1], CultureInfo.InvariantCulture) : 1;
                 pointScale = parts[0] == "point" ? scale : pointScale;
                 decimal move = sign * ((decimal?)data.GetValue(source[0], StringComparison.OrdinalIgnoreCase) ?? 0) / scale;
-                var holders = parts[0] == "gift" ? new[] { giftCard } : parts[0] == "amount" ? new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray() : new[] { member };
+                var holders = parts[0] == "gift" ? new[] { giftCard } : parts[0] == "amount" ? cards : new[] { member };
                 string field = parts[0] == "gift" ? "amount" : parts[0] == "point" ? "totalPoint" : parts[0] == "change" ? "smallChangeAmount" : "totalAmount";
                 if (holders.Length == 0 || holders[0] == null)
                 {
@@ -728,7 +738,7 @@ namespace OpenApiServer
                     return Reply(1, "退款金额超过原支付", null);
                 }
                 // A card not normal pays nothing: no stored value, points or small change.
-                if (parts[0] != "gift" && move < 0 && Text(data, "refundTradeNo") == null && new[] { member }.Concat(member.Descendants().OfType<JObject>()).Any(o => Text(o, "cardNo") == cardNo && (o.Value<int?>("status") ?? 1) != 1))
+                if (parts[0] != "gift" && move < 0 && Text(data, "refundTradeNo") == null && cards.Any(o => (o.Value<int?>("status") ?? 1) != 1))
                 {
                     return Reply(1, "会员卡状态非法", null);
                 }

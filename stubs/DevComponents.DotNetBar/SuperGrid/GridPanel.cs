@@ -107,8 +107,13 @@ namespace DevComponents.DotNetBar.SuperGrid
             {
                 // A list set from a pool thread (SelectWeightForm's search) is bound on the grid's own thread, where its rows are painted.
                 SuperGridControl g = SuperGrid;
-                if (g != null && g.IsHandleCreated && g.InvokeRequired) { g.BeginInvoke((Action)(() => DataSource = value)); return; }
-                _DataSource = value; Bind();
+                if (g != null && g.IsHandleCreated && g.InvokeRequired)
+                {
+                    g.BeginInvoke((Action)(() => DataSource = value));
+                    return;
+                }
+                _DataSource = value;
+                Bind();
             }
         }
 
