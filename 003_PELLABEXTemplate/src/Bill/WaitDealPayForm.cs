@@ -683,6 +683,7 @@ namespace PELLABEX.Template.Bill
                             pay.Status = 1;
                             pay.VoucherNo = smallChangeResult.VoucherNo;
                             pay.PayTime = DateTimeUtils.GetNowFormat();
+                            order.AftSmallAmount = smallChangeResult.AftAmount;
                             // Member details are filled in from the result only when the order has
                             // none yet.
                             if (string.IsNullOrEmpty(_orderObject.MemberId))

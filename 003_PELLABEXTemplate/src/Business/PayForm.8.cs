@@ -213,9 +213,7 @@ namespace PELLABEX.Template.Business
 								}
 
 								_orderObject.SmallChangeAmount = money;
-								// Balance after saving is the member's cached balance plus this
-								// deposit.
-								_orderObject.AftSmallAmount = _orderObject.Member.SmallChangeAmount + money;
+								_orderObject.AftSmallAmount = tuple.Item4.AftAmount;
 
 								LOGGER.Info(tuple.Item3);
 								string str = $@"成功存入会员零钱：{tuple.Item4.ChangeAmount}元";

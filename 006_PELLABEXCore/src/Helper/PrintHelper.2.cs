@@ -380,6 +380,7 @@ namespace PELLABEX.Core.Helper
                     {
                         //会员开卡购物时,开卡会员信息里面购物后没有默认卡号
                         GetCardBlances(cardBalance, beforeCardBalance,x.Card, x.Card.TotalAmount);
+                        cardChangeAmount += x.CardChangeAmount;
                     });
                 }
                 else if ((orderObject.Member != null && orderObject.Member?.DefaultCard != null) || isMemberNull)
@@ -410,9 +411,10 @@ namespace PELLABEX.Core.Helper
                     }
 
                     // Shows the small-change amount used by this order next to the member's
-                    // remaining small change. Both default to "0.00" when there is no member.
+                    // remaining small change (after the sale where a 零钱 pay or save answered it).
+                    // Both default to "0.00" when there is no member.
                     smallChangeAmount = orderObject.SmallChangeAmount.ToString();
-                    smallChangeAmountResidue = orderObject.Member.SmallChangeAmount.ToString();
+                    smallChangeAmountResidue = (orderObject.SmallChangeAmount != 0 || orderObject.Pays.Exists(x => x.No == "11") ? orderObject.AftSmallAmount : orderObject.Member.SmallChangeAmount).ToString();
                 }
 
                 #region 优惠券

@@ -372,11 +372,12 @@ namespace PELLABEX.Core.Utils
                 total += item.AddPoint;
             }
             order.AddPoint = total;
-            // The first points pay answered the points before the sale (a later card pay answers them less that pay).
+            // The first member pay (积分 or 储值卡) answered the points before the sale; a later one answers them after the earlier.
             var pointPays = order.Pays == null ? new List<OrderPay>() : order.Pays.FindAll(x => x.No == "08");
-            if (pointPays.Count > 0)
+            var firstPay = order.Pays?.Find(x => x.No == "08" || x.No == "02");
+            if (firstPay != null)
             {
-                order.PrePoint = pointPays[0].CardPrePoint;
+                order.PrePoint = firstPay.CardPrePoint;
             }
             else if (order.PrePoint == 0 && order.Member != null)
             {

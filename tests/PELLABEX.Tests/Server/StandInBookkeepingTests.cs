@@ -33,7 +33,7 @@ namespace PELLABEX.Tests.Server
     {
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
         private const string Card = "{\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"cardTypeName\":\"普通卡\",\"isStoredValue\":1,\"isConsumePoint\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":80,\"giftAmount\":20}";
-        private const string Member = "[{\"id\":\"m5\",\"name\":\"周五\",\"mobile\":\"13900000005\",\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"memberLevelId\":\"lv1\",\"totalAmount\":100,\"totalPoint\":1000,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
+        private const string Member = "[{\"id\":\"m5\",\"name\":\"周五\",\"mobile\":\"13900000005\",\"cardNo\":\"C5\",\"cardTypeId\":\"ct1\",\"memberLevelId\":\"lv1\",\"totalAmount\":100,\"totalPoint\":1000,\"smallChangeAmount\":40,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
         private readonly bool _wasOnline = Global.Instance.Online;
 
         public StandInBookkeepingTests(CoreDatabase db)
@@ -119,12 +119,13 @@ namespace PELLABEX.Tests.Server
             {
                 CardPayMode();
                 // 储值卡: the member's card offered with the sale's amount, confirmed.
-                string receipt = Printed("普通卡 30", () => PayAtThePayScreen(MemberSale(), null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null)));
+                string receipt = Printed("储值卡消费", () => PayAtThePayScreen(MemberSale(), null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null)));
 
                 // The sale uploaded adds no points beyond those its card pay earned.
                 LowerLevelUploadJob.UploadOrders();
                 var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3;
                 Assert.Contains("普通卡 30", receipt);
+                Assert.Contains("储值卡消费:30", receipt);
                 Assert.Equal(70m, member.DefaultCard.TotalAmount);
                 Assert.Equal(1030m, member.TotalPoint);
             }
@@ -149,21 +150,76 @@ namespace PELLABEX.Tests.Server
         {
             using (new StandIn("MemberServer_Member/member.json", Member))
             {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_pay_mode where no = '08'");
-                    db.Insert(new PayMode { Id = "pm08", No = "08", Name = "积分", IncomeFlag = 1, PointFlag = 0, FrontFlag = 1 });
-                }
-                DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
                 // 积分: 10 points a yuan at the member's level, the 30 sale paid with 300 points.
-                var order = MemberSale();
-                order.Member.MemberLevel = new MemberLevel { Enable = 1, pointConsumeFlag = 1, PointConsumeValue = 10, PointConsumeMoneyValue = 1 };
-                string receipt = Printed("剩余积分", () => PayAtThePayScreen(order, null, "08", () => typeof(PointPayForm).GetMethod("OnButtonSaveClick", Hidden).Invoke(Server3Tests.Child<PointPayForm>(), new object[] { null, null })));
+                var order = PointSale();
+                string receipt = Printed("剩余积分", () => PayAtThePayScreen(order, null, "08", PointPay));
 
                 LowerLevelUploadJob.UploadOrders();
                 Assert.Equal(700m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
                 Assert.Contains("剩余积分:700", receipt);
             }
+        }
+
+        [Fact]
+        public void AMembersSalePaidByCardThenPointsPrintsThePointsLeftAsUploaded()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            {
+                CardPayMode();
+                var order = PointSale();
+                // 10 typed and 储值卡 confirmed, then 积分 for the 20 left.
+                string receipt = Printed("剩余积分", () => PayAtThePayScreen(order, "10", "02", () =>
+                {
+                    typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null);
+                    Application.OpenForms.OfType<Form>().SelectMany(x => x.Controls.OfType<PayMainControl>()).Single().AddPay(OrderUtils.GetPayMode("08"));
+                    PointPay();
+                }));
+
+                // 1000, 10 earned by the card pay, 200 paid.
+                LowerLevelUploadJob.UploadOrders();
+                Assert.Equal(810m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.TotalPoint);
+                Assert.Contains("剩余积分:810", receipt);
+            }
+        }
+
+        [Fact]
+        public void AMembersSalePaidBySmallChangePrintsTheSmallChangeLeftAfterIt()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            {
+                PayModeOf("11", "会员零钱");
+                // 会员零钱: 30 of the member's 40 confirmed.
+                string receipt = Printed("零钱剩余", () => PayAtThePayScreen(MemberSale(), null, "11", () => typeof(MemberSmallChangePayForm).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<MemberSmallChangePayForm>(), null)));
+
+                Assert.Equal(10m, MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000005").Item3.SmallChangeAmount);
+                Assert.Contains("零钱剩余:10", receipt);
+            }
+        }
+
+        /// <summary>The pay mode offered at the pay screen.</summary>
+        private static void PayModeOf(string no, string name)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", no);
+                db.Insert(new PayMode { Id = "pm" + no, No = no, Name = name, IncomeFlag = 1, PointFlag = 0, FrontFlag = 1 });
+            }
+            DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+        }
+
+        /// <summary>The member's sale with 积分 as a pay mode, 10 points a yuan at the member's level.</summary>
+        private static OrderObject PointSale()
+        {
+            PayModeOf("08", "积分");
+            var order = MemberSale();
+            order.Member.MemberLevel = new MemberLevel { Enable = 1, pointConsumeFlag = 1, PointConsumeValue = 10, PointConsumeMoneyValue = 1 };
+            return order;
+        }
+
+        /// <summary>积分's dialog saved.</summary>
+        private static void PointPay()
+        {
+            typeof(PointPayForm).GetMethod("OnButtonSaveClick", Hidden).Invoke(Server3Tests.Child<PointPayForm>(), new object[] { null, null });
         }
 
         [Fact]
