@@ -184,7 +184,8 @@ namespace PELLABEX.Core.Helper
                         Total = x.ReceivableAmonut,
                         DiscountReason = x.RetailPrice.ToString(), //原零售价
                         VipDiscount = x.MemberPromotionDis,
-                        DiscountReasonRemark = x.WorkerInfo //折扣备注
+                        DiscountReasonRemark = x.WorkerInfo, //折扣备注
+                        FlavorNames = x.CheckoutFlavorNames
                     });
                 });
             }

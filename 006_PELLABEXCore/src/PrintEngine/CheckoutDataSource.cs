@@ -81,5 +81,9 @@ namespace PELLABEX.Core.PrintEngine
         /// </summary>
         public string DiscountReasonRemark { get; set; }
         public decimal VipDiscount { get; set; }
+        /// <summary>
+        /// 做法: the line's makes with their prices, on a row of their own under the line
+        /// </summary>
+        public string FlavorNames { get; set; }
     }
 }
