@@ -309,6 +309,7 @@ namespace OpenApiServer
             Untaken(rule, data);
             string id = Key(data);
             var doc = _store.Docs(rule.Kind).FirstOrDefault(x => Key(x) == id) ?? new JObject();
+            var before = (JObject)doc.DeepClone();
             // A list sent again (an edited document's lines) takes the place of the one held.
             doc.Merge(data, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
             doc["id"] = doc["id"] ?? id;
@@ -364,6 +365,10 @@ namespace OpenApiServer
                     {
                         row[field] = doc[field == "storeId" && term.Length > 2 ? term[2] : field];
                     }
+                    // A move of a document that names no warehouse (a sale) is in the store's main one, its first (as 生成速盘单 sends);
+                    // a line without 自编码 takes its product's (as the variance lines).
+                    row["warehouseId"] = Text(row, "warehouseId") != null || !term[1].EndsWith("stock.record") ? row["warehouseId"] : _store.Docs("warehouse").FirstOrDefault(x => Text(x, "storeId") == Text(row, "storeId"))?["id"];
+                    row["subNo"] = Text(row, "subNo") ?? Source("@productId>product:subNo", row);
                     row["ticketType"] = rule.Kind;
                     row["ticketDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     if (quantity < 0)
@@ -387,6 +392,11 @@ namespace OpenApiServer
                         row["inAmount"] = Math.Abs((decimal?)row["amount"] ?? 0);
                     }
                     _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
+                }
+                // The rows the document held beyond those sent (an edited document's dropped lines) go.
+                for (int old = (before[term[0]] as JArray)?.Count ?? 0; old > line; old--)
+                {
+                    _store.Delete(term[1].TrimStart('-'), id + "-" + old);
                 }
             }
             _store.Save(rule.Kind, id, doc);

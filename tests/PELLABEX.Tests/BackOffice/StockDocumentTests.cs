@@ -62,7 +62,7 @@ namespace PELLABEX.Tests.BackOffice
         /// Opens the stock page's list, its 新增, saves the line and returns the list once the page
         /// is back on it and it asked the server again.
         /// </summary>
-        internal static TList Saved<TList>(BusinessMenuItem menu, string button, StockTicketLine line) where TList : AbstractTabItem
+        internal static TList Saved<TList>(BusinessMenuItem menu, string button, params StockTicketLine[] lines) where TList : AbstractTabItem
         {
             var list = Open<TList>(menu, button);
             var grid = (SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl);
@@ -70,7 +70,7 @@ namespace PELLABEX.Tests.BackOffice
             // the page in front: an earlier document's page stays in the host behind it
             var add = menu.Parent.Controls.OfType<AbstractTabItem>().First(x => x.Visible && x.GetType().BaseType.IsGenericType);
             var editor = (StockTicketEditor)add.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(add);
-            editor.Bind(null, null, "试做", new List<StockTicketLine> { line }, false);
+            editor.Bind(null, null, "试做", lines, false);
             var before = grid.PrimaryGrid.DataSource;
             BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
             PumpUntil(() => list.Parent.Controls.GetChildIndex(list) == 0 && grid.PrimaryGrid.DataSource != null && grid.PrimaryGrid.DataSource != before);
@@ -78,14 +78,27 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         /// <summary>
-        /// The button's list → 新增, 2 of a good, 保存; the document chosen, 审核, confirmed; the list
-        /// once it asked the server again.
+        /// The button's list → 新增, 2 of a good (and the lines dropped), 保存; the document chosen (修改: the dropped
+        /// lines taken out, 保存), 审核, confirmed; the list once it asked the server again.
         /// </summary>
-        private static OtherStorageListParameter Audited(BusinessMenuItem menu, string button)
+        private static OtherStorageListParameter Audited(BusinessMenuItem menu, string button, params StockTicketLine[] dropped)
         {
-            var list = Saved<OtherStorageListParameter>(menu, button, new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m });
+            var milk = new StockTicketLine { ProductId = "30001", ProductNo = "300001", ProductName = "纯牛奶250ml", SpecId = "31001", Quantity = 2, Price = 2.7m };
+            var list = Saved<OtherStorageListParameter>(menu, button, new[] { milk }.Concat(dropped).ToArray());
             var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
             rows.SetActiveRow((GridRow)rows.Rows[0]);
+            if (dropped.Length > 0)
+            {
+                BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
+                var edit = menu.Parent.Controls.OfType<OtherStorageAddParameter>().Single(x => x.Visible);
+                var editor = (StockTicketEditor)edit.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
+                PumpUntil(() => editor.Lines.Count > dropped.Length);
+                editor.Bind(null, null, "试做", new[] { milk }, false);
+                var saved = rows.DataSource;
+                BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
+                PumpUntil(() => list.Parent.Controls.GetChildIndex(list) == 0 && rows.DataSource != saved);
+                rows.SetActiveRow((GridRow)rows.Rows[0]);
+            }
             var unaudited = rows.DataSource;
             using (var confirm = new System.Windows.Forms.Timer { Interval = 100 })
             {
@@ -168,8 +181,8 @@ namespace PELLABEX.Tests.BackOffice
                 var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
                 form.Controls.Add(menu.Parent);
                 form.Show();
-                // The audited document chosen again once listed, 修改 (查看).
-                var list = Audited(menu, "其他入库");
+                // Saved with 酸奶 too, edited down to 纯牛奶; the audited document chosen again once listed, 修改 (查看).
+                var list = Audited(menu, "其他入库", new StockTicketLine { ProductId = "30002", ProductNo = "300002", ProductName = "酸奶200g", SpecId = "31002", Quantity = 2, Price = 3.5m });
                 var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
                 rows.SetActiveRow((GridRow)rows.Rows[0]);
                 BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
