@@ -367,7 +367,10 @@ namespace OpenApiServer
                     }
                     // A move of a document that names no warehouse (a sale) is in the store's main one, its first (as 生成速盘单 sends);
                     // a line without 自编码 takes its product's (as the variance lines).
-                    row["warehouseId"] = Text(row, "warehouseId") != null || !term[1].EndsWith("stock.record") ? row["warehouseId"] : _store.Docs("warehouse").FirstOrDefault(x => Text(x, "storeId") == Text(row, "storeId"))?["id"];
+                    if (Text(row, "warehouseId") == null && term[1].EndsWith("stock.record"))
+                    {
+                        row["warehouseId"] = _store.Docs("warehouse").FirstOrDefault(x => Text(x, "storeId") == Text(row, "storeId"))?["id"];
+                    }
                     row["subNo"] = Text(row, "subNo") ?? Source("@productId>product:subNo", row);
                     row["ticketType"] = rule.Kind;
                     row["ticketDate"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
