@@ -822,11 +822,12 @@ namespace OpenApiServer
         /// A stocktake (inventory.apply) taken to its end. Its variance (inventory.update.variance,
         /// the stocktake's id): the count tickets (inventory.check: 盘点单, 快速盘点's 速盘单) of its
         /// store and warehouse in no other stocktake join it (taking its type), and each good they
-        /// count becomes a line of the rule's kind with the stock held, the count and their
-        /// difference, and the count and the difference at the cost price; the stocktake is 差异生成
-        /// (status 3). Its audit (inventory.variance.audit: checkId, the lines ticked) books each
-        /// ticked line as a stock move (stock.record) of the count less the stock then held, so that
-        /// the good's stock is its count, and the stocktake is 审核完成 (status 2), answered with its
+        /// count becomes a line of the rule's kind with the stocktake's number and warehouse, the stock
+        /// held, the count and their difference, and the count and the difference at the cost price;
+        /// the stocktake is 差异生成 (status 3). Its audit (inventory.variance.audit: checkId, the
+        /// lines ticked) books each ticked line as a stock move (stock.record) of the count less the
+        /// stock then held, so that the good's stock is its count, the line marked as so booked
+        /// (updateFlag 1, 修改库存), and the stocktake is 审核完成 (status 2), answered with its
         /// number.
         /// </summary>
         private string Variance(Rule rule, JObject data)
@@ -858,6 +859,9 @@ namespace OpenApiServer
                     // Generated again, a good's line keeps its id (it takes the place of the one held).
                     line["id"] = _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "checkId") == checkId && Text(x, "specId") == good.Key)?["id"] ?? NextId();
                     line["checkId"] = apply["id"];
+                    line["checkNo"] = apply["no"];
+                    line["warehouseName"] = apply["warehouseName"];
+                    line["updateFlag"] = 0;
                     line["storeId"] = storeId;
                     line["stockQuantity"] = held;
                     line["checkQuantity"] = counted;
@@ -895,6 +899,7 @@ namespace OpenApiServer
                 move[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal)move["amount"]);
                 _store.Save("stock.record", checkId + "-" + Text(line, "id"), move);
                 line["reason"] = ticked.OfType<JObject>().First(t => Text(t, "id") == Text(line, "id"))["reason"];
+                line["updateFlag"] = 1;
                 _store.Save(rule.Kind, Text(line, "id"), line);
             }
             apply["status"] = 2;

@@ -192,12 +192,14 @@ namespace PELLABEX.Tests.Server
                 menu.Parent.Dock = DockStyle.Fill;
                 form.Controls.Add(menu.Parent);
                 form.Show();
+                string number = null;
                 try
                 {
                     // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
                     var applies = StockDocumentTests.Saved<InventoryApplyListParameter>(menu, "盘点号申请", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 1m, Price = 2.7m });
                     var apply = Rows(applies).Single();
                     Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
+                    number = apply["no"].Value.ToString();
                     var checks = StockDocumentTests.Saved<InventoryCheckListParameter>(menu, "商品盘点单", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 45m, Price = 2.7m });
                     Assert.Equal(new[] { "新建", "门店主仓" }, new[] { Rows(checks).Single()["status"].Value, Rows(checks).Single()["warehouseName"].Value });
 
@@ -251,10 +253,22 @@ namespace PELLABEX.Tests.Server
                 ((Control)typeof(StockSummaryProductControl).GetField("txtBarCode", Hidden).GetValue(stock)).Text = "6901234500052";
                 stock.RefreshUi();
                 StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
-                form.Hide();
 
                 var found = (GridRow)grid.PrimaryGrid.Rows[0];
                 Assert.Equal(new[] { "6901234500052", "45.0000" }, new[] { found["productNo"].Value.ToString(), found["quantity"].Value.ToString() });
+
+                // 盘点报表 → 盘点差异 → 商品明细, 搜索: the good counted, with its stocktake's number and
+                // warehouse, 修改库存 by the audit.
+                var goods = new InventoryVarianceGoodsDetailControl { Dock = DockStyle.Fill };
+                form.Controls.Add(goods);
+                goods.BringToFront();
+                var goodsGrid = (SuperGridControl)typeof(InventoryVarianceGoodsDetailControl).GetField("reportGrid", Hidden).GetValue(goods);
+                goods.RefreshUi();
+                StockDocumentTests.PumpUntil(() => goodsGrid.PrimaryGrid.Rows.Count > 0);
+                form.Hide();
+
+                var good = goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().Single();
+                Assert.Equal(new[] { "300052", number, "门店主仓", "1" }, new[] { "productNo", "checkNo", "warehouseName", "updateFlag" }.Select(x => good[x].Value.ToString()));
             }
         }
 
