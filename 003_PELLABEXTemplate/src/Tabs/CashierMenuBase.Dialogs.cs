@@ -566,7 +566,7 @@ namespace PELLABEX.Template.Tabs
                 ["detailList"] = Order.Items.Select(x => new Dictionary<string, object>
                 {
                     ["productId"] = x.ProductId,
-                    ["productNo"] = x.ProductExt?.No,
+                    ["productNo"] = x.BarCode,
                     ["productName"] = x.ProductName,
                     ["specId"] = x.SpecId,
                     ["specName"] = x.SpecName,
