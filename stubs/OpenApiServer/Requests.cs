@@ -220,6 +220,12 @@ namespace OpenApiServer
                             data[path[0]] = Text(data, path[0]).Split(new[] { path[1] }, StringSplitOptions.RemoveEmptyEntries).Last();
                         }
                     }
+                    // field>range: the request's field is that end of the range asked (PLUS会员购买流水's startDate: startTime).
+                    foreach (var end in rule.Moves.Split(' ').Where(x => x.Contains('>')).Select(x => x.Split('>')).Where(x => data[x[0]] != null))
+                    {
+                        data[end[1]] = data[end[0]];
+                        data.Remove(end[0]);
+                    }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
                     // -field: the request's field filters nothing (the reports' workerId: the worker asking).
                     Untaken(rule, data);
