@@ -896,12 +896,13 @@ namespace OpenApiServer
                     ["ticketId"] = apply["id"], ["ticketNo"] = apply["no"], ["ticketType"] = "inventory.check", ["ticketDate"] = now,
                     ["quantity"] = quantity, ["inQuantity"] = Math.Max(quantity, 0), ["outQuantity"] = Math.Max(-quantity, 0), ["price"] = line["costPrice"]
                 };
-                // Its amounts at the stock's own prices (the cost price where none is held).
+                // Its amounts at the stock's own prices (the cost price where none is held), its
+                // price on the side it moves (出项单价 or 进项单价) its amount over its quantity.
                 foreach (var field in new[] { "amount", "saleAmount" })
                 {
                     move[field] = Math.Round(quantity * (heldQuantity > 0 ? held.Sum(x => (decimal?)x[field] ?? 0) / heldQuantity : line.Value<decimal?>("costPrice") ?? 0), 2);
                 }
-                move[quantity < 0 ? "outPrice" : "inPrice"] = move["price"];
+                move[quantity < 0 ? "outPrice" : "inPrice"] = quantity != 0 ? Math.Round((decimal)move["amount"] / quantity, 2) : move["price"];
                 move[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal)move["amount"]);
                 _store.Save("stock.record", checkId + "-" + Text(line, "id"), move);
                 line["reason"] = ticked.OfType<JObject>().First(t => Text(t, "id") == Text(line, "id"))["reason"];
