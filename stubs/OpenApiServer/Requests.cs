@@ -220,6 +220,12 @@ namespace OpenApiServer
                             data[path[0]] = Text(data, path[0]).Split(new[] { path[1] }, StringSplitOptions.RemoveEmptyEntries).Last();
                         }
                     }
+                    // field>range: the request's field is that end of the range asked (PLUS会员购买流水's startDate: startTime).
+                    foreach (var end in rule.Moves.Split(' ').Where(x => x.Contains('>')).Select(x => x.Split('>')).Where(x => data[x[0]] != null))
+                    {
+                        data[end[1]] = data[end[0]];
+                        data.Remove(end[0]);
+                    }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
                     // -field: the request's field filters nothing (the reports' workerId: the worker asking).
                     Untaken(rule, data);
@@ -835,11 +841,12 @@ namespace OpenApiServer
         /// A stocktake (inventory.apply) taken to its end. Its variance (inventory.update.variance,
         /// the stocktake's id): the count tickets (inventory.check: 盘点单, 快速盘点's 速盘单) of its
         /// store and warehouse in no other stocktake join it (taking its type), and each good they
-        /// count becomes a line of the rule's kind with the stock held, the count and their
-        /// difference, and the count and the difference at the cost price; the stocktake is 差异生成
-        /// (status 3). Its audit (inventory.variance.audit: checkId, the lines ticked) books each
-        /// ticked line as a stock move (stock.record) of the count less the stock then held, so that
-        /// the good's stock is its count, and the stocktake is 审核完成 (status 2), answered with its
+        /// count becomes a line of the rule's kind with the stocktake's number and warehouse, the stock
+        /// held, the count and their difference, and the count and the difference at the cost price;
+        /// the stocktake is 差异生成 (status 3). Its audit (inventory.variance.audit: checkId, the
+        /// lines ticked) books each ticked line as a stock move (stock.record) of the count less the
+        /// stock then held, so that the good's stock is its count, the line marked as so booked
+        /// (updateFlag 1, 修改库存), and the stocktake is 审核完成 (status 2), answered with its
         /// number.
         /// </summary>
         private string Variance(Rule rule, JObject data)
@@ -871,6 +878,9 @@ namespace OpenApiServer
                     // Generated again, a good's line keeps its id (it takes the place of the one held).
                     line["id"] = _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "checkId") == checkId && Text(x, "specId") == good.Key)?["id"] ?? NextId();
                     line["checkId"] = apply["id"];
+                    line["checkNo"] = apply["no"];
+                    line["warehouseName"] = apply["warehouseName"];
+                    line["updateFlag"] = 0;
                     line["storeId"] = storeId;
                     line["stockQuantity"] = held;
                     line["checkQuantity"] = counted;
@@ -899,15 +909,17 @@ namespace OpenApiServer
                     ["ticketId"] = apply["id"], ["ticketNo"] = apply["no"], ["ticketType"] = "inventory.check", ["ticketDate"] = now,
                     ["quantity"] = quantity, ["inQuantity"] = Math.Max(quantity, 0), ["outQuantity"] = Math.Max(-quantity, 0), ["price"] = line["costPrice"]
                 };
-                // Its amounts at the stock's own prices (the cost price where none is held).
+                // Its amounts at the stock's own prices (the cost price where none is held), its
+                // price on the side it moves (出项单价 or 进项单价) its amount over its quantity.
                 foreach (var field in new[] { "amount", "saleAmount" })
                 {
                     move[field] = Math.Round(quantity * (heldQuantity > 0 ? held.Sum(x => (decimal?)x[field] ?? 0) / heldQuantity : line.Value<decimal?>("costPrice") ?? 0), 2);
                 }
-                move[quantity < 0 ? "outPrice" : "inPrice"] = move["price"];
+                move[quantity < 0 ? "outPrice" : "inPrice"] = quantity != 0 ? Math.Round((decimal)move["amount"] / quantity, 2) : move["price"];
                 move[quantity < 0 ? "outAmount" : "inAmount"] = Math.Abs((decimal)move["amount"]);
                 _store.Save("stock.record", checkId + "-" + Text(line, "id"), move);
                 line["reason"] = ticked.OfType<JObject>().First(t => Text(t, "id") == Text(line, "id"))["reason"];
+                line["updateFlag"] = 1;
                 _store.Save(rule.Kind, Text(line, "id"), line);
             }
             apply["status"] = 2;
