@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -14,17 +13,15 @@ namespace SFScalePlugin
     /// <summary>
     /// Stand-in for the 食方 AI recognition service that ShiFangApi (PELLABEX.Core) talks to on
     /// 127.0.0.1:5566, in frames "FEEE_" + JSON + "_EEEF" with a cmd number. It has one camera and
-    /// no picture: a recognition (200) answers the products marked (201) since the study data was
-    /// last cleared (207), the latest first, or none; study data is exported (211) to and imported
-    /// (212) from a file; the recognition area (205/206) is kept;
-    /// activation (202/203) is always refused, so the service stays not activated.
+    /// no picture: study data is cleared (207), exported (211) to and imported (212) from a file;
+    /// the recognition area (205/206) is kept; activation (202/203) is always refused, so the
+    /// service stays not activated and refuses a recognition (200) and a mark (201) alike.
     /// </summary>
     public static class Program
     {
         private static readonly object Lock = new object();
         private static readonly List<string> Learned = new List<string>();
         private static JObject area = new JObject { ["x"] = 0, ["y"] = 0, ["width"] = 640, ["height"] = 480 };
-        private static int requests;
 
         public static void Main()
         {
@@ -81,15 +78,7 @@ namespace SFScalePlugin
                 switch (cmd)
                 {
                     case 200:
-                        int top = request["data"]?.Value<int>() ?? 5;
-                        reply["requestId"] = (++requests).ToString();
-                        reply["data"] = new JArray(Learned.AsEnumerable().Reverse().Take(top).Select((code, i) => new JObject { ["code"] = code, ["confidence"] = 0.9 - i * 0.1 }));
-                        break;
                     case 201:
-                        string productId = (string)request["data"]?["productId"];
-                        Learned.Remove(productId);
-                        Learned.Add(productId);
-                        break;
                     case 202:
                     case 203:
                         reply["status"] = 1;

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
-using PELLABEX.Common;
 using PELLABEX.Core.AISteelyard;
 using PELLABEX.Core.AISteelyard.ShiFang;
 using PELLABEX.Entity;
@@ -21,38 +19,23 @@ namespace PELLABEX.Tests.Devices
         }
 
         [Fact]
-        public void A_product_marked_after_a_recognition_is_matched_by_the_next_one()
+        public void A_recognition_on_the_service_never_activated_is_refused_and_leaves_nothing_to_mark()
         {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("insert into pos_product (id, no, barCode, name, deleteFlag) values ('ai-p', 'AI1', '6900000000031', '苹果', 0)");
-            }
-            var matched = new List<ProductExt>();
-            var done = new ManualResetEventSlim();
             AISteelyardUtil.SetAiType(AIApiType.ShiFang, false);
             try
             {
                 // Starts the service beside the program (SFScale/SFScalePlugin.exe) and connects.
                 Assert.True(AISteelyardUtil.InitAIEngine(false));
-                AISteelyardUtil.SetProductMatchAction(products =>
-                {
-                    matched.AddRange(products);
-                    done.Set();
-                });
 
-                // A first recognition finds nothing; the cashier marks the goods on the scale.
+                // AI识别 is sent; the service answers 未激活, so no recognition is kept to mark.
                 Assert.True(AISteelyardUtil.AddMatchingRequestForcibly(false));
                 bool marked = false;
-                for (int i = 0; i < 50 && !marked; i++)
+                for (int i = 0; i < 20 && !marked; i++)
                 {
                     Thread.Sleep(100);
                     marked = ShiFangApi.MarkProduct("ai-p", "苹果");
                 }
-                Assert.True(marked);
-
-                Assert.True(AISteelyardUtil.AddMatchingRequestForcibly(false));
-                Assert.True(done.Wait(5000));
-                Assert.Equal("苹果", matched[0].Name);
+                Assert.False(marked);
             }
             finally
             {
