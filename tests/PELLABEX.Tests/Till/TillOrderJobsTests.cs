@@ -147,6 +147,13 @@ namespace PELLABEX.Tests.Till
             {
                 page.Unload();
                 Global.Instance.Online = wasOnline;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_product where productId in (select id from pos_product where barCode = '6900000000998')");
+                    db.Execute("delete from pos_product_spec where productId in (select id from pos_product where barCode = '6900000000998')");
+                    db.Execute("delete from pos_product where barCode = '6900000000998'");
+                }
+                DataCacheManager.CacheProductExtSilent(false);
             }
         }
 

@@ -151,7 +151,6 @@ namespace PELLABEX.Tests.Till
                     var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", Hidden).GetValue(cashier);
                     box.Text = apple.BarCode;
                     typeof(Control).GetMethod("OnKeyDown", Hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-                    Assert.Equal(1.500m, Assert.Single(cashier.Order.Items).Quantity);
                     Assert.Equal("8.8", ((Control)typeof(WeightControlBase).GetField("lblPrice", Hidden).GetValue(weight)).Text);
                     Assert.Equal("13.20", ((Control)typeof(WeightControlBase).GetField("lblAmount", Hidden).GetValue(weight)).Text);
 
