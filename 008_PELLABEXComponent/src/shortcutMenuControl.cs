@@ -594,7 +594,7 @@ namespace PELLABEX.Component
                 return;
             var lastShortCount = ShortcutMaxCount;
             // 重新计算可以展示的最大值
-            var tileheight = DefaultTileSize.Height + shortcutItemPanel.ItemSpacing;
+            var tileheight = 47 + shortcutItemPanel.ItemSpacing;
             if (tileheight > 0)
             {
                 // If the panel is shorter than one tile, this is 0 and the sizes below are left
@@ -602,9 +602,6 @@ namespace PELLABEX.Component
                 ShortcutMaxCount = shortcutItemPanel.Height / tileheight;
                 if (ShortcutMaxCount > 0)
                 {
-                    // DefaultTileSize is a field, not a property, which is what lets its Height be
-                    // assigned in place. The next resize divides by this adjusted height, not by
-                    // the initial 47.
                     DefaultTileSize.Height = shortcutItemPanel.Height / ShortcutMaxCount - shortcutItemPanel.ItemSpacing;
                     this.SetRightShortControlBtnSize?.Invoke(DefaultTileSize);
                     // Worked example: with the panel 505 high, spacing 2 and a tile height of 47,

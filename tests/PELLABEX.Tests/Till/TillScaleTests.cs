@@ -113,6 +113,36 @@ namespace PELLABEX.Tests.Till
         }
 
         /// <summary>
+        /// 电子秤 switched on shows the weight control above the key column, which then holds fewer
+        /// keys; switched off and on again, the column holds as many keys as it did each time.
+        /// </summary>
+        [Fact]
+        public void TheKeyColumnHoldsAsManyKeysEachTimeTheScaleIsSwitchedOnOrOff()
+        {
+            // the weight control in the main region, above the key column, as the default style puts it
+            _db.SetConfig("ProductStyleEnable", null);
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            {
+                host.Controls.Add(cashier);
+                host.Show();
+                var keys = (ShortcutMenuControl)typeof(CashierMenuItem).GetField("shortcutControl", Hidden).GetValue(cashier);
+                var counts = new[] { "1", null, "1", null }.Select(enable =>
+                {
+                    _db.SetConfig("SteelyardEnable", enable);
+                    cashier.Unload();
+                    cashier.Reload();
+                    Application.DoEvents();
+                    return keys.ShortcutMaxCount;
+                }).ToList();
+                cashier.Unload();
+
+                Assert.NotEqual(counts[0], counts[1]);
+                Assert.Equal(new[] { counts[0], counts[1], counts[0], counts[1] }, counts);
+            }
+        }
+
+        /// <summary>
         /// 设置 → 外设 → 电子秤: 启用 on a port and 保存, then the cashier shown again shows its weight
         /// control, a weighed good takes the scale's weight and its 单价 and 金额 show on the control;
         /// 取消启用 and 保存 hide it again.
