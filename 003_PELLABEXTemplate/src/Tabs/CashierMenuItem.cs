@@ -210,15 +210,19 @@ namespace PELLABEX.Template.Tabs
         }
 
         /// <summary>
-        /// Each time the cashier is shown: 启用电子秤时显示称重并启动秤, else hides it and stops the
-        /// scale, so 设置 → 外设 → 电子秤's save takes effect at once.
+        /// Each time the cashier is shown: 启用电子秤时显示称重并启动未启动的秤, else hides it and
+        /// stops a running scale, so 设置 → 外设 → 电子秤's save takes effect at once and a running
+        /// scale keeps its port.
         /// </summary>
         public override void RefreshBySetting()
         {
             bool enable = Global.Instance.GlobalConfigBoolValue("SteelyardEnable");
             this.weightControl.Visible = enable;
-            this.weightControl.StartEngine();
-            if (!enable)
+            if (enable && !WeightUtils.Instance.IsRunning)
+            {
+                this.weightControl.StartEngine();
+            }
+            else if (!enable && WeightUtils.Instance.IsRunning)
             {
                 this.weightControl.CloseEngine();
             }

@@ -63,6 +63,11 @@ namespace PELLABEX.Core.Utils
         /// </summary>
         public WeightStatusEnum Status { get; private set; } = WeightStatusEnum.未启用;
 
+        /// <summary>
+        /// 电子秤已启动: its port is open.
+        /// </summary>
+        public bool IsRunning => _port != null;
+
         public bool ClearZeroResult { get; private set; }
 
         public bool PeelSkinResult { get; private set; }
