@@ -287,6 +287,8 @@ namespace PELLABEX.Template.Settings
                     // Runs only after the commit, so the reloaded "steelyard" group sees the new
                     // values.
                     Global.Instance.ReloadConfig("steelyard");
+                    // The running scale stops, so the cashier shown next starts it with what was saved.
+                    WeightUtils.Instance.CloseEngine();
                 }
                 rv = new Tuple<bool, string>(true, "保存成功");
             }
