@@ -89,10 +89,7 @@ namespace PELLABEX.Tests.BackOffice
             rows.SetActiveRow((GridRow)rows.Rows[0]);
             if (dropped.Length > 0)
             {
-                BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
-                var edit = menu.Parent.Controls.OfType<OtherStorageAddParameter>().Single(x => x.Visible);
-                var editor = (StockTicketEditor)edit.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(edit);
-                PumpUntil(() => editor.Lines.Count > dropped.Length);
+                var editor = Edited(menu, list, dropped.Length);
                 editor.Bind(null, null, "试做", new[] { milk }, false);
                 var saved = rows.DataSource;
                 BackOfficeEntryTests.Invoke(editor, "OnSaveTouchClick", null, null);
@@ -109,6 +106,18 @@ namespace PELLABEX.Tests.BackOffice
             }
             PumpUntil(() => rows.DataSource != unaudited && rows.Rows.Count > 0);
             return list;
+        }
+
+        /// <summary>The list's first document, 修改 (查看, once audited): its editor once it holds more than the lines given.</summary>
+        private static StockTicketEditor Edited(BusinessMenuItem menu, OtherStorageListParameter list, int lines)
+        {
+            var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+            rows.SetActiveRow((GridRow)rows.Rows[0]);
+            BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
+            var page = menu.Parent.Controls.OfType<OtherStorageAddParameter>().Single(x => x.Visible);
+            var editor = (StockTicketEditor)page.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+            PumpUntil(() => editor.Lines.Count > lines);
+            return editor;
         }
 
         /// <summary>A document of one line made through the stock page's button: the rows its list then shows.</summary>
@@ -183,12 +192,7 @@ namespace PELLABEX.Tests.BackOffice
                 form.Show();
                 // Saved with 酸奶 too, edited down to 纯牛奶; the audited document chosen again once listed, 修改 (查看).
                 var list = Audited(menu, "其他入库", new StockTicketLine { ProductId = "30002", ProductNo = "300002", ProductName = "酸奶200g", SpecId = "31002", Quantity = 2, Price = 3.5m });
-                var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
-                rows.SetActiveRow((GridRow)rows.Rows[0]);
-                BackOfficeEntryTests.Invoke(list, "OnEditTouchClick", null, null);
-                var view = menu.Parent.Controls.OfType<OtherStorageAddParameter>().Single(x => x.Visible);
-                var editor = (StockTicketEditor)view.GetType().BaseType.GetField("editor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
-                PumpUntil(() => editor.Lines.Count > 0);
+                var editor = Edited(menu, list, 0);
                 form.Hide();
 
                 Assert.Equal(new[] { "30001 2" }, editor.Lines.Select(x => x.ProductId + " " + x.Quantity.ToString("0")));

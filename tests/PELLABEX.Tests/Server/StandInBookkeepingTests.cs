@@ -86,12 +86,7 @@ namespace PELLABEX.Tests.Server
         /// <summary>储值卡 as a pay mode earning points.</summary>
         internal static void CardPayMode()
         {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("delete from pos_pay_mode where no = '02'");
-                db.Insert(new PayMode { Id = "pm02", No = "02", Name = "储值卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
-            }
-            DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+            PayModeOf("02", "储值卡", 1);
         }
 
         /// <summary>The 结账单 printed to a 网口 listener by the pay, read up to the text.</summary>
@@ -196,13 +191,13 @@ namespace PELLABEX.Tests.Server
             }
         }
 
-        /// <summary>The pay mode offered at the pay screen.</summary>
-        private static void PayModeOf(string no, string name)
+        /// <summary>The pay mode offered at the pay screen (pointFlag 1: earning points).</summary>
+        private static void PayModeOf(string no, string name, int pointFlag = 0)
         {
             using (var db = Global.Instance.OpenDataBase)
             {
                 db.Execute("delete from pos_pay_mode where no = @0", no);
-                db.Insert(new PayMode { Id = "pm" + no, No = no, Name = name, IncomeFlag = 1, PointFlag = 0, FrontFlag = 1 });
+                db.Insert(new PayMode { Id = "pm" + no, No = no, Name = name, IncomeFlag = 1, PointFlag = pointFlag, FrontFlag = 1 });
             }
             DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
         }
