@@ -293,7 +293,13 @@ namespace OpenApiServer
                     return Reply(0, string.Empty, PromotionSold(rule, data));
                 case "detail":
                     var found = Filter(Only(rule, _store.Docs(rule.Kind)), data).FirstOrDefault();
-                    return Reply(0, string.Empty, found == null ? null : Shape(rule, found));
+                    var detail = found == null ? null : Shape(rule, found);
+                    // A sale's lines hold their makes as uploaded (makes); the POS reads them back as flavors.
+                    foreach (var line in (detail?["orderItems"] as JArray ?? new JArray()).OfType<JObject>())
+                    {
+                        line["flavors"] = line["makes"];
+                    }
+                    return Reply(0, string.Empty, detail);
                 default:
                     return Reply(0, string.Empty, Page(new List<JObject>(), data));
             }
