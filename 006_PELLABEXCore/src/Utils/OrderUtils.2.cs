@@ -198,8 +198,9 @@ namespace PELLABEX.Core.Utils
 
                     x.Quantity = x.BaseQuantity * x.OrderItemQuantity;
 
-                    // QtyFlag 1 means the option is free, 2 means a single flat price, and 3 means
-                    // the price times the scaled quantity. Any other value is treated as free.
+                    // QtyFlag 1 means the option is free, 2 means a single flat price (given back
+                    // on a refund line), and 3 means the price times the scaled quantity. Any
+                    // other value is treated as free.
                     switch (x.QtyFlag)
                     {
                         case 1:
@@ -207,7 +208,7 @@ namespace PELLABEX.Core.Utils
                             break;
 
                         case 2:
-                            x.Amount = ToRound(x.Price, 2);
+                            x.Amount = ToRound(x.Quantity < 0 ? -x.Price : x.Price, 2);
                             break;
 
                         case 3:

@@ -237,6 +237,48 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void ARefundOfALineWithMakesBooksTheMakesPriceAsItsDialogShows()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // 8.00 with 少糖 and 加冰 1.00 (a flat price), as 做法 adds them; the till's ids are numbers
+                var line = CoreDatabase.Line(sale, "t36-juice", 8m, 1);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.Flavors = new List<FlavorItem>
+                {
+                    new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "少糖", BaseQuantity = 1 },
+                    new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 },
+                };
+                OrderUtils.Calculate(line);
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "9", "01");
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
+                form.Show(host);
+                form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
+                ((GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0])["Checked"].Value = true;
+                var refundAmount = ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text;
+                typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+                for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                LowerLevelUploadJob.UploadOrders();
+
+                Assert.Equal("退金额：9.0", refundAmount);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    Assert.Equal(-9m, db.ExecuteScalar<decimal>("select receivableAmount from pos_order where orgTradeNo = @0", sale.TradeNo));
+                }
+            }
+        }
+
+        [Fact]
         public void TheTextsShowTheirNumbers()
         {
             using (var deposit = new DepositAddDialogForm())
