@@ -43,6 +43,7 @@ namespace PELLABEX.Template.Tabs
             if (data.Item2)
             {
                 RefreshGrid(true);
+                SelectRow(item);
             }
             else
             {

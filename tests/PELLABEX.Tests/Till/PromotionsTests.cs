@@ -65,7 +65,7 @@ namespace PELLABEX.Tests.Till
         /// t53-w (矿泉水 second one 1.00) and t53-c (those goods' category 9折 from 20.00), the
         /// goods and 牛奶 outside every promotion; the till has downloaded them.
         /// </summary>
-        private static StandIn Promotions()
+        internal static StandIn Promotions()
         {
             using (var db = Global.Instance.OpenDataBase)
             {
@@ -261,10 +261,10 @@ namespace PELLABEX.Tests.Till
             }
         }
 
-        /// <summary>数量 (F9) on the page's selected line: the quantity typed in its dialog and taken.</summary>
-        private static void TypeQuantity(TillPage page, string quantity)
+        /// <summary>数量 (F9), or the key given, on the page's selected line: the figure typed in its dialog and taken.</summary>
+        internal static void TypeQuantity(CashierMenuBase page, string quantity, ModuleKeyCode key = ModuleKeyCode.M104)
         {
-            page.MenuAction(ModuleKeyCode.M104, "");
+            page.MenuAction(key, "");
             // the window manager activates the overlay, which then shows the dialog it owns
             var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last();
             typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });

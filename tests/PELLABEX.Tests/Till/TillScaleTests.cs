@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
@@ -195,6 +198,55 @@ namespace PELLABEX.Tests.Till
                 {
                     cashier.Unload();
                     Frames("ST,GS,   +0.000kg\r\n");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 改价 (F10) on the selected weighed line with a second-item promotion in the order (which
+        /// rebuilds the cart): the line stays selected and the weight control shows its new 单价 and 金额.
+        /// </summary>
+        [Fact]
+        public void ARepricedWeighedLineStaysSelectedWithItsNewPriceOnTheWeightControl()
+        {
+            using (new PromotionsTests(_db))
+            using (PromotionsTests.Promotions())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M107) };
+                TillPage.AddProduct("t-scale-price", "65041", 8.80m, weightFlag: 1);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_store_product set promotionFlag = 1 where id = 't-scale-price-sp'");
+                }
+                OrderUtils.GetPosCanSaleProduct(true);
+                _db.SetConfig("SteelyardEnable", "1");
+                _db.SetConfig("SteelyardDeviceParameter", "{\"name\":26,\"port\":\"COM65\",\"baud\":9600}");
+                Frames("OL,GS,+  OL  kg\r\n");
+                using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+                {
+                    host.Controls.Add(cashier);
+                    host.Show();
+                    Assert.True(SpinWait.SpinUntil(() => WeightUtils.Instance.Status == WeightStatusEnum.异常, 5000));
+                    var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", Hidden).GetValue(cashier);
+                    Frames(Steady("1.250"));
+                    // 矿泉水, in the promotion, then the apple at 1.250 kg
+                    foreach (var code in new[] { "530000000002", "65041" })
+                    {
+                        box.Text = code;
+                        typeof(Control).GetMethod("OnKeyDown", Hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                    }
+
+                    PromotionsTests.TypeQuantity(cashier, "10", ModuleKeyCode.M107);
+                    var grid = (SuperGridControl)typeof(CashierMenuItem).GetField("gridControl", Hidden).GetValue(cashier);
+                    var weight = (WeightControlBase)typeof(CashierMenuItem).GetField("weightControl", Hidden).GetValue(cashier);
+                    cashier.Unload();
+                    Frames("ST,GS,   +0.000kg\r\n");
+
+                    var apple = cashier.Order.Items.Last();
+                    Assert.Same(apple.GridRow, grid.PrimaryGrid.ActiveRow);
+                    Assert.Equal("10", ((Control)typeof(WeightControlBase).GetField("lblPrice", Hidden).GetValue(weight)).Text);
+                    Assert.Equal("12.50", ((Control)typeof(WeightControlBase).GetField("lblAmount", Hidden).GetValue(weight)).Text);
                 }
             }
         }
