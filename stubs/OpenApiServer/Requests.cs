@@ -226,6 +226,12 @@ namespace OpenApiServer
                         data[end[1]] = data[end[0]];
                         data.Remove(end[0]);
                     }
+                    // field?a,b: the request's field 1, 2 ... is read as a, b ...; any other is no filter (修改库存's 1 是, 2 否: 1, 0).
+                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('?')).Select(x => x.Split('?')))
+                    {
+                        int.TryParse(Text(data, term[0]), out int asked);
+                        data[term[0]] = asked > 0 && asked <= term[1].Split(',').Length ? term[1].Split(',')[asked - 1] : null;
+                    }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
                     // -field: the request's field filters nothing (the reports' workerId: the worker asking).
                     Untaken(rule, data);
@@ -879,6 +885,7 @@ namespace OpenApiServer
                     line["id"] = _store.Docs(rule.Kind).FirstOrDefault(x => Text(x, "checkId") == checkId && Text(x, "specId") == good.Key)?["id"] ?? NextId();
                     line["checkId"] = apply["id"];
                     line["checkNo"] = apply["no"];
+                    line["ticketNo"] = apply["no"];
                     line["warehouseName"] = apply["warehouseName"];
                     line["updateFlag"] = 0;
                     line["storeId"] = storeId;
@@ -890,7 +897,9 @@ namespace OpenApiServer
                     line["varianceCostAmount"] = Math.Round((counted - held) * (line.Value<decimal?>("costPrice") ?? 0), 2);
                     // 自编码, 品类 and 品牌 from its product, as the stock moves answer them.
                     line["subNo"] = Source("@productId>product:subNo", line);
+                    line["categoryId"] = Source("@productId>product:categoryId", line);
                     line["categoryName"] = Source("@productId>product:categoryId>product.category:name", line);
+                    line["brandId"] = Source("@productId>product:brandId", line);
                     line["brandName"] = Source("@productId>product:brandId>product.brand:name", line);
                     _store.Save(rule.Kind, Text(line, "id"), line);
                 }

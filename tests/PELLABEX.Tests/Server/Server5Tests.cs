@@ -181,7 +181,8 @@ namespace PELLABEX.Tests.Server
                 "Product/product.json", "[{\"id\":30052,\"no\":\"300052\",\"barCode\":\"6901234500052\",\"name\":\"牛奶\",\"deleteFlag\":0}]",
                 "Product/product.spec.json", "[{\"id\":31052,\"productId\":30052,\"specification\":\"默认\",\"deleteFlag\":0}]",
                 "Product/store.product.json", "[{\"id\":32052,\"productId\":30052,\"specId\":31052,\"storeId\":\"9001\",\"purPrice\":2.7,\"salePrice\":4.5,\"status\":0}]",
-                "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]"))
+                "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]",
+                "Inventory/inventory.variance.json", "[{\"id\":\"v51\",\"storeId\":\"9001\",\"productNo\":\"300051\",\"checkNo\":\"PD51\",\"ticketNo\":\"PD51\",\"updateFlag\":0}]"))
             using (var form = new Form { Width = 1366, Height = 768 })
             {
                 // The warehouses fetched by 数据下载, which then drops the till's caches.
@@ -257,17 +258,23 @@ namespace PELLABEX.Tests.Server
                 var found = (GridRow)grid.PrimaryGrid.Rows[0];
                 Assert.Equal(new[] { "6901234500052", "45.0000" }, new[] { found["productNo"].Value.ToString(), found["quantity"].Value.ToString() });
 
-                // 盘点报表 → 盘点差异 → 商品明细, 搜索: the good counted, with its stocktake's number and
-                // warehouse, 修改库存 by the audit.
+                // 盘点报表 → 盘点差异 → 商品明细, 盘点批号 an earlier stocktake's, 搜索: its line alone; then
+                // this one's: the good counted, with its stocktake's number and warehouse, 修改库存 by the audit.
                 var goods = new InventoryVarianceGoodsDetailControl { Dock = DockStyle.Fill };
                 form.Controls.Add(goods);
                 goods.BringToFront();
                 var goodsGrid = (SuperGridControl)typeof(InventoryVarianceGoodsDetailControl).GetField("reportGrid", Hidden).GetValue(goods);
-                goods.RefreshUi();
-                StockDocumentTests.PumpUntil(() => goodsGrid.PrimaryGrid.Rows.Count > 0);
+                Func<string, GridRow> listed = no =>
+                {
+                    ((Control)typeof(InventoryVarianceGoodsDetailControl).GetField("txtApplyNo", Hidden).GetValue(goods)).Text = no;
+                    goods.RefreshUi();
+                    StockDocumentTests.PumpUntil(() => goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().Any(x => x["checkNo"].Value.ToString() == no));
+                    return goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().Single();
+                };
+                Assert.Equal("300051", listed("PD51")["productNo"].Value.ToString());
+                var good = listed(number);
                 form.Hide();
 
-                var good = goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().Single();
                 Assert.Equal(new[] { "300052", number, "门店主仓", "1" }, new[] { "productNo", "checkNo", "warehouseName", "updateFlag" }.Select(x => good[x].Value.ToString()));
             }
         }
