@@ -220,7 +220,7 @@ namespace OpenApiServer
                             data[path[0]] = Text(data, path[0]).Split(new[] { path[1] }, StringSplitOptions.RemoveEmptyEntries).Last();
                         }
                     }
-                    // field>range: the request's field is that end of the range asked (PLUS会员购买流水's startDate: startTime).
+                    // field>name: the request's field is read as that field (PLUS会员购买流水's startDate: startTime, the end of the range asked; 引用单据's type: ticketType).
                     foreach (var end in rule.Moves.Split(' ').Where(x => x.Contains('>')).Select(x => x.Split('>')).Where(x => data[x[0]] != null))
                     {
                         data[end[1]] = data[end[0]];
