@@ -208,14 +208,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         public EditorPanel EditorPanel { get; set; }
         public bool EditorValueChanged { get; set; }
 
-        /// <summary>The selected value when the list has a ValueMember, else the text shown.</summary>
+        /// <summary>The text shown.</summary>
         public virtual object EditorValue
         {
-            get { return !string.IsNullOrEmpty(ValueMember) && SelectedValue != null ? SelectedValue : Text; }
+            get { return Text; }
             set
             {
-                if (!string.IsNullOrEmpty(ValueMember)) SelectedValue = value ?? DBNull.Value;
-                else { int i = FindStringExact(Convert.ToString(value)); if (i >= 0) SelectedIndex = i; else Text = Convert.ToString(value); }
+                int i = FindStringExact(Convert.ToString(value)); if (i >= 0) SelectedIndex = i; else Text = Convert.ToString(value);
                 EditorHelper.Push(this);
             }
         }
