@@ -203,6 +203,8 @@ namespace DevComponents.DotNetBar.SuperGrid
 
     public class GridComboBoxExEditControl : ComboBoxEx, IGridCellEditControl
     {
+        /// <summary>Its own binding context, so a list bound before the grid places it fills at once (Mono binds a child placed later only if it is already created).</summary>
+        public GridComboBoxExEditControl() { BindingContext = new BindingContext(); }
         public virtual CellEditMode CellEditMode { get { return CellEditMode.InPlace; } }
         public GridCell EditorCell { get; set; }
         public EditorPanel EditorPanel { get; set; }

@@ -885,6 +885,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 ctl.KeyDown += OnEditorKeyDown;
                 ctl.Leave += OnEditorLeave;
             }
+            ctl.BringToFront();
             editor.EditorPanel = _EditorPanel;
             _EditorPanel.Visible = true;
             editor.BeginEdit(true);

@@ -18,6 +18,7 @@ using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Order.PayMent;
 using PELLABEX.Template.Report;
 using PELLABEX.Template.Settings;
 using PELLABEX.Tests.Core;
@@ -30,7 +31,7 @@ namespace PELLABEX.Tests.Component
     /// <summary>
     /// Screens whose jobs rest on the DotNetBar controls as their code uses them: 网店 and
     /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, the exchange
-    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, and 管理设置's addresses show after their captions.
+    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, and 缴款单's lines show the pay mode picked.
     /// </summary>
     [Collection("Core database")]
     public class DotNetBarCallersTests
@@ -194,6 +195,31 @@ namespace PELLABEX.Tests.Component
                 }
                 var returned = Assert.Single(page.Order.Items, x => x.Quantity < 0);
                 Assert.Equal("t-dnb-x2", returned.ProductId);
+            }
+        }
+
+        [Fact]
+        public void A缴款单LineShowsThePayModePickedFromItsListAndKeepsItsId()
+        {
+            DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, true);
+            using (var host = new Form { Width = 1024, Height = 768 })
+            {
+                var page = new PayMentAddControl { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.GetType().GetMethod("BtnAddDetail_TouchClick", Hidden).Invoke(page, new object[] { null, null });
+                var grid = (SuperGridControl)Field(page, "superGridControl1");
+                GridCell cell = ((GridRow)grid.PrimaryGrid.Rows[0])["payTypeName"];
+                grid.Refresh();
+                // a click on the line's 收款方式, then 抹零 picked from its list
+                typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.Bounds.X + 5, cell.Bounds.Y + 5, 0) });
+                var list = (ComboBox)grid.PrimaryGrid.Columns["payTypeName"].EditControl;
+                list.SelectedIndex = list.FindStringExact("抹零");
+                typeof(ComboBox).GetMethod("OnDropDownClosed", Hidden).Invoke(list, new object[] { EventArgs.Empty });
+                cell.EndEdit();
+
+                Assert.Equal("抹零", cell.Value);
+                Assert.Equal("pm06", cell.GridRow["payType"].Value);
             }
         }
 
