@@ -170,17 +170,9 @@ namespace PELLABEX.Tests.Till
                 LowerLevelUploadJob.UploadOrders();
                 TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
                 // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
-                form.Show(host);
-                form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
-                var grid = (SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form);
-                ((GridRow)grid.PrimaryGrid.Rows[0])["Checked"].Value = true;
+                Opened(form, host, sale.TradeNo)["Checked"].Value = true;
                 var refundAmount = ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text;
-                typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-                for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
+                Accepted(form);
                 string receipt = printer.WaitForText("储值卡 -4.28");
                 TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
                 LowerLevelUploadJob.UploadOrders();
@@ -211,27 +203,16 @@ namespace PELLABEX.Tests.Till
                 StandInBookkeepingTests.PayAtThePayScreen(sale, "4.5", "01");
                 LowerLevelUploadJob.UploadOrders();
                 // 交易查询 → 退单: the sale as the server holds it in the refund dialog, its line ticked, 确定
-                GridRow Open(RefundDialogForm form)
-                {
-                    form.Show(host);
-                    form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
-                    return (GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0];
-                }
                 using (var form = new RefundDialogForm())
                 {
-                    Open(form)["Checked"].Value = true;
-                    typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-                    for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(50);
-                    }
+                    Opened(form, host, sale.TradeNo)["Checked"].Value = true;
+                    Accepted(form);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
                 LowerLevelUploadJob.UploadOrders();
                 using (var again = new RefundDialogForm())
                 {
-                    Assert.Equal(0m, Convert.ToDecimal(Open(again)["Quantity"].Value));
+                    Assert.Equal(0m, Convert.ToDecimal(Opened(again, host, sale.TradeNo)["Quantity"].Value));
                 }
             }
         }
@@ -258,16 +239,9 @@ namespace PELLABEX.Tests.Till
                 StandInBookkeepingTests.PayAtThePayScreen(sale, "9", "01");
                 LowerLevelUploadJob.UploadOrders();
                 // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
-                form.Show(host);
-                form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", sale.TradeNo } }).Item3);
-                ((GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0])["Checked"].Value = true;
+                Opened(form, host, sale.TradeNo)["Checked"].Value = true;
                 var refundAmount = ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text;
-                typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
-                for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
+                Accepted(form);
                 LowerLevelUploadJob.UploadOrders();
 
                 Assert.Equal("退金额：9.0", refundAmount);
@@ -275,6 +249,25 @@ namespace PELLABEX.Tests.Till
                 {
                     Assert.Equal(-9m, db.ExecuteScalar<decimal>("select receivableAmount from pos_order where orgTradeNo = @0", sale.TradeNo));
                 }
+            }
+        }
+
+        /// <summary>交易查询 → 退单: the sale as the server holds it in the refund dialog shown on the host; its first line.</summary>
+        private static GridRow Opened(RefundDialogForm form, Form host, string tradeNo)
+        {
+            form.Show(host);
+            form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", tradeNo } }).Item3);
+            return (GridRow)((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows[0];
+        }
+
+        /// <summary>The refund dialog's 确定, until it closes with OK (its refund booked).</summary>
+        private static void Accepted(RefundDialogForm form)
+        {
+            typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
+            for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
             }
         }
 
