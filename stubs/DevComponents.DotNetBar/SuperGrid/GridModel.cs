@@ -98,7 +98,9 @@ namespace DevComponents.DotNetBar.SuperGrid
             set { if (_IsSelected != value) { _IsSelected = value; SuperGrid?.OnSelectionChangedInternal(); InvalidateRender(); } }
         }
         internal bool _IsSelected;
-        public bool Checked { get; set; }
+        /// <summary>The tick in the row's check box, shown when the panel has CheckBoxes.</summary>
+        public bool Checked { get { return _Checked; } set { if (_Checked != value) { _Checked = value; InvalidateRender(); } } }
+        private bool _Checked;
         public bool ReadOnly { get; set; }
         public bool AllowSelection { get; set; } = true;
         public int RowHeight { get; set; }

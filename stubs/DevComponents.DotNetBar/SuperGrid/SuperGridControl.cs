@@ -1,5 +1,5 @@
 // Stands in for DevComponents DotNetBar (SuperGridControl): a Windows Forms control that paints its panel's
-// rows with GDI+, scrolls, selects and activates rows by mouse and keyboard, and edits cells through their
+// rows with GDI+, scrolls, selects and activates rows by mouse and keyboard, ticks the rows' check boxes, and edits cells through their
 // columns' edit controls.
 using System;
 using System.Collections.Generic;
@@ -592,6 +592,14 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
             Rectangle r = cell.Bounds;
             CellVisualStyle s = GetEffectiveStyle(cell);
+            Rectangle check = CheckBoxBounds(cell);
+            if (!check.IsEmpty)
+            {
+                // The row's check box, at the left of its first cell; the cell's content after it.
+                s.Background?.Fill(g, r);
+                ControlPaint.DrawCheckBox(g, check, cell.GridRow.Checked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                r = new Rectangle(check.Right + 3, r.Y, Math.Max(0, r.Right - check.Right - 3), r.Height);
+            }
             Type editor = c.RenderType ?? c.EditorType;
             if (editor != null && typeof(GridCheckBoxXEditControl).IsAssignableFrom(editor))
             {
@@ -615,6 +623,15 @@ namespace DevComponents.DotNetBar.SuperGrid
                 RenderControl(ctl, g, r);
             }
             else PaintBox(g, r, s, cell.FormattedValue);
+        }
+
+        /// <summary>Where a row's check box is drawn when the panel has CheckBoxes: in the row's first cell; empty for other cells.</summary>
+        private Rectangle CheckBoxBounds(GridCell cell)
+        {
+            if (!_PrimaryGrid.CheckBoxes || cell.GridRow == null || cell.GridColumn != _VisibleColumns.FirstOrDefault()) return Rectangle.Empty;
+            Size box = _PrimaryGrid.CheckBoxSize;
+            Rectangle r = cell.Bounds;
+            return new Rectangle(r.X + 3, r.Y + (r.Height - box.Height) / 2, box.Width, box.Height);
         }
 
         /// <summary>Draws a control and its children, sized to the bounds, into the graphics.</summary>
@@ -684,7 +701,8 @@ namespace DevComponents.DotNetBar.SuperGrid
                     _PrimaryGrid.ClearSelectedRows();
                 return;
             }
-            GridCell cell = ClickRow(row, CellAt(row, e.Location), e);
+            GridCell at = CellAt(row, e.Location);
+            GridCell cell = ClickRow(row, at, e, e.Button == MouseButtons.Left && at != null && CheckBoxBounds(at).Contains(e.Location));
             if (cell == null) return;
             if (e.Button == MouseButtons.Left && cell.SuperGrid == this && !cell.IsReadOnly && !IsCheckCell(cell))
             {
@@ -693,8 +711,9 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
         }
 
-        /// <summary>A click on a row: RowClick, activation and selection, then CellClick; returns the cell unless a handler cancels.</summary>
-        private GridCell ClickRow(GridContainer row, GridCell cell, MouseEventArgs e)
+        /// <summary>A click on a row: RowClick, activation and selection, then CellClick; returns the cell unless a handler cancels.
+        /// A click on the row's check box ticks or clears the row before its activation, and takes the place of CellClick and editing.</summary>
+        private GridCell ClickRow(GridContainer row, GridCell cell, MouseEventArgs e, bool onCheckBox)
         {
             if (RowClick != null && row is GridRow)
             {
@@ -702,12 +721,14 @@ namespace DevComponents.DotNetBar.SuperGrid
                 RowClick(this, rc);
                 if (rc.Cancel) return null;
             }
+            if (onCheckBox) row.Checked = !row.Checked;
             if (!row.AllowSelection) return null;
             bool toggle = _PrimaryGrid.MultiSelect && (ModifierKeys & Keys.Control) != 0;
             if (!_PrimaryGrid.SetActiveRow(row)) return null;
             if (toggle) row.IsSelected = !row.IsSelected;
             if (cell == null) return null;
             SetActiveCellInternal(cell);
+            if (onCheckBox) return null;
             // A check box cell takes the click first: CellClick sees the ticked value.
             if (e.Button == MouseButtons.Left && cell.SuperGrid == this && !cell.IsReadOnly && IsCheckCell(cell))
                 cell.Value = !GridCheckBoxXEditControl.ToBool(cell.Value);
@@ -730,7 +751,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         private void OnHostedMouseDown(object sender, MouseEventArgs e)
         {
             GridCell cell = _HoverPanel.GridCell;
-            if (cell?.GridRow != null) ClickRow(cell.GridRow, cell, e);
+            if (cell?.GridRow != null) ClickRow(cell.GridRow, cell, e, false);
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)

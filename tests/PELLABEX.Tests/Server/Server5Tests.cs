@@ -178,10 +178,10 @@ namespace PELLABEX.Tests.Server
         {
             using (new StandIn(
                 "Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"no\":\"01\",\"name\":\"门店主仓\",\"status\":1}]",
-                "Product/product.json", "[{\"id\":30052,\"no\":\"300052\",\"barCode\":\"6901234500052\",\"name\":\"牛奶\",\"deleteFlag\":0}]",
-                "Product/product.spec.json", "[{\"id\":31052,\"productId\":30052,\"specification\":\"默认\",\"deleteFlag\":0}]",
-                "Product/store.product.json", "[{\"id\":32052,\"productId\":30052,\"specId\":31052,\"storeId\":\"9001\",\"purPrice\":2.7,\"salePrice\":4.5,\"status\":0}]",
-                "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225}]",
+                "Product/product.json", "[{\"id\":30052,\"no\":\"300052\",\"barCode\":\"6901234500052\",\"name\":\"牛奶\",\"deleteFlag\":0},{\"id\":30053,\"no\":\"300053\",\"barCode\":\"6901234500053\",\"name\":\"面包\",\"deleteFlag\":0}]",
+                "Product/product.spec.json", "[{\"id\":31052,\"productId\":30052,\"specification\":\"默认\",\"deleteFlag\":0},{\"id\":31053,\"productId\":30053,\"specification\":\"默认\",\"deleteFlag\":0}]",
+                "Product/store.product.json", "[{\"id\":32052,\"productId\":30052,\"specId\":31052,\"storeId\":\"9001\",\"purPrice\":2.7,\"salePrice\":4.5,\"status\":0},{\"id\":32053,\"productId\":30053,\"specId\":31053,\"storeId\":\"9001\",\"purPrice\":3,\"salePrice\":5,\"status\":0}]",
+                "Stock/stock.record.json", "[{\"id\":\"s52\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30052,\"specId\":31052,\"quantity\":50,\"amount\":135,\"saleAmount\":225},{\"id\":\"s53\",\"storeId\":\"9001\",\"warehouseId\":\"9101\",\"productId\":30053,\"specId\":31053,\"quantity\":20,\"amount\":60,\"saleAmount\":100}]",
                 "Inventory/inventory.variance.json", "[{\"id\":\"v51\",\"storeId\":\"9001\",\"productNo\":\"300051\",\"checkNo\":\"PD51\",\"ticketNo\":\"PD51\",\"updateFlag\":0}]"))
             using (var form = new Form { Width = 1366, Height = 768 })
             {
@@ -196,16 +196,17 @@ namespace PELLABEX.Tests.Server
                 string number = null;
                 try
                 {
-                    // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it counted, 保存.
+                    // 盘点号申请 → 新增, a good, 保存; then 商品盘点单 → 新增, 45 of it and 18 of 面包 counted, 保存.
                     var applies = StockDocumentTests.Saved<InventoryApplyListParameter>(menu, "盘点号申请", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 1m, Price = 2.7m });
                     var apply = Rows(applies).Single();
                     Assert.Equal(new[] { "盘点中", "门店主仓" }, new[] { apply["status"].Value, apply["warehouseName"].Value });
                     number = apply["no"].Value.ToString();
-                    var checks = StockDocumentTests.Saved<InventoryCheckListParameter>(menu, "商品盘点单", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 45m, Price = 2.7m });
+                    var checks = StockDocumentTests.Saved<InventoryCheckListParameter>(menu, "商品盘点单", new StockTicketLine { ProductId = "30052", ProductNo = "300052", ProductName = "牛奶", SpecId = "31052", Quantity = 45m, Price = 2.7m },
+                        new StockTicketLine { ProductId = "30053", ProductNo = "300053", ProductName = "面包", SpecId = "31053", Quantity = 18m, Price = 3m });
                     Assert.Equal(new[] { "新建", "门店主仓" }, new[] { Rows(checks).Single()["status"].Value, Rows(checks).Single()["warehouseName"].Value });
 
                     // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
-                    // 差异生成): it chosen, 审核差异, 全选, 审核.
+                    // 差异生成): it chosen, 审核差异, a click on 牛奶's tick box, 审核.
                     StockDocumentTests.Open<InventoryApplyListParameter>(menu, "盘点号申请");
                     Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
                     BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
@@ -227,10 +228,13 @@ namespace PELLABEX.Tests.Server
                     BackOfficeEntryTests.Invoke(variances, "OnEditTouchClick", null, null);
                     var audit = BackOfficeEntryTests.Shown<InventoryVarianceAddParameter>(menu);
                     var lines = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
-                    StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 0);
+                    StockDocumentTests.PumpUntil(() => lines.PrimaryGrid.Rows.Count > 1);
+                    var milk = lines.PrimaryGrid.Rows.Cast<GridRow>().Single(x => x["productNo"].Value.ToString() == "300052");
                     // 销售价 the good's, from the goods downloaded.
-                    Assert.Equal(4.5m, ((GridRow)lines.PrimaryGrid.Rows[0])["salePrice"].Value);
-                    BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
+                    Assert.Equal(4.5m, milk["salePrice"].Value);
+                    lines.Refresh();
+                    var box = milk["productNo"].Bounds;
+                    typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(lines, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + 10, box.Y + box.Height / 2, 0) });
                     using (var closer = new Timer { Interval = 100 })
                     {
                         closer.Tick += (s, e) => Application.OpenForms.OfType<NewDialogForm>().ToList().ForEach(x => x.Close());
@@ -246,33 +250,36 @@ namespace PELLABEX.Tests.Server
                         typeof(InventoryCheckAddParameter), typeof(InventoryVarianceListParameter), typeof(InventoryVarianceAddParameter));
                 }
 
-                // 库存查询, the good's barcode typed in 商品条码: the good, its stock its count.
+                // 库存查询, a good's barcode typed in 商品条码: the good, its stock its count where its line was ticked.
                 var stock = new StockSummaryProductControl { Dock = DockStyle.Fill };
                 form.Controls.Add(stock);
                 stock.BringToFront();
                 var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", Hidden).GetValue(stock);
-                ((Control)typeof(StockSummaryProductControl).GetField("txtBarCode", Hidden).GetValue(stock)).Text = "6901234500052";
-                stock.RefreshUi();
-                StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
-
-                var found = (GridRow)grid.PrimaryGrid.Rows[0];
-                Assert.Equal(new[] { "6901234500052", "45.0000" }, new[] { found["productNo"].Value.ToString(), found["quantity"].Value.ToString() });
+                Func<string, string> held = barCode =>
+                {
+                    ((Control)typeof(StockSummaryProductControl).GetField("txtBarCode", Hidden).GetValue(stock)).Text = barCode;
+                    stock.RefreshUi();
+                    StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Cast<GridRow>().Any(x => x["productNo"].Value.ToString() == barCode));
+                    return grid.PrimaryGrid.Rows.Cast<GridRow>().First()["quantity"].Value.ToString();
+                };
+                Assert.Equal("45.0000", held("6901234500052"));
+                Assert.Equal("20.0000", held("6901234500053"));
 
                 // 盘点报表 → 盘点差异 → 商品明细, 盘点批号 an earlier stocktake's, 搜索: its line alone; then
-                // this one's: the good counted, with its stocktake's number and warehouse, 修改库存 by the audit.
+                // this one's: the good ticked, with its stocktake's number and warehouse, 修改库存 by the audit.
                 var goods = new InventoryVarianceGoodsDetailControl { Dock = DockStyle.Fill };
                 form.Controls.Add(goods);
                 goods.BringToFront();
                 var goodsGrid = (SuperGridControl)typeof(InventoryVarianceGoodsDetailControl).GetField("reportGrid", Hidden).GetValue(goods);
-                Func<string, GridRow> listed = no =>
+                Func<string, List<GridRow>> listed = no =>
                 {
                     ((Control)typeof(InventoryVarianceGoodsDetailControl).GetField("txtApplyNo", Hidden).GetValue(goods)).Text = no;
                     goods.RefreshUi();
                     StockDocumentTests.PumpUntil(() => goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().Any(x => x["checkNo"].Value.ToString() == no));
-                    return goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().Single();
+                    return goodsGrid.PrimaryGrid.Rows.Cast<GridRow>().ToList();
                 };
-                Assert.Equal("300051", listed("PD51")["productNo"].Value.ToString());
-                var good = listed(number);
+                Assert.Equal("300051", listed("PD51").Single()["productNo"].Value.ToString());
+                var good = listed(number).Single(x => x["productNo"].Value.ToString() == "300052");
                 form.Hide();
 
                 Assert.Equal(new[] { "300052", number, "门店主仓", "1" }, new[] { "productNo", "checkNo", "warehouseName", "updateFlag" }.Select(x => good[x].Value.ToString()));
