@@ -920,11 +920,16 @@ namespace DevComponents.DotNetBar.SuperGrid
             Invalidate();
         }
 
-        /// <summary>An edited value keeps the type the cell held (a double typed into a decimal cell stays decimal) when it converts.</summary>
+        /// <summary>An edited value keeps the type the cell held (a double typed into a decimal cell stays decimal) when it converts
+        /// and loses nothing by it (a text as it reads), else it stays as edited (120.5 typed into a cell that held int 0).</summary>
         private static object AsTypeOf(object old, object value)
         {
             if (old == null || value == null || old == DBNull.Value || old.GetType() == value.GetType() || !(old is IConvertible) || !(value is IConvertible)) return value;
-            try { return Convert.ChangeType(value, old.GetType()); }
+            try
+            {
+                object converted = Convert.ChangeType(value, old.GetType());
+                return value is string || Equals(Convert.ChangeType(converted, value.GetType()), value) ? converted : value;
+            }
             catch (FormatException) { return value; }
             catch (InvalidCastException) { return value; }
             catch (OverflowException) { return value; }

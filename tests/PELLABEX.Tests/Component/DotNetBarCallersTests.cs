@@ -15,6 +15,7 @@ using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Entity.Sales;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
 using PELLABEX.Template.Forms;
@@ -31,7 +32,7 @@ namespace PELLABEX.Tests.Component
     /// <summary>
     /// Screens whose jobs rest on the DotNetBar controls as their code uses them: 网店 and
     /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, the exchange
-    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, and 缴款单's lines show the pay mode picked.
+    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, and 缴款单's lines show the pay mode picked and keep an amount's decimals.
     /// </summary>
     [Collection("Core database")]
     public class DotNetBarCallersTests
@@ -220,6 +221,33 @@ namespace PELLABEX.Tests.Component
 
                 Assert.Equal("抹零", cell.Value);
                 Assert.Equal("pm06", cell.GridRow["payType"].Value);
+            }
+        }
+
+        [Fact]
+        public void A缴款单LineOf120Point5TypedInANewLineIsSavedAs120Point5()
+        {
+            using (new StandIn())
+            using (Answering(new List<string>()))
+            using (var host = new Form { Width = 1024, Height = 768 })
+            {
+                Global.Instance.Online = true;
+                var page = new PayMentAddControl { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.RefreshUi(ADUQEnum.Add, AskGoodsTypeEnum.总部直配);
+                page.GetType().GetMethod("BtnAddDetail_TouchClick", Hidden).Invoke(page, new object[] { null, null });
+                var grid = (SuperGridControl)Field(page, "superGridControl1");
+                GridCell cell = ((GridRow)grid.PrimaryGrid.Rows[0])["amount"];
+                grid.Refresh();
+                // a click on the new line's 缴款金额, 120.5 typed in, then 保存
+                typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.Bounds.X + 5, cell.Bounds.Y + 5, 0) });
+                ((GridDoubleInputEditControl)grid.PrimaryGrid.Columns["amount"].EditControl).Value = 120.5;
+                page.GetType().GetMethod("OnSaveTouchClick", Hidden).Invoke(page, new object[] { null, null });
+                List<PayMentListInfo> saved = null;
+                Pump(10000, () => (saved = SaleUtils.Instance.PayMentOrderList(new PayMentParam { PageSize = 10 }).Item4?.ListData)?.Count > 0);
+
+                Assert.Equal("120.5", Assert.Single(saved).Amount);
             }
         }
 
