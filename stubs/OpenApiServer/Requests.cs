@@ -352,15 +352,20 @@ namespace OpenApiServer
                 doc[field] = Number(rule.Kind);
             }
             // The moves column: field=value sets a field of the stored document (field?=value
-            // only where it has none; value # a number, now the time, @x from the request),
+            // only where it has none; value # a number, now the time, @x from the request;
+            // list.field=value that field of each row of the list, @x from the row),
             // list>kind keeps each row of its list as a row of that kind with the document's id
             // and number as ticketId and ticketNo (as the detail lists read its lines).
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)))
             {
-                string field = term[0].TrimEnd('?');
-                if (!term[0].EndsWith("?") || doc[field] == null || doc[field].Type == JTokenType.Null)
+                var path = term[0].TrimEnd('?').Split('.');
+                string field = path[path.Length - 1];
+                foreach (var target in path.Length > 1 ? (doc[path[0]] as JArray ?? new JArray()).OfType<JObject>().ToList() : new List<JObject> { doc })
                 {
-                    doc[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], doc) : int.TryParse(term[1], out int number) && number.ToString(CultureInfo.InvariantCulture) == term[1] ? number : (JToken)term[1];
+                    if (!term[0].EndsWith("?") || target[field] == null || target[field].Type == JTokenType.Null)
+                    {
+                        target[field] = term[1] == "#" ? Number(rule.Kind) : term[1] == "now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") : term[1].StartsWith("@") ? Source(term[1], target) : int.TryParse(term[1], out int number) && number.ToString(CultureInfo.InvariantCulture) == term[1] ? number : (JToken)term[1];
+                    }
                 }
             }
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('>') && !x.Contains('=')).Select(x => x.Split('>')))
