@@ -263,6 +263,12 @@ namespace PELLABEX.Template.Forms
                             refundItem.Amount = decimal.Zero - rAmount;
                             refundItem.LabelAmount = decimal.Zero - refundItem.LabelAmount;
                             refundItem.Flavors = oldOrderItem.Flavors.Copy<List<FlavorItem>>();
+                            // A flat-price make (QtyFlag 2) goes back once, with the refund that takes
+                            // the line's last units, as the dialog's 退金额 (receivable less refunded) has it.
+                            if (oldOrderItem.Quantity - oldOrderItem.RefundQuantity != rQuantity)
+                            {
+                                refundItem.Flavors?.RemoveAll(x => x.QtyFlag == 2);
+                            }
                             if (refundItem.Flavors != null)
                             {
                                 foreach (var flavor in refundItem.Flavors)
@@ -320,10 +326,11 @@ namespace PELLABEX.Template.Forms
                             }
                             OrderUtils.Calculate(refundItem);
                             refundOrderObject.Items.Add(refundItem);
-                            // The refunded quantity and amount are recorded on the original line.
-                            // CalculatePay relies on this to detect a last-units refund.
+                            // The refunded quantity and amount (what the refund line gives back, its
+                            // makes too) are recorded on the original line, so a further 退单 shows
+                            // what is left. CalculatePay relies on this to detect a last-units refund.
                             oldOrderItem.RefundQuantity = oldOrderItem.RefundQuantity + rQuantity;
-                            oldOrderItem.RefundAmount = oldOrderItem.RefundAmount + rAmount;
+                            oldOrderItem.RefundAmount = oldOrderItem.RefundAmount - refundItem.TotalReceivableAmonut;
                             //套餐退货项补齐.
                             if (oldOrderItem.RowType == OrderRowType.套头)
                             {

@@ -252,6 +252,52 @@ namespace PELLABEX.Tests.Till
             }
         }
 
+        [Fact]
+        public void TwoPartialRefundsOfALineWithAFlatMakeBookWhatTheDialogShowsAndAddUpToTheSale()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // 8.00 ×2 with 加冰 1.00 (a flat price, once for the line): 17.00; the till's ids are numbers
+                var line = CoreDatabase.Line(sale, "t36-juice2", 8m, 2);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.Flavors = new List<FlavorItem> { new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 } };
+                OrderUtils.Calculate(line);
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "17", "01");
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单 twice, 退数量 1 each time, 确定
+                var shown = new List<string>();
+                for (int i = 0; i < 2; i++)
+                {
+                    using (var form = new RefundDialogForm())
+                    {
+                        var row = Opened(form, host, sale.TradeNo);
+                        row["Quantity"].Value = 1m;
+                        row["Checked"].Value = true;
+                        shown.Add(((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text);
+                        Accepted(form);
+                    }
+                    LowerLevelUploadJob.UploadOrders();
+                }
+                decimal left;
+                using (var again = new RefundDialogForm())
+                {
+                    left = Convert.ToDecimal(Opened(again, host, sale.TradeNo)["Amount"].Value);
+                }
+
+                Assert.Equal(new[] { "退金额：8.0", "退金额：9.0" }, shown);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    Assert.Equal(new[] { -8m, -9m }, db.Fetch<decimal>("select receivableAmount from pos_order where orgTradeNo = @0 order by rowid", sale.TradeNo));
+                }
+                // opened once more: nothing left of the line's 17.00
+                Assert.Equal(0m, left);
+            }
+        }
+
         /// <summary>交易查询 → 退单: the sale as the server holds it in the refund dialog shown on the host; its first line.</summary>
         private static GridRow Opened(RefundDialogForm form, Form host, string tradeNo)
         {
