@@ -305,6 +305,12 @@ namespace OpenApiServer
                     {
                         line["flavors"] = line["makes"];
                     }
+                    // A sale's points still to take back: those it added, less those its refunds (the
+                    // orders naming it as orgTradeNo, with their negative addPoint) took back.
+                    if (detail?["order"] is JObject order && order["addPoint"] != null)
+                    {
+                        order["usableRefundPoint"] = order.Value<decimal>("addPoint") + _store.Docs(rule.Kind).Where(x => Text(x, "orgTradeNo") == Text(order, "tradeNo")).Sum(x => x.Value<decimal?>("addPoint") ?? 0);
+                    }
                     return Reply(0, string.Empty, detail);
                 default:
                     return Reply(0, string.Empty, Page(new List<JObject>(), data));

@@ -49,6 +49,18 @@ namespace PELLABEX.Core.Utils
                     orgOrder.RefundPoint += point;
                     point = 0;
                 }
+                // 线上退积分: with no card to take them back, the sale's points go back with the refund
+                // while it has points to take back (UsableRefundPoint, as sale.order.detail answers it),
+                // moved by the refund's addPoint where it is uploaded; its receipt prints them from the
+                // member's points now.
+                if (point > 0 && orgOrder.UsableRefundPoint > 0)
+                {
+                    var member = MemberApiFactory.GetMemberApi().QueryMemberInfo(MemberCardNoType.No, orgOrder.MemberNo);
+                    refundOrder.PrePoint = member?.Item3?.TotalPoint ?? 0;
+                    refundOrder.AddPoint -= point;
+                    refundOrder.AftPoint = refundOrder.PrePoint - point;
+                    orgOrder.RefundPoint += point;
+                }
                 // The refund's pays were added after it was calculated: its received amount is theirs.
                 OrderUtils.Instance.CalculateOrderPays(refundOrder);
                 // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.5.cs reads it).

@@ -190,6 +190,47 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void AMembersCashRefundTakesTheSalesPointsBackAndItsReceiptPrintsThem()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // a point a yuan, paid in cash; the till's line ids are numbers
+                var line = CoreDatabase.Line(sale, "t36-points", 4.28m, 1);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.PointFlag = 1;
+                line.PointValue = 1;
+                sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+                sale.MemberId = sale.Member.Id;
+                sale.IsMember = 1;
+                sale.MemberNo = "C36";
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "4.28", "01");
+                LowerLevelUploadJob.UploadOrders();
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
+                // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
+                Opened(form, host, sale.TradeNo)["Checked"].Value = true;
+                Accepted(form);
+                string receipt = printer.WaitForText("剩余积分");
+                TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
+                LowerLevelUploadJob.UploadOrders();
+                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+                Global.Instance.Online = wasOnline;
+
+                // the 4.28 points the sale earned (104.28 after it) back, and the refund's receipt prints them
+                Assert.Equal(100m, member.TotalPoint);
+                Assert.Contains("本次积分:-4.28", receipt);
+                Assert.Contains("剩余积分:100.00", receipt);
+            }
+        }
+
+        [Fact]
         public void ACashSaleRefundedWholeOffersNothingToRefundWhenOpenedAgain()
         {
             using (new StandIn())
