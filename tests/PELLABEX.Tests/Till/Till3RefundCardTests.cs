@@ -190,6 +190,47 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void AMembersCashRefundTakesTheSalesPointsBackAndItsReceiptPrintsThem()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // a point a yuan, paid in cash; the till's line ids are numbers
+                var line = CoreDatabase.Line(sale, "t36-points", 4.28m, 1);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.PointFlag = 1;
+                line.PointValue = 1;
+                sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+                sale.MemberId = sale.Member.Id;
+                sale.IsMember = 1;
+                sale.MemberNo = "C36";
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "4.28", "01");
+                LowerLevelUploadJob.UploadOrders();
+                TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
+                // 交易查询 → 退单: the sale as the server holds it, its line ticked, 确定
+                Opened(form, host, sale.TradeNo)["Checked"].Value = true;
+                Accepted(form);
+                string receipt = printer.WaitForText("剩余积分");
+                TillPage.NetworkPrinter(null, PrintTicketEnum.结账单);
+                LowerLevelUploadJob.UploadOrders();
+                var member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+                Global.Instance.Online = wasOnline;
+
+                // the 4.28 points the sale earned (104.28 after it) back, and the refund's receipt prints them
+                Assert.Equal(100m, member.TotalPoint);
+                Assert.Contains("本次积分:-4.28", receipt);
+                Assert.Contains("剩余积分:100.00", receipt);
+            }
+        }
+
+        [Fact]
         public void ACashSaleRefundedWholeOffersNothingToRefundWhenOpenedAgain()
         {
             using (new StandIn())
@@ -249,6 +290,52 @@ namespace PELLABEX.Tests.Till
                 {
                     Assert.Equal(-9m, db.ExecuteScalar<decimal>("select receivableAmount from pos_order where orgTradeNo = @0", sale.TradeNo));
                 }
+            }
+        }
+
+        [Fact]
+        public void TwoPartialRefundsOfALineWithAFlatMakeBookWhatTheDialogShowsAndAddUpToTheSale()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // 8.00 ×2 with 加冰 1.00 (a flat price, once for the line): 17.00; the till's ids are numbers
+                var line = CoreDatabase.Line(sale, "t36-juice2", 8m, 2);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.Flavors = new List<FlavorItem> { new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 } };
+                OrderUtils.Calculate(line);
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "17", "01");
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单 twice, 退数量 1 each time, 确定
+                var shown = new List<string>();
+                for (int i = 0; i < 2; i++)
+                {
+                    using (var form = new RefundDialogForm())
+                    {
+                        var row = Opened(form, host, sale.TradeNo);
+                        row["Quantity"].Value = 1m;
+                        row["Checked"].Value = true;
+                        shown.Add(((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text);
+                        Accepted(form);
+                    }
+                    LowerLevelUploadJob.UploadOrders();
+                }
+                decimal left;
+                using (var again = new RefundDialogForm())
+                {
+                    left = Convert.ToDecimal(Opened(again, host, sale.TradeNo)["Amount"].Value);
+                }
+
+                Assert.Equal(new[] { "退金额：8.0", "退金额：9.0" }, shown);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    Assert.Equal(new[] { -8m, -9m }, db.Fetch<decimal>("select receivableAmount from pos_order where orgTradeNo = @0 order by rowid", sale.TradeNo));
+                }
+                // opened once more: nothing left of the line's 17.00
+                Assert.Equal(0m, left);
             }
         }
 
