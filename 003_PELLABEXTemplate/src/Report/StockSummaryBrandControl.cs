@@ -7,6 +7,7 @@ using PELLABEX.Common.Transport;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
 using PELLABEX.Template.Tabs;
 using Newtonsoft.Json.Linq;
 using NLog;
@@ -56,8 +57,30 @@ namespace PELLABEX.Template.Report
 
             // Theme changes re-apply the checkbox images and backgrounds at runtime.
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
-            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            // Each list starts with its 全部 entry, whose null Id sends no filter (全部门店: the current store).
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<ProductBrand>
+            {
+                CacheEnum = DataCacheEnum.ProductBrand,
+                CmbEx = cmbBrand,
+                Entity = new ProductBrand { Name = "全部品牌" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<StoreInfo>
+            {
+                CacheEnum = DataCacheEnum.StoreInfo,
+                CmbEx = cmbStore,
+                Entity = new StoreInfo { Name = "全部门店" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
         }
 
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)

@@ -43,9 +43,33 @@ namespace PELLABEX.Template.Report
             this.btnPrint.TouchClick += BtnPrint_TouchClick;
             this.RenderingBackColor();
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
-            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            // Each list starts with its 全部 entry, whose null Id sends no filter (全部门店: the current store).
+            BindCategoryDataSource(treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory), new List<string>());
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<ProductBrand>
+            {
+                CacheEnum = DataCacheEnum.ProductBrand,
+                CmbEx = cmbBrand,
+                Entity = new ProductBrand { Name = "全部品牌" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<StoreInfo>
+            {
+                CacheEnum = DataCacheEnum.StoreInfo,
+                CmbEx = cmbStore,
+                Entity = new StoreInfo { Name = "全部门店" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            // The tree's handler is attached after its nodes are built, as BindListSource attaches the lists' after binding them.
             treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         private void BtnPrint_TouchClick(object sender, TouchButtonXEventArgs e)

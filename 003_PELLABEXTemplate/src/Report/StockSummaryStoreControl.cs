@@ -49,9 +49,33 @@ namespace PELLABEX.Template.Report
             this.RenderingBackColor();
             // The control re-applies its colours whenever a theme change message is broadcast.
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
-            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
-            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            // Each list starts with its 全部 entry, whose null Id sends no filter (全部门店: the current store).
+            this.BindCategoryDataSource(this.treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory), new List<string>());
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<ProductBrand>
+            {
+                CacheEnum = DataCacheEnum.ProductBrand,
+                CmbEx = this.cmbBrand,
+                Entity = new ProductBrand { Name = "全部品牌" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<StoreInfo>
+            {
+                CacheEnum = DataCacheEnum.StoreInfo,
+                CmbEx = this.cmbStore,
+                Entity = new StoreInfo { Name = "全部门店" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            // The tree's handler is attached after its nodes are built, as BindListSource attaches the lists' after binding them.
+            this.treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(object sender, EventsManager.MsgEventArgs args)

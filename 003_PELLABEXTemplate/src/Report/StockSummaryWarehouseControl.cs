@@ -48,10 +48,40 @@ namespace PELLABEX.Template.Report
 
             RenderingBackColor();
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify, null, false);
-            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            // Each list starts with its 全部 entry, whose null Id sends no filter (全部门店: the current store).
+            BindCategoryDataSource(treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory), new List<string>());
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<ProductBrand>
+            {
+                CacheEnum = DataCacheEnum.ProductBrand,
+                CmbEx = cmbBrand,
+                Entity = new ProductBrand { Name = "全部品牌" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<Warehouse>
+            {
+                CacheEnum = DataCacheEnum.Warehouse,
+                CmbEx = cmbWarehouse,
+                Entity = new Warehouse { Name = "全部仓库" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<StoreInfo>
+            {
+                CacheEnum = DataCacheEnum.StoreInfo,
+                CmbEx = cmbStore,
+                Entity = new StoreInfo { Name = "全部门店" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            // The tree's handler is attached after its nodes are built, as BindListSource attaches the lists' after binding them.
             treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbWarehouse.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbStore.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)

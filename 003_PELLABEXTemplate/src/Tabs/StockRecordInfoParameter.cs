@@ -5,6 +5,7 @@ using DevComponents.AdvTree;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
 using PELLABEX.Common.Transport;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core;
 using PELLABEX.Core.Utils;
@@ -89,15 +90,39 @@ namespace PELLABEX.Template.Tabs
             txtBarCode.ButtonCustomClick += OnTxtKeyBoardClick;
             txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
             dateRange.ValueChanged += OnDateValueChanged;
-            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
-            cmbSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
             cmbTicketType.SelectedIndexChanged += OnSelectedIndexChanged;
 
             // 背景色渲染
             RenderingBackColor();
             // A theme change repaints the backgrounds without rebuilding the screen.
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            // Each list starts with its 全部 entry, whose null Id sends no filter.
+            BindCategoryDataSource(treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory), new List<string>());
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<ProductBrand>
+            {
+                CacheEnum = DataCacheEnum.ProductBrand,
+                CmbEx = cmbBrand,
+                Entity = new ProductBrand { Name = "全部品牌" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<Supplier>
+            {
+                CacheEnum = DataCacheEnum.Supplier,
+                CmbEx = cmbSupplier,
+                Entity = new Supplier { Name = "全部供应商" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            // The tree's handler is attached after its nodes are built, as BindListSource attaches the lists' after binding them.
+            treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         protected void ThemeChangeEventNotify(Object sender, MsgEventArgs args)

@@ -11,6 +11,7 @@ using System.Drawing;
 using System.Threading.Tasks;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
+using PELLABEX.Common.Utils;
 using System.ComponentModel;
 using PELLABEX.Common.Transport;
 using DevComponents.DotNetBar.Controls;
@@ -47,15 +48,39 @@ namespace PELLABEX.Template.Tabs
             this.txtBarCode.ButtonCustomClick += OnTxtKeyBoardClick;
             this.txtSubNo.ButtonCustomClick += OnTxtKeyBoardClick;
             this.dateRange.ValueChanged += OnDateValueChanged;
-            this.treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
-            this.cmbBrand.SelectedIndexChanged += OnSelectedIndexChanged;
-            this.cmbSupplier.SelectedIndexChanged += OnSelectedIndexChanged;
             this.cmbTicketType.SelectedIndexChanged += OnSelectedIndexChanged;
             this.RenderingBackColor();
 
             // The background is re-rendered whenever the theme-change message arrives, matching
             // the call made at construction.
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode)
+            {
+                return;
+            }
+            // Each list starts with its 全部 entry, whose null Id sends no filter.
+            this.BindCategoryDataSource(this.treeCategory, DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory), new List<string>());
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<ProductBrand>
+            {
+                CacheEnum = DataCacheEnum.ProductBrand,
+                CmbEx = this.cmbBrand,
+                Entity = new ProductBrand { Name = "全部品牌" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            ComboxExBindUtils.BindListSource(new ComboxListParamer<Supplier>
+            {
+                CacheEnum = DataCacheEnum.Supplier,
+                CmbEx = this.cmbSupplier,
+                Entity = new Supplier { Name = "全部供应商" },
+                SelectIndexChanged = OnSelectedIndexChanged
+            });
+            // The tree's handler is attached after its nodes are built, as BindListSource attaches the lists' after binding them.
+            this.treeCategory.SelectedIndexChanged += OnSelectedIndexChanged;
         }
 
         /// <summary>

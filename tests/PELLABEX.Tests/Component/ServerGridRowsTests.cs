@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevComponents.AdvTree;
+using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Core.Job;
@@ -55,6 +57,43 @@ namespace PELLABEX.Tests.Component
                     Assert.Equal(new[] { "6901234500103", "合计" }, rows.Select(x => x["productNo"].Value.ToString()));
                     Assert.Equal(new[] { "纯牛奶", "50.0000" }, new[] { rows[0]["productName"].Value.ToString(), rows[0]["quantity"].Value.ToString() });
                     Assert.Equal(new[] { 225m, 135m, 225m }, new[] { rows[0]["saleAmount"].Value, rows[0]["costAmount"].Value, rows[1]["saleAmount"].Value }.Select(Convert.ToDecimal));
+                }
+                finally
+                {
+                    Global.Instance.Online = online;
+                }
+            }
+        }
+
+        [Fact]
+        public void TheStockQueryListsOnlyTheGoodsOfTheCategoryPickedInItsTree()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_product_category where id in ('101', '102')");
+                db.Insert(new ProductCategory { Id = "101", Name = "乳品", Path = "0,101,", ParentId = "" });
+                db.Insert(new ProductCategory { Id = "102", Name = "烘焙", Path = "0,102,", ParentId = "" });
+            }
+            DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory, true);
+            using (new StandIn(
+                "Product/product.json", "[{\"id\":\"30001\",\"tenantId\":\"880001\",\"barCode\":\"6901234500001\",\"name\":\"纯牛奶\",\"categoryId\":\"101\"},{\"id\":\"30003\",\"tenantId\":\"880001\",\"barCode\":\"6901234500003\",\"name\":\"全麦面包\",\"categoryId\":\"102\"}]",
+                "Stock/stock.record.json", "[{\"id\":1,\"storeId\":\"9001\",\"productId\":\"30001\",\"specId\":\"31001\",\"quantity\":50},{\"id\":2,\"storeId\":\"9001\",\"productId\":\"30003\",\"specId\":\"31003\",\"quantity\":20}]"))
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                bool online = Global.Instance.Online;
+                Global.Instance.Online = true;
+                try
+                {
+                    // 库存查询 opened, 烘焙 picked in its 品类 tree.
+                    var page = new StockSummaryProductControl { Dock = DockStyle.Fill };
+                    host.Controls.Add(page);
+                    host.Show();
+                    var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                    var tree = (ComboTree)typeof(StockSummaryProductControl).GetField("treeCategory", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                    tree.SelectedNode = tree.Nodes.Cast<Node>().SelectMany(x => x.Nodes.Cast<Node>()).First(x => (x.Tag as ProductCategory)?.Id == "102");
+                    StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+
+                    Assert.Equal(new[] { "6901234500003", "合计" }, grid.PrimaryGrid.Rows.Cast<GridRow>().Select(x => x["productNo"].Value.ToString()));
                 }
                 finally
                 {
