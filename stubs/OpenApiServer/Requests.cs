@@ -252,7 +252,10 @@ namespace OpenApiServer
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
                     var sums = rule.Moves.Split(' ').Last().Split(',');
-                    var groups = _store.Docs(rule.Kind).Where(x => InRange(x, data)).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
+                    // A middle term names the request's fields that keep the rows before they are summed (出入库汇总's
+                    // supplierId, which its summed rows don't carry); the last term's fields are then summed.
+                    var kept = rule.Moves.Split(' ').Length > 2 ? rule.Moves.Split(' ')[1].Split(',') : new string[0];
+                    var groups = Filter(_store.Docs(rule.Kind).Where(x => InRange(x, data)).ToList(), new JObject(data.Properties().Where(p => kept.Contains(p.Name)))).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
                     {
                         var row = (JObject)g.First().DeepClone();
                         foreach (var field in sums)
