@@ -248,7 +248,7 @@ namespace OpenApiServer
                 case "rank":
                 case "sum":
                     // A summary: the rows of its kind (in the range asked) grouped by the fields (or @ sources: a product's
-                    // brand) in the moves column's first term, the fields of its second summed, then shaped, filtered and paged; its
+                    // brand) in the moves column's first term, the fields of its second summed, then shaped, kept in the stock range asked (InStock), filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
                     var sums = rule.Moves.Split(' ').Last().Split(',');
@@ -262,7 +262,7 @@ namespace OpenApiServer
                         return (JObject)Shape(rule, row);
                     }).ToList();
                     // A ranking (rank) lists them by the first sum, highest first.
-                    var summed = Filter(groups, data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
+                    var summed = Filter(groups.Where(x => InStock(x, data)).ToList(), data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
                     var sumPage = Page(summed, data);
                     if (sumPage is JObject sumObject)
                     {
@@ -1271,6 +1271,21 @@ namespace OpenApiServer
                 }
             }
             return docs;
+        }
+
+        /// <summary>
+        /// Whether a summed row's quantity is in the stock range the request asks (库存区间: startInput to
+        /// endInput, either end left empty for none) and, when it asks isNonzero or isNoneNgative 1, not 0 or
+        /// not below 0; a row without a quantity is no filter.
+        /// </summary>
+        private static bool InStock(JObject row, JObject data)
+        {
+            var quantity = (decimal?)row["quantity"];
+            return quantity == null
+                || !(decimal.TryParse(Text(data, "startInput"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal from) && quantity < from)
+                && !(decimal.TryParse(Text(data, "endInput"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal to) && quantity > to)
+                && !(Text(data, "isNonzero") == "1" && quantity == 0)
+                && !(Text(data, "isNoneNgative") == "1" && quantity < 0);
         }
 
         /// <summary>
