@@ -270,6 +270,20 @@ namespace OpenApiServer
                             .Select(x => new JProperty(x[0], summed.Sum(row => (decimal?)row[x[0]] ?? 0)))));
                     }
                     return Reply(0, string.Empty, sumPage);
+                case "dispatched":
+                    // 配送明细 (dispatch.ticket.info): the lines, in the rule's shape, that the moves column's field:a,b
+                    // terms keep (the audited dispatches'), of the kind the request's type names (ticketType, as the
+                    // page names a dispatch from its sending store) sent by the request's store, or, for a type that
+                    // the moves column names type=kind (店间直调收货, 总部直配收货), of that kind received by it; no type: either.
+                    var receivedAs = rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split('=')).ToDictionary(x => x[0], x => x[1]);
+                    string kindAsked = Text(data, "type") ?? string.Empty, sender = Text(data, "storeId");
+                    data.Remove("type");
+                    data.Remove("storeId");
+                    var dispatched = Only(rule, _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList()).Where(x => kindAsked.Length == 0
+                        ? Text(x, "dispatchStoreId") == sender || Text(x, "receiveStoreId") == sender
+                        : receivedAs.ContainsKey(kindAsked) ? Text(x, "ticketType") == receivedAs[kindAsked] && Text(x, "receiveStoreId") == sender
+                        : Text(x, "ticketType") == kindAsked && Text(x, "dispatchStoreId") == sender).ToList();
+                    return Reply(0, string.Empty, Page(Filter(dispatched, data), data));
                 case "find":
                     // A lookup by keyword (member.info): an empty keyword finds nothing.
                     if (string.IsNullOrEmpty(Text(data, "keyword")))

@@ -276,6 +276,84 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
+        /// <summary>The receipt list's 新增 → 引用单据: the numbers of the dispatches its picker lists.</summary>
+        private static string[] Quoted(BusinessMenuItem menu, string button)
+        {
+            BackOfficeEntryTests.Invoke(Open<DispatchReceiveListParameter>(menu, button), "OnAddTouchClick", null, null);
+            BackOfficeEntryTests.Invoke(menu.Parent.Controls.OfType<DispatchReceiveAddParameter>().Single(x => x.Visible), "OnQuoteClick", null, EventArgs.Empty);
+            var form = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+            var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => form.GetValue(x) is SelectDispatchTicketForm);
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+            var picker = (SelectDispatchTicketForm)form.GetValue(overlay);
+            var rows = ((SuperGridControl)typeof(SelectDispatchTicketForm).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
+            BackOfficeEntryTests.Invoke(picker, "OnQueryTouchClick", null, null);
+            PumpUntil(() => rows.DataSource != null);
+            BackOfficeEntryTests.Invoke(picker, "OnTopCloseClick", null, EventArgs.Empty);
+            return ((IEnumerable<DispatchTicketLists>)rows.DataSource).Select(x => x.No).ToArray();
+        }
+
+        [Fact]
+        public void EachReceiptQuotesOnlyItsOwnKindOfDispatch()
+        {
+            // the head office, whom 总部直配收货 receives from
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new StoreInfo { Id = "9000", Code = "0000", Name = "总部" });
+            }
+            DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
+            try
+            {
+                using (new StandIn("Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"PS1\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":1,\"refStatus\":1},"
+                    + "{\"id\":3502,\"no\":\"DB1\",\"ticketType\":\"DTDA\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9002\",\"status\":1,\"refStatus\":1}]"))
+                {
+                    var form = new Form { Width = 1366, Height = 768 };
+                    var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                    form.Controls.Add(menu.Parent);
+                    form.Show();
+                    var hq = Quoted(menu, "总部统配收货");
+                    var store = Quoted(menu, "店间直调收货");
+                    form.Hide();
+
+                    Assert.Equal(new[] { "PS1" }, hq);
+                    Assert.Equal(new[] { "DB1" }, store);
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_info where id = @0", "9000");
+                }
+                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
+            }
+        }
+
+        [Fact]
+        public void DispatchDetailsListAnAuditedDispatchsLines()
+        {
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            using (new StandIn(
+                "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"PS1\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":1,\"checkDate\":\"" + now + "\"}]",
+                "Stock/dispatch.ticket.detail.json", "[{\"id\":3511,\"ticketId\":3501,\"productId\":30001,\"specId\":31001,\"dispatchQuantity\":10,\"amount\":27},{\"id\":3512,\"ticketId\":3501,\"productId\":30002,\"specId\":31002,\"dispatchQuantity\":4,\"amount\":14.4}]",
+                "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\"},{\"id\":30002,\"name\":\"酸奶200g\"}]"))
+            {
+                var form = new Form { Width = 1366, Height = 768 };
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                // 配送明细, 单据类型 总部直配收货, 搜索.
+                var page = Open<DispatchTicketInfoParameter>(menu, "配送明细");
+                ((ComboBox)typeof(DispatchTicketInfoParameter).GetField("cmbTicketType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).SelectedItem = "总部直配收货";
+                var rows = ((SuperGridControl)BackOfficeEntryTests.Find(page, x => x is SuperGridControl)).PrimaryGrid;
+                var first = rows.DataSource;
+                BackOfficeEntryTests.Invoke(page, "OnQueryTouchClick", null, null);
+                PumpUntil(() => rows.DataSource != first);
+                form.Hide();
+
+                Assert.Equal(new[] { "PS1 纯牛奶250ml 10", "PS1 酸奶200g 4" }, rows.Rows.Cast<GridRow>().Select(x => x["ticketNo"].Value + " " + x["productName"].Value + " " + x["dispatchQuantity"].Value));
+            }
+        }
+
         [Fact]
         public void AStocktakeIsSavedAndListed()
         {
