@@ -183,7 +183,7 @@ namespace PELLABEX.Entity
         [Column("promotionFlag")]
         public int PromotionFlag { get; set; }
         /// <summary>
-        /// 商品状态=0正常=1停售=2停购=3停售停购
+        /// 商品状态：1-正常，2-停购，3-停售，4-淘汰
         /// </summary>
         [JsonProperty(PropertyName = "status")]
         [Column("status")]

@@ -35,7 +35,7 @@ namespace PELLABEX.Common
         public static List<string> OrderBarcodes { get; set; } = new List<string>();
 
         /// <summary>
-        /// 可售商品(门店状态为正常 0 或停购 2)，含规格与门店价格
+        /// 可售商品(门店状态为正常 1 或停购 2，与品类商品数、称重选品同；未设的 0 亦然)，含规格与门店价格
         /// </summary>
         private const string PRODUCT_EXT_SQL = @"select p.`createUser`, p.`createDate`, p.`modifyUser`, p.`modifyDate`, p.`id`, p.`tenantId`, p.`categoryId`, p.`categoryPath`,
                 p.`type`, p.`no`, p.`barCode`, p.`subNo`, p.`otherNo`, p.`name`, p.`english`, p.`rem`,
@@ -57,7 +57,7 @@ namespace PELLABEX.Common
             left join pos_product_category pc on p.categoryId = pc.id
             left join pos_product_brand pb on p.brandId = pb.id
             left join pos_supplier su on sp.supplierId = su.id
-            where p.deleteFlag = 0 and ps.deleteFlag = 0 and sp.status in (0, 2)
+            where p.deleteFlag = 0 and ps.deleteFlag = 0 and sp.status in (0, 1, 2)
             order by p.categoryId, p.barCode";
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace PELLABEX.Tests.Common
             {
                 db.Execute("delete from pos_product; delete from pos_product_spec; delete from pos_store_product; delete from pos_promotion_product;");
                 AddProduct(db, "1", "苹果", 0, 5.5m);
-                AddProduct(db, "2", "停售梨", 1, 3m);
+                AddProduct(db, "2", "停售梨", 3, 3m);
                 db.Insert(new PromotionProduct { Id = "pp1", SpecId = "s1", SpecialPrice = 4.8m });
             }
 
