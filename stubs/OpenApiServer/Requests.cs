@@ -248,7 +248,7 @@ namespace OpenApiServer
                 case "rank":
                 case "sum":
                     // A summary: the rows of its kind (in the range asked) grouped by the fields (or @ sources: a product's
-                    // brand) in the moves column's first term, the fields of its second summed, then shaped, filtered and paged; its
+                    // brand) in the moves column's first term, the fields of its second summed, then shaped, kept in the stock range asked (InStock), filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
                     var sums = rule.Moves.Split(' ').Last().Split(',');
@@ -265,7 +265,7 @@ namespace OpenApiServer
                         return (JObject)Shape(rule, row);
                     }).ToList();
                     // A ranking (rank) lists them by the first sum, highest first.
-                    var summed = Filter(groups, data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
+                    var summed = Filter(groups.Where(x => InStock(x, data)).ToList(), data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
                     var sumPage = Page(summed, data);
                     if (sumPage is JObject sumObject)
                     {
@@ -273,6 +273,20 @@ namespace OpenApiServer
                             .Select(x => new JProperty(x[0], summed.Sum(row => (decimal?)row[x[0]] ?? 0)))));
                     }
                     return Reply(0, string.Empty, sumPage);
+                case "dispatched":
+                    // 配送明细 (dispatch.ticket.info): the lines, in the rule's shape, that the moves column's field:a,b
+                    // terms keep (the audited dispatches'), of the kind the request's type names (ticketType, as the
+                    // page names a dispatch from its sending store) sent by the request's store, or, for a type that
+                    // the moves column names type=kind (店间直调收货, 总部直配收货), of that kind received by it; no type: either.
+                    var receivedAs = rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split('=')).ToDictionary(x => x[0], x => x[1]);
+                    string kindAsked = Text(data, "type") ?? string.Empty, sender = Text(data, "storeId");
+                    data.Remove("type");
+                    data.Remove("storeId");
+                    var dispatched = Only(rule, _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList()).Where(x => kindAsked.Length == 0
+                        ? Text(x, "dispatchStoreId") == sender || Text(x, "receiveStoreId") == sender
+                        : receivedAs.ContainsKey(kindAsked) ? Text(x, "ticketType") == receivedAs[kindAsked] && Text(x, "receiveStoreId") == sender
+                        : Text(x, "ticketType") == kindAsked && Text(x, "dispatchStoreId") == sender).ToList();
+                    return Reply(0, string.Empty, Page(Filter(dispatched, data), data));
                 case "find":
                     // A lookup by keyword (member.info): an empty keyword finds nothing.
                     if (string.IsNullOrEmpty(Text(data, "keyword")))
@@ -1285,6 +1299,21 @@ namespace OpenApiServer
                 }
             }
             return docs;
+        }
+
+        /// <summary>
+        /// Whether a summed row's quantity is in the stock range the request asks (库存区间: startInput to
+        /// endInput, either end left empty for none) and, when it asks isNonzero or isNoneNgative 1, not 0 or
+        /// not below 0; a row without a quantity is no filter.
+        /// </summary>
+        private static bool InStock(JObject row, JObject data)
+        {
+            var quantity = (decimal?)row["quantity"];
+            return quantity == null
+                || !(decimal.TryParse(Text(data, "startInput"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal from) && quantity < from)
+                && !(decimal.TryParse(Text(data, "endInput"), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal to) && quantity > to)
+                && !(Text(data, "isNonzero") == "1" && quantity == 0)
+                && !(Text(data, "isNoneNgative") == "1" && quantity < 0);
         }
 
         /// <summary>
