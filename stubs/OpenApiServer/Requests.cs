@@ -248,7 +248,7 @@ namespace OpenApiServer
                 case "rank":
                 case "sum":
                     // A summary: the rows of its kind (in the range asked) grouped by the fields (or @ sources: a product's
-                    // brand) in the moves column's first term, the fields of its second summed, then shaped, kept in the stock range asked (InStock), filtered and paged; its
+                    // brand) in the moves column's first term, the fields of its last summed, then shaped, kept in the stock range asked (InStock), filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
                     var sums = rule.Moves.Split(' ').Last().Split(',');
