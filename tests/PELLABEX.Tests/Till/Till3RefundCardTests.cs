@@ -154,18 +154,7 @@ namespace PELLABEX.Tests.Till
                 bool wasOnline = Global.Instance.Online;
                 Global.Instance.Online = true;
                 StandInBookkeepingTests.CardPayMode();
-                var sale = CoreDatabase.NewOrder();
-                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
-                // a point a yuan; the till's line ids are numbers (IdWorkerUtils), as the refund's OrgOrderForUpdate sends them
-                var line = CoreDatabase.Line(sale, "t36-card", 4.28m, 1);
-                line.Id = IdWorkerUtils.Instance.NextId();
-                line.PointFlag = 1;
-                line.PointValue = 1;
-                sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
-                sale.MemberId = sale.Member.Id;
-                sale.IsMember = 1;
-                sale.MemberNo = "C36";
-                OrderUtils.Calculate(sale);
+                var sale = PointsSale("t36-card");
                 StandInBookkeepingTests.PayAtThePayScreen(sale, null, "02", () => typeof(CardPayForm2).GetMethod("OnOkClick", Hidden).Invoke(Server3Tests.Child<CardPayForm2>(), null));
                 LowerLevelUploadJob.UploadOrders();
                 TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
@@ -199,18 +188,7 @@ namespace PELLABEX.Tests.Till
             {
                 bool wasOnline = Global.Instance.Online;
                 Global.Instance.Online = true;
-                var sale = CoreDatabase.NewOrder();
-                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
-                // a point a yuan, paid in cash; the till's line ids are numbers
-                var line = CoreDatabase.Line(sale, "t36-points", 4.28m, 1);
-                line.Id = IdWorkerUtils.Instance.NextId();
-                line.PointFlag = 1;
-                line.PointValue = 1;
-                sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
-                sale.MemberId = sale.Member.Id;
-                sale.IsMember = 1;
-                sale.MemberNo = "C36";
-                OrderUtils.Calculate(sale);
+                var sale = PointsSale("t36-points");
                 StandInBookkeepingTests.PayAtThePayScreen(sale, "4.28", "01");
                 LowerLevelUploadJob.UploadOrders();
                 TillPage.NetworkPrinter(printer, PrintTicketEnum.结账单);
@@ -378,6 +356,24 @@ namespace PELLABEX.Tests.Till
                 Assert.Equal("寄存数量：2", ((LabelX)typeof(DepositAddDialogForm).GetField("lblQuantity", Hidden).GetValue(deposit)).Text);
                 Assert.Equal("5.00", change.Text);
             }
+        }
+
+        /// <summary>A sale to the stand-in member C36 of one 4.28 line earning a point a yuan; the till's line
+        /// ids are numbers (IdWorkerUtils), as the refund's OrgOrderForUpdate sends them.</summary>
+        private static OrderObject PointsSale(string product)
+        {
+            var sale = CoreDatabase.NewOrder();
+            sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+            var line = CoreDatabase.Line(sale, product, 4.28m, 1);
+            line.Id = IdWorkerUtils.Instance.NextId();
+            line.PointFlag = 1;
+            line.PointValue = 1;
+            sale.Member = MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.手机号, "13900000036").Item3;
+            sale.MemberId = sale.Member.Id;
+            sale.IsMember = 1;
+            sale.MemberNo = "C36";
+            OrderUtils.Calculate(sale);
+            return sale;
         }
 
         /// <summary>A sale of one line paid whole by the stand-in member's stored-value card.</summary>
