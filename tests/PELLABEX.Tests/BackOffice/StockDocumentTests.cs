@@ -5,8 +5,10 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
+using Newtonsoft.Json.Linq;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Component;
@@ -178,6 +180,37 @@ namespace PELLABEX.Tests.BackOffice
                 form.Hide();
 
                 Assert.Equal("48.0000", ((GridRow)grid.PrimaryGrid.Rows[0])["quantity"].Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void TheStockMovesSummaryBySupplierKeepsAnAuditedOtherOut()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_supplier where id = '401'");
+                db.Insert(new Supplier { Id = "401", No = "S001", Name = "示例食品供应商" });
+            }
+            DataCacheManager.GetCacheList<Supplier>(DataCacheEnum.Supplier, true);
+            using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s68\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"supplierId\":\"401\",\"quantity\":50,\"amount\":135}]",
+                "Product/store.product.json", "[{\"id\":\"sp1\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"supplierId\":\"401\"}]"))
+            {
+                var form = new Form { Width = 1366, Height = 768 };
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                Audited(menu, "其他出库");
+
+                // 出入库汇总, 供应商 示例食品供应商: the good's 2 gone out, though the document's line names no supplier.
+                var summary = BackOfficeEntryTests.Hosted(new StockRecordSummaryParameter { Dock = DockStyle.Fill });
+                form.Controls.Add(summary.Parent);
+                summary.Parent.BringToFront();
+                var grid = (SuperGridControl)BackOfficeEntryTests.Find(summary, x => x is SuperGridControl);
+                ((ComboBoxEx)BackOfficeEntryTests.Find(summary, x => x.Name == "cmbSupplier")).SelectedValue = "401";
+                PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                form.Hide();
+
+                Assert.Equal("2", ((JObject)((GridRow)grid.PrimaryGrid.Rows[0]).DataItem)["outQuantity"].ToString());
             }
         }
 
