@@ -1265,7 +1265,7 @@ namespace OpenApiServer
             var storeProduct = new JObject
             {
                 ["id"] = storeProductId, ["productId"] = id, ["specId"] = specId, ["storeId"] = data["storeId"], ["supplierId"] = data["supplierId"],
-                ["salePrice"] = data["salePrice"], ["purPrice"] = data["purPrice"], ["vipPrice"] = data["vipPrice"], ["stockFlag"] = data["stockFlag"], ["status"] = 0,
+                ["salePrice"] = data["salePrice"], ["purPrice"] = data["purPrice"], ["vipPrice"] = data["vipPrice"], ["stockFlag"] = data["stockFlag"], ["status"] = 1,
                 ["foreDiscount"] = 1, ["foreGift"] = 1, ["foreBargain"] = 1, ["pointFlag"] = 1
             };
             _store.Save(rule.Kind, id, product);
