@@ -301,10 +301,11 @@ namespace PELLABEX.Template.Forms
                             }
 
                             // The line amount is the kept quantity times the unit price, for
-                            // example 3 × 12.50 = 37.50.
+                            // example 3 × 12.50 = 37.50; all that is left shows what is left of the
+                            // line (its flat makes too), as the refund of its last units books it.
                             var cellQuantity = Convert.ToDecimal(e.GridCell.Value);
                             var price = Convert.ToDecimal(cell["Price"].Value);
-                            cell["Amount"].Value = cellQuantity * price;
+                            cell["Amount"].Value = cellQuantity == item.Quantity - item.RefundQuantity ? item.UsableRefundAmount : cellQuantity * price;
                         }
                     }
                     break;

@@ -317,6 +317,40 @@ namespace PELLABEX.Tests.Till
             }
         }
 
+        [Fact]
+        public void A退数量EditBackToAllThatIsLeftShowsWhatTheRefundBooks()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                // 8.00 ×2 with 加冰 1.00 (a flat price, once for the line): 17.00; the till's ids are numbers
+                var line = CoreDatabase.Line(sale, "t36-juice3", 8m, 2);
+                line.Id = IdWorkerUtils.Instance.NextId();
+                line.Flavors = new List<FlavorItem> { new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 } };
+                OrderUtils.Calculate(line);
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "17", "01");
+                LowerLevelUploadJob.UploadOrders();
+                // 交易查询 → 退单: 退数量 1, then 2 again, the line ticked, 确定
+                var row = Opened(form, host, sale.TradeNo);
+                row["Quantity"].Value = 1m;
+                row["Quantity"].Value = 2m;
+                row["Checked"].Value = true;
+                var shown = ((LabelX)typeof(RefundDialogForm).GetField("lblAmount", Hidden).GetValue(form)).Text;
+                Accepted(form);
+                LowerLevelUploadJob.UploadOrders();
+
+                Assert.Equal("退金额：17.0", shown);
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    Assert.Equal(-17m, db.ExecuteScalar<decimal>("select receivableAmount from pos_order where orgTradeNo = @0", sale.TradeNo));
+                }
+            }
+        }
+
         /// <summary>交易查询 → 退单: the sale as the server holds it in the refund dialog shown on the host; its first line.</summary>
         private static GridRow Opened(RefundDialogForm form, Form host, string tradeNo)
         {
