@@ -282,7 +282,7 @@ namespace OpenApiServer
                     string kindAsked = Text(data, "type") ?? string.Empty, sender = Text(data, "storeId");
                     data.Remove("type");
                     data.Remove("storeId");
-                    var dispatched = Only(rule, _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList()).Where(x => kindAsked.Length == 0
+                    var dispatched = Only(rule, _store.Docs(rule.Kind).Select(x => DispatchLine(rule, x)).ToList()).Where(x => kindAsked.Length == 0
                         ? Text(x, "dispatchStoreId") == sender || Text(x, "receiveStoreId") == sender
                         : receivedAs.ContainsKey(kindAsked) ? Text(x, "ticketType") == receivedAs[kindAsked] && Text(x, "receiveStoreId") == sender
                         : Text(x, "ticketType") == kindAsked && Text(x, "dispatchStoreId") == sender).ToList();
@@ -464,12 +464,32 @@ namespace OpenApiServer
             {
                 return;
             }
-            var received = _store.Docs(rule.Kind).Where(x => Text(x, "status") == "1" && Text(x, "dispatchTicketId") == Text(dispatch, "id"))
-                .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            var received = ReceivedLines(Text(dispatch, "id"));
             bool all = _store.Docs("dispatch.ticket.detail").Where(x => Text(x, "ticketId") == Text(dispatch, "id"))
                 .All(line => received.Where(x => Text(x, "specId") == Text(line, "specId")).Sum(x => (decimal?)x["receiveQuantity"] ?? 0) >= ((decimal?)line["dispatchQuantity"] ?? 0));
             dispatch["refStatus"] = all ? 3 : 2;
             _store.Save("dispatch.ticket", Text(dispatch, "id"), dispatch);
+        }
+
+        /// <summary>The lines of the audited receipts (dispatch.receive.ticket, status 1) that reference the dispatch.</summary>
+        private List<JObject> ReceivedLines(string dispatchId)
+        {
+            return _store.Docs("dispatch.receive.ticket").Where(x => Text(x, "status") == "1" && Text(x, "dispatchTicketId") == dispatchId)
+                .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+        }
+
+        /// <summary>
+        /// A 配送明细 line in the rule's shape: its received quantity and amount those of the audited
+        /// receipts of its dispatch (the same spec), its saleAmount its salePrice × dispatchQuantity.
+        /// </summary>
+        private JObject DispatchLine(Rule rule, JObject line)
+        {
+            var shaped = (JObject)Shape(rule, line);
+            var received = ReceivedLines(Text(line, "ticketId")).Where(x => Text(x, "specId") == Text(line, "specId")).ToList();
+            shaped["receiveQuantity"] = received.Sum(x => (decimal?)x["receiveQuantity"] ?? 0);
+            shaped["receiveAmount"] = received.Sum(x => (decimal?)x["amount"] ?? 0);
+            shaped["saleAmount"] = ((decimal?)shaped["salePrice"] ?? 0) * ((decimal?)shaped["dispatchQuantity"] ?? 0);
+            return shaped;
         }
 
         /// <summary>

@@ -332,9 +332,14 @@ namespace PELLABEX.Tests.BackOffice
         public void DispatchDetailsListAnAuditedDispatchsLines()
         {
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            // PS1 audited and received in part; PS2 of the same kind unaudited; DB1 audited, 店间直调 from 0002
             using (new StandIn(
-                "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"PS1\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":1,\"checkDate\":\"" + now + "\"}]",
-                "Stock/dispatch.ticket.detail.json", "[{\"id\":3511,\"ticketId\":3501,\"productId\":30001,\"specId\":31001,\"dispatchQuantity\":10,\"amount\":27},{\"id\":3512,\"ticketId\":3501,\"productId\":30002,\"specId\":31002,\"dispatchQuantity\":4,\"amount\":14.4}]",
+                "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"PS1\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":1,\"checkDate\":\"" + now + "\"},"
+                    + "{\"id\":3502,\"no\":\"PS2\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":0,\"checkDate\":\"" + now + "\"},"
+                    + "{\"id\":3503,\"no\":\"DB1\",\"type\":\"DTD\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9002\",\"status\":1,\"checkDate\":\"" + now + "\"}]",
+                "Stock/dispatch.ticket.detail.json", "[{\"id\":3511,\"ticketId\":3501,\"productId\":30001,\"specId\":31001,\"dispatchQuantity\":10,\"amount\":27},{\"id\":3512,\"ticketId\":3501,\"productId\":30002,\"specId\":31002,\"dispatchQuantity\":4,\"amount\":14.4},"
+                    + "{\"id\":3521,\"ticketId\":3502,\"productId\":30001,\"specId\":31001,\"dispatchQuantity\":5,\"amount\":13.5},{\"id\":3531,\"ticketId\":3503,\"productId\":30002,\"specId\":31002,\"dispatchQuantity\":6,\"amount\":21.6}]",
+                "Stock/dispatch.receive.ticket.json", "[{\"id\":3601,\"dispatchTicketId\":3501,\"status\":1,\"detailList\":[{\"specId\":31001,\"receiveQuantity\":8,\"amount\":21.6}]}]",
                 "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\"},{\"id\":30002,\"name\":\"酸奶200g\"}]"))
             {
                 var form = new Form { Width = 1366, Height = 768 };
@@ -350,7 +355,8 @@ namespace PELLABEX.Tests.BackOffice
                 PumpUntil(() => rows.DataSource != first);
                 form.Hide();
 
-                Assert.Equal(new[] { "PS1 纯牛奶250ml 10", "PS1 酸奶200g 4" }, rows.Rows.Cast<GridRow>().Select(x => x["ticketNo"].Value + " " + x["productName"].Value + " " + x["dispatchQuantity"].Value));
+                Assert.Equal(new[] { "PS1 纯牛奶250ml 10 8 21.6", "PS1 酸奶200g 4 0 0" }, rows.Rows.Cast<GridRow>()
+                    .Select(x => x["ticketNo"].Value + " " + x["productName"].Value + " " + x["dispatchQuantity"].Value + " " + x["receiveQuantity"].Value + " " + x["receiveAmount"].Value));
             }
         }
 
