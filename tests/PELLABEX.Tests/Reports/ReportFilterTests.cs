@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
@@ -16,8 +18,8 @@ using Xunit;
 namespace PELLABEX.Tests.Reports
 {
     /// <summary>
-    /// The business day's filters, the abnormal-pay list's re-query link and the shift records of a
-    /// handover, as the business menu opens them.
+    /// The business day's filters, the date pop-up's ranges, the abnormal-pay list's re-query link
+    /// and the shift records of a handover, as the business menu opens them.
     /// </summary>
     public sealed class ReportFilterTests : ReportScreenTestBase
     {
@@ -82,6 +84,29 @@ namespace PELLABEX.Tests.Reports
 
             var row = (GridRow)grid.PrimaryGrid.Rows[0];
             Assert.Equal("查询", row["Query"].Value);
+        }
+
+        [Fact]
+        public void TheDatePopUpsRowsEachSetTheirRange()
+        {
+            var screen = Open(new SalesFlowProduct());
+            var picker = Field<DatePickerEx>(screen, "dpFinishDate");
+            var today = DateTime.Today;
+            var monday = today.AddDays(-(((int)today.DayOfWeek + 6) % 7));
+            var month = today.AddDays(1 - today.Day);
+            // 今天, 昨天, 前天, 本周, 本月, 上月: each one's first and last day.
+            var days = new[] { today, today, today.AddDays(-1), today.AddDays(-1), today.AddDays(-2), today.AddDays(-2),
+                monday, monday.AddDays(6), month, month.AddMonths(1).AddDays(-1), month.AddMonths(-1), month.AddDays(-1) };
+            for (var row = 0; row < 6; row++)
+            {
+                // 今天 ▾ opened, the row clicked where it is shown.
+                typeof(DatePickerEx).GetMethod("OnButtonClick", Hidden).Invoke(picker, new object[] { null, EventArgs.Empty });
+                var popup = Application.OpenForms.OfType<NewDateItemEx>().Single();
+                var panel = Field<Control>(popup, "panelMain");
+                Click((TouchButtonX)panel.GetChildAtPoint(new Point(panel.Width / 2, row * 35 + 17)));
+                popup.Close();
+                Assert.Equal(new[] { days[2 * row], days[2 * row + 1].AddDays(1).AddSeconds(-1) }, new[] { picker.Start, picker.End });
+            }
         }
 
         [Fact]
