@@ -206,7 +206,7 @@ namespace PELLABEX.Tests.Server
                     Assert.Equal(new[] { "新建", "门店主仓" }, new[] { Rows(checks).Single()["status"].Value, Rows(checks).Single()["warehouseName"].Value });
 
                     // 盘点号申请: the stocktake chosen, 生成盘点差异; 盘点差异处理 (asked again until it shows
-                    // 差异生成): it chosen, 审核差异, a click on 牛奶's tick box, 审核.
+                    // 差异生成): it chosen, 审核差异, 全选 and a click on 面包's tick box, 审核.
                     StockDocumentTests.Open<InventoryApplyListParameter>(menu, "盘点号申请");
                     Rows(applies).First().GridPanel.SetActiveRow(Rows(applies).First());
                     BackOfficeEntryTests.Invoke(applies, "btnGenerDiff_TouchClick", null, null);
@@ -233,7 +233,8 @@ namespace PELLABEX.Tests.Server
                     // 销售价 the good's, from the goods downloaded.
                     Assert.Equal(4.5m, milk["salePrice"].Value);
                     lines.Refresh();
-                    var box = milk["productNo"].Bounds;
+                    BackOfficeEntryTests.Invoke(audit, "OnSelectAllTouchClick", null, null);
+                    var box = lines.PrimaryGrid.Rows.Cast<GridRow>().Single(x => x["productNo"].Value.ToString() == "300053")["productNo"].Bounds;
                     typeof(Control).GetMethod("OnMouseDown", Hidden).Invoke(lines, new object[] { new MouseEventArgs(MouseButtons.Left, 1, box.X + 10, box.Y + box.Height / 2, 0) });
                     using (var closer = new Timer { Interval = 100 })
                     {
