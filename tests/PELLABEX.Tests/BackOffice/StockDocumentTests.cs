@@ -355,6 +355,24 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AStoreReturnListsOnlyItsOwnKindOfDispatch()
+        {
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            using (new StandIn("Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"DO1\",\"type\":\"DTD\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1,\"setDate\":\"" + now + "\"},"
+                + "{\"id\":3502,\"no\":\"DR1\",\"type\":\"DTR\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1,\"setDate\":\"" + now + "\"}]"))
+            {
+                var form = new Form { Width = 1366, Height = 768 };
+                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                var list = Open<DispatchTicketListParameter>(menu, "店间直调退货");
+                form.Hide();
+
+                Assert.Equal(new[] { "DR1" }, ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().Select(x => ((DispatchTicketLists)x.DataItem).No));
+            }
+        }
+
+        [Fact]
         public void AStocktakeIsSavedAndListed()
         {
             using (new StandIn())
