@@ -72,6 +72,11 @@ namespace PELLABEX.Template.Settings
                         && ConfigUtils.SaveConfig(Group, "exitClosePC", cbxExitClosePC.Checked ? "1" : "0")
                         && ConfigUtils.SaveConfig(Group, "delete_log_days", logDays.ToString())
                         && ConfigUtils.SaveConfig(Group, "delete_trade_months", tradeMonths.ToString());
+            if (saved && cbxCheckStock.Checked)
+            {
+                // 添加商品时校验库存: the check reads the stock, fetched now
+                StockApi.Instance.ClearProductStockData();
+            }
             return saved ? new Tuple<bool, string>(true, "保存成功") : new Tuple<bool, string>(false, "保存高级参数失败");
         }
     }

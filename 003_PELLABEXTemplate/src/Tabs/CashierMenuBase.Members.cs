@@ -232,7 +232,7 @@ namespace PELLABEX.Template.Tabs
 
         /// <summary>
         /// Lays the cart grid out again from a layout: one column per layout row, named after it,
-        /// hidden when the row is not displayed, shown at its place (No), with its row height and colours.
+        /// hidden when the row is not displayed (库存 also without 显示库存), shown at its place (No), with its row height and colours.
         /// </summary>
         protected void RefreshShoppingCart(ShoppingCartBase cart, SuperGridControl grid)
         {
@@ -247,7 +247,7 @@ namespace PELLABEX.Template.Tabs
                 var column = new GridColumn(row.Name)
                 {
                     HeaderText = string.IsNullOrWhiteSpace(row.Alias) ? row.Text : row.Alias,
-                    Visible = row.Display,
+                    Visible = row.Display && (row.Name != "stock" || Global.Instance.ShowStock()),
                     Width = row.Width,
                     DisplayIndex = row.No,
                 };

@@ -516,6 +516,10 @@ namespace PELLABEX.Template.Tabs
             row["quantity"].Value = ModifyUiShow(orderItem, "quantity");
             row["refund"].Value = refundQuantity;
             row["give"].Value = giftQuantity;
+            if (row["stock"] != null)
+            {
+                row["stock"].Value = OrderUtils.ToRound(orderItem.Stock);
+            }
             // The price is rounded to 4 places and then rounded again with the default precision.
             row["price"].Value = OrderUtils.ToRound(OrderUtils.ToRound(price, 4));
             row["unit"].Value = unitName;

@@ -52,17 +52,18 @@ namespace PELLABEX.Core.Utils
             {
                 try
                 {
-                    //商品配置
-                    if (Global.Instance.GlobalConfigBoolValue("ProductStyleEnable"))
+                    //商品配置，或添加商品时校验库存
+                    bool checkStock = Global.Instance.GlobalConfigBoolValue("add_product_check_stock");
+                    if (checkStock || Global.Instance.GlobalConfigBoolValue("ProductStyleEnable"))
                     {
-                        // Stock is shown only when product styles are enabled and the style
-                        // parameter's ShowStock equals 1. A missing or unparsable parameter that
-                        // yields null skips the refresh without error.
+                        // Stock is fetched when adding a good checks it, or when product styles
+                        // are enabled and the style parameter's ShowStock equals 1. Without the
+                        // check, a missing parameter that yields null skips the refresh without error.
                         ProductStyleParam productStyleParam =
                             JsonUtils.Deserialize<ProductStyleParam>(
                                 Global.Instance.GlobalConfigStringValue("ProductStyleParameter"));
                         //显示库存
-                        if (productStyleParam != null && productStyleParam.ShowStock==1)
+                        if (checkStock || productStyleParam != null && productStyleParam.ShowStock==1)
                         {
                             // Only sellable products with StockFlag 1 are considered, so products
                             // that do not track stock never have their quantity overwritten.
