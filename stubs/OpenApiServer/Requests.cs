@@ -433,7 +433,8 @@ namespace OpenApiServer
                             row[field] = held > 0 ? Math.Round(quantity * stock.Sum(x => (decimal?)x[field] ?? 0) / held, 2) : 0;
                         }
                     }
-                    // Its price and amount on the side it moves (出入库明细's 进项 or 出项 columns); going out, at the stock's cost.
+                    // Its price and amount on the side it moves (出入库明细's 进项 or 出项 columns); going out, at the stock's cost;
+                    // coming in without a sale amount (a receipt's line), at its sale price.
                     if (quantity < 0)
                     {
                         row["outPrice"] = Math.Round((decimal)row["amount"] / quantity, 2);
@@ -443,6 +444,7 @@ namespace OpenApiServer
                     {
                         row["inPrice"] = row["price"];
                         row["inAmount"] = Math.Abs((decimal?)row["amount"] ?? 0);
+                        row["saleAmount"] = (decimal?)row["saleAmount"] ?? (decimal?)row["salePrice"] * quantity;
                     }
                     _store.Save(term[1].TrimStart('-'), id + "-" + ++line, row);
                 }
