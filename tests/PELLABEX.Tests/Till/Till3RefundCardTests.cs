@@ -277,16 +277,7 @@ namespace PELLABEX.Tests.Till
             using (new StandIn())
             using (var host = new Form { Width = 1366, Height = 768 })
             {
-                var sale = CoreDatabase.NewOrder();
-                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
-                // 8.00 ×2 with 加冰 1.00 (a flat price, once for the line): 17.00; the till's ids are numbers
-                var line = CoreDatabase.Line(sale, "t36-juice2", 8m, 2);
-                line.Id = IdWorkerUtils.Instance.NextId();
-                line.Flavors = new List<FlavorItem> { new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 } };
-                OrderUtils.Calculate(line);
-                OrderUtils.Calculate(sale);
-                StandInBookkeepingTests.PayAtThePayScreen(sale, "17", "01");
-                LowerLevelUploadJob.UploadOrders();
+                var sale = FlatMakeSale("t36-juice2");
                 // 交易查询 → 退单 twice, 退数量 1 each time, 确定
                 var shown = new List<string>();
                 for (int i = 0; i < 2; i++)
@@ -324,16 +315,7 @@ namespace PELLABEX.Tests.Till
             using (var host = new Form { Width = 1366, Height = 768 })
             using (var form = new RefundDialogForm())
             {
-                var sale = CoreDatabase.NewOrder();
-                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
-                // 8.00 ×2 with 加冰 1.00 (a flat price, once for the line): 17.00; the till's ids are numbers
-                var line = CoreDatabase.Line(sale, "t36-juice3", 8m, 2);
-                line.Id = IdWorkerUtils.Instance.NextId();
-                line.Flavors = new List<FlavorItem> { new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 } };
-                OrderUtils.Calculate(line);
-                OrderUtils.Calculate(sale);
-                StandInBookkeepingTests.PayAtThePayScreen(sale, "17", "01");
-                LowerLevelUploadJob.UploadOrders();
+                var sale = FlatMakeSale("t36-juice3");
                 // 交易查询 → 退单: 退数量 1, then 2 again, the line ticked, 确定
                 var row = Opened(form, host, sale.TradeNo);
                 row["Quantity"].Value = 1m;
@@ -407,6 +389,22 @@ namespace PELLABEX.Tests.Till
             sale.IsMember = 1;
             sale.MemberNo = "C36";
             OrderUtils.Calculate(sale);
+            return sale;
+        }
+
+        /// <summary>A sale of 8.00 ×2 with 加冰 1.00 (a flat price, once for the line): 17.00 paid in cash and
+        /// uploaded; the till's ids are numbers.</summary>
+        private static OrderObject FlatMakeSale(string product)
+        {
+            var sale = CoreDatabase.NewOrder();
+            sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+            var line = CoreDatabase.Line(sale, product, 8m, 2);
+            line.Id = IdWorkerUtils.Instance.NextId();
+            line.Flavors = new List<FlavorItem> { new FlavorItem { Id = IdWorkerUtils.Instance.NextId(), OrderId = sale.Id, ItemId = line.Id, Name = "加冰", SalePrice = 1m, Price = 1m, QtyFlag = 2, BaseQuantity = 1 } };
+            OrderUtils.Calculate(line);
+            OrderUtils.Calculate(sale);
+            StandInBookkeepingTests.PayAtThePayScreen(sale, "17", "01");
+            LowerLevelUploadJob.UploadOrders();
             return sale;
         }
 
