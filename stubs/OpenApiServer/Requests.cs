@@ -400,7 +400,7 @@ namespace OpenApiServer
                     row["ticketNo"] = doc["no"] ?? doc["ticketNo"] ?? doc["tradeNo"];
                     // A row kept as a stock movement (list>-kind: going out) carries its quantity
                     // signed, in or out (a receipt's receiveQuantity, a dispatch's dispatchQuantity), the document's store (list>kind>field:
-                    // the store that field names, a return's dispatchStoreId), warehouse and supplier (else its good's store row's), kind and time;
+                    // the store that field names, a return's dispatchStoreId), warehouse and supplier (else its good's store row's, the store's own first), kind and time;
                     // one going out takes its share of the amounts its spec's stock holds (the sale's
                     // own amounts are not the stock's).
                     decimal quantity = (term[1].StartsWith("-") ? -1 : 1) * ((decimal?)row.GetValue("quantity", StringComparison.OrdinalIgnoreCase) ?? (decimal?)row["qty"] ?? (decimal?)row["receiveQuantity"] ?? (decimal?)row["dispatchQuantity"] ?? 0);
@@ -413,7 +413,7 @@ namespace OpenApiServer
                     }
                     if (Text(row, "supplierId") == null && term[1].EndsWith("stock.record"))
                     {
-                        row["supplierId"] = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == Text(row, "specId") && Text(x, "storeId") == Text(row, "storeId"))?["supplierId"];
+                        row["supplierId"] = _store.Docs("store.product").Where(x => Text(x, "specId") == Text(row, "specId")).OrderBy(x => Text(x, "storeId") != Text(row, "storeId")).FirstOrDefault()?["supplierId"];
                     }
                     // A move of a document that names no warehouse (a sale) is in the store's main one, its first (as 生成速盘单 sends);
                     // a line without 自编码 takes its product's (as the variance lines).
