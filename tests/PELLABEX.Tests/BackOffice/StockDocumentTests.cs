@@ -49,6 +49,16 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
+        /// <summary>业务 (the business menu) shown on a form of the till's screen size.</summary>
+        private static BusinessMenuItem ShownMenu(out Form form)
+        {
+            form = new Form { Width = 1366, Height = 768 };
+            var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
+            form.Controls.Add(menu.Parent);
+            form.Show();
+            return menu;
+        }
+
         /// <summary>Clicks the stock page's button and returns its list once the list's own first query has landed.</summary>
         internal static TList Open<TList>(BusinessMenuItem menu, string button) where TList : AbstractTabItem
         {
@@ -161,10 +171,7 @@ namespace PELLABEX.Tests.BackOffice
         {
             using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s68\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"quantity\":50,\"amount\":135}]"))
             {
-                var form = new Form { Width = 1366, Height = 768 };
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                form.Controls.Add(menu.Parent);
-                form.Show();
+                var menu = ShownMenu(out var form);
                 Audited(menu, "其他出库");
 
                 // 库存查询 (online): the good's stock less the 2 gone out.
@@ -195,10 +202,7 @@ namespace PELLABEX.Tests.BackOffice
             using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s68\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"supplierId\":\"401\",\"quantity\":50,\"amount\":135}]",
                 "Product/store.product.json", "[{\"id\":\"sp1\",\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"supplierId\":\"401\"}]"))
             {
-                var form = new Form { Width = 1366, Height = 768 };
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                form.Controls.Add(menu.Parent);
-                form.Show();
+                var menu = ShownMenu(out var form);
                 Audited(menu, "其他出库");
 
                 // 出入库汇总, 供应商 示例食品供应商: the good's 2 gone out, though the document's line names no supplier.
@@ -219,10 +223,7 @@ namespace PELLABEX.Tests.BackOffice
         {
             using (new StandIn())
             {
-                var form = new Form { Width = 1366, Height = 768 };
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                form.Controls.Add(menu.Parent);
-                form.Show();
+                var menu = ShownMenu(out var form);
                 // Saved with 酸奶 too, edited down to 纯牛奶; the audited document chosen again once listed, 修改 (查看).
                 var list = Audited(menu, "其他入库", new StockTicketLine { ProductId = "30002", ProductNo = "300002", ProductName = "酸奶200g", SpecId = "31002", Quantity = 2, Price = 3.5m });
                 var editor = Edited(menu, list, 0);
@@ -270,10 +271,7 @@ namespace PELLABEX.Tests.BackOffice
                     "Product/store.product.json", "[{\"id\":32001,\"productId\":30001,\"specId\":31001,\"storeId\":\"9001\",\"postPrice\":2.7,\"batchPrice\":3.6},{\"id\":32002,\"productId\":30002,\"specId\":31002,\"storeId\":\"9001\",\"postPrice\":3.6,\"batchPrice\":4.8}]",
                     "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\",\"categoryId\":101},{\"id\":30002,\"name\":\"酸奶200g\",\"categoryId\":101}]"))
                 {
-                    var form = new Form { Width = 1366, Height = 768 };
-                    var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                    form.Controls.Add(menu.Parent);
-                    form.Show();
+                    var menu = ShownMenu(out var form);
                     // 店间直调收货 → 新增 → 选择商品: 纯牛奶 ×4 and 酸奶 ×2 picked, 确定.
                     BackOfficeEntryTests.Invoke(Open<DispatchReceiveListParameter>(menu, "店间直调收货"), "OnAddTouchClick", null, null);
                     var add = menu.Parent.Controls.OfType<DispatchReceiveAddParameter>().Single(x => x.Visible);
@@ -339,10 +337,7 @@ namespace PELLABEX.Tests.BackOffice
                 using (new StandIn("Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"PS1\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":1,\"refStatus\":1},"
                     + "{\"id\":3502,\"no\":\"DB1\",\"ticketType\":\"DTDA\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9002\",\"status\":1,\"refStatus\":1}]"))
                 {
-                    var form = new Form { Width = 1366, Height = 768 };
-                    var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                    form.Controls.Add(menu.Parent);
-                    form.Show();
+                    var menu = ShownMenu(out var form);
                     var hq = Quoted(menu, "总部统配收货");
                     var store = Quoted(menu, "店间直调收货");
                     form.Hide();
@@ -375,10 +370,7 @@ namespace PELLABEX.Tests.BackOffice
                 "Stock/dispatch.receive.ticket.json", "[{\"id\":3601,\"dispatchTicketId\":3501,\"status\":1,\"detailList\":[{\"specId\":31001,\"receiveQuantity\":8,\"amount\":21.6}]}]",
                 "Product/product.json", "[{\"id\":30001,\"name\":\"纯牛奶250ml\"},{\"id\":30002,\"name\":\"酸奶200g\"}]"))
             {
-                var form = new Form { Width = 1366, Height = 768 };
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                form.Controls.Add(menu.Parent);
-                form.Show();
+                var menu = ShownMenu(out var form);
                 // 配送明细, 单据类型 总部直配收货, 搜索.
                 var page = Open<DispatchTicketInfoParameter>(menu, "配送明细");
                 ((ComboBox)typeof(DispatchTicketInfoParameter).GetField("cmbTicketType", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).SelectedItem = "总部直配收货";
@@ -400,10 +392,7 @@ namespace PELLABEX.Tests.BackOffice
             using (new StandIn("Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"DO1\",\"type\":\"DTD\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1,\"setDate\":\"" + now + "\"},"
                 + "{\"id\":3502,\"no\":\"DR1\",\"type\":\"DTR\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1,\"setDate\":\"" + now + "\"}]"))
             {
-                var form = new Form { Width = 1366, Height = 768 };
-                var menu = BackOfficeEntryTests.Hosted(new BusinessMenuItem { Dock = DockStyle.Fill });
-                form.Controls.Add(menu.Parent);
-                form.Show();
+                var menu = ShownMenu(out var form);
                 var list = Open<DispatchTicketListParameter>(menu, "店间直调退货");
                 form.Hide();
 
