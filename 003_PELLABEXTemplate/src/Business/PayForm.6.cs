@@ -101,7 +101,7 @@ namespace PELLABEX.Template.Business
                     col.Width = Convert.ToInt32(row.Width);
                     col.FillWeight = Convert.ToInt32(row.Width);
                     col.DisplayIndex = row.No;
-                    col.Visible = row.Display;
+                    col.Visible = row.Display && (row.Name != "stock" || Global.Instance.ShowStock());
                     // A non-empty alias wins over the default header text.
                     col.HeaderText = string.IsNullOrEmpty(row.Alias) ? row.Text : row.Alias; ;
                     grid.Columns.Add(col);
@@ -347,6 +347,9 @@ namespace PELLABEX.Template.Business
                         break;
                     case "scheme":
                         gridCell.Value = r.Scheme;
+                        break;
+                    case "stock":
+                        gridCell.Value = OrderUtils.ToRound(r.Stock);
                         break;
                     case "refund":
                         gridCell.Value = OrderUtils.ToRound(r.RefundQuantity);

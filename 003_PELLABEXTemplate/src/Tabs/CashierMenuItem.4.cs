@@ -512,6 +512,7 @@ namespace PELLABEX.Template.Tabs
             decimal amount = orderItem.TotalReceivableAmonut;
             decimal discountAmount = orderItem.DiscountAmount;
             orderItem.DiscountAmount = discountAmount;
+            row["order"].Value = orderItem.OrderNo;
             row["name"].Value = display;
             row["quantity"].Value = ModifyUiShow(orderItem, "quantity");
             row["refund"].Value = refundQuantity;

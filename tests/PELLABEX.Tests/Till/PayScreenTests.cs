@@ -3,9 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
@@ -16,7 +19,7 @@ namespace PELLABEX.Tests.Till
 {
     /// <summary>
     /// The pay screen the till's checkout opens: the amount takes what is typed in place of the
-    /// pre-filled 0.00, and the pay column with 结账 fits in the form.
+    /// pre-filled 0.00, the pay column with 结账 fits in the form, and the 库存 column shows only with 显示库存.
     /// </summary>
     [Collection("Core database")]
     public class PayScreenTests
@@ -78,6 +81,18 @@ namespace PELLABEX.Tests.Till
             OnPayScreen("t-pay-2", "6900000000158", (payForm, main) =>
             {
                 Assert.All(main.Controls.Cast<Control>(), x => Assert.True(x.Right <= main.ClientSize.Width, x.Name));
+            });
+        }
+
+        [Fact]
+        public void ThePayScreensStockColumnIsFilledFromTheLineAndHiddenWithoutShowStock()
+        {
+            OnPayScreen("t-pay-3", "6900000000165", (payForm, main) =>
+            {
+                var grid = ((SuperGridControl)typeof(PayForm).GetField("gridControl", Hidden).GetValue(payForm)).PrimaryGrid;
+                var row = (GridRow)grid.Rows[0];
+                Assert.False(grid.Columns["stock"].Visible);
+                Assert.Equal(OrderUtils.ToRound(((OrderItem)row.Tag).Stock), row["stock"].Value);
             });
         }
     }
