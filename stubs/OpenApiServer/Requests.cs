@@ -255,7 +255,10 @@ namespace OpenApiServer
                     // A middle term names the request's fields that keep the rows before they are summed (出入库汇总's
                     // supplierId, which its summed rows don't carry); the last term's fields are then summed.
                     var kept = rule.Moves.Split(' ').Length > 2 ? rule.Moves.Split(' ')[1].Split(',') : new string[0];
-                    var groups = Filter(_store.Docs(rule.Kind).Where(x => InRange(x, data)).ToList(), new JObject(data.Properties().Where(p => kept.Contains(p.Name)))).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
+                    // A kind that names another summary (门店汇总's stock.summary.product) sums that summary's rows for the
+                    // same request, unpaged: its goods' filters and stock range are applied per good, so not to the sum again.
+                    var summaryRows = _rules.TryGetValue(rule.Kind, out var summary) && summary.Action == "sum" ? (JArray)JObject.Parse(Answer(rule.Kind, new JObject(data.Properties().Where(p => !PageFields.Contains(p.Name))).ToString(), form))["data"] : null;
+                    var groups = Filter((summaryRows?.Cast<JObject>() ?? _store.Docs(rule.Kind)).Where(x => InRange(x, data)).ToList(), new JObject(data.Properties().Where(p => kept.Contains(p.Name)))).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
                     {
                         var row = (JObject)g.First().DeepClone();
                         foreach (var field in sums)
@@ -265,7 +268,7 @@ namespace OpenApiServer
                         return (JObject)Shape(rule, row);
                     }).ToList();
                     // A ranking (rank) lists them by the first sum, highest first.
-                    var summed = Filter(groups.Where(x => InStock(x, data)).ToList(), data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
+                    var summed = Filter(groups.Where(x => summaryRows != null || InStock(x, data)).ToList(), data).OrderByDescending(x => rule.Action == "rank" ? (decimal?)x[sums[0]] ?? 0 : 0).ToList();
                     var sumPage = Page(summed, data);
                     if (sumPage is JObject sumObject)
                     {
@@ -1388,7 +1391,7 @@ namespace OpenApiServer
         /// field y of the row of that kind whose id (kind:y:z: whose field z) is the document's
         /// field x, chained as often as written (kind:+y:z the sum of the fields y of such rows of
         /// the document's store), @x+y the sum of the fields y of the rows of its
-        /// list x, @x?{...} the name the value of @x has in that JSON
+        /// list x, @x/y its field x over its field y to 2 places (0 over 0), @x?{...} the name the value of @x has in that JSON
         /// object, a JSON array or object
         /// whose "@..." strings are such sources, # the number the stand-in gave the stored document
         /// in that field, else the value itself), or the document. A list's rows are each shaped so.
@@ -1428,6 +1431,12 @@ namespace OpenApiServer
             {
                 var named = Source(source.Substring(0, names), doc);
                 return JObject.Parse(source.Substring(names + 1))[named?.ToString() ?? string.Empty];
+            }
+            if (source.StartsWith("@") && source.Contains("/") && !source.Contains(">"))
+            {
+                var over = source.Substring(1).Split('/');
+                var by = doc.Value<decimal?>(over[1]) ?? 0;
+                return new JValue(by == 0 ? 0 : Math.Round((doc.Value<decimal?>(over[0]) ?? 0) / by, 2, MidpointRounding.AwayFromZero));
             }
             if (source.StartsWith("@") && source.Contains("+") && !source.Contains(">"))
             {

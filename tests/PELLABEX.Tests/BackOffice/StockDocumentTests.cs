@@ -191,6 +191,31 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void TheStoreStockSummaryNarrowedByABarcodeSumsThatGoodAlone()
+        {
+            using (new StandIn("Stock/stock.record.json", "[{\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"quantity\":50,\"amount\":135},{\"storeId\":\"9001\",\"productId\":30002,\"specId\":31002,\"quantity\":40,\"amount\":144}]",
+                "Product/product.json", "[{\"id\":\"30001\",\"barCode\":\"6901234500103\"},{\"id\":\"30002\",\"barCode\":\"6901234500104\"}]"))
+            {
+                // 库存查询 → 门店汇总 (online), 条码 纯牛奶's: its 50 at 2.7 alone, not the store's whole stock.
+                ShownMenu(out var form);
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var stock = new StockSummaryStoreControl { Dock = DockStyle.Fill };
+                form.Controls.Add(stock);
+                stock.BringToFront();
+                var grid = (SuperGridControl)typeof(StockSummaryStoreControl).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stock);
+                ((Control)typeof(StockSummaryStoreControl).GetField("txtBarCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stock)).Text = "6901234500103";
+                stock.RefreshUi();
+                PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                Global.Instance.Online = wasOnline;
+                form.Hide();
+
+                var row = (GridRow)grid.PrimaryGrid.Rows[0];
+                Assert.Equal("50.0000 2.7", row["quantity"].Value + " " + row["costPrice"].Value);
+            }
+        }
+
+        [Fact]
         public void TheStockMovesSummaryBySupplierKeepsAnAuditedOtherOut()
         {
             using (var db = Global.Instance.OpenDataBase)
