@@ -76,6 +76,7 @@ namespace PELLABEX.Template.Settings
             {
                 // 添加商品时校验库存: the check reads the stock, fetched now
                 StockApi.Instance.ClearProductStockData();
+                System.Threading.Tasks.Task.Factory.StartNew(() => StockUtils.GetProductStockQuantity());
             }
             return saved ? new Tuple<bool, string>(true, "保存成功") : new Tuple<bool, string>(false, "保存高级参数失败");
         }

@@ -40,7 +40,13 @@ namespace PELLABEX.Core.Job
             }
             try
             {
+                // 需要刷新库存数量: set by a checkout before this pass, read once its order is uploaded
+                bool refreshStock = DataCacheManager.IsRefreshStockQuantity;
                 UploadOrders();
+                if (refreshStock)
+                {
+                    StockUtils.GetProductStockQuantity();
+                }
                 UploadShifts();
                 if (Global.Instance.UploadDepositData4Order)
                 {

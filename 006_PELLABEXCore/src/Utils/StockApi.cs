@@ -1,4 +1,3 @@
-using System.Threading.Tasks;
 using PELLABEX.Common;
 
 namespace PELLABEX.Core.Utils
@@ -35,12 +34,13 @@ namespace PELLABEX.Core.Utils
 
         /// <summary>
         /// 清空商品库存缓存(退货、异常单处理后库存已变): forgets the barcodes tracked for past orders
-        /// and reloads the stock quantities of all sellable products in the background.
+        /// and has the stock quantities of all sellable products read again by LowerLevelUploadJob
+        /// once it has uploaded the orders, so the stock read has what the till sold taken off.
         /// </summary>
         public void ClearProductStockData()
         {
             DataCacheManager.OrderBarcodes?.Clear();
-            Task.Factory.StartNew(() => StockUtils.GetProductStockQuantity());
+            DataCacheManager.IsRefreshStockQuantity = true;
         }
     }
 }

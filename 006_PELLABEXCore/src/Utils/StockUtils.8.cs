@@ -31,7 +31,7 @@ namespace PELLABEX.Core.Utils
             var products = OrderUtils.GetCanSaleProduct();
             foreach (var item in order.Items.Where(x => x.StockFlag == 1 && x.RowType != OrderRowType.deficiency))
             {
-                var product = item.ProductExt ?? products.FirstOrDefault(x => x.Id == item.ProductId && x.SpecId == item.SpecId);
+                var product = products.FirstOrDefault(x => x.Id == item.ProductId && x.SpecId == item.SpecId) ?? item.ProductExt;
                 if (product == null)
                 {
                     continue;

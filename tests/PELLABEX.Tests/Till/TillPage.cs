@@ -29,7 +29,7 @@ namespace PELLABEX.Tests.Till
         public TillPage()
         {
             SetControls(Search, null, null, null, null, null, null, null, null, null, null, null, null, Grid, null,
-                null, null, null, null, null, null, null, null, null, null,
+                null, null, null, null, new Panel(), null, null, null, null, null,
                 null, null, null, null, null, null, null, null, null, null);
         }
 

@@ -7,11 +7,13 @@ using PELLABEX.Common;
 using PELLABEX.Core;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Interface;
+using PELLABEX.Core.Job;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Component;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using Xunit;
 
@@ -120,6 +122,49 @@ namespace PELLABEX.Tests.Till
                 }
 
                 Assert.Equal(1m, Assert.Single(page.Order.Items).Quantity);
+            }
+            finally
+            {
+                _db.SetConfig("add_product_check_stock", null);
+                Global.Instance.Online = wasOnline;
+            }
+        }
+
+        [Fact]
+        public void WithTheStockCheckOnASaleRightAfterAnotherIsRefusedPastWhatTheFirstLeft()
+        {
+            _db.UseStore();
+            var yogurt = TillPage.AddProduct("t-stock-2", "6900000000110", 6.00m);
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("update pos_store_product set stockFlag = 1 where id = 't-stock-2-sp'");
+            }
+            OrderUtils.GetPosCanSaleProduct(true);
+            DataCacheManager.OrderBarcodes.Clear();
+            _db.SetConfig("add_product_check_stock", "1");
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = true;
+            try
+            {
+                using (new PELLABEX.Tests.Server.StandIn("Product/product.json", "[{\"id\":\"t-stock-2\",\"barCode\":\"6900000000110\"}]",
+                    "Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"productId\":\"t-stock-2\",\"specId\":\"t-stock-2-s\",\"quantity\":3}]"))
+                using (TillPage.Confirming())
+                {
+                    StockUtils.GetProductStockQuantity();
+                    var page = new TillPage();
+                    page.Scan(yogurt.BarCode);
+                    page.Scan(yogurt.BarCode);
+                    CoreDatabase.Cash(page.Order, 12m);
+                    typeof(CashierMenuBase).GetMethod("Checkout", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(TransparentEventArgs) }, null).Invoke(page, new object[] { new TransparentEventArgs(TransparentAction.Accept, "accept", page.Order) });
+                    // the next sale is rung up a moment later, before the upload job's pass
+                    System.Threading.Thread.Sleep(1000);
+                    page.Scan(yogurt.BarCode);
+                    page.Scan(yogurt.BarCode);
+                    LowerLevelUploadJob.isRunning = false;
+                    new LowerLevelUploadJob().Execute();
+
+                    Assert.Equal(1m, page.Order.Items.Sum(x => x.Quantity));
+                }
             }
             finally
             {
