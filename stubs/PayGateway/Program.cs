@@ -23,13 +23,15 @@ namespace PayGateway
 
     /// <summary>
     /// The gateway's pays and refunds, kept in memory. Pay status as the gateway names it:
-    /// 1 paying, 3 paid; refund status 1 refunded (3 would be still refunding).
+    /// 1 paying, 3 paid; refund status 1 refunded (3 would be still refunding). A pay's refunds
+    /// add up to at most what it was paid.
     /// </summary>
     public class Gateway
     {
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, Dictionary<string, object>> pays = new Dictionary<string, Dictionary<string, object>>();
         private readonly Dictionary<string, Dictionary<string, object>> refunds = new Dictionary<string, Dictionary<string, object>>();
+        private readonly Dictionary<string, int> refundedFees = new Dictionary<string, int>();
         private readonly HashSet<string> paidCodes = new HashSet<string>();
         private int number;
 
@@ -113,6 +115,15 @@ namespace PayGateway
                     {
                         return Reply("1", "原订单未支付", null);
                     }
+                    // A pay is refunded at most what it was paid, over all its refunds (in fen).
+                    var refundFee = request.ContainsKey("refund_fee") ? Convert.ToInt32(request["refund_fee"]) : 0;
+                    int refunded;
+                    refundedFees.TryGetValue(outTradeNo, out refunded);
+                    if (refundFee > Convert.ToInt32(pay["total_fee"]) - refunded)
+                    {
+                        return Reply("1", "退款金额超过可退金额", null);
+                    }
+                    refundedFees[outTradeNo] = refunded + refundFee;
                     var refund = new Dictionary<string, object>
                     {
                         { "order_no", pay["order_no"] },
