@@ -1,4 +1,18 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using PELLABEX.Common;
+using PELLABEX.Common.Utils;
+using PELLABEX.Component;
+using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
 using PELLABEX.Core.PayApi;
+using PELLABEX.Core.Utils;
+using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
+using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Server;
+using PELLABEX.Tests.Till;
 using Xunit;
 
 namespace PELLABEX.Tests.Pay
@@ -12,6 +26,7 @@ namespace PELLABEX.Tests.Pay
         {
             _db = db;
             _db.Use();
+            Global.Instance.Authc = new Authc { TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
         }
 
         [Fact]
@@ -30,6 +45,74 @@ namespace PELLABEX.Tests.Pay
             Assert.True(refunded.Item1);
             Assert.NotEmpty(refunded.Item3);
             Assert.True(JHFApi.QueryRefundOrder("0001_R1001R2").Item1);
+        }
+
+        [Fact]
+        public void OneOfTwoUnitsOfAScanPaidSaleRefundedInTheRefundDialogIsRefundedAtTheGateway()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            {
+                var sale = ScanPaidSale("rf-1", "134567890123450097");
+                // 交易查询 → 退单: 退数量 1, the line ticked, 确定
+                var row = Till3RefundCardTests.Opened(form, host, sale.TradeNo);
+                row["Quantity"].Value = 1m;
+                row["Checked"].Value = true;
+                Till3RefundCardTests.Accepted(form);
+
+                var pay = Assert.Single(Refunds(sale));
+                Assert.Equal(-8.8m, pay.PaidAmount);
+                Assert.True(JHFApi.QueryRefundOrder(pay.PayNo).Item1);
+            }
+        }
+
+        [Fact]
+        public void ARefundTheGatewayRefusesIsToldAndNotBooked()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var form = new RefundDialogForm())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                var sale = ScanPaidSale("rf-2", "281234567890120097");
+                // the 微信 pay already refunded whole at the gateway
+                Assert.True(JHFApi.RefundAndQuery(sale.Pays[0].PayNo, 17.6m, sale.Pays[0].PayNo + "R", "正常退款", "04", 1).Item1);
+                bool told = false;
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => { told = true; x.Close(); });
+                // 交易查询 → 退单: the line ticked, 确定
+                Till3RefundCardTests.Opened(form, host, sale.TradeNo)["Checked"].Value = true;
+                Till3RefundCardTests.Accepted(form);
+
+                Assert.True(told);
+                Assert.Empty(Refunds(sale));
+            }
+        }
+
+        /// <summary>A sale of 8.80 ×2 paid by scan with the pay code, which the gateway takes as paid; finished and uploaded.</summary>
+        private OrderObject ScanPaidSale(string product, string payCode)
+        {
+            var sale = CoreDatabase.NewOrder();
+            sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+            // the till's line ids are numbers, as the refund's OrgOrderForUpdate sends them
+            CoreDatabase.Line(sale, product, 8.8m, 2).Id = IdWorkerUtils.Instance.NextId();
+            using (var client = new System.Net.WebClient())
+            {
+                client.UploadString(_db.Gateway.Url + "test/paid", "{\"auth_code\":\"" + payCode + "\"}");
+            }
+            Assert.False(OrderUtils.Instance.AddMPayType((ScanPayResult)Assert.Single(ScanPayTests.Scan(sale, payCode, f => false)).Data, sale));
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, true).Item1);
+            LowerLevelUploadJob.UploadOrders();
+            return sale;
+        }
+
+        /// <summary>The pays of the refunds booked against the sale.</summary>
+        private static System.Collections.Generic.List<OrderPay> Refunds(OrderObject sale)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.Fetch<OrderPay>("select * from pos_order_pay where tradeNo in (select tradeNo from pos_order where orgTradeNo = @0)", sale.TradeNo);
+            }
         }
     }
 }

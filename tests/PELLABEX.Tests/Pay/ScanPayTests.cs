@@ -56,7 +56,7 @@ namespace PELLABEX.Tests.Pay
             }
         }
 
-        private static List<TransparentEventArgs> Scan(OrderObject order, string payCode, Func<ScanPayForm, bool> until)
+        internal static List<TransparentEventArgs> Scan(OrderObject order, string payCode, Func<ScanPayForm, bool> until)
         {
             OrderUtils.Calculate(order);
             var answers = new List<TransparentEventArgs>();

@@ -334,7 +334,7 @@ namespace PELLABEX.Tests.Till
         }
 
         /// <summary>交易查询 → 退单: the sale as the server holds it in the refund dialog shown on the host; its first line.</summary>
-        private static GridRow Opened(RefundDialogForm form, Form host, string tradeNo)
+        internal static GridRow Opened(RefundDialogForm form, Form host, string tradeNo)
         {
             form.Show(host);
             form.RefreshUi(OrderUtils.Instance.GetOrderDetails(new Dictionary<string, object> { { "tradeNo", tradeNo } }).Item3);
@@ -342,7 +342,7 @@ namespace PELLABEX.Tests.Till
         }
 
         /// <summary>The refund dialog's 确定, until it closes with OK (its refund booked).</summary>
-        private static void Accepted(RefundDialogForm form)
+        internal static void Accepted(RefundDialogForm form)
         {
             typeof(RefundDialogForm).GetMethod("OnButtonAcceptClick", Hidden).Invoke(form, new object[] { null, null });
             for (int i = 0; i < 200 && form.DialogResult != DialogResult.OK; i++)
