@@ -502,11 +502,11 @@ namespace PELLABEX.Core.Helper
                         itemData.Add("@优惠@", $"{OrderUtils.ToRound(item.DiscountAmount, 2)}");
                     }
                     datas.Add(itemData);
-                    // printFlavorMode is fixed at 0, so flavour rows are always attempted; a null
-                    // Flavors list would then fail in the foreach.
+                    // printFlavorMode is fixed at 0, so a line's flavour rows all print; a web
+                    // order's line may have no Flavors and prints none.
                     var printFlavorMode = 0;
                     var isShowFlaver = printFlavorMode == 0 | (item.Flavors?.Exists(x => x.Price != decimal.Zero) ?? false);
-                    if (isShowFlaver)
+                    if (isShowFlaver && item.Flavors != null)
                     {
                         foreach (FlavorItem flavorItem in item.Flavors)
                         {
