@@ -682,6 +682,7 @@ namespace PELLABEX.Template.Report
             this.tileRePrint.TileStyle.PaddingRight = -1;
             this.tileRePrint.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
             this.tileRePrint.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.tileRePrint.Click += new System.EventHandler(this.OnTileRePrintClick);
             // 
             // repairOrder
             // 
