@@ -25,12 +25,15 @@ namespace PELLABEX.Tests.BackOffice
         private const string Goods = "[{\"id\":\"30001\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"31001\"},"
             + "{\"id\":\"30002\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"酸奶200g\",\"specId\":\"31002\"}]";
 
+        /// <summary>A web order waiting for 接单, its line without makes.</summary>
+        private const string WebOrder = "[{\"id\":\"to-7\",\"storeId\":\"9001\",\"tradeNo\":\"WD7\",\"orderNo\":\"WD7\",\"orderStatus\":2,\"postWay\":1,\"amount\":9.0,\"receivableAmount\":9.0,\"paidAmount\":9.0,\"totalQuantity\":2,"
+            + "\"items\":[{\"id\":\"ti-7\",\"productId\":\"30001\",\"specId\":\"31001\",\"productName\":\"纯牛奶250ml\",\"quantity\":2,\"price\":4.5,\"amount\":9.0,\"receivableAmount\":9.0}]}]";
+
         private readonly bool _wasOnline = Global.Instance.Online;
 
         public ShopTests(CoreDatabase db)
         {
-            db.Use();
-            Global.Instance.Authc = new Authc { Id = "a1", TenantId = "880001", StoreId = "9001", StoreNo = "0001", PosNo = "01" };
+            db.UseStore();
             Global.Instance.Online = true;
         }
 
@@ -54,8 +57,7 @@ namespace PELLABEX.Tests.BackOffice
         [Fact]
         public void AnOrderAcceptedIsStoredAsAnOrderOfTheTill()
         {
-            using (new StandIn("Takeout/takeout.order.json", "[{\"id\":\"to-7\",\"storeId\":\"9001\",\"tradeNo\":\"WD7\",\"orderNo\":\"WD7\",\"orderStatus\":2,\"postWay\":1,\"amount\":9.0,\"receivableAmount\":9.0,\"paidAmount\":9.0,\"totalQuantity\":2,"
-                + "\"items\":[{\"id\":\"ti-7\",\"productId\":\"30001\",\"specId\":\"31001\",\"productName\":\"纯牛奶250ml\",\"quantity\":2,\"price\":4.5,\"amount\":9.0,\"receivableAmount\":9.0}]}]"))
+            using (new StandIn("Takeout/takeout.order.json", WebOrder))
             using (var form = new Form())
             using (var closer = new Timer { Interval = 200, Enabled = true })
             {
@@ -67,6 +69,39 @@ namespace PELLABEX.Tests.BackOffice
                 form.Hide();
 
                 Assert.Equal(9.0M, OrderUtils.Instance.GetOrderByTradeNo("WD7").Single().ReceivableAmount);
+            }
+        }
+
+        [Fact]
+        public void AnOrderAcceptedPrintsItsTicketAndReprintPrintsItAgain()
+        {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("7\"", "8\"")))
+            using (var form = new Form())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Insert(new PrinterItem { Id = "prn-wd", Name = "P1", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk-wd", PrintTicket = PrintTicketEnum.微信订单小票.Name(), PrinterId = "prn-wd", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                Func<int> tickets = () => printer.Encoding.GetString(printer.Bytes).Split(new[] { "纯牛奶250ml" }, StringSplitOptions.None).Length - 1;
+                var control = Shown(new TakeoutOrderControl(), form);
+                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData.Single());
+                StockDocumentTests.PumpUntil(() => tickets() == 1);
+                Assert.Equal(1, tickets());
+
+                // 补打 of the accepted order, as the list holds it
+                typeof(TakeoutOrderControl).GetField("_currentOrderObject", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData.Single());
+                BackOfficeEntryTests.Invoke(Field<BaseItem>(control, "tileRePrint"), "OnClick");
+                StockDocumentTests.PumpUntil(() => tickets() == 2);
+                form.Hide();
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_ticket where id = 'tk-wd'");
+                }
+
+                Assert.Equal(2, tickets());
             }
         }
 
