@@ -287,6 +287,7 @@ namespace PELLABEX.Template.Report
             this.reportGrid.Size = new System.Drawing.Size(611, 514);
             this.reportGrid.TabIndex = 0;
             this.reportGrid.Text = "reportGrid1";
+            this.reportGrid.RowActivated += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridRowActivatedEventArgs>(this.OnOrderGridActivated);
             // 
             // id
             // 
