@@ -91,8 +91,9 @@ namespace PELLABEX.Tests.BackOffice
                 StockDocumentTests.PumpUntil(() => tickets() == 1);
                 Assert.Equal(1, tickets());
 
-                // 补打 of the accepted order, as the list holds it
-                typeof(TakeoutOrderControl).GetField("_currentOrderObject", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData.Single());
+                // 补打 of the accepted order, the first row of 待发货
+                BackOfficeEntryTests.Invoke(control, "QueryOrder", 1, 15, "待发货");
+                StockDocumentTests.PumpUntil(() => Field<SuperGridControl>(control, "reportGrid").PrimaryGrid.Rows.Count == 1);
                 BackOfficeEntryTests.Invoke(Field<BaseItem>(control, "tileRePrint"), "OnClick");
                 StockDocumentTests.PumpUntil(() => tickets() == 2);
                 form.Hide();
