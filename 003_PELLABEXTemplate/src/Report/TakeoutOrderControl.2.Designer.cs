@@ -287,6 +287,7 @@ namespace PELLABEX.Template.Report
             this.reportGrid.Size = new System.Drawing.Size(611, 514);
             this.reportGrid.TabIndex = 0;
             this.reportGrid.Text = "reportGrid1";
+            this.reportGrid.RowActivated += new System.EventHandler<DevComponents.DotNetBar.SuperGrid.GridRowActivatedEventArgs>(this.OnOrderGridActivated);
             // 
             // id
             // 
@@ -682,6 +683,7 @@ namespace PELLABEX.Template.Report
             this.tileRePrint.TileStyle.PaddingRight = -1;
             this.tileRePrint.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
             this.tileRePrint.TitleTextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.tileRePrint.Click += new System.EventHandler(this.OnTileRePrintClick);
             // 
             // repairOrder
             // 
