@@ -136,6 +136,7 @@ namespace PELLABEX.Template.Stock
             _no = null;
             _refId = null;
             _refType = null;
+            txtDescription.Text = string.Empty;
             // Cleared so that lines from a ticket shown earlier cannot be printed for this one.
             _dispatchTicketDetail = null;
             _setMan = Global.Instance.Worker.No;
