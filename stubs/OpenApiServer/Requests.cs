@@ -233,6 +233,12 @@ namespace OpenApiServer
                         data[term[0]] = asked > 0 && asked <= term[1].Split(',').Length ? term[1].Split(',')[asked - 1] : null;
                     }
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    // field~n:a,b: the request's field n keeps the rows whose field is a, b ... (引用单据's refStatus 10: the asks still to dispatch, 待处理 1 or 部分发货 2).
+                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('~')).Select(x => x.Split('~', ':')).Where(x => Text(data, x[0]) == x[1]))
+                    {
+                        data.Remove(term[0]);
+                        rows = rows.Where(x => term[2].Split(',').Contains(Text(x, term[0]))).ToList();
+                    }
                     // -field: the request's field filters nothing (the reports' workerId: the worker asking).
                     Untaken(rule, data);
                     var page = Page(Filter(Only(rule, rows), data), data);
@@ -504,7 +510,7 @@ namespace OpenApiServer
         /// </summary>
         private static List<JObject> Only(Rule rule, List<JObject> rows)
         {
-            foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':')).Select(x => x.Split(':')))
+            foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':') && !x.Contains('~')).Select(x => x.Split(':')))
             {
                 rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty)).ToList();
             }

@@ -357,6 +357,56 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AStoreDispatchQuotesAnotherStoresAuditedAskAndLoadsItsLines()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" });
+            }
+            DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
+            try
+            {
+                // 0002's 店间直调申请 to 0001: SQ1 to dispatch, SQ0 dispatched in full; an unaudited dispatch DO1 quoting neither
+                using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
+                    "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1},"
+                        + "{\"id\":3402,\"no\":\"SQ0\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":3}]",
+                    "Stock/dispatch.askgoods.ticket.detail.json", "[{\"id\":3411,\"ticketId\":3401,\"storeId\":\"9002\",\"productId\":30001,\"specId\":31001,\"quantity\":2}]",
+                    "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"DO1\",\"type\":\"DTD\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1}]"))
+                {
+                    var menu = ShownMenu(out var form);
+                    // 店间直调发货 → 新增 → 引用单据, the listed ask picked.
+                    BackOfficeEntryTests.Invoke(Open<DispatchTicketListParameter>(menu, "店间直调发货"), "OnAddTouchClick", null, null);
+                    var add = menu.Parent.Controls.OfType<DispatchTicketAddParameter>().Single(x => x.Visible);
+                    BackOfficeEntryTests.Invoke(add, "OnQuoteClick", null, EventArgs.Empty);
+                    var field = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => field.GetValue(x) is SelectAskTicketForm);
+                    typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+                    var picker = (SelectAskTicketForm)field.GetValue(overlay);
+                    var asks = ((SuperGridControl)typeof(SelectAskTicketForm).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
+                    PumpUntil(() => asks.Rows.Count > 0);
+                    var listed = asks.Rows.Cast<GridRow>().Select(x => ((DispatchAskgoodsTicketLists)x.DataItem).No).ToArray();
+                    using (Till.TillPage.Confirming())
+                    {
+                        BackOfficeEntryTests.Invoke(picker, "RefrenceTicket", asks.Rows.Cast<GridRow>().First().DataItem);
+                    }
+                    var lines = ((SuperGridControl)BackOfficeEntryTests.Find(add, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
+                    form.Hide();
+
+                    Assert.Equal(new[] { "SQ1" }, listed);
+                    Assert.Equal(new[] { "30001 2" }, lines.Select(x => x["productId"].Value + " " + ((decimal)x["dispatchQuantity"].Value).ToString("0")));
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_info where id = @0", "9002");
+                }
+                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
+            }
+        }
+
+        [Fact]
         public void DispatchDetailsListAnAuditedDispatchsLines()
         {
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
