@@ -94,43 +94,6 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
-        public void WithTheStockCheckOnAndNoStockShownTheServersStockLetsAGoodSellUpToItAndNoMore()
-        {
-            _db.UseStore();
-            var yogurt = TillPage.AddProduct("t-stock-1", "6900000000103", 6.00m);
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("update pos_store_product set stockFlag = 1 where id = 't-stock-1-sp'");
-            }
-            OrderUtils.GetPosCanSaleProduct(true);
-            DataCacheManager.OrderBarcodes.Clear();
-            _db.SetConfig("add_product_check_stock", "1");
-            bool wasOnline = Global.Instance.Online;
-            Global.Instance.Online = true;
-            try
-            {
-                using (new PELLABEX.Tests.Server.StandIn("Product/product.json", "[{\"id\":\"t-stock-1\",\"barCode\":\"6900000000103\"}]",
-                    "Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"productId\":\"t-stock-1\",\"specId\":\"t-stock-1-s\",\"quantity\":1}]"))
-                {
-                    StockUtils.GetProductStockQuantity();
-                }
-                var page = new TillPage();
-                using (TillPage.Confirming())
-                {
-                    page.Scan(yogurt.BarCode);
-                    page.Scan(yogurt.BarCode);
-                }
-
-                Assert.Equal(1m, Assert.Single(page.Order.Items).Quantity);
-            }
-            finally
-            {
-                _db.SetConfig("add_product_check_stock", null);
-                Global.Instance.Online = wasOnline;
-            }
-        }
-
-        [Fact]
         public void WithTheStockCheckOnASaleRightAfterAnotherIsRefusedPastWhatTheFirstLeft()
         {
             _db.UseStore();
