@@ -282,15 +282,32 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
-        [Fact]
-        public void AStoreTransferReceiptTakesThePickedGoodsAtTheirWholesalePrice()
+        /// <summary>Runs the test with another store held by the till (its store list reloaded), removed after it.</summary>
+        private static void WithStore(StoreInfo store, Action test)
         {
             using (var db = Global.Instance.OpenDataBase)
             {
-                db.Insert(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" });
+                db.Insert(store);
             }
             DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
             try
+            {
+                test();
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_info where id = @0", store.Id);
+                }
+                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
+            }
+        }
+
+        [Fact]
+        public void AStoreTransferReceiptTakesThePickedGoodsAtTheirWholesalePrice()
+        {
+            WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
             {
                 using (new StandIn(
                     "Product/store.product.json", "[{\"id\":32001,\"productId\":30001,\"specId\":31001,\"storeId\":\"9001\",\"postPrice\":2.7,\"batchPrice\":3.6},{\"id\":32002,\"productId\":30002,\"specId\":31002,\"storeId\":\"9001\",\"postPrice\":3.6,\"batchPrice\":4.8}]",
@@ -321,15 +338,7 @@ namespace PELLABEX.Tests.BackOffice
                     Assert.Equal(new[] { 3.6m, 4.8m }, rows.Select(x => (decimal)x["price"].Value));
                     Assert.Equal(24.0m, rows.Sum(x => (decimal)x["amount"].Value));
                 }
-            }
-            finally
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_store_info where id = @0", "9002");
-                }
-                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
-            }
+            });
         }
 
         /// <summary>The receipt list's 新增 → 引用单据: the numbers of the dispatches its picker lists.</summary>
@@ -352,12 +361,7 @@ namespace PELLABEX.Tests.BackOffice
         public void EachReceiptQuotesOnlyItsOwnKindOfDispatch()
         {
             // the head office, whom 总部直配收货 receives from
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Insert(new StoreInfo { Id = "9000", Code = "0000", Name = "总部" });
-            }
-            DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
-            try
+            WithStore(new StoreInfo { Id = "9000", Code = "0000", Name = "总部" }, () =>
             {
                 using (new StandIn("Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"PS1\",\"ticketType\":\"DTDR\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9000\",\"status\":1,\"refStatus\":1},"
                     + "{\"id\":3502,\"no\":\"DB1\",\"ticketType\":\"DTDA\",\"storeId\":\"9001\",\"dispatchStoreId\":\"9002\",\"status\":1,\"refStatus\":1}]"))
@@ -370,26 +374,13 @@ namespace PELLABEX.Tests.BackOffice
                     Assert.Equal(new[] { "PS1" }, hq);
                     Assert.Equal(new[] { "DB1" }, store);
                 }
-            }
-            finally
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_store_info where id = @0", "9000");
-                }
-                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
-            }
+            });
         }
 
         [Fact]
         public void AStoreDispatchQuotesAnotherStoresAuditedAskAndLoadsItsLines()
         {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Insert(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" });
-            }
-            DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
-            try
+            WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
             {
                 // 0002's 店间直调申请 to 0001: SQ1 to dispatch, SQ0 dispatched in full; an unaudited dispatch DO1 quoting neither
                 using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
@@ -420,15 +411,7 @@ namespace PELLABEX.Tests.BackOffice
                     Assert.Equal(new[] { "SQ1" }, listed);
                     Assert.Equal(new[] { "30001 2" }, lines.Select(x => x["productId"].Value + " " + ((decimal)x["dispatchQuantity"].Value).ToString("0")));
                 }
-            }
-            finally
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_store_info where id = @0", "9002");
-                }
-                DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreList, true);
-            }
+            });
         }
 
         [Fact]
