@@ -34,11 +34,10 @@ namespace PELLABEX.Template.Business
         protected void RefreshShoppingCart(ShoppingCart item, SuperGridControl gridControl, DoubleBufferPanelX container = null)
         {
 
-            // Columns follow the cart layout's Order value; only columns marked Display count
-            // toward the grid width. The width is summed here, before the loop below sets the name
-            // column to 80, so that override never reaches the total.
+            // Columns follow the cart layout's Order value; only columns shown (col.Visible) count
+            // toward the grid width, the name column at the 80 the loop below gives it.
             var cartRows = item.Rows.OrderBy(x => x.Order);
-            long totalWidth = cartRows.Where(x => x.Display).Sum(m => m.Width);
+            long totalWidth = cartRows.Where(x => x.Display && (x.Name != "stock" || Global.Instance.ShowStock())).Sum(m => m.Name == "name" ? 80 : m.Width);
 
             // The finally block still sizes the grid and container when styling throws part way,
             // so the layout width always comes from the cart settings.

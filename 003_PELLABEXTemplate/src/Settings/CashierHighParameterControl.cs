@@ -4,6 +4,7 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Core.Utils;
 using PELLABEX.Template.Tabs;
 using System;
+using System.Threading.Tasks;
 
 namespace PELLABEX.Template.Settings
 {
@@ -76,7 +77,7 @@ namespace PELLABEX.Template.Settings
             {
                 // 添加商品时校验库存: the check reads the stock, fetched now
                 StockApi.Instance.ClearProductStockData();
-                System.Threading.Tasks.Task.Factory.StartNew(() => StockUtils.GetProductStockQuantity());
+                Task.Factory.StartNew(() => StockUtils.GetProductStockQuantity());
             }
             return saved ? new Tuple<bool, string>(true, "保存成功") : new Tuple<bool, string>(false, "保存高级参数失败");
         }

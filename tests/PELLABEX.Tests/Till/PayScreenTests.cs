@@ -7,8 +7,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
-using PELLABEX.Core.Order;
-using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
@@ -19,24 +17,29 @@ namespace PELLABEX.Tests.Till
 {
     /// <summary>
     /// The pay screen the till's checkout opens: the amount takes what is typed in place of the
-    /// pre-filled 0.00, the pay column with 结账 fits in the form, and the 库存 column shows only with 显示库存.
+    /// pre-filled 0.00, the pay column with 结账 fits in the form, and the 库存 column shows the line's stock only with
+    /// 显示库存, the grid as wide as its shown columns.
     /// </summary>
     [Collection("Core database")]
     public class PayScreenTests
     {
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
 
+        private readonly CoreDatabase _db;
+
         public PayScreenTests(CoreDatabase db)
         {
+            _db = db;
             db.UseStore();
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
             Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.M561) };
         }
 
         /// <summary>Rings up one product on a till and opens its pay screen, shown as the overlay shows it.</summary>
-        private static void OnPayScreen(string id, string barcode, Action<PayForm, PayMainControl> check)
+        private static void OnPayScreen(string id, string barcode, Action<PayForm, PayMainControl> check, decimal stock = 0)
         {
             var product = TillPage.AddProduct(id, barcode, 10.00m);
+            product.StockQuantity = stock;
             var page = new TillPage { Dock = DockStyle.Fill };
             using (var host = new Form { Width = 1366, Height = 768 })
             {
@@ -87,13 +90,25 @@ namespace PELLABEX.Tests.Till
         [Fact]
         public void ThePayScreensStockColumnIsFilledFromTheLineAndHiddenWithoutShowStock()
         {
-            OnPayScreen("t-pay-3", "6900000000165", (payForm, main) =>
+            try
             {
-                var grid = ((SuperGridControl)typeof(PayForm).GetField("gridControl", Hidden).GetValue(payForm)).PrimaryGrid;
-                var row = (GridRow)grid.Rows[0];
-                Assert.False(grid.Columns["stock"].Visible);
-                Assert.Equal(OrderUtils.ToRound(((OrderItem)row.Tag).Stock), row["stock"].Value);
-            });
+                foreach (var show in new[] { false, true })
+                {
+                    _db.SetConfig("show_stock_enable", show ? "1" : null);
+                    OnPayScreen(show ? "t-pay-4" : "t-pay-3", show ? "6900000000172" : "6900000000165", (payForm, main) =>
+                    {
+                        var gridControl = (SuperGridControl)typeof(PayForm).GetField("gridControl", Hidden).GetValue(payForm);
+                        var grid = gridControl.PrimaryGrid;
+                        Assert.Equal(show, grid.Columns["stock"].Visible);
+                        Assert.Equal(7m, ((GridRow)grid.Rows[0])["stock"].Value);
+                        Assert.Equal(grid.Columns.Cast<GridColumn>().Where(x => x.Visible).Sum(x => x.Width), gridControl.Width);
+                    }, 7m);
+                }
+            }
+            finally
+            {
+                _db.SetConfig("show_stock_enable", null);
+            }
         }
     }
 }
