@@ -55,30 +55,15 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
-        public void AnOrderAcceptedIsStoredAsAnOrderOfTheTill()
+        public void AnOrderAcceptedIsStoredAsAnOrderOfTheTillAndPrintsItsTicketAndReprintPrintsItAgain()
         {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             using (new StandIn("Takeout/takeout.order.json", WebOrder))
             using (var form = new Form())
             using (var closer = new Timer { Interval = 200, Enabled = true })
             {
                 // An alert (订单入库失败) is closed, so a failed accept fails here rather than waits.
                 closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
-                var control = Shown(new TakeoutOrderControl(), form);
-                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData.Single());
-                StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("WD7").Count > 0);
-                form.Hide();
-
-                Assert.Equal(9.0M, OrderUtils.Instance.GetOrderByTradeNo("WD7").Single().ReceivableAmount);
-            }
-        }
-
-        [Fact]
-        public void AnOrderAcceptedPrintsItsTicketAndReprintPrintsItAgain()
-        {
-            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
-            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("7\"", "8\"")))
-            using (var form = new Form())
-            {
                 using (var db = Global.Instance.OpenDataBase)
                 {
                     db.Insert(new PrinterItem { Id = "prn-wd", Name = "P1", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
@@ -87,8 +72,9 @@ namespace PELLABEX.Tests.BackOffice
                 DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
                 Func<int> tickets = () => printer.Encoding.GetString(printer.Bytes).Split(new[] { "纯牛奶250ml" }, StringSplitOptions.None).Length - 1;
                 var control = Shown(new TakeoutOrderControl(), form);
-                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData.Single());
-                StockDocumentTests.PumpUntil(() => tickets() == 1);
+                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData.Single());
+                StockDocumentTests.PumpUntil(() => tickets() == 1 && OrderUtils.Instance.GetOrderByTradeNo("WD7").Count > 0);
+                Assert.Equal(9.0M, OrderUtils.Instance.GetOrderByTradeNo("WD7").Single().ReceivableAmount);
                 Assert.Equal(1, tickets());
 
                 // 补打 of the accepted order, the first row of 待发货

@@ -8,6 +8,7 @@ using PELLABEX.Core;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Interface;
 using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Component;
@@ -123,10 +124,13 @@ namespace PELLABEX.Tests.Till
                     System.Threading.Thread.Sleep(1000);
                     page.Scan(yogurt.BarCode);
                     page.Scan(yogurt.BarCode);
+                    // 报损 of one at the server before the job's pass, after which the till holds the server's 0 (3, 2 sold, 1 lost), not its own 1
+                    Assert.True(FrmLossUtils.Instance.GenerateFrmLoss(new OrderObject { Items = { new OrderItem { ProductId = "t-stock-2", SpecId = "t-stock-2-s", Quantity = 1 } } }).Item1);
                     LowerLevelUploadJob.isRunning = false;
                     new LowerLevelUploadJob().Execute();
 
                     Assert.Equal(1m, page.Order.Items.Sum(x => x.Quantity));
+                    Assert.Equal(0m, OrderUtils.GetCanSaleProduct().Find(x => x.Id == "t-stock-2").StockQuantity);
                 }
             }
             finally
