@@ -146,6 +146,8 @@ namespace PELLABEX.Template.Report
                             ShowToastNotify(this, string.IsNullOrEmpty(res.Item2) ? "未查询到线上订单" : res.Item2);
                         }
                     }
+                    pagerControl1.RecordCount = orderList.Count;
+                    pagerControl1.CurrentPage = 1;
                 }
                 else
                 {

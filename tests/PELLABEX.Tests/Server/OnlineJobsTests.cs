@@ -1,13 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Job;
+using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Template.Report;
 using PELLABEX.Tests.Core;
 using Xunit;
 
@@ -124,12 +129,18 @@ namespace PELLABEX.Tests.Server
             using (new StandIn())
             {
                 Assert.Equal(1, LowerLevelUploadJob.UploadOrders());
-                var online = OrderUtils.Instance.GetOrderDetails(new System.Collections.Generic.Dictionary<string, object> { ["tradeNo"] = order.TradeNo });
+                // 交易查询's 联网查询（F1） of the trade number, by a cashier allowed it
+                Global.Instance.Worker.Permission = new List<string> { PermissionUtils.GetModulePermission(ModuleKeyCode.H136) };
+                var screen = new SalesListControl();
+                Func<string, object> field = name => typeof(SalesListControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                ((TextBoxXEx)field("txtInput")).Text = order.TradeNo;
+                typeof(SalesListControl).GetMethod("cbxOnline_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { screen, EventArgs.Empty });
 
-                Assert.True(online.Item1, online.Item2);
-                Assert.Equal(order.TradeNo, online.Item3.TradeNo);
-                Assert.Equal(2m, online.Item3.Items.Single().Quantity);
-                Assert.Equal(8m, online.Item3.Pays.Sum(x => x.PaidAmount));
+                var online = Assert.Single(((ReportGrid)field("reportGrid1")).PrimaryGrid.DataSource as List<OrderObject>);
+                Assert.Equal(order.TradeNo, online.TradeNo);
+                Assert.Equal(2m, online.Items.Single().Quantity);
+                Assert.Equal(8m, online.Pays.Sum(x => x.PaidAmount));
+                Assert.Equal(1, ((PagerControl)field("pagerControl1")).RecordCount);
             }
         }
 
