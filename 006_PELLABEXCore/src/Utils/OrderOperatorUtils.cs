@@ -25,6 +25,25 @@ namespace PELLABEX.Core.Utils
         {
             try
             {
+                // 移动支付退款: a 微信 (04) or 支付宝 (05) pay paid at the gateway is refunded there by the
+                // route it was paid through (its pay mode), by the sale's pay number; the pay keeps the
+                // refund number, and a refusal leaves the refund unsaved.
+                foreach (var pay in refundOrder.Pays.Where(x => x.No == "04" || x.No == "05"))
+                {
+                    var orgPay = orgOrder?.Pays?.FirstOrDefault(x => x.Id == pay.OrgPayId);
+                    if (string.IsNullOrEmpty(orgPay?.PayNo))
+                    {
+                        continue;
+                    }
+                    var refundNo = $"{Global.Instance.Store?.Code}_{refundOrder.TradeNo}{Global.Instance.NextPayNoSuffix}";
+                    var refunded = JHFApi.RefundAndQuery(orgPay.PayNo, 0 - pay.PaidAmount, refundNo, refundOrder.RefundCause, pay.No, 60);
+                    if (!refunded.Item1)
+                    {
+                        logger.Error("退单{0}移动支付退款失败:{1}", refundOrder.TradeNo, refunded.Item2);
+                        return new OperatorResult { Result = SubmitResult.异常 };
+                    }
+                    pay.PayNo = refundNo;
+                }
                 // 储值卡退款: a stored-value pay (02) goes back onto its card through the member
                 // service, by the sale's pay number, and the sale's points for the part refunded go
                 // back with the first card; a refusal leaves the refund unsaved.
@@ -49,25 +68,6 @@ namespace PELLABEX.Core.Utils
                     refundOrder.AddPoint -= point;
                     orgOrder.RefundPoint += point;
                     point = 0;
-                }
-                // 移动支付退款: a 微信 (04) or 支付宝 (05) pay paid at the gateway is refunded there by the
-                // route it was paid through (its pay mode), by the sale's pay number; the pay keeps the
-                // refund number, and a refusal leaves the refund unsaved.
-                foreach (var pay in refundOrder.Pays.Where(x => x.No == "04" || x.No == "05"))
-                {
-                    var orgPay = orgOrder?.Pays?.FirstOrDefault(x => x.Id == pay.OrgPayId);
-                    if (string.IsNullOrEmpty(orgPay?.PayNo))
-                    {
-                        continue;
-                    }
-                    var refundNo = $"{Global.Instance.Store?.Code}_{refundOrder.TradeNo}{Global.Instance.NextPayNoSuffix}";
-                    var refunded = JHFApi.RefundAndQuery(orgPay.PayNo, 0 - pay.PaidAmount, refundNo, refundOrder.RefundCause, pay.No, 60);
-                    if (!refunded.Item1)
-                    {
-                        logger.Error("退单{0}移动支付退款失败:{1}", refundOrder.TradeNo, refunded.Item2);
-                        return new OperatorResult { Result = SubmitResult.异常 };
-                    }
-                    pay.PayNo = refundNo;
                 }
                 // 线上退积分: with no card to take them back, the sale's points go back with the refund
                 // while it has points to take back (UsableRefundPoint, as sale.order.detail answers it),

@@ -63,7 +63,7 @@ namespace PELLABEX.Tests.Pay
             var form = new ScanPayForm();
             form.AcceptButtonClick += (s, e) => answers.Add(e);
             form.Show();
-            form.BindUi(OnLinePayBusTypeEnum.消费支付, order.TradeNo, "0001_" + order.TradeNo, order.ReceivableAmount, payCode, order);
+            form.BindUi(OnLinePayBusTypeEnum.消费支付, order.TradeNo, "0001_" + order.TradeNo, order.ReceivableAmount - order.ReceivedAmount, payCode, order);
             Pump(() => answers.Count > 0 || until(form));
             return answers;
         }

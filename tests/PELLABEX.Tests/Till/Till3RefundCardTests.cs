@@ -33,7 +33,7 @@ namespace PELLABEX.Tests.Till
     {
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
         private const string Card = "{\"cardNo\":\"C36\",\"cardTypeName\":\"普通卡\",\"isStoredValue\":1,\"isNoPwd\":1,\"status\":1,\"totalAmount\":100,\"globalAmount\":100}";
-        private const string Member = "[{\"id\":\"m36\",\"name\":\"卡会员\",\"mobile\":\"13900000036\",\"cardNo\":\"C36\",\"totalAmount\":100,\"totalPoint\":100,\"smallChangeAmount\":5,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
+        internal const string Member = "[{\"id\":\"m36\",\"name\":\"卡会员\",\"mobile\":\"13900000036\",\"cardNo\":\"C36\",\"totalAmount\":100,\"totalPoint\":100,\"smallChangeAmount\":5,\"cardList\":[" + Card + "],\"defaultCard\":" + Card + "}]";
 
         public Till3RefundCardTests(CoreDatabase db)
         {
