@@ -141,6 +141,11 @@ namespace OpenApiServer
                     var receipt = Store(rule, data);
                     Received(rule, receipt);
                     return Reply(0, string.Empty, Shape(rule, receipt));
+                case "sent":
+                    // A dispatch's audit: stored, then the ask it quotes marked as dispatched.
+                    var dispatch = Store(rule, data);
+                    Sent(dispatch);
+                    return Reply(0, string.Empty, Shape(rule, dispatch));
                 case "keep":
                     // Stored, then answered with the documents of its kind that the request's fields
                     // name, each in the rule's shape (a backup: the backups of this till).
@@ -484,6 +489,31 @@ namespace OpenApiServer
                 .All(line => received.Where(x => Text(x, "specId") == Text(line, "specId")).Sum(x => (decimal?)x["receiveQuantity"] ?? 0) >= ((decimal?)line["dispatchQuantity"] ?? 0));
             dispatch["refStatus"] = all ? 3 : 2;
             _store.Save("dispatch.ticket", Text(dispatch, "id"), dispatch);
+        }
+
+        /// <summary>
+        /// A dispatch audited (status 1) that quotes an ask (askGoodsTicketId): each of the ask's lines takes as
+        /// dispatchQuantity that of the audited dispatches' lines of its spec that quote it, and the ask is
+        /// 全部发货 (refStatus 3) once every line is met, else 部分发货 (2).
+        /// </summary>
+        private void Sent(JObject dispatch)
+        {
+            var ask = _store.Docs("dispatch.askgoods.ticket").FirstOrDefault(x => Text(dispatch, "status") == "1" && Text(x, "id") == Text(dispatch, "askGoodsTicketId"));
+            if (ask == null)
+            {
+                return;
+            }
+            var sent = _store.Docs("dispatch.ticket").Where(x => Text(x, "status") == "1" && Text(x, "askGoodsTicketId") == Text(ask, "id"))
+                .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            // Each line kept again under its own id, else as Store keeps a line: the ask's id and its place.
+            var lines = _store.Docs("dispatch.askgoods.ticket.detail").Where(x => Text(x, "ticketId") == Text(ask, "id")).ToList();
+            for (int i = 0; i < lines.Count; i++)
+            {
+                lines[i]["dispatchQuantity"] = sent.Where(x => Text(x, "specId") == Text(lines[i], "specId")).Sum(x => (decimal?)x["dispatchQuantity"] ?? 0);
+                _store.Save("dispatch.askgoods.ticket.detail", Text(lines[i], "id") ?? Text(ask, "id") + "-" + (i + 1), lines[i]);
+            }
+            ask["refStatus"] = lines.All(x => (decimal)x["dispatchQuantity"] >= ((decimal?)x["quantity"] ?? 0)) ? 3 : 2;
+            _store.Save("dispatch.askgoods.ticket", Text(ask, "id"), ask);
         }
 
         /// <summary>The lines of the audited receipts (dispatch.receive.ticket, status 1) that reference the dispatch.</summary>

@@ -377,6 +377,30 @@ namespace PELLABEX.Tests.BackOffice
             });
         }
 
+        /// <summary>
+        /// 店间直调发货 → 新增 → 引用单据: the asks its picker lists (number and 发货状态), and the lines of the add page
+        /// once the first is picked (product and quantity).
+        /// </summary>
+        private static string[] Picked(BusinessMenuItem menu, out string[] listed)
+        {
+            BackOfficeEntryTests.Invoke(Open<DispatchTicketListParameter>(menu, "店间直调发货"), "OnAddTouchClick", null, null);
+            var add = menu.Parent.Controls.OfType<DispatchTicketAddParameter>().Single(x => x.Visible);
+            BackOfficeEntryTests.Invoke(add, "OnQuoteClick", null, EventArgs.Empty);
+            var field = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+            var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => field.GetValue(x) is SelectAskTicketForm);
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+            var picker = (SelectAskTicketForm)field.GetValue(overlay);
+            var asks = ((SuperGridControl)typeof(SelectAskTicketForm).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
+            PumpUntil(() => asks.Rows.Count > 0);
+            listed = asks.Rows.Cast<GridRow>().Select(x => (DispatchAskgoodsTicketLists)x.DataItem).Select(x => x.No + " " + x.RefStatusStr).ToArray();
+            using (Till.TillPage.Confirming())
+            {
+                BackOfficeEntryTests.Invoke(picker, "RefrenceTicket", asks.Rows.Cast<GridRow>().First().DataItem);
+            }
+            return ((SuperGridControl)BackOfficeEntryTests.Find(add, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>()
+                .Select(x => x["productId"].Value + " " + ((decimal)x["dispatchQuantity"].Value).ToString("0")).ToArray();
+        }
+
         [Fact]
         public void AStoreDispatchQuotesAnotherStoresAuditedAskAndLoadsItsLines()
         {
@@ -390,26 +414,43 @@ namespace PELLABEX.Tests.BackOffice
                     "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"DO1\",\"type\":\"DTD\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1}]"))
                 {
                     var menu = ShownMenu(out var form);
-                    // 店间直调发货 → 新增 → 引用单据, the listed ask picked.
-                    BackOfficeEntryTests.Invoke(Open<DispatchTicketListParameter>(menu, "店间直调发货"), "OnAddTouchClick", null, null);
-                    var add = menu.Parent.Controls.OfType<DispatchTicketAddParameter>().Single(x => x.Visible);
-                    BackOfficeEntryTests.Invoke(add, "OnQuoteClick", null, EventArgs.Empty);
-                    var field = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
-                    var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => field.GetValue(x) is SelectAskTicketForm);
-                    typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
-                    var picker = (SelectAskTicketForm)field.GetValue(overlay);
-                    var asks = ((SuperGridControl)typeof(SelectAskTicketForm).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
-                    PumpUntil(() => asks.Rows.Count > 0);
-                    var listed = asks.Rows.Cast<GridRow>().Select(x => ((DispatchAskgoodsTicketLists)x.DataItem).No).ToArray();
-                    using (Till.TillPage.Confirming())
-                    {
-                        BackOfficeEntryTests.Invoke(picker, "RefrenceTicket", asks.Rows.Cast<GridRow>().First().DataItem);
-                    }
-                    var lines = ((SuperGridControl)BackOfficeEntryTests.Find(add, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
+                    var lines = Picked(menu, out var listed);
                     form.Hide();
 
-                    Assert.Equal(new[] { "SQ1" }, listed);
-                    Assert.Equal(new[] { "30001 2" }, lines.Select(x => x["productId"].Value + " " + ((decimal)x["dispatchQuantity"].Value).ToString("0")));
+                    Assert.Equal(new[] { "SQ1 待处理" }, listed);
+                    Assert.Equal(new[] { "30001 2" }, lines);
+                }
+            });
+        }
+
+        [Fact]
+        public void AnAuditedDispatchOfPartOfAnAskLeavesItPartlyDispatchedAndTheNextPickLoadsWhatIsLeft()
+        {
+            WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
+            {
+                // 0002's ask SQ1 of 纯牛奶 2 and 酸奶 3; DO1, unaudited, dispatches its 纯牛奶 2
+                using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
+                    "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1}]",
+                    "Stock/dispatch.askgoods.ticket.detail.json", "[{\"id\":3411,\"ticketId\":3401,\"productId\":30001,\"specId\":31001,\"quantity\":2},{\"id\":3412,\"ticketId\":3401,\"productId\":30002,\"specId\":31002,\"quantity\":3}]",
+                    "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"DO1\",\"type\":\"DTD\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1,\"askGoodsTicketId\":3401,"
+                        + "\"setDate\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\",\"detailList\":[{\"productId\":30001,\"specId\":31001,\"dispatchQuantity\":2}]}]"))
+                {
+                    var menu = ShownMenu(out var form);
+                    // 店间直调发货: DO1 chosen, 审核, confirmed.
+                    var list = Open<DispatchTicketListParameter>(menu, "店间直调发货");
+                    var rows = ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid;
+                    rows.SetActiveRow((GridRow)rows.Rows[0]);
+                    var unaudited = rows.DataSource;
+                    using (Till.TillPage.Confirming())
+                    {
+                        BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
+                        PumpUntil(() => rows.DataSource != unaudited);
+                    }
+                    var lines = Picked(menu, out var listed);
+                    form.Hide();
+
+                    Assert.Equal(new[] { "SQ1 部分发货" }, listed);
+                    Assert.Equal(new[] { "30002 3" }, lines);
                 }
             });
         }
