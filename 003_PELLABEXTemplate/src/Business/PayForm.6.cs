@@ -34,10 +34,11 @@ namespace PELLABEX.Template.Business
         protected void RefreshShoppingCart(ShoppingCart item, SuperGridControl gridControl, DoubleBufferPanelX container = null)
         {
 
-            // Columns follow the cart layout's Order value; only columns shown (col.Visible) count
-            // toward the grid width, the name column at the 80 the loop below gives it.
+            // Columns follow the cart layout's Order value; only columns shown (库存 only with 显示库存)
+            // count toward the grid width, the name column at the 80 the loop below gives it.
             var cartRows = item.Rows.OrderBy(x => x.Order);
-            long totalWidth = cartRows.Where(x => x.Display && (x.Name != "stock" || Global.Instance.ShowStock())).Sum(m => m.Name == "name" ? 80 : m.Width);
+            Func<ShoppingCartRow, bool> shown = x => x.Display && (x.Name != "stock" || Global.Instance.ShowStock());
+            long totalWidth = cartRows.Where(shown).Sum(m => m.Name == "name" ? 80 : m.Width);
 
             // The finally block still sizes the grid and container when styling throws part way,
             // so the layout width always comes from the cart settings.
@@ -100,7 +101,7 @@ namespace PELLABEX.Template.Business
                     col.Width = Convert.ToInt32(row.Width);
                     col.FillWeight = Convert.ToInt32(row.Width);
                     col.DisplayIndex = row.No;
-                    col.Visible = row.Display && (row.Name != "stock" || Global.Instance.ShowStock());
+                    col.Visible = shown(row);
                     // A non-empty alias wins over the default header text.
                     col.HeaderText = string.IsNullOrEmpty(row.Alias) ? row.Text : row.Alias; ;
                     grid.Columns.Add(col);
