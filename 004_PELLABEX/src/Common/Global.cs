@@ -413,7 +413,7 @@ namespace PELLABEX.Common
 
         public bool ShowStock()
         {
-            return GlobalConfigBoolValue("show_stock_enable");
+            return GlobalConfigBoolValue("ProductStyleEnable") && JsonUtils.Deserialize<ProductStyleParam>(GlobalConfigStringValue("ProductStyleParameter"))?.ShowStock == 1;
         }
 
         public bool ShowKg()

@@ -94,7 +94,9 @@ namespace PELLABEX.Tests.Till
             {
                 foreach (var show in new[] { false, true })
                 {
-                    _db.SetConfig("show_stock_enable", show ? "1" : null);
+                    // 显示库存 as 设置 → 界面设置 → 商品设置 saves it
+                    _db.SetConfig("ProductStyleEnable", "1");
+                    _db.SetConfig("ProductStyleParameter", JsonUtils.Serialize(new ProductStyleParam { ShowStock = show ? 1 : 0 }));
                     OnPayScreen(show ? "t-pay-4" : "t-pay-3", show ? "6900000000172" : "6900000000165", (payForm, main) =>
                     {
                         var gridControl = (SuperGridControl)typeof(PayForm).GetField("gridControl", Hidden).GetValue(payForm);
@@ -107,7 +109,8 @@ namespace PELLABEX.Tests.Till
             }
             finally
             {
-                _db.SetConfig("show_stock_enable", null);
+                _db.SetConfig("ProductStyleEnable", null);
+                _db.SetConfig("ProductStyleParameter", null);
             }
         }
     }
