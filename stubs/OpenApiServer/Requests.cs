@@ -1336,8 +1336,9 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// The documents whose fields equal the caller's fields of the same name (fields they do not
-        /// have, and -1 or an id 0, which the callers send for any, are no filter); keyword matches a document
+        /// The documents whose fields equal the caller's fields of the same name (a ticketNo: their no where
+        /// they have no ticketNo; fields they do not have, and -1 or an id 0, which the callers send for any,
+        /// are no filter); keyword matches a document
         /// with any field containing it; a list of values (productIds) keeps the documents whose field
         /// of that name less its s (productId) is one of them (its values for any left out, and no
         /// filter when none is left); startTime/endTime keep the documents whose time is in that range.
@@ -1360,7 +1361,7 @@ namespace OpenApiServer
                 }
                 else
                 {
-                    docs = docs.Where(d => !(d.GetValue(field.Name, StringComparison.OrdinalIgnoreCase) is JValue v) || string.Equals(v.ToString(), value, StringComparison.OrdinalIgnoreCase)).ToList();
+                    docs = docs.Where(d => !((d.GetValue(field.Name, StringComparison.OrdinalIgnoreCase) ?? (field.Name == "ticketNo" ? d["no"] : null)) is JValue v) || string.Equals(v.ToString(), value, StringComparison.OrdinalIgnoreCase)).ToList();
                 }
             }
             return docs;

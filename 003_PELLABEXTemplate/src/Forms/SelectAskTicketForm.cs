@@ -271,7 +271,7 @@ namespace PELLABEX.Template.Forms
                 Task.Factory.StartNew(() =>
                 {
                     this.ShowToastNotify(this, "查询中");
-                    return StockUtils.Instance.DispatchAskgoodsTicketLists(Global.Instance.Store.Id, _storeId, "DD", null, null, pageNum, pageSize, 1, 10, null, null);
+                    return StockUtils.Instance.DispatchAskgoodsTicketLists(Global.Instance.Store.Id, _storeId, "DD", null, txtTicketNo.Text.Trim(), pageNum, pageSize, 1, 10, null, null);
                 }).ContinueWith(res =>
                 {
                     // A faulted task is only logged; the grid keeps its previous rows and no alert

@@ -383,15 +383,7 @@ namespace PELLABEX.Tests.BackOffice
         /// </summary>
         private static string[] Picked(BusinessMenuItem menu, out string[] listed)
         {
-            BackOfficeEntryTests.Invoke(Open<DispatchTicketListParameter>(menu, "店间直调发货"), "OnAddTouchClick", null, null);
-            var add = menu.Parent.Controls.OfType<DispatchTicketAddParameter>().Single(x => x.Visible);
-            BackOfficeEntryTests.Invoke(add, "OnQuoteClick", null, EventArgs.Empty);
-            var field = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
-            var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => field.GetValue(x) is SelectAskTicketForm);
-            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
-            var picker = (SelectAskTicketForm)field.GetValue(overlay);
-            var asks = ((SuperGridControl)typeof(SelectAskTicketForm).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
-            PumpUntil(() => asks.Rows.Count > 0);
+            var picker = AskPicker(menu, out var add, out var asks);
             listed = asks.Rows.Cast<GridRow>().Select(x => (DispatchAskgoodsTicketLists)x.DataItem).Select(x => x.No + " " + x.RefStatusStr).ToArray();
             using (Till.TillPage.Confirming())
             {
@@ -399,6 +391,53 @@ namespace PELLABEX.Tests.BackOffice
             }
             return ((SuperGridControl)BackOfficeEntryTests.Find(add, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>()
                 .Select(x => x["productId"].Value + " " + ((decimal)x["dispatchQuantity"].Value).ToString("0")).ToArray();
+        }
+
+        /// <summary>店间直调发货 → 新增 → 引用单据: its picker, its add page and its asks' grid once it lists any.</summary>
+        private static SelectAskTicketForm AskPicker(BusinessMenuItem menu, out DispatchTicketAddParameter add, out GridPanel asks)
+        {
+            BackOfficeEntryTests.Invoke(Open<DispatchTicketListParameter>(menu, "店间直调发货"), "OnAddTouchClick", null, null);
+            add = menu.Parent.Controls.OfType<DispatchTicketAddParameter>().Single(x => x.Visible);
+            BackOfficeEntryTests.Invoke(add, "OnQuoteClick", null, EventArgs.Empty);
+            var field = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+            var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => field.GetValue(x) is SelectAskTicketForm);
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+            var picker = (SelectAskTicketForm)field.GetValue(overlay);
+            var grid = ((SuperGridControl)typeof(SelectAskTicketForm).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
+            PumpUntil(() => grid.Rows.Count > 0);
+            asks = grid;
+            return picker;
+        }
+
+        [Fact]
+        public void TheAskPickersTicketNumberSearchListsOnlyThatAsk()
+        {
+            WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
+            {
+                // 0002's asks SQ1 and SQ2 to 0001, both to dispatch
+                using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
+                    "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1},"
+                        + "{\"id\":3402,\"no\":\"SQ2\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1}]"))
+                {
+                    var picker = AskPicker(ShownMenu(out var form), out _, out var asks);
+                    // 单据编号 typed, 搜索: the asks then listed
+                    string[] Searched(string no)
+                    {
+                        ((TextBoxX)typeof(SelectAskTicketForm).GetField("txtTicketNo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).Text = no;
+                        var before = asks.DataSource;
+                        BackOfficeEntryTests.Invoke(picker, "OnQueryTouchClick", null, null);
+                        PumpUntil(() => asks.DataSource != before);
+                        return asks.Rows.Cast<GridRow>().Select(x => ((DispatchAskgoodsTicketLists)x.DataItem).No).ToArray();
+                    }
+                    var second = Searched("SQ2");
+                    var unknown = Searched("99999");
+                    BackOfficeEntryTests.Invoke(picker, "OnTopCloseClick", null, EventArgs.Empty);
+                    form.Hide();
+
+                    Assert.Equal(new[] { "SQ2" }, second);
+                    Assert.Empty(unknown);
+                }
+            });
         }
 
         [Fact]
