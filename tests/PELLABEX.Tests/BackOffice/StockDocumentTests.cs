@@ -282,6 +282,9 @@ namespace PELLABEX.Tests.BackOffice
             }
         }
 
+        /// <summary>The stand-in's stores: this till's 0001 and 二号门店 0002, whose asks 0001 dispatches.</summary>
+        private const string TwoStores = "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]";
+
         /// <summary>Runs the test with another store held by the till (its store list reloaded), removed after it.</summary>
         private static void WithStore(StoreInfo store, Action test)
         {
@@ -415,7 +418,7 @@ namespace PELLABEX.Tests.BackOffice
             WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
             {
                 // 0002's asks SQ1 and SQ2 to 0001, both to dispatch
-                using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
+                using (new StandIn("Store/store.info.json", TwoStores,
                     "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1},"
                         + "{\"id\":3402,\"no\":\"SQ2\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1}]"))
                 {
@@ -446,7 +449,7 @@ namespace PELLABEX.Tests.BackOffice
             WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
             {
                 // 0002's 店间直调申请 to 0001: SQ1 to dispatch, SQ0 dispatched in full; an unaudited dispatch DO1 quoting neither
-                using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
+                using (new StandIn("Store/store.info.json", TwoStores,
                     "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1},"
                         + "{\"id\":3402,\"no\":\"SQ0\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":3}]",
                     "Stock/dispatch.askgoods.ticket.detail.json", "[{\"id\":3411,\"ticketId\":3401,\"storeId\":\"9002\",\"productId\":30001,\"specId\":31001,\"quantity\":2}]",
@@ -468,7 +471,7 @@ namespace PELLABEX.Tests.BackOffice
             WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
             {
                 // 0002's ask SQ1 of 纯牛奶 2 and 酸奶 3; DO1, unaudited, dispatches its 纯牛奶 2
-                using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\"},{\"id\":\"9002\",\"code\":\"0002\",\"name\":\"二号门店\"}]",
+                using (new StandIn("Store/store.info.json", TwoStores,
                     "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1}]",
                     "Stock/dispatch.askgoods.ticket.detail.json", "[{\"id\":3411,\"ticketId\":3401,\"productId\":30001,\"specId\":31001,\"quantity\":2},{\"id\":3412,\"ticketId\":3401,\"productId\":30002,\"specId\":31002,\"quantity\":3}]",
                     "Stock/dispatch.ticket.json", "[{\"id\":3501,\"no\":\"DO1\",\"type\":\"DTD\",\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":0,\"refStatus\":1,\"askGoodsTicketId\":3401,"

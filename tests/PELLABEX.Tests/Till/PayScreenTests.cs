@@ -92,10 +92,10 @@ namespace PELLABEX.Tests.Till
         {
             try
             {
+                // 显示库存 as 设置 → 界面设置 → 商品设置 saves it
+                _db.SetConfig("ProductStyleEnable", "1");
                 foreach (var show in new[] { false, true })
                 {
-                    // 显示库存 as 设置 → 界面设置 → 商品设置 saves it
-                    _db.SetConfig("ProductStyleEnable", "1");
                     _db.SetConfig("ProductStyleParameter", JsonUtils.Serialize(new ProductStyleParam { ShowStock = show ? 1 : 0 }));
                     OnPayScreen(show ? "t-pay-4" : "t-pay-3", show ? "6900000000172" : "6900000000165", (payForm, main) =>
                     {
