@@ -120,6 +120,9 @@ namespace OpenApiServer
                 case "status":
                     CardStatus(rule, data);
                     goto case "store";
+                case "newcard":
+                    NewCard(data);
+                    goto case "store";
                 case "plus":
                     PlusTerm(data);
                     goto case "store";
@@ -817,7 +820,8 @@ namespace OpenApiServer
         /// The member, card or gift card is the one the request names, else the one of the trade it
         /// refunds (kept under the rule's kind by tradeNo or voucherNo). Refused when a balance would
         /// go below 0, when a card not normal (status 1) would pay, or when a password is asked
-        /// (isNoPwd false) and the one sent is not the member's; a check (save false) moves nothing. Answered with the balances before and
+        /// (isNoPwd false, passwd) or sent (password, as 退卡 sends it) and is not the member's; a check (save false) moves nothing.
+        /// status=n among the moves: the card then takes that status (退卡: 5, 销户), one not normal refused. Answered with the balances before and
         /// after in the request's units.
         /// </summary>
         private string Balance(Rule rule, JObject data, bool save)
@@ -828,7 +832,7 @@ namespace OpenApiServer
             var member = _store.Docs("member").FirstOrDefault(x => memberId != null ? Text(x, "id") == memberId : x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == cardNo));
             var giftCard = _store.Docs("giftcard").FirstOrDefault(x => cardNo != null && Text(x, "cardNo") == cardNo);
             cardNo = cardNo ?? (member?["defaultCard"] as JObject)?.Value<string>("cardNo");
-            if (member != null && Text(data, "isNoPwd") == "False" && MemberPassword(member) != Text(data, "passwd"))
+            if (member != null && (Text(data, "isNoPwd") == "False" && MemberPassword(member) != Text(data, "passwd") || data["password"] != null && MemberPassword(member) != Text(data, "password")))
             {
                 return Reply(1, "密码错误", null);
             }
@@ -836,7 +840,12 @@ namespace OpenApiServer
             // The member's card sent (the member itself or one of its cards), which stored value and a card's status are kept on.
             var cards = new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray();
             var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
-            foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0))
+            var closed = rule.Moves.Split(' ').FirstOrDefault(x => x.StartsWith("status="));
+            if (closed != null && cards.Any(o => (o.Value<int?>("status") ?? 1) != 1))
+            {
+                return Reply(1, "会员卡状态非法", null);
+            }
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Length > 0 && x != closed))
             {
                 int sign = term.Contains('-') ? -1 : 1;
                 var parts = term.Split('+', '-');
@@ -900,6 +909,10 @@ namespace OpenApiServer
                 }
                 if (member != null)
                 {
+                    foreach (var card in cards.Where(x => closed != null && x != member))
+                    {
+                        card["status"] = int.Parse(closed.Substring(7), CultureInfo.InvariantCulture);
+                    }
                     _store.Save("member", Text(member, "id"), member);
                     if (answer["prePoint"] != null && (decimal)answer["prePoint"] != (decimal)answer["aftPoint"])
                     {
@@ -1084,6 +1097,25 @@ namespace OpenApiServer
             data["endDate"] = end.ToString("yyyy-MM-dd HH:mm:ss");
             data["validiteDays"] = (end.Date - now.Date).Days;
             data["saleAmount"] = data["paidAmount"] = (data.Value<decimal?>("amount") ?? 0) / 100;
+        }
+
+        /// <summary>
+        /// 换卡 (member.card.change, member.card.exchange): the card sent, in the stored member holding
+        /// it, takes the new number (newCardNo) wherever the member holds the old one (its number, id
+        /// and face number), its balance, points and status kept, so the old number finds no one.
+        /// </summary>
+        private void NewCard(JObject data)
+        {
+            var member = _store.Docs("member").FirstOrDefault(x => x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == Text(data, "cardNo")));
+            if (member == null || string.IsNullOrEmpty(Text(data, "newCardNo")))
+            {
+                return;
+            }
+            foreach (var held in member.Descendants().OfType<JValue>().Where(x => x.Type == JTokenType.String && (string)x == Text(data, "cardNo")))
+            {
+                held.Value = Text(data, "newCardNo");
+            }
+            _store.Save("member", Text(member, "id"), member);
         }
 
         /// <summary>

@@ -10,6 +10,7 @@ using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Services;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
 using Xunit;
@@ -20,7 +21,7 @@ namespace PELLABEX.Tests.Members
     /// What trying the member jobs on screen against the OpenAPI stand-in found broken: dialogs
     /// that close their layer before they answer, the salesperson picker's layer, a new member's
     /// first times card, the card's paid balance the reversal screen reads, the card status of
-    /// 冻结 and 解冻.
+    /// 冻结 and 解冻, 换卡's new card and 退卡's password.
     /// </summary>
     [Collection("Core database")]
     public class MemberScreenTryTests : IDisposable
@@ -150,6 +151,61 @@ namespace PELLABEX.Tests.Members
                 }
                 Assert.Equal(step.Item2, FindMember().DefaultCard.Status);
             }
+        }
+
+        [Fact]
+        public void AnExchangedCardFindsTheMemberOnThePageAndTheOldCardNone()
+        {
+            using (var host = new Form { Width = 1024, Height = 768 })
+            using (var form = new CardExchangeForm())
+            {
+                var page = new VipMenuItem { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                var shown = typeof(VipMenuItem).GetField("_member", Hidden);
+                shown.SetValue(page, FindMember());
+                // The dialog the page takes up again (no window manager activates its layer here).
+                form.Show();
+                form.Hide();
+                page.OpenVipCardExchange(ModuleKeyCode.vip_exchange_card);
+                ((TextBox)typeof(CardExchangeForm).GetField("txtNewCardNo", Hidden).GetValue(form)).Text = "D7";
+
+                typeof(CardExchangeForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+
+                // The page reloads the member by the new card.
+                for (int i = 0; i < 100 && ((Member)shown.GetValue(page))?.DefaultCard?.CardNo != "D7"; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.Equal("m7", ((Member)shown.GetValue(page))?.Id);
+                Assert.Equal("D7", ((Member)shown.GetValue(page)).DefaultCard.CardNo);
+            }
+            Assert.Null(MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.卡号查询, "C7").Item3);
+        }
+
+        [Fact]
+        public void ACardRefundWithAWrongPasswordIsRefusedAndTheBalanceKept()
+        {
+            Assert.True(new VipRechargeNewService().Recharge(FindMember(), 30m, 0m, null));
+            var confirming = new System.Windows.Forms.Timer { Interval = 200 };
+            confirming.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+            confirming.Start();
+            using (var owner = new Form { Width = 800, Height = 600 })
+            using (var form = new CardRefundForm())
+            {
+                owner.Show();
+                TransparentEventArgs answer = null;
+                ShowOnLayer(owner, form, args => answer = args);
+                form.RefreshUi(FindMember());
+                ((TextBox)typeof(CardRefundForm).GetField("txtPwd", Hidden).GetValue(form)).Text = "111111";
+
+                typeof(CardRefundForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+
+                Assert.Null(answer);
+            }
+            confirming.Stop();
+            Assert.Equal(30m, FindMember().DefaultCard.TotalAmount);
         }
     }
 }
