@@ -231,12 +231,7 @@ namespace OpenApiServer
                         data[end[1]] = data[end[0]];
                         data.Remove(end[0]);
                     }
-                    // field?a,b: the request's field 1, 2 ... is read as a, b ...; any other is no filter (修改库存's 1 是, 2 否: 1, 0).
-                    foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('?')).Select(x => x.Split('?')))
-                    {
-                        int.TryParse(Text(data, term[0]), out int asked);
-                        data[term[0]] = asked > 0 && asked <= term[1].Split(',').Length ? term[1].Split(',')[asked - 1] : null;
-                    }
+                    Asked(rule, data);
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
                     // field~n:a,b: the request's field n keeps the rows whose field is a, b ... (引用单据's refStatus 10: the asks still to dispatch, 待处理 1 or 部分发货 2).
                     foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('~')).Select(x => x.Split('~', ':')).Where(x => Text(data, x[0]) == x[1]))
@@ -262,6 +257,8 @@ namespace OpenApiServer
                     // brand) in the moves column's first term, the fields of its last summed, then shaped, kept in the stock range asked (InStock), filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
                     var by = rule.Moves.Split(' ')[0].Split(',');
+                    // field?a,b read as a list reads it (盘点差异's 盈亏方式), so the middle term below keeps the rows by it.
+                    Asked(rule, data);
                     var sums = rule.Moves.Split(' ').Last().Split(',');
                     // A middle term names the request's fields that keep the rows before they are summed (出入库汇总's
                     // supplierId, which its summed rows don't carry); the last term's fields are then summed.
@@ -301,6 +298,17 @@ namespace OpenApiServer
                         : receivedAs.ContainsKey(kindAsked) ? Text(x, "ticketType") == receivedAs[kindAsked] && Text(x, "receiveStoreId") == sender
                         : Text(x, "ticketType") == kindAsked && Text(x, "dispatchStoreId") == sender).ToList();
                     return Reply(0, string.Empty, Page(Filter(dispatched, data), data));
+                case "missed":
+                    return Reply(0, string.Empty, Page(Missed(rule, data), data));
+                case "differences":
+                    // 配送差异单 (dispatch.variance.lists): the variances of the receiving store; the sending store's 引用差异
+                    // (operation 1, over: what it is to dispatch after a receipt took more) asks as their dispatchStoreId.
+                    if (Text(data, "operation") == "1" && Text(data, "type") == "over")
+                    {
+                        data["dispatchStoreId"] = data["storeId"];
+                        data.Remove("storeId");
+                    }
+                    goto case "list";
                 case "find":
                     // A lookup by keyword (member.info): an empty keyword finds nothing.
                     if (string.IsNullOrEmpty(Text(data, "keyword")))
@@ -489,6 +497,46 @@ namespace OpenApiServer
                 .All(line => received.Where(x => Text(x, "specId") == Text(line, "specId")).Sum(x => (decimal?)x["receiveQuantity"] ?? 0) >= ((decimal?)line["dispatchQuantity"] ?? 0));
             dispatch["refStatus"] = all ? 3 : 2;
             _store.Save("dispatch.ticket", Text(dispatch, "id"), dispatch);
+            Differences(receipt, dispatch);
+        }
+
+        /// <summary>
+        /// 配送差异单: a receipt audited that received of a spec more or less than its dispatch still had to deliver (the
+        /// dispatch line's dispatchQuantity less what its other audited receipts received) makes a variance of the receiving
+        /// store (dispatch.variance, one for what it took over and one for what it took short: numbered, 已审核 and 待处理,
+        /// of the receipt's ticketType), its lines (dispatch.variance.detail) those goods with the difference and its amount.
+        /// </summary>
+        private void Differences(JObject receipt, JObject dispatch)
+        {
+            var sent = _store.Docs("dispatch.ticket.detail").Where(x => Text(x, "ticketId") == Text(dispatch, "id")).ToList();
+            var others = _store.Docs("dispatch.receive.ticket").Where(x => Text(x, "status") == "1" && Text(x, "dispatchTicketId") == Text(dispatch, "id") && Text(x, "id") != Text(receipt, "id"))
+                .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            var lines = (receipt["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            Func<List<JObject>, string, string, decimal> sum = (rows, specId, field) => rows.Where(x => Text(x, "specId") == specId).Sum(x => (decimal?)x[field] ?? 0);
+            var differences = sent.Concat(lines).GroupBy(x => Text(x, "specId"))
+                .Select(g => new { Line = g.First(), Quantity = sum(lines, g.Key, "receiveQuantity") + sum(others, g.Key, "receiveQuantity") - sum(sent, g.Key, "dispatchQuantity") }).Where(x => x.Quantity != 0);
+            foreach (var kind in differences.GroupBy(x => x.Quantity > 0 ? "over" : "short"))
+            {
+                var variance = new JObject
+                {
+                    ["id"] = NextId(), ["no"] = Number("dispatch.variance"), ["type"] = kind.Key, ["ticketType"] = receipt["ticketType"], ["storeId"] = receipt["storeId"],
+                    ["warehouseId"] = receipt["warehouseId"], ["dispatchStoreId"] = receipt["dispatchStoreId"], ["dispatchTicketId"] = dispatch["id"],
+                    ["setMan"] = receipt["checkMan"], ["setDate"] = receipt["checkDate"], ["checkMan"] = receipt["checkMan"], ["checkDate"] = receipt["checkDate"], ["status"] = 1, ["refStatus"] = 1
+                };
+                int place = 0;
+                foreach (var difference in kind)
+                {
+                    var line = new JObject { ["ticketId"] = variance["id"] };
+                    foreach (var field in new[] { "productId", "productNo", "productName", "specId", "specName", "unitId", "unitName", "price", "stockFlag", "batchStockFlag" })
+                    {
+                        line[field] = difference.Line[field];
+                    }
+                    line["differenceQuantity"] = Math.Abs(difference.Quantity);
+                    line["amount"] = Math.Round(Math.Abs(difference.Quantity) * ((decimal?)line["price"] ?? 0), 2);
+                    _store.Save("dispatch.variance.detail", Text(variance, "id") + "-" + ++place, line);
+                }
+                _store.Save("dispatch.variance", Text(variance, "id"), variance);
+            }
         }
 
         /// <summary>
@@ -548,6 +596,19 @@ namespace OpenApiServer
                 rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty)).ToList();
             }
             return rows;
+        }
+
+        /// <summary>
+        /// field?a,b in the rule's moves column: the request's field 1, 2 ... is read as a, b ...; any other is no filter
+        /// (修改库存's 1 是, 2 否: 1, 0; 盘点差异's 盈亏方式 1 盘盈, 2 盘亏).
+        /// </summary>
+        private static void Asked(Rule rule, JObject data)
+        {
+            foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('?')).Select(x => x.Split('?')))
+            {
+                int.TryParse(Text(data, term[0]), out int asked);
+                data[term[0]] = asked > 0 && asked <= term[1].Split(',').Length ? term[1].Split(',')[asked - 1] : null;
+            }
         }
 
         /// <summary>-field in the rule's moves column: that field of the request is dropped.</summary>
@@ -975,6 +1036,13 @@ namespace OpenApiServer
                     ticket["checkNo"] = apply["no"];
                     ticket["typeStr"] = apply["typeStr"];
                     _store.Save("inventory.check", Text(ticket, "id"), ticket);
+                    // Its count lines keep the stock held as their 系统库存 (盘点明细), each under its place in the ticket.
+                    var counts = _store.Docs("inventory.check.detail").Where(x => Text(x, "ticketId") == Text(ticket, "id")).ToList();
+                    for (int i = 0; i < counts.Count; i++)
+                    {
+                        counts[i]["stockQuantity"] = stock(Text(counts[i], "specId")).Sum(x => (decimal?)x["quantity"] ?? 0);
+                        _store.Save("inventory.check.detail", Text(ticket, "id") + "-" + (i + 1), counts[i]);
+                    }
                 }
                 foreach (var good in tickets.SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().GroupBy(x => Text(x, "specId")))
                 {
@@ -985,12 +1053,15 @@ namespace OpenApiServer
                     line["checkId"] = apply["id"];
                     line["checkNo"] = apply["no"];
                     line["ticketNo"] = apply["no"];
+                    line["warehouseId"] = apply["warehouseId"];
                     line["warehouseName"] = apply["warehouseName"];
                     line["updateFlag"] = 0;
                     line["storeId"] = storeId;
                     line["stockQuantity"] = held;
                     line["checkQuantity"] = counted;
                     line["varianceQuantity"] = counted - held;
+                    // 盈亏方式: 1 盘盈, 2 盘亏, 0 neither.
+                    line["chickType"] = counted > held ? 1 : counted < held ? 2 : 0;
                     line["costPrice"] = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == good.Key && Text(x, "storeId") == storeId)?["purPrice"] ?? line["price"];
                     line["checkCostAmount"] = Math.Round(counted * (line.Value<decimal?>("costPrice") ?? 0), 2);
                     line["varianceCostAmount"] = Math.Round((counted - held) * (line.Value<decimal?>("costPrice") ?? 0), 2);
@@ -1036,6 +1107,34 @@ namespace OpenApiServer
             apply["checkDate"] = now;
             _store.Save("inventory.apply", checkId, apply);
             return Reply(0, "审核成功", new JObject { ["ticketNo"] = apply["no"] });
+        }
+
+        /// <summary>
+        /// 漏盘商品 (inventory.check.miss): per stocktake of the request's store (its 盘点批号 asked as ticketNo), the goods it
+        /// counts (its rows of the rule's kind; for one made by 盘点号申请, 全场, the store's goods) that no line of its count
+        /// tickets holds (those it took, and while 盘点中 those of its store and warehouse taken by none yet), in the rule's shape,
+        /// with the stock held, the store's cost price and that stock's cost.
+        /// </summary>
+        private List<JObject> Missed(Rule rule, JObject data)
+        {
+            var rows = new List<JObject>();
+            foreach (var apply in Filter(_store.Docs("inventory.apply"), new JObject { ["storeId"] = data["storeId"], ["ticketNo"] = data["ticketNo"] }))
+            {
+                string checkId = Text(apply, "id"), storeId = Text(apply, "storeId");
+                var counted = _store.Docs("inventory.check").Where(x => Text(x, "storeId") == storeId && (Text(x, "checkId")
+                    ?? (Text(apply, "status") == "1" && (Text(x, "warehouseId") ?? Text(apply, "warehouseId")) == Text(apply, "warehouseId") ? checkId : null)) == checkId)
+                    .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().Select(x => Text(x, "specId")).ToList();
+                var goods = _store.Docs(rule.Kind).Where(x => Text(x, "checkId") == checkId).ToList();
+                foreach (var good in (goods.Count > 0 ? goods : _store.Docs("store.product").Where(x => Text(x, "storeId") == storeId).ToList()).Where(x => !counted.Contains(Text(x, "specId"))))
+                {
+                    var row = new JObject { ["storeId"] = storeId, ["warehouseId"] = apply["warehouseId"], ["checkNo"] = apply["no"], ["specId"] = good["specId"] };
+                    row["stockQuantity"] = _store.Docs("stock.record").Where(x => Text(x, "specId") == Text(good, "specId") && Text(x, "storeId") == storeId).Sum(x => (decimal?)x["quantity"] ?? 0);
+                    row["costPrice"] = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == Text(good, "specId") && Text(x, "storeId") == storeId)?["purPrice"];
+                    row["costAmount"] = Math.Round((decimal)row["stockQuantity"] * ((decimal?)row["costPrice"] ?? 0), 2);
+                    rows.Add((JObject)Shape(rule, row));
+                }
+            }
+            return rows;
         }
 
         /// <summary>
@@ -1336,8 +1435,8 @@ namespace OpenApiServer
         }
 
         /// <summary>
-        /// The documents whose fields equal the caller's fields of the same name (a ticketNo: their no where
-        /// they have no ticketNo; fields they do not have, and -1 or an id 0, which the callers send for any,
+        /// The documents whose fields equal the caller's fields of the same name (a ticketNo or checkNo: their no where
+        /// they have no such field; fields they do not have, and -1 or an id 0, which the callers send for any,
         /// are no filter); keyword matches a document
         /// with any field containing it; a list of values (productIds) keeps the documents whose field
         /// of that name less its s (productId) is one of them (its values for any left out, and no
@@ -1361,7 +1460,7 @@ namespace OpenApiServer
                 }
                 else
                 {
-                    docs = docs.Where(d => !((d.GetValue(field.Name, StringComparison.OrdinalIgnoreCase) ?? (field.Name == "ticketNo" ? d["no"] : null)) is JValue v) || string.Equals(v.ToString(), value, StringComparison.OrdinalIgnoreCase)).ToList();
+                    docs = docs.Where(d => !((d.GetValue(field.Name, StringComparison.OrdinalIgnoreCase) ?? (field.Name == "ticketNo" || field.Name == "checkNo" ? d["no"] : null)) is JValue v) || string.Equals(v.ToString(), value, StringComparison.OrdinalIgnoreCase)).ToList();
                 }
             }
             return docs;
