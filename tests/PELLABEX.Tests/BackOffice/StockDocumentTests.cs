@@ -549,5 +549,40 @@ namespace PELLABEX.Tests.BackOffice
                 Assert.True(MakeDocument<InventoryCheckListParameter>("商品盘点单") > 0);
             }
         }
+
+        [Fact]
+        public void AStocktakesCountLinesAndItsUncountedGoodAreListedByItsNumber()
+        {
+            // PD1 counts 纯牛奶 and 全麦面包, its count ticket (taken by it) 53 纯牛奶; PD2 another stocktake's count.
+            using (new StandIn(
+                "Inventory/inventory.apply.json", "[{\"id\":7001,\"storeId\":\"9001\",\"no\":\"PD1\",\"status\":1}]",
+                "Inventory/inventory.goods.json", "[{\"id\":30001,\"checkId\":7001,\"specId\":31001},{\"id\":30003,\"checkId\":7001,\"specId\":31003}]",
+                "Inventory/inventory.check.json", "[{\"id\":7101,\"storeId\":\"9001\",\"checkId\":7001,\"checkNo\":\"PD1\",\"detailList\":[{\"specId\":31001,\"quantity\":53}]},{\"id\":7102,\"storeId\":\"9001\",\"checkId\":7002,\"checkNo\":\"PD2\"}]",
+                "Inventory/inventory.check.detail.json", "[{\"id\":7111,\"ticketId\":7101,\"storeId\":\"9001\",\"productName\":\"纯牛奶250ml\",\"specId\":31001,\"quantity\":53},"
+                    + "{\"id\":7121,\"ticketId\":7102,\"storeId\":\"9001\",\"productName\":\"酸奶200g\",\"specId\":31002,\"quantity\":50}]",
+                "Product/product.spec.json", "[{\"id\":31003,\"productId\":30003}]",
+                "Product/product.json", "[{\"id\":30003,\"name\":\"全麦面包\"}]"))
+            {
+                var menu = ShownMenu(out var form);
+                // 盘点明细, then 漏盘商品: 盘点批号 PD1, 搜索.
+                Func<string, List<string>> listed = button =>
+                {
+                    BackOfficeEntryTests.Invoke(menu, "PanelX_Click", BackOfficeEntryTests.Find(menu, x => x.Text == button && x.Tag != null), EventArgs.Empty);
+                    var page = menu.Parent.Controls.OfType<AbstractTabItem>().First(x => x.Visible && x.GetType().Name.StartsWith("InventoryCheck"));
+                    ((Control)page.GetType().GetField("txtApplyNo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).Text = "PD1";
+                    var rows = ((SuperGridControl)BackOfficeEntryTests.Find(page, x => x is SuperGridControl)).PrimaryGrid;
+                    var first = rows.DataSource;
+                    BackOfficeEntryTests.Invoke(page, "OnQueryTouchClick", null, null);
+                    PumpUntil(() => rows.DataSource != first);
+                    return rows.Rows.Cast<GridRow>().Select(x => x["checkNo"].Value + " " + x["productName"].Value + (page is InventoryCheckInfoParameter ? " " + x["checkQuantity"].Value : string.Empty)).ToList();
+                };
+                var counted = listed("盘点明细");
+                var missed = listed("漏盘商品");
+                form.Hide();
+
+                Assert.Equal(new[] { "PD1 纯牛奶250ml 53" }, counted);
+                Assert.Equal(new[] { "PD1 全麦面包" }, missed);
+            }
+        }
     }
 }
