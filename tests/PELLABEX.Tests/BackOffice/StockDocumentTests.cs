@@ -275,7 +275,7 @@ namespace PELLABEX.Tests.BackOffice
         [Fact]
         public void EachVarianceListOpensUnderItsOwnTitleAndListsItsOwnType()
         {
-            using (new StandIn("Stock/dispatch.variance.json", "[{\"id\":\"v0\",\"no\":\"CY0\",\"ticketType\":0,\"status\":0,\"refStatus\":0},{\"id\":\"v1\",\"no\":\"CY1\",\"ticketType\":1,\"status\":0,\"refStatus\":0}]"))
+            using (new StandIn("Stock/dispatch.variance.json", "[{\"id\":\"v0\",\"no\":\"CY0\",\"storeId\":\"9001\",\"ticketType\":0,\"status\":0,\"refStatus\":0},{\"id\":\"v1\",\"no\":\"CY1\",\"storeId\":\"9001\",\"ticketType\":1,\"status\":0,\"refStatus\":0}]"))
             {
                 Assert.Equal(new[] { "直配收货差异", "CY0" }, Variances("统配收货差异"));
                 Assert.Equal(new[] { "店间直调差异", "CY1" }, Variances("店间直调差异"));
