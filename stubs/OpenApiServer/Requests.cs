@@ -22,6 +22,7 @@ namespace OpenApiServer
             public string Kind;
             public string Answer;
             public string Moves;
+            public string Name;
         }
 
         /// <summary>
@@ -61,7 +62,7 @@ namespace OpenApiServer
                 var cells = line.Split('\t');
                 string name = cells[0];
                 string kind = cells.Length > 2 && cells[2].Length > 0 ? cells[2] : name.Substring(0, Math.Max(0, name.LastIndexOf('.')));
-                _rules[name] = new Rule { Action = cells[1], Kind = kind, Answer = cells.Length > 3 ? cells[3] : string.Empty, Moves = cells.Length > 4 ? cells[4] : string.Empty };
+                _rules[name] = new Rule { Action = cells[1], Kind = kind, Answer = cells.Length > 3 ? cells[3] : string.Empty, Moves = cells.Length > 4 ? cells[4] : string.Empty, Name = name };
             }
         }
 
@@ -225,12 +226,7 @@ namespace OpenApiServer
                             data[path[0]] = Text(data, path[0]).Split(new[] { path[1] }, StringSplitOptions.RemoveEmptyEntries).Last();
                         }
                     }
-                    // field>name: the request's field is read as that field (PLUS会员购买流水's startDate: startTime, the end of the range asked; 引用单据's type: ticketType).
-                    foreach (var end in rule.Moves.Split(' ').Where(x => x.Contains('>')).Select(x => x.Split('>')).Where(x => data[x[0]] != null))
-                    {
-                        data[end[1]] = data[end[0]];
-                        data.Remove(end[0]);
-                    }
+                    Renamed(rule.Moves.Split(' ').Where(x => x.Contains('>')), data);
                     // field?a,b: the request's field 1, 2 ... is read as a, b ...; any other is no filter (修改库存's 1 是, 2 否: 1, 0).
                     foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('?')).Select(x => x.Split('?')))
                     {
@@ -261,14 +257,19 @@ namespace OpenApiServer
                     // A summary: the rows of its kind (in the range asked) grouped by the fields (or @ sources: a product's
                     // brand) in the moves column's first term, the fields of its last summed, then shaped, kept in the stock range asked (InStock), filtered and paged; its
                     // sumData the sums over all its rows of the answer's fields that are such sums.
-                    var by = rule.Moves.Split(' ')[0].Split(',');
-                    var sums = rule.Moves.Split(' ').Last().Split(',');
+                    // field>name terms (a plain name each side) read the request's field as that field, as a list's do.
+                    var renames = rule.Moves.Split(' ').Where(x => System.Text.RegularExpressions.Regex.IsMatch(x, @"^\w+>\w+$")).ToList();
+                    Renamed(renames, data);
+                    var terms = rule.Moves.Split(' ').Except(renames).ToArray();
+                    var by = terms[0].Split(',');
+                    var sums = terms.Last().Split(',');
                     // A middle term names the request's fields that keep the rows before they are summed (出入库汇总's
                     // supplierId, which its summed rows don't carry); the last term's fields are then summed.
-                    var kept = rule.Moves.Split(' ').Length > 2 ? rule.Moves.Split(' ')[1].Split(',') : new string[0];
-                    // A kind that names another summary (门店汇总's stock.summary.product) sums that summary's rows for the
-                    // same request, unpaged: its goods' filters and stock range are applied per good, so not to the sum again.
-                    var summaryRows = _rules.TryGetValue(rule.Kind, out var summary) && summary.Action == "sum" ? (JArray)JObject.Parse(Answer(rule.Kind, new JObject(data.Properties().Where(p => !PageFields.Contains(p.Name))).ToString(), form))["data"] : null;
+                    var kept = terms.Length > 2 ? terms[1].Split(',') : new string[0];
+                    // A kind that names another summary (门店汇总's stock.summary.product) or report (储值卡消费汇总's
+                    // 储值卡消费明细) sums that one's rows for the same request, unpaged: its goods' filters and stock range
+                    // are applied per good, so not to the sum again.
+                    var summaryRows = _rules.TryGetValue(rule.Kind, out var summary) && (summary.Action == "sum" || summary.Action == "report") ? (JArray)JObject.Parse(Answer(rule.Kind, new JObject(data.Properties().Where(p => !PageFields.Contains(p.Name, StringComparer.OrdinalIgnoreCase))).ToString(), form))["data"] : null;
                     var groups = Filter((summaryRows?.Cast<JObject>() ?? _store.Docs(rule.Kind)).Where(x => InRange(x, data)).ToList(), new JObject(data.Properties().Where(p => kept.Contains(p.Name)))).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
                     {
                         var row = (JObject)g.First().DeepClone();
@@ -319,6 +320,10 @@ namespace OpenApiServer
                         newest["url"] = new Uri(Address, Text(newest, "url") ?? string.Empty).ToString();
                     }
                     return Reply(0, string.Empty, newest);
+                case "value":
+                    // A number read from the request by the answer column (member.swipe.point: the swipe points of
+                    // the member's level); 0 where none is held.
+                    return Reply(0, string.Empty, Source(rule.Answer, data) ?? 0);
                 case "days":
                     // The date that many days from today, the days read from the request by the
                     // answer column (purchase.receive.supplier.dealDate: the supplier's dealCycle).
@@ -535,6 +540,20 @@ namespace OpenApiServer
             shaped["receiveAmount"] = received.Sum(x => (decimal?)x["amount"] ?? 0);
             shaped["saleAmount"] = ((decimal?)shaped["salePrice"] ?? 0) * ((decimal?)shaped["dispatchQuantity"] ?? 0);
             return shaped;
+        }
+
+        /// <summary>
+        /// field>name terms: the request's field is read as that field (PLUS会员购买流水's startDate: startTime,
+        /// the end of the range asked; 引用单据's type: ticketType); a name ending in s reads the field's values,
+        /// comma-separated, as that list (the member reports' 门店: storeId 9001,9002).
+        /// </summary>
+        private static void Renamed(IEnumerable<string> terms, JObject data)
+        {
+            foreach (var end in terms.Select(x => x.Split('>')).Where(x => data[x[0]] != null))
+            {
+                data[end[1]] = end[1].EndsWith("s") && data[end[0]].Type == JTokenType.String ? new JArray(Text(data, end[0]).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) : data[end[0]];
+                data.Remove(end[0]);
+            }
         }
 
         /// <summary>
@@ -791,9 +810,29 @@ namespace OpenApiServer
             doc["aftAmount"] = (int)(before * 100 + fen);
             doc["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             var answer = Shape(rule, doc);
+            AmountRecord(rule, member, card, before, (fen - giftFen) / 100, giftFen / 100, data);
+            if (original != null && Text(data, "tradeNo") == null)
+            {
+                // A reversal: the recharge it names reads the amounts sent in its place (yuan; its answer in fen).
+                decimal actual = decimal.Parse(Text(data, "actualAmount") ?? "0", CultureInfo.InvariantCulture), gift = decimal.Parse(Text(data, "giftAmount") ?? "0", CultureInfo.InvariantCulture);
+                original["actualAmount"] = original["rechargeAmount"] = original["chargeAmount"] = actual;
+                original["giftAmount"] = gift;
+                original["totalChargeAmount"] = actual + gift;
+                original["aftAmount"] = original.Value<decimal>("preAmount") + actual + gift;
+                foreach (var field in new[] { "rechargeAmount", "giftAmount", "aftAmount" }.Where(x => original["answer"] is JObject))
+                {
+                    original["answer"][field] = (long)(original.Value<decimal>(field) * 100);
+                }
+                _store.Save(rule.Kind, Text(original, "tradeNo"), original);
+            }
             if (Text(data, "tradeNo") != null)
             {
-                // Kept as the recharge reports read it: amounts in yuan, status 1 (成功).
+                // Kept as the recharge reports read it: amounts in yuan, status 1 (成功), the store of its
+                // member (the request names none).
+                var store = StoreOf(data, member);
+                doc["storeId"] = store?["id"];
+                doc["shopNo"] = store?["code"];
+                doc["shopName"] = store?["name"];
                 foreach (var field in new[] { "rechargeAmount", "actualAmount", "giftAmount" })
                 {
                     doc[field] = (doc.Value<decimal?>(field) ?? 0) / 100;
@@ -832,7 +871,7 @@ namespace OpenApiServer
             {
                 return Reply(1, "密码错误", null);
             }
-            decimal pointScale = 100;
+            decimal pointScale = 100, cardBefore = 0, paidMove = 0, giftMove = 0;
             // The member's card sent (the member itself or one of its cards), which stored value and a card's status are kept on.
             var cards = new[] { member }.Concat(member?.Descendants().OfType<JObject>() ?? new JObject[0]).Where(o => o != null && Text(o, "cardNo") == cardNo).ToArray();
             var answer = new JObject { ["status"] = 1, ["msg"] = "成功", ["voucherNo"] = Guid.NewGuid().ToString("N"), ["tradeNo"] = Text(data, "tradeNo") ?? Text(data, "payNo"), ["refundVoucherNo"] = null, ["memberId"] = member?["id"], ["mobile"] = member?["mobile"], ["cardNo"] = cardNo, ["name"] = member?["name"] };
@@ -879,6 +918,9 @@ namespace OpenApiServer
                         decimal paid = Math.Max(move, -(holder.Value<decimal?>("globalAmount") ?? 0));
                         holder["globalAmount"] = (holder.Value<decimal?>("globalAmount") ?? 0) + paid;
                         holder["giftAmount"] = (holder.Value<decimal?>("giftAmount") ?? 0) + move - paid;
+                        cardBefore = before;
+                        paidMove = paid;
+                        giftMove = move - paid;
                         answer["cardFaceNo"] = holder["cardFaceNo"] ?? answer["cardFaceNo"];
                     }
                 }
@@ -903,7 +945,11 @@ namespace OpenApiServer
                     _store.Save("member", Text(member, "id"), member);
                     if (answer["prePoint"] != null && (decimal)answer["prePoint"] != (decimal)answer["aftPoint"])
                     {
-                        PointRecord(member, rule.Kind == "member.point.trade" ? "积分支付" : "消费积分", (decimal)answer["prePoint"] / pointScale, ((decimal)answer["aftPoint"] - (decimal)answer["prePoint"]) / pointScale, data);
+                        PointRecord(member, rule.Kind == "member.point.trade" ? "积分支付" : rule.Kind == "member.point.exchange.amount" ? "积分抵现" : "消费积分", (decimal)answer["prePoint"] / pointScale, ((decimal)answer["aftPoint"] - (decimal)answer["prePoint"]) / pointScale, data);
+                    }
+                    if (paidMove + giftMove != 0)
+                    {
+                        AmountRecord(rule, member, cards.Last(), cardBefore, paidMove, giftMove, data);
                     }
                 }
                 if (giftCard != null)
@@ -1169,6 +1215,20 @@ namespace OpenApiServer
             member["totalPoint"] = before + point;
             _store.Save("member", Text(member, "id"), member);
             PointRecord(member, data["products"] != null ? "礼品兑换" : "积分调整", before, point, data);
+            // Each gift exchanged is kept as 积分兑换查询 reads it, with its store and its cost (the gift's purchase price there).
+            var store = StoreOf(data, member);
+            string ticketNo = Number("member.gift.exchange");
+            foreach (var product in (data["products"] as JArray ?? new JArray()).OfType<JObject>())
+            {
+                var gift = _store.Docs("member.gift").FirstOrDefault(x => Text(x, "id") == Text(product, "giftId")) ?? new JObject();
+                decimal cost = _store.Docs("store.product").FirstOrDefault(x => Text(x, "specId") == Text(gift, "specId") && Text(x, "storeId") == Text(store ?? new JObject(), "id"))?.Value<decimal?>("purPrice") ?? 0;
+                _store.Save("member.gift.exchange", NextId(), new JObject
+                {
+                    ["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["ticketNo"] = ticketNo, ["storeId"] = store?["id"], ["shopId"] = store?["id"], ["shopNo"] = store?["code"], ["shopName"] = store?["name"],
+                    ["memberId"] = member["id"], ["memberName"] = member["name"], ["levelId"] = member["memberLevelId"], ["levelName"] = member["memberLevelName"], ["mobile"] = member["mobile"], ["cardNo"] = member["cardNo"],
+                    ["giftName"] = gift["name"], ["num"] = product["num"], ["totalPoint"] = product["totalPoint"], ["costAmount"] = cost * (product.Value<decimal?>("num") ?? 0), ["workerNo"] = (data["till"] as JObject ?? data)["workerNo"]
+                });
+            }
             var answer = new JObject { ["preTotalPoint"] = before, ["shouldPoint"] = -point, ["aftTotalPoint"] = before + point };
             return Reply(0, string.Empty, Shape(rule, answer));
         }
@@ -1223,13 +1283,70 @@ namespace OpenApiServer
         /// </summary>
         private void PointRecord(JObject member, string subject, decimal before, decimal point, JObject data)
         {
+            var store = StoreOf(data, member);
+            // 积分变动汇总's column of this change (its points as a positive number).
+            string column = subject == "消费积分" ? (point > 0 ? "consumePoint" : "returnConsumePont") : subject == "积分调整" ? (point > 0 ? "addChangePoint" : "reduceChangePoint")
+                : subject == "积分支付" ? "payPoint" : subject == "礼品兑换" ? "exchageGiftPoint" : "exchageAmountPoint";
             _store.Save("member.point.record", NextId(), new JObject
             {
+                ["storeId"] = store?["id"], ["shopNo"] = store?["code"], ["shopName"] = store?["name"], [column] = Math.Abs(point),
                 ["memberId"] = member["id"], ["memberNo"] = member["no"], ["memberName"] = member["name"], ["mobile"] = member["mobile"],
                 ["memberLevelName"] = member["memberLevelName"], ["subjectRealmName"] = subject, ["subjectId"] = Text(data, "tradeNo") ?? Text(data, "payNo"),
                 ["point"] = point, ["preTotalPoint"] = before, ["aftTotalPoint"] = before + point,
-                ["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["workerNo"] = data["workerNo"]
+                ["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["workerNo"] = (data["till"] as JObject ?? data)["workerNo"]
             });
+        }
+
+        /// <summary>
+        /// A change of a card's stored value (paid and gift parts, yuan), kept as 储值余额变动明细 reads it
+        /// (member.amount.record): the request that made it (subjectRealm), its number, the balances before
+        /// and after, its store; and in the columns of the summaries by its kind: a recharge or its reversal
+        /// (recharge*), points turned into balance (exchangeAmount), a card pay or refund (consume*: what the
+        /// card paid, a refund less; returnAmount what a refund gave back).
+        /// </summary>
+        private void AmountRecord(Rule rule, JObject member, JObject card, decimal before, decimal paid, decimal gift, JObject data)
+        {
+            var store = StoreOf(data, member);
+            var record = new JObject
+            {
+                ["memberId"] = member["id"], ["memberNo"] = member["no"], ["memberName"] = member["name"], ["mobile"] = member["mobile"], ["memberLevelId"] = member["memberLevelId"],
+                ["memberLevelName"] = member["memberLevelName"], ["cardNo"] = card["cardNo"], ["cardFaceNo"] = card["cardFaceNo"], ["cardTypeId"] = card["cardTypeId"], ["cardTypeName"] = card["cardTypeName"],
+                ["storeId"] = store?["id"], ["shopNo"] = store?["code"], ["shopName"] = store?["name"], ["subjectRealm"] = rule.Name,
+                ["subjectId"] = Text(data, "refundTradeNo") ?? Text(data, "tradeNo") ?? Text(data, "voucherNo") ?? Text(data, "payNo"), ["workerNo"] = (data["till"] as JObject ?? data)["workerNo"],
+                ["preTotalAmount"] = before, ["amount"] = paid + gift, ["aftTotalAmount"] = before + paid + gift, ["paidAmount"] = paid, ["giftAmount"] = gift,
+                ["operateTime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["description"] = data["description"] ?? data["reason"]
+            };
+            if (rule.Kind == "member.card.recharge")
+            {
+                record["rechargeAmount"] = paid + gift;
+                record["rechargePaidAmount"] = paid;
+                record["rechargeGiftAmount"] = gift;
+            }
+            else if (rule.Kind == "member.point.exchange.amount")
+            {
+                record["exchangeAmount"] = paid + gift;
+            }
+            else if (rule.Kind == "member.trade")
+            {
+                record["consumeAmount"] = -(paid + gift);
+                record["consumePaidAmount"] = -paid;
+                record["consumeGiftAmount"] = -gift;
+                record["returnAmount"] = Math.Max(paid + gift, 0);
+            }
+            _store.Save("member.amount.record", NextId(), record);
+        }
+
+        /// <summary>
+        /// The store (store.info) a member request names (its till's storeId or storeNo, or shopNo), else
+        /// the member's own (shopId: a recharge names none).
+        /// </summary>
+        private JObject StoreOf(JObject data, JObject member)
+        {
+            var till = data["till"] as JObject ?? data;
+            var stores = _store.Docs("store.info");
+            return stores.FirstOrDefault(x => Text(x, "id") == Text(till, "storeId"))
+                ?? stores.FirstOrDefault(x => Text(x, "code") == (Text(till, "storeNo") ?? Text(data, "shopNo")))
+                ?? stores.FirstOrDefault(x => Text(x, "id") == Text(member, "shopId"));
         }
 
         /// <summary>
@@ -1428,7 +1545,7 @@ namespace OpenApiServer
         /// field y of the row of that kind whose id (kind:y:z: whose field z) is the document's
         /// field x, chained as often as written (kind:+y:z the sum of the fields y of such rows of
         /// the document's store), @x+y the sum of the fields y of the rows of its
-        /// list x, @x/y its field x over its field y to 2 places (0 over 0), @x?{...} the name the value of @x has in that JSON
+        /// list x, @x/y its field x over its field y to 2 places (0 over 0), @x-y its field x less its field y, @x?{...} the name the value of @x has in that JSON
         /// object, a JSON array or object
         /// whose "@..." strings are such sources, # the number the stand-in gave the stored document
         /// in that field, else the value itself), or the document. A list's rows are each shaped so.
@@ -1474,6 +1591,11 @@ namespace OpenApiServer
                 var over = source.Substring(1).Split('/');
                 var by = doc.Value<decimal?>(over[1]) ?? 0;
                 return new JValue(by == 0 ? 0 : Math.Round((doc.Value<decimal?>(over[0]) ?? 0) / by, 2, MidpointRounding.AwayFromZero));
+            }
+            if (source.StartsWith("@") && source.Contains("-") && !source.Contains(">"))
+            {
+                var less = source.Substring(1).Split('-');
+                return new JValue((doc.Value<decimal?>(less[0]) ?? 0) - (doc.Value<decimal?>(less[1]) ?? 0));
             }
             if (source.StartsWith("@") && source.Contains("+") && !source.Contains(">"))
             {

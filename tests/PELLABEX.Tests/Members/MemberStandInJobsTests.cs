@@ -137,5 +137,20 @@ namespace PELLABEX.Tests.Members
             Assert.Equal(50m, Convert.ToDecimal(row.ActualAmount));
             Assert.Equal(50m, Convert.ToDecimal(row.AftAmount));
         }
+
+        [Fact]
+        public void CardConsumeDetailReportListsTheCardPayInYuan()
+        {
+            Assert.True(new VipRechargeNewService().Recharge(FindMember(), 50m, 0m, null));
+            Assert.True(MemberUtils.Instance.MemberConsume("P9", "m9", "13900000009", "C9", true, null, 998, 0).Item1);
+
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            var row = MemberUtils.Instance.MemberAmountChangeDetailRptQuery(new MemberCardConsumDetailParam { PageNumber = 1, PageSize = 20, StartTime = today, EndTime = today }).Item4.ListData.Single();
+
+            Assert.Equal("P9", row.TradeNo);
+            Assert.Equal(9.98m, Convert.ToDecimal(row.ConsumeAmount));
+            Assert.Equal(50m, Convert.ToDecimal(row.PreAmount));
+            Assert.Equal(40.02m, Convert.ToDecimal(row.AftAmount));
+        }
     }
 }
