@@ -763,8 +763,9 @@ namespace OpenApiServer
         /// gets its balance (totalAmount, yuan; of it giftAmount by the moves of giftAmount and
         /// globalAmount, the paid part, by the others) moved by the rule's moves, terms +field or -field
         /// in fen (*100 for yuan) of the request, or with @ of that stored document (the reversed
-        /// recharge: its amounts go back and the amounts sent are recharged in their place). A request with its own tradeNo is stored under
-        /// the rule's kind with the member it moved, its amounts and balances in yuan.
+        /// recharge: its amounts go back and the amounts sent are recharged in their place, which that recharge then
+        /// reads). A request with its own tradeNo is stored under the rule's kind with the member it moved, its amounts
+        /// and balances in yuan and its member's store. Each move is kept as a change of the card's stored value.
         /// </summary>
         private string Card(Rule rule, JObject data)
         {
