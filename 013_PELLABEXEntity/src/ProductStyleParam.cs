@@ -26,13 +26,13 @@ namespace PELLABEX.Entity
         /// 多列显示
         /// </summary>
         [JsonProperty(PropertyName = "columns")]
-        public int Columns { get; set; }
+        public int Columns { get; set; } = 5;
 
         /// <summary>
         /// 多行显示
         /// </summary>
         [JsonProperty(PropertyName = "rows")]
-        public int Rows { get; set; }
+        public int Rows { get; set; } = 5;
 
         /// <summary>
         /// 不显示价格（1 是）

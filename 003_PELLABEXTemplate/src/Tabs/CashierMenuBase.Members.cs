@@ -701,14 +701,13 @@ namespace PELLABEX.Template.Tabs
                 return;
             }
             OrderUtils.Calculate(_order);
-            var quantity = OrderUtils.ToRound(_order.Items.Sum(x => x.Quantity));
             if (_lblTotalQuantity != null)
             {
-                _lblTotalQuantity.Text = quantity.ToString();
+                _lblTotalQuantity.Text = string.Format(_lblTotalQuantity.Tag.ToString(), _order.TotalQuantity);
             }
             if (_lblTotalNum != null)
             {
-                _lblTotalNum.Text = _order.Items.Count.ToString();
+                _lblTotalNum.Text = string.Format(_lblTotalNum.Tag.ToString(), OrderUtils.ToRound(_order.Items.Sum(x => x.Quantity), 3));
             }
             if (_lblReceivableAmount != null)
             {

@@ -157,6 +157,34 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void TheProductStylePageSavedOffLoadsFiveRowsAndColumnsAndSavesAgain()
+        {
+            try
+            {
+                using (var host = new Form())
+                {
+                    var page = new ProductStyleControl { Dock = DockStyle.Fill };
+                    host.Controls.Add(page);
+                    host.Show();
+                    page.Reload();
+                    Field<CheckBoxX>(page, "cbxEnable").Checked = false;
+                    Assert.True(page.Save().Item1);
+
+                    page.Reload();
+
+                    Assert.Equal(new[] { "5", "5" }, new[] { Field<Control>(page, "txtRows").Text, Field<Control>(page, "txtColumns").Text });
+                    Assert.Equal("保存成功", page.Save().Item2);
+                    host.Hide();
+                }
+            }
+            finally
+            {
+                _db.SetConfig("ProductStyleEnable", null);
+                _db.SetConfig("ProductStyleParameter", null);
+            }
+        }
+
+        [Fact]
         public void ADisplaySavedOnItsPageShowsEachLinesPriceAtOnce()
         {
             var cola = TillPage.AddProduct("t67-c", "6700000000042", 3.50m);

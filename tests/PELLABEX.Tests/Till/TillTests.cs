@@ -67,6 +67,38 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void TheTillsCountLabelsShowTheOrdersPiecesAndTheSumOfItsQuantities()
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            var bread = TillPage.AddProduct("t-sum-1", "6900000000134", 12.00m);
+            var meat = TillPage.AddProduct("t-sum-2", "00137", 8.80m, weightFlag: 1);
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            {
+                host.Controls.Add(cashier);
+                host.Show();
+                var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", hidden).GetValue(cashier);
+                Action<string> scan = code =>
+                {
+                    box.Text = code;
+                    typeof(Control).GetMethod("OnKeyDown", hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                };
+                scan(bread.BarCode);
+                // 19 typed in the line's quantity dialog, shown over the overlay the window manager activates
+                typeof(CashierMenuBase).GetMethod("OpenQuantityDialog", hidden).Invoke(cashier, new object[] { cashier.Order.Items.Single() });
+                typeof(Form).GetMethod("OnActivated", hidden).Invoke(Application.OpenForms.OfType<TransparentFormExt>().Last(), new object[] { EventArgs.Empty });
+                var dialog = Application.OpenForms.OfType<QuantityDialogForm>().Single();
+                ((TextBox)typeof(QuantityDialogForm).GetField("txtQuantity", hidden).GetValue(dialog)).Text = "19";
+                typeof(QuantityDialogForm).GetMethod("OnOkClick", hidden).Invoke(dialog, null);
+                scan(OrderUtils.Instance.GeneratePrintBarcode(meat.BarCode, 1, 11.00m, 1.25m).Item2);
+
+                Func<string, string> text = name => ((Control)typeof(CashierMenuItem).GetField(name, hidden).GetValue(cashier)).Text;
+                Assert.Equal(new[] { "20件", "20.25" }, new[] { text("lblTotalQuantity"), text("lblNumberCount") });
+                host.Hide();
+            }
+        }
+
+        [Fact]
         public void TrainingModeRingsUpInsteadOfRefusing()
         {
             var bread = TillPage.AddProduct("t-train-1", "6900000000035", 5.00m);
