@@ -266,10 +266,12 @@ namespace OpenApiServer
                     // A middle term names the request's fields that keep the rows before they are summed (出入库汇总's
                     // supplierId, which its summed rows don't carry); the last term's fields are then summed.
                     var kept = rule.Moves.Split(' ').Length > 2 ? rule.Moves.Split(' ')[1].Split(',') : new string[0];
+                    // field=@source there: the request's field keeps the rows whose source has its value (配送汇总's 条码: the good's barcode).
+                    var keptBy = kept.Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)).Where(x => !string.IsNullOrEmpty(Text(data, x[0]))).ToList();
                     // A kind that names another summary (门店汇总's stock.summary.product) sums that summary's rows for the
                     // same request, unpaged: its goods' filters and stock range are applied per good, so not to the sum again.
                     var summaryRows = _rules.TryGetValue(rule.Kind, out var summary) && summary.Action == "sum" ? (JArray)JObject.Parse(Answer(rule.Kind, new JObject(data.Properties().Where(p => !PageFields.Contains(p.Name))).ToString(), form))["data"] : null;
-                    var groups = Filter((summaryRows?.Cast<JObject>() ?? _store.Docs(rule.Kind)).Where(x => InRange(x, data)).ToList(), new JObject(data.Properties().Where(p => kept.Contains(p.Name)))).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
+                    var groups = Filter((summaryRows?.Cast<JObject>() ?? _store.Docs(rule.Kind)).Where(x => InRange(x, data)).ToList(), new JObject(data.Properties().Where(p => kept.Contains(p.Name)))).Where(x => keptBy.All(k => string.Equals(Source(k[1], x)?.ToString(), Text(data, k[0]), StringComparison.OrdinalIgnoreCase))).GroupBy(x => string.Join("|", by.Select(f => f.StartsWith("@") ? Source(f, x)?.ToString() : Text(x, f)))).Select(g =>
                     {
                         var row = (JObject)g.First().DeepClone();
                         foreach (var field in sums)
@@ -545,7 +547,9 @@ namespace OpenApiServer
         {
             foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':') && !x.Contains('~')).Select(x => x.Split(':')))
             {
-                rows = rows.Where(x => only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty)).ToList();
+                // field:>n: the rows whose field is above n (采购赠品明细: the lines with a gift quantity).
+                rows = rows.Where(x => only[1].StartsWith(">") ? ((decimal?)x[only[0]] ?? 0) > decimal.Parse(only[1].Substring(1), CultureInfo.InvariantCulture)
+                    : only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty)).ToList();
             }
             return rows;
         }
@@ -1468,6 +1472,19 @@ namespace OpenApiServer
             {
                 var named = Source(source.Substring(0, names), doc);
                 return JObject.Parse(source.Substring(names + 1))[named?.ToString() ?? string.Empty];
+            }
+            if (source.StartsWith("@") && source.Contains("~"))
+            {
+                // @x~n: the first n characters of the source x (a time's day: 采购汇总's 门店日汇总).
+                var cut = source.Split('~');
+                var text = Source(cut[0], doc)?.ToString() ?? string.Empty;
+                return text.Substring(0, Math.Min(text.Length, int.Parse(cut[1])));
+            }
+            if (source.StartsWith("@") && source.Contains("*"))
+            {
+                // @x*y: the product of the sources (or plain numbers) x, y ..., to 2 places (联营's 分成: amount × lyRate × 0.01).
+                return new JValue(Math.Round(source.Substring(1).Split('*').Aggregate(1m, (product, factor) => product
+                    * (decimal.TryParse(factor, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal number) ? number : (decimal?)Source("@" + factor, doc) ?? 0)), 2, MidpointRounding.AwayFromZero));
             }
             if (source.StartsWith("@") && source.Contains("/") && !source.Contains(">"))
             {

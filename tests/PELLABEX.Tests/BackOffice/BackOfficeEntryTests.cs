@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +8,7 @@ using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Entity.AdjustPrice;
 using PELLABEX.Template.Report;
 using PELLABEX.Template.Stock;
 using PELLABEX.Template.Tabs;
@@ -105,6 +107,35 @@ namespace PELLABEX.Tests.BackOffice
         public void SupplierBalanceOpensTheSupplierSummary()
         {
             Assert.True(Shown<ReportSupplierSumParameter>(ClickBusiness("供应商往来账款")).Visible);
+        }
+
+        [Fact]
+        public void PurchaseSummarysCategoryTabSumsEachCategoryOfTwoReceipts()
+        {
+            using (new StandIn("Product/product.json", "[{\"id\":\"p1\",\"categoryId\":\"c1\"},{\"id\":\"p2\",\"categoryId\":\"c1\"},{\"id\":\"p3\",\"categoryId\":\"c2\"}]",
+                "ProductCategory/product.category.json", "[{\"id\":\"c1\",\"code\":\"01\",\"name\":\"乳品\"},{\"id\":\"c2\",\"code\":\"04\",\"name\":\"饮料零食\"}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            {
+                var receipts = new Dictionary<long, (string, decimal, decimal)[]> { [81] = new[] { ("p1", 5m, 13.5m), ("p2", 8m, 28.8m) }, [82] = new[] { ("p3", 12m, 24m), ("p1", 3m, 15m) } };
+                foreach (var receipt in receipts)
+                {
+                    Assert.True(PurchaseReceiptUtils.TicketAdd(new Dictionary<string, object> { ["ticketId"] = receipt.Key, ["storeId"] = "9001", ["supplierId"] = "s1", ["detailList"] = receipt.Value.Select(x =>
+                        new PurchaseReceiptTicketDetailResponse { ProductId = x.Item1, SpecId = x.Item1, Qty = x.Item2, Amount = x.Item3 }).ToList() }).Item1);
+                }
+                Assert.True(PurchaseReceiptUtils.TicketAudit(receipts.Keys.ToList()).Item1);
+                var menu = ClickBusiness("采购汇总");
+                form.Controls.Add(menu.Parent);
+                form.Show();
+                var summary = Shown<ReportPurchaseSumParameter>(menu);
+                Invoke(summary, "OnTabItemClick", null, new TabItemEventArgs(new TabItem { Key = "类别汇总" }));
+                var tab = (ReportPurchaseCategoryControl)Find(summary, x => x is ReportPurchaseCategoryControl && x.Visible);
+                var grid = ((ReportGrid)Find(tab, x => x is ReportGrid)).PrimaryGrid;
+                Invoke(tab, "OnQueryTouchClick", null, null);
+                StockDocumentTests.PumpUntil(() => grid.DataSource != null);
+
+                Assert.Equal(new[] { "乳品 16.00 57.30", "饮料零食 12.00 24.00" },
+                    ((List<PurchaseCategorySumInfo>)grid.DataSource).Select(x => x.CategoryName + " " + x.ReceiveQty + " " + x.ReceiveAmount));
+            }
         }
 
         /// <summary>Clicks the settings tile with this text, as the user does.</summary>
