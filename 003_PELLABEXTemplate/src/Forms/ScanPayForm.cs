@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.Common;
+using PELLABEX.Common.EventsManager;
 using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.PayApi;
@@ -14,8 +15,8 @@ namespace PELLABEX.Template.Forms
     /// <summary>
     /// 扫码支付: reads the customer's pay code, logs the pay, pays it through the JHF pay channel
     /// and asks again until it is paid or the wait is over. A paid pay is marked used by the
-    /// order and handed back as a ScanPayResult; an unpaid one stays on the pay log as waiting, for the exception orders to
-    /// ask again.
+    /// order and handed back as a ScanPayResult; an unpaid one stays on the pay log as waiting and turns the order into an
+    /// exception order, for the exception orders to ask again.
     /// </summary>
     public class ScanPayForm : PayDialogForm
     {
@@ -31,6 +32,7 @@ namespace PELLABEX.Template.Forms
         private string _tradeNo;
         private string _outTradeNo;
         private decimal _amount;
+        private OrderObject _order;
         private volatile bool _paying;
         private volatile bool _closed;
 
@@ -52,6 +54,7 @@ namespace PELLABEX.Template.Forms
             _tradeNo = tradeNo;
             _outTradeNo = outTradeNo;
             _amount = amount;
+            _order = order;
             _closed = false;
             lblAmount.Text = amount.ToString("f2");
             lblStatus.Text = "请扫描顾客付款码";
@@ -134,10 +137,20 @@ namespace PELLABEX.Template.Forms
                 return;
             }
             // Refused by the gateway: the pay failed. Not answered, or still waiting: it stays
-            // waiting on the log, to be asked again from the exception orders.
+            // waiting on the log and the order becomes an exception order, to be asked again from there.
             var refused = result.Item1 && result.Item3.order_status != (int)Payment.JHF.JHFPayUtils.JHFPayTypeStatusEnum.Pay;
             var message = refused ? "支付失败:" + result.Item2 : "未收到支付结果，请到异常订单核销";
             OnLinePayLogUtils.UpdatePayLogPayStatus(logId, refused ? OnLinePayPayStatusEnum.失败 : OnLinePayPayStatusEnum.初始, message);
+            if (!refused)
+            {
+                _order.PayType = payMode.Name;
+                _order.PayTypeNo = payMode.No;
+                _order.OnlinePayLogId = logId;
+                if (OrderUtils.Instance.UpdateAndSaveOrderException(_order).Item1)
+                {
+                    MsgEvent.Send("menu:changed", Constant.ORDER_EXCEPTION_FLAG);
+                }
+            }
             this.UIControlSafeInvoke(() =>
             {
                 _paying = false;

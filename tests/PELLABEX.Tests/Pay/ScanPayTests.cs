@@ -26,6 +26,7 @@ namespace PELLABEX.Tests.Pay
         {
             _db = db;
             _db.Use();
+            _db.Core.UseStore();
         }
 
         /// <summary>Runs the window messages until the condition holds (at most 20 s).</summary>
@@ -44,6 +45,14 @@ namespace PELLABEX.Tests.Pay
         {
             var logs = OnLinePayLogUtils.QueryPayLogRecord(OnLinePayBusTypeEnum.消费支付, tradeNo);
             return logs.Count == 1 ? logs[0] : null;
+        }
+
+        private static List<OrderException> Exceptions(string tradeNo)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.Fetch<OrderException>("where tradeNo = @0", tradeNo);
+            }
         }
 
         /// <summary>The test's own call that makes the gateway stand-in take a pay as paid.</summary>
@@ -81,6 +90,8 @@ namespace PELLABEX.Tests.Pay
             Pump(() => Log(order.TradeNo)?.StatusDesc != null);
 
             var log = Log(order.TradeNo);
+            Pump(() => Exceptions(order.TradeNo).Count > 0);
+            Assert.Equal(log.Id, JsonUtils.Deserialize<OrderObject>(Assert.Single(Exceptions(order.TradeNo)).OrderJson).OnlinePayLogId);
             Assert.Null(Assert.Single(answers).Data);
             Assert.Empty(order.Pays);
             Assert.Equal(OnLinePayPayStatusEnum.Waitting, log.PayStatus);
@@ -97,6 +108,32 @@ namespace PELLABEX.Tests.Pay
             Assert.Equal("05", pay.No);
             Assert.Equal(12.5m, pay.PaidAmount);
             Assert.Equal(OnLinePayPayStatusEnum.成功, Log(order.TradeNo).PayStatus);
+        }
+
+        [Fact]
+        public void AScanPayTheGatewayRefusesFailsOnTheLogAndMakesNoExceptionOrder()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "s3", 4.5m, 1);
+            var status = typeof(ScanPayForm).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance);
+            Scan(order, "134567890123456790", form => ((Label)status.GetValue(form)).Text == "等待顾客支付...");
+            // The gateway, restarted, no longer knows the pay: it answers the next query 订单不存在.
+            _db.Gateway.Stop();
+            var restarted = new PayGateway.Gateway(new Uri(_db.Gateway.Url).Port);
+            restarted.Start();
+            var scanForm = (ScanPayForm)Application.OpenForms["ScanPayForm"];
+            try
+            {
+                Pump(() => ((Label)status.GetValue(scanForm)).Text.StartsWith("支付失败"));
+            }
+            finally
+            {
+                restarted.Stop();
+                _db.Gateway.Start();
+                scanForm.Close();
+            }
+            Assert.Equal(OnLinePayPayStatusEnum.失败, Log(order.TradeNo).PayStatus);
+            Assert.Empty(Exceptions(order.TradeNo));
         }
 
         [Fact]
