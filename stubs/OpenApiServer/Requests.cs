@@ -152,15 +152,18 @@ namespace OpenApiServer
                     Store(rule, data);
                     return Reply(0, string.Empty, new JArray(Filter(_store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList(), data)));
                 case "each":
+                case "mark":
                     // The documents of its kind that the request's list names (specIds: by specId),
-                    // each taking the fields of the rule's moves (an online shop's goods off or on shelf).
+                    // each taking the fields of the rule's moves (an online shop's goods off or on shelf;
+                    // mark: notices read, answered with the number marked).
                     var named = data.Properties().FirstOrDefault(x => x.Value is JArray && x.Name.EndsWith("s"));
                     var values = (named?.Value as JArray ?? new JArray()).Select(x => x.ToString()).ToList();
-                    foreach (var one in _store.Docs(rule.Kind).Where(x => named != null && values.Contains(Text(x, named.Name.TrimEnd('s')))).ToList())
+                    var marked = _store.Docs(rule.Kind).Where(x => named != null && values.Contains(Text(x, named.Name.TrimEnd('s')))).ToList();
+                    foreach (var one in marked)
                     {
                         Store(rule, new JObject { ["id"] = one["id"] });
                     }
-                    return Reply(0, string.Empty, new JObject());
+                    return Reply(0, string.Empty, rule.Action == "mark" ? (JToken)marked.Count : new JObject());
                 case "sealed":
                     // The store's settings row (store.config), DES-sealed with a salt and the store id
                     // as the till opens it: {Salt, Data}.
@@ -168,8 +171,13 @@ namespace OpenApiServer
                     var settings = Filter(_store.Docs(rule.Kind), data).FirstOrDefault() ?? new JObject();
                     return Reply(0, string.Empty, new JObject { ["Salt"] = salt, ["Data"] = SecurityUtil.DesEncrypt(salt + Text(data, "storeId"), settings.ToString(Formatting.None)) });
                 case "delete":
-                    _store.Delete(rule.Kind, Key(data));
-                    return Reply(0, string.Empty, null);
+                    // The documents a list of their ids names (store.notice.delete's recipientIds: by recipientId), else the one the key names.
+                    var listed = data.Properties().FirstOrDefault(x => x.Value is JArray && x.Name.EndsWith("Ids"));
+                    foreach (var id in listed == null ? new List<string> { Key(data) } : _store.Docs(rule.Kind).Where(x => listed.Value.Select(v => v.ToString()).Contains(Text(x, listed.Name.TrimEnd('s')))).Select(Key).ToList())
+                    {
+                        _store.Delete(rule.Kind, id);
+                    }
+                    return Reply(0, string.Empty, string.IsNullOrEmpty(rule.Answer) ? null : Shape(rule, data));
                 case "open":
                     return Open(rule, data);
                 case "card":

@@ -72,13 +72,13 @@ namespace OpenApiServer
 
         /// <summary>
         /// The documents of a kind: those the programs sent, then the master rows of the same name
-        /// that were not stored again under their id.
+        /// that were not stored again or deleted under their id.
         /// </summary>
         public List<JObject> Docs(string kind)
         {
             var stored = Query("SELECT id FROM docs WHERE kind = @0", kind);
             var master = MasterRows("download." + kind).Where(x => !stored.Contains((string)x["id"]));
-            return Query("SELECT body FROM docs WHERE kind = @0 ORDER BY rowid", kind).Select(JObject.Parse).Concat(master).ToList();
+            return Query("SELECT body FROM docs WHERE kind = @0 AND body IS NOT NULL ORDER BY rowid", kind).Select(JObject.Parse).Concat(master).ToList();
         }
 
         public void Save(string kind, string id, JObject doc)
@@ -86,9 +86,12 @@ namespace OpenApiServer
             Execute("INSERT OR REPLACE INTO docs (kind, id, body) VALUES (@0, @1, @2)", kind, id, doc.ToString());
         }
 
+        /// <summary>
+        /// A document deleted is kept as its id without a body, so a master row of that id stays deleted too.
+        /// </summary>
         public void Delete(string kind, string id)
         {
-            Execute("DELETE FROM docs WHERE kind = @0 AND id = @1", kind, id);
+            Execute("INSERT OR REPLACE INTO docs (kind, id, body) VALUES (@0, @1, NULL)", kind, id);
         }
 
         public JObject Paid(string key)

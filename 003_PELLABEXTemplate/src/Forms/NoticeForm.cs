@@ -202,6 +202,7 @@ namespace PELLABEX.Template.Forms
             var index = noticeDetailInfo.IndexOf(nowNotice);
             if (index + 1 < noticeDetailInfo.Count && noticeDetailInfo[index + 1] != null)
             {
+                nowNotice = noticeDetailInfo[index + 1];
                 BindWebBrowser(noticeDetailInfo[index + 1]);
                 ReadNotice(new List<NoticeDetailInfo> { noticeDetailInfo[index + 1] });
             }
@@ -249,7 +250,7 @@ namespace PELLABEX.Template.Forms
 
         protected override void CloseForm()
         {
-            OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.NOTICE, "", ""));
+            OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.Close, "", ""));
             Owner?.Close();
             base.Close();
         }

@@ -8,15 +8,18 @@ using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template;
+using PELLABEX.Template.Forms;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Pay;
+using PELLABEX.Tests.Server;
 using Xunit;
 
 namespace PELLABEX.Tests.Reach
 {
     /// <summary>
     /// The main window reaches its screens: a press on a left tile, a screen stepping to a menu by
-    /// another of its names, and the 业务 menu's tabs.
+    /// another of its names, the 业务 menu's tabs, and the title bar's notices.
     /// </summary>
     [Collection("Core database")]
     public class MainMenuReachTests
@@ -100,6 +103,40 @@ namespace PELLABEX.Tests.Reach
 
                 Assert.IsType<VipMenuItem>(page);
                 Assert.Contains(page, Field<DoubleBufferPanelX>(main, "mainContainer").Controls.Cast<Control>());
+            }
+        }
+
+        [Fact]
+        public void ANoticeReadFromTheBellIsMarkedAtTheServerAndTheBellOpensAgain()
+        {
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = true;
+            try
+            {
+                using (new StandIn("Store/store.notice.json", "[{\"id\":\"n1\",\"recipientId\":\"r1\",\"theme\":\"盘点\",\"type\":1,\"content\":\"闭店盘点\",\"publisher\":\"总部\",\"readFlag\":0}]"))
+                using (var main = new DefaultTemplate())
+                {
+                    // The window's handle, which the bell's answer is shown on (its OnLoad starts the till's loops).
+                    _ = main.Handle;
+                    var bell = typeof(DefaultTemplate).GetMethod("OnChangeNotifyStatus", Any);
+                    bell.Invoke(main, new object[] { main, System.EventArgs.Empty });
+                    ScanPayTests.Pump(() => Application.OpenForms["TransparentForm1"] != null);
+                    // The overlay shows its notice when activated, as a window manager activates it.
+                    typeof(Form).GetMethod("OnActivated", Any).Invoke(Application.OpenForms["TransparentForm1"], new object[] { System.EventArgs.Empty });
+                    var notice = Server3Tests.Child<NoticeForm>();
+                    ScanPayTests.Pump(() => Field<NoticeDetailInfo>(notice, "nowNotice").RecipientID == "r1");
+                    // 已阅
+                    typeof(NoticeForm).GetMethod("OnReadTouchClick", Any).Invoke(notice, new object[] { notice, null });
+                    ScanPayTests.Pump(() => NoticeUtils.StoreNoticeList(0).Item4?.ListData?.Count == 0);
+
+                    bell.Invoke(main, new object[] { main, System.EventArgs.Empty });
+                    ScanPayTests.Pump(() => Application.OpenForms.OfType<TransparentForm>().Any(x => Field<BaseForm>(x, "_form") is NoticeDetailListForm));
+                    Application.OpenForms.OfType<TransparentForm>().ToList().ForEach(x => x.Dispose());
+                }
+            }
+            finally
+            {
+                Global.Instance.Online = wasOnline;
             }
         }
 
