@@ -119,19 +119,20 @@ namespace PELLABEX.Tests.Reach
                     // The window's handle, which the bell's answer is shown on (its OnLoad starts the till's loops).
                     _ = main.Handle;
                     var bell = typeof(DefaultTemplate).GetMethod("OnChangeNotifyStatus", Any);
+                    System.Func<TransparentForm> overlay = () => Application.OpenForms.OfType<TransparentForm>().FirstOrDefault(x => Field<BaseForm>(x, "_form") is NoticeForm || Field<BaseForm>(x, "_form") is NoticeDetailListForm);
                     bell.Invoke(main, new object[] { main, System.EventArgs.Empty });
-                    ScanPayTests.Pump(() => Application.OpenForms["TransparentForm1"] != null);
+                    ScanPayTests.Pump(() => overlay() != null);
                     // The overlay shows its notice when activated, as a window manager activates it.
-                    typeof(Form).GetMethod("OnActivated", Any).Invoke(Application.OpenForms["TransparentForm1"], new object[] { System.EventArgs.Empty });
-                    var notice = Server3Tests.Child<NoticeForm>();
+                    typeof(Form).GetMethod("OnActivated", Any).Invoke(overlay(), new object[] { System.EventArgs.Empty });
+                    var notice = Field<NoticeForm>(overlay(), "_form");
                     ScanPayTests.Pump(() => Field<NoticeDetailInfo>(notice, "nowNotice").RecipientID == "r1");
                     // 已阅
                     typeof(NoticeForm).GetMethod("OnReadTouchClick", Any).Invoke(notice, new object[] { notice, null });
                     ScanPayTests.Pump(() => NoticeUtils.StoreNoticeList(0).Item4?.ListData?.Count == 0);
 
                     bell.Invoke(main, new object[] { main, System.EventArgs.Empty });
-                    ScanPayTests.Pump(() => Application.OpenForms.OfType<TransparentForm>().Any(x => Field<BaseForm>(x, "_form") is NoticeDetailListForm));
-                    Application.OpenForms.OfType<TransparentForm>().ToList().ForEach(x => x.Dispose());
+                    ScanPayTests.Pump(() => overlay() != null && Field<BaseForm>(overlay(), "_form") is NoticeDetailListForm);
+                    overlay().Dispose();
                 }
             }
             finally
