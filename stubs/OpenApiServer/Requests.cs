@@ -211,8 +211,8 @@ namespace OpenApiServer
                     var held = Filter(docs, data);
                     return Reply(0, string.Empty, string.IsNullOrEmpty(rule.Answer) ? Page(held, data) : held.Select(x => Shape(rule, x)).FirstOrDefault());
                 case "page":
-                    // A list its caller reads as a page though it sends no paging.
-                    data["pageSize"] = data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) ?? 10000;
+                    // A list its caller reads as a page though it sends no paging (or a page size 0).
+                    data["pageSize"] = (int?)data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) > 0 ? data.GetValue("pageSize", StringComparison.OrdinalIgnoreCase) : 10000;
                     goto case "list";
                 case "list":
                 case "report":
@@ -329,6 +329,12 @@ namespace OpenApiServer
                 case "promotionsold":
                     return Reply(0, string.Empty, PromotionSold(rule, data));
                 case "detail":
+                    // field>name: the request's field is read as that field (批发订单's orderId: its id).
+                    foreach (var end in rule.Moves.Split(' ').Where(x => x.Contains('>')).Select(x => x.Split('>')).Where(x => data[x[0]] != null))
+                    {
+                        data[end[1]] = data[end[0]];
+                        data.Remove(end[0]);
+                    }
                     var found = Filter(Only(rule, _store.Docs(rule.Kind)), data).FirstOrDefault();
                     var detail = found == null ? null : Shape(rule, found);
                     // A sale's lines hold their makes as uploaded (makes); the POS reads them back as flavors.

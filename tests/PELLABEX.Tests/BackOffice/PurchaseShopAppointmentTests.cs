@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Module = PELLABEX.Entity.Module;
@@ -86,6 +87,54 @@ namespace PELLABEX.Tests.BackOffice
                 var saved = Assert.Single(PurchaseReceiptUtils.TicketList("9001", null, null, null, null, -1, 1, 15, null, null).Item3.ListData);
                 Assert.Equal("401", saved.SupplierId);
                 Assert.Equal("9101", saved.warehouseId);
+            }
+        }
+
+        [Fact]
+        public void APurchaseReceiptQuotesTheExampleOrderAndLoadsItsLines()
+        {
+            // The example order's two goods, as the till holds them after a download.
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                foreach (var id in new[] { "30003", "30006" })
+                {
+                    db.Execute("delete from pos_product where id = @0", id);
+                    db.Execute("insert into pos_product (id, no, barCode, name, deleteFlag) values (@0, @0, @0, @0, 0)", id);
+                    db.Execute("insert or replace into pos_product_spec (id, productId, specification, deleteFlag) values (@0, @1, '默认', 0)", "3100" + id.Substring(4), id);
+                    db.Execute("insert or replace into pos_store_product (id, storeId, productId, specId, status) values (@0, '9001', @1, @2, 1)", "sp-" + id, id, "3100" + id.Substring(4));
+                }
+            }
+            DataCacheManager.GetCacheList<ProductExt>(DataCacheEnum.PRODUCT, true);
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "OpenApiServer", "example-data", "master", "Purchase");
+            using (new StandIn(Directory.GetFiles(folder).SelectMany(x => new[] { "Purchase/" + Path.GetFileName(x), File.ReadAllText(x) }).ToArray()))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            {
+                var list = BackOfficeEntryTests.Hosted(new PurchaseReceiptParameter { Dock = DockStyle.Fill });
+                list.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(list.Parent);
+                form.Show();
+                BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+                var add = BackOfficeEntryTests.Shown<PurchaseReceiptAddParameter>(list);
+
+                // 引用单据: the picker lists the orders to receive; the first is picked.
+                BackOfficeEntryTests.Invoke(add, "txtRefNo_ButtonCustomClick", null, EventArgs.Empty);
+                var field = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => field.GetValue(x) is SelectPurchaseReceiptTicketForm);
+                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+                var picker = (SelectPurchaseReceiptTicketForm)field.GetValue(overlay);
+                var orders = Field<SuperGridControl>(picker, "reportGrid").PrimaryGrid;
+                StockDocumentTests.PumpUntil(() => orders.Rows.Count > 0);
+                var listed = orders.Rows.Cast<GridRow>().Select(x => ((PurchaseLists)x.DataItem).No).ToArray();
+                var first = (GridRow)orders.Rows[0];
+                using (Till.TillPage.Confirming())
+                {
+                    BackOfficeEntryTests.Invoke(picker, "ReportGrid_CellDoubleClick", null, new GridCellDoubleClickEventArgs(orders, first.Cells[0], null));
+                }
+                var lines = Field<SuperGridControl>(add, "superGridControl1").PrimaryGrid.Rows.Cast<GridRow>().Select(x => x["productName"].Value + " " + x["quantity"].Value).ToArray();
+                form.Hide();
+
+                Assert.Equal(new[] { "CG20261215001" }, listed);
+                Assert.Equal(new[] { "全麦面包 5", "可乐330ml 24" }, lines);
             }
         }
 
