@@ -28,6 +28,14 @@ namespace PELLABEX.Template.Forms
 
         private TakeoutPointOrder _pointOrder = null; // 积分订单
 
+        public TakeoutDispatchForm()
+        {
+            InitializeComponent();
+            btnChose.TouchClick += OnSelectSalesTouchClick;
+            btnAccept.TouchClick += OnAcceptTouchClick;
+            btnCancel.TouchClick += OnCancelTouchClick;
+            newTopControl1.CloseClick += OnTopCloseClick;
+        }
 
         protected override void OnLoad(EventArgs e)
         {

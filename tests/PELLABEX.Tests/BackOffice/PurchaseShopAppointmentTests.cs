@@ -105,6 +105,8 @@ namespace PELLABEX.Tests.BackOffice
                 }
             }
             DataCacheManager.GetCacheList<ProductExt>(DataCacheEnum.PRODUCT, true);
+            // The add page an earlier test's form took with it is made anew.
+            PELLABEX.Template.CacheManager.RemoveTabItemCache(typeof(PurchaseReceiptAddParameter));
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "OpenApiServer", "example-data", "master", "Purchase");
             using (new StandIn(Directory.GetFiles(folder).SelectMany(x => new[] { "Purchase/" + Path.GetFileName(x), File.ReadAllText(x) }).ToArray()))
             using (var form = new Form { Width = 1366, Height = 768 })
