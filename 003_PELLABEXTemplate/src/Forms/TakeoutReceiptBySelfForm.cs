@@ -35,6 +35,13 @@ namespace PELLABEX.Template.Forms
         private TakeoutOrder _order;
         private GroupbyOrder _groupbyOrder;
         private TakeoutPointOrder _pointOrder;
+        public TakeoutReceiptBySelfForm()
+        {
+            InitializeComponent();
+            btnAccept.TouchClick += OnAcceptTouchClick;
+            btnCancel.TouchClick += OnCancelTouchClick;
+            newTopControl1.CloseClick += OnTopCloseClick;
+        }
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
