@@ -356,11 +356,7 @@ namespace OpenApiServer
                     return Reply(0, string.Empty, PromotionSold(rule, data));
                 case "detail":
                     // field>name: the request's field is read as that field (批发订单's orderId: its id).
-                    foreach (var end in rule.Moves.Split(' ').Where(x => x.Contains('>')).Select(x => x.Split('>')).Where(x => data[x[0]] != null))
-                    {
-                        data[end[1]] = data[end[0]];
-                        data.Remove(end[0]);
-                    }
+                    Renamed(rule.Moves.Split(' ').Where(x => x.Contains('>')), data);
                     var found = Filter(Only(rule, _store.Docs(rule.Kind)), data).FirstOrDefault();
                     var detail = found == null ? null : Shape(rule, found);
                     // A sale's lines hold their makes as uploaded (makes); the POS reads them back as flavors.
