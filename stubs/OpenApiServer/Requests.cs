@@ -418,14 +418,14 @@ namespace OpenApiServer
             }
             // The moves column: field=value sets a field of the stored document (field?=value
             // only where it has none; value # a number, now the time, @x from the request;
-            // list.field=value that field of each row of the list, @x from the row),
+            // list.field=value that field of each row of the list, or of the object, @x from the row),
             // list>kind keeps each row of its list as a row of that kind with the document's id
             // and number as ticketId and ticketNo (as the detail lists read its lines).
             foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('=')).Select(x => x.Split(new[] { '=' }, 2)))
             {
                 var path = term[0].TrimEnd('?').Split('.');
                 string field = path[path.Length - 1];
-                foreach (var target in path.Length > 1 ? (doc[path[0]] as JArray ?? new JArray()).OfType<JObject>().ToList() : new List<JObject> { doc })
+                foreach (var target in path.Length > 1 ? (doc[path[0]] as JObject != null ? new List<JObject> { (JObject)doc[path[0]] } : (doc[path[0]] as JArray ?? new JArray()).OfType<JObject>().ToList()) : new List<JObject> { doc })
                 {
                     if (!term[0].EndsWith("?") || target[field] == null || target[field].Type == JTokenType.Null)
                     {
@@ -449,7 +449,7 @@ namespace OpenApiServer
                     row["quantity"] = quantity;
                     row["inQuantity"] = Math.Max(quantity, 0);
                     row["outQuantity"] = Math.Max(-quantity, 0);
-                    foreach (var field in new[] { "storeId", "warehouseId", "supplierId" }.Where(x => row[x] == null))
+                    foreach (var field in new[] { "storeId", "warehouseId", "supplierId" }.Where(x => row[x] == null || Text(row, x) == "0"))
                     {
                         row[field] = doc[field == "storeId" && term.Length > 2 ? term[2] : field];
                     }

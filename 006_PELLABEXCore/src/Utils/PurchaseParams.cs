@@ -23,6 +23,8 @@ namespace PELLABEX.Core.Utils
         public string Status { get; set; }
         /// <summary>Whether (and how far) the order has been received against.</summary>
         public string RefStatus { get; set; }
+        /// <summary>RefStatus as the picker's 单据状态 column shows it.</summary>
+        public string RefStatusStr { get; set; }
         public string Amount { get; set; }
         public string TotalAmount { get; set; }
         public string PurchaseUser { get; set; }

@@ -273,6 +273,20 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
+        public void AnAuditedWholesaleTicketTakesItsGoodsOutOfStock()
+        {
+            using (new StandIn("Stock/stock.record.json", "[{\"id\":\"s1\",\"storeId\":\"9001\",\"productId\":\"p1\",\"specId\":\"sp1\",\"quantity\":15}]", "Product/product.json", "[{\"id\":\"p1\",\"no\":\"P1\",\"name\":\"牛奶\"}]",
+                "Wholesale/wholesale.sell.json", "[{\"id\":5301,\"no\":\"PF5301\",\"wholesaleSellInfo\":{\"id\":0,\"storeId\":9001,\"status\":0},\"productList\":[{\"productId\":\"p1\",\"specId\":\"sp1\",\"storeId\":0,\"qty\":4,\"quantity\":0}]}]"))
+            {
+                // As 批发出库's 审核 sends it: the ticket's id as orderId.
+                Assert.True(WholesableUtils.WholesaleSellAudit(new PELLABEX.Entity.Wholesale.WholesaleCustomerDetailParam { orderId = "5301", workerNo = "1001" }).Item1);
+                var stock = StockUtils.Instance.StockSummaryProduct<dynamic>(string.Empty, string.Empty, null, null, string.Empty, string.Empty, 0, 0, string.Empty, string.Empty, 1, 20, "9001");
+
+                Assert.Equal(11m, (decimal)stock.Item4.ListData.Single().quantity);
+            }
+        }
+
+        [Fact]
         public void AWrongOldPasswordIsRefusedAndTheRightOneChangesIt()
         {
             using (new StandIn("Worker/worker.json", "[{\"id\":\"w1\",\"no\":\"1001\",\"passwd\":\"" + BCrypt.Net.BCrypt.HashPassword("123456") + "\"}]"))
