@@ -906,7 +906,7 @@ namespace OpenApiServer
             }
             if (Text(data, "tradeNo") != null)
             {
-                // Kept as the recharge reports read it: amounts in yuan, status 1 (成功), the store of its
+                // Kept as the recharge reports read it: amounts in yuan, its tradeNo as 充值单号, status 1 (成功), the store of its
                 // member (the request names none).
                 var store = StoreOf(data, member);
                 doc["storeId"] = store?["id"];
@@ -917,6 +917,7 @@ namespace OpenApiServer
                     doc[field] = (doc.Value<decimal?>(field) ?? 0) / 100;
                 }
                 doc["chargeAmount"] = doc["rechargeAmount"];
+                doc["rechargeNo"] = doc["tradeNo"];
                 doc["totalChargeAmount"] = fen / 100;
                 doc["preAmount"] = before;
                 doc["aftAmount"] = before + fen / 100;
