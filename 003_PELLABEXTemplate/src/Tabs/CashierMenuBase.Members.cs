@@ -119,6 +119,9 @@ namespace PELLABEX.Template.Tabs
         /// <summary>True when a product change arrived during a sale; it is applied at checkout.</summary>
         protected bool ProductChangeTask;
 
+        /// <summary>The category last picked on the category bar; a refresh of the tiles (none passed) keeps it.</summary>
+        private ProductCategory _checkedCategory;
+
         protected List<string> rfidSpecIds = new List<string>();
         protected int writeRfidCount;
 
@@ -249,11 +252,18 @@ namespace PELLABEX.Template.Tabs
                     HeaderText = string.IsNullOrWhiteSpace(row.Alias) ? row.Text : row.Alias,
                     Visible = row.Display && (row.Name != "stock" || Global.Instance.ShowStock()),
                     Width = row.Width,
+                    FillWeight = row.Width,
                     DisplayIndex = row.No,
                 };
                 panel.Columns.Add(column);
             }
             panel.DefaultRowHeight = cart.RowHeight;
+            // The rows take the text and back colours the page set on the cart from its theme.
+            var cells = panel.DefaultVisualStyles.CellStyles;
+            cells.Default.TextColor = ColorTranslator.FromHtml(cart.TextColorDefault);
+            cells.Selected.TextColor = cells.SelectedMouseOver.TextColor = ColorTranslator.FromHtml(cart.TextColorSelect);
+            cells.Default.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(ColorTranslator.FromHtml(cart.BackColor));
+            cells.Selected.Background = cells.SelectedMouseOver.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(ColorTranslator.FromHtml(cart.BgSelect));
             if (!string.IsNullOrWhiteSpace(cart.BackColor))
             {
                 grid.BackColor = ColorTranslator.FromHtml(cart.BackColor);
@@ -848,6 +858,17 @@ namespace PELLABEX.Template.Tabs
                     AddFrmLossProduct(new List<ProductExt> { product }, quantity, false, false);
                     return;
             }
+            // 类别设置's 不显示的类别，不允许销售: a good of a category the till's category bar hides is not sold
+            if (Global.Instance.GlobalConfigBoolValue("CategorySettingEnable") && Global.Instance.GlobalConfigBoolValue("CategorySalesEnable"))
+            {
+                var categories = DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.PRODUCT_CATEGORY);
+                var category = categories?.Find(x => x.Id == product.CategoryId);
+                if (category != null && !category.Visiable && !categories.Exists(c => c.Visiable && c.ParentId == category.Id))
+                {
+                    ShowToastNotify(this, string.Format("商品[{0}]的类别不显示，不允许销售", product.Name));
+                    return;
+                }
+            }
             var item = OrderUtils.Instance.NewOrderItem(Order, product, joinType);
             if (quantity > 0)
             {
@@ -915,7 +936,11 @@ namespace PELLABEX.Template.Tabs
                 return;
             }
             var products = OrderUtils.GetPosCanSaleProduct(false) ?? new List<ProductExt>();
-            var categoryId = e?.Data?.Id;
+            if (e != null)
+            {
+                _checkedCategory = e.Data;
+            }
+            var categoryId = _checkedCategory?.Id;
             var list = string.IsNullOrEmpty(categoryId) ? products : categoryId == "15638590767" ? HotSellingUtils.HotSellingProducts(products) : products.FindAll(x => x.CategoryId == categoryId);
             _productControl.BindDataSource(list, PriceTypeEnum.零售价);
         }

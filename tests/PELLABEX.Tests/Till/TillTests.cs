@@ -111,6 +111,33 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void WithTheCategorySettingsAndNoSaleOfHiddenCategoriesOnAGoodOfAHiddenCategoryIsRefused()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_product_category where id = 't-hide-c'");
+                db.Insert(new ProductCategory { Id = "t-hide-c", Name = "生鲜", Path = "0,t-hide-c,", ParentId = "", Visiable = false });
+            }
+            DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.PRODUCT_CATEGORY, true);
+            var apple = TillPage.AddProduct("t-hide-1", "6900000000936", 8.80m);
+            apple.CategoryId = "t-hide-c";
+            _db.SetConfig("CategorySettingEnable", "1");
+            _db.SetConfig("CategorySalesEnable", "1");
+            try
+            {
+                var page = new TillPage();
+                page.Scan(apple.BarCode);
+
+                Assert.Empty(page.Order.Items);
+            }
+            finally
+            {
+                _db.SetConfig("CategorySettingEnable", null);
+                _db.SetConfig("CategorySalesEnable", null);
+            }
+        }
+
+        [Fact]
         public void InLossAndStocktakeModesTheScannedProductIsCountedNotSold()
         {
             var chips = TillPage.AddProduct("t-mode-1", "6900000000042", 6.50m);
