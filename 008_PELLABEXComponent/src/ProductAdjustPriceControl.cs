@@ -189,8 +189,11 @@ namespace PELLABEX.Component
                                         // The local row is written with the same strings that were
                                         // sent to the server, so a blank input box falls back to
                                         // the price the product already had and that column is
-                                        // written back unchanged.
-                                        db.Update<StoreProduct>("set salePrice = @0, vipPrice = @1 where specId = @2", new object[] { price, vipPrice, _product.SpecId });
+                                        // written back unchanged. A web (mall) price is the shop's, so the till's row is left.
+                                        if (!_mallAdjustFlag)
+                                        {
+                                            db.Update<StoreProduct>("set salePrice = @0, vipPrice = @1 where specId = @2", new object[] { price, vipPrice, _product.SpecId });
+                                        }
 
                                         //非常重要，没有此操作，所做的调整不会起效果
                                         sqlTransaction.Complete();

@@ -372,7 +372,7 @@ namespace PELLABEX.Template.Report
 
                 TransparentFormExt.CreateInstrance().ShowForm(this, FindForm(), FindForm(), instance, 0.8f,
                     doCloseAction, null, null, "#000000");
-                instance.RefreshUi(product);
+                instance.RefreshUi(product, true, null);
             }
             catch (Exception ex)
             {

@@ -9,8 +9,10 @@ using PELLABEX.Common;
 using PELLABEX.Component;
 using PELLABEX.Component.Category.Horizontal;
 using PELLABEX.Component.Forms;
+using PELLABEX.Core;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
 using PELLABEX.Tests.Core;
 using PELLABEX.Tests.Server;
@@ -22,7 +24,7 @@ namespace PELLABEX.Tests.BackOffice
     [Collection("Core database")]
     public class ShopTests : IDisposable
     {
-        private const string Goods = "[{\"id\":\"30001\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"31001\"},"
+        private const string Goods = "[{\"id\":\"30001\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"纯牛奶250ml\",\"specId\":\"31001\",\"barCode\":\"6901234500103\",\"salePrice\":4.5},"
             + "{\"id\":\"30002\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"酸奶200g\",\"specId\":\"31002\"}]";
 
         /// <summary>A web order waiting for 接单, its line without makes.</summary>
@@ -143,6 +145,50 @@ namespace PELLABEX.Tests.BackOffice
 
                 Assert.Equal(0, mallFlag());
                 Assert.Equal(new[] { "酸奶200g" }, listed()?.Select(x => x.Name));
+            }
+        }
+
+        [Fact]
+        public void APriceChangeOfAShopsGoodChangesItsWebPriceAndLeavesTheStorePrice()
+        {
+            using (new StandIn("Takeout/takeout.product.json", Goods))
+            using (var form = new Form())
+            using (Till.TillPage.Confirming())
+            {
+                Func<decimal> storePrice = () =>
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        return db.ExecuteScalar<decimal>("select salePrice from pos_store_product where specId = '31001'");
+                    }
+                };
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_store_product where specId = '31001'");
+                    db.Insert(new StoreProduct { Id = "sp-31001", ProductId = "30001", SpecId = "31001", SalePrice = 4.50m, MallFlag = 1 });
+                    db.Execute("delete from pos_product_category where id = '101'");
+                    db.Insert(new ProductCategory { Id = "101", Name = "乳品", Path = "0,101,", ParentId = "" });
+                }
+                Till.TillPage.AddProduct("t120-shop", "6900000120010", 4.50m);
+                DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.PRODUCT_CATEGORY, true);
+                var control = Shown(new TakeoutProductControl(), form);
+                control.Reload();
+                Func<ProductExt> milk = () => Field<List<ProductExt>>(Field<ProductControl>(control, "productControl1"), "_dataSource")?.FirstOrDefault(x => x.SpecId == "31001");
+                StockDocumentTests.PumpUntil(() => milk() != null);
+
+                // 调价 of 纯牛奶250ml to 4.8, its dialog shown by its overlay
+                BackOfficeEntryTests.Invoke(control, "ProductAdjustPrice", milk());
+                var child = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+                var overlay = Application.OpenForms.OfType<TransparentFormExt>().Last(x => child.GetValue(x) is ProductAdjustPriceForm);
+                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(overlay, new object[] { EventArgs.Empty });
+                var adjust = Field<ProductAdjustPriceControl>(child.GetValue(overlay), "adjustPriceControl");
+                Field<Control>(adjust, "txtPrice").Text = "4.8";
+                BackOfficeEntryTests.Invoke(adjust, "OnButtonSaveClick", null, null);
+                StockDocumentTests.PumpUntil(() => milk()?.SalePrice == 4.8m);
+                form.Hide();
+
+                Assert.Equal(4.8m, milk()?.SalePrice);
+                Assert.Equal(4.50m, storePrice());
             }
         }
 
