@@ -131,6 +131,13 @@ namespace OpenApiServer
                     SalePoints(rule, data);
                     Refunded(rule, data);
                     goto case "store";
+                case "pickup":
+                    // A pick-up by its code (拼团 提货): refused unless the request's receiptCode is the order's deliveryCode.
+                    if (!_store.Docs(rule.Kind).Any(x => Key(x) == Key(data) && Text(x, "deliveryCode") == Text(data, "receiptCode")))
+                    {
+                        return Reply(1, "提货码错误", null);
+                    }
+                    goto case "store";
                 case "store":
                     // A document kept in several kinds (an online order and its return request) is
                     // stored in each.
