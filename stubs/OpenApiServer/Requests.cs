@@ -1186,7 +1186,7 @@ namespace OpenApiServer
 
         /// <summary>
         /// 漏盘商品 (inventory.check.miss): per stocktake of the request's store (its 盘点批号 asked as ticketNo), the goods it
-        /// counts (its rows of the rule's kind; for one made by 盘点号申请, 全场, the store's goods) that no line of its count
+        /// counts (its rows of the rule's kind, else the goods its 盘点号申请 sent as its detailList, else the store's goods) that no line of its count
         /// tickets holds (those it took, and while 盘点中 those of its store and warehouse taken by none yet), in the rule's shape,
         /// with the stock held, the store's cost price and that stock's cost.
         /// </summary>
@@ -1200,6 +1200,7 @@ namespace OpenApiServer
                     ?? (Text(apply, "status") == "1" && (Text(x, "warehouseId") ?? Text(apply, "warehouseId")) == Text(apply, "warehouseId") ? checkId : null)) == checkId)
                     .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().Select(x => Text(x, "specId")).ToList();
                 var goods = _store.Docs(rule.Kind).Where(x => Text(x, "checkId") == checkId).ToList();
+                goods = goods.Count > 0 ? goods : (apply["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
                 foreach (var good in (goods.Count > 0 ? goods : _store.Docs("store.product").Where(x => Text(x, "storeId") == storeId).ToList()).Where(x => !counted.Contains(Text(x, "specId"))))
                 {
                     var row = new JObject { ["storeId"] = storeId, ["warehouseId"] = apply["warehouseId"], ["checkNo"] = apply["no"], ["specId"] = good["specId"] };

@@ -116,7 +116,7 @@ namespace PELLABEX.Tests.BackOffice
                 "ProductCategory/product.category.json", "[{\"id\":\"c1\",\"code\":\"01\",\"name\":\"乳品\"},{\"id\":\"c2\",\"code\":\"04\",\"name\":\"饮料零食\"}]"))
             using (var form = new Form { Width = 1366, Height = 768 })
             {
-                var receipts = new Dictionary<long, (string, decimal, decimal, decimal)[]> { [81] = new[] { ("p1", 5m, 13.5m, 0m), ("p2", 8m, 28.8m, 0m) }, [82] = new[] { ("p3", 12m, 24m, 1m), ("p1", 3m, 15m, 0m) } };
+                var receipts = new Dictionary<long, (string, decimal, decimal, decimal)[]> { [81] = new[] { ("p1", 5m, 13.5m, 0m), ("p2", 8m, 28.8m, 2m) }, [82] = new[] { ("p3", 12m, 24m, 1m), ("p1", 3m, 15m, 1m) } };
                 foreach (var receipt in receipts)
                 {
                     Assert.True(PurchaseReceiptUtils.TicketAdd(new Dictionary<string, object> { ["ticketId"] = receipt.Key, ["storeId"] = "9001", ["supplierId"] = "s1", ["detailList"] = receipt.Value.Select(x =>
@@ -133,7 +133,7 @@ namespace PELLABEX.Tests.BackOffice
                 Invoke(tab, "OnQueryTouchClick", null, null);
                 StockDocumentTests.PumpUntil(() => grid.DataSource != null);
 
-                Assert.Equal(new[] { "乳品 16.00 0.00 57.30", "饮料零食 12.00 1.00 24.00" },
+                Assert.Equal(new[] { "乳品 16.00 3.00 57.30", "饮料零食 12.00 1.00 24.00" },
                     ((List<PurchaseCategorySumInfo>)grid.DataSource).Select(x => x.CategoryName + " " + x.ReceiveQty + " " + x.GiftQuantity + " " + x.ReceiveAmount));
             }
         }

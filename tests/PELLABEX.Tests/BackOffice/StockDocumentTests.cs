@@ -553,10 +553,9 @@ namespace PELLABEX.Tests.BackOffice
         [Fact]
         public void AStocktakesCountLinesAndItsUncountedGoodAreListedByItsNumber()
         {
-            // PD1 counts 纯牛奶 and 全麦面包, its count ticket (taken by it) 53 纯牛奶; PD2 another stocktake's count.
+            // PD1 counts 纯牛奶 and 全麦面包 (its 盘点号申请's lines, as the POS sends them), its count ticket (taken by it) 53 纯牛奶; PD2 another stocktake's count.
             using (new StandIn(
-                "Inventory/inventory.apply.json", "[{\"id\":7001,\"storeId\":\"9001\",\"no\":\"PD1\",\"status\":1}]",
-                "Inventory/inventory.goods.json", "[{\"id\":30001,\"checkId\":7001,\"specId\":31001},{\"id\":30003,\"checkId\":7001,\"specId\":31003}]",
+                "Inventory/inventory.apply.json", "[{\"id\":7001,\"storeId\":\"9001\",\"no\":\"PD1\",\"status\":1,\"detailList\":[{\"productId\":30001,\"specId\":31001,\"quantity\":1},{\"productId\":30003,\"specId\":31003,\"quantity\":1}]}]",
                 "Inventory/inventory.check.json", "[{\"id\":7101,\"storeId\":\"9001\",\"checkId\":7001,\"checkNo\":\"PD1\",\"detailList\":[{\"specId\":31001,\"quantity\":53}]},{\"id\":7102,\"storeId\":\"9001\",\"checkId\":7002,\"checkNo\":\"PD2\"}]",
                 "Inventory/inventory.check.detail.json", "[{\"id\":7111,\"ticketId\":7101,\"storeId\":\"9001\",\"productName\":\"纯牛奶250ml\",\"specId\":31001,\"quantity\":53},"
                     + "{\"id\":7121,\"ticketId\":7102,\"storeId\":\"9001\",\"productName\":\"酸奶200g\",\"specId\":31002,\"quantity\":50}]",

@@ -185,27 +185,31 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
-        public void ACardRefundWithAWrongPasswordIsRefusedAndTheBalanceKept()
+        public void ACardRefundWithAWrongPasswordIsRefusedAndTheBalanceKeptAndARefundedCardIsNotRefundedAgain()
         {
             Assert.True(new VipRechargeNewService().Recharge(FindMember(), 30m, 0m, null));
             var confirming = new System.Windows.Forms.Timer { Interval = 200 };
             confirming.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.DialogResult = DialogResult.OK);
             confirming.Start();
-            using (var owner = new Form { Width = 800, Height = 600 })
-            using (var form = new CardRefundForm())
+            // A wrong password, then the member's own (none) twice: the card refunded is closed.
+            foreach (var step in new[] { ("111111", false, 30m), ("", true, 0m), ("", false, 0m) })
             {
-                owner.Show();
-                TransparentEventArgs answer = null;
-                ShowOnLayer(owner, form, args => answer = args);
-                form.RefreshUi(FindMember());
-                ((TextBox)typeof(CardRefundForm).GetField("txtPwd", Hidden).GetValue(form)).Text = "111111";
+                using (var owner = new Form { Width = 800, Height = 600 })
+                using (var form = new CardRefundForm())
+                {
+                    owner.Show();
+                    TransparentEventArgs answer = null;
+                    ShowOnLayer(owner, form, args => answer = args);
+                    form.RefreshUi(FindMember());
+                    ((TextBox)typeof(CardRefundForm).GetField("txtPwd", Hidden).GetValue(form)).Text = step.Item1;
 
-                typeof(CardRefundForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+                    typeof(CardRefundForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
 
-                Assert.Null(answer);
+                    Assert.Equal(step.Item2, answer != null);
+                }
+                Assert.Equal(step.Item3, FindMember().DefaultCard.TotalAmount);
             }
             confirming.Stop();
-            Assert.Equal(30m, FindMember().DefaultCard.TotalAmount);
         }
     }
 }
