@@ -81,7 +81,7 @@ namespace OpenApiServer
                 data.Remove(inner);
                 data.Merge(fields);
             }
-            if (data["ticketIdList"] is JArray ids && (rule.Action == "store" || rule.Action == "delete"))
+            if (data["ticketIdList"] is JArray ids && (rule.Action == "store" || rule.Action == "bought" || rule.Action == "delete"))
             {
                 // Several documents named at once (purchase.receive.audit/delete): each in turn.
                 data.Remove("ticketIdList");
@@ -107,8 +107,14 @@ namespace OpenApiServer
                     _store.Import();
                     return Reply(0, string.Empty, _store.Versions());
                 case "download":
-                    // The rows held, as stored again since (a price changed at the till) or as read.
-                    return Reply(0, string.Empty, Page(_store.Docs(name.Substring("download.".Length)), data));
+                    // The rows held, as stored again since (a price changed at the till) or as read; a picture
+                    // named by its path (storageAddress /pictures/x.png) is that file of files/ at this server's address.
+                    var downloaded = _store.Docs(name.Substring("download.".Length));
+                    foreach (var pictured in downloaded.Where(x => Text(x, "storageAddress")?.StartsWith("/") == true))
+                    {
+                        pictured["storageAddress"] = new Uri(Address, Text(pictured, "storageAddress")).ToString();
+                    }
+                    return Reply(0, string.Empty, Page(downloaded, data));
                 case "price":
                     Price(data);
                     goto case "store";
@@ -150,6 +156,24 @@ namespace OpenApiServer
                     var dispatch = Store(rule, data);
                     Sent(dispatch);
                     return Reply(0, string.Empty, Shape(rule, dispatch));
+                case "sold":
+                    // A 批发出库's audit: stored, then the 批发订单 it quotes marked as shipped.
+                    var sale = Store(rule, data);
+                    Sold(sale);
+                    return Reply(0, string.Empty, Shape(rule, sale));
+                case "bought":
+                    // A 采购入库's audit: stored, then the 采购订单 it quotes marked as received.
+                    var purchase = Store(rule, data);
+                    Bought(purchase);
+                    return Reply(0, string.Empty, Shape(rule, purchase));
+                case "quoted":
+                    // A quote-once check: the first document of its kind, other than the one the request's ticketId
+                    // names, whose source (the moves column's left side) is the request's (its right side), in the
+                    // rule's shape; none: nothing.
+                    var quote = rule.Moves.Split(new[] { '=' }, 2);
+                    string quoted = Source(quote[1], data)?.ToString();
+                    var quoting = _store.Docs(rule.Kind).FirstOrDefault(x => !string.IsNullOrEmpty(quoted) && Text(x, "id") != Text(data, "ticketId") && Source(quote[0], x)?.ToString() == quoted);
+                    return Reply(0, string.Empty, quoting == null ? null : Shape(rule, quoting));
                 case "keep":
                     // Stored, then answered with the documents of its kind that the request's fields
                     // name, each in the rule's shape (a backup: the backups of this till).
@@ -582,6 +606,43 @@ namespace OpenApiServer
             }
             ask["refStatus"] = lines.All(x => (decimal)x["dispatchQuantity"] >= ((decimal?)x["quantity"] ?? 0)) ? 3 : 2;
             _store.Save("dispatch.askgoods.ticket", Text(ask, "id"), ask);
+        }
+
+        /// <summary>
+        /// A 批发出库 audited (wholesaleSellInfo.status 1) that quotes a 批发订单 (wholesaleSellInfo.orderId): the order is
+        /// 已出库 (refStatus 3), which no other 批发出库 may quote (wholesale.pos.checkQuotedOnce).
+        /// </summary>
+        private void Sold(JObject sale)
+        {
+            var info = sale["wholesaleSellInfo"] as JObject ?? new JObject();
+            var order = _store.Docs("wholesale.order").FirstOrDefault(x => Text(info, "status") == "1" && Text(x, "id") == Text(info, "orderId"));
+            if (order == null)
+            {
+                return;
+            }
+            order["refStatus"] = 3;
+            order["refStatusCn"] = "已出库";
+            _store.Save("wholesale.order", Text(order, "id"), order);
+        }
+
+        /// <summary>
+        /// A 采购入库 audited (status 1) that quotes a 采购订单 (purchaseOrderNo, its no): the order is 全部收货 (refStatus 3)
+        /// once the audited receipts quoting it took each of its lines' quantity of their spec (qty, as their stock moves),
+        /// else 部分收货 (2).
+        /// </summary>
+        private void Bought(JObject receipt)
+        {
+            var order = _store.Docs("purchase.order").FirstOrDefault(x => Text(receipt, "status") == "1" && Text(x, "no") == Text(receipt, "purchaseOrderNo"));
+            if (order == null)
+            {
+                return;
+            }
+            var received = _store.Docs("purchase.receive").Where(x => Text(x, "status") == "1" && Text(x, "purchaseOrderNo") == Text(order, "no"))
+                .SelectMany(x => x["detailList"] as JArray ?? new JArray()).OfType<JObject>().ToList();
+            bool all = _store.Docs("purchase.order.detail").Where(x => Text(x, "ticketId") == Text(order, "id"))
+                .All(line => received.Where(x => Text(x, "specId") == Text(line, "specId")).Sum(x => (decimal?)x["qty"] ?? 0) >= ((decimal?)line["quantity"] ?? 0));
+            order["refStatus"] = all ? 3 : 2;
+            _store.Save("purchase.order", Text(order, "id"), order);
         }
 
         /// <summary>The lines of the audited receipts (dispatch.receive.ticket, status 1) that reference the dispatch.</summary>

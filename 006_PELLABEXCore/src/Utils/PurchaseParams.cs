@@ -23,8 +23,30 @@ namespace PELLABEX.Core.Utils
         public string Status { get; set; }
         /// <summary>Whether (and how far) the order has been received against.</summary>
         public string RefStatus { get; set; }
-        /// <summary>RefStatus as the picker's 单据状态 column shows it.</summary>
-        public string RefStatusStr { get; set; }
+        /// <summary>RefStatus as the picker's 单据状态 column shows it, named as 采购订单's list names it.</summary>
+        public string RefStatusStr
+        {
+            get
+            {
+                string strStatus = string.Empty;
+                switch (RefStatus)
+                {
+                    case "1":
+                        strStatus = "未收货";
+                        break;
+                    case "2":
+                        strStatus = "部分收货";
+                        break;
+                    case "3":
+                        strStatus = "已全部收货";
+                        break;
+                    case "4":
+                        strStatus = "已终止";
+                        break;
+                }
+                return strStatus;
+            }
+        }
         public string Amount { get; set; }
         public string TotalAmount { get; set; }
         public string PurchaseUser { get; set; }
