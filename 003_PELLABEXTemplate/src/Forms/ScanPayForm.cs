@@ -137,11 +137,11 @@ namespace PELLABEX.Template.Forms
                 return;
             }
             // Refused by the gateway: the pay failed. Not answered, or still waiting: it stays
-            // waiting on the log and the order becomes an exception order, to be asked again from there.
+            // waiting on the log and the order, if there is one, becomes an exception order, to be asked again from there.
             var refused = result.Item1 && result.Item3.order_status != (int)Payment.JHF.JHFPayUtils.JHFPayTypeStatusEnum.Pay;
             var message = refused ? "支付失败:" + result.Item2 : "未收到支付结果，请到异常订单核销";
             OnLinePayLogUtils.UpdatePayLogPayStatus(logId, refused ? OnLinePayPayStatusEnum.失败 : OnLinePayPayStatusEnum.初始, message);
-            if (!refused)
+            if (!refused && _order != null)
             {
                 _order.PayType = payMode.Name;
                 _order.PayTypeNo = payMode.No;

@@ -719,7 +719,7 @@ namespace PELLABEX.Template.Tabs
                             // the scale shows a weight. The item must have been lifted off, and
                             // the stable scale reading must equal the row total, before the row
                             // may be deleted.
-                            if (CurrentItem.WeightFlag == 1 && CurrentItem.WeightWay == 1 && _weightControl.Weight != 0 && OrderUtils.Instance.WeightContinueSwitch())
+                            if (CurrentItem.WeightFlag == 1 && CurrentItem.WeightWay == 1 && _weightControl != null && _weightControl.Weight != 0 && OrderUtils.Instance.WeightContinueSwitch())
                             {
                                 var dialog = new DialogForm("操作提示", "是否已拿下对应的商品？", MessageBoxButtons.YesNo, true);
                                 if (dialog.ShowDialog(this) == DialogResult.Yes)

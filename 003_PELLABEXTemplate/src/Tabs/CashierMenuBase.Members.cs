@@ -384,7 +384,8 @@ namespace PELLABEX.Template.Tabs
         }
 
         /// <summary>
-        /// A menu-change notice: an empty or finished order is dropped so the new page starts clean.
+        /// A menu-change notice: an empty or finished order, or the order just made an exception
+        /// order (Constant.ORDER_EXCEPTION_FLAG), is dropped so the till starts a new one.
         /// </summary>
         protected void OrderExceptionDestory(MsgEventArgs args)
         {
@@ -392,7 +393,7 @@ namespace PELLABEX.Template.Tabs
             {
                 return;
             }
-            if (_order.Items.Count == 0 || _order.OrderStatus == OrderStatus.Completed || _order.OrderStatus == OrderStatus.Payed)
+            if (_order.Items.Count == 0 || _order.OrderStatus == OrderStatus.Completed || _order.OrderStatus == OrderStatus.Payed || Constant.ORDER_EXCEPTION_FLAG.Equals(args?.Data))
             {
                 DestoryOrderObject(true, true, false);
             }
@@ -711,8 +712,7 @@ namespace PELLABEX.Template.Tabs
             }
             if (_lblReceivableAmount != null)
             {
-                _lblReceivableAmount.Text = ModifyUiShowForMoney(_order.ReceivableAmount);
-                _lblReceivableAmount.Invalidate();
+                _lblReceivableAmount.AmountText = ModifyUiShowForMoney(_order.ReceivableAmount);
             }
         }
 

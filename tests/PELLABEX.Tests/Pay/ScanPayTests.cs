@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text;
@@ -12,7 +13,9 @@ using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
+using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
+using PELLABEX.Tests.Till;
 using Xunit;
 
 namespace PELLABEX.Tests.Pay
@@ -108,6 +111,56 @@ namespace PELLABEX.Tests.Pay
             Assert.Equal("05", pay.No);
             Assert.Equal(12.5m, pay.PaidAmount);
             Assert.Equal(OnLinePayPayStatusEnum.成功, Log(order.TradeNo).PayStatus);
+        }
+
+        [Fact]
+        public void AnUnpaidScanPayLeavesTheTillWithANewEmptyOrder()
+        {
+            const BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+            var bread = TillPage.AddProduct("t-scan-till", "6900000000202", 12.00m);
+            var status = typeof(ScanPayForm).GetField("lblStatus", hidden);
+            using (var host = new Form())
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            {
+                host.Controls.Add(cashier);
+                host.Show();
+                var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", hidden).GetValue(cashier);
+                box.Text = bread.BarCode;
+                typeof(Control).GetMethod("OnKeyDown", hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                var order = cashier.Order;
+                Scan(order, "134567890123456793", form => ((Label)status.GetValue(form)).Text == "等待顾客支付...");
+                Application.OpenForms.OfType<ScanPayForm>().Last().CloseScanPayForm();
+
+                // the exception order is made and the till drops it for a new, empty order
+                Pump(() => cashier.Order != order);
+                Assert.Empty(cashier.Order.Items);
+                Assert.Single(Exceptions(order.TradeNo));
+                host.Hide();
+            }
+        }
+
+        [Fact]
+        public void AnUnansweredRechargeScanPayEndsInItsMessage()
+        {
+            var status = typeof(ScanPayForm).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance);
+            var tradeNo = "CZ" + DateTime.Now.Ticks;
+            using (var form = new ScanPayForm())
+            {
+                form.Show();
+                // as 储值错冲 opens it: a recharge, with no order
+                form.BindUi(OnLinePayBusTypeEnum.Recharge, tradeNo, "0001_" + tradeNo, 50m, "134567890123456794", null);
+                Pump(() => ((Label)status.GetValue(form)).Text == "等待顾客支付...");
+                // the gateway no longer answers the query
+                _db.Gateway.Stop();
+                try
+                {
+                    Pump(() => ((Label)status.GetValue(form)).Text == "未收到支付结果，请到异常订单核销");
+                }
+                finally
+                {
+                    _db.Gateway.Start();
+                }
+            }
         }
 
         [Fact]

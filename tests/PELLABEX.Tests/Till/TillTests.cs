@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Core;
 using PELLABEX.Core.Helper;
 using PELLABEX.Core.Interface;
@@ -95,6 +96,44 @@ namespace PELLABEX.Tests.Till
                 Func<string, string> text = name => ((Control)typeof(CashierMenuItem).GetField(name, hidden).GetValue(cashier)).Text;
                 Assert.Equal(new[] { "20件", "20.25" }, new[] { text("lblTotalQuantity"), text("lblNumberCount") });
                 host.Hide();
+            }
+        }
+
+        [Fact]
+        public void TheTillsDueAmountShowsWhatTheOrderIsDue()
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            var bread = TillPage.AddProduct("t-due-1", "6900000000189", 12.00m);
+            var cola = TillPage.AddProduct("t-due-2", "6900000000196", 2.80m);
+            using (var cashier = new CashierMenuItem())
+            {
+                var box = (Control)typeof(CashierMenuItem).GetField("txtSearchCode", hidden).GetValue(cashier);
+                foreach (var code in new[] { bread.BarCode, cola.BarCode })
+                {
+                    box.Text = code;
+                    typeof(Control).GetMethod("OnKeyDown", hidden).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                }
+
+                Assert.Equal("14.80", ((AmountLabel)typeof(CashierMenuItem).GetField("lblReceivableAmount", hidden).GetValue(cashier)).AmountText);
+            }
+        }
+
+        [Fact]
+        public void OnTheScanTemplateDeletingAWeighedLineDeletesIt()
+        {
+            // 删除单品 (Del) on the 扫码 template, which has no weight control
+            Global.Instance.Worker.Permission = new[] { PermissionUtils.GetModulePermission(ModuleKeyCode.M109) }.ToList();
+            var apple = TillPage.AddProduct("t-white-1", "00147", 8.80m, weightFlag: 1);
+            using (var cashier = new CashierWhiteMenuItem())
+            {
+                var box = (Control)typeof(CashierWhiteMenuItem).GetField("txtSearchCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cashier);
+                box.Text = OrderUtils.Instance.GeneratePrintBarcode(apple.BarCode, 1, 11.00m, 1.25m).Item2;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Single(cashier.Order.Items);
+
+                cashier.MenuAction(ModuleKeyCode.M109, "");
+
+                Assert.Empty(cashier.Order.Items);
             }
         }
 
