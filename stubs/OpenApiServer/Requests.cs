@@ -122,7 +122,10 @@ namespace OpenApiServer
                     CardStatus(rule, data);
                     goto case "store";
                 case "newcard":
-                    NewCard(data);
+                    if (!NewCard(data))
+                    {
+                        return Reply(1, "新卡号已被使用", null);
+                    }
                     goto case "store";
                 case "plus":
                     PlusTerm(data);
@@ -240,6 +243,11 @@ namespace OpenApiServer
                     Renamed(rule.Moves.Split(' ').Where(x => x.Contains('>')), data);
                     Asked(rule, data);
                     var rows = string.IsNullOrEmpty(rule.Answer) ? _store.Docs(rule.Kind) : _store.Docs(rule.Kind).Select(x => (JObject)Shape(rule, x)).ToList();
+                    if (rule.Moves.Split(' ').Contains("newest"))
+                    {
+                        // newest: the rows last stored first (近期购买: the member's latest sale lines).
+                        rows.Reverse();
+                    }
                     // field~n:a,b: the request's field n keeps the rows whose field is a, b ... (引用单据's refStatus 10: the asks still to dispatch, 待处理 1 or 部分发货 2).
                     foreach (var term in rule.Moves.Split(' ').Where(x => x.Contains('~')).Select(x => x.Split('~', ':')).Where(x => Text(data, x[0]) == x[1]))
                     {
@@ -1264,19 +1272,25 @@ namespace OpenApiServer
         /// 换卡 (member.card.change, member.card.exchange): the card sent, in the stored member holding
         /// it, takes the new number (newCardNo) wherever the member holds the old one (its number, id
         /// and face number), its balance, points and status kept, so the old number finds no one.
+        /// A new number another member holds is refused (false).
         /// </summary>
-        private void NewCard(JObject data)
+        private bool NewCard(JObject data)
         {
             var member = _store.Docs("member").FirstOrDefault(x => x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == Text(data, "cardNo")));
             if (member == null || string.IsNullOrEmpty(Text(data, "newCardNo")))
             {
-                return;
+                return true;
+            }
+            if (_store.Docs("member").Any(x => Text(x, "id") != Text(member, "id") && x.Descendants().OfType<JObject>().Any(o => Text(o, "cardNo") == Text(data, "newCardNo"))))
+            {
+                return false;
             }
             foreach (var held in member.Descendants().OfType<JValue>().Where(x => x.Type == JTokenType.String && (string)x == Text(data, "cardNo")))
             {
                 held.Value = Text(data, "newCardNo");
             }
             _store.Save("member", Text(member, "id"), member);
+            return true;
         }
 
         /// <summary>
@@ -1301,7 +1315,8 @@ namespace OpenApiServer
         /// Times cards: the member's projects are the stored documents of the rule's kind (one per
         /// member and project, recordId, totalCount, effectiveCount). A recharge (projectNo, times)
         /// adds its times, making the project from the store's times-card projects when the member
-        /// has none; a consume (projects: recordId, quantity) takes each quantity off.
+        /// has none; a consume (projects: recordId, quantity) takes each quantity off. The member
+        /// then holds its projects as its lookup answers them (timesCountProjectList).
         /// </summary>
         private string Times(Rule rule, JObject data)
         {
@@ -1331,6 +1346,12 @@ namespace OpenApiServer
                 times["totalCount"] = (times.Value<int?>("totalCount") ?? 0) + Math.Max(0, -quantity);
                 _store.Save(rule.Kind, Text(times, "recordId"), times);
                 moved.Add(new JObject { ["projectNo"] = times["projectNo"], ["projectName"] = times["projectName"], ["preQuantity"] = before, ["consumeQuantity"] = quantity, ["returnQuantity"] = quantity, ["aftQuantity"] = before - quantity });
+            }
+            if (member != null)
+            {
+                member["timesCountProjectList"] = new JArray(_store.Docs(rule.Kind).Where(x => Text(x, "memberId") == Text(data, "memberId"))
+                    .Select(x => new JObject { ["projectNo"] = x["projectNo"], ["projectName"] = x["projectName"], ["remainCount"] = x["effectiveCount"] }));
+                _store.Save("member", Text(member, "id"), member);
             }
             var answer = (JObject)data.DeepClone();
             answer["name"] = member?["name"];

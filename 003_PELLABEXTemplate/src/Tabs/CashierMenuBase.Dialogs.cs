@@ -1,3 +1,5 @@
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.EventsManager;
@@ -14,6 +16,7 @@ using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -364,9 +367,51 @@ namespace PELLABEX.Template.Tabs
             form.RefreshUi(Order.Member);
         }
 
-        protected void MemberBuyInfoClick()
+        /// <summary>
+        /// Joins the member panel's keys: a key's click shows MemberBuyInfoControl's view of its Tag
+        /// for the order's member, in a Flyout under the key.
+        /// </summary>
+        protected void MemberBuyInfoClick(Control panel)
         {
-            ShowVipInfo();
+            _memberBuyInfoPanel = panel;
+            foreach (var key in panel.Controls.OfType<TouchButtonX>())
+            {
+                key.TouchClick -= OnMemberBuyInfoTouchClick;
+                key.TouchClick += OnMemberBuyInfoTouchClick;
+            }
+            RefreshMemberInfo(false);
+        }
+
+        private Flyout _memberBuyInfoFlyout;
+
+        private void OnMemberBuyInfoTouchClick(object sender, TouchButtonXEventArgs e)
+        {
+            if (Member == null)
+            {
+                return;
+            }
+            // One flyout for the keys: showing it again closes the view of the key pressed before.
+            if (_memberBuyInfoFlyout == null)
+            {
+                _memberBuyInfoFlyout = new Flyout();
+                _memberBuyInfoFlyout.DisplayMode = eFlyoutDisplayMode.Manual;
+                _memberBuyInfoFlyout.Parent = this;
+                _memberBuyInfoFlyout.CloseMode = eFlyoutCloseMode.ClickOutside | eFlyoutCloseMode.ParentFormDeactivate | eFlyoutCloseMode.ParentResize;
+                _memberBuyInfoFlyout.DeepIntegration = true;
+                _memberBuyInfoFlyout.TopMost = true;
+                _memberBuyInfoFlyout.DropShadow = true;
+                _memberBuyInfoFlyout.BorderColor = Color.White;
+                _memberBuyInfoFlyout.BackColor = Color.White;
+            }
+
+            Control con = sender as Control;
+            Point pot = con.PointToScreen(Point.Empty);
+            MemberBuyInfoControl buyInfoControl = new MemberBuyInfoControl();
+            Point poLocation = new Point(pot.X, pot.Y + con.Height);
+            Rectangle poRect = new Rectangle(poLocation, new Size(330, 170));
+            _memberBuyInfoFlyout.Content = buyInfoControl;
+            _memberBuyInfoFlyout.Show(poRect, ePointerSide.Top, con.Width / 2, con);
+            buyInfoControl.MemberBuyInfoClick(sender, Member);
         }
 
         #endregion

@@ -67,6 +67,8 @@ namespace PELLABEX.Template.Tabs
         protected LabelX _lblSmallChangeAmount;
         protected Control _btnRecharge;
         protected LabelX _lblHYNO;
+        /// <summary>The touch till's 近期购买/常购商品/常购品牌/计次信息 keys, shown while the order has a member.</summary>
+        private Control _memberBuyInfoPanel;
 
         #endregion
 
@@ -727,6 +729,7 @@ namespace PELLABEX.Template.Tabs
             if (_lblPoints != null) _lblPoints.Text = member != null ? OrderUtils.ToRound(member.TotalPoint).ToString() : "";
             if (_lblAmount != null) _lblAmount.Text = member != null ? ModifyUiShowForMoney(member.TotalAmount) : "";
             if (_lblSmallChangeAmount != null) _lblSmallChangeAmount.Text = member != null ? ModifyUiShowForMoney(member.SmallChangeAmount) : "";
+            if (_memberBuyInfoPanel != null) _memberBuyInfoPanel.Visible = member != null;
         }
 
         #endregion

@@ -423,7 +423,7 @@ namespace PELLABEX.Template.Tabs
             #endregion
             panelOtherMenuControl.Visible = false;
             //获取会员购买产品详情
-            MemberBuyInfoClick();
+            MemberBuyInfoClick(memberBuyInfoPanel);
             //注册点菜界面菜单改变,公用的
             MsgEvent.RemoveListener("product:change", ProductDataSourceChange);
             MsgEvent.Receive("product:change", ProductDataSourceChange);

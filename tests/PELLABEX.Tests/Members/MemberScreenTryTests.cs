@@ -21,13 +21,13 @@ namespace PELLABEX.Tests.Members
     /// What trying the member jobs on screen against the OpenAPI stand-in found broken: dialogs
     /// that close their layer before they answer, the salesperson picker's layer, a new member's
     /// first times card, the card's paid balance the reversal screen reads, the card status of
-    /// 冻结 and 解冻, 换卡's new card and 退卡's password.
+    /// 冻结 and 解冻, 换卡's new card (not one another member holds) and 退卡's password.
     /// </summary>
     [Collection("Core database")]
     public class MemberScreenTryTests : IDisposable
     {
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
-        private const string Member = "[{\"id\":\"m7\",\"name\":\"钱七\",\"mobile\":\"13900000007\",\"cardNo\":\"C7\",\"cardList\":[{\"cardNo\":\"C7\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":0}],\"defaultCard\":{\"cardNo\":\"C7\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":0}}]";
+        private const string Member = "[{\"id\":\"m7\",\"name\":\"钱七\",\"mobile\":\"13900000007\",\"cardNo\":\"C7\",\"cardList\":[{\"cardNo\":\"C7\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":0}],\"defaultCard\":{\"cardNo\":\"C7\",\"isStoredValue\":1,\"status\":1,\"totalAmount\":0}},{\"id\":\"m8\",\"name\":\"孙八\",\"mobile\":\"13900000008\",\"cardNo\":\"C8\",\"cardList\":[{\"cardNo\":\"C8\"}]}]";
 
         private readonly bool _wasOnline = Global.Instance.Online;
         private readonly StandIn _server;
@@ -182,6 +182,20 @@ namespace PELLABEX.Tests.Members
                 Assert.Equal("D7", ((Member)shown.GetValue(page)).DefaultCard.CardNo);
             }
             Assert.Null(MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.卡号查询, "C7").Item3);
+        }
+
+        [Fact]
+        public void AnExchangeToACardAnotherMemberHoldsIsRefusedAndBothKeepTheirCards()
+        {
+            using (var form = new CardExchangeForm())
+            {
+                form.RefreshUi(FindMember());
+                ((TextBox)typeof(CardExchangeForm).GetField("txtNewCardNo", Hidden).GetValue(form)).Text = "C8";
+
+                typeof(CardExchangeForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+            }
+            Assert.Equal("m7", MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.卡号查询, "C7").Item3?.Id);
+            Assert.Equal("m8", MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.卡号查询, "C8").Item3?.Id);
         }
 
         [Fact]

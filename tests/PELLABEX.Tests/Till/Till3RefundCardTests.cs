@@ -209,6 +209,40 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void RecentPurchasesOfTheOrdersMemberListItsEarlierSale()
+        {
+            using (new StandIn("MemberServer_Member/member.json", Member))
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var cashier = new CashierMenuItem { Dock = DockStyle.Fill })
+            {
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var sale = PointsSale("t36-recent");
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "4.28", "01");
+                LowerLevelUploadJob.UploadOrders();
+                host.Controls.Add(cashier);
+                host.Show();
+                typeof(CashierMenuBase).GetMethod("LoadVip", Hidden).Invoke(cashier, new object[] { sale.Member, null, OrderItemJoinType.扫描条码, 0m, 0 });
+                // 近期购买 pressed: the view under the key lists the member's purchases
+                var recent = (PELLABEX.Component.TouchButtonX)typeof(CashierMenuItem).GetField("tbxBuyRecent", Hidden).GetValue(cashier);
+                typeof(PELLABEX.Component.TouchButtonX).GetMethod("OnMouseUp", Hidden).Invoke(recent, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                var view = Application.OpenForms.Cast<Form>().SelectMany(x => x.Controls.OfType<PELLABEX.Component.MemberBuyInfoControl>()).Single();
+                var rows = ((SuperGridControl)typeof(PELLABEX.Component.MemberBuyInfoControl).GetField("superGridControl1", Hidden).GetValue(view)).PrimaryGrid.Rows;
+                for (int i = 0; i < 100 && rows.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                view.FindForm().Close();
+                Global.Instance.Online = wasOnline;
+                OrderUtils.Order = null;
+
+                Assert.True(recent.Parent.Visible);
+                Assert.Equal(new object[] { "商品t36-recent", 1m }, new[] { ((GridRow)rows[0]).Cells[1].Value, Convert.ToDecimal(((GridRow)rows[0]).Cells[2].Value) });
+            }
+        }
+
+        [Fact]
         public void ACashSaleRefundedWholeOffersNothingToRefundWhenOpenedAgain()
         {
             using (new StandIn())
