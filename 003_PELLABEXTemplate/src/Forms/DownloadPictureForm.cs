@@ -81,10 +81,11 @@ namespace PELLABEX.Template.Forms
         private void Download(decimal value)
         {
             this.labelX2.Text = $"共需下载{productCount}个商品图片\n成功{successCount}个,跳过{skipCount}个,失败{failCount}个";
-            // Completion fires only when the running percent is exactly 100, which happens only
-            // after the last product reaches the percent step. That product's own skip, success or
-            // failure has already been counted, so the closing text is final.
-            if (downloadCount == 100)
+            // Completion fires only when the percent handed over is exactly 100, which happens only
+            // after the last product reaches the percent step (an earlier update still queued carries
+            // its own percent). That product's own skip, success or failure has already been counted,
+            // so the closing text is final.
+            if (value == 100)
             {
                 SetValue(value);
                 isDownloading = false;
