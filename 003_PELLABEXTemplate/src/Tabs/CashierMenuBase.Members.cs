@@ -740,6 +740,7 @@ namespace PELLABEX.Template.Tabs
             if (_lblAmount != null) _lblAmount.Text = member != null ? ModifyUiShowForMoney(member.TotalAmount) : "";
             if (_lblSmallChangeAmount != null) _lblSmallChangeAmount.Text = member != null ? ModifyUiShowForMoney(member.SmallChangeAmount) : "";
             if (_memberBuyInfoPanel != null) _memberBuyInfoPanel.Visible = member != null;
+            if (member == null) _memberBuyInfoFlyout?.Close();
         }
 
         #endregion
