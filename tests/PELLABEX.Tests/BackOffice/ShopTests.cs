@@ -159,14 +159,14 @@ namespace PELLABEX.Tests.BackOffice
                 {
                     using (var db = Global.Instance.OpenDataBase)
                     {
-                        return db.ExecuteScalar<decimal>("select salePrice from pos_store_product where specId = '31001'");
+                        return db.ExecuteScalar<decimal>("select salePrice from pos_store_product where specId = @0", "31001");
                     }
                 };
                 using (var db = Global.Instance.OpenDataBase)
                 {
-                    db.Execute("delete from pos_store_product where specId = '31001'");
+                    db.Execute("delete from pos_store_product where specId = @0", "31001");
                     db.Insert(new StoreProduct { Id = "sp-31001", ProductId = "30001", SpecId = "31001", SalePrice = 4.50m, MallFlag = 1 });
-                    db.Execute("delete from pos_product_category where id = '101'");
+                    db.Execute("delete from pos_product_category where id = @0", "101");
                     db.Insert(new ProductCategory { Id = "101", Name = "乳品", Path = "0,101,", ParentId = "" });
                 }
                 Till.TillPage.AddProduct("t120-shop", "6900000120010", 4.50m);

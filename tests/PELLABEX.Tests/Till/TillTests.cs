@@ -154,7 +154,7 @@ namespace PELLABEX.Tests.Till
         {
             using (var db = Global.Instance.OpenDataBase)
             {
-                db.Execute("delete from pos_product_category where id = 't-hide-c'");
+                db.Execute("delete from pos_product_category where id = @0", "t-hide-c");
                 db.Insert(new ProductCategory { Id = "t-hide-c", Name = "生鲜", Path = "0,t-hide-c,", ParentId = "", Visiable = false });
             }
             DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.PRODUCT_CATEGORY, true);
