@@ -29,6 +29,14 @@ namespace DevComponents.DotNetBar
             Color back = ToastBackColor, fore = ToastForeColor;
             // Callers show a loading toast from a pool thread: it is added on the parent's own thread.
             if (OffThread(parent)) { parent.BeginInvoke((Action)(() => Add(parent, message, image, timeoutInterval, position, font, back, fore))); return; }
+            // One whose window is still to be made (a picker its overlay shows later) has no thread yet: it is added there once made.
+            if (!parent.IsHandleCreated && System.Threading.Thread.CurrentThread.IsThreadPoolThread)
+            {
+                EventHandler made = null;
+                made = (s, e) => { parent.HandleCreated -= made; parent.BeginInvoke((Action)(() => Add(parent, message, image, timeoutInterval, position, font, back, fore))); };
+                parent.HandleCreated += made;
+                return;
+            }
             Add(parent, message, image, timeoutInterval, position, font, back, fore);
         }
 

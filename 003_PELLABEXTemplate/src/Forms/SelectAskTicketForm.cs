@@ -287,8 +287,9 @@ namespace PELLABEX.Template.Forms
                         BasePagerResponseData<DispatchAskgoodsTicketLists> data = response.Item4;
                         this.ShowToastNotify(this, "查询成功");
                         // The form may have been closed while the request was in flight; touching
-                        // disposed controls would throw, so the result is dropped.
-                        if (this.IsDisposed || !this.IsHandleCreated)
+                        // disposed controls would throw, so the result is dropped. One not shown yet
+                        // (its overlay shows it once activated) takes it when its handle is made.
+                        if (this.IsDisposed)
                         {
                             return;
                         }
@@ -305,7 +306,7 @@ namespace PELLABEX.Template.Forms
                     }
                     else
                     {
-                        if (this.IsDisposed || !this.IsHandleCreated)
+                        if (this.IsDisposed)
                         {
                             return;
                         }
