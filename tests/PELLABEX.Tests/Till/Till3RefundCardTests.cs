@@ -228,11 +228,7 @@ namespace PELLABEX.Tests.Till
                 typeof(PELLABEX.Component.TouchButtonX).GetMethod("OnMouseUp", Hidden).Invoke(recent, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
                 var view = Application.OpenForms.Cast<Form>().SelectMany(x => x.Controls.OfType<PELLABEX.Component.MemberBuyInfoControl>()).Single();
                 var rows = ((SuperGridControl)typeof(PELLABEX.Component.MemberBuyInfoControl).GetField("superGridControl1", Hidden).GetValue(view)).PrimaryGrid.Rows;
-                for (int i = 0; i < 100 && rows.Count == 0; i++)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(50);
-                }
+                BackOffice.StockDocumentTests.PumpUntil(() => rows.Count > 0);
                 view.FindForm().Close();
                 Global.Instance.Online = wasOnline;
                 OrderUtils.Order = null;
