@@ -200,9 +200,10 @@ namespace PELLABEX.Template.Forms
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            // The pay modes of recharges, as the reversal screen offers them.
+            // The pay modes of recharges, as the reversal screen offers them, less the scan modes (04, 05):
+            // this form books the recharge at once, with no scan step to take their pay.
             var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
-            payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
+            payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09" && x.No != "04" && x.No != "05")));
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)

@@ -5,9 +5,12 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Component;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report.Member;
@@ -144,13 +147,43 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
-        public void TypedRechargeAmountIsTheAmountRecharged()
+        public void TypedRechargeAmountIsTheAmountRechargedByTheTileChosen()
         {
-            using (var form = new VipRechargeForm2())
+            using (var db = Global.Instance.OpenDataBase)
             {
-                Field<NumericTextBox>(form, "txtAmount").Text = "100";
+                db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
+                db.Execute("update pos_pay_mode set rechargeFlag = 1 where no = @0", "01");
+                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", FrontFlag = 1, RechargeFlag = 1 });
+                db.Insert(new PayMode { Id = "pm05", No = "05", Name = "支付宝", FrontFlag = 1, RechargeFlag = 1 });
+            }
+            OrderUtils.GetPayMode("01", true);
+            try
+            {
+                using (var server = new MemberServer())
+                using (var form = new VipRechargeForm2())
+                {
+                    server.Answer("member.card.recharge", "{\"status\":1,\"cardNo\":\"620000000001\",\"aftAmount\":10000}");
+                    form.Show();
+                    form.RefreshUi(NewMember());
+                    // the scan modes take their pay through a scan step this form has not: no tile of theirs
+                    var tiles = Field<PayModeControl>(form, "payModeControl");
+                    Assert.DoesNotContain(Field<List<PayMode>>(tiles, "_dataSource"), x => new[] { "04", "05", "0405" }.Contains(x.No));
+                    var cash = ((ItemContainer)Field<ItemPanel>(tiles, "itemPanel").Items[0]).SubItems.OfType<MetroTileItem>().Single(x => x.Name == "01");
+                    typeof(PayModeControl).GetMethod("OnMakeMouseDown", Hidden).Invoke(tiles, new object[] { cash, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                    Field<NumericTextBox>(form, "txtAmount").Text = "100";
 
-                Assert.Equal(10000m, Field<DevComponents.DotNetBar.LabelX>(form, "txtRechargeMoney").Tag);
+                    Assert.Equal(10000m, Field<LabelX>(form, "txtRechargeMoney").Tag);
+                    typeof(VipRechargeForm2).GetMethod("btnConfirm_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Assert.Contains("\"payTypeNo\":\"01\"", WaitFor(server, "member.card.recharge").Item2);
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
+                }
+                OrderUtils.GetPayMode("01", true);
             }
         }
 
