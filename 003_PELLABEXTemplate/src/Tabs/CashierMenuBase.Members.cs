@@ -257,6 +257,9 @@ namespace PELLABEX.Template.Tabs
                     FillWeight = row.Width,
                     DisplayIndex = row.No,
                 };
+                // The header takes the title colours the page set on the cart from its theme.
+                column.HeaderStyles.Default.Background = column.HeaderStyles.MouseOver.Background = new DevComponents.DotNetBar.SuperGrid.Style.Background(ColorTranslator.FromHtml(cart.TitleColor));
+                column.HeaderStyles.Default.TextColor = ColorTranslator.FromHtml(cart.TitleForeColor);
                 panel.Columns.Add(column);
             }
             panel.DefaultRowHeight = cart.RowHeight;

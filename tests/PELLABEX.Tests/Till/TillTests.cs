@@ -138,6 +138,24 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void OnTheScanTemplateTheCartsHeaderTakesTheThemesTitleColours()
+        {
+            using (var host = new Form { Width = 1366, Height = 768 })
+            using (var cashier = new CashierWhiteMenuItem { Dock = DockStyle.Fill })
+            {
+                host.Controls.Add(cashier);
+                host.Show();
+                var grid = (SuperGridControl)typeof(CashierWhiteMenuItem).GetField("gridControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cashier);
+                Func<string, int> theme = key => SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.CashierMain, key).ToArgb();
+
+                Assert.All(grid.PrimaryGrid.Columns.Cast<GridColumn>(), c => Assert.Equal(
+                    new[] { theme("keyboard_grid_title_back_color"), theme("keyboard_grid_title_fore_color") },
+                    new[] { c.HeaderStyles.Default.Background.Color1.ToArgb(), c.HeaderStyles.Default.TextColor.ToArgb() }));
+                host.Hide();
+            }
+        }
+
+        [Fact]
         public void TrainingModeRingsUpInsteadOfRefusing()
         {
             var bread = TillPage.AddProduct("t-train-1", "6900000000035", 5.00m);
