@@ -235,10 +235,10 @@ namespace PELLABEX.Component
                                 break;
                             #region 已接单
                             case TakeoutOrderStatus.ACCEPTED:
-                                // Shipping is offered only for delivery, courier and express (快递, which
-                                // 接单 sends to 待发货) orders. Other post ways show "已接单" with no action available.
+                                // Shipping is offered only for delivery and courier orders. Other
+                                // post ways show "已接单" with no action available.
                                 if (takeoutOrder.PostWay == PostWay.外送 ||
-                                    takeoutOrder.PostWay == PostWay.跑腿 || takeoutOrder.PostWay == PostWay.快递)
+                                    takeoutOrder.PostWay == PostWay.跑腿)
                                 {
                                     this.RefreshOneUi("发货", "发货", true);
                                     this.RefreshTwoUi("拒单", "拒单", false);

@@ -20,7 +20,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>网店: 接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and its category's list, and the 上架 picker, against the OpenAPI stand-in.</summary>
+    /// <summary>网店: 接单, an accepted 快递 order's 已接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and its category's list, and the 上架 picker, against the OpenAPI stand-in.</summary>
     [Collection("Core database")]
     public class ShopTests : IDisposable
     {
@@ -28,7 +28,7 @@ namespace PELLABEX.Tests.BackOffice
             + "{\"id\":\"30002\",\"storeId\":\"9001\",\"categoryId\":\"101\",\"status\":1,\"name\":\"酸奶200g\",\"specId\":\"31002\"}]";
 
         /// <summary>A web order waiting for 接单, its line without makes.</summary>
-        private const string WebOrder = "[{\"id\":\"to-7\",\"storeId\":\"9001\",\"tradeNo\":\"WD7\",\"orderNo\":\"WD7\",\"orderStatus\":2,\"postWay\":1,\"amount\":9.0,\"receivableAmount\":9.0,\"paidAmount\":9.0,\"totalQuantity\":2,"
+        private const string WebOrder = "[{\"id\":\"to-7\",\"storeId\":\"9001\",\"tradeNo\":\"WD7\",\"orderNo\":\"WD7\",\"orderStatus\":2,\"postWay\":4,\"amount\":9.0,\"receivableAmount\":9.0,\"paidAmount\":9.0,\"totalQuantity\":2,"
             + "\"items\":[{\"id\":\"ti-7\",\"productId\":\"30001\",\"specId\":\"31001\",\"productName\":\"纯牛奶250ml\",\"quantity\":2,\"price\":4.5,\"amount\":9.0,\"receivableAmount\":9.0}]}]";
 
         private readonly bool _wasOnline = Global.Instance.Online;
@@ -91,6 +91,24 @@ namespace PELLABEX.Tests.BackOffice
                 }
 
                 Assert.Equal(2, tickets());
+            }
+        }
+
+        [Fact]
+        public void AnAcceptedExpressOrderShowsAcceptedWithNoShipping()
+        {
+            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("\"orderStatus\":2,\"postWay\":4", "\"orderStatus\":3,\"postWay\":5")))
+            using (var form = new Form())
+            {
+                var control = Shown(new TakeoutOrderControl(), form);
+                BackOfficeEntryTests.Invoke(control, "QueryOrder", 1, 15, "待发货");
+                var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
+                StockDocumentTests.PumpUntil(() => grid.Rows.Count == 1);
+                var cell = (GridButtonControl)grid.Columns["orderStatus"].EditControl;
+                cell.InitializeContext(((GridRow)grid.Rows[0]).Cells["orderStatus"], null);
+                form.Hide();
+
+                Assert.Equal("已接单", Field<Control>(cell, "lblStatusDes").Text);
             }
         }
 
