@@ -229,7 +229,9 @@ namespace PELLABEX.Tests.Till
                 var view = Application.OpenForms.Cast<Form>().SelectMany(x => x.Controls.OfType<PELLABEX.Component.MemberBuyInfoControl>()).Single();
                 var rows = ((SuperGridControl)typeof(PELLABEX.Component.MemberBuyInfoControl).GetField("superGridControl1", Hidden).GetValue(view)).PrimaryGrid.Rows;
                 BackOffice.StockDocumentTests.PumpUntil(() => rows.Count > 0);
-                view.FindForm().Close();
+                // closed as a click elsewhere closes it (the Flyout's own Close, which drops its click filter)
+                ((IDisposable)typeof(CashierMenuBase).GetField("_memberBuyInfoFlyout", Hidden).GetValue(cashier)).Dispose();
+                view.Dispose();
                 Global.Instance.Online = wasOnline;
                 OrderUtils.Order = null;
 

@@ -166,8 +166,11 @@ namespace PELLABEX.Tests.Till
             {
                 var page = new TillPage();
                 page.Scan(apple.BarCode);
-
                 Assert.Empty(page.Order.Items);
+
+                _db.SetConfig("CategorySalesEnable", null);
+                page.Scan(apple.BarCode);
+                Assert.Single(page.Order.Items);
             }
             finally
             {
