@@ -101,9 +101,9 @@ namespace PELLABEX.Tests.BackOffice
             using (var form = new Form())
             {
                 var control = Shown(new TakeoutOrderControl(), form);
-                BackOfficeEntryTests.Invoke(control, "QueryOrder", 1, 15, "待发货");
+                // the list's rows made as 待发货's answer makes them (a query's answer may land after the page's own opening query)
+                BackOfficeEntryTests.Invoke(control, "TransWeiDianShow", TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData);
                 var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
-                StockDocumentTests.PumpUntil(() => grid.Rows.Count == 1);
                 var cell = (GridButtonControl)grid.Columns["orderStatus"].EditControl;
                 cell.InitializeContext(((GridRow)grid.Rows[0]).Cells["orderStatus"], null);
                 form.Hide();
