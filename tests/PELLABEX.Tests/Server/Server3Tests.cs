@@ -68,10 +68,11 @@ namespace PELLABEX.Tests.Server
             return settled;
         }
 
-        /// <summary>The dialog riding on the newest overlay.</summary>
+        /// <summary>The dialog riding on the newest overlay, shown as the overlay's activation shows it (a window manager may activate it only after the test answered it).</summary>
         internal static T Child<T>()
         {
             var overlay = Application.OpenForms.OfType<TransparentForm>().Last();
+            typeof(Form).GetMethod("OnActivated", Hidden).Invoke(overlay, new object[] { EventArgs.Empty });
             return (T)typeof(TransparentForm).GetField("_form", Hidden).GetValue(overlay);
         }
 

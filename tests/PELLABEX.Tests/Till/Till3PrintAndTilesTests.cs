@@ -110,7 +110,7 @@ namespace PELLABEX.Tests.Till
                     void Click(string name) => typeof(PayMainControl).GetMethod("OnPayTypeClick", Hidden).Invoke(pay, new object[] { pay.itemPanel1.Items.OfType<MetroTileItem>().Single(x => x.Text == name), EventArgs.Empty });
                     Click("储值卡");
                     var card = Server3Tests.Child<CardPayForm2>();
-                    Application.OpenForms.OfType<TransparentForm>().Last().Close();
+                    typeof(CardPayForm2).GetMethod("CloseForm", Hidden).Invoke(card, null);
                     pay.txtAmount.Text = "9";
                     Click("银行卡");
 
