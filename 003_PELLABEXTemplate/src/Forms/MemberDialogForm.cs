@@ -56,7 +56,7 @@ namespace PELLABEX.Template.Forms
             if (payModeControl != null)
             {
                 var payModes = DataCacheManager.GetCacheList<PayMode>(DataCacheEnum.PayMode, false);
-                payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09")));
+                payModeControl.BindDataSource(ObjectUtils.Copy(payModes?.FindAll(x => x.RechargeFlag == 1 && x.FrontFlag == 1 && x.No != "POS-X86" && x.No != "13" && x.No != "12" && x.No != "09" && x.No != "04" && x.No != "05")));
             }
         }
 

@@ -104,27 +104,47 @@ namespace PELLABEX.Tests.Members
         [Fact]
         public void TimesRechargeIsKeptForTheTimesPayFlow()
         {
-            using (var server = new MemberServer())
-            using (var form = new VipRechargeTimesForm())
+            using (var db = Global.Instance.OpenDataBase)
             {
-                server.Answer("member.times.count.query", "[{\"projectNo\":\"P1\",\"projectName\":\"洗车\",\"price\":25,\"isExpire\":false}]");
-                form.Show();
-                form.RefreshUi(NewMember());
-                var projects = Field<ComboBox>(form, "cbxProject");
-                for (int i = 0; i < 100 && projects.Items.Count == 0; i++)
+                db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
+                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", FrontFlag = 1, RechargeFlag = 1 });
+                db.Insert(new PayMode { Id = "pm05", No = "05", Name = "支付宝", FrontFlag = 1, RechargeFlag = 1 });
+            }
+            OrderUtils.GetPayMode("01", true);
+            try
+            {
+                using (var server = new MemberServer())
+                using (var form = new VipRechargeTimesForm())
                 {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
-                Field<TextBox>(form, "txtTimes").Text = "4";
-                typeof(VipRechargeTimesForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+                    server.Answer("member.times.count.query", "[{\"projectNo\":\"P1\",\"projectName\":\"洗车\",\"price\":25,\"isExpire\":false}]");
+                    form.Show();
+                    form.RefreshUi(NewMember());
+                    // booked at once, with no scan step: no scan tile
+                    Assert.DoesNotContain(Field<List<PayMode>>(typeof(MemberDialogForm).GetField("payModeControl", Hidden).GetValue(form), "_dataSource"), x => new[] { "04", "05", "0405" }.Contains(x.No));
+                    var projects = Field<ComboBox>(form, "cbxProject");
+                    for (int i = 0; i < 100 && projects.Items.Count == 0; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                    Field<TextBox>(form, "txtTimes").Text = "4";
+                    typeof(VipRechargeTimesForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
 
-                Assert.NotNull(WaitFor(server, "member.times.recharge"));
+                    Assert.NotNull(WaitFor(server, "member.times.recharge"));
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        var paid = db.Fetch<decimal>("select p.paidAmount from pos_member_times_recharge_order o inner join pos_member_times_recharge_order_pay p on o.id = p.orderId where o.payStatus = 1 and o.projectNo = @0", "P1");
+                        Assert.Equal(new[] { 100m }, paid);
+                    }
+                }
+            }
+            finally
+            {
                 using (var db = Global.Instance.OpenDataBase)
                 {
-                    var paid = db.Fetch<decimal>("select p.paidAmount from pos_member_times_recharge_order o inner join pos_member_times_recharge_order_pay p on o.id = p.orderId where o.payStatus = 1 and o.projectNo = @0", "P1");
-                    Assert.Equal(new[] { 100m }, paid);
+                    db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
                 }
+                OrderUtils.GetPayMode("01", true);
             }
         }
 
