@@ -113,6 +113,28 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AnAcceptedPickUpOrderOffersPickUp()
+        {
+            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("7", "8").Replace("\"postWay\":4", "\"postWay\":0,\"deliveryCode\":\"6688\"")))
+            using (var form = new Form())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
+                var control = Shown(new TakeoutOrderControl(), form);
+                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData.Single());
+                StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("WD8").Count > 0);
+                // the list's rows made as 待处理's answer makes them
+                BackOfficeEntryTests.Invoke(control, "TransWeiDianShow", TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData);
+                var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
+                var cell = (GridButtonControl)grid.Columns["orderStatus"].EditControl;
+                cell.InitializeContext(((GridRow)grid.Rows[0]).Cells["orderStatus"], null);
+                form.Hide();
+
+                Assert.Equal("提货", Field<Control>(cell, "btnAccept").Text);
+            }
+        }
+
+        [Fact]
         public void TheShopSettingsDrawTheStoresWeidianCardWithItsHours()
         {
             using (new StandIn("Store/store.info.json", "[{\"id\":\"9001\",\"code\":\"0001\",\"name\":\"试用门店\",\"mallStroeFlag\":1,\"mallBusinessFlag\":1,\"mallStart\":\"08:00\",\"mallEnd\":\"22:00\"},"
