@@ -456,7 +456,7 @@ namespace OpenApiServer
                 doc[field] = Number(rule.Kind);
             }
             // The moves column: field=value sets a field of the stored document (field?=value
-            // only where it has none; value # a number, now the time, @x from the request;
+            // only where it has none; value # a number, now the time, @x from the request over the stored document;
             // list.field=value that field of each row of the list, or of the object, @x from the row),
             // list>kind keeps each row of its list as a row of that kind with the document's id
             // and number as ticketId and ticketNo (as the detail lists read its lines).
