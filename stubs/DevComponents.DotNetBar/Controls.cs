@@ -186,6 +186,7 @@ namespace DevComponents.DotNetBar
         public PanelEx()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+            foreach (var style in new[] { Style, StyleMouseOver, StyleMouseDown }) style.Changed += (s, e) => Invalidate();
         }
 
         public ItemStyle Style { get; } = new ItemStyle();
