@@ -49,6 +49,17 @@ namespace PELLABEX.Tests.BackOffice
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>The status cell of the list's first row, the rows made as the page's answer makes them
+        /// from the stand-in's order (a query's answer may land after the page's own opening query).</summary>
+        private static GridButtonControl StatusCell(TakeoutOrderControl control, string orderId)
+        {
+            BackOfficeEntryTests.Invoke(control, "TransWeiDianShow", TakeoutOrderUtils.Instance.TakeoutOrderList(orderId).Item4.ListData);
+            var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
+            var cell = (GridButtonControl)grid.Columns["orderStatus"].EditControl;
+            cell.InitializeContext(((GridRow)grid.Rows[0]).Cells["orderStatus"], null);
+            return cell;
+        }
+
         private static T Shown<T>(T control, Form form) where T : Control
         {
             form.Controls.Add(BackOfficeEntryTests.Hosted(control).Parent);
@@ -101,11 +112,7 @@ namespace PELLABEX.Tests.BackOffice
             using (var form = new Form())
             {
                 var control = Shown(new TakeoutOrderControl(), form);
-                // the list's rows made as 待发货's answer makes them (a query's answer may land after the page's own opening query)
-                BackOfficeEntryTests.Invoke(control, "TransWeiDianShow", TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData);
-                var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
-                var cell = (GridButtonControl)grid.Columns["orderStatus"].EditControl;
-                cell.InitializeContext(((GridRow)grid.Rows[0]).Cells["orderStatus"], null);
+                var cell = StatusCell(control, "to-7");
                 form.Hide();
 
                 Assert.Equal("已接单", Field<Control>(cell, "lblStatusDes").Text);
@@ -123,11 +130,7 @@ namespace PELLABEX.Tests.BackOffice
                 var control = Shown(new TakeoutOrderControl(), form);
                 control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData.Single());
                 StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("WD8").Count > 0);
-                // the list's rows made as 待处理's answer makes them
-                BackOfficeEntryTests.Invoke(control, "TransWeiDianShow", TakeoutOrderUtils.Instance.TakeoutOrderList("to-8").Item4.ListData);
-                var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
-                var cell = (GridButtonControl)grid.Columns["orderStatus"].EditControl;
-                cell.InitializeContext(((GridRow)grid.Rows[0]).Cells["orderStatus"], null);
+                var cell = StatusCell(control, "to-8");
                 form.Hide();
 
                 Assert.Equal("提货", Field<Control>(cell, "btnAccept").Text);

@@ -48,6 +48,30 @@ namespace PELLABEX.Tests.Members
             return (T)owner.GetType().GetField(name, Hidden).GetValue(owner);
         }
 
+        /// <summary>Runs the body with the scan modes 04 微信 and 05 支付宝 among the store's recharge pay modes.</summary>
+        private static void WithScanPayModes(Action body)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
+                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", FrontFlag = 1, RechargeFlag = 1 });
+                db.Insert(new PayMode { Id = "pm05", No = "05", Name = "支付宝", FrontFlag = 1, RechargeFlag = 1 });
+            }
+            OrderUtils.GetPayMode("01", true);
+            try
+            {
+                body();
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
+                }
+                OrderUtils.GetPayMode("01", true);
+            }
+        }
+
         private static Tuple<string, string> WaitFor(MemberServer server, string name)
         {
             for (int i = 0; i < 100; i++)
@@ -104,14 +128,7 @@ namespace PELLABEX.Tests.Members
         [Fact]
         public void TimesRechargeIsKeptForTheTimesPayFlow()
         {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
-                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", FrontFlag = 1, RechargeFlag = 1 });
-                db.Insert(new PayMode { Id = "pm05", No = "05", Name = "支付宝", FrontFlag = 1, RechargeFlag = 1 });
-            }
-            OrderUtils.GetPayMode("01", true);
-            try
+            WithScanPayModes(() =>
             {
                 using (var server = new MemberServer())
                 using (var form = new VipRechargeTimesForm())
@@ -137,15 +154,7 @@ namespace PELLABEX.Tests.Members
                         Assert.Equal(new[] { 100m }, paid);
                     }
                 }
-            }
-            finally
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
-                }
-                OrderUtils.GetPayMode("01", true);
-            }
+            });
         }
 
         [Fact]
@@ -171,13 +180,9 @@ namespace PELLABEX.Tests.Members
         {
             using (var db = Global.Instance.OpenDataBase)
             {
-                db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
                 db.Execute("update pos_pay_mode set rechargeFlag = 1 where no = @0", "01");
-                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", FrontFlag = 1, RechargeFlag = 1 });
-                db.Insert(new PayMode { Id = "pm05", No = "05", Name = "支付宝", FrontFlag = 1, RechargeFlag = 1 });
             }
-            OrderUtils.GetPayMode("01", true);
-            try
+            WithScanPayModes(() =>
             {
                 using (var server = new MemberServer())
                 using (var form = new VipRechargeForm2())
@@ -196,15 +201,7 @@ namespace PELLABEX.Tests.Members
                     typeof(VipRechargeForm2).GetMethod("btnConfirm_Click", Hidden).Invoke(form, new object[] { null, EventArgs.Empty });
                     Assert.Contains("\"payTypeNo\":\"01\"", WaitFor(server, "member.card.recharge").Item2);
                 }
-            }
-            finally
-            {
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_pay_mode where no in (@0, @1)", "04", "05");
-                }
-                OrderUtils.GetPayMode("01", true);
-            }
+            });
         }
 
         [Fact]
