@@ -1325,9 +1325,10 @@ namespace OpenApiServer
 
         /// <summary>
         /// A PLUS purchase (months, amount in fen): kept with its time, its amount in yuan as sold and
-        /// paid, and its term from now to as many months on, in days, as its purchase list reads it.
+        /// paid, and its term from now to as many months on, in days, as its purchase list reads it;
+        /// the member buying it (memberId) is then PLUS (isPlus 1) to the term's end (plusEndDateStr).
         /// </summary>
-        private static void PlusTerm(JObject data)
+        private void PlusTerm(JObject data)
         {
             var now = DateTime.Now;
             var end = now.AddMonths(data.Value<int?>("months") ?? 0);
@@ -1335,6 +1336,13 @@ namespace OpenApiServer
             data["endDate"] = end.ToString("yyyy-MM-dd HH:mm:ss");
             data["validiteDays"] = (end.Date - now.Date).Days;
             data["saleAmount"] = data["paidAmount"] = (data.Value<decimal?>("amount") ?? 0) / 100;
+            var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            if (member != null)
+            {
+                member["isPlus"] = 1;
+                member["plusEndDateStr"] = data["endDate"];
+                _store.Save("member", Text(member, "id"), member);
+            }
         }
 
         /// <summary>

@@ -97,6 +97,8 @@ namespace PELLABEX.Tests.Members
 
                     var flow = PlusMemberRechargeOrderUtils.Instance.PayFlowRechargePlus(null, null, null, null, null, 20, 1);
                     Assert.Equal(1, flow.Item4.TotalCount);
+                    // The member, found again, is PLUS to the term's end (the badge's check).
+                    Assert.True(OrderUtils.Instance.CheckPlusMemberDate(MemberUtils.Instance.QueryMemberInfo(MemberCardNoType.Auto, "13900000007").Item3, DateTime.Now.AddMonths(12)));
                 }
                 finally
                 {
