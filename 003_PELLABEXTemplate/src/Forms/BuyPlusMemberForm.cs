@@ -51,6 +51,7 @@ namespace PELLABEX.Template.Forms
             TransparentForm.CreateInstrance().ShowForm(this, this, this, cashForm, 0.8f, args =>
             {
                 cashForm.Owner?.Close();
+                cashForm.Close();
                 Buy(months, amount, payMode);
             });
             cashForm.RefreshUi(new PlusMemberRechargeScheme { DetailName = months + "个月", Price = amount }, _member, payMode, null, 0);

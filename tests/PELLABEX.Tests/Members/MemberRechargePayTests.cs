@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Component;
 using PELLABEX.Core.CardOperateApi;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
@@ -84,6 +85,32 @@ namespace PELLABEX.Tests.Members
                 // The PLUS purchase with its pay, as the shift records count it.
                 Assert.Equal("02", db.Single<string>("select p.[no] from pos_member_plus_recharge_order_pay p inner join pos_member_plus_recharge_order o on o.id = p.orderId where o.memberId = @0 and o.paidAmount = 99", "m1"));
                 Assert.Equal("02", db.Single<string>("select [no] from pos_member_times_recharge_order_pay where paidAmount = 25"));
+            }
+        }
+
+        [Fact]
+        public void ASecondCashPlusPurchaseOpensItsCashPayScreenAndIsBooked()
+        {
+            var card = new MemberCard { Id = "c1", CardNo = "620000000001", Status = 1 };
+            var member = new Member { Id = "m1", Name = "李四", Mobile = "13800000001", CardList = new List<MemberCard> { card }, DefaultCard = card };
+            using (var server = new MemberServer())
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    using (var plus = new BuyPlusMemberForm())
+                    {
+                        plus.Show();
+                        plus.RefreshUi(member);
+                        ((TextBox)typeof(BuyPlusMemberForm).GetField("txtMonths", Hidden).GetValue(plus)).Text = "12";
+                        ((TextBox)typeof(BuyPlusMemberForm).GetField("txtAmount", Hidden).GetValue(plus)).Text = "99";
+                        typeof(BuyPlusMemberForm).GetMethod("OnOkClick", Hidden).Invoke(plus, null);
+                        // 确定 on 现金收款, the amount due standing as paid.
+                        var cash = Server3Tests.Child<PlusCashPayForm>();
+                        typeof(PlusCashPayForm).GetMethod("OnTouchClick", Hidden).Invoke(cash, new object[] { cash, new TouchButtonXEventArgs("accept") });
+                    }
+                }
+
+                Assert.Equal(2, server.Requests.Count(x => x.Item1 == "member.plus.buy" && x.Item2.Contains("\"payTypeNo\":\"01\"")));
             }
         }
 
