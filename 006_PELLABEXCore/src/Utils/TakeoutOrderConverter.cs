@@ -100,6 +100,7 @@ namespace PELLABEX.Core.Utils
                     item.OrderId = order.Id;
                     item.TradeNo = order.TradeNo;
                     item.Promotions = item.Promotions ?? new List<PromotionItem>();
+                    item.Flavors = item.Flavors ?? new List<FlavorItem>();
                 }
                 foreach (var pay in order.Pays)
                 {

@@ -20,7 +20,7 @@ using Xunit;
 
 namespace PELLABEX.Tests.BackOffice
 {
-    /// <summary>网店: 接单, an accepted 快递 order's 已接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and its category's list, and the 上架 picker, against the OpenAPI stand-in.</summary>
+    /// <summary>网店: 接单, an accepted 快递 order's 已接单, 网店管理's 微商店 card, a good taken off (下架) among the till's goods and its category's list, the 上架 picker, and 拼团 提货 printing its ticket, against the OpenAPI stand-in.</summary>
     [Collection("Core database")]
     public class ShopTests : IDisposable
     {
@@ -102,6 +102,39 @@ namespace PELLABEX.Tests.BackOffice
                 }
 
                 Assert.Equal(2, tickets());
+            }
+        }
+
+        [Fact]
+        public void AGroupBuyOrderPickedUpWithItsCodePrintsItsTicket()
+        {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            using (new StandIn("Takeout/groupby.order.json", WebOrder.Replace("7", "9").Replace("WD9", "PT9").Replace("\"orderStatus\":2,\"postWay\":4", "\"groupOrderStatus\":1,\"postWay\":0,\"deliveryCode\":\"8866\"")))
+            using (var form = new Form())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Insert(new PrinterItem { Id = "prn-pt", Name = "P1", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
+                    db.Insert(new PrinterTicket { Id = "tk-pt", PrintTicket = PrintTicketEnum.微信订单小票.Name(), PrinterId = "prn-pt", Copies = 1 });
+                }
+                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                var control = Shown(new TakeoutOrderControl(), form);
+                // 提货 of the order, its code typed in the pick-up dialog, then 确认取货
+                control.GroupbyOrderReceiptBySelf(TakeoutGroupbyOrderUtils.Instance.UnDealGroupByOrderList(null, 1, 15).Item4.ListData.Single());
+                var child = typeof(TransparentFormExt).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance);
+                var pickUp = (Form)child.GetValue(Application.OpenForms.OfType<TransparentFormExt>().Last(x => child.GetValue(x) is TakeoutReceiptBySelfForm));
+                Field<Control>(pickUp, "txtReceiptCode").Text = "8866";
+                BackOfficeEntryTests.Invoke(pickUp, "OnAcceptTouchClick", null, null);
+                StockDocumentTests.PumpUntil(() => printer.Encoding.GetString(printer.Bytes).Contains("拼团结账单"));
+                form.Hide();
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_printer_ticket where id = 'tk-pt'");
+                }
+
+                Assert.Contains("拼团结账单", printer.Encoding.GetString(printer.Bytes));
             }
         }
 
