@@ -697,15 +697,16 @@ namespace OpenApiServer
 
         /// <summary>
         /// field:a,b in the rule's moves column: only the rows whose field is one of those values, an
-        /// empty one a row without it (the takeout orders still to handle, a Douyin coupon unused).
+        /// empty one a row without it (the takeout orders still to handle, a Douyin coupon unused); a:x|b:y
+        /// the rows either keeps (美团's 待处理: waiting for 接单, or a refund applied).
         /// </summary>
         private static List<JObject> Only(Rule rule, List<JObject> rows)
         {
-            foreach (var only in rule.Moves.Split(' ').Where(x => x.Contains(':') && !x.Contains('~')).Select(x => x.Split(':')))
+            foreach (var either in rule.Moves.Split(' ').Where(x => x.Contains(':') && !x.Contains('~')).Select(x => x.Split('|').Select(y => y.Split(':'))))
             {
                 // field:>n: the rows whose field is above n (采购赠品明细: the lines with a gift quantity).
-                rows = rows.Where(x => only[1].StartsWith(">") ? ((decimal?)x[only[0]] ?? 0) > decimal.Parse(only[1].Substring(1), CultureInfo.InvariantCulture)
-                    : only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty)).ToList();
+                rows = rows.Where(x => either.Any(only => only[1].StartsWith(">") ? ((decimal?)x[only[0]] ?? 0) > decimal.Parse(only[1].Substring(1), CultureInfo.InvariantCulture)
+                    : only[1].Split(',').Contains(Text(x, only[0]) ?? string.Empty))).ToList();
             }
             return rows;
         }

@@ -304,6 +304,8 @@ namespace PELLABEX.Template.Report
             {
                 foreach (var order in onlineOrderList)
                 {
+                    // The dishes come as text (detail); 接单, its detail and 补单 read them as Details.
+                    order.Details = JsonUtils.Deserialize<List<MeiTuanOrderListDetail>>(order.Detail);
                     // -1 is the marker for no match. If TryParse fails, it leaves default(T) in
                     // out, not -1, so the check below works only when the parse succeeds.
                     MeituanOrderLogisticsStatus logisticsStatus = (MeituanOrderLogisticsStatus)(-1);

@@ -161,7 +161,8 @@ namespace PELLABEX.Core.Utils
                             ReceivableAmount = detail.Actual_price * detail.Quantity,
                             DiscountAmount = amount - detail.Actual_price * detail.Quantity,
                             SaleDate = order.SaleDate,
-                            FinishDate = now
+                            FinishDate = now,
+                            Promotions = new List<PromotionItem>()
                         });
                     }
                 }

@@ -31,6 +31,10 @@ namespace PELLABEX.Tests.BackOffice
         private const string WebOrder = "[{\"id\":\"to-7\",\"storeId\":\"9001\",\"tradeNo\":\"WD7\",\"orderNo\":\"WD7\",\"orderStatus\":2,\"postWay\":4,\"amount\":9.0,\"receivableAmount\":9.0,\"paidAmount\":9.0,\"totalQuantity\":2,"
             + "\"items\":[{\"id\":\"ti-7\",\"productId\":\"30001\",\"specId\":\"31001\",\"productName\":\"纯牛奶250ml\",\"quantity\":2,\"price\":4.5,\"amount\":9.0,\"receivableAmount\":9.0}]}]";
 
+        /// <summary>A 美团 order waiting for 接单, its dishes as text (detail) of a good of the catalogue.</summary>
+        private const string MeituanOrder = "[{\"id\":\"mt-7\",\"orderId\":\"mt-7\",\"daySeq\":7,\"status\":3,\"originalPrice\":9.0,\"total\":9.0,"
+            + "\"detail\":\"[{\\\"app_food_code\\\":\\\"300001\\\",\\\"food_name\\\":\\\"纯牛奶250ml\\\",\\\"quantity\\\":2,\\\"price\\\":4.5,\\\"actual_price\\\":4.5}]\"}]";
+
         private readonly bool _wasOnline = Global.Instance.Online;
 
         public ShopTests(CoreDatabase db)
@@ -134,6 +138,26 @@ namespace PELLABEX.Tests.BackOffice
                 form.Hide();
 
                 Assert.Equal("提货", Field<Control>(cell, "btnAccept").Text);
+            }
+        }
+
+        [Fact]
+        public void AMeituanOrderAcceptedAtThePageIsStoredAsAnOrderOfTheTill()
+        {
+            using (new StandIn("Takeout/meituan.order.json", MeituanOrder))
+            using (var form = new Form())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
+                var control = Shown(new TakeoutOrderControl(), form);
+                var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
+                // 美团's 待处理, its rows made as the page's answer makes them (a query's answer may land after the page's own opening query)
+                BackOfficeEntryTests.Invoke(control, "TransMeituanShow", WaimaiApiUtils.QueryMeiTuanOrderHandle("", "", 1, 15).Item4);
+                BackOfficeEntryTests.Invoke(control, "MeituanAcceptOrder", ((GridRow)grid.Rows[0]).Tag);
+                StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("mt-7").Count > 0);
+                form.Hide();
+
+                Assert.Equal(9.0M, OrderUtils.Instance.GetOrderByTradeNo("mt-7").Single().ReceivableAmount);
             }
         }
 
