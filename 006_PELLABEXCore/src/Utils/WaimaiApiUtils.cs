@@ -160,6 +160,8 @@ namespace PELLABEX.Core.Utils
                             TotalAmount = amount,
                             ReceivableAmount = detail.Actual_price * detail.Quantity,
                             DiscountAmount = amount - detail.Actual_price * detail.Quantity,
+                            TotalDiscountAmount = amount - detail.Actual_price * detail.Quantity,
+                            TotalReceivableAmonut = detail.Actual_price * detail.Quantity,
                             SaleDate = order.SaleDate,
                             FinishDate = now,
                             Promotions = new List<PromotionItem>()
