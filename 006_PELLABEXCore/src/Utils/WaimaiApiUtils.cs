@@ -160,8 +160,11 @@ namespace PELLABEX.Core.Utils
                             TotalAmount = amount,
                             ReceivableAmount = detail.Actual_price * detail.Quantity,
                             DiscountAmount = amount - detail.Actual_price * detail.Quantity,
+                            TotalDiscountAmount = amount - detail.Actual_price * detail.Quantity,
+                            TotalReceivableAmonut = detail.Actual_price * detail.Quantity,
                             SaleDate = order.SaleDate,
-                            FinishDate = now
+                            FinishDate = now,
+                            Promotions = new List<PromotionItem>()
                         });
                     }
                 }
