@@ -70,8 +70,8 @@ namespace PELLABEX.Template.Report
                         // FirstOrDefault alone is not passed on to build the refund.
                         var SourceOrder = OrderUtils.Instance.BuilderOrderObject(mtSourceOrder.Id, null);
                         var RefundOrder = OrderUtils.Instance.InstallCommonOrderRefund(SourceOrder, "美团退单");
-                        // Source and refund are saved together; SaveRefundOrderObject answers true
-                        // when the save failed, and the user is told to handle it.
+                        // Source and refund are saved together; SaveRefundOrderObject answers false
+                        // when saved, and on a failed save the user is told to handle it.
                         if (!OrderUtils.Instance.SaveRefundOrderObject(SourceOrder, RefundOrder))
                         {
                             ShowToastNotify(this, "已转本地退单");
