@@ -118,12 +118,7 @@ namespace PELLABEX.Tests.BackOffice
             using (var closer = new Timer { Interval = 200, Enabled = true })
             {
                 closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Insert(new PrinterItem { Id = "prn-pt", Name = "P1", Port = "网口", IpAddress = printer.Address, PageWidth = 58, Delay = 0 });
-                    db.Insert(new PrinterTicket { Id = "tk-pt", PrintTicket = PrintTicketEnum.微信订单小票.Name(), PrinterId = "prn-pt", Copies = 1 });
-                }
-                DataCacheManager.GetCacheList<PrinterItem>(DataCacheEnum.打印机, true);
+                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.微信订单小票);
                 var control = Shown(new TakeoutOrderControl(), form);
                 // 提货 of the order, its code typed in the pick-up dialog, then 确认取货
                 control.GroupbyOrderReceiptBySelf(TakeoutGroupbyOrderUtils.Instance.UnDealGroupByOrderList(null, 1, 15).Item4.ListData.Single());
@@ -133,10 +128,7 @@ namespace PELLABEX.Tests.BackOffice
                 BackOfficeEntryTests.Invoke(pickUp, "OnAcceptTouchClick", null, null);
                 StockDocumentTests.PumpUntil(() => printer.Encoding.GetString(printer.Bytes).Contains("拼团结账单"));
                 form.Hide();
-                using (var db = Global.Instance.OpenDataBase)
-                {
-                    db.Execute("delete from pos_printer_ticket where id = 'tk-pt'");
-                }
+                Till.TillPage.NetworkPrinter(null, PrintTicketEnum.微信订单小票);
 
                 Assert.Contains("拼团结账单", printer.Encoding.GetString(printer.Bytes));
             }
