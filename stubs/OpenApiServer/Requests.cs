@@ -1326,18 +1326,22 @@ namespace OpenApiServer
 
         /// <summary>
         /// A PLUS purchase (months, amount in fen): kept with its time, its amount in yuan as sold and
-        /// paid, and its term from now to as many months on, in days, as its purchase list reads it;
-        /// the member buying it (memberId) is then PLUS (isPlus 1) to the term's end (plusEndDateStr).
+        /// paid, and its term, in days, as its purchase list reads it: from the buying member's PLUS end
+        /// (plusEndDateStr) where that is later than now, else from now, to as many months on, so each
+        /// purchase adds its months to the running term; the member buying it (memberId) is then PLUS
+        /// (isPlus 1) to the term's end (plusEndDateStr).
         /// </summary>
         private void PlusTerm(JObject data)
         {
-            var now = DateTime.Now;
-            var end = now.AddMonths(data.Value<int?>("months") ?? 0);
-            data["operateTime"] = data["startDate"] = now.ToString("yyyy-MM-dd HH:mm:ss");
-            data["endDate"] = end.ToString("yyyy-MM-dd HH:mm:ss");
-            data["validiteDays"] = (end.Date - now.Date).Days;
-            data["saleAmount"] = data["paidAmount"] = (data.Value<decimal?>("amount") ?? 0) / 100;
             var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
+            var now = DateTime.Now;
+            var start = member?.Value<DateTime?>("plusEndDateStr") > now ? member.Value<DateTime>("plusEndDateStr") : now;
+            var end = start.AddMonths(data.Value<int?>("months") ?? 0);
+            data["operateTime"] = now.ToString("yyyy-MM-dd HH:mm:ss");
+            data["startDate"] = start.ToString("yyyy-MM-dd HH:mm:ss");
+            data["endDate"] = end.ToString("yyyy-MM-dd HH:mm:ss");
+            data["validiteDays"] = (end.Date - start.Date).Days;
+            data["saleAmount"] = data["paidAmount"] = (data.Value<decimal?>("amount") ?? 0) / 100;
             if (member != null)
             {
                 member["isPlus"] = 1;
