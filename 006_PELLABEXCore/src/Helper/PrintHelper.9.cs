@@ -5,6 +5,7 @@ using PELLABEX.Core.Interface;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.PrintEngine;
 using PELLABEX.Entity;
+using PELLABEX.Entity.Waimai;
 using PELLABEX.Core.Utils;
 using PELLABEX.Printer;
 using System;
@@ -127,9 +128,9 @@ namespace PELLABEX.Core.Helper
             PrintData(ticket, "饿了么订单", null, order);
         }
 
-        public static void PrintMeiTuanTicket(PrintTicketEnum ticket, object order)
+        public static void PrintMeiTuanTicket(PrintTicketEnum ticket, MeiTuanOrder order)
         {
-            PrintData(ticket, "美团订单", null, order);
+            PrintData(ticket, "美团订单", null, new { deliveryTime = order.DeliveryTime == "0" ? "立即送达" : order.DeliveryTime, order.Details }, order);
         }
 
         public static void PrintFrmLossTicket(PrintTicketEnum ticket, string title, OrderObject order, string ticketNo, object data)

@@ -131,6 +131,7 @@ namespace PELLABEX.Core.Utils
                     SaleDate = string.IsNullOrEmpty(meituanOrder.CreateDate) ? now : meituanOrder.CreateDate,
                     FinishDate = now,
                     OrderSource = OrderSource.美团外卖,
+                    PostWay = meituanOrder.PickType == 1 ? PostWay.自提 : PostWay.外卖,
                     FreightAmount = meituanOrder.ShippingFee,
                     Remark = meituanOrder.Caution,
                     Items = new List<OrderItem>(),

@@ -169,20 +169,25 @@ namespace PELLABEX.Tests.BackOffice
         [Fact]
         public void AMeituanOrderAcceptedAtThePageIsStoredAsAnOrderOfTheTill()
         {
+            using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
             using (new StandIn("Takeout/meituan.order.json", MeituanOrder))
             using (var form = new Form())
             using (var closer = new Timer { Interval = 200, Enabled = true })
             {
                 closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
+                Till.TillPage.NetworkPrinter(printer, PrintTicketEnum.美团外卖小票);
                 var control = Shown(new TakeoutOrderControl(), form);
                 var grid = Field<SuperGridControl>(control, "reportGrid").PrimaryGrid;
                 // 美团's 待处理, its rows made as the page's answer makes them (a query's answer may land after the page's own opening query)
                 BackOfficeEntryTests.Invoke(control, "TransMeituanShow", WaimaiApiUtils.QueryMeiTuanOrderHandle("", "", 1, 15).Item4);
                 BackOfficeEntryTests.Invoke(control, "MeituanAcceptOrder", ((GridRow)grid.Rows[0]).Tag);
-                StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("mt-7").Count > 0);
+                StockDocumentTests.PumpUntil(() => OrderUtils.Instance.GetOrderByTradeNo("mt-7").Count > 0 && printer.Encoding.GetString(printer.Bytes).Contains("合计"));
                 form.Hide();
+                Till.TillPage.NetworkPrinter(null, PrintTicketEnum.美团外卖小票);
 
                 Assert.Equal(9.0M, OrderUtils.Instance.GetOrderByTradeNo("mt-7").Single().ReceivableAmount);
+                Assert.Equal(PostWay.外卖, OrderUtils.Instance.GetOrderByTradeNo("mt-7").Single().PostWay);
+                Assert.Contains("纯牛奶250ml", printer.Encoding.GetString(printer.Bytes));
             }
         }
 
