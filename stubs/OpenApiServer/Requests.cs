@@ -1335,7 +1335,8 @@ namespace OpenApiServer
         {
             var member = _store.Docs("member").FirstOrDefault(x => Text(x, "id") == Text(data, "memberId"));
             var now = DateTime.Now;
-            var start = member?.Value<DateTime?>("plusEndDateStr") > now ? member.Value<DateTime>("plusEndDateStr") : now;
+            var running = member?.Value<DateTime?>("plusEndDateStr");
+            var start = running > now ? running.Value : now;
             var end = start.AddMonths(data.Value<int?>("months") ?? 0);
             data["operateTime"] = now.ToString("yyyy-MM-dd HH:mm:ss");
             data["startDate"] = start.ToString("yyyy-MM-dd HH:mm:ss");

@@ -145,6 +145,7 @@ namespace PELLABEX.Core.Utils
                         var product = string.IsNullOrEmpty(detail.App_food_code) ? null
                             : db.FirstOrDefault<Product>("where id = @0 or no = @0 or barCode = @0", detail.App_food_code);
                         var amount = detail.Price * detail.Quantity;
+                        var receivable = detail.Actual_price * detail.Quantity;
                         order.Items.Add(new OrderItem
                         {
                             Id = IdWorkerUtils.Instance.NextId(),
@@ -159,10 +160,10 @@ namespace PELLABEX.Core.Utils
                             Price = detail.Price,
                             Amount = amount,
                             TotalAmount = amount,
-                            ReceivableAmount = detail.Actual_price * detail.Quantity,
-                            DiscountAmount = amount - detail.Actual_price * detail.Quantity,
-                            TotalDiscountAmount = amount - detail.Actual_price * detail.Quantity,
-                            TotalReceivableAmonut = detail.Actual_price * detail.Quantity,
+                            ReceivableAmount = receivable,
+                            DiscountAmount = amount - receivable,
+                            TotalDiscountAmount = amount - receivable,
+                            TotalReceivableAmonut = receivable,
                             SaleDate = order.SaleDate,
                             FinishDate = now,
                             Promotions = new List<PromotionItem>()
