@@ -184,22 +184,24 @@ namespace PELLABEX.Template.Forms
                     Quantity = g.Sum(x => x.Quantity),
                     Amount = g.Sum(x => x.Amount)
                 }).ToList();
-                _amount = OrderUtils.ToRound(_shiftPayList.Sum(x => x.Amount), 2);
+                // The small-change deposits count in the total, as the printed handover adds them.
+                _amount = OrderUtils.ToRound(_shiftPayList.Sum(x => x.Amount) + _smallChangeAmountList.Sum(x => x.Amount), 2);
 
-                // Cash in hand: cash of sales less cash refunds, member small change, card and
-                // timed recharges and the imprest.
+                // Cash in hand: cash of sales less cash refunds, member small change, card, PLUS
+                // and timed recharges and the imprest.
                 _cashDetail = new ShiftOverTicketCash
                 {
                     ConsumeCash = _orderPayList.FindAll(x => x.PayModeNo == "01" && x.Ext1 != "2").Sum(x => x.Amount),
                     ConsumeCashRefund = _orderPayList.FindAll(x => x.PayModeNo == "01" && x.Ext1 == "2").Sum(x => x.Amount),
                     SmallChangeAmount = _smallChangeAmountList.Sum(x => x.Amount),
                     CardRechargeCash = _cardPayList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
+                    PlusCashRecharge = _plusPayList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
                     TimesCashRecharge = _timesPayList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
                     TimesCashRefund = _timesReturnList.FindAll(x => x.PayModeNo == "01").Sum(x => x.Amount),
                     Imprest = _shift.Imprest
                 };
                 _cashDetail.TotalCash = _cashDetail.ConsumeCash + _cashDetail.ConsumeCashRefund + _cashDetail.SmallChangeAmount + _cashDetail.CardRechargeCash
-                                        + _cashDetail.TimesCashRecharge + _cashDetail.TimesCashRefund + _cashDetail.Imprest;
+                                        + _cashDetail.PlusCashRecharge + _cashDetail.TimesCashRecharge + _cashDetail.TimesCashRefund + _cashDetail.Imprest;
             }
             catch (Exception ex)
             {
@@ -250,7 +252,9 @@ namespace PELLABEX.Template.Forms
                 {
                     g.DrawString(pay.PayModeName, Constant.NORMAL_FONT, brush, new RectangleF(left, y, cols[0], top), sfLeft);
                     g.DrawString(pay.Quantity.ToString(), Constant.NORMAL_FONT, brush, new RectangleF(left + cols[0], y, cols[1], top), sfRight);
-                    g.DrawString(OrderUtils.ToRound(pay.Amount, 2).ToString(), Constant.NORMAL_FONT, brush, new RectangleF(left + cols[0] + cols[1], y, cols[2], top), sfRight);
+                    // The 现金 row holds the small-change deposits too, as in the printed handover.
+                    var payAmount = pay.Amount + (pay.PayModeNo == "01" ? _smallChangeAmountList.Sum(x => x.Amount) : 0);
+                    g.DrawString(OrderUtils.ToRound(payAmount, 2).ToString(), Constant.NORMAL_FONT, brush, new RectangleF(left + cols[0] + cols[1], y, cols[2], top), sfRight);
                     y += top;
                 }
                 DrawLine(g, left, y, rowWidth, false);
@@ -263,7 +267,8 @@ namespace PELLABEX.Template.Forms
                 {
                     foreach (var row in new[] {
                         Tuple.Create("消费现金", _cashDetail.ConsumeCash), Tuple.Create("消费退款现金", _cashDetail.ConsumeCashRefund),
-                        Tuple.Create("零钱存入现金", _cashDetail.SmallChangeAmount), Tuple.Create("计次充值现金", _cashDetail.TimesCashRecharge),
+                        Tuple.Create("零钱存入现金", _cashDetail.SmallChangeAmount), Tuple.Create("储值卡现金充值", _cashDetail.CardRechargeCash),
+                        Tuple.Create("购买plus会员现金", _cashDetail.PlusCashRecharge), Tuple.Create("计次充值现金", _cashDetail.TimesCashRecharge),
                         Tuple.Create("计次退款现金", _cashDetail.TimesCashRefund), Tuple.Create("备用金", _cashDetail.Imprest),
                         Tuple.Create("现金合计", _cashDetail.TotalCash) })
                     {

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Component;
+using PELLABEX.Core.Order;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
@@ -14,7 +17,8 @@ namespace PELLABEX.Tests.Reports
 {
     /// <summary>
     /// 交班记录: a stored-value card recharge paid in cash during the shift is the handover's
-    /// 储值卡现金充值 and part of its cash in hand.
+    /// 储值卡现金充值 and part of its cash in hand; so is a PLUS membership paid in cash, as
+    /// 购买plus会员现金; a sale's 零钱 deposit is in the record's 现金 amount but not its 笔数.
     /// </summary>
     public sealed class ShiftRecordRechargeTests : ReportScreenTestBase
     {
@@ -27,6 +31,31 @@ namespace PELLABEX.Tests.Reports
                 db.Insert(new CardRechargeOrder { Id = "r1", TradeNo = "CZ1", RechargeStatus = RechargeStatusEnum.已充值, ActualAmount = 100m, ShiftId = "s1" });
                 db.Insert(new CardRechargeOrderPay { Id = "r1-1", OrderId = "r1", TradeNo = "CZ1", No = "01", Name = "现金", PaidAmount = 100m, ShiftId = "s1" });
             }
+            var cash = HandOverAndOpenTheRecord(out _);
+            Assert.Equal(100m, cash.CardRechargeCash);
+            Assert.Equal(100m, cash.TotalCash);
+        }
+
+        [Fact]
+        public void ACashPlusPurchaseIsCashInHandAndASmallChangeDepositIsNoCashPayOfItsOwn()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new ShiftLog { Id = "s1", No = "001", Name = "早班", WorkerNo = "1001", PosNo = "01", StoreId = "s1", StartTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Status = 0 });
+                db.Insert(new PlusMemberRechargeOrder { Id = "p1", TradeNo = "PL1", ShiftId = "s1" });
+                db.Insert(new PlusMemberRechargePays { Id = "p1-1", OrderId = "p1", No = "01", Name = "现金", PaidAmount = 30m, Status = 1 });
+                db.Insert(new OrderObject { Id = "o1", TradeNo = "T1", OrderStatus = OrderStatus.已完成, OrderSource = OrderSource.收银台, ShiftId = "s1", SmallChangeAmount = 0.2m });
+                db.Insert(new OrderPay { Id = "o1-1", OrderId = "o1", TradeNo = "T1", No = "01", Name = "现金", PaidAmount = 2.8m });
+            }
+            var cash = HandOverAndOpenTheRecord(out var pays);
+            Assert.Equal(30m, cash.PlusCashRecharge);
+            Assert.Equal(33m, cash.TotalCash);
+            var inCash = pays.Single(x => x.PayModeNo == "01");
+            Assert.Equal(new[] { 2m, 33m }, new[] { inCash.Quantity, inCash.Amount });
+        }
+
+        private ShiftOverTicketCash HandOverAndOpenTheRecord(out List<ShiftOverTicketPay> pays)
+        {
             var handover = new ShiftOverForm();
             handover.RefreshUi();
             typeof(ShiftOverForm).GetMethod("ShiftOver", Hidden).Invoke(handover, new object[] { false });
@@ -36,9 +65,8 @@ namespace PELLABEX.Tests.Reports
             typeof(ShiftRecordControl).GetMethod("OnOrderGridActivated", Hidden)
                 .Invoke(screen, new object[] { grid, new GridRowActivatedEventArgs(grid.PrimaryGrid, null, (GridRow)grid.PrimaryGrid.Rows[0]) });
 
-            var cash = (ShiftOverTicketCash)typeof(ShiftRecordControl).GetField("_cashDetail", Hidden).GetValue(screen);
-            Assert.Equal(100m, cash.CardRechargeCash);
-            Assert.Equal(100m, cash.TotalCash);
+            pays = (List<ShiftOverTicketPay>)typeof(ShiftRecordControl).GetField("_shiftPayList", Hidden).GetValue(screen);
+            return (ShiftOverTicketCash)typeof(ShiftRecordControl).GetField("_cashDetail", Hidden).GetValue(screen);
         }
     }
 }
