@@ -52,6 +52,10 @@ namespace PELLABEX.Tests.Reports
             Assert.Equal(33m, cash.TotalCash);
             var inCash = pays.Single(x => x.PayModeNo == "01");
             Assert.Equal(new[] { 2m, 33m }, new[] { inCash.Quantity, inCash.Amount });
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal(33m, db.ExecuteScalar<decimal>("select shiftAmount from pos_shiftover_ticket"));
+            }
         }
 
         private ShiftOverTicketCash HandOverAndOpenTheRecord(out List<ShiftOverTicketPay> pays)
