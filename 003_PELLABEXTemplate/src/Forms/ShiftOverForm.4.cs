@@ -219,8 +219,10 @@ namespace PELLABEX.Template.Forms
         private void PaintReport(PaintEventArgs e)
         {
             var g = e.Graphics;
+            // Drawn in content coordinates, shifted by the (negative) scroll position.
+            g.TranslateTransform(reportContainer.AutoScrollPosition.X, reportContainer.AutoScrollPosition.Y);
             float y = 0, top = 28, left = 12;
-            float rowWidth = reportContainer.Width - left * 2;
+            float rowWidth = reportContainer.ClientSize.Width - left * 2;
             float[] cols = { rowWidth * 0.55f, rowWidth * 0.15f, rowWidth * 0.30f };
             var sfLeft = new StringFormat { LineAlignment = StringAlignment.Center };
             var sfCenter = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center };
