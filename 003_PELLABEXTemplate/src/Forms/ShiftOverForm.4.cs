@@ -222,7 +222,7 @@ namespace PELLABEX.Template.Forms
             // Drawn in content coordinates, shifted by the (negative) scroll position.
             g.TranslateTransform(reportContainer.AutoScrollPosition.X, reportContainer.AutoScrollPosition.Y);
             float y = 0, top = 28, left = 12;
-            float rowWidth = reportContainer.ClientSize.Width - left * 2;
+            float rowWidth = reportContainer.DisplayRectangle.Width - left * 2;
             float[] cols = { rowWidth * 0.55f, rowWidth * 0.15f, rowWidth * 0.30f };
             var sfLeft = new StringFormat { LineAlignment = StringAlignment.Center };
             var sfCenter = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center };
@@ -286,7 +286,12 @@ namespace PELLABEX.Template.Forms
                     y += top * 2;
                 }
             }
-            reportContainer.AutoScrollMinSize = new Size(0, (int)y);
+            // A new height may bring the scrollbar in and narrow the panel: draw once more then.
+            if (reportContainer.AutoScrollMinSize.Height != (int)y)
+            {
+                reportContainer.AutoScrollMinSize = new Size(0, (int)y);
+                reportContainer.Invalidate();
+            }
         }
 
         private void OnAcceptTouchClick(object sender, TouchButtonXEventArgs e)
