@@ -255,7 +255,7 @@ namespace PELLABEX.Template.Forms
                     g.DrawString(pay.PayModeName, Constant.NORMAL_FONT, brush, new RectangleF(left, y, cols[0], top), sfLeft);
                     g.DrawString(pay.Quantity.ToString(), Constant.NORMAL_FONT, brush, new RectangleF(left + cols[0], y, cols[1], top), sfRight);
                     // The 现金 row holds the small-change deposits too, as in the printed handover.
-                    var payAmount = pay.Amount + (pay.PayModeNo == "01" ? _smallChangeAmountList.Sum(x => x.Amount) : 0);
+                    var payAmount = pay.Amount + (pay.PayModeNo == "01" ? _cashDetail.SmallChangeAmount : 0);
                     g.DrawString(OrderUtils.ToRound(payAmount, 2).ToString(), Constant.NORMAL_FONT, brush, new RectangleF(left + cols[0] + cols[1], y, cols[2], top), sfRight);
                     y += top;
                 }
