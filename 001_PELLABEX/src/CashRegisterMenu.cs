@@ -119,14 +119,19 @@ namespace PELLABEX
         }
 
         /// <summary>
-        /// Unlike the other entries, a parse failure here has no catch.
+        /// A non-numeric position here is reported as a wrong line number.
         /// </summary>
         public void RemoveMenu()
         {
             int quantity = 0;
             Console.WriteLine("***************运动商场EPOS系统商品信息收银信息**********");
             Console.WriteLine("请输入需要修改的位置：");
-            int index = int.Parse(Console.ReadLine());
+            int index;
+            if (!int.TryParse(Console.ReadLine(), out index))
+            {
+                Console.WriteLine("输入的行号有误  ");
+                return;
+            }
             bool flag = cashRegister.RemoveGoods(index);
             if (!flag)
             {

@@ -100,6 +100,19 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void NonNumericRemovePositionIsRefusedAndTheOrderKept()
+        {
+            string output = EposConsole.Run("CK3\n2\n3\nx\n4\n", () =>
+            {
+                Cashier.currentCashier = new Cashier("admin", "", "admin");
+                new CashRegisterMenu().Menu();
+            }, "GoodsInfo.txt", "CK3:cap:L:12\n");
+
+            Assert.Contains("输入的行号有误", output);
+            Assert.Contains("购买数量:2\t\t合计金额:24", output.Substring(output.LastIndexOf("收银计算信息")));
+        }
+
+        [Fact]
         public void WordGameCanBePlayedAgainAndIsLostAfterAsManyMissesAsLetters()
         {
             string output = EposConsole.Run("P\na\nl\nP\nx\ny\nz\nw\nq\n", GassWordMenu.StartMenu,
