@@ -16,8 +16,10 @@ namespace PELLABEX
             Console.Write("请输入商品规格：");
             string modul = Console.ReadLine();
             Console.Write("请输入商品单价：");
-            // Non-numeric input throws FormatException, which is not caught here.
-            float price = float.Parse(Console.ReadLine());
+            // Non-numeric input is rejected and the price is asked for again.
+            float price;
+            while (!float.TryParse(Console.ReadLine(), out price))
+                Console.Write("请输入商品单价：");
             Goods g = new Goods(code, name, modul, price);
             bool result = bll.Add(g);
             if (result)
@@ -49,7 +51,8 @@ namespace PELLABEX
                 Console.Write("请输入修改后商品规格：");
                 modul = Console.ReadLine();
                 Console.Write("请输入修改后商品单价：");
-                price = float.Parse(Console.ReadLine());
+                while (!float.TryParse(Console.ReadLine(), out price))
+                    Console.Write("请输入修改后商品单价：");
                 // Changes the stored object in place before Update writes it out.
                 old.Accept(old.GoodsCode, name, modul, price);
                 // Success is reported whether or not Update returned true.

@@ -113,6 +113,14 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void NonNumericPriceIsAskedForAgain()
+        {
+            EposConsole.Run("GP1\ncap\nL\nabc\n12\n", () => new GoodsMenu().AddMenu());
+
+            Assert.Contains("GP1:cap:L:12", File.ReadAllText(Path.Combine(EposConsole.LastDir, "GoodsInfo.txt")));
+        }
+
+        [Fact]
         public void WordGameCanBePlayedAgainAndIsLostAfterAsManyMissesAsLetters()
         {
             string output = EposConsole.Run("P\na\nl\nP\nx\ny\nz\nw\nq\n", GassWordMenu.StartMenu,
