@@ -151,7 +151,7 @@ namespace PELLABEX
 
                 //获取所有背景图片
                 DirectoryInfo di = new DirectoryInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images/loginbg"));
-                FileInfo[] arrFiles = di.GetFiles();
+                FileInfo[] arrFiles = di.Exists ? di.GetFiles() : new FileInfo[0];
                 foreach (FileInfo fi in arrFiles)
                 {
                     _bgImgs.Add(fi.FullName);
@@ -474,6 +474,7 @@ namespace PELLABEX
                             {
                                 if (!string.IsNullOrEmpty(item.ItemValue))
                                 {
+                                    control = null;
                                     switch (item.ItemKey)
                                     {
                                         case "posLoginCenter":
@@ -649,7 +650,7 @@ namespace PELLABEX
                                           + " " + posNo + " " + productType + " "
                                           + appType + " " + verType + " " + productVersion + " " + strAppName + " " + mode + " 1";
 
-                        Process.Start("AutoUpdater.exe", cmd);
+                        Process.Start(upExePath, cmd);
                     }
                 }
             }
