@@ -68,6 +68,7 @@ namespace PELLABEX
             NLogUtils.InitLogger();
 
             //1.初始化空数据库
+            var dbExisted = File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data") + @"\estore.s3db");
             try
             {
                 InitData.InitDataBase();
@@ -77,7 +78,7 @@ namespace PELLABEX
                 // A half-built database file is deleted so the next start creates it again from
                 // scratch.
                 var dbFullName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data") + @"\estore.s3db";
-                if (File.Exists(dbFullName))
+                if (!dbExisted && File.Exists(dbFullName))
                 {
                     File.Delete(dbFullName);
                 }
@@ -323,9 +324,9 @@ namespace PELLABEX
             {
                 if (process.Id != current.Id)
                 {
-                    // This compares this process's own path with its own assembly location, not
-                    // with the other process's path. Any other process with the same name returns.
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == current.MainModule.FileName)
+                    // This compares the other process's path with this assembly's location, so
+                    // only a copy of the same program returns.
+                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
                     {
                         return process;
                     }
@@ -363,8 +364,8 @@ namespace PELLABEX
                 registryVersion = tVers * 100 + tVer;
                 if (vers.Length >= 3)
                 {
-                    // A third part of 10 reads as .10 and compares equal to .1, so it does not
-                    // count as newer than 1.
+                    // A third part of 10 reads as .10 and compares equal to .1, so the check
+                    // below also compares the versions themselves.
                     registryVersion = TryConvertUtil.ToDecimal(registryVersion + "." + vers[2]);
                 }
 
@@ -398,7 +399,8 @@ namespace PELLABEX
 
                 // The column additions and scripts run only when the program version is newer than
                 // the stored one. Once the new version is saved, later starts skip all of this.
-                if (registryVersion > dbVersion)
+                Version appVer, storedVer;
+                if (registryVersion > dbVersion || (Version.TryParse(version, out appVer) && Version.TryParse(dbVersions.AppVersion, out storedVer) && new Version(appVer.Major, appVer.Minor, Math.Max(appVer.Build, 0)) > new Version(storedVer.Major, storedVer.Minor, Math.Max(storedVer.Build, 0))))
                 {
                     CreateTableField("pos_pay_mode", "moneyBoxFlag", "0", "INT");
 

@@ -51,6 +51,7 @@ namespace BarcodeScale
             AppDomain.CurrentDomain.UnhandledException += CurrentDomainUnhandledException;
             Application.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("zh-CN");
 
+            var dbExisted = File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assistant_data") + "\\estore.s3db");
             try
             {
                 //初始化数据库
@@ -58,10 +59,10 @@ namespace BarcodeScale
             }
             catch (Exception ex)
             {
-                // When initialization fails the database file is deleted so the next start can
-                // create it again. The program then exits without starting.
+                // When initialization fails a database file made by this start is deleted so the
+                // next start can create it again. The program then exits without starting.
                 var dbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assistant_data") + "\\estore.s3db";
-                if (File.Exists(dbFile))
+                if (!dbExisted && File.Exists(dbFile))
                 {
                     File.Delete(dbFile);
                 }

@@ -103,7 +103,7 @@ namespace LabelPrinterV3
         }
 
         /// <summary>
-        /// Returns another process with the current process name, or null.
+        /// Returns another process of this program (same name and path), or null.
         /// </summary>
         private static System.Diagnostics.Process Instance()
         {
@@ -115,7 +115,7 @@ namespace LabelPrinterV3
                 //如果实例已经存在则忽略当前进程
                 if (process.Id != current.Id)
                 {
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == current.MainModule.FileName)
+                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
                     {
                         //返回已经存在的进程
                         return process;
