@@ -119,12 +119,12 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         if (product.BarCode.Length == 5)
                         {
                             // 快捷方式序号需要补0到5位
-                            string makeNo = product.SteelyardCode;
-                            if (!string.IsNullOrEmpty(makeNo))
+                            string makeNo = product.SteelyardCode ?? string.Empty;
+                            if (makeNo.Length != 5)
                             {
                                 // Pad first, then cut to five, so "7" becomes "00007" and a code
                                 // longer than five keeps only its first five characters. A null or
-                                // empty code is added and written as is.
+                                // empty code becomes "00000".
                                 makeNo = makeNo.PadLeft(5, '0');
                                 makeNo = makeNo.Substring(0, 5);
                             }
@@ -192,12 +192,14 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
         {
             try
             {
-                Ping ping = new Ping();
-                // Only ICMP reachability is checked; the port argument is not used.
-                PingReply pingReply = ping.Send(ipAddress);
-                if (pingReply.Status == IPStatus.Success)
+                using (Ping ping = new Ping())
                 {
-                    return true;
+                    // Only ICMP reachability is checked; the port argument is not used.
+                    PingReply pingReply = ping.Send(ipAddress);
+                    if (pingReply.Status == IPStatus.Success)
+                    {
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -238,9 +240,8 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                     stringdh1 = string.Format(@"" + stringtp + "{0}", path);
 
                     string ff = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhplupathname.ini");
-                    // If setting the permissions throws, the write of dhplupathname.ini is skipped
-                    // too, and the upload continues with whatever copy of that file is already
-                    // present.
+                    // If setting the permissions throws, the error is logged and dhplupathname.ini
+                    // is still written.
                     try
                     {
                         FileInfo fileInfo = new FileInfo(ff);
@@ -252,12 +253,12 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                                                                     FileSystemRights.FullControl,//添加权限  
                                                                     AccessControlType.Allow));//设置为允许
                         fileInfo.SetAccessControl(fileSecurity);
-                        File.WriteAllText(ff, stringdh1, Encoding.GetEncoding("GBK"));
                     }
                     catch (Exception)
                     {
                         logger.Error("文件" + ff + "设置访问权限异常");
                     }
+                    File.WriteAllText(ff, stringdh1, Encoding.GetEncoding("GBK"));
                     // 修改dhpluversion
                     string stringk = "PLU版本说明:\t1 代表\tTMBZ_5位单价条码秤PLU\r\n\t\t2 代表\tTMBZ_6位单价条码秤PLU\r\n\t\t3 代表\tTMA_07年新版条码秤PLU\r\n\t在下面的PLU_VERSION后修改调用的PLU版本\r\nPLU_VERSION\t";
                     stringdh2 = string.Format(@"" + stringk + "{0}", 1);
@@ -274,8 +275,9 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
             catch (Exception ex)
             {
                 logger.Error(ex, "大华TM-15A下传发生异常");
+                return false;
             }
-            // Both a caught exception and a missing item file end here and report success.
+            // A missing item file ends here and reports success.
             return true;
         }
     }

@@ -198,6 +198,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
 
                 // The port is not used; success means only that the host answers a ping.
                 var reply = pingSender.Send(ipAddress);
+                pingSender.Dispose();
 
                 if (reply.Status == IPStatus.Success)
                 {

@@ -320,6 +320,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                 Ping p = new Ping();//创建Ping对象p
 
                 var replay = p.Send(ipAddress);
+                p.Dispose();
                 if (replay.Status != IPStatus.Success)
                 {
                     return false;

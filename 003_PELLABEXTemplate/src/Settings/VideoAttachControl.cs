@@ -335,6 +335,7 @@ namespace PELLABEX.Template.Settings
                                 // Ping.Send is synchronous. The UI thread waits until a reply
                                 // arrives or the default timeout passes.
                                 PingReply reply = pingSender.Send(param.IP);
+                                pingSender.Dispose();
                                 ShowToastNotify(this, string.Format("连接{0}", reply.Status == IPStatus.Success ? "成功" : "失败"));
                             }
                             catch (Exception ex)

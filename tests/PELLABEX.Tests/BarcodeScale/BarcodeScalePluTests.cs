@@ -129,6 +129,16 @@ namespace PELLABEX.Tests.BarcodeScale
         }
 
         [Fact]
+        public void Dahua_fills_an_empty_scale_code_and_fails_an_upload_that_sent_nothing()
+        {
+            var scale = new DHTMBarcodeScaleTM15A();
+            Assert.True(scale.GeneratePLUFile(null, new List<ProductExt> { P("12345", "", 1m, 1, 1, "梨") }, default(BarCodeTypeEnum), "2", 2, 3));
+            var line = File.ReadAllLines(Path.Combine(Global.Instance.DhFileDataPath, "dhBz5.txt"), Encoding.GetEncoding("GBK")).Single();
+            Assert.Equal("00000" + "12345" + "00100" + "0" + "001" + "2" + "00000" + "0" + "A梨" + "B", line);
+            Assert.False(scale.Upload("127.0.0.1", 0, true));
+        }
+
+        [Fact]
         public void Upload_of_a_brand_without_driver_fails_and_releases_the_scale()
         {
             var item = new BarcodeScaleItem { Id = "s1", Name = "秤1", BrandName = "顶尖LS6X系列", IpAddress = "127.0.0.1" };

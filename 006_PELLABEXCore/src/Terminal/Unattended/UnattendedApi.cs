@@ -145,6 +145,7 @@ namespace PELLABEX.Core.Terminal.Unattended
                 Ping p = new Ping();
                 // If host is still empty, Send throws and the catch reports a connection failure.
                 PingReply result = p.Send(host);
+                p.Dispose();
                 return new Tuple<bool , string >( result.Status == IPStatus.Success , "");
             }
             catch (Exception e)
