@@ -136,9 +136,8 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
 
                         var name = entity.Name;
 
-                        // Cutting to 36 characters keeps the encoded name within the 60-byte field
-                        // when each character takes at most one or two bytes in the default
-                        // encoding.
+                        // Cutting to 36 characters shortens long names; the copy below keeps at
+                        // most the 60 bytes the Name field holds.
                         if (name.Length > 36)
                         {
                             name = name.Substring(0, 36);
@@ -147,7 +146,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         ebls.TPlu tpl;
                         tpl.Name = new byte[60];
                         var byName = Encoding.Default.GetBytes(name);
-                        Array.Copy(byName, tpl.Name, byName.Length);
+                        Array.Copy(byName, tpl.Name, Math.Min(byName.Length, tpl.Name.Length));
                         tpl.Code = new byte[10];
                         var byCode = Encoding.Default.GetBytes(barCode);
                         Array.Copy(byCode, tpl.Code, byCode.Length);
@@ -227,8 +226,8 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
             var success = true;
             try
             {
-                // An empty address, or a handle of zero or less below, returns true without
-                // sending anything.
+                // An empty address returns true without sending anything; a handle of zero or
+                // less below returns false.
                 if (string.IsNullOrEmpty(ipAddress))
                     return success;
 
@@ -245,11 +244,11 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
 
                 if ((int)socketHandle <= 0)
                 {
-                    return success;
+                    return false;
                 }
 
                 // Throws if GeneratePLUFile has not yet filled PluList; the outer catch logs it
-                // and the method still returns true.
+                // and the method returns false.
                 var plu = PluList.ToArray();
                 if (plu.Length > 0)
                 {
@@ -270,13 +269,13 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         }
 
                         int ret = ebls.PMbsTransferPLUCluster(socketHandle, arr);
-                        // After a failure the handle is disconnected, but the loop keeps going and
-                        // later calls reuse that handle.
+                        // After a failure the handle is disconnected and the upload stops.
                         if (ret != 0)
                         {
                             logger.Info("佰伦斯下传传输商品失败");
                             ebls.PMbsDisConnectEx(socketHandle);
                             success = false;
+                            return false;
                         }
                     }
                 }
@@ -289,14 +288,14 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                     {
                         var str = d.ToString();
                         // Only the last three digits pick the key; 12045 goes to key 45, stored at
-                        // slot 44. Index 0 and values 240 to 999 are dropped.
+                        // slot 44. Index 0 and values 241 to 999 are dropped.
                         if (str.Length > 3)
                         {
                             str = str.Substring(str.Length - 3);
                         }
 
                         var index = Convert.ToInt32(str);
-                        if (index < 240 && index > 0)
+                        if (index <= 240 && index > 0)
                         {
                             // When two codes share the same last three digits, the one later in
                             // the list wins.
@@ -353,8 +352,8 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             }
                         }
 
-                        // Sent even after a PLU transfer failure that already disconnected the
-                        // handle.
+                        // Sent only after every PLU group went through; a failure above has
+                        // already returned.
                         int ret = ebls.PMbsTransferHotkey(socketHandle, codes);
                         if (ret != 0)
                         {
@@ -369,10 +368,16 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         return false;
                     }
                 }
+
+                if (success)
+                {
+                    ebls.PMbsDisConnectEx(socketHandle);
+                }
             }
             catch (Exception ex)
             {
                 logger.Error(ex, "佰伦斯下传发生异常");
+                success = false;
             }
 
             return success;

@@ -129,6 +129,14 @@ namespace PELLABEX.Tests.BarcodeScale
         }
 
         [Fact]
+        public void Mbl_keeps_a_long_name_to_the_field_and_fails_an_upload_that_sent_nothing()
+        {
+            Assert.True(new MBLBarcodeScale().GeneratePLUFile(null, new List<ProductExt> { P("1234", "42", 1m, 1, 1, new string('名', 40)) }, BarCodeTypeEnum.FourBitCode, "2", 2, 3));
+            Assert.Equal(1, MBLBarcodeScale.PluList.Count);
+            Assert.False(new MBLBarcodeScale().Upload("scale", 0, true));
+        }
+
+        [Fact]
         public void Dahua_fills_an_empty_scale_code_and_fails_an_upload_that_sent_nothing()
         {
             var scale = new DHTMBarcodeScaleTM15A();
