@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
+using System.Security;
 using System.Text;
 using System.Xml;
 
@@ -161,7 +162,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                                                                  cloumn,
                                                                  level,
                                                                  0,
-                                                                 product.BarCode, product.Name);
+                                                                 product.BarCode, SecurityElement.Escape(product.Name));
 
                             stringBuilder.AppendLine(hotKey);
                         }
@@ -252,9 +253,9 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             // The price is passed in fen, the smallest unit of CNY, through
                             // Yuan2Fen.
                             var unitPrice = string.Format(plUTemplate, product.SteelyardCode, product.BarCode,
-                                product.Name, "SellBy",
+                                SecurityElement.Escape(product.Name), "SellBy",
                              "day", "YYMMDD", printEnabled, ValidDays, "PackedDate", "day", "YYMMDD", "true",
-                             "0", "0", 0, unitType, product.UnitName, "false", "false", 0, "CNY", DecimalUtils.Yuan2Fen(product.SpecialPrice), 0);
+                             "0", "0", 0, unitType, SecurityElement.Escape(product.UnitName), "false", "false", 0, "CNY", DecimalUtils.Yuan2Fen(product.SpecialPrice), 0);
                             sb.AppendLine(unitPrice);
                         }
                     }

@@ -129,6 +129,20 @@ namespace PELLABEX.Tests.BarcodeScale
         }
 
         [Fact]
+        public void Mettler_files_stay_well_formed_for_names_and_units_with_xml_marks()
+        {
+            var product = P("12345", "23", 1m, 1, 1, "A&B<1>");
+            product.UnitName = "<件>";
+            var scale = new MTBarcodeScaleRL00();
+            Assert.True(scale.GeneratePLUFile(null, new List<ProductExt> { product }, BarCodeTypeEnum.变重商品, "2", 2, 3));
+            Assert.True(scale.GenerateHotKeyFile(new List<ProductExt> { product }));
+            var item = XDocument.Load(Path.Combine(Global.Instance.MtFileDataPath, "mtplu.xml")).Root.Element("Item");
+            Assert.Equal("A&B<1>", item.Descendants("Description").Single().Value);
+            Assert.Equal("<件>", (string)item.Descendants("ItemPrice").Single().Attribute("UnitDes"));
+            Assert.Equal("A&B<1>", XDocument.Load(Path.Combine(Global.Instance.MtFileDataPath, "mthotkey.xml")).Descendants("Title").Single().Value);
+        }
+
+        [Fact]
         public void Mbl_keeps_a_long_name_to_the_field_and_fails_an_upload_that_sent_nothing()
         {
             Assert.True(new MBLBarcodeScale().GeneratePLUFile(null, new List<ProductExt> { P("1234", "42", 1m, 1, 1, new string('名', 40)) }, BarCodeTypeEnum.FourBitCode, "2", 2, 3));
