@@ -157,7 +157,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             }
                             string type = "00000";
                             string cantainerType = "0";
-                            string content = product.Name;
+                            string content = product.Name ?? string.Empty;
                             // The name is cut to nine characters, which are counted as UTF-16
                             // chars, not GBK bytes.
                             if (content.Length > 9)

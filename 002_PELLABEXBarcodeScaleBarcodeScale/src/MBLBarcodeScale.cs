@@ -134,7 +134,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         var unit = entity.WeightWay == 1 ? "0" : "1";
                         var days = StringUtils.GetInt(entity.ValidDays);
 
-                        var name = entity.Name;
+                        var name = entity.Name ?? string.Empty;
 
                         // Cutting to 36 characters shortens long names; the copy below keeps at
                         // most the 60 bytes the Name field holds.

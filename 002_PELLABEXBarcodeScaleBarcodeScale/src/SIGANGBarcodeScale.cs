@@ -155,7 +155,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         plu.Discount.Within1stLIM = 0;
                         plu.Discount.Within2ndLIM = 0;
                         plu.Commodity[0].TwsFontSize = 25;
-                        string name = product.Name;
+                        string name = product.Name ?? string.Empty;
                         if (!string.IsNullOrEmpty(product.Name) && product.Name.Length > 100)
                         {
                             name = name.Substring(0, 100);
@@ -199,12 +199,13 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
             try
             {
 
-                Ping p = new Ping();//创建Ping对象p
-
-                var replay = p.Send(ipAddress);
-                if (replay.Status != IPStatus.Success)
+                using (Ping p = new Ping())//创建Ping对象p
                 {
-                    return false;
+                    var replay = p.Send(ipAddress);
+                    if (replay.Status != IPStatus.Success)
+                    {
+                        return false;
+                    }
                 }
 
                 // Reachability here means only a successful ping; no connection to the scale is

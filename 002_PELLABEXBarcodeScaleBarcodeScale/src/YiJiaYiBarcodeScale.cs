@@ -159,7 +159,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             string price = p.SpecialPrice.ToString("0.00");
                             int weightWay = p.WeightWay;//计重方式:0不计重,1计重,2计个数
                             int validDays = StringUtils.GetInt(p.ValidDays);
-                            string pname = p.Name;
+                            string pname = p.Name ?? string.Empty;
                             // Names longer than 40 characters are cut to the first 40.
                             if (pname.Length > 40)
                             {
