@@ -146,8 +146,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             if (!string.IsNullOrEmpty(pluIndex))
                             {
                                 // Pads to 6 digits, e.g. "42" becomes "000042". A null or empty
-                                // code is left as is, and then pluIndex.Length on a null code
-                                // throws.
+                                // code is left as is.
                                 pluIndex = pluIndex.PadLeft(6, '0');//取6位
                             }
                             pluIndexs.Add(pluIndex);
@@ -155,7 +154,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             string barcodePrefix = p.SubNo;
                             // Takes the last 3 digits, e.g. "000042" gives "042". The value is
                             // computed but the row writes a fixed department of 1.
-                            string pluDept = pluIndex.Length > 3 ? pluIndex.Substring(pluIndex.Length - 3) : pluIndex;
+                            string pluDept = pluIndex != null && pluIndex.Length > 3 ? pluIndex.Substring(pluIndex.Length - 3) : pluIndex;
                             string price = p.SpecialPrice.ToString("0.00");
                             int weightWay = p.WeightWay;//计重方式:0不计重,1计重,2计个数
                             int validDays = StringUtils.GetInt(p.ValidDays);
@@ -204,11 +203,13 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
             try
             {
                 // Only ICMP reachability is checked; the port argument is ignored.
-                Ping ping = new Ping();
-                PingReply pingReply = ping.Send(ipAddress);
-                if (pingReply.Status == IPStatus.Success)
+                using (Ping ping = new Ping())
                 {
-                    return true;
+                    PingReply pingReply = ping.Send(ipAddress);
+                    if (pingReply.Status == IPStatus.Success)
+                    {
+                        return true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -233,6 +234,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                 // A malformed address gives 0 or a partial value, and the transfer is still
                 // attempted with it.
                 var hostAddr = MakeHostToDWord(ipAddress);
+                bool pluOk = true;
                 if (File.Exists(filePath))
                 {
                     // The delegate must stay alive while native code may call it. Here it is a
@@ -241,9 +243,10 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                     DownLoadState = 0;//改变值
                     // Data type 0x0 sends the PLU file.
                     SDK_WaitForTask(SDK_ExecTaskA(hostAddr, 0, 0x0, filePath, onDownFileProgressEvent, null));
-                    // The hotkey transfer below overwrites result, so when both files exist only
-                    // the hotkey outcome is returned.
-                    result = DownLoadState == 0;
+                    GC.KeepAlive(onDownFileProgressEvent);
+                    // When both files exist, result is true only if both transfers succeed.
+                    pluOk = DownLoadState == 0;
+                    result = pluOk;
                 }
                 if (File.Exists(fileHotKeyPath))
                 {
@@ -251,7 +254,8 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                     DownLoadState = 0;//改变值
                     // Data type 0x3 sends the hotkey file.
                     SDK_WaitForTask(SDK_ExecTaskA(hostAddr, 0, 0x3, fileHotKeyPath, onDownFileProgressEvent, null));
-                    result = DownLoadState == 0;
+                    GC.KeepAlive(onDownFileProgressEvent);
+                    result = pluOk && DownLoadState == 0;
                 }
             }
             catch (Exception ex)

@@ -161,6 +161,15 @@ namespace PELLABEX.Tests.BarcodeScale
         }
 
         [Fact]
+        public void Plu_files_are_made_for_products_without_name_or_scale_code()
+        {
+            var products = new List<ProductExt> { P("42", null, 1m, 1, 1, null) };
+            Assert.True(new SIGANGBarcodeScale().GeneratePLUFile(null, products, BarCodeTypeEnum.定重商品, "21", 2, 3));
+            Assert.True(new YiJiaYiBarcodeScale().GeneratePLUFile(null, products, default(BarCodeTypeEnum), "2", 2, 3));
+            Assert.Equal("42\t42\t1\t\t0\t100\t1.00\t0\t0\t1\t0", File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PLU.txt"), Encoding.UTF8)[1]);
+        }
+
+        [Fact]
         public void Upload_of_a_brand_without_driver_fails_and_releases_the_scale()
         {
             var item = new BarcodeScaleItem { Id = "s1", Name = "秤1", BrandName = "顶尖LS6X系列", IpAddress = "127.0.0.1" };
