@@ -145,18 +145,13 @@ namespace PELLABEX.Template.Assistant
                                     // Cells are filled by position, so the order of these values
                                     // decides which column each one lands in.
                                     DevComponents.DotNetBar.SuperGrid.GridRow gridRow = new DevComponents.DotNetBar.SuperGrid.GridRow(
-                                        copyProduct.SteelyardCode,
                                         copyProduct.BarCode,
                                         copyProduct.Name,
                                         copyProduct.SubNo,
-                                        copyProduct.ShortName,
-                                        copyProduct.SpecialPrice,
-                                        copyProduct.ValidDays,
-                                        copyProduct.WeightWayName,
+                                        copyProduct.SpecName,
                                         copyProduct.UnitName,
                                         copyProduct.SpecId,
-                                        copyProduct.Id,
-                                        copyProduct.SteelyardCode);
+                                        copyProduct.Id);
                                     rows.Add(gridRow);
                                 }
                             }
