@@ -356,14 +356,13 @@ namespace PELLABEX.Component
                     }
 
                     // The keyword is matched as a substring in five fields, and the one excluded
-                    // barcode is left out. Each field must be non-null or Contains throws, which
-                    // ends in the catch below.
+                    // barcode is left out. A null sub number, remark or short name matches nothing.
                     selectProductList = OrderUtils.GetPosCanSaleProduct(false).FindAll(x => x.BarCode != "YSWM888888" &&
                             (x.BarCode.Contains(keyword)
-                             || x.SubNo.Contains(keyword)
-                             || x.Rem.Contains(keyword)
+                             || (x.SubNo ?? string.Empty).Contains(keyword)
+                             || (x.Rem ?? string.Empty).Contains(keyword)
                              || x.Name.Contains(keyword)
-                             || x.ShortName.Contains(keyword))
+                             || (x.ShortName ?? string.Empty).Contains(keyword))
                     );
                     // Zero matches or several matches both open the picker, with the keyword
                     // passed in as its starting filter; only a single match fills the form

@@ -466,10 +466,10 @@ namespace PELLABEX.Template.Assistant
                         //判断关键字
                         if (!string.IsNullOrEmpty(keyword)
                             && (!p.Name.Contains(keyword)
-                                && !p.ShortName.Contains(keyword)
+                                && !(p.ShortName ?? string.Empty).Contains(keyword)
                                 && !p.BarCode.Contains(keyword)
-                                && !p.SubNo.Contains(keyword)
-                                && !p.Rem.Contains(keyword)))
+                                && !(p.SubNo ?? string.Empty).Contains(keyword)
+                                && !(p.Rem ?? string.Empty).Contains(keyword)))
                         {
                             return false;
                         }

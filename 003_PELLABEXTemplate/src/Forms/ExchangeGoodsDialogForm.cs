@@ -158,8 +158,8 @@ namespace PELLABEX.Template.Forms
                 }
                 selectProductList.AddRange(quickCodeProList);
                 var finds = productList.FindAll(x => x.AllCode.Contains(inputVal)
-                        || x.SpecName.Contains(inputVal) || x.SubNo.Contains(inputVal) || x.Name.Contains(inputVal)
-                        || x.ShortName.Contains(inputVal) || x.Rem.ToUpper().Contains(inputVal.ToUpper())
+                        || x.SpecName.Contains(inputVal) || (x.SubNo ?? string.Empty).Contains(inputVal) || x.Name.Contains(inputVal)
+                        || (x.ShortName ?? string.Empty).Contains(inputVal) || (x.Rem ?? string.Empty).ToUpper().Contains(inputVal.ToUpper())
                         || (x.ColorSizeFlag == 1 && !string.IsNullOrWhiteSpace(x.SpecCode) && x.SpecCode.Contains(inputVal.ToLower())));
                 if (finds != null && finds.Any())
                 {

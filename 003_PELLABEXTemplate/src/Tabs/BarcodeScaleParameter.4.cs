@@ -117,9 +117,9 @@ namespace PELLABEX.Template.Tabs
                         x => scaleItemSpecIds.Contains(x.SpecId) && (
                             x.BarCode.Contains(keywords)
                             || x.Name.Contains(keywords)
-                            || x.SubNo.Contains(keywords)
-                            || x.Rem.Contains(keywords)
-                            || x.Rem.ToLower().Contains(keywords)
+                            || (x.SubNo ?? string.Empty).Contains(keywords)
+                            || (x.Rem ?? string.Empty).Contains(keywords)
+                            || (x.Rem ?? string.Empty).ToLower().Contains(keywords)
 
                         )
                     ).ToList();

@@ -238,10 +238,10 @@ namespace PELLABEX.Component.Forms
 
                         var find_list = productList.FindAll(x => x.AllCode.Contains(oldSearchStr)
                                                                  || x.SpecName.Contains(oldSearchStr)
-                                                                 || x.SubNo.Contains(oldSearchStr)
+                                                                 || (x.SubNo ?? string.Empty).Contains(oldSearchStr)
                                                                  || x.Name.Contains(oldSearchStr)
-                                                                 || x.ShortName.Contains(oldSearchStr)
-                                                                 || x.Rem.ToUpper().Contains(oldSearchStr.ToUpper()) //附加码不分大小写
+                                                                 || (x.ShortName ?? string.Empty).Contains(oldSearchStr)
+                                                                 || (x.Rem ?? string.Empty).ToUpper().Contains(oldSearchStr.ToUpper()) //附加码不分大小写
                                                                  || (x.ColorSizeFlag == 1 && !string.IsNullOrWhiteSpace(x.SpecCode) && x.SpecCode.Contains(oldSearchStr.ToLower()))); //规格码按小写匹配
                         if (find_list != null && find_list.Any())
                         {

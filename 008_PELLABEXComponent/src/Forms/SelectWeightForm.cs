@@ -526,14 +526,13 @@ namespace PELLABEX.Component.Forms
 
                             // Every row is kept when the keyword is empty. Otherwise Name,
                             // ShortName, BarCode, SubNo or Rem must contain the keyword,
-                            // case-sensitively. These fields are read directly, so each must be
-                            // non-null for any row that reaches this point.
+                            // case-sensitively. A null ShortName, SubNo or Rem matches nothing.
                             return string.IsNullOrEmpty(keyword) ||
                                    p.Name.Contains(keyword) ||
-                                   p.ShortName.Contains(keyword) ||
+                                   (p.ShortName ?? string.Empty).Contains(keyword) ||
                                    p.BarCode.Contains(keyword) ||
-                                   p.SubNo.Contains(keyword) ||
-                                   p.Rem.Contains(keyword);
+                                   (p.SubNo ?? string.Empty).Contains(keyword) ||
+                                   (p.Rem ?? string.Empty).Contains(keyword);
                         });
 
                         // 增加结果排序规则
