@@ -36,8 +36,8 @@ namespace PELLABEX.Template.Bill
         /// <returns></returns>
         public bool AddPay(PayMode mode, string inputVal = null, object sender = null, bool cardFormShowTip = false, Action showApplyVipTotast = null, bool handScanPay = false)
         {
-            // Any exception thrown below is only logged, and the method then returns true, so a
-            // true result does not prove that a payment was added.
+            // Any exception thrown below is logged, and the method then returns false, so a
+            // failed payment is not reported as added.
             try
             {
                 #region 支付校验，是否可以使用相关支付
@@ -432,8 +432,8 @@ namespace PELLABEX.Template.Bill
 
 
                             //卡储钱包页面已打开
-                            var cardpayfrom = Application.OpenForms["DialogForm"];
-                            // An open DialogForm is taken to mean the card wallet is already
+                            var cardpayfrom = Application.OpenForms["CardPayForm2"];
+                            // An open CardPayForm2 means the card wallet is already
                             // showing, and the call returns false so it does not open twice.
                             if (cardpayfrom != null && cardpayfrom.Visible)
                             {
@@ -899,10 +899,12 @@ namespace PELLABEX.Template.Bill
 
                                 var outTradeNo = $"{Global.Instance.Store.Code}_{_orderObject.TradeNo}";
 
-                                // A positive numeric inputVal is used as the amount to charge.
-                                // Otherwise the whole unpaid balance is used.
+                                // A numeric inputVal is used as the amount to charge only when it
+                                // lies within the computed limit; otherwise the limit is used. If
+                                // that is not positive, the whole unpaid balance is used.
                                 var outRefundNo =
                                     TryConvertUtil.ToDecimal(inputVal);
+                                outRefundNo = outRefundNo > 0 && outRefundNo <= surplusLimitAmount1 ? outRefundNo : surplusLimitAmount1;
                                 outRefundNo = outRefundNo > 0 ? outRefundNo : _unReceivedAmount;
 
                                 memberSmallChangePayForm.BindUi(_orderObject, outRefundNo, _unReceivedAmount, cardFormShowTip);
@@ -951,6 +953,7 @@ namespace PELLABEX.Template.Bill
             catch (Exception e)
             {
                 logger.Error(e, "添加支付异常");
+                return false;
             }
             return true;
         }
