@@ -31,6 +31,7 @@ namespace PELLABEX.Template.Bill
         private MetroTileItem _selectedItem;
         private int _columns = 2;
         private int _rows = 5;
+        private Font _tileFont = new Font("微软雅黑", 11f, FontStyle.Regular, GraphicsUnit.Point, 134);
 
         // 属性
         public int ItemHeight { get; set; } = 38;
@@ -102,9 +103,9 @@ namespace PELLABEX.Template.Bill
                 {
                     _dataSource = dataSource;
                 }
-                // This is counted before Merge runs, so it does not include markers added by this
-                // pass.
-                this.TotalCount = _dataSource.Count;
+                // Previous/next markers, left in the stored list by an earlier pass, are not
+                // counted.
+                this.TotalCount = _dataSource.Count(x => !"__PREV__".Equals(x.Name) && !"__NEXT__".Equals(x.Name));
                 this.PageSize = this.Columns * this.Rows;
                 this.itemPanel.Items.Clear();
                 this.mainContainer.SubItems.Clear();
@@ -132,7 +133,7 @@ namespace PELLABEX.Template.Bill
                     item.TileStyle.BackColor2 = _normalColor;
                     item.TileStyle.BorderColor = _normalColor;
                     item.TileStyle.BorderColor2 = _normalColor;
-                    item.TileStyle.Font = new Font("微软雅黑", 11f, FontStyle.Regular, GraphicsUnit.Point, 134);
+                    item.TileStyle.Font = _tileFont;
                     item.Checked = false;
                     item.TileSize = new Size(this.ItemWidth, this.ItemHeight);
                     item.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
@@ -201,9 +202,9 @@ namespace PELLABEX.Template.Bill
                 {
                     if (!string.IsNullOrWhiteSpace(item.Shortcut))
                     {
-                        // A shortcut string that is not a Keys name makes Enum.Parse throw, which
-                        // ends the scan for the remaining tiles.
-                        if (keyData == (Keys)Enum.Parse(typeof(Keys), item.Shortcut.ToUpper()))
+                        // A shortcut string that is not a Keys name is skipped.
+                        Keys shortcutKey;
+                        if (Enum.TryParse(item.Shortcut.ToUpper(), out shortcutKey) && keyData == shortcutKey)
                         {
                             this.OnOtherPayModeClick(new OtherPayModeEventArgs(item));
                         }
@@ -330,6 +331,10 @@ namespace PELLABEX.Template.Bill
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                _tileFont.Dispose();
             }
             base.Dispose(disposing);
         }
