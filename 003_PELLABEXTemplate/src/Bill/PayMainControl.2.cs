@@ -122,6 +122,7 @@ namespace PELLABEX.Template.Bill
                         this.txtAmount.SelectAll();
                         break;
                     case "accept":
+                        var ownsAccept = false;
                         try
                         {
                             // If an alert or confirm dialog is already open, a second Enter must
@@ -172,7 +173,7 @@ namespace PELLABEX.Template.Bill
                             // This is a double-checked guard against re-entry from repeated Enter
                             // presses. The check without the lock avoids taking it, and the check
                             // inside the lock makes sure only one caller sets isAccepting. The
-                            // finally block below always clears it.
+                            // finally block below clears it only for that caller.
                             if (isAccepting)
                             {
                                 logger.Error("结账单次访问限制");
@@ -187,6 +188,7 @@ namespace PELLABEX.Template.Bill
                                 }
                                 LastPayTickCount = 0;
                                 isAccepting = true;
+                                ownsAccept = true;
                             }
 
                             var payInputAmount = this.txtAmount.DecimalValue;
@@ -354,7 +356,10 @@ namespace PELLABEX.Template.Bill
                         }
                         finally
                         {
-                            isAccepting = false;
+                            if (ownsAccept)
+                            {
+                                isAccepting = false;
+                            }
                         }
                         break;
                     case "00":
@@ -567,8 +572,8 @@ namespace PELLABEX.Template.Bill
                             var payLog = unusedLog[i];
                             var apiresult = OnLinePayLogUtils.ReQueryPayStatus(payLog);
 
-                            // apiresult is used without a null check here, unlike in CheckPay.
-                            if (apiresult.Item1)
+                            // apiresult is checked for null here, as in CheckPay.
+                            if (apiresult != null && apiresult.Item1)
                             {
                                 ScanPayResult scanPayResult = apiresult.Item3;
                                 // The log is marked used under the global sync lock and in a
@@ -728,7 +733,7 @@ namespace PELLABEX.Template.Bill
                     // gives 170. On returns the sign of the change is flipped to match negative
                     // amounts.
                     pay.PaidAmount = pay.InputAmount - (_orderObject.CashierAction != CashierAction.GoodsReturn ? pay.ChangeAmount : decimal.MinusOne * pay.ChangeAmount);
-                    pay.Amount = _orderObject.PaidAmount;
+                    pay.Amount = pay.PaidAmount;
                     isFound = true;
                 }
             }

@@ -7,6 +7,8 @@ using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Common.Utils;
 using PELLABEX.Core;
+using PELLABEX.Core.Order;
+using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Bill;
 using PELLABEX.Template.Business;
@@ -75,6 +77,29 @@ namespace PELLABEX.Tests.Till
                 Assert.Same(main, payForm.ActiveControl);
                 Assert.Same(amount, main.ActiveControl);
                 Assert.Equal(amount.TextLength, amount.SelectionLength);
+            });
+        }
+
+        [Fact]
+        public void CashTypedAgainAfterABankCardPayKeepsItsOwnAmount()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", "03");
+                db.Insert(new PayMode { Id = "pm03", No = "03", Name = "银行卡", IncomeFlag = 1, PointFlag = 1, FrontFlag = 1 });
+            }
+            OrderUtils.GetPayMode("03", true);
+            OnPayScreen("t-pay-5", "6900000000967", (payForm, main) =>
+            {
+                foreach (var pay in new[] { Tuple.Create("3", "03"), Tuple.Create("2", "01"), Tuple.Create("10", "01") })
+                {
+                    main.txtAmount.AmountText = pay.Item1;
+                    main.AddPay(OrderUtils.GetPayMode(pay.Item2));
+                }
+                var order = (OrderObject)typeof(PayMainControl).GetField("_orderObject", Hidden).GetValue(main);
+                var cash = Assert.Single(order.Pays, x => x.No == "01");
+                Assert.Equal(5m, cash.ChangeAmount);
+                Assert.Equal(7m, cash.Amount);
             });
         }
 
