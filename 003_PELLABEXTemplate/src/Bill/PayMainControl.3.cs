@@ -169,10 +169,9 @@ namespace PELLABEX.Template.Bill
                                 }
                                 else if (amounts.Length > 1)
                                 {
-                                    // The two fraction digits become an amount: "35" / 100 gives
-                                    // 0.35. Text that cannot be parsed gives 0, so nothing is
-                                    // paid.
-                                    var amount = TryConvertUtil.ToDecimal(amounts[1], decimal.Zero) / 100m;
+                                    // The fractional part of the shortfall becomes the amount:
+                                    // 12.35 gives 0.35, whatever the number of fraction digits.
+                                    var amount = _unReceivedAmount - decimal.Truncate(_unReceivedAmount);
                                     // The fraction is paid only when the card balance covers all
                                     // of it. A partial fraction is never paid.
                                     var otherAmount = eight >= amount ? amount : 0m;
