@@ -210,6 +210,12 @@ namespace PELLABEX.Template.Bill
         {
             // The rounding buttons are rebuilt from configuration on each "malingChange" message,
             // so the old ones are removed first to avoid duplicates.
+            foreach (var oldLabel in this.MalingLabelList)
+            {
+                var oldFont = oldLabel.Font;
+                oldLabel.Dispose();
+                oldFont?.Dispose();
+            }
             this.panelMaling.Controls.Clear();
             this.MalingLabelList.Clear();
             var malingEnable = Global.Instance.GlobalConfigBoolValue("malingManualEnable");
@@ -487,7 +493,7 @@ namespace PELLABEX.Template.Bill
                 }
                 //微信支付宝共用按钮
                 metroTitleItem.Tag = (payMode.No == "05" || payMode.No == "04") ? "0405" : payMode.No;
-                this.CreateTitleItem(index, metroTitleItem);
+                index = this.CreateTitleItem(index, metroTitleItem);
             }
             var metroTitleItem1 = new DevComponents.DotNetBar.Metro.MetroTileItem();
             metroTitleItem1.Text = PayTypeEnum.Other.Name();
