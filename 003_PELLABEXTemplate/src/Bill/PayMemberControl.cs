@@ -289,6 +289,15 @@ namespace PELLABEX.Template.Bill
                 .ContinueWith(
                     res =>
                     {
+                        if (res.IsFaulted)
+                        {
+                            LOGGER.Error(res.Exception, "加载会员优惠券异常");
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                ShowToastNotify(Parent, "加载会员优惠券异常");
+                            }, true);
+                            return;
+                        }
                         var response = res.Result;
                         if (response.Item1)
                         {
@@ -298,7 +307,11 @@ namespace PELLABEX.Template.Bill
                             // list. It is then cleared, so it applies to one load only; later
                             // reloads do not reselect it.
                             if (_elecCoupon != null) {
-                                _elecCoupons.Find(x => x.CouponId == _elecCoupon.CouponId).Selected = true;
+                                var selectedCoupon = _elecCoupons.Find(x => x.CouponId == _elecCoupon.CouponId);
+                                if (selectedCoupon != null)
+                                {
+                                    selectedCoupon.Selected = true;
+                                }
                                 _elecCoupon = null;
                             }
 
