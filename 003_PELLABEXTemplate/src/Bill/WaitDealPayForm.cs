@@ -385,15 +385,16 @@ namespace PELLABEX.Template.Bill
                         else
                         {
                             //核销失败
-                            OnLinePayLogUtils.UpdatePayLogPayStatus(psLogId, OnLinePayPayStatusEnum.Fail, result.Item2);
-                            result = new Tuple<bool, string>(false, result.Item2);
+                            var failMsg = Convert.ToString(excpandoObj["msg"]);
+                            OnLinePayLogUtils.UpdatePayLogPayStatus(psLogId, OnLinePayPayStatusEnum.Fail, failMsg);
+                            result = new Tuple<bool, string>(false, failMsg);
                             logger.Error("订单[{0}]核销优惠券[{1}]失败[{2}]", order.TradeNo, tmpCouponJson, excpandoObj["msg"]);
                         }
                     }
                     else
                     {
                         //核销失败
-                        OnLinePayLogUtils.UpdatePayLogPayStatus(psLogId, OnLinePayPayStatusEnum.Fail, result.Item2);
+                        OnLinePayLogUtils.UpdatePayLogPayStatus(psLogId, OnLinePayPayStatusEnum.Fail, couponChargeResult.Item2);
                         result = new Tuple<bool, string>(false, couponChargeResult.Item2);
                         logger.Error("订单[{0}]核销优惠券[{1}]失败[{2}]", order.TradeNo, tmpCouponJson, result.Item2);
                     }
