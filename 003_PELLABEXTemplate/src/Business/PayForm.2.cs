@@ -249,6 +249,7 @@ namespace PELLABEX.Template.Business
                                 {
                                     var totalDiscountAmount = 0m;
                                     var appliedSns = new List<string>();
+                                    buildList.Clear();
                                     // For tjzh plans the promotion number with the largest summed
                                     // discount wins; lower ones are kept only up to the first that
                                     // shares a product with it.
@@ -367,22 +368,25 @@ namespace PELLABEX.Template.Business
             _inputCode = null;
 			_inputPayModeNo = null;
 			ShowHookText();
-			// The handler is added again on every reload, so repeated reloads add further
-			// subscriptions.
-			payMainControl1.FlayoutShowShortcutAction += () =>
-			{
-				if (payTypeDic.Any())
-				{
-					if (payMainControl1._otherPayControl != null)
-					{
-						ShowShortcut(payMainControl1._otherPayControl.mainContainer.SubItems, false);
-					}
-				}
-			};
+			// The handler is removed before it is added, so repeated reloads keep a single
+			// subscription.
+			payMainControl1.FlayoutShowShortcutAction -= OnFlayoutShowShortcut;
+			payMainControl1.FlayoutShowShortcutAction += OnFlayoutShowShortcut;
 
 			// Receipt printing defaults to on when the setting is absent.
 			var ticketPrintEnable = Global.Instance.GlobalConfigBoolValue("ticketPrintEnable", true);
 			payMemberControl1.cbxPrintMarking.Checked = ticketPrintEnable;
+		}
+
+		private void OnFlayoutShowShortcut()
+		{
+			if (payTypeDic.Any())
+			{
+				if (payMainControl1._otherPayControl != null)
+				{
+					ShowShortcut(payMainControl1._otherPayControl.mainContainer.SubItems, false);
+				}
+			}
 		}
 	}
 }
