@@ -223,7 +223,11 @@ namespace PELLABEX.Template.Business
                     }
                     //将去除的促销单剔除
                     if (!flag || df == "0")
+                    {
+                        var next = i + 1 < promotionOrderList.Count ? promotionOrderList[i + 1] : null;
                         removes.ForEach(x => promotionOrderList.Remove(x));
+                        i = next != null ? promotionOrderList.IndexOf(next) - 1 : promotionOrderList.Count;
+                    }
                 }
                 // When nothing is left, the callback gets false and no dialog opens.
                 if (!promotionOrderList.Any())
@@ -420,7 +424,7 @@ namespace PELLABEX.Template.Business
                 {
                     var curItem = _orderObject.Items.FirstOrDefault(x => x.Id == item.Id);
                     bool isOver = false;
-                    if (dis.ContainsKey(curItem?.SpecId))
+                    if (curItem != null && dis.ContainsKey(curItem.SpecId))
                     {
                         if (promotionOrder.PromotionMode == "D")
                         {
