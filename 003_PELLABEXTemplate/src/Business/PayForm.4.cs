@@ -160,15 +160,15 @@ namespace PELLABEX.Template.Business
                             // The row is split so only the limit is gifted. For example, with
                             // quantity 5 and limit 2, this row keeps 3 paid units and a new row of
                             // 2 is gifted.
-                            orderItem.Quantity = orderItem.Quantity - quantityLimit;
                             var productExt = orderItem.ProductExt;
                             var newNewOrderItem = OrderUtils.Instance.NewOrderItem(orderObject, productExt, OrderItemJoinType.Auto);
                             newNewOrderItem.Quantity = quantityLimit;
                             var result = OrderUtils.Instance.GenerateOrderItem(orderObject, productExt, newNewOrderItem, false);
-                            // When generation fails, the original row has already lost the limit
-                            // quantity and no gift row is added.
+                            // When generation fails, the original row keeps its quantity and no
+                            // gift row is added.
                             if (result.Item1)
                             {
+                                orderItem.Quantity = orderItem.Quantity - quantityLimit;
                                 List<OrderItem> generateOrderItems = result.Item3;
                                 foreach (OrderItem generateOrderItem in generateOrderItems)
                                 {
@@ -304,7 +304,7 @@ namespace PELLABEX.Template.Business
                     int nameCellWidth = 0;
                     if (nameQuantityCellOffer > 1)
                     {
-                        for (int i = gridRow["name"].ColumnIndex + 1; i <= nameQuantityCellOffer; i++)
+                        for (int i = gridRow["name"].ColumnIndex; i < gridRow["quantity"].ColumnIndex; i++)
                         {
                             if (gridRow[i].IsCellVisible)
                             {
