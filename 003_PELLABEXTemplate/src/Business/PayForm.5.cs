@@ -69,13 +69,10 @@ namespace PELLABEX.Template.Business
                     bounds.X = bounds.X + 2;
                     var index = row["quantity"].ColumnIndex;
                     var indexInternal = index - row["name"].ColumnIndex;
-                    // Widens the note area over the visible cells between name and quantity. The
-                    // loop's upper bound is the column distance, not an absolute index, so it only
-                    // reaches the intended cells when the name column sits near the start of the
-                    // grid.
+                    // Widens the note area over the visible cells between name and quantity.
                     if (indexInternal > 1)
                     {
-                        for (int i = row["name"].ColumnIndex + 1; i <= indexInternal; i++)
+                        for (int i = row["name"].ColumnIndex + 1; i < index; i++)
                         {
                             if (row[i].IsCellVisible)
                             {
@@ -224,7 +221,7 @@ namespace PELLABEX.Template.Business
                             // shows as 8.5. Otherwise it is derived from the price ratio: bargain
                             // 8.5 over original 10 gives 8.5. Checking Price > 0 keeps the
                             // division from dividing by zero.
-                            if (p.PromotionPlan.Contains("zjzk") && p.Price > 0)
+                            if (!string.IsNullOrEmpty(p.PromotionPlan) && p.PromotionPlan.Contains("zjzk") && p.Price > 0)
                             {
                                 if (p.DiscountText != 0)
                                 {

@@ -132,7 +132,7 @@ namespace PELLABEX.Template.Tabs
                                 // The discount in tenths is printed only for plans containing
                                 // "zjzk". The Price > 0 guard avoids dividing by zero. For
                                 // example, BargainPrice 8 over Price 10, times 10, gives "(8折)".
-                                if (item.PromotionPlan.Contains("zjzk") && item.Price > 0)
+                                if (!string.IsNullOrEmpty(item.PromotionPlan) && item.PromotionPlan.Contains("zjzk") && item.Price > 0)
                                 {
                                     text1 += string.Format("({0}折)", DecimalUtils.ToRound(item.BargainPrice / item.Price * 10, 1));
                                 }

@@ -231,7 +231,7 @@ namespace PELLABEX.Template.Tabs
                             var realSalePrice = OrderUtils.ToRound(tempItem.Price);
                             string priceText = string.Format(text2, realSalePrice.ToString(), 2);
                             // The Price > 0 check keeps the fallback ratio from dividing by zero.
-                            if (tempItem.PromotionPlan.Contains("zjzk") && tempItem.Price>0)
+                            if (!string.IsNullOrEmpty(tempItem.PromotionPlan) && tempItem.PromotionPlan.Contains("zjzk") && tempItem.Price>0)
                             {
                                 //贴近折扣
                                 if (tempItem.DiscountText != 0)
