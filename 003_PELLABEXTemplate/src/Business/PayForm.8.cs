@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -75,7 +76,7 @@ namespace PELLABEX.Template.Business
                         // values so refunds and exchanges compare the same way before the sign is
                         // restored below.
                         decimal totalMoney = paidAmount > receivedAmount ? paidAmount - receivedAmount : 0.00m;
-                        string[] moneyArr = totalMoney.ToString().Split('.');
+                        string[] moneyArr = totalMoney.ToString("0.00", CultureInfo.InvariantCulture).Split('.');
                         //退货要去负数,换货的时候区分掉
                         if (_orderObject.CashierAction == CashierAction.退货)
                         {
@@ -95,9 +96,8 @@ namespace PELLABEX.Template.Business
                         else if (moneyArr.Length > 1)
                         {
                             // Only the fractional digits of the amount due are tried here, e.g.
-                            // 12.35 gives "35", so 0.35 is offered from small change; the split
-                            // follows the decimal's ToString output, so a value formatted with
-                            // other than two places or a non-dot separator changes what is read.
+                            // 12.35 gives "35", so 0.35 is offered from small change; the amount
+                            // is formatted with two places and a dot separator before the split.
                             decimal payMoney = TryConvertUtil.ToDecimal(moneyArr[1]) / 100;
                             payMoney = smallChangeAmount >= payMoney ? payMoney : 0;
                             if (payMoney > 0)
