@@ -229,8 +229,9 @@ namespace PELLABEX.Template.Business
                                 }
                                 else
                                 {
-                                    // This branch adds to a Promotions list it has just found to
-                                    // be null.
+                                    // This branch creates the Promotions list it has just found to
+                                    // be null before adding to it.
+                                    orderObject.Promotions = new List<PromotionOrder>();
                                     promotionOrder = PromotionUtils.NewPromotion(orderObject, PromotionType.OrderDiscountPromotion);
                                     orderObject.Promotions.Add(promotionOrder);
                                 }
@@ -238,10 +239,10 @@ namespace PELLABEX.Template.Business
                                 promotionOrder.Reason = reason;
                                 promotionOrder.Amount = orderObject.Amount;
                                 // Percent from the dialog becomes a two-decimal rate, e.g. 85
-                                // gives 0.85; DiscountAmount is then Amount times that rate, so an
-                                // Amount of 200.00 gives 170.00.
+                                // gives 0.85; DiscountAmount is then the part of Amount taken off,
+                                // so an Amount of 200.00 gives 30.00.
                                 promotionOrder.DiscountRate = OrderUtils.ToRound((decimal)discount / 100, 2);
-                                promotionOrder.DiscountAmount = OrderUtils.ToRound(orderObject.Amount * promotionOrder.DiscountRate, 2);
+                                promotionOrder.DiscountAmount = OrderUtils.ToRound(orderObject.Amount - orderObject.Amount * promotionOrder.DiscountRate, 2);
                                 // Enabled is set to false before the promotion is recalculated
                                 // onto the order.
                                 promotionOrder.Enabled = false;
@@ -340,6 +341,7 @@ namespace PELLABEX.Template.Business
                                 }
                                 else
                                 {
+                                    orderObject.Promotions = new List<PromotionOrder>();
                                     promotionOrder = PromotionUtils.NewPromotion(orderObject, PromotionType.OrderBargainPromotion);
                                     orderObject.Promotions.Add(promotionOrder);
                                 }

@@ -143,9 +143,9 @@ namespace PELLABEX.Template.Forms {
             //为了使得订单界面的订单金额与小票上的订单金额一致，订单上面的促销描述要跟小票上的一致
             promotion.Reason = "店铺活动-整单折扣";
             // The rate is rounded to two places, then applied to the order amount. For example, an
-            // entry of 80 on an amount of 200 gives a rate of 0.80 and a DiscountAmount of 160.00.
+            // entry of 80 on an amount of 200 gives a rate of 0.80 and a DiscountAmount of 40.00.
             promotion.DiscountRate = Core.Utils.OrderUtils.ToRound(disValue / 100, 2);
-            promotion.DiscountAmount = Core.Utils.OrderUtils.ToRound(_orderObject.Amount * promotion.DiscountRate, 2);
+            promotion.DiscountAmount = Core.Utils.OrderUtils.ToRound(_orderObject.Amount - _orderObject.Amount * promotion.DiscountRate, 2);
             // This is a trial calculation with the promotion marked disabled. It lets each item's
             // resulting bargain price be checked before the discount is handed back to the caller.
             promotion.Enabled = false;

@@ -74,6 +74,7 @@ namespace PELLABEX.Tests.Till
                 var order = (OrderObject)typeof(PayForm).GetField("_orderObject", Hidden).GetValue(payForm);
                 var promotion = Assert.Single(order.Promotions, x => x.PromotionType == PromotionType.OrderDiscountPromotion);
                 Assert.Equal(0.80m, promotion.DiscountRate);
+                Assert.Equal(2.00m, promotion.DiscountAmount);
                 Assert.Equal(8.00m, order.ReceivableAmount);
                 payForm.Close();
             }
