@@ -147,7 +147,7 @@ namespace PELLABEX.Template
 
         /// <summary>
         /// The screen that was last reloaded by Show. It is unloaded before the next one reloads.
-        /// The ShowOtherItem overloads do not change it.
+        /// The ShowOtherItem overloads also set it.
         /// </summary>
         private static AbstractTabItem _currentTabItem = null;
 
@@ -172,11 +172,12 @@ namespace PELLABEX.Template
         private static AbstractTabItem Show<T>(DoubleBufferPanelX container, MainMenuItem item, AbstractTabItem instance, object args = null) where T : AbstractTabItem
         {
 
-            // When the menu entry already has a screen, that screen is the one made visible. The
-            // passed instance still becomes _currentTabItem and is the one reloaded below.
+            // When the menu entry already has a screen, that screen is the one made visible. It
+            // also becomes _currentTabItem and is the one reloaded below.
             AbstractTabItem history = CacheManager.GetHistory(item);
             if (history != null)
             {
+                instance = history;
                 history.MainMenu = item;
                 if (!container.Controls.Contains(history))
                 {
@@ -207,7 +208,7 @@ namespace PELLABEX.Template
                     //销售的移除缓存的，放最前面,但是之前缓存的势必加载了材料，所以 重新处理下
                     for (int i = 0; i < cachecontrolnames.Length; i++)
                     {
-                        if (cachecontrolnames[1] != instance.Name && container.Controls.ContainsKey(cachecontrolnames[i]))
+                        if (cachecontrolnames[i] != instance.Name && container.Controls.ContainsKey(cachecontrolnames[i]))
                         {
                             if (cachecontrolnames[i] != instance.Name)
                             {
@@ -284,8 +285,9 @@ namespace PELLABEX.Template
             tabItem.Unload();
             DoubleBufferPanelX panel = tabItem.Parent as DoubleBufferPanelX;
             bool isExistChromiumDll = ChromiumStartupSettings.IsRuntimeExists();
-            if (isChromium && !isExistChromiumDll)
+            if (isChromium && (!isExistChromiumDll || !Global.Instance.ChromiumRuntime))
             {
+                args = new Tuple<DoubleBufferPanelX, MainMenuItem, Type>(panel, backTo, typeof(T));
                 ChromiumMenuItem tabChromiumItem = CacheMenuItem<ChromiumMenuItem>(args);
                 return Show<T>(panel, MainMenuItem.CashierPayment, tabChromiumItem, args);
             }
@@ -296,6 +298,7 @@ namespace PELLABEX.Template
             // History is then stored under the reduced entry.
             MainMenuItem item = back < 100 ? (MainMenuItem)back : (MainMenuItem)(back / 100);
             instance.MainMenu = item;
+            _currentTabItem = instance;
             if (!panel.Controls.Contains(instance))
             {
                 instance.Visible = false;
@@ -317,6 +320,7 @@ namespace PELLABEX.Template
             T instance = CacheMenuItem<T>();
             MainMenuItem item = back < 100 ? (MainMenuItem)back : (MainMenuItem)(back / 100);
             instance.MainMenu = item;
+            _currentTabItem = instance;
             if (!panel.Controls.Contains(instance))
             {
                 instance.Visible = false;
@@ -343,6 +347,7 @@ namespace PELLABEX.Template
             // Reload.
             AbstractTabItem instance = CacheMenuItemForType(backToType, null);
             instance.MainMenu = item;
+            _currentTabItem = instance;
             if (!panel.Controls.Contains(instance))
             {
                 instance.Visible = false;

@@ -154,5 +154,42 @@ namespace PELLABEX.Tests.Reach
                 Assert.Contains(stockPage.Controls.Cast<Control>().SelectMany(g => g.Controls.Cast<Control>()), b => b.Text == "其他入库");
             }
         }
+
+        private class Counted : AbstractTabItem
+        {
+            public int Loaded;
+            public override void Reload(object args = null) { Loaded++; }
+            public override void Unload(object args = null) { Loaded--; }
+        }
+
+        private class FirstScreen : Counted { }
+
+        private class OpenedScreen : Counted { }
+
+        private class OtherMenuScreen : Counted { }
+
+        [Fact]
+        public void AMenuSwitchUnloadsTheScreenThatAnotherScreenOpened()
+        {
+            CacheManager.RemoveHistory(MainMenuItem.Sales);
+            CacheManager.RemoveHistory(MainMenuItem.BILLING);
+            try
+            {
+                using (var panel = new DoubleBufferPanelX())
+                {
+                    var first = (Counted)CacheManager.ShowMainMenuItem<FirstScreen>(panel, MainMenuItem.Sales);
+                    var opened = first.ShowOtherItem<OpenedScreen>(MainMenuItem.Sales);
+                    CacheManager.ShowMainMenuItem<OtherMenuScreen>(panel, MainMenuItem.BILLING);
+
+                    Assert.Equal(0, first.Loaded);
+                    Assert.Equal(0, opened.Loaded);
+                }
+            }
+            finally
+            {
+                CacheManager.RemoveHistory(MainMenuItem.Sales);
+                CacheManager.RemoveHistory(MainMenuItem.BILLING);
+            }
+        }
     }
 }
