@@ -1324,7 +1324,7 @@ namespace PELLABEX.Template
                     var retval = res.Result;
                     if (retval.Item1)
                     {
-                        var noticeList = retval.Item4.ListData;
+                        var noticeList = retval.Item4?.ListData;
                         if (noticeList != null)
                         {
                             this.UIControlSafeInvoke(() =>
@@ -1342,6 +1342,10 @@ namespace PELLABEX.Template
                                 LOGGER.Info("收银员:{0}接收门店消息列表成功", Common.Global.Instance.Worker.No);
                             });
 
+                        }
+                        else
+                        {
+                            changeStatusParam = false;
                         }
                     }else
                     {
@@ -1379,6 +1383,7 @@ namespace PELLABEX.Template
             }
             catch (Exception ex)
             {
+                changeStatusParam = false;
                 LOGGER.Error(ex, "消息通知打开异常");
             }
         }
@@ -1408,6 +1413,7 @@ namespace PELLABEX.Template
             }
             catch (Exception ex)
             {
+                changeStatusParam = false;
                 LOGGER.Error(ex, "消息通知打开异常");
             }
         }
@@ -2053,8 +2059,10 @@ namespace PELLABEX.Template
                                 // the remote image has changed under the same name.
                                 if (!File.Exists(targetFile))
                                 {
-                                    WebClient client = new WebClient();
-                                    client.DownloadFile(importFile, targetFile);
+                                    using (WebClient client = new WebClient())
+                                    {
+                                        client.DownloadFile(importFile, targetFile);
+                                    }
                                 }
                                 else
                                 {
