@@ -389,7 +389,11 @@ namespace PELLABEX.Template.Forms
                                 {
                                     using (var ms = new System.IO.MemoryStream(Convert.FromBase64String(result.img)))
                                     {
-                                        Image image = Image.FromStream(ms);
+                                        Image image;
+                                        using (var src = Image.FromStream(ms))
+                                        {
+                                            image = new Bitmap(src);
+                                        }
                                         pictureBox1.Height = (int)(((decimal)image.Height) / (((decimal)image.Width) * decimal.One) * pictureBox1.Width);
                                         this._xScale = pictureBox1.Width * 1.0f / image.Width;
                                         this._yScale = pictureBox1.Height * 1.0f / image.Height;
@@ -587,6 +591,8 @@ namespace PELLABEX.Template.Forms
                     this._yScale = this.pictureBox1.Height * 1.0f / this._cameraSize.Height;
                     // Points from the service are in camera pixels; each is scaled into the box
                     // and clamped to its bounds, so a point off the image lands on the edge.
+                    this.UIControlSafeInvoke(() =>
+                    {
                     for (int i = 0; i < list.Count; i++)
                     {
                         var p = list[i];
@@ -610,6 +616,9 @@ namespace PELLABEX.Template.Forms
                         }
                         this._points.Add(new Point(x, y));
                     }
+                    this.SetPointRectangle();
+                    this.pictureBox1.Invalidate();
+                    });
 
                     // Each frame from the stream replaces and disposes the previous image; the
                     // stream is stopped in CloseForm.
@@ -645,6 +654,14 @@ namespace PELLABEX.Template.Forms
                         return;
                     }
                     var camer = osaiCameraInfo.camlist.FirstOrDefault();
+                    if (camer == null)
+                    {
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            DialogForm.ShowAlert(this, "提示", "无法获取到相机", MessageBoxButtons.OK);
+                        });
+                        return;
+                    }
                     if (selectIndex == -1)
                     {
                         this.UIControlSafeInvoke(() =>
@@ -1001,6 +1018,14 @@ namespace PELLABEX.Template.Forms
                 }
                 var flag = ChuangZhiLianApi.ImageCrop((result) =>
                 {
+                    if (result.errorCode != 0)
+                    {
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            DialogForm.ShowAlert(this, "提示", "保存失败", MessageBoxButtons.OK);
+                        });
+                        return;
+                    }
                     this.UIControlSafeInvoke(() =>
                     {
                         DialogForm.ShowAlert(this, "提示", "保存成功", MessageBoxButtons.OK);
@@ -1019,6 +1044,14 @@ namespace PELLABEX.Template.Forms
             {
                 var flag = OSaiApi.CamSetCroparea((result) =>
                 {
+                    if (result.code == OSaiApi.Status.错误)
+                    {
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            DialogForm.ShowAlert(this, "提示", "保存失败", MessageBoxButtons.OK);
+                        });
+                        return;
+                    }
                     this.UIControlSafeInvoke(() =>
                     {
                         DialogForm.ShowAlert(this, "提示", "保存成功", MessageBoxButtons.OK);
