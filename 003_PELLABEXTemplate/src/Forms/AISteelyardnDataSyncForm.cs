@@ -197,9 +197,9 @@ namespace PELLABEX.Template.Forms
                          }
                      });
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                LOGGER.Error(ex.Message);
             }
 
         }
@@ -291,8 +291,12 @@ namespace PELLABEX.Template.Forms
                                         {
                                             var percentage = (100m / studyData.partCount) * partIndex;
                                             var state = $"下载中...{percentage.ToRound(2)}%";
-                                            Init(percentage, state);
+                                            Init(0, state);
                                             list.Add(Convert.FromBase64String(res.Item3));
+                                        }
+                                        else
+                                        {
+                                            throw new Exception($"下载分片{partIndex}失败:{res.Item2}");
                                         }
                                     }
 
@@ -337,7 +341,7 @@ namespace PELLABEX.Template.Forms
                                 {
                                     Thread.Sleep(50);
                                     var state = $"下载中...{args.ProgressPercentage}%";
-                                    Init(args.ProgressPercentage, state);
+                                    Init(0, state);
                                 };
                                 webClient.DownloadFileCompleted += (s, args) =>
                                 {
@@ -364,6 +368,7 @@ namespace PELLABEX.Template.Forms
                                         }, false, true);
                                     }
                                 };
+                                while (webClient.IsBusy) Thread.Sleep(100);
                             }
                             // Every import path below reads filePath from disk, so nothing is
                             // imported when it is missing.
@@ -382,7 +387,7 @@ namespace PELLABEX.Template.Forms
                                 btnReplace.Enabled = false;
                                 btnUpload.Enabled = false;
                             }, false, true);
-                            Init(-1, "准备导入中");
+                            Init(0, "准备导入中");
                             switch (apiType)
                             {
                                 case AIApiType.食方AI:
@@ -439,11 +444,17 @@ namespace PELLABEX.Template.Forms
                                              LOGGER.Error($"导入学习数据失败");
                                              if (DialogForm.ShowConfirm(this, "操作提醒", $"导入数据失败，是否清除本地学习数据重新导入？"))
                                              {
-                                                 ChuangZhiLianApi.ImportMetadata(result2 =>
-                                                  {
-                                                      result = result2;
+                                                 AISteelyardUtil.ClearStudyData((status, errmsg) =>
+                                                 {
+                                                     if (status)
+                                                     {
+                                                         ChuangZhiLianApi.ImportMetadata(result2 =>
+                                                          {
+                                                              result = result2;
 
-                                                  }, filePath);
+                                                          }, filePath);
+                                                     }
+                                                 });
                                              }
                                          }
                                          ShowToastNotify(this, $"导入学习数据{(result != null ? "失败" : "成功")}");
@@ -462,11 +473,17 @@ namespace PELLABEX.Template.Forms
                                              LOGGER.Error($"导入学习数据失败");
                                              if (DialogForm.ShowConfirm(this, "操作提醒", $"导入数据失败，是否清除本地学习数据重新导入？"))
                                              {
-                                                 OSaiApi.GalleryRestore(result2 =>
-                                                  {
-                                                      result = result2;
+                                                 AISteelyardUtil.ClearStudyData((status, errmsg) =>
+                                                 {
+                                                     if (status)
+                                                     {
+                                                         OSaiApi.GalleryRestore(result2 =>
+                                                          {
+                                                              result = result2;
 
-                                                  }, filePath);
+                                                          }, filePath);
+                                                     }
+                                                 });
                                              }
                                          }
                                          var resultText = result.result >= 0 ? "成功" : "失败";
@@ -800,11 +817,12 @@ namespace PELLABEX.Template.Forms
         protected override void CloseForm()
         {
             // A visible progress label is the only busy flag. If the user declines to close,
-            // CancelUpload is called and the window stays open.
-            if (lblProgress.Visible && !DialogForm.ShowConfirm(this, "操作提醒", $"正在操作AI学习数据，是否确定关闭?"))
+            // the window stays open; if the user confirms, CancelUpload is called first.
+            if (lblProgress.Visible)
             {
+                if (!DialogForm.ShowConfirm(this, "操作提醒", $"正在操作AI学习数据，是否确定关闭?"))
+                    return;
                 AIBackupUtils.Instance.CancelUpload();
-                return;
             }
             // Closing this window also closes the form that owns it.
             if (Owner != null)
