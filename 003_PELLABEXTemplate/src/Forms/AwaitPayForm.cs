@@ -28,6 +28,8 @@ namespace PELLABEX.Template.Forms
         private decimal _payAmount;
         private OnLinePayBusTypeEnum _busType;
         private bool _paying { get; set; }
+        // Set once by whichever of the timeout branch or a successful query settles the order first.
+        private int _settled;
         //倒计时
         private int closeTimeout = 10;
         /// <summary>
@@ -84,6 +86,7 @@ namespace PELLABEX.Template.Forms
             // Both countdowns are reset here, so a reused form starts again at 60 and 10.
             timeout = 60;
             closeTimeout = 10;
+            _settled = 0;
             _payType = payType;
             _payTypeNo = payTypeNo;
             _busType = busType;
@@ -158,6 +161,8 @@ namespace PELLABEX.Template.Forms
         {
             if (timeout <= 0)
             {
+                if (Interlocked.CompareExchange(ref _settled, 1, 0) != 0)
+                    return;
                 // Clearing _paying lets the later close skip the countdown and the confirmation.
                 _paying = false;
                 timer.Stop();
@@ -211,7 +216,7 @@ namespace PELLABEX.Template.Forms
                     // without data, logs Item3.
                     if (result.Item1 && result.Item4 != null)
                     {
-                        if (result.Item4.Status == (ushort)MemberCardRechargeStatus.Success)
+                        if (result.Item4.Status == (ushort)MemberCardRechargeStatus.Success && Interlocked.CompareExchange(ref _settled, 1, 0) == 0)
                         {
                             // Cleared before closing, so CloseForm neither blocks nor asks for
                             // confirmation.
