@@ -30,7 +30,7 @@ namespace PELLABEX.Template.Forms
         {
             InitializeComponent();
             RenderingBackColor();
-            MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify, this);
 
             _barcodeScaleItemList = list;
 
@@ -160,6 +160,10 @@ namespace PELLABEX.Template.Forms
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify, this);
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
