@@ -132,7 +132,7 @@ namespace PELLABEX.Template.Forms
                 else
                 {
                     panScan.Visible = !(HorizontalBtnStyle == eDotNetBarStyle.Metro);
-                    var color = Color.FromArgb((int)System.Convert.ToInt64("55d389", 16));
+                    var color = Color.FromArgb(255, Color.FromArgb((int)System.Convert.ToInt64("55d389", 16)));
                     this.BackColors[0] = this.BackColor = color;
                     this.IsRoundRect = false;
                 }
@@ -223,6 +223,7 @@ namespace PELLABEX.Template.Forms
             {
                 if (_member != null && _memberCard != null)
                 {
+                    _currentPay = txtCurrentPay.Text.ToDecimal();
                     var cardTypes = PELLABEX.Common.DataCacheManager.GetCacheList<MemberCardType>(DataCacheEnum.MemberCardType, true);
                     var cardType = cardTypes.FirstOrDefault(x => x.Id == _memberCard.CardTypeId);
                     if (cardType.BaseAmount > 0 && cardType.BaseAmount > _memberCard.TotalAmount - _currentPay)
@@ -271,6 +272,7 @@ namespace PELLABEX.Template.Forms
                                 {
                                     isLimit = true;//有活动或设置了限额
                                     txtCurrentPay.Text = limitPayAmount.ToString();
+                                    _currentPay = limitPayAmount;
                                 }
 
                                 var cards = _member.CardList.FindAll(f => f.CardTypeId == _memberCard.CardTypeId);
@@ -289,7 +291,7 @@ namespace PELLABEX.Template.Forms
                                     }
                                     if (cardTypePayedAmount + _currentPay + useCardTypePayedAmount > limitPayAmount)
                                     {
-                                        _currentPay = limitPayAmount - cardTypePayedAmount - _currentPay - useCardTypePayedAmount;
+                                        _currentPay = limitPayAmount - cardTypePayedAmount - useCardTypePayedAmount;
                                     }
                                 }
 
@@ -327,6 +329,9 @@ namespace PELLABEX.Template.Forms
 
                     }
 
+                    totalAmount = decimal.ToInt32(_currentPay * 100);
+                    if (_isNp)
+                        pwd = PELLABEX.Common.Utils.RSAFromPkcs8.encryptData(totalAmount.ToString(), Constant.CARD_PAY_RSA_PUBLICKKEY, "UTF-8");
                     var entity = new MemberCardPayEntity()
                     {
                         TradeNo = _payNo,
@@ -413,7 +418,7 @@ namespace PELLABEX.Template.Forms
                     {
                         _paying = false;
                         if (cardPayList != null && cardPayList.Any())
-                            cardPayList.RemoveAt(cardPayList.Count - 1);
+                            cardPayList.Remove(entity);
                         txtPwd.Enabled = true;
                         {
                             ChangeBgUi(ScanPayBgEnum.失败);
@@ -502,6 +507,8 @@ namespace PELLABEX.Template.Forms
                     if (_isNp)
                     {
                         decimal payAmountTemp;
+                        startIndex = txtCurrentPay.SelectionStart;
+                        endIndex = txtCurrentPay.SelectionLength;
                         if (e.Value.Length == 1 && (e.Value[0] == '.'))
                             e.Value = "0.";
                         string tmpStr = txtCurrentPay.Text;
@@ -593,7 +600,7 @@ namespace PELLABEX.Template.Forms
                     {
                         if (PELLABEX.Common.Payment.BarcodePaySettings.CardUsePay.Contains(item.No))
                         {
-                            useCards.Append($"储值卡:{_memberCard.CardNo},已使用{item.Amount};\n");
+                            useCards.Append($"储值卡:{item.CardNo},已使用{item.Amount};\n");
                         }
                     }
                 }
@@ -609,7 +616,9 @@ namespace PELLABEX.Template.Forms
             }
          
             var tip = useCards.ToString();
-            txtCurrentPay.Text = (_currentPay + _payAmount).ToString() + tip;
+            txtCurrentPay.Text = (_payAmount - useAmount).ToString();
+            if (tip.Length > 0)
+                ShowToastNotify(this, tip);
             OnKBTouchClick(null, new TouchButtonXEventArgs(btnVerify.Text.Trim()));
         }
 
@@ -699,6 +708,11 @@ namespace PELLABEX.Template.Forms
         /// <param name="e"></param>
         void worker_DoWork(object sender, DoWorkEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action(() => worker_DoWork(sender, e)));
+                return;
+            }
             if (string.IsNullOrWhiteSpace(this._memberCard.Mobile))
             {
                 ShowToastNotify(this, "会员电话号码不能为空！");
@@ -753,7 +767,7 @@ namespace PELLABEX.Template.Forms
                         decimal viewCardAmount = _orderObject.PaidAmount - _orderObject.ReceivedAmount - (decimal)this.cardPayList.Sum(s => s.TotalAmount) * 1.0M / 100;
                         if (outPayAmount > decimal.Zero)
                         {
-                            if (viewCardAmount > outPayAmount)
+                            if (outPayAmount > viewCardAmount)
                             {
                                 _paying = false;
                                 _detectTimer.Enabled = true;
@@ -854,6 +868,7 @@ namespace PELLABEX.Template.Forms
                                 }
                                 catch (Exception)
                                 {
+                                    throw;
                                 }
                                 txtCurrentPay.Text = viewCardAmount.ToString();
                                 _prePayAmount = _prePayAmount - viewCardAmount;//新增UI判断
@@ -869,7 +884,7 @@ namespace PELLABEX.Template.Forms
                             {
                                 _paying = false;
                                 if (cardPayList.Any())
-                                    cardPayList.RemoveAt(cardPayList.Count - 1);
+                                    cardPayList.Remove(entity);
 
                                 if (HorizontalBtnStyle == eDotNetBarStyle.Metro)
                                 {
@@ -931,7 +946,8 @@ namespace PELLABEX.Template.Forms
 
         private void btnScanCancel_Leave(object sender, EventArgs e)
         {
-            btnScanCancel.BackColor = btnScanCancel.BackColor2 = btnScanCancel.BackColorGradientAngle = 0;
+            btnScanCancel.BackColorGradientAngle = 0;
+            btnScanCancel.BackColor = btnScanCancel.BackColor2 = Color.Empty;
             btnScanCancel.ColorTable = eButtonColor.Orange;
         }
 
