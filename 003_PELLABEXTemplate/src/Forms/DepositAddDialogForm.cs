@@ -291,9 +291,9 @@ namespace PELLABEX.Template.Forms
             }
             catch (Exception ex)
             {
-                // Any exception is logged and swallowed, so the user sees no error toast when
-                // saving fails.
+                // Any exception is logged and reported to the user with an error toast.
                 this.LOGGER.Error(ex, "寄存处理异常");
+                ShowToastNotify(this, "寄存处理异常");
             }
             finally
             {
