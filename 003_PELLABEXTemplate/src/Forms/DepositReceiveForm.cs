@@ -835,6 +835,11 @@ namespace PELLABEX.Template.Forms
             }).ContinueWith((res) =>
             {
                 isComplete = true;
+                if (res.IsFaulted)
+                {
+                    ShowToastNotify(this, "取货异常");
+                    return;
+                }
 
                 var response = res.Result;
                 if (response.Item1)

@@ -245,10 +245,11 @@ namespace PELLABEX.Template.Forms
             {
                 var sb = new StringBuilder();
                 sb.Append(" where orderNo = @0 ");
+                _order = null;
                 using (IDatabase db = Global.Instance.OpenDataBase)
                 {
-                    // First() throws when no local row matches. The catch logs it, and _order and
-                    // the labels keep their previous values.
+                    // First() throws when no local row matches. The catch logs it, _order stays
+                    // empty and the labels keep their previous values.
                     _order = db.Query<DepositOrder>(sb.ToString(), depositNo).First();
                 }
 
@@ -460,6 +461,11 @@ namespace PELLABEX.Template.Forms
                 return DepositOrderUtils.Instance.DepositOrderReceive(order);
             }).ContinueWith(res =>
             {
+                if (res.IsFaulted)
+                {
+                    ShowToastNotify(this, "取货异常");
+                    return;
+                }
                 var response = res.Result;
                 if (response.Item1)
                 {
