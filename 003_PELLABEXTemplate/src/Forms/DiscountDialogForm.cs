@@ -82,13 +82,16 @@ namespace PELLABEX.Template.Forms
         /// <param name="e">事件参数</param>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            // Closing only hides the dialog, so the same instance can be shown again and refilled
-            // through RefreshUi.
+            // A user close only hides the dialog, so the same instance can be shown again and
+            // refilled through RefreshUi.
             base.OnFormClosing(e);
-            this.Visible = false;
-            // Cancelling keeps the form and its controls alive. Setting Visible first hides it
-            // even though the close itself is cancelled.
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Visible = false;
+                // Cancelling keeps the form and its controls alive. Setting Visible first hides it
+                // even though the close itself is cancelled.
+                e.Cancel = true;
+            }
         }
 
         /// <summary>
