@@ -217,6 +217,8 @@ namespace PELLABEX.Template.Forms
                         // 更新缓存
                         Task.Factory.StartNew(() =>
                         {
+                            try
+                            {
                             // Clear first so that each following GetCacheList call loads data from
                             // the fresh download rather than returning stale entries.
                             DataCacheManager.ClearData();
@@ -244,6 +246,11 @@ namespace PELLABEX.Template.Forms
                             LOGGER.Info("数据下载页缓存数据耗时<{0}>", sw.ElapsedMilliseconds);
                             //通知热销商品刷新
                             EventsManager.MsgEvent.Send("hotSellingProduct:change", null, null);
+                            }
+                            catch (Exception ex)
+                            {
+                                LOGGER.Error(ex, "数据下载后更新缓存发生异常");
+                            }
                         });
 
                         DialogForm.ShowAlert(this, "操作提示", "下载成功");
