@@ -141,7 +141,7 @@ namespace PELLABEX.Template.Forms
                     productList = productList.FindAll(x => { return !string.IsNullOrEmpty(x.StorageAddress); });
                 }
                 // If the cache returns null, this line throws before the later null check. The
-                // outer catch logs it, but isDownloading stays true.
+                // outer catch logs it and clears isDownloading.
                 var count = productList.Count;
                 this.productCount = productList.Count;
                 if (productList != null && productList.Count > 0)
@@ -152,23 +152,22 @@ namespace PELLABEX.Template.Forms
                     {
                         foreach (ProductExt product in productList)
                         {
+                            // Percent done counts every product that reaches this line, skipped,
+                            // offline or not. With 4 products the steps are 25, 50, 75 and 100.
+                            downloadCount = index >= count ? 100 : (1.0m * ++index) / (count * 1.0m) * 100;
                             if (!Global.Instance.Online)
                             {
                                 LOGGER.Info("离线，无法下载商品{0}图片", product.BarCode);
+                                SetPg(downloadCount);
                                 continue;
                             }
-                            // Percent done counts every product that reaches this line, skipped or
-                            // not. With 4 products the steps are 25, 50, 75 and 100. Offline
-                            // products never reach it, so the bar can stop short of 100 and the
-                            // completion dialog never shows.
-                            downloadCount = index >= count ? 100 : (1.0m * ++index) / (count * 1.0m) * 100;
                             string fileName = string.Empty;
                             string url = product.StorageAddress;
                             if (!string.IsNullOrEmpty(url) && url.Contains("/"))
                             {
                                 // The file name is the text after the last '/' of the address. A
                                 // URL with no '/' or ending in '/' gives an empty name and the
-                                // product is passed over without being counted.
+                                // product is passed over without being counted; only progress moves.
                                 fileName = url.Substring(url.LastIndexOf('/') + 1);
                             }
                             if (!(string.IsNullOrEmpty(fileName)))
@@ -211,20 +210,29 @@ namespace PELLABEX.Template.Forms
                                     }
                                 }
                             }
+                            else
+                            {
+                                SetPg(downloadCount);
+                            }
                         }
                     });
+                }
+                else
+                {
+                    isDownloading = false;
                 }
             }
             catch (Exception ex)
             {
                 LOGGER.Error(ex, "商品图片下载异常");
+                isDownloading = false;
             }
         }
 
         private void OnCloseClick(object sender, EventArgs e)
         {
-            // The flag is read without the lock. It is cleared only when percent reaches 100, so
-            // an incomplete run keeps asking for confirmation.
+            // The flag is read without the lock. It is cleared when percent reaches 100 or when no
+            // download starts, so an incomplete run keeps asking for confirmation.
             if (isDownloading)
             {
                 if (DialogForm.ShowConfirm(this, "操作提醒", "图片未完成下载，是否确认退出？"))
