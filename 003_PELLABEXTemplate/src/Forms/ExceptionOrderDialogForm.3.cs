@@ -114,9 +114,9 @@ namespace PELLABEX.Template.Forms
 										return;
 									}
 									var failReQueryResult = OnLinePayLogUtils.ReQueryPayStatus(onLinePayLogExt, Order);
-									// The re-query result is used without a null check, unlike the
-									// success branch.
-									if (failReQueryResult.Item1)
+									// A missing re-query result is treated as an unfinished
+									// payment.
+									if (failReQueryResult != null && failReQueryResult.Item1)
 									{
 										scanPayResult = failReQueryResult.Item3;
 										// The log is marked as quoted under the global lock and a
