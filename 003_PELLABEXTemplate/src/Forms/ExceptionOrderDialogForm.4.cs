@@ -128,6 +128,7 @@ namespace PELLABEX.Template.Forms
                     BindSaleList();
                     var payList = "";
                     // 记录交易日志
+                    if (order.Pays != null)
                     foreach (OrderPay pay in order.Pays)
                     {
                         payList += pay.Name + ":" + pay.Amount + " ";
@@ -224,7 +225,7 @@ namespace PELLABEX.Template.Forms
             var order = tuple.Item3;
             // Gift coupons arrive as a JSON string and are attached to the order so they appear on
             // the printed recharge slip.
-            if (!string.IsNullOrEmpty(data.GiftCoupon))
+            if (order != null && !string.IsNullOrEmpty(data.GiftCoupon))
             {
                 var coupons = JsonUtils.Deserialize<List<ElecCoupon>>(data.GiftCoupon);
                 order.CouponList = coupons;
@@ -378,9 +379,9 @@ namespace PELLABEX.Template.Forms
                         string id = (gridControl.ActiveRow as GridRow).GetCell("Id").Value?.ToString();
                         if (!string.IsNullOrWhiteSpace(id))
                         {
-                            // Order here is the form's last checked-out order, not the selected
-                            // row, so the logged number may not match the deleted record.
-                            var logMsg = $"门店:{Global.Instance.Store.Name},[{Global.Instance.Worker.Name}]执行销售异常订单删除操作,单号{Order?.TradeNo}]";
+                            // The selected row's trade number is logged so the entry matches the
+                            // deleted record.
+                            var logMsg = $"门店:{Global.Instance.Store.Name},[{Global.Instance.Worker.Name}]执行销售异常订单删除操作,单号{(gridControl.ActiveRow as GridRow).GetCell("TradeNo").Value}]";
                             logger.Info(logMsg);
                             LogUtils.WriteLog(LogAction.Add, ModuleKeyCode.exceptionOrderDelete, logMsg);
                             using (var db = Global.Instance.OpenDataBase)
