@@ -194,12 +194,10 @@ namespace PELLABEX.Template.Forms
 											return x.No == scanPayResult.PayType;
 										});
 										// A payment of the same type with a different amount and a
-										// different pay number stops the check without adding
-										// anything, so the order is not paid twice.
+										// different pay number is a new payment and is added.
 										if (samePay != null && samePay.PaidAmount != scanPayResult.PaidAmount && samePay.PayNo != scanPayResult.PayNo)
 										{
-											logger.Error("订单" + Order?.TradeNo + "存在相同支付单号，金额及支付方式时防止重复添加支付记录");
-											return;
+											samePay = null;
 										}
 										if (samePay == null)
 										{

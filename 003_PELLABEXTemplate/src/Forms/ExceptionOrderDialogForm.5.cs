@@ -121,7 +121,7 @@ namespace PELLABEX.Template.Forms
                                                 || payLog.PayTypeNo == "08" 
                                                 || payLog.PayTypeNo == "16") {
                                             var result = OnLinePayLogUtils.ReQueryPayStatus(payLog, this.Order);
-                                            if (result.Item1) {
+                                            if (result != null && result.Item1) {
                                                 scanPayResult = result.Item3;
                                                 // 变更支付单状态为正在使用
                                                 lock (Global.Instance.SyncLock) {
@@ -191,13 +191,12 @@ namespace PELLABEX.Template.Forms
                                         });
                                         // 存在支付方式
                                         if (orderpay != null) {
-                                            // Returns without adding when both the amount and the
-                                            // pay number differ from the existing line of that
-                                            // type. If either one matches, the existing line is
-                                            // kept and no new line is added.
+                                            // When both the amount and the pay number differ from
+                                            // the existing line of that type, it is a new payment
+                                            // and is added. If either one matches, the existing
+                                            // line is kept and no new line is added.
                                             if (orderpay.PaidAmount != scanPayResult.PaidAmount && orderpay.PayNo != scanPayResult.PayNo) {
-                                                logger.Error("订单" + this.Order?.TradeNo + "存在相同支付单号，金额及支付方式时防止重复添加支付记录");
-                                                return;
+                                                orderpay = null;
                                             }
                                         }
                                         if (orderpay == null) {

@@ -229,6 +229,42 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void ASecondWeChatPayConfirmedAtTheExceptionOrderCheckIsAddedBesideTheFirst()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", "04");
+                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", IncomeFlag = 1, FrontFlag = 1 });
+            }
+            OrderUtils.GetPayMode("04", true);
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-exc-2", 10.00m, 1);
+            OrderUtils.Calculate(order);
+            // 4.00 paid by WeChat; the second WeChat pay of 6.00 had no answer yet
+            var first = CoreDatabase.Cash(order, 4.00m);
+            first.No = "04";
+            first.Name = "微信";
+            first.PayNo = "W1" + order.TradeNo;
+            order.OnlinePayLogId = OnLinePayLogUtils.SaveNewPayLog(OnLinePayBusTypeEnum.Sale, order.TradeNo, "W2" + order.TradeNo, 6.00m, 0, null,
+                PayChannelEnum.JHFPay, "04", "微信");
+            Assert.True(OrderUtils.Instance.UpdateAndSaveOrderException(order).Item1);
+
+            using (TillPage.Confirming())
+            using (var form = new ExceptionOrderDialogForm())
+            {
+                form.Show();
+                var grid = (SuperGridControl)typeof(ExceptionOrderDialogForm).GetField("gridControl", Hidden).GetValue(form);
+                grid.PrimaryGrid.SetActiveRow(grid.PrimaryGrid.Rows.OfType<GridRow>().Single(x => Equals(x.Cells[2].Value, order.TradeNo)));
+                // the customer's pay went through after all
+                OnLinePayLogUtils.UpdatePayLogPayStatus(order.OnlinePayLogId, OnLinePayPayStatusEnum.成功);
+                typeof(ExceptionOrderDialogForm).GetMethod("OnBeforeCheck", Hidden).Invoke(form, new object[] { null });
+
+                var checkedOrder = (OrderObject)typeof(ExceptionOrderDialogForm).GetField("Order", Hidden).GetValue(form);
+                Assert.Equal(new[] { 4.00m, 6.00m }, checkedOrder.Pays.Where(x => x.No == "04").Select(x => x.PaidAmount));
+            }
+        }
+
+        [Fact]
         public void AGiftCardSoldWithABankCardIsBookedAndKeptWithThatPay()
         {
             using (var db = Global.Instance.OpenDataBase)
