@@ -31,7 +31,7 @@ namespace PELLABEX.Template.Forms
                 // Look for the stock row whose first cell matches this item; a match means the
                 // tick belongs to the stock grid and is handled there instead of removing the item
                 // here.
-                var row = gridControl.PrimaryGrid.Rows.FirstOrDefault(x => (x as GridRow).Cells[0].Value == itemId);
+                var row = gridControl.PrimaryGrid.Rows.FirstOrDefault(x => object.Equals((x as GridRow).Cells[0].Value, itemId));
                 if (row != null)
                 {
                     addExchangeGoodItem = false;
@@ -89,7 +89,7 @@ namespace PELLABEX.Template.Forms
             {
                 // Only items already in the exchange list are updated; an edit to any other stock
                 // row changes nothing here.
-                var row = exchangeGoods.Find(x => x.Cells[0].Value == (activeRow as GridRow).Cells[0].Value);
+                var row = exchangeGoods.Find(x => object.Equals(x.Cells[0].Value, (activeRow as GridRow).Cells[0].Value));
                 if (row != null)
                 {
                     // Column 4 holds the price in both grids, so the edited stock price is copied
