@@ -180,14 +180,16 @@ namespace PELLABEX.Template.Forms
             }
 
             int index = 0;
-            // Rows are built on a worker thread. Every grid change is marshalled back through
-            // UIControlSafeInvoke, but exchangeGoods and index are changed on the worker thread.
+            // Rows are built on a worker thread. Every grid and exchangeGoods change is marshalled
+            // back through UIControlSafeInvoke; the worker reads a copy of exchangeGoods and
+            // changes index.
+            List<GridRow> chosenGoods = this.exchangeGoods.ToList();
             Task.Factory.StartNew(() =>
             {
                 selectProductList?.ForEach(x =>
                 {
-                    // The tick starts from the scan flag. It then stays set for every later spec
-                    // of the same product once any spec is found already chosen.
+                    // The tick starts from the scan flag, and each spec is also ticked when it is
+                    // found already chosen.
                     bool cheched = _scaningFlag;
                     GridRow newRow = new GridRow();
                     // A product with more than one spec gives one row per spec, named
@@ -201,25 +203,27 @@ namespace PELLABEX.Template.Forms
                             var spec = x.SpecList[i];
                             // Cell 9 holds the spec id. A spec already in exchangeGoods comes back
                             // ticked and is not added again, so chosen goods survive a new search.
-                            var find = this.exchangeGoods.Find(f => f.Cells[9].Value.ToString() == spec.Id);
-                            if (!cheched && find != null)
-                            {
-                                cheched = true;
-                            }
+                            var find = chosenGoods.Find(f => f.Cells[9].Value.ToString() == spec.Id);
+                            cheched = _scaningFlag || find != null;
 
                             newRow = new GridRow(x.Id, index, x.BarCode,
                               string.Format("{0}({1})", x.Name, spec.Specification),
                               1m, TryConvertUtil.ToDecimal(spec.SalePrice), TryConvertUtil.ToDecimal(spec.SalePrice), cheched, x.Id, spec.Id);
-                            if (cheched && find == null)
+                            bool addChosen = cheched && find == null;
+                            GridRow specRow = newRow;
+                            this.UIControlSafeInvoke(() =>
                             {
-                                this.exchangeGoods.Add(newRow);
-                            }
-                            this.UIControlSafeInvoke(() => { this.gridControl.PrimaryGrid.Rows.Add(newRow); });
+                                if (addChosen && !this.exchangeGoods.Exists(f => f.Cells[9].Value.ToString() == spec.Id))
+                                {
+                                    this.exchangeGoods.Add(specRow);
+                                }
+                                this.gridControl.PrimaryGrid.Rows.Add(specRow);
+                            });
                         }
                     }
                     else
                     {
-                        var find = this.exchangeGoods.Find(f => f.Cells[9].Value.ToString() == x.SpecId);
+                        var find = chosenGoods.Find(f => f.Cells[9].Value.ToString() == x.SpecId);
                         if (!cheched && find != null)
                         {
                             cheched = true;
@@ -227,11 +231,15 @@ namespace PELLABEX.Template.Forms
                         index++;
                         newRow = new GridRow(x.Id, index, x.BarCode, x.Name,
                         1m, TryConvertUtil.ToDecimal(x.SalePrice), TryConvertUtil.ToDecimal(x.SalePrice), cheched, x.Id, x.SpecId);
-                        if (cheched && find == null)
+                        bool addChosen = cheched && find == null;
+                        this.UIControlSafeInvoke(() =>
                         {
-                            this.exchangeGoods.Add(newRow);
-                        }
-                        this.UIControlSafeInvoke(() => { this.gridControl.PrimaryGrid.Rows.Add(newRow); });
+                            if (addChosen && !this.exchangeGoods.Exists(f => f.Cells[9].Value.ToString() == x.SpecId))
+                            {
+                                this.exchangeGoods.Add(newRow);
+                            }
+                            this.gridControl.PrimaryGrid.Rows.Add(newRow);
+                        });
                     }
                 });
                 // This count is read on the worker thread, while the adds queued above may not
