@@ -55,9 +55,7 @@ namespace PELLABEX.Template.Forms
                             cmbLossReason.DataSource = reasons.Where(w => !string.IsNullOrWhiteSpace(w.code)).Select(s => new { name = s.name, value = s.code }).ToList();
                             cmbLossReason.DisplayMember = "name";
                             cmbLossReason.ValueMember = "value";
-                            // The first entry is preselected, and Accept treats index 0 as "no
-                            // reason chosen", so the first reason from the service can never be
-                            // saved.
+                            // The first entry is preselected.
                             cmbLossReason.SelectedIndex = 0;
                         }, true, true);
                     }
@@ -129,7 +127,7 @@ namespace PELLABEX.Template.Forms
         {
             this.orderObject = order;
             txtRemark.Text = order.Remark;
-            cmbLossReason.SelectedValue = order.LossReason;
+            cmbLossReason.SelectedValue = order.LossReason.ToString();
             //关闭Caps
             InputSimulatorUtils.SetState(InputSimulatorUtils.VirtualKeys.Capital, false);
             fullKeyboardControl2.IsCaps = false;
@@ -138,8 +136,8 @@ namespace PELLABEX.Template.Forms
         {
             try
             {
-                // Index 0 counts as no selection. See the note where the list is bound.
-                if (cmbLossReason.SelectedIndex == 0)
+                // A negative index counts as no selection.
+                if (cmbLossReason.SelectedIndex < 0)
                 {
                     ShowToastNotify(this, "请选择报损原因");
                     return;

@@ -178,6 +178,36 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void TheLossReasonDialogPreselectsTheSavedReasonAndSavesTheFirstOne()
+        {
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = false;
+            try
+            {
+                using (var form = new FrmLossReason())
+                {
+                    // the list as the reasons service fills it: codes are strings
+                    var combo = (ComboBox)typeof(FrmLossReason).GetField("cmbLossReason", Hidden).GetValue(form);
+                    combo.DataSource = new[] { new { name = "破损", value = "1" }, new { name = "过期", value = "2" } }.ToList();
+                    combo.DisplayMember = "name";
+                    combo.ValueMember = "value";
+                    var order = CoreDatabase.NewOrder();
+                    order.LossReason = 2;
+                    form.BindUi(order);
+                    Assert.Equal(1, combo.SelectedIndex);
+
+                    combo.SelectedIndex = 0;
+                    typeof(FrmLossReason).GetMethod("Accept", Hidden).Invoke(form, null);
+                    Assert.Equal(1, order.LossReason);
+                }
+            }
+            finally
+            {
+                Global.Instance.Online = wasOnline;
+            }
+        }
+
+        [Fact]
         public void TheExchangeDialogFindsASettledSaleByItsTradeNumber()
         {
             var order = CoreDatabase.NewOrder();
