@@ -82,7 +82,7 @@ namespace PELLABEX.Template.Forms
                 return;
             }
             DirectoryInfo dir = new DirectoryInfo($"images/loginbg");  //取图片路径
-            foreach (FileInfo fi2 in dir.GetFiles())
+            foreach (FileInfo fi2 in dir.Exists ? dir.GetFiles() : new FileInfo[0])
             {
                 _bgImgs.Add(fi2.FullName);
             }
