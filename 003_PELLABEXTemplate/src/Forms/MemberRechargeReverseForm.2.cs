@@ -203,6 +203,7 @@ namespace PELLABEX.Template.Forms
                         // disposed paths, so the amount box gets focus once loading ends.
                         this.UIControlSafeInvoke(() =>
                         {
+                            CalculateScheme(txtAmount.DecimalValue);
                             txtAmount.Focus();
                         }, true, true);
                     });
@@ -288,7 +289,7 @@ namespace PELLABEX.Template.Forms
             e.Graphics.DrawString($" {totalAmount}  \r\n", font3, brush1, new PointF() { X = 385, Y = (row - s) });
 
             row += 35;
-            using (Pen p2 = new Pen(new SolidBrush(Color.WhiteSmoke)))
+            using (Pen p2 = new Pen(Color.WhiteSmoke))
             {
                 e.Graphics.DrawLine(p2, new Point(10, row), new Point(panelEx.Width - 10, row));
             }
@@ -304,7 +305,7 @@ namespace PELLABEX.Template.Forms
             e.Graphics.DrawString("卡合计余额:", font1, brush3, new PointF() { X = 320, Y = row });
             e.Graphics.DrawString($" {aTotalAmount}  \r\n", font3, brush5, new PointF() { X = 385, Y = (row - s) });
 
-            brush1.Dispose(); brush2.Dispose(); brush3.Dispose(); brush5.Dispose();
+            brush1.Dispose(); brush2.Dispose(); brush3.Dispose(); brush5.Dispose(); font1.Dispose(); font2.Dispose(); font3.Dispose();
         }
 
         private void Success_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -351,7 +352,7 @@ namespace PELLABEX.Template.Forms
             row += 18;
             e.Graphics.DrawString($"账户余额：{totalAmount}   剩余积分：{remainPoint}\n", font1, brush1, new PointF() { X = left - (totalAmount.ToString().Length + remainPoint.ToString().Length) - 50, Y = row });
 
-            brush1.Dispose();
+            brush1.Dispose(); font1.Dispose(); font2.Dispose();
         }
 
         public override void BackToTouchClick(object sender, EventArgs e)
