@@ -432,6 +432,7 @@ namespace PELLABEX.Template.Forms
             catch (Exception e)
             {
                 LOGGER.Error(e, "保存错充处理后新的充值订单发生异常！");
+                this.UIControlSafeInvoke(() => NewFailDialogForm.ShowAlert(this, "操作提示", "保存错充处理后新的充值订单发生异常！"), true, true);
             }
         }
 
