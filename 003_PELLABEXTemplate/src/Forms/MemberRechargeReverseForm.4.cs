@@ -50,7 +50,8 @@ namespace PELLABEX.Template.Forms
                 base.CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    base.LOGGER.Error("会员卡错冲异常");
+                    base.LOGGER.Error(res.Exception, "会员卡错冲异常");
+                    base.ShowToastNotify(this, "会员卡错冲异常");
                     // newTradeNo is a payment already taken for a new top-up. If the reversal
                     // fails, that payment is returned so the customer is not charged without a
                     // matching top-up.
@@ -396,12 +397,8 @@ namespace PELLABEX.Template.Forms
                         newTradeNo = OrderUtils.Instance.GenerateRechargeNo();
                     }
                 }
-                // The negative refund order is saved on its own task. Its success is not awaited
-                // before the provider is called.
-                Task.Run(() =>
-                {
-                    SaveRefundOrderInfo(orderResult, payResult, newTradeNo);
-                });
+                // The negative refund order is saved before the provider is called.
+                SaveRefundOrderInfo(orderResult, payResult, newTradeNo);
 
                 //退款金额
                 var refundMoney = payResult.PaidAmount;
