@@ -48,7 +48,7 @@ namespace PELLABEX.Template.Forms
                 var result = response.Item3;
                 if (result != null)
                 {
-                    OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId, OnLinePayPayStatusEnum.Failure, (result.resp_code + result.resp_msg) == null ? result.resp_msg : result.result_msg, result.out_refund_no);
+                    OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId, OnLinePayPayStatusEnum.Failure, string.IsNullOrEmpty(result.result_msg) ? result.resp_msg : result.result_msg, result.out_refund_no);
                 }
                 else
                 {
