@@ -27,7 +27,8 @@ namespace PELLABEX.Template.Forms
             {
                 Form._member = memberResult.Item3;
                 // The first card becomes the default; with an empty card list the default is null.
-                Form._member.DefaultCard = memberResult.Item3?.CardList.FirstOrDefault();
+                if (Form._member != null)
+                    Form._member.DefaultCard = memberResult.Item3?.CardList.FirstOrDefault();
                 Form.vipInfo2Control1.RefreshUi(Form._member);
 
                 if (isLoad)
@@ -58,7 +59,8 @@ namespace PELLABEX.Template.Forms
             internal void Apply()
             {
                 Form._member = memberResult.Item3;
-                Form._member.DefaultCard = memberResult.Item3?.CardList.FirstOrDefault();
+                if (Form._member != null)
+                    Form._member.DefaultCard = memberResult.Item3?.CardList.FirstOrDefault();
                 Form.vipInfo2Control1.RefreshUi(Form._member);
 
                 if (isLoad)
