@@ -75,15 +75,15 @@ namespace PELLABEX.Template.Forms
             }
         }
         /// <summary>
-        /// Reapplies theme colours to the form and to every tile. The first module tile is checked
-        /// instead of being styled, so its selected look comes from OnSalesCheckedChanged.
+        /// Reapplies theme colours to the form and to every tile. The checked module tile keeps its
+        /// selection and is given the selected look.
         /// </summary>
         public void RenderingBackColor()
         {
             newTopControl1.NewBackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.MORE, "top_back_color");
             BackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.MORE, "back_trans_color");
             this.doubleBufferPanelX1.Style.BackColor1.Color = this.doubleBufferPanelX1.Style.BackColor2.Color = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.MORE, "module_back_color");
-            // Only tiles tagged with a Module take part in the first-tile check; any other tile
+            // Only tiles tagged with a Module take part in the selected-tile check; any other tile
             // just gets the default colours.
             if (this.mainContainer.SubItems.Count > 0)
             {
@@ -96,9 +96,9 @@ namespace PELLABEX.Template.Forms
                         Module module = tileItem.Tag as Module;
                         if (module != null)
                         {
-                            if (index == 0)
+                            if (tileItem.Checked)
                             {
-                                tileItem.Checked = true;
+                                SetSelectedStyle(tileItem);
                             }
                             else
                             {
@@ -222,6 +222,14 @@ namespace PELLABEX.Template.Forms
                 // PageNumber 0, the default, skips nothing in Skip, so it shows the same tiles as
                 // page 1.
                 List<Module> dynamicData = this.ListPager(mergedData);
+                foreach (BaseItem oldItem in this.mainContainer.SubItems)
+                {
+                    MetroTileItem oldTile = oldItem as MetroTileItem;
+                    if (oldTile != null && oldTile.TileStyle.Font != null)
+                    {
+                        oldTile.TileStyle.Font.Dispose();
+                    }
+                }
                 this.mainContainer.SubItems.Clear();
                 this.mainContainer.Name = "moreMenuContainer";
                 this.mainContainer.MultiLine = this.Rows > 1;
