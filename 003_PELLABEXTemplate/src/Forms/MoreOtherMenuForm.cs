@@ -110,6 +110,7 @@ namespace PELLABEX.Template.Forms
         #endregion
         DevComponents.DotNetBar.ItemContainer mainContainer = new DevComponents.DotNetBar.ItemContainer();
         DevComponents.DotNetBar.ItemContainer mainContainer1 = new DevComponents.DotNetBar.ItemContainer();
+        private readonly System.Drawing.Font tileFont = new System.Drawing.Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 
         public MoreOtherMenuForm()
         {
@@ -312,7 +313,7 @@ namespace PELLABEX.Template.Forms
                     metroItem.TileStyle.BackColor = metroItem.TileStyle.BackColor2 = this.GetThemeColor("right_bottom_btn_back_color");
                     metroItem.TileStyle.BorderColor = metroItem.TileStyle.BorderColor2 = this.GetThemeColor("right_bottom_btn_border_color");
                     metroItem.TileSize = new Size(ItemWidth, ItemHeight);
-                    metroItem.TileStyle.Font = new System.Drawing.Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+                    metroItem.TileStyle.Font = this.tileFont;
                     metroItem.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                     metroItem.TileStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                     metroItem.TitleTextAlignment = ContentAlignment.BottomCenter;
@@ -401,7 +402,7 @@ namespace PELLABEX.Template.Forms
                     metroItem.TileStyle.BackColor = metroItem.TileStyle.BackColor2 = this.GetThemeColor("right_bottom_btn_back_color");
                     metroItem.TileStyle.BorderColor = metroItem.TileStyle.BorderColor2 = this.GetThemeColor("right_bottom_btn_border_color");
                     metroItem.TileSize = new Size(ItemWidth, ItemHeight);
-                    metroItem.TileStyle.Font = new System.Drawing.Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
+                    metroItem.TileStyle.Font = this.tileFont;
                     metroItem.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                     metroItem.TileStyle.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                     metroItem.TitleTextAlignment = ContentAlignment.BottomCenter;
@@ -587,6 +588,10 @@ namespace PELLABEX.Template.Forms
             if (disposing && (components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this.tileFont.Dispose();
             }
             base.Dispose(disposing);
         }
