@@ -174,6 +174,8 @@ namespace PELLABEX.Template.Forms
                 {
                     nextRow = lastRow.PrevVisibleRow;
                 }
+                var deletedId = (lastRow as GridRow)?["ID"]?.Value as string;
+                noticeDetailInfo?.RemoveAll(x => deletedId != null && x.ID == deletedId);
                 primaryGridRow.Rows.Remove(lastRow);
                 if (nextRow != null)
                 {
