@@ -164,15 +164,17 @@ namespace PELLABEX.Template.Forms
                             {
                                 if (taskResult.Item4 != 0)
                                 {
-                                    if (notice == null)
-                                        noticeDetailInfo.Remove(nowNotice);
-                                    else
-                                        noticeDetailInfo.RemoveAll(x => true);
                                     LOGGER.Info("收银员:{0}标记已读消息成功。消息ID为{1}", Global.Instance.Worker.No, JsonUtils.Serialize(recipientIds));
                                     if (this.IsHandleCreated)
                                     {
                                         this.UIControlSafeInvoke(() =>
                                         {
+                                            if (notice == null)
+                                                noticeDetailInfo.Remove(nowNotice);
+                                            else if (notice == noticeDetailInfo)
+                                                noticeDetailInfo.RemoveAll(x => true);
+                                            else
+                                                return;
                                             CloseForm();
                                         });
                                     }
