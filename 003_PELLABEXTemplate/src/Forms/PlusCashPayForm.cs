@@ -183,7 +183,7 @@ namespace PELLABEX.Template.Forms
         {
             if (!string.IsNullOrEmpty(txtValue.Text))
             {
-                paidAmount = decimal.Parse(txtValue.Text);
+                decimal.TryParse(txtValue.Text, out paidAmount);
             }
             else
             {
