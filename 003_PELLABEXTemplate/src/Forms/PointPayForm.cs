@@ -166,7 +166,7 @@ namespace PELLABEX.Template.Forms
             if (_member != null)
             {
                 // 卡号
-                lblCardNo.Text = _member.DefaultCard.CardNo;
+                lblCardNo.Text = _member.DefaultCard != null ? _member.DefaultCard.CardNo : Constant.DEFAULT_EMPTY_CHAR;
                 // 卡积分
                 lblCardPoint.Text = _member.TotalPoint.ToString();
                 // 卡金额
