@@ -366,9 +366,9 @@ namespace LabelPrinterV3
             }
             else
             {
-                // A category whose ParentId is null throws here, since it reaches Equals on a
-                // null. Only top-level rows are expected to have an empty parent.
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                // A category whose ParentId is null matches no parent here. Only top-level rows
+                // are expected to have an empty parent.
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     var node = new Node();
                     node.Text = string.Format("{0}", entity.Name);

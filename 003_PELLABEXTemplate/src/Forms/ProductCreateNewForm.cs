@@ -486,13 +486,11 @@ namespace PELLABEX.Template.Forms
                 if (!BeforeAccept())
                 {
                     btnSave.Enabled = btnNew.Enabled = true;
-                    isComplete = true;
                     return;
                 }
 
                 if (!isComplete)
                 {
-                    isComplete = true;
                     txtBarcode.Text="";
                     return;
                 }
@@ -589,10 +587,10 @@ namespace PELLABEX.Template.Forms
                             // Only the first spec's prices, id, name and code are copied onto the
                             // product passed back to the caller. The full list is kept in
                             // SpecList.
-                            var productSpec = JsonUtils.Deserialize<List<PELLABEX.Entity.ProductSpec>>(data["specList"].ToString());
-                            var storeProduct = JsonUtils.Deserialize<List<PELLABEX.Entity.StoreProduct>>(data["storeProductList"].ToString());
+                            var productSpec = data.ContainsKey("specList") && data["specList"] != null ? JsonUtils.Deserialize<List<PELLABEX.Entity.ProductSpec>>(data["specList"].ToString()) : null;
+                            var storeProduct = data.ContainsKey("storeProductList") && data["storeProductList"] != null ? JsonUtils.Deserialize<List<PELLABEX.Entity.StoreProduct>>(data["storeProductList"].ToString()) : null;
 
-                            if (product != null && productSpec != null && storeProduct != null)
+                            if (product != null && productSpec != null && productSpec.Count > 0 && storeProduct != null)
                             {
                                 var productExt = JsonUtils.Deserialize<ProductExt>(JsonUtils.Serialize(product));
                                 productExt.SalePrice = productSpec[0].SalePrice;
@@ -678,8 +676,16 @@ namespace PELLABEX.Template.Forms
                                         //启用交易按钮
                                         btnSave.Enabled = btnNew.Enabled = true;
                                         this.isComplete = true;
+                                        if (t.IsFaulted)
+                                        {
+                                            LOGGER.Error(t.Exception, "保存本地商品异常");
+                                            DialogForm.ShowAlert(this, "操作提示", "新增商品保存到本地失败！");
+                                            return;
+                                        }
                                         if (isNew)
                                         {
+                                            _product = null;
+                                            _productInfoMap = null;
 
                                             this.txtBarcode.Text = "";
                                             this.txtName.Text = "";
@@ -729,6 +735,14 @@ namespace PELLABEX.Template.Forms
                                     });
                                 });
                             }
+                            else
+                            {
+                                ReleaseSave();
+                            }
+                        }
+                        else
+                        {
+                            ReleaseSave();
                         }
                     }
                     else
@@ -756,6 +770,22 @@ namespace PELLABEX.Template.Forms
                 LOGGER.Info(ex, "新建商品资料发生异常");
                 btnSave.Enabled = btnNew.Enabled = true;
             }
+        }
+
+        /// <summary>
+        /// Releases the save guard and re-enables the save buttons on the UI thread.
+        /// </summary>
+        private void ReleaseSave()
+        {
+            this.UIControlSafeInvoke(() =>
+            {
+                this.isComplete = true;
+                if (this.IsDisposed || !this.IsHandleCreated)
+                {
+                    return;
+                }
+                btnSave.Enabled = btnNew.Enabled = true;
+            });
         }
 
         /// <summary>
@@ -1036,9 +1066,9 @@ namespace PELLABEX.Template.Forms
             }
             else
             {
-                // Child lookup calls Equals on ParentId, so a category with a null ParentId throws
-                // here.
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                // Child lookup compares ParentId with string.Equals, so a category with a null
+                // ParentId matches no parent here.
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     var node = new DevComponents.AdvTree.Node();
                     node.Text = entity.Name;

@@ -302,7 +302,7 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     var item = new Node();
                     item.Text = string.Format("{0}({1})", entity.Name, entity.Products);

@@ -344,9 +344,9 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                // In the child call, every category must have a non-null ParentId, and parent must
-                // be set.
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                // In the child call, a category with a null ParentId matches no parent, and parent
+                // must be set.
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     Node pNode = new Node();
                     pNode.Text = string.Format("{0}({1})", entity.Name, entity.Products);

@@ -452,7 +452,7 @@ namespace PELLABEX.Template.Report
 				}
 				return;
 			}
-			foreach (ProductCategory entity2 in dataSource.Where((ProductCategory x) => x.ParentId.Equals(parentId)))
+			foreach (ProductCategory entity2 in dataSource.Where((ProductCategory x) => string.Equals(x.ParentId, parentId)))
 			{
 				Node childNode = new Node();
 				childNode.Text = entity2.Name;

@@ -362,9 +362,9 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                // Categories with a null ParentId would throw here; they are only expected at the
-                // top level, which the branch above handles.
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                // Categories with a null ParentId match no parent here; they are only expected at
+                // the top level, which the branch above handles.
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     var temp = new Node();
                     temp.Text = entity.Name;

@@ -208,6 +208,26 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void QuickCreatesCategoryTreeTakesARootWithoutParentId()
+        {
+            using (var form = new ProductCreateNewForm())
+            {
+                var tree = (DevComponents.DotNetBar.Controls.ComboTree)typeof(ProductCreateNewForm).GetField("treeCategory", Hidden).GetValue(form);
+                var categories = new List<ProductCategory>
+                {
+                    new ProductCategory { Id = "t-root-a", Name = "甲", ParentId = null },
+                    new ProductCategory { Id = "t-root-b", Name = "乙", ParentId = "" },
+                    new ProductCategory { Id = "t-child-c", Name = "丙", ParentId = "t-root-b" },
+                };
+                typeof(ProductCreateNewForm).GetMethod("BindCategoryDataSource", Hidden).Invoke(form, new object[] { tree, categories, new List<string>() });
+
+                var roots = tree.Nodes[1].Nodes.Cast<DevComponents.AdvTree.Node>().ToList();
+                Assert.Equal(new[] { "甲", "乙" }, roots.Select(x => x.Text));
+                Assert.Equal("丙", Assert.Single(roots[1].Nodes.Cast<DevComponents.AdvTree.Node>()).Text);
+            }
+        }
+
+        [Fact]
         public void TheExchangeDialogFindsASettledSaleByItsTradeNumber()
         {
             var order = CoreDatabase.NewOrder();
