@@ -112,7 +112,7 @@ namespace PELLABEX.Template.Forms
                 case Keys.Return:
                     //回车确认
                     OnTouchClick(null, new TouchButtonXEventArgs("accept"));
-                    break;
+                    return true;
                 case Keys.Escape:
                     CloseForm();
                     break;
@@ -122,8 +122,7 @@ namespace PELLABEX.Template.Forms
                     break;
             }
 
-            // Return and Escape are still passed on to the base handler after they are handled
-            // here.
+            // Escape is still passed on to the base handler after it is handled here.
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
