@@ -35,10 +35,11 @@ namespace PELLABEX.Template.Forms
         {
             // The stored key is replayed only into an empty box, so refocusing a box that already
             // holds text adds nothing.
-            if (this.txtPayCode.Text == "")
+            if (this.txtPayCode.Text == "" && _keyData != Keys.None)
             {
-                // If no key has been stored yet, _keyData is still its default value.
+                // A stored key is replayed once; with none stored nothing is simulated.
                 InputSimulatorUtils.SimulateInputKey((int)_keyData);
+                _keyData = Keys.None;
             }
         }
 
@@ -121,7 +122,7 @@ namespace PELLABEX.Template.Forms
                     // Any key other than Enter or Esc is remembered and focus moves to the code
                     // box. The box's GotFocus handler then replays the key, so the first keystroke
                     // typed while focus is elsewhere is not lost.
-                    this._keyData = keyData;
+                    this._keyData = this.txtPayCode.Focused ? Keys.None : keyData;
                     this.txtPayCode.Focus();
                     break;
             }
