@@ -967,8 +967,8 @@ namespace PELLABEX.Template.Forms
 			this.numericKeyboardControl1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
 			this.numericKeyboardControl1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
 			this.numericKeyboardControl1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-			this.numericKeyboardControl1.Controls.Add(this.touchButtonX4, 0, 3);
-			this.numericKeyboardControl1.Controls.Add(this.touchLabelX1, 0, 3);
+			this.numericKeyboardControl1.Controls.Add(this.touchButtonX4, 2, 3);
+			this.numericKeyboardControl1.Controls.Add(this.touchLabelX1, 1, 3);
 			this.numericKeyboardControl1.Controls.Add(this.touchButtonX11, 2, 2);
 			this.numericKeyboardControl1.Controls.Add(this.touchButtonX10, 1, 2);
 			this.numericKeyboardControl1.Controls.Add(this.touchButtonX9, 0, 2);
