@@ -600,6 +600,10 @@ namespace PELLABEX.Template.Forms
                                         }));
                                     });
                                 }
+                                else
+                                {
+                                    isComplete = true;
+                                }
                             });
                             TransparentFormExt2.CreateInstrance().ShowForm(this, FindForm(), FindForm(), refundConfirmForm, 0.7, actionParams);
                             refundConfirmForm.RefreshUi(infoTip);
@@ -614,7 +618,7 @@ namespace PELLABEX.Template.Forms
                             refundRmb = true;
                             refundSb.Clear();
                             var refundMobileSb = new System.Text.StringBuilder();
-                            var groupMobileItems = newPayList.FindAll(x => x.No != "pay.ali" && x.No != "pay.weixin")
+                            var groupMobileItems = newPayList.FindAll(x => x.No != "pay.ali" && x.No != "pay.weixin" && x.No != "pay.rmb")
                                 .GroupBy(x => x.Name);
                             foreach (var combineItem in groupMobileItems)
                             {
