@@ -458,6 +458,11 @@ namespace PELLABEX.Template.Forms
 							base.ShowToastNotify(this, "微信退款异常：" + result.Item2, 3000, eToastPosition.TopCenter);
 						});
 					}
+					else
+					{
+						p.PayNo = refundPayNo;
+						OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId6, OnLinePayPayStatusEnum.Success, result.Item2, result.Item3);
+					}
 					break;
 				}
 				case "09":
