@@ -104,6 +104,7 @@ namespace PELLABEX.Template.Forms
                 }
                 else
                 {
+                    writeRfidCount = 0;
                     DialogForm.ShowAlert(this, "提醒消息", result.Item2);
                 }
             }
@@ -121,14 +122,6 @@ namespace PELLABEX.Template.Forms
             var writeRFIDallOk = true;
             foreach (var item in refundOrderObject.Items)
             {
-                // Once the retry count passes three, the spec of the current item is added to the
-                // skip list and the count is reset, so later passes skip that spec and write only
-                // the rest.
-                if (writeRfidCount > 3)
-                {
-                    rfidSpecIds.Add(item.SpecId);
-                    this.writeRfidCount = 0;
-                }
                 if (!rfidSpecIds.Contains(item.SpecId))
                 {
                     if (!string.IsNullOrWhiteSpace(item.Ext3) && item.Ext3.Contains(RFIDApi.ReStart))
@@ -141,9 +134,16 @@ namespace PELLABEX.Template.Forms
                             {
                                 writeRFIDallOk = false;
                                 writeMsg = "RFID写卡异常：\n商品：" + item.ProductName + " 条码：" + item.BarCode + "\n" + shopWrite.Item2;
+                                // Once the retry count passes three, the spec of the failing item
+                                // is added to the skip list, so later passes skip that spec and
+                                // write only the rest.
+                                if (writeRfidCount > 3)
+                                {
+                                    rfidSpecIds.Add(item.SpecId);
+                                }
                                 // The first failing tag ends this item's loop, but the outer loop
-                                // goes on to the next item; a later success overwrites the flag
-                                // and message with success.
+                                // goes on to the next item; a later success leaves the failure
+                                // flag and message in place.
                                 break;
                             }
                             // A successful write resets the shared retry count, so the retry limit
@@ -154,8 +154,11 @@ namespace PELLABEX.Template.Forms
                             // marker in Ext3, so a retry over the same items only touches tags not
                             // yet rewritten.
                             item.Ext3 = item.Ext3.Replace(epcs[i], epcs[i].Replace(RFIDApi.ReStart, RFIDApi.Start));
-                            writeMsg = "写标签成功";
-                            writeRFIDallOk = true;
+                            if (writeRFIDallOk)
+                            {
+                                writeMsg = "写标签成功";
+                                writeRFIDallOk = true;
+                            }
                             Thread.Sleep(50);
                         }
                     }
@@ -223,7 +226,7 @@ namespace PELLABEX.Template.Forms
                         else
                         {
                             OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId, OnLinePayPayStatusEnum.Fail
-                                , jhfResult?.resp_code + (jhfResult?.resp_msg == null ? jhfResult?.resp_msg : jhfResult?.result_msg),
+                                , jhfResult?.resp_code + (jhfResult?.resp_msg == null ? jhfResult?.result_msg : jhfResult?.resp_msg),
                                 jhfResult?.out_refund_no, "", "", "");
 
                             // The order is marked as failed before the form check, so the status
