@@ -173,6 +173,7 @@ namespace PELLABEX.Template.Forms
 				refundContext.refundOrderObject.UploadStatus = 0;
 				refundContext.refundOrderObject.OrderStatus = OrderStatus.STATUS_REFUND_FAILURE;
 				isRefundSuccess = false;
+				errorMsg = "线上退款支付回调结果异常";
 				logger.Error(e, $"原订单{refundContext.orgOrderObject.TradeNo}，退款单号{refundContext.refundOrderObject.TradeNo}执行退款支付回调结果异常");
 			}
 		}
@@ -253,9 +254,9 @@ namespace PELLABEX.Template.Forms
 						{
 							refundContext.refundOrderObject.OrderStatus = OrderStatus.STATUS_REFUND_FAILURE;
 							OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId, OnLinePayPayStatusEnum.EXCEPTION,
-								memberTradeRefundResponse.Msg);
+								memberTradeRefundResponse?.Msg);
 							logger.Error(
-								$"订单[{refundContext.refundOrderObject.TradeNo}]退款[{p.PaidAmount}]退积分失败，原因{memberTradeRefundResponse.Msg}");
+								$"订单[{refundContext.refundOrderObject.TradeNo}]退款[{p.PaidAmount}]退积分失败，原因{memberTradeRefundResponse?.Msg}");
 							// The callback may run after the dialog has closed. The alert is shown
 							// only while the form still exists and has a handle.
 							if (!this.IsDisposed && this.IsHandleCreated)
@@ -263,7 +264,7 @@ namespace PELLABEX.Template.Forms
 								this.UIControlSafeInvoke(() =>
 								{
 									NewFailDialogForm.ShowAlert(this, "操作失败",
-										$"会员卡退款失败：{memberTradeRefundResponse.Msg}");
+										$"会员卡退款失败：{memberTradeRefundResponse?.Msg}");
 								});
 							}
 						}
@@ -428,15 +429,15 @@ namespace PELLABEX.Template.Forms
 						{
 							refundContext.refundOrderObject.OrderStatus = OrderStatus.STATUS_REFUND_FAILURE;
 							OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId, OnLinePayPayStatusEnum.EXCEPTION,
-								payResponse.Msg);
+								payResponse?.Msg);
 							logger.Error(
-								$"订单[{refundContext.refundOrderObject.TradeNo}]退款[{p.PaidAmount}]退积分失败，原因{payResponse.Msg}");
+								$"订单[{refundContext.refundOrderObject.TradeNo}]退款[{p.PaidAmount}]退积分失败，原因{payResponse?.Msg}");
 							if (!this.IsDisposed && this.IsHandleCreated)
 							{
 								this.UIControlSafeInvoke(() =>
 								{
 									NewFailDialogForm.ShowAlert(this, "操作失败",
-										$"会员积分支付退款失败：{payResponse.Msg}");
+										$"会员积分支付退款失败：{payResponse?.Msg}");
 								});
 							}
 						}
@@ -481,15 +482,15 @@ namespace PELLABEX.Template.Forms
 						{
 							refundContext.refundOrderObject.OrderStatus = OrderStatus.STATUS_REFUND_FAILURE;
 							OnLinePayLogUtils.UpdatePayLogPayStatus(onlinePayLogId, OnLinePayPayStatusEnum.EXCEPTION,
-								payResponse.Msg);
+								payResponse?.Msg);
 							logger.Error(
-								$"订单[{refundContext.refundOrderObject.TradeNo}]会员零钱退款[{p.PaidAmount}]失败，原因{payResponse.Msg}");
+								$"订单[{refundContext.refundOrderObject.TradeNo}]会员零钱退款[{p.PaidAmount}]失败，原因{payResponse?.Msg}");
 							if (!this.IsDisposed && this.IsHandleCreated)
 							{
 								this.UIControlSafeInvoke(() =>
 								{
 									NewFailDialogForm.ShowAlert(this, "操作失败",
-										$"会员零钱退款失败：{payResponse.Msg}");
+										$"会员零钱退款失败：{payResponse?.Msg}");
 								});
 							}
 						}
