@@ -80,10 +80,12 @@ namespace PELLABEX.Template.Forms
                     {
                         isComplete = true;
                         reverseFlag = true;
+                        refundOrderObject.Pays.Add(p);
+                        refudnAction?.Invoke();
                     }
                 };
 
-                Task.Delay(300);
+                Task.Delay(300).Wait();
                 LinkSocketTest(linkReverseAction);
 
             }
