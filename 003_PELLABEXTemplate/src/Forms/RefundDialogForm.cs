@@ -485,6 +485,7 @@ namespace PELLABEX.Template.Forms
                     {
                         _orderObject = null;
                     }
+                    this.gridControl.PrimaryGrid.DataSource = new List<OrderItem>();
                     
 
                     if (_orderObject != null)
@@ -505,6 +506,7 @@ namespace PELLABEX.Template.Forms
                         {
                             this.ShowToastNotify(this, "已退单不能再次进行退单，请确认！", eToastPosition.MiddleCenter);
                             this.txtValue.Focus();
+                            return;
                         }
                         this.ActiveControl = this.gridControl;
                         this.ActiveControl.Focus();

@@ -269,6 +269,29 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void A查找ThatFindsNoOrderLeavesNoRowsOfTheOrderShownBefore()
+        {
+            using (new StandIn())
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                var sale = CoreDatabase.NewOrder();
+                sale.TradeNo = "1000101" + DateTime.Now.Ticks.ToString().Substring(3);
+                CoreDatabase.Line(sale, "t36-gone", 4.5m, 1).Id = IdWorkerUtils.Instance.NextId();
+                OrderUtils.Calculate(sale);
+                StandInBookkeepingTests.PayAtThePayScreen(sale, "4.5", "01");
+                LowerLevelUploadJob.UploadOrders();
+                using (var form = new RefundDialogForm())
+                {
+                    Opened(form, host, sale.TradeNo);
+                    // 查找F2 with a whole trade number that no order has
+                    ((Control)typeof(RefundDialogForm).GetField("txtValue", Hidden).GetValue(form)).Text = new string('9', 22);
+                    typeof(RefundDialogForm).GetMethod("OnButtonSearchClick", Hidden).Invoke(form, new[] { typeof(RefundDialogForm).GetField("ButtonSearch", Hidden).GetValue(form), EventArgs.Empty });
+                    Assert.Equal(0, ((SuperGridControl)typeof(RefundDialogForm).GetField("gridControl", Hidden).GetValue(form)).PrimaryGrid.Rows.Count);
+                }
+            }
+        }
+
+        [Fact]
         public void ARefundOfALineWithMakesBooksTheMakesPriceAsItsDialogShows()
         {
             using (new StandIn())
