@@ -64,7 +64,7 @@ namespace PELLABEX.Template.Forms
                     "",
                     "检测状态",
                     IdWorkerUtils.Instance.NextId(),
-                    (_items == null || !_items.Any()) ? groupName : _items.FirstOrDefault().GroupName,
+                    (_items == null || !_items.Any() || string.IsNullOrWhiteSpace(_items.FirstOrDefault().GroupName)) ? groupName : _items.FirstOrDefault().GroupName,
                 }));
         }
 
@@ -173,10 +173,10 @@ namespace PELLABEX.Template.Forms
             var groupName = gridRow.Cells["groupName"].Value ?? IdWorkerUtils.Instance.NextId();
             var ip = gridRow.Cells["ip"].Value ?? "";
             //验证IP地址
-            string ipRegex = "((?:(?:25[0-5]|2[0-4]\\d|((1\\d{2})|([1-9]?\\d)))\\.){3}(?:25[0-5]|2[0-4]\\d|((1\\d{2})|([1-9]?\\d))))";
+            string ipRegex = "^((?:(?:25[0-5]|2[0-4]\\d|((1\\d{2})|([1-9]?\\d)))\\.){3}(?:25[0-5]|2[0-4]\\d|((1\\d{2})|([1-9]?\\d))))$";
 
             var port = gridRow.Cells["port"].Value ?? "";
-            if (string.IsNullOrWhiteSpace(ip.ToString()) || !Regex.IsMatch(ip.ToString(), ipRegex))
+            if (string.IsNullOrWhiteSpace(ip.ToString()) || !Regex.IsMatch(ip.ToString(), ipRegex) || !ushort.TryParse(port.ToString(), out _))
             {
                 return new Tuple<bool, BarcodeScaleItem>(false, null);
             }

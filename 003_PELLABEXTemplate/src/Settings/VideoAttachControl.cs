@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Settings
             int max2 = 100;
             int maxz = 16;
 
-            string pattern = @"((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))";
+            string pattern = @"^((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))$";
             var ipaddrText = txtIp.Text.Trim();
             if (string.IsNullOrWhiteSpace(ipaddrText.ToString()) || !Regex.IsMatch(ipaddrText.ToString(), pattern))
             {
