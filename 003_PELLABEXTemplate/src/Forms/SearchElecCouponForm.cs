@@ -141,7 +141,7 @@ namespace PELLABEX.Template.Forms
                 if (!cbxSearch.Checked)
                 {
                     // decimal.Parse throws on text that is not a number, such as a lone ".". The
-                    // catch at the end of Accept only logs that error, and no toast is shown.
+                    // catch at the end of Accept logs that error and shows a toast.
                     if (decimal.Parse(value) > _amount)
                     {
                         ShowToastNotify(this, "已超过订单剩余金额");
@@ -190,6 +190,7 @@ namespace PELLABEX.Template.Forms
 
                     // 优惠券匹配到多张处理
                     failedCouponList = couponList.FindAll(x => x.Enable);
+                    couponList = failedCouponList;
                 }
 
                 if (failedCouponList != null && failedCouponList.Count > 0)
@@ -280,6 +281,7 @@ namespace PELLABEX.Template.Forms
                 // Any exception, including parse or service errors, is logged, and the form stays
                 // open.
                 LOGGER.Error(ex, "查询优惠券异常");
+                ShowToastNotify(this, "查询优惠券异常");
             }
         }
 
