@@ -274,11 +274,20 @@ namespace PELLABEX.Template.Forms
                     return StockUtils.Instance.DispatchAskgoodsTicketLists(Global.Instance.Store.Id, _storeId, "DD", null, txtTicketNo.Text.Trim(), pageNum, pageSize, 1, 10, null, null);
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged; the grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询待发货要货单列表异常");
+                        LOGGER.Error(res.Exception, "查询待发货要货单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            reportPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询待发货要货单列表异常",
+                                MessageBoxButtons.OK);
+                        }, true);
                         return;
                     }
                     var response = res.Result;
@@ -343,7 +352,17 @@ namespace PELLABEX.Template.Forms
                 {
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询待发货配送差异单列表异常");
+                        LOGGER.Error(res.Exception, "查询待发货配送差异单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            reportPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询待发货配送差异单列表异常",
+                                MessageBoxButtons.OK);
+                        }, true);
                         return;
                     }
                     var response = res.Result;
@@ -478,13 +497,12 @@ namespace PELLABEX.Template.Forms
 
         private void touchButtonX1_TouchClick(object sender, TouchButtonXEventArgs e)
         {
-            // With direct transfer selected but no active row in its grid, the variance grid's
-            // active row is used if it has one.
+            // Only the active row of the grid for the selected list is used.
             if (chkDD.Checked && reportGrid.ActiveRow != null)
             {
                 RefrenceTicket((reportGrid.ActiveRow as GridRow).DataItem);
             }
-            else if (reportGrid2.ActiveRow != null)
+            else if (!chkDD.Checked && reportGrid2.ActiveRow != null)
             {
                 RefrenceTicket((reportGrid2.ActiveRow as GridRow).DataItem);
 
