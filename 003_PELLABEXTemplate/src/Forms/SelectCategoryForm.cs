@@ -370,9 +370,9 @@ namespace PELLABEX.Template.Forms
             try
             {
                 string keyword = txtKeyword.Text;
-                // With an empty keyword and no collected codes, the grid is bound to this copy.
-                List<ProductCategory> entities = ObjectUtils
-                    .DeepCloneByEmit<List<ProductCategory>>(categorys);
+                // With an empty keyword and no collected codes, the grid is bound to this list,
+                // which holds the same cached instances as categorys.
+                List<ProductCategory> entities = categorys?.ToList();
 
                 if (!string.IsNullOrEmpty(keyword))
                 {

@@ -130,6 +130,31 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void A品类UntickedInTheWholeListThenConfirmedIsSavedHidden()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_product_category where id = @0", "s2-cat");
+                db.Insert(new ProductCategory { Id = "s2-cat", Code = "s2", Name = "零食", Path = "0,s2-cat,", ParentId = "", Visiable = true });
+            }
+            DataCacheManager.GetCacheList<ProductCategory>(DataCacheEnum.ProductCategory, true);
+            using (var form = new PELLABEX.Template.Forms.SelectCategoryForm())
+            {
+                form.Show();
+                // 查询 with an empty box lists every category; the row is unticked, then 确定.
+                Call(form, "DoQuery");
+                var row = Field<SuperGridControl>(form, "superGridControl1").PrimaryGrid.Rows.OfType<GridRow>().Single(x => ((ProductCategory)x.DataItem).Id == "s2-cat");
+                row[0].Value = false;
+                Call(form, "OnBottomFuncItemClick", new DevComponents.DotNetBar.Metro.MetroTileItem { Tag = "确定" }, EventArgs.Empty);
+            }
+
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.False(db.ExecuteScalar<bool>("select visiable from pos_product_category where id = @0", "s2-cat"));
+            }
+        }
+
+        [Fact]
         public void TheDefaultFontOfTheProductStylePageDrawsTheTilesAtTheNormalSize()
         {
             try
