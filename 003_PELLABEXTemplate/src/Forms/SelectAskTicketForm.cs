@@ -266,12 +266,13 @@ namespace PELLABEX.Template.Forms
             // IsFaulted instead.
             try
             {
+                string ticketNo = txtTicketNo.Text.Trim();
                 // The query runs on a worker thread; grid and pager updates are pushed back to the
                 // UI thread through UIControlSafeInvoke.
                 Task.Factory.StartNew(() =>
                 {
                     this.ShowToastNotify(this, "查询中");
-                    return StockUtils.Instance.DispatchAskgoodsTicketLists(Global.Instance.Store.Id, _storeId, "DD", null, txtTicketNo.Text.Trim(), pageNum, pageSize, 1, 10, null, null);
+                    return StockUtils.Instance.DispatchAskgoodsTicketLists(Global.Instance.Store.Id, _storeId, "DD", null, ticketNo, pageNum, pageSize, 1, 10, null, null);
                 }).ContinueWith(res =>
                 {
                     // A faulted task is logged, the grid is cleared and an alert is shown.

@@ -275,6 +275,7 @@ namespace PELLABEX.Template.Forms
             GridPanel panel = reportGrid.PrimaryGrid;
             try
             {
+                string ticketNo = txtTicketNo.Text.Trim();
                 // The server call runs on a worker thread so the touch UI stays responsive. The
                 // "querying" toast is raised from that thread before the call.
                 Task.Factory.StartNew(() =>
@@ -290,16 +291,23 @@ namespace PELLABEX.Template.Forms
                     // The search box is trimmed, so a box holding only spaces searches the same as
                     // an empty one.
                     return StockUtils.Instance.RefDispatchTicketLists(Global.Instance.Store.Id, null, type, null,
-                        txtTicketNo.Text.Trim(),
+                        ticketNo,
                         null, pageNum, pageSize, 1, 10, null, null);
                 })
                 .ContinueWith(res =>
                 {
-                    // A faulted task is only logged. The grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询待收货发货单列表异常");
+                        LOGGER.Error(res.Exception, "查询待收货发货单列表异常");
+                        if (!IsDisposed && IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询待收货发货单列表异常", MessageBoxButtons.OK);
+                            });
+                        }
                         return;
                     }
                     var response = res.Result;
@@ -504,7 +512,7 @@ namespace PELLABEX.Template.Forms
             {
                 RefrenceTicket((reportGrid.ActiveRow as GridRow).DataItem);
             }
-            else if(reportGrid2.ActiveRow != null) //配送差异单
+            else if(!chkDD.Checked && reportGrid2.ActiveRow != null) //配送差异单
             {
                 RefrenceTicket((reportGrid2.ActiveRow as GridRow).DataItem);
             }

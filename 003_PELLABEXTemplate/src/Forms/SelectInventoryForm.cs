@@ -348,10 +348,9 @@ namespace PELLABEX.Template.Forms {
                        pageSize
                        );
                 }).ContinueWith((res) => {
-                    // A faulted task only re-enables the pager; the grid keeps its previous rows
-                    // and no alert is shown.
+                    // A faulted task re-enables the pager, clears the grid and shows an alert.
                     if (res.IsFaulted) {
-                        this.LOGGER.Error("查询盘点商品列表异常");
+                        this.LOGGER.Error(res.Exception, "查询盘点商品列表异常");
                         // The form may have been closed while the query ran. Both this check and
                         // the one inside the invoked delegate are needed, since the form can be
                         // disposed between queuing the delegate and running it.
@@ -364,6 +363,8 @@ namespace PELLABEX.Template.Forms {
                             }
 
                             this.pagerControl1.Enabled = true;
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点商品列表异常", MessageBoxButtons.OK);
                         });
                         return;
                     }
