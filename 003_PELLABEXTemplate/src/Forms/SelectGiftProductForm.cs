@@ -486,6 +486,7 @@ namespace PELLABEX.Template.Forms
                         // Each later promotion trims this already trimmed list. giftPQty is still
                         // the total from before any trimming.
                         temp = newTemp;
+                        giftPAmount = temp.Sum(x => x.Product.SalePrice * x.Quantity);
                     }
 
                     //赠送金额超出最大金额则给出提示
