@@ -26,6 +26,7 @@ namespace PELLABEX.Template.Forms {
         private string _searchProperty = string.Empty;
         private string _searchValue = string.Empty;
         private string _checkId = string.Empty;
+        private int _querySeq = 0;
         /// <summary>
         /// 选择盘点商品构造
         /// </summary>
@@ -333,13 +334,16 @@ namespace PELLABEX.Template.Forms {
                 // The keyword is read here on the UI thread and captured, because the task body
                 // runs on a worker thread and must not touch the text box.
                 var keyword = this.txtKeyword.Text;
+                var searchProperty = this._searchProperty;
+                var searchValue = this._searchValue;
+                var seq = ++this._querySeq;
 
                 this.pagerControl1.Enabled = false;
                 Task.Factory.StartNew(() => {
                     this.ShowToastNotify(this, "查询中", eToastPosition.MiddleCenter);
                     return StockUtils.Instance.InventoryGoodsLists(
-                        this._searchProperty,
-                        this._searchValue,
+                        searchProperty,
+                        searchValue,
                         keyword,
                         
                        _checkId,
@@ -358,7 +362,7 @@ namespace PELLABEX.Template.Forms {
                             return;
                         }
                         this.UIControlSafeInvoke(() => {
-                            if (this.IsDisposed || !this.IsHandleCreated) {
+                            if (this.IsDisposed || !this.IsHandleCreated || seq != this._querySeq) {
                                 return;
                             }
 
@@ -381,7 +385,7 @@ namespace PELLABEX.Template.Forms {
                         }
 
                         this.UIControlSafeInvoke(() => {
-                            if (this.IsDisposed || !this.IsHandleCreated) {
+                            if (this.IsDisposed || !this.IsHandleCreated || seq != this._querySeq) {
                                 return;
                             }
 
@@ -403,7 +407,7 @@ namespace PELLABEX.Template.Forms {
                     }
 
                     this.UIControlSafeInvoke(() => {
-                        if (this.IsDisposed || !this.IsHandleCreated) {
+                        if (this.IsDisposed || !this.IsHandleCreated || seq != this._querySeq) {
                             return;
                         }
 
