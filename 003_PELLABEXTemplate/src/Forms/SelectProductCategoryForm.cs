@@ -363,10 +363,10 @@ namespace PELLABEX.Template.Forms
             try
             {
                 string keyword = txtKeyword.Text;
-                // The unfiltered list is a deep copy of categorys, so ticks made on these rows
-                // stay on the copies. The two filtered branches below bind the objects in
+                // The unfiltered list is a new list over the objects in categorys, so ticks made
+                // on these rows reach them. The two filtered branches below bind the objects in
                 // categorys themselves, and confirm reads TransScale from categorys.
-                var result = ObjectUtils.DeepCloneByEmit(this.categorys);
+                var result = this.categorys.ToList();
                 if (!string.IsNullOrEmpty(keyword))
                 {
                     this.treeCategory.CheckedNodes.Clear();
