@@ -162,6 +162,7 @@ namespace PELLABEX.Template.Forms
         /// <param name="pageSize"></param>
         private void DoQuery(int pageNum, int pageSize) {
             GridPanel panel = reportGrid.PrimaryGrid;
+            string ticketNo = txtTicketNo.Text.Trim();
             try {
                 // The request runs off the UI thread; results reach the grid only through
                 // UIControlSafeInvoke.
@@ -176,16 +177,21 @@ namespace PELLABEX.Template.Forms
                         WorkerId = Global.Instance.Worker?.Id,
                         WareHouseId = _warehouseId,
                         SupplierId = _supplierId,
-                        TicketNo = txtTicketNo.Text.Trim()
+                        TicketNo = ticketNo
                     };
 
                     var response = instance.PurchaseReceiptLists(param);
                     return response;
                 }).ContinueWith((res) => {
-                    // A faulted request is only logged: the grid keeps its previous rows and no
-                    // alert is shown.
+                    // A faulted request is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted) {
-                        LOGGER.Error("查询采购订单列表异常");
+                        LOGGER.Error(res.Exception, "查询采购订单列表异常");
+                        if (!this.IsDisposed && this.IsHandleCreated) {
+                            this.UIControlSafeInvoke(() => {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询采购订单列表异常", MessageBoxButtons.OK);
+                            });
+                        }
                     }
                     else {
                         var response = res.Result;
