@@ -67,11 +67,19 @@ namespace PELLABEX.Template.Forms
                     return StockUtils.Instance.DispatchReceiveTicketLists(null, type, null, ticketNo, null, pageNum, pageSize);
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged here; Result would rethrow, and the catch
+                    // A faulted task is logged and reported here; Result would rethrow, and the catch
                     // block below never sees exceptions thrown inside the task.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询收货单列表异常");
+                        this.LOGGER.Error(res.Exception, "查询收货单列表异常");
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询收货单列表异常");
+                            });
+                        }
                         return;
                     }
                     var response = res.Result;
