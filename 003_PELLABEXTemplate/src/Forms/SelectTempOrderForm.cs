@@ -65,12 +65,13 @@ namespace PELLABEX.Template.Forms
         }
 
         /// <summary>
-        /// Shortcuts are handled before the focused control sees the key, and the key is still
-        /// passed on to the base form.
+        /// Shortcuts are handled before the focused control sees the key. F2 and Delete are
+        /// consumed here; other keys are still passed on to the base form.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             DoCmdKey(keyData);
+            if (keyData == Keys.F2 || keyData == Keys.Delete) return true;
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
