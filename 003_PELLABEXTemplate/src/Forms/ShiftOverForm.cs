@@ -50,8 +50,8 @@ namespace PELLABEX.Template.Forms
                         return;
                     }
                 }
-                // A preview may run without a shift. A real handover needs one to close.
-                if (_shift == null && !onlyPrint)
+                // A preview and a real handover both need a loaded shift.
+                if (_shift == null)
                 {
                     clickOneParam = false;
                     base.ShowToastNotify(this, "没有班次，无法交班", eToastPosition.MiddleCenter);
