@@ -248,7 +248,7 @@ namespace PELLABEX.Template.Forms
         }
         /// <summary>
         /// Countdown for the polling loop, checked once per tick. Only the timeout branch in
-        /// StartQueryPayResult reads or resets it. The separate _queryTimeOut field is never read.
+        /// StartQueryPayResult resets it; each query tick decrements it. The separate _queryTimeOut field is never read.
         /// </summary>
         int timeout = 60;
         /// <summary>
@@ -281,6 +281,7 @@ namespace PELLABEX.Template.Forms
             }
             else
             {
+                timeout--;
                 QueryPayResult();
             }
         }
