@@ -314,7 +314,13 @@ namespace PELLABEX.Template.Forms
             {
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(tips + $" tradeNo:[{_groupbyOrder.TradeNo}]   发货异常");
+                    LOGGER.Error(res.Exception, tips + $" tradeNo:[{_groupbyOrder.TradeNo}]   发货异常");
+                    if (this.IsDisposed || !this.IsHandleCreated) return;
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        this.btnAccept.Enabled = true;
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "发货失败");
+                    });
                     return;
                 }
                 var response = res.Result;
@@ -381,7 +387,13 @@ namespace PELLABEX.Template.Forms
             {
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(tips + $" tradeNo:[{_order.TradeNo}]   发货异常");
+                    LOGGER.Error(res.Exception, tips + $" tradeNo:[{_order.TradeNo}]   发货异常");
+                    if (this.IsDisposed || !this.IsHandleCreated) return;
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        this.btnAccept.Enabled = true;
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "发货失败");
+                    });
                     return;
                 }
                 var response = res.Result;
@@ -445,7 +457,13 @@ namespace PELLABEX.Template.Forms
             {
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(tips + $" tradeNo:[{_pointOrder.TradeNo}]   发货异常");
+                    LOGGER.Error(res.Exception, tips + $" tradeNo:[{_pointOrder.TradeNo}]   发货异常");
+                    if (this.IsDisposed || !this.IsHandleCreated) return;
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        this.btnAccept.Enabled = true;
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "发货失败");
+                    });
                     return;
                 }
                 var response = res.Result;
@@ -624,7 +642,7 @@ namespace PELLABEX.Template.Forms
                 // still goes on to the base handler afterwards.
                 case Keys.Enter:
                     {
-                        OnAcceptTouchClick(AcceptButton, null);
+                        if (btnAccept.Enabled) OnAcceptTouchClick(AcceptButton, null);
                         break;
                     }
                 // Escape closes this form and its owner, the same as the cancel button.
