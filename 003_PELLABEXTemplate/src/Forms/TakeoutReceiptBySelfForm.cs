@@ -242,11 +242,17 @@ namespace PELLABEX.Template.Forms
                     return TakeoutOrderUtils.Instance.TakeoutOrderReceiptBySelf(orderId, memberId, receiptCode);
                 }).ContinueWith((res) =>
                 {
-                    // A faulted request is only logged here. No dialog is shown and the button is
-                    // not re-enabled on this path.
+                    // A faulted request is logged, then the button is turned back on and a
+                    // failure alert is shown.
                     if (res.IsFaulted)
                     {
                         LOGGER.Error(tips+" tradeNo:["+_order.TradeNo+"]   提货异常");
+                        if (IsDisposed || !IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            btnAccept.Enabled = true;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "取货失败");
+                        });
                         return;
                     }
                     // Item1 tells whether the call went through, and Item2 is the code shown in
@@ -347,6 +353,12 @@ namespace PELLABEX.Template.Forms
                     if (res.IsFaulted)
                     {
                         LOGGER.Error(tips+" tradeNo:["+_groupbyOrder.TradeNo+"]   提货异常");
+                        if (IsDisposed || !IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            btnAccept.Enabled = true;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "取货失败");
+                        });
                         return;
                     }
                     Tuple<bool, int, string, Dictionary<string,object>> response = res.Result;
@@ -360,6 +372,7 @@ namespace PELLABEX.Template.Forms
                             // send an empty value.
                             OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.TakeoutReceive, "", _groupbyOrder));
 
+                            if (IsDisposed || !IsHandleCreated) return;
                             this.UIControlSafeInvoke(() =>
                             {
                                 btnAccept.Enabled = true;
@@ -436,6 +449,12 @@ namespace PELLABEX.Template.Forms
                     if (res.IsFaulted)
                     {
                         LOGGER.Error(tips+" tradeNo:["+_pointOrder.TradeNo+"]   提货异常");
+                        if (IsDisposed || !IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            btnAccept.Enabled = true;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "取货失败");
+                        });
                         return;
                     }
                     Tuple<bool, int, string, Dictionary<string,object>> response = res.Result;
@@ -456,6 +475,7 @@ namespace PELLABEX.Template.Forms
                             // The point order travels with the event so the caller knows which
                             // order was collected.
                             OnAcceptButtonClick(new TransparentEventArgs(TransparentAction.TakeoutReceive, "", _pointOrder));
+                            if (IsDisposed || !IsHandleCreated) return;
                             this.UIControlSafeInvoke(() =>
                             {
                                 btnAccept.Enabled = true;
@@ -563,7 +583,7 @@ namespace PELLABEX.Template.Forms
             switch (keyData)
             {
                 case Keys.Enter:
-                    OnAcceptTouchClick(AcceptButton, null);
+                    if (btnAccept.Enabled) OnAcceptTouchClick(AcceptButton, null);
                     break;
                 case Keys.Escape:
                     CloseForm();
