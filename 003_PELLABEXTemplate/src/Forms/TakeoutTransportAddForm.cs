@@ -145,8 +145,8 @@ namespace PELLABEX.Template.Forms
                     Dictionary<string, Object> data = response.Item4;
                     if (data != null)
                     {
-                        // The keys must exist and parse as decimal; an exception is only logged,
-                        // so staff see no toast in that case.
+                        // The keys must exist and parse as decimal; an exception is logged and
+                        // staff see a toast in that case.
                         _order.AddressLng = decimal.Parse(data["addressLng"].ToString());
                         _order.AddressLat = decimal.Parse(data["addressLat"].ToString());
                     }
@@ -163,6 +163,7 @@ namespace PELLABEX.Template.Forms
             catch (Exception ex)
             {
                 this.LOGGER.Error(ex, "获取订单地址经纬度发生异常");
+                base.ShowToastNotify(this, "获取订单地址经纬度发生异常", eToastPosition.MiddleCenter);
             }
         }
 
@@ -273,6 +274,14 @@ namespace PELLABEX.Template.Forms
                     if (res.IsFaulted)
                     {
                         this.LOGGER.Error(tips+ " tradeNo:[" + _order.TradeNo+ "]   新增配送订单异常");
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                this.btnAccept.Enabled = true;
+                                NewFailDialogForm.ShowAlert(this, "操作提示", "新增配送订单异常");
+                            }, true, true);
+                        }
                         return;
                     }
                     Tuple<Boolean, int, string, Dictionary<string, Object>> response = res.Result;
@@ -614,9 +623,12 @@ namespace PELLABEX.Template.Forms
             switch (keyData)
             {
                 case Keys.Return:
-                    // Enter triggers the same path as the accept button, even though the button
-                    // may be disabled while a booking is pending.
-                    OnAcceptTouchClick(this.AcceptButton, null);
+                    // Enter triggers the same path as the accept button, and is ignored while the
+                    // button is disabled during a pending booking.
+                    if (this.btnAccept.Enabled)
+                    {
+                        OnAcceptTouchClick(this.AcceptButton, null);
+                    }
                     break;
                 case Keys.Escape:
                     CloseForm();
