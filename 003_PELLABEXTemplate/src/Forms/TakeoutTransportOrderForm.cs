@@ -138,11 +138,19 @@ namespace PELLABEX.Template.Forms
                             // fault, a failed response and success alike.
                             CloseToastNotify(this);
 
-                            // A faulted task only logs and returns, so the user sees no dialog,
-                            // and the labels keep their earlier values or the "--" placeholders.
+                            // A faulted task logs the exception and shows a dialog, and the labels
+                            // keep their earlier values or the "--" placeholders.
                             if (res.IsFaulted)
                             {
-                                LOGGER.Error(tips + " tradeNo:[" + _order.TradeNo + "]   新增配送订单异常");
+                                LOGGER.Error(res.Exception, tips + " tradeNo:[" + _order.TradeNo + "]   新增配送订单异常");
+                                if (IsDisposed || !IsHandleCreated)
+                                {
+                                    return;
+                                }
+                                this.UIControlSafeInvoke(() =>
+                                {
+                                    NewFailDialogForm.ShowAlert(this, "操作提示", "新增配送订单异常");
+                                }, true);
                                 return;
                             }
 
@@ -718,7 +726,7 @@ namespace PELLABEX.Template.Forms
             this.labelX10.TabIndex = 197;
             this.labelX10.Text = "优惠费用：";
             // lblTips
-            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblTips.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.lblTips.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblTips.Location = new System.Drawing.Point(677, 62);
             this.lblTips.Name = "lblTips";
@@ -734,7 +742,7 @@ namespace PELLABEX.Template.Forms
             this.labelX7.TabIndex = 195;
             this.labelX7.Text = "小费：";
             // lblActualFee
-            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblActualFee.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.lblActualFee.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblActualFee.Location = new System.Drawing.Point(95, 62);
             this.lblActualFee.Name = "lblActualFee";
@@ -854,7 +862,7 @@ namespace PELLABEX.Template.Forms
             this.labelX4.TabIndex = 199;
             this.labelX4.Text = "配送距离：";
             // lblDistance
-            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblDistance.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.lblDistance.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblDistance.Location = new System.Drawing.Point(95, 107);
             this.lblDistance.Name = "lblDistance";
@@ -870,7 +878,7 @@ namespace PELLABEX.Template.Forms
             this.labelX5.TabIndex = 201;
             this.labelX5.Text = "收货码：";
             // lblCode
-            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblCode.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.lblCode.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblCode.Location = new System.Drawing.Point(677, 107);
             this.lblCode.Name = "lblCode";
