@@ -86,8 +86,11 @@ namespace PELLABEX.Template.Forms
                     {
                         if (this.IsDisposed || !this.IsHandleCreated)
                         {
+                            return;
                         }
+                        ShowToastNotify(this, "会员计次项目加载失败", 1000);
                     });
+                    return;
                     
                 }
                 // The result is read as (success flag, code, message, package list). A null or
