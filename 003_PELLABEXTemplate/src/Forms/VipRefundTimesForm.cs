@@ -37,10 +37,12 @@ namespace PELLABEX.Template.Forms
 
         private void ChkHideTimes_Click(object sender, EventArgs e)
         {
-            // Stores the negation of Checked as read in the click handler, then clears the rows
-            // and reloads them.
+            // Stores the negation of Checked as read in the click handler (the box toggles after
+            // Click), then clears the rows and the selection and reloads them.
             ConfigUtils.HideTimesSetting = !chkHideTimes.Checked;
             panelDetail.Clear();
+            selectItems.Clear();
+            totalAmount = 0;
             LoadData();
         }
 
@@ -92,7 +94,7 @@ namespace PELLABEX.Template.Forms
                 this.CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    // A faulted query clears the flag and adds no rows.
+                    // A faulted query clears the flag, adds no rows and tells the user.
                     isLoadComplete = false;
                     this.UIControlSafeInvoke(() =>
                     {
@@ -100,6 +102,7 @@ namespace PELLABEX.Template.Forms
                         {
                             return;
                         }
+                        this.ShowToastNotify(this, "会员计次项目加载失败", 1000);
                     }, true);
                     return;
                 }
@@ -148,12 +151,9 @@ namespace PELLABEX.Template.Forms
                                         foreach (VipTimesConsumeItemControl xItem in this.panelDetail.Items)
                                         {
                                             decimal refundAmount = TryConvertUtil.ToDecimal(xItem.RefundAmount);
-                                            // Rows with a zero amount pass this test, so
-                                            // selectItems holds every row, including those with
-                                            // quantity 0. The accept handler drops quantity-0 rows
-                                            // before sending, but the printed receipt uses the
-                                            // full selectItems list.
-                                            if (refundAmount >= 0)
+                                            // Only rows with a quantity above 0 are selected, so
+                                            // the printed receipt lists just the refunded rows.
+                                            if (refundAmount >= 0 && xItem.ConsumeQuantity > 0)
                                             {
                                                 this.totalAmount += refundAmount;
                                                 selectItems.Add(new VipTimesRefundItem()
@@ -196,6 +196,8 @@ namespace PELLABEX.Template.Forms
         {
             this.txtDescription.Text = string.Empty;
             this.panelDetail.Clear();
+            this.selectItems.Clear();
+            this.totalAmount = 0;
             chkHideTimes.Checked = ConfigUtils.HideTimesSetting;
         }
 
@@ -394,8 +396,8 @@ namespace PELLABEX.Template.Forms
                                         DialogForm.ShowAlert(this, "操作成功", res2.ToString(), MessageBoxButtons.OK, null, null);
                                     }
                                     // Printing runs in the background so the form can close at
-                                    // once. It reads _member, selectItems and txtDescription after
-                                    // CloseForm has been called.
+                                    // once. It reads _member, selectItems and the remark captured
+                                    // earlier after CloseForm has been called.
                                     Task.Factory.StartNew(() =>
                                     {
                                         var printContextObj = new TimesRefundDataSource
@@ -405,7 +407,7 @@ namespace PELLABEX.Template.Forms
                                             PayName = payText,
                                             RefundAmount = refundAmount * -1,
                                             RefundNo = data.VoucherNo,
-                                            Remark = this.txtDescription.Text.Trim(),
+                                            Remark = description,
                                             VipTimesRefundItems = selectItems,
                                             SummaryAftTimes = selectItems.Sum(x => Convert.ToInt32(x.AftTimesCount)).ToString(),
                                             SummaryCurrentTimes = selectItems.Sum(x => Convert.ToInt32(x.CurrentTimesCount)).ToString(),

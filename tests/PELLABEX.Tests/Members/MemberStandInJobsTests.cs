@@ -109,6 +109,38 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
+        public void ATimesRefundAfterTheCardsAreLoadedAgainSendsNoneOfTheEarlierQuantities()
+        {
+            var member = FindMember();
+            using (var form = new VipRefundTimesForm())
+            using (var closer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                closer.Start();
+                form.Show();
+                var rows = ((PELLABEX.Component.VipTimesConsumeContainerControl)typeof(VipRefundTimesForm).GetField("panelDetail", Hidden).GetValue(form)).Items;
+                Action load = () =>
+                {
+                    form.RefreshUi(member);
+                    for (int i = 0; i < 100 && rows.Count == 0; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                };
+                // 1 time of 洗车 set to refund, then the member's cards loaded again and 现金 chosen
+                load();
+                rows.Single().ConsumeQuantity = 1;
+                load();
+                var payModes = typeof(VipRefundTimesForm).GetField("rechargePayModeControl1", Hidden).GetValue(form);
+                payModes.GetType().GetField("_selectedItem", Hidden).SetValue(payModes, new DevComponents.DotNetBar.Metro.MetroTileItem { Text = "现金", Tag = new PayMode { No = "01", Name = "现金", FrontFlag = 1 } });
+                typeof(VipRefundTimesForm).GetMethod("OnAcceptTouchClick", Hidden).Invoke(form, new object[] { null, null });
+            }
+
+            Assert.Equal(1, MemberUtils.Instance.MemberTimesCountQuery("m9").Item4.Single().effectiveCount);
+        }
+
+        [Fact]
         public void PointsAdjustedThenExchangedForAGiftLeaveTheMembersPoints()
         {
             using (var form = new PointAdjustForm())
