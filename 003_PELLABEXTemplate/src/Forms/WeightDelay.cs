@@ -12,6 +12,7 @@ namespace PELLABEX.Template.Forms
     public class WeightDelay : Core.BaseForm
     {
         private System.ComponentModel.IContainer components;
+        private int pollId;
         private Component.TouchLabelX touchLabelX1;
         private System.Windows.Forms.PictureBox pictureBox1;
         public WeightDelay()
@@ -30,6 +31,9 @@ namespace PELLABEX.Template.Forms
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
+            System.Threading.Interlocked.Increment(ref pollId);
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             Visible = false;
             // Once hidden, Visible is false, so a later RefreshUI call returns at once until the
             // form is shown again.
@@ -43,11 +47,12 @@ namespace PELLABEX.Template.Forms
             if (IsDisposed || !IsHandleCreated || !Visible)
                 return;
             int cnt = 0;
+            int id = System.Threading.Interlocked.Increment(ref pollId);
             System.Threading.Tasks.Task.Run(() =>
             {
-                // Runs on a worker thread. It leaves the loop when the scale reports Stabled or
-                // when a step inside the try throws.
-                while (true)
+                // Runs on a worker thread. It leaves the loop when the scale reports Stabled, when
+                // a step inside the try throws, or when the form is closed or polling restarts.
+                while (id == System.Threading.Volatile.Read(ref pollId))
                 {
                     Core.Utils.ControlExtensions.UIControlSafeInvoke(this, () => {
                         if (!this.IsDisposed && this.IsHandleCreated)
@@ -63,7 +68,7 @@ namespace PELLABEX.Template.Forms
                             // "...3s".
                             touchLabelX1.Text = string.Format(touchLabelX1.Tag.ToString(), cnt);
                         });
-                        if(Core.Utils.WeightUtils.Instance.Status == Entity.WeightStatusEnum.Stabled)
+                        if(Core.Utils.WeightUtils.Instance.Status == Entity.WeightStatusEnum.Stabled && id == System.Threading.Volatile.Read(ref pollId))
                         {
                             Core.Utils.ControlExtensions.UIControlSafeInvoke(this, () =>
                             {
