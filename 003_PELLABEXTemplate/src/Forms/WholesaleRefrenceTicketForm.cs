@@ -208,6 +208,7 @@ namespace PELLABEX.Template.Forms
                 // The query runs on a pool thread so the touch screen does not freeze; the catch
                 // below only sees errors from starting the task, never from the query itself,
                 // which surface as IsFaulted.
+                var keywordText = txtTicketNo.Text.Trim();
                 Task.Factory.StartNew(() =>
                 {
                     ShowToastNotify(this, "查询中", DevComponents.DotNetBar.eToastPosition.MiddleCenter);
@@ -220,16 +221,26 @@ namespace PELLABEX.Template.Forms
                         {
                             TryConvertUtil.ToLong(_customerId, -1L)
                         },
-                        keyword = txtTicketNo.Text.Trim()
+                        keyword = keywordText
                     });
                     return result;
                 }).ContinueWith((res) =>
                 {
-                    // A faulted query is only logged; the grid keeps its previous rows and the
-                    // user sees no alert.
+                    // A faulted query is logged with its exception, the grid is cleared and the
+                    // user sees an alert.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询批发订单列表异常");
+                        LOGGER.Error(res.Exception, "查询批发订单列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询批发订单列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 
