@@ -251,6 +251,23 @@ namespace PELLABEX.Tests.Component
             }
         }
 
+        [Fact]
+        public void An缴款单OpenedForEditShowsItsPaymentDateNotItsCreationTime()
+        {
+            using (new StandIn())
+            using (Answering(new List<string>()))
+            using (var host = new Form { Width = 1024, Height = 768 })
+            {
+                var page = new PayMentAddControl { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.RefreshUi(ADUQEnum.Update, AskGoodsTypeEnum.总部直配, new PayMentListInfo { Id = "pm-1", TradeNo = "JK1", Status = "未审核", PaymentDate = "2026-12-01 08:00:00", SetDate = "2026-12-10 10:00:00" });
+
+                // 保存 sends this picker's text as the payment date.
+                Assert.Equal(new DateTime(2026, 12, 1, 8, 0, 0), ((DevComponents.Editors.DateTimeAdv.DateTimeInput)Field(page, "dtPaymentDate")).Value);
+            }
+        }
+
         private static List<int> Drawn(Control control)
         {
             using (var shot = new Bitmap(control.Width, control.Height))

@@ -181,9 +181,8 @@ namespace PELLABEX.Template.Order.PayMent
                 this.lblSotre.Text = string.Format(this.lblSotre.Tag.ToString(), _ticket.StoreName);
                 this.txtDescription.Text = _ticket.Description;
                 this.lblNo.Text = string.Format(this.lblNo.Tag.ToString(), _ticket.TradeNo);
-                // When a ticket is loaded, this picker is filled from SetDate, not from
-                // PaymentDate.
-                this.dtPaymentDate.Text = _ticket.SetDate;
+                // When a ticket is loaded, this picker is filled from PaymentDate.
+                this.dtPaymentDate.Text = _ticket.PaymentDate;
                 this.dtSales.Text = _ticket.SaleDate;
             }
             // The save, audit, delete and add buttons and all header inputs share a single
@@ -436,7 +435,15 @@ namespace PELLABEX.Template.Order.PayMent
                 this.CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询收银缴款单明细列表异常");
+                    LOGGER.Error(res.Exception, "保存收银缴款单异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }//判断主控件是否被释放了
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "保存收银缴款单异常");
+                    });
                 }
                 else
                 {
