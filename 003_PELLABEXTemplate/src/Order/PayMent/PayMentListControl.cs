@@ -348,10 +348,19 @@ namespace PELLABEX.Template.Order.PayMent
                     this.CloseToastNotify(this);
 
                     // A fault inside the task arrives here rather than in the catch below. It is
-                    // only logged, and the grid keeps its previous rows.
+                    // logged, the grid is cleared and the user is told the query failed.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询缴款单列表异常");
+                        this.LOGGER.Error(res.Exception, "查询缴款单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            dataGridView1.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询缴款单列表异常");
+                        }, true, true); //使用同步操作
                         return;
                     }
 
