@@ -106,6 +106,9 @@ namespace PELLABEX.Template.Purchase
             this._refId = null;
             this._refType = null;
             this._no = null;
+            this.txtAddress.Text = String.Empty;
+            this.txtDescription.Text = String.Empty;
+            this.cmbDispatchStore.SelectedIndex = -1;
             this.lblSetMan.Text = string.Format(lblSetMan.Tag.ToString(), Global.Instance.Worker.Name);
             this.labelStatus.Text = String.Empty;
             this.labelStatus.BackColor = Color.Transparent;
@@ -188,6 +191,7 @@ namespace PELLABEX.Template.Purchase
                     if (warehouseId != null && warehouseId.Length > 0)
                     {
                         this.cmbWarehouse.SelectedValue = warehouseId;
+                        this.OnWarehouseSelectedValueChanged(this.cmbWarehouse, EventArgs.Empty);
                     }
 
                     reportTopControl1.Title = "新建采购退货单";
@@ -242,8 +246,16 @@ namespace PELLABEX.Template.Purchase
                     this.CloseToastNotify(this);
                     if (result.IsFaulted)
                     {
-                        this.LOGGER.Error("加载采购退货单<{0}>明细异常",
-                            ticketId);
+                        this.LOGGER.Error(result.Exception, string.Format("加载采购退货单<{0}>明细异常",
+                            ticketId));
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            DialogForm.ShowAlert((IWin32Window)this, "操作提示", "加载采购退货单明细异常", MessageBoxButtons.OK);
+                        });
                     }
                     else
                     {
@@ -399,7 +411,7 @@ namespace PELLABEX.Template.Purchase
             // store and the selected supplying store.
             TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), selectFrm, 0.7, resultHandler, null, null, ColorTranslator.ToHtml(Color.LightGray));
 
-            string dispatchStoreId = this.cmbDispatchStore.SelectedValue.ToString();
+            string dispatchStoreId = this.cmbDispatchStore.SelectedValue?.ToString();
             selectFrm.RefreshUi(PriceTypeEnum.AVERAGEPRICE, query_items, false, Global.Instance.Store.Id, dispatchStoreId, null, false, false, null, null, 0L, "");
         }
 
@@ -512,11 +524,18 @@ namespace PELLABEX.Template.Purchase
             }).ContinueWith((Task<Tuple<bool, int, string, Dictionary<string, object>>> res) =>
             {
                 this.CloseToastNotify(this);
-                // A faulted task is only logged. The user gets no dialog and the screen stays as
-                // it is.
+                // A faulted task is logged and reported to the user. The screen stays as it is.
                 if (res.IsFaulted)
                 {
-                    this.LOGGER.Error($"{(_aduq == ADUQEnum.EDIT ? "修改" : "新增")}采购退货单明细异常");
+                    this.LOGGER.Error(res.Exception, $"{(_aduq == ADUQEnum.EDIT ? "修改" : "新增")}采购退货单明细异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        DialogForm.ShowAlert(this, "操作提示", "保存采购退货单异常，请重试", MessageBoxButtons.OK);
+                    });
                     return;
                 }
 
@@ -665,19 +684,18 @@ namespace PELLABEX.Template.Purchase
 
                     //设置发货门店
                     int index = cmbDispatchStore.FindString(String.Format("{0}-{1}", ticketList.DispatchStoreNo, ticketList.DispatchStoreName));
-                    // FindString returns -1 when no item matches. Both a miss and a match on the
-                    // first item fall back to index 0, so the first store is selected whenever the
-                    // referenced store is not in the list.
-                    this.cmbDispatchStore.SelectedIndex = index > 0 ? index : 0;
+                    // FindString returns -1 when no item matches, which leaves no store selected
+                    // when the referenced store is not in the list.
+                    this.cmbDispatchStore.SelectedIndex = index;
 
                     this.ShowToastNotify(this, "加载中...", 10000);
 
                     // This detail call runs synchronously inside the picker callback, on the
                     // thread that raised it, and reads only page 1 with up to 500 lines.
                     var ret = StockUtils.Instance.DispatchTicketDetail(ticketId, 1, 500);
+                    this.CloseToastNotify(this);
                     if (ret.Item1)
                     {
-                        this.CloseToastNotify(this);
                         List<DispatchTicketDetail> ticketDetailList = ret.Item4.ListData;
                         List<ProductExt> cacheProductList = DataCacheManager.GetCacheList<ProductExt>(DataCacheEnum.PRODUCT_EXT);
                         List<GridRow> rowList = new List<GridRow>();
@@ -774,9 +792,9 @@ namespace PELLABEX.Template.Purchase
 
                         //设置发货门店
                         int index = cmbDispatchStore.FindString(String.Format("{0}-{1}", varianceList.StoreNo, varianceList.StoreName));
-                        // Same fallback as the goods-receipt branch: a store missing from the list
-                        // silently becomes the first entry.
-                        this.cmbDispatchStore.SelectedIndex = index > 0 ? index : 0;
+                        // Same as the goods-receipt branch: a store missing from the list leaves
+                        // no store selected.
+                        this.cmbDispatchStore.SelectedIndex = index;
 
                         //跳转不良品统计的采购调拨单对应明细，调拨状态（已确认，已出库，已入库）
                         var ticketSearch = StockUtils.Instance.DispatchTicketLists(null, Global.Instance.Store.Id, "-1", varianceList.DispatchTicketId, null, null, 1, 1, 1, -1, null, null);

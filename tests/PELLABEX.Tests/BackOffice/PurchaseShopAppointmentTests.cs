@@ -91,6 +91,28 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void ANewPurchaseReturnOpenedAfterAnEditedOneLeavesOutItsAddressAndRemark()
+        {
+            using (new StandIn())
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var closer = new Timer { Interval = 200 })
+            {
+                var add = BackOfficeEntryTests.Hosted(new PELLABEX.Template.Purchase.PurchaseReturnTicketAddParameter { Dock = DockStyle.Fill });
+                add.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(add.Parent);
+                form.Show();
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                closer.Start();
+                add.RefreshUi(ADUQEnum.EDIT, new PELLABEX.Entity.Stock.DispatchReceiveTicketLists { Id = "pr-1", No = "PR1", Address = "旧地址", Description = "旧备注" });
+                add.RefreshUi(ADUQEnum.ADD, null);
+
+                // 保存 sends these two boxes as the new ticket's address and remark.
+                Assert.NotEqual("旧地址", Field<TextBoxX>(add, "txtAddress").Text);
+                Assert.Equal(string.Empty, Field<TextBoxX>(add, "txtDescription").Text);
+            }
+        }
+
+        [Fact]
         public void APurchaseReceiptQuotesTheExampleOrderAndLoadsItsLines()
         {
             // The example order's two goods, as the till holds them after a download.
