@@ -749,7 +749,15 @@ namespace PELLABEX.Template.Purchase {
 					})
 					.ContinueWith(res => {
 						if (res.IsFaulted) {
-							LOGGER.Error("查询采购退货单列表异常");
+							LOGGER.Error(res.Exception, "查询采购退货单列表异常");
+							if (this.IsDisposed || !this.IsHandleCreated) {
+								return;
+							}
+							this.UIControlSafeInvoke(() => {
+								//清空数据
+								panel.DataSource = null;
+								DialogForm.ShowAlert(this, "操作提示", "查询采购退货单列表异常");
+							}, true, true);
 						} else {
 							var response = res.Result;
 							if (response.Item1) {
