@@ -192,12 +192,12 @@ namespace PELLABEX.Template.Report
                 // 23:59:59 for a single day.
                 var startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 var endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The busy flag is raised inside the task and cleared in finally, so it drops
+                    // The busy flag is raised before the task and cleared in finally, so it drops
                     // whether the call returns or throws. A query arriving while it is raised is
                     // ignored.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中");
                     try
                     {

@@ -28,9 +28,9 @@ namespace PELLABEX.Template.Report
         #region 成员变量
 
         /// <summary>
-        /// Guards against starting a second query while one is running. It is set and cleared on
-        /// the worker thread, so a query requested in the short gap before the worker sets it is
-        /// not blocked.
+        /// Guards against starting a second query while one is running. It is set on the UI thread
+        /// before the worker starts and cleared on the worker thread, so a query requested before
+        /// the worker runs is also blocked.
         /// </summary>
         private bool isSearch;
 
@@ -235,9 +235,9 @@ namespace PELLABEX.Template.Report
 
                 #endregion
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     // 提示
                     ShowToastNotify(this, "查询中");
                     try
@@ -252,11 +252,19 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A failed task is only logged. The grid keeps the rows from the previous
-                    // query.
+                    // A failed task is logged, the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询要货商品汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询要货商品汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询要货商品汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<object>> response = res.Result;
@@ -301,6 +309,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only sees errors raised while the query is being set up. Failures
                 // inside the task go to the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询要货商品汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询要货商品汇总列表异常", MessageBoxButtons.OK);

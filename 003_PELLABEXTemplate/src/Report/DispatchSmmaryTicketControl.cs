@@ -210,11 +210,11 @@ namespace PELLABEX.Template.Report
                 string startDate = this.dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
-                // isSearch is set and cleared on the worker thread, inside the task, not before
-                // StartNew. The finally block clears it even when the call throws.
+                // isSearch is set here, before StartNew, and cleared on the worker thread. The
+                // finally block clears it even when the call throws.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中");
                     try
                     {

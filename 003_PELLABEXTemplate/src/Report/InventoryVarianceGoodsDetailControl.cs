@@ -261,9 +261,9 @@ namespace PELLABEX.Template.Report
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -116,8 +116,8 @@ namespace PELLABEX.Template.Report
 
         /// <summary>
         /// Only one query runs at a time: while isSearch is set, page changes, filter changes and
-        /// the search button are ignored, not queued. The flag is set inside the background task,
-        /// so two calls in quick succession can both pass this check before either task starts.
+        /// the search button are ignored, not queued. The flag is set before the background task
+        /// starts.
         /// </summary>
         private void DoQuery(int pageNum, int pageSize)
         {
@@ -142,8 +142,8 @@ namespace PELLABEX.Template.Report
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
                 // Filter values are read here on the UI thread and captured, because the
                 // background task must not touch the combo boxes or the date picker.
+                this.isSearch = true;
                 Task.Factory.StartNew(()=>{
-                    this.isSearch = true;
                     base.ShowToastNotify(this, "查询中");
                     try
                     {

@@ -219,12 +219,11 @@ namespace PELLABEX.Template.Report
                 }
 
                 // Runs the remote query on a pool thread, so the UI stays usable. isSearch is set
-                // here, not before StartNew, so a second query started before the task runs can
-                // slip past the guard above.
+                // before StartNew.
+                isSearch = true;
                 Task<Tuple<bool, int, string, BasePagerResponseData<MemberCardRechargeDetailsInfo>>>.Factory
                     .StartNew(() =>
                     {
-                        isSearch = true;
                         this.ShowToastNotify(this, "查询中");
                         try
                         {

@@ -182,11 +182,9 @@ namespace PELLABEX.Template.Report
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is set inside the task, so two clicks on the UI thread before the
-                    // task starts can both pass the check above.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中");
                     try
                     {

@@ -136,12 +136,12 @@ namespace PELLABEX.Template.Report
                 // The query runs on a worker task and the results are applied in the continuation.
                 // Any exception thrown inside the task surfaces as res.IsFaulted there, not in the
                 // catch below.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
                     // While this flag is true, further DoQuery calls return at once without
                     // querying. It is cleared in the finally block, so a failing query does not
                     // block later searches.
-                    this.isSearch = true;
                     // The toast timeout is in milliseconds: 10000 ms is 10 seconds.
                     this.ShowToastNotify(this, "查询中", 10000); //默认超时时间10秒
                     try

@@ -138,9 +138,9 @@ namespace PELLABEX.Template.Report
                 string phone = this.txtPhone.Text.Trim();
                 string takeNo = this.txtTakeNo.Text.Trim();
 
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -249,9 +249,9 @@ namespace PELLABEX.Template.Report
 
                 // The remote query runs on a pool thread. The filter values above are read first,
                 // on the UI thread.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

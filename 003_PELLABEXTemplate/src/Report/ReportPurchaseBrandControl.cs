@@ -161,10 +161,10 @@ namespace PELLABEX.Template.Report
                 // Dates are sent as plain days, for example "2024-03-01", with no time part.
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
+                isSearch = true;
                 Task.Factory
                     .StartNew<Tuple<bool, int, string, BasePagerResponseData<PurchaseSumInfoList>>>(() =>
                     {
-                        isSearch = true;
                         this.ShowToastNotify(this, "查询中", 10000);
                         try
                         {

@@ -117,9 +117,9 @@ namespace PELLABEX.Template.Report
                 // the picker is discarded.
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     base.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

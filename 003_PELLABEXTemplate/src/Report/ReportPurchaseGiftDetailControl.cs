@@ -191,12 +191,11 @@ namespace PELLABEX.Template.Report
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
 
-                // isSearch is set inside the task, not before it starts, so two quick triggers can
-                // both pass the check above and both query before either sets the flag. The
-                // finally clears it once the fetch ends, before the results are shown.
+                // isSearch is set before the task starts. The finally clears it once the fetch
+                // ends, before the results are shown.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -183,9 +183,9 @@ namespace PELLABEX.Template.Report
 
                 // Filter values are read here on the UI thread, before the task starts, because
                 // the worker must not touch the controls.
+                isSearch = true;
                 Task.Factory.StartNew(new Func<Tuple<bool, int, string, BasePagerResponseData<PurchaseSumInfoList>>>(() =>
                 {
-                    isSearch = true;
                     // The toast can stay up to 10000 ms. The continuation closes it earlier once
                     // the call returns or fails.
                     this.ShowToastNotify(this, "查询中", 10000);

@@ -160,9 +160,9 @@ namespace PELLABEX.Template.Report
                 // The query runs on a worker task so the UI stays responsive. The continuation
                 // runs on a pool thread, so every control change after it goes through
                 // UIControlSafeInvoke.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

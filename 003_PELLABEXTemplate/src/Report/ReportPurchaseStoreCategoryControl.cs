@@ -155,9 +155,9 @@ namespace PELLABEX.Template.Report
 
                 // The filter values above are read on the UI thread before this task starts,
                 // because the worker only receives them through the captured locals.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     var parameter = new PurchaseStoreCategoryParam
                     {

@@ -167,11 +167,11 @@ namespace PELLABEX.Template.Report
                 // 2021-01-08 23:59:59 both become "2021-01-08".
                 var startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 var endDate = dateRange.End.ToString("yyyy-MM-dd");
+                isSearch = true;
                 System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
-                    // The flag is set inside the task and cleared in the finally, so it is cleared
+                    // The flag is cleared in the finally, so it is cleared
                     // before the continuation runs, even when the call throws.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10 * 1000);
                     try
                     {

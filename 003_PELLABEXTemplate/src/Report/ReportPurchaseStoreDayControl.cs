@@ -191,11 +191,9 @@ namespace PELLABEX.Template.Report
                 // the background task never touches the controls. Dates are sent as "yyyy-MM-dd"
                 // only, so the time parts (00:00:00 and 23:59:59) are dropped. For example, a
                 // range of 8 Jan to 10 Jan becomes "2021-01-08" and "2021-01-10".
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is set inside the task, not before StartNew, so there is a short
-                    // window between the check in DoQuery and this line.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

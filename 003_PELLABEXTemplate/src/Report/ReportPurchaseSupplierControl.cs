@@ -171,9 +171,9 @@ namespace PELLABEX.Template.Report
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
                 // The service call runs on a pool thread. Everything that touches controls
                 // afterwards goes through UIControlSafeInvoke.
+                this.isSearch = true;
                 Task.Factory.StartNew<Tuple<bool, int, string, BasePagerResponseData<PurchaseSumInfoList>>>(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -136,9 +136,9 @@ namespace PELLABEX.Template.Report
                 var phone = this.txtPhone.Text.Trim();
                 var takeNo = this.txtTakeNo.Text.Trim();
 
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     base.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -255,12 +255,9 @@ namespace PELLABEX.Template.Report
                 // Every control value is read on the UI thread before the task starts, so the
                 // background work only sees plain strings and ints. The bill number text is the
                 // one control still read inside the task.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // isSearch is only set once the task is running, so two triggers fired close
-                    // together can both pass the check at the top of DoQuery and both issue a
-                    // query.
-                    this.isSearch = true;
 
                     this.ShowToastNotify(this, "查询中", 10000);
 

@@ -156,9 +156,8 @@ namespace PELLABEX.Template.Report
 
         private void DoQuery(int pageNum, int pageSize)
         {
-            // A query already running makes later calls return at once. The flag is only set once
-            // the worker task starts and is cleared in its finally block, so two calls made before
-            // the task begins can both get through.
+            // A query already running makes later calls return at once. The flag is set before
+            // the worker task starts and is cleared in its finally block.
             if (this.isSearch) return;
             var gridPanel = reportGrid.PrimaryGrid;
             try
@@ -175,9 +174,9 @@ namespace PELLABEX.Template.Report
                 // Exceptions thrown inside the task do not reach the catch below. They surface as
                 // res.IsFaulted in the continuation, so the catch only covers the synchronous part
                 // of building the request.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -178,11 +178,9 @@ namespace PELLABEX.Template.Report
 
                 // The filter values are read here on the UI thread so the background task never
                 // touches controls; the task only sees these captured copies.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is set inside the task, so two calls made before the task starts
-                    // can both pass the check above.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

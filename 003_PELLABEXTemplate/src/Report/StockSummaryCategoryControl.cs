@@ -189,12 +189,10 @@ namespace PELLABEX.Template.Report
                     }
                 }
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // isSearch is set inside the worker, not before StartNew, so two clicks in
-                    // quick succession can both pass the check at the top and start two queries.
-                    // It is cleared in finally so a failed call does not block later searches.
-                    isSearch = true;
+                    // isSearch is cleared in finally so a failed call does not block later searches.
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -223,9 +223,9 @@ namespace PELLABEX.Template.Report
                 }
                 // The query runs off the UI thread. Every control update after it goes through
                 // UIControlSafeInvoke.
+                isSearch = true;
                 Task<Tuple<bool, int, string, BasePagerResponseData<dynamic>>>.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -133,8 +133,7 @@ namespace PELLABEX.Template.Report
         private void DoQuery(int pageNum, int pageSize)
         {
             // Re-entry guard: a query already running makes this call a no-op. The flag is set
-            // inside the task, so two calls that arrive before the task starts can both pass this
-            // check.
+            // before the task starts.
             if (this.isSearch) return;
             var panel = this.reportGrid.PrimaryGrid;
             try
@@ -162,9 +161,9 @@ namespace PELLABEX.Template.Report
                 }
                 // All filter values are read above on the UI thread and captured here; the task
                 // body must not read controls directly because it runs on a pool thread.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

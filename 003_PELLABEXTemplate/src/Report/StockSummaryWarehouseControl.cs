@@ -188,9 +188,9 @@ namespace PELLABEX.Template.Report
                     }
                 }
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -175,8 +175,8 @@ namespace PELLABEX.Template.Tabs
         }
 
         /// <summary>
-        /// isSearch is only set once the background task starts running, so it blocks a new query
-        /// while a request is in flight, not two calls made back to back on the UI thread.
+        /// isSearch is set before the background task starts, so it blocks a new query while a
+        /// request is in flight, and two calls made back to back on the UI thread.
         /// </summary>
         private void DoQuery(int pageNum, int pageSize)
         {
@@ -244,11 +244,11 @@ namespace PELLABEX.Template.Tabs
                 // from "00:00:00" to "23:59:59".
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
                     // The flag is cleared in the finally block, so a failed request still lets
                     // later queries run.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中");
                     try
                     {

@@ -193,7 +193,7 @@ namespace PELLABEX.Template.Tabs
         /// <param name="pageSize"></param>
         private void DoQuery(int pageNum, int pageSize)
         {
-            // A second request is ignored while one is still running. The flag is set inside the
+            // A second request is ignored while one is still running. The flag is set before the
             // task and cleared in its finally block, so it resets even when the service call
             // throws.
             if (isSearch)
@@ -227,9 +227,9 @@ namespace PELLABEX.Template.Tabs
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
                 //查询
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
 
                     try

@@ -153,9 +153,9 @@ namespace PELLABEX.Template.Tabs
                 string startDate = this.dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     base.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -182,7 +182,7 @@ namespace PELLABEX.Template.Tabs
         private void DoQuery(int pageNum, int pageSize)
         {
             // Drops the request while a background query is in flight, so pager clicks, Enter and
-            // button taps do not stack calls. The flag is set at the start of the task body and
+            // button taps do not stack calls. The flag is set before the task starts and
             // cleared once the service call returns or throws.
             if (isSearch) { return; }
             var panel = reportGrid.PrimaryGrid;
@@ -251,9 +251,9 @@ namespace PELLABEX.Template.Tabs
                 // The service call runs on a pool thread, and the continuation has no UI
                 // scheduler, so it also runs off the UI thread. Every control access below
                 // therefore goes through UIControlSafeInvoke.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     base.ShowToastNotify(this, "查询中",10000);
                     try
                     {

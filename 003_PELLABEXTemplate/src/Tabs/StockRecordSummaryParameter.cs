@@ -192,11 +192,11 @@ namespace PELLABEX.Template.Tabs
                 #endregion
 
                 // The service call runs on a pool thread so the screen stays responsive; the busy
-                // flag is set inside the task and cleared in its finally block, so it resets even
+                // flag is set before the task and cleared in its finally block, so it resets even
                 // when the call throws.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     base.ShowToastNotify(this, "查询中", 1000 * 10);
                     try
                     {

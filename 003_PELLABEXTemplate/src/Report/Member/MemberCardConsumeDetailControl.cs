@@ -201,13 +201,12 @@ namespace PELLABEX.Template.Report.Member
                         return;
                     }
                 }
-                // The isSearch flag is set only inside the background task, so two quick triggers
-                // can both pass the check above before either sets it; the flag is cleared in the
+                // The isSearch flag is set before the background task starts; it is cleared in the
                 // finally as soon as the service call returns, before the result is shown.
+                isSearch = true;
                 var task = Task<Tuple<bool, int, string, BasePagerResponseData<MemberCardConsumDetailList>>>.Factory
                     .StartNew(() =>
                     {
-                        isSearch = true;
                         this.ShowToastNotify(this, "查询中", 10000);
 
                         try

@@ -150,11 +150,10 @@ namespace PELLABEX.Template.Report.Member
                 }
                 // Only the click that finds the flag clear starts a query; others while one runs
                 // are dropped, so a page change or filter change in that window is lost and the
-                // grid keeps the old page. The flag is set inside the task, not here, so two
-                // clicks before the task starts can both get through.
+                // grid keeps the old page. The flag is set here, before the task starts.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 1000 * 10);
 
                     try

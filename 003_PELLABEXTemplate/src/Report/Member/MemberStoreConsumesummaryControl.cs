@@ -117,9 +117,9 @@ namespace PELLABEX.Template.Report.Member
                 // background task starts.
                 string storeIds = ControlExtendUtils.GetComboxCheckList(this.ctvStore);
 
+                isSearch = true;
                 System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

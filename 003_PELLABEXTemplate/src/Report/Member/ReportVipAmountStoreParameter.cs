@@ -100,12 +100,11 @@ namespace PELLABEX.Template.Report.Member
                 var endDate = this.dateRange.End.ToString("yyyy-MM-dd");
                 if (isSearch)
                     return;
-                // The busy flag is set inside the task body, so two quick triggers can both pass
-                // the check above before either sets it; the flag is also cleared when the fetch
-                // returns, not when the grid is filled.
+                // The busy flag is set before the task starts and cleared when the fetch returns,
+                // not when the grid is filled.
+                isSearch = true;
                 Task<Tuple<bool, int, string, BasePagerResponseData<MemberAmountStoreSum>>>.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     try
                     {
                         this.ShowToastNotify(this, "查询中", 10000);

@@ -115,11 +115,9 @@ namespace PELLABEX.Template.Report.Member
                 {
                     return;
                 }
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The busy flag is set inside the task, not before it starts, so two calls
-                    // made before the task runs can both pass the check above.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10 * 1000);
                     try
                     {

@@ -92,7 +92,7 @@ namespace PELLABEX.Template.Report.Member
 
                 var storeId = ControlExtendUtils.GetComboxCheckList(ctvStore);
                 
-                // Skips the request while a query is running. The flag is set only inside the
+                // Skips the request while a query is running. The flag is set before the
                 // background task and cleared in its finally block.
                 if (this.isSearch) return;
 
@@ -121,9 +121,9 @@ namespace PELLABEX.Template.Report.Member
 
                 // The task returns a tuple: Item1 is success, Item2 is the status code, Item3 is
                 // the message and Item4 is the paged data.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
 
                     try

@@ -138,9 +138,9 @@ namespace PELLABEX.Template.Report.Member
                     return;
                 }
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -137,7 +137,7 @@ namespace PELLABEX.Template.Report.Member
                 string storeId = ControlExtendUtils.GetComboxCheckList(ctvStore);
 
                 // A request that arrives while a background query is running is dropped without
-                // notice. The flag is set inside the task and cleared in its finally block.
+                // notice. The flag is set before the task and cleared in its finally block.
                 if (isSearch)
                 {
                     return;
@@ -169,9 +169,9 @@ namespace PELLABEX.Template.Report.Member
 
                 // The service call runs off the UI thread. It returns (success, error code,
                 // message, page data), and the continuation unpacks that tuple.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -188,9 +188,9 @@ namespace PELLABEX.Template.Report.Member
                     }
                 }
                
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中",10000);
                     try
                     {

@@ -94,11 +94,9 @@ namespace PELLABEX.Template.Report.Member
                 // before this check, on the UI thread.
                 if (isSearch) return;
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is only set once the task body runs, so two calls made before the
-                    // task starts can both get past the check above.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10 * 1000);
                     try
                     {

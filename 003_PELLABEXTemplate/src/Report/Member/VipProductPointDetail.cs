@@ -187,8 +187,7 @@ namespace PELLABEX.Template.Report.Member
                 }
 
                 // A query already in flight makes this call return without doing anything. The
-                // flag is set and cleared inside the background task, so a second trigger that
-                // arrives before the task starts is not blocked by it.
+                // flag is set before the background task starts and cleared inside it.
                 if (this.isSearch)
                 {
                     return;
@@ -217,9 +216,9 @@ namespace PELLABEX.Template.Report.Member
 
                 // The remote call runs off the UI thread. The 10000 ms toast covers the wait and
                 // is closed at the start of the continuation, whatever the outcome.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -113,11 +113,9 @@ namespace PELLABEX.Template.Report.Member
                 // and without any notice.
                 if (isSearch) return;
 
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is set inside the task, not before StartNew, so two triggers in
-                    // quick succession can both pass the check above and start two queries.
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -181,9 +181,9 @@ namespace PELLABEX.Template.Report.Purchase
                     }
                 }
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

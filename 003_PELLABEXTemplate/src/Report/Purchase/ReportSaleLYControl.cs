@@ -212,10 +212,10 @@ namespace PELLABEX.Template.Report.Purchase
                     }
                 }
 
-                // The busy flag is set inside the task and cleared in finally, so it resets even
+                // The busy flag is set before the task and cleared in finally, so it resets even
                 // when the service call throws.
+                this.isSearch = true;
                 Task.Factory.StartNew(() => {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 1000 * 10);
                     try {
                         var response = PurchaseUtils.Instance.LYSalesQuery(storeId, productNo, subNo, productName, salesType, salesSign, supplierId, brandId, categoryId, startDate, endDate, pageNum, pageSize);

@@ -306,11 +306,11 @@ namespace PELLABEX.Template.Report.Sales
                     }
                 }
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is set on the worker thread and cleared in finally, so a throwing
+                    // The flag is cleared in finally, so a throwing
                     // request does not leave searching blocked.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

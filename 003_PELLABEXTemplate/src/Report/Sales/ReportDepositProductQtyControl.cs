@@ -239,12 +239,12 @@ namespace PELLABEX.Template.Report.Sales
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
 
-                // The background task sets isSearch, and DoQuery returns at once while it is set.
+                // isSearch is set before the task starts, and DoQuery returns at once while it is set.
                 // Extra clicks, Enter presses or filter changes during a running query are
                 // dropped, not queued.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {

@@ -168,8 +168,7 @@ namespace PELLABEX.Template.Report.Sales
         /// <summary>查询</summary>
         private void DoQuery(int pageNum, int pageSize)
         {
-            // Guards against overlapping queries. The flag is set inside the background task, not
-            // here, so two clicks in quick succession can both pass this check before either task
+            // Guards against overlapping queries. The flag is set before the background task
             // starts.
             if (this.isSearch)
             {
@@ -198,9 +197,9 @@ namespace PELLABEX.Template.Report.Sales
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
                 // Filter values are read above on the UI thread and captured as locals, because
                 // the task body runs on a pool thread and must not touch the controls.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {

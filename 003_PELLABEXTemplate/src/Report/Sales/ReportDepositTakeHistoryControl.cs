@@ -161,11 +161,9 @@ namespace PELLABEX.Template.Report.Sales
                 // is dropped, and the server receives whole days like "2021-01-08".
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is only set once the background task runs, not at the moment this
-                    // method is entered.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
