@@ -476,7 +476,7 @@ namespace PELLABEX.Template.Report
             // gridColumn11
             // 
             this.gridColumn11.DataPropertyName = "noTaxReceiveAmount";
-            this.gridColumn11.HeaderText = "调入数量";
+            this.gridColumn11.HeaderText = "不含税调入金额";
             this.gridColumn11.Name = "noTaxReceiveAmount";
             // 
             // gridColumn13
