@@ -138,7 +138,7 @@ namespace PELLABEX.Template.Report
         private void DoQuery(int pageNum, int pageSize)
         {
             // A request arriving while another is still running is dropped, not queued; the flag
-            // is set inside the task and cleared in its finally block.
+            // is set before the task starts and cleared in its finally block.
             if (isSearch)
             {
                 return;
@@ -162,9 +162,9 @@ namespace PELLABEX.Template.Report
                 // whole day, 00:00:00 to 23:59:59.
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
+                isSearch = true;
                 Task.Factory.StartNew<Tuple<bool, int, string, BasePagerResponseData<object>>>(() =>
                 {
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中");
                     try
                     {
@@ -178,7 +178,15 @@ namespace PELLABEX.Template.Report
                 {
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-分类汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-分类汇总列表异常");
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                gp.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-分类汇总列表异常");
+                            });
+                        }
                         return;
                     }
                     var response = res.Result;
