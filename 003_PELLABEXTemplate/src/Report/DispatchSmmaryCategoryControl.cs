@@ -184,11 +184,11 @@ namespace PELLABEX.Template.Report
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
                 // The query runs on a worker task. Every filter value is read into locals above so
                 // the task never touches a control off the UI thread.
+                // The flag is raised on the UI thread before the task starts and cleared in the
+                // task's finally block, so it is cleared on both success and exception.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is raised inside the task and cleared in its finally block, so it
-                    // is cleared on both success and exception.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中");
                     try
                     {
@@ -201,11 +201,18 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith((res) =>
                 {
-                    // A faulted query is only logged. The grid and pager keep showing the previous
-                    // page.
+                    // A faulted query is logged, the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-分类汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-分类汇总列表异常");
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-分类汇总列表异常");
+                            });
+                        }
                         return;
                     }
                     var response = res.Result;
@@ -251,6 +258,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询配送汇总-分类汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-分类汇总列表异常");
