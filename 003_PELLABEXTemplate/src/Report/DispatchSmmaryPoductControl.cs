@@ -31,7 +31,8 @@ namespace PELLABEX.Template.Report
         /// </summary>
         private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         /// <summary>
-        /// Set and cleared inside the background task, not here; while true, DoQuery returns at
+        /// Set on the UI thread just before the background task starts and cleared inside that
+        /// task; while true, DoQuery returns at
         /// once, so a filter change arriving during a running query is dropped rather than queued.
         /// </summary>
         private bool isSearch = false;
@@ -136,8 +137,8 @@ namespace PELLABEX.Template.Report
         }
         private void DoQuery(int pageNum, int pageSize)
         {
-            // This guard is read on the UI thread but set on a worker thread. Two clicks close
-            // together can both pass it before the task sets the flag.
+            // This guard is read and set on the UI thread before the task starts, so a second
+            // click cannot pass it while a query is running.
             if (isSearch)
             {
                 return;
@@ -169,9 +170,9 @@ namespace PELLABEX.Template.Report
                 // last day.
                 string startDate = this.dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中");
                     try
                     {
@@ -186,11 +187,20 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged. The grid keeps its old rows and no alert is
-                    // shown.
+                    // A faulted task is logged with its exception, the grid is cleared and an
+                    // alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-商品汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-商品汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-商品汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;
