@@ -25,6 +25,9 @@ namespace PELLABEX.Template.Report
         private static Logger logger = LogManager.GetCurrentClassLogger();
  
         bool isSearch;
+        bool pendingQuery;
+        int pendingPageNum;
+        int pendingPageSize;
         /// <summary>
         /// 配送清单控件构造函数
         /// </summary>
@@ -145,12 +148,15 @@ namespace PELLABEX.Template.Report
         /// <param name="pageSize"></param>
         private void DoQuery(int pageNum, int pageSize)
         {
-            // Only one query runs at a time: a call made while the flag is set returns without
-            // doing anything, so a filter change during a search is dropped and never retried. The
-            // flag is raised inside the task, not here, so two calls in quick succession on the UI
-            // thread can both pass this check.
+            // Only one query runs at a time: a call made while the flag is set records its page and
+            // runs once the current search finishes, reading the filters shown at that time. The
+            // flag is raised here on the UI thread, so two calls in quick succession cannot both
+            // pass this check.
             if (isSearch)
             {
+                pendingQuery = true;
+                pendingPageNum = pageNum;
+                pendingPageSize = pageSize;
                 return;
             }
  
@@ -176,29 +182,28 @@ namespace PELLABEX.Template.Report
                 String startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 String endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
  
+                // Set on the UI thread and cleared after the results are applied, so the flag drops
+                // even when the stock call throws.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // Set on the worker thread and cleared in the finally block, so the flag drops
-                    // even when the stock call throws.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中");
-                    try
-                    {
-                        return Core.Utils.StockUtils.Instance.DispatchSummaryStore(receiveId, categoryId,brandId, barCode, startDate, endDate, pageNum, pageSize);
-                    }
-                    finally
-                    {
-                        isSearch = false;
-                    }
+                    return Core.Utils.StockUtils.Instance.DispatchSummaryStore(receiveId, categoryId,brandId, barCode, startDate, endDate, pageNum, pageSize);
  
                 }).ContinueWith(res =>
                   {
-                      // A faulted task is only logged and the grid keeps its previous rows.
+                      // A faulted task is logged, the grid is cleared and the user is alerted.
                       // Returning here also keeps res.Result from being read, which would rethrow
                       // the exception.
                       if (res.IsFaulted)
                       {
-                          this.LOGGER.Error("查询配送汇总-商品汇总列表异常");
+                          this.LOGGER.Error(res.Exception, "查询配送汇总-商品汇总列表异常");
+                          if (IsDisposed || !IsHandleCreated) { return; }
+                          this.UIControlSafeInvoke(action: () =>
+                          {
+                              panel.DataSource = null;
+                              DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-商品汇总列表异常", MessageBoxButtons.OK);
+                          });
                           return;
                       }
                       var response = res.Result;
@@ -232,7 +237,7 @@ namespace PELLABEX.Template.Report
                               DialogForm.ShowAlert(this, "操作提示", string.Format("<{0}>{1}", response.Item2, response.Item3), MessageBoxButtons.OK);
                           });
                       }
-                  });
+                  }).ContinueWith(t => FinishQuery());
             }
             catch (Exception ex)
             {
@@ -242,6 +247,20 @@ namespace PELLABEX.Template.Report
             }
         }
  
+        private void FinishQuery()
+        {
+            if (IsDisposed || !IsHandleCreated) { isSearch = false; return; }
+            this.UIControlSafeInvoke(action: () =>
+            {
+                isSearch = false;
+                if (pendingQuery)
+                {
+                    pendingQuery = false;
+                    this.DoQuery(pendingPageNum, pendingPageSize);
+                }
+            });
+        }
+
         private void OnQueryPageChangeWithObject(object obj)
         {
             var currentPage = this.pagerControl1.CurrentPage;
