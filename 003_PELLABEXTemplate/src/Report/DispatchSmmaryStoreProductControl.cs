@@ -26,7 +26,7 @@ namespace PELLABEX.Template.Report
     {
         /// <summary>
         /// While this is true, DoQuery returns at once and drops the new request instead of queuing
-        /// it. It is set and cleared inside the background task.
+        /// it. It is set before the background task starts and cleared inside it.
         /// </summary>
         private bool isSearch = false;
 
@@ -202,9 +202,9 @@ namespace PELLABEX.Template.Report
                 // 23:59:59) is included as chosen.
                 var startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 var endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中");
                     // The flag is cleared in finally, so a failing service call does not block all
                     // later queries.
@@ -218,10 +218,19 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged. The grid keeps whatever it showed before.
+                    // A faulted task is logged, the grid is cleared and the user is told.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-门店商品汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-门店商品汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(delegate ()
+                        {
+                            primaryGrid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-门店商品列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;
