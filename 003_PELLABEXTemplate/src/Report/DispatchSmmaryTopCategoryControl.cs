@@ -194,11 +194,11 @@ namespace PELLABEX.Template.Report
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
                 // Every control value is read above, on the UI thread, and captured. The
                 // background task then touches only those locals and never the controls.
+                // isSearch is set here, before StartNew, so a second call that arrives before
+                // the task starts is stopped by the guard.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // isSearch is set inside the task, not before StartNew. A second call that
-                    // arrives before the task starts will pass the guard and run a second query.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中");
                     try
                     {
@@ -212,11 +212,19 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged. The grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-大类汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-大类汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-大类汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;
