@@ -210,10 +210,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((res) =>
                 {
                     // Exceptions thrown inside the task arrive here, not in the outer catch. They
-                    // are logged, and the grid keeps its previous rows.
+                    // are logged, the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error(QueryErrorText);
+                        LOGGER.Error(res.Exception, QueryErrorText);
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            PELLABEX.Component.DialogForm.ShowAlert(this, "操作提示", QueryErrorText);
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -228,11 +228,19 @@ namespace PELLABEX.Template.Report
                    
                 }).ContinueWith((Task<Tuple<bool, int, string, BasePagerResponseData<Object>>> res) =>
                 {
-                    // A faulted task is only logged. The grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-按单汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-按单汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-按单汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<Object>> response = res.Result;

@@ -175,9 +175,9 @@ namespace PELLABEX.Template.Report
                 string startDate = this.dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
+                isSearch = true;
                 System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
 
                     try
@@ -195,11 +195,17 @@ namespace PELLABEX.Template.Report
                 {
                     this.CloseToastNotify(this);
 
-                    // A faulted task is only logged. The toast is closed first, so it never stays
-                    // up after a failure.
+                    // A faulted task is logged, the list is cleared and the user is alerted. The
+                    // toast is closed first, so it never stays up after a failure.
                     if (res.IsFaulted)  // 不是正常完成的任务
                     {
-                        LOGGER.Error("查询盘点差异品牌汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询盘点差异品牌汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异品牌汇总列表异常", MessageBoxButtons.OK);
+                        });
                     }
                     else
                     {
@@ -243,6 +249,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch covers only the synchronous setup before the task starts. Failures
                 // inside the task reach the continuation instead.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询盘点差异品牌汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询盘点差异品牌汇总列表异常", MessageBoxButtons.OK);

@@ -253,10 +253,19 @@ namespace PELLABEX.Template.Report
                     // failure.
                     this.CloseToastNotify(this);
 
-                    // A faulted task is only logged, and the grid keeps whatever it showed before.
+                    // A faulted task is logged, the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询盘点差异商品汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询盘点差异商品汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异商品汇总列表异常");
+                        });
                         return;
                     }
 

@@ -155,11 +155,19 @@ namespace PELLABEX.Template.Report
                         this.isSearch = false;
                     }
                 }).ContinueWith(res=>{
-                    // A faulted task is only logged; the grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if(res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询盘点差异仓库汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询盘点差异仓库汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异仓库汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;
