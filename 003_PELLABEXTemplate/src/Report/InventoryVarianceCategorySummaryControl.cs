@@ -179,11 +179,11 @@ namespace PELLABEX.Template.Report
                 // holds, such as 00:00:00 to 23:59:59.
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                     {
-                        // The flag is set inside the task and cleared in finally, so a failing
+                        // The flag is set before the task starts and cleared in finally, so a failing
                         // request does not block later searches.
-                        this.isSearch = true;
                         base.ShowToastNotify(this, "查询中", 10000);
                         try
                         {
@@ -202,7 +202,16 @@ namespace PELLABEX.Template.Report
                         //判断是否异常
                         if (res.IsFaulted)
                         {
-                            base.LOGGER.Error("查询盘点差异品类汇总列表异常");
+                            base.LOGGER.Error(res.Exception, "查询盘点差异品类汇总列表异常");
+                            if (this.IsDisposed || !this.IsHandleCreated)
+                            {
+                                return;
+                            }
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                primaryGrid.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询盘点差异品类汇总列表异常");
+                            });
                             return;
                         }
                         // Item1 is success, Item2 and Item3 are shown as "<Item2>Item3" on
@@ -252,6 +261,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers building the request on the UI thread; errors inside the
                 // task reach the IsFaulted branch instead.
+                this.isSearch = false;
                 primaryGrid.DataSource = null;
                 base.LOGGER.Error(ex, "查询盘点差异品类汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询盘点差异品类汇总列表异常");
