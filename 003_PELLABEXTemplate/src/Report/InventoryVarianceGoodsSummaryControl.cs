@@ -232,9 +232,9 @@ namespace PELLABEX.Template.Report
                 
                 // Item1 is the success flag, Item2 a code, Item3 a message and Item4 the page of
                 // rows.
+                this.isSearch = true;
                 Task.Factory.StartNew<Tuple<bool, int, string, BasePagerResponseData<object>>>(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
 
                     try
@@ -317,6 +317,7 @@ namespace PELLABEX.Template.Report
             {
                 // Only covers failures while reading filters and starting the task. Errors inside
                 // the task arrive through IsFaulted.
+                this.isSearch = false;
                 panel.DataSource = null;
 
                 this.LOGGER.Error(ex, "查询盘点差异商品汇总列表异常");
@@ -396,7 +397,7 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                foreach (ProductCategory entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                foreach (ProductCategory entity in dataSource.Where(x => parentId.Equals(x.ParentId)))
                 {
                     Node newNode = new Node();
                     newNode.Text = string.Format("{0}({1})", entity.Name, entity.Products);

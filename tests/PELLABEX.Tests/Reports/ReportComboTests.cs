@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -54,6 +55,24 @@ namespace PELLABEX.Tests.Reports
         {
             var tree = Field<ComboTree>(Open(new SalesSummaryProduct()), "treeCategory");
             Assert.Contains("饮料", tree.Nodes[0].Nodes[0].Text);
+        }
+
+        [Theory]
+        [InlineData(typeof(InventoryVarianceGoodsSummaryControl))]
+        [InlineData(typeof(SalesSummaryProduct))]
+        [InlineData(typeof(StockSummaryCategoryControl))]
+        [InlineData(typeof(ReportPurchaseStoreCategoryControl))]
+        [InlineData(typeof(ReportPurchaseStoreDayControl))]
+        public void ACategoryTreeListsTopCategoriesThatHaveNoParent(Type screenType)
+        {
+            // A top-level category may come with an empty or a null parent id.
+            var categories = new List<ProductCategory> { new ProductCategory { Id = "c1", Name = "饮料", ParentId = "" }, new ProductCategory { Id = "c2", Name = "零食" } };
+            var tree = new ComboTree();
+            using (var screen = (Control)Activator.CreateInstance(screenType))
+            {
+                screenType.GetMethod("BindCategoryDataSource", Hidden).Invoke(screen, new object[] { tree, categories, new List<string>() });
+            }
+            Assert.Equal(2, tree.Nodes[0].Nodes.Count);
         }
 
         [Fact]
