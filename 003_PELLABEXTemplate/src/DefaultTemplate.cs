@@ -1317,7 +1317,7 @@ namespace PELLABEX.Template
                 if (res.IsFaulted)
                 {
                     changeStatusParam = false;
-                    LOGGER.Error("收银员:{0}接收门店消息列表异常", Common.Global.Instance.Worker.No);
+                    LOGGER.Error(res.Exception, "收银员:{0}接收门店消息列表异常", Common.Global.Instance.Worker.No);
                 }
                 else
                 {

@@ -665,7 +665,7 @@ namespace PELLABEX.Component
             {
                 if (res.IsFaulted)
                 {
-                    this.LOGGER.Error("收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
+                    this.LOGGER.Error(res.Exception, "收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
                     return;
                 }
                 var result = res.Result;

@@ -49,11 +49,11 @@ namespace PELLABEX.Component
                                 return MemberUtils.Instance.GetMemberPurchasedProductList(member.Id, 5, 1);
                             }).ContinueWith(res =>
                             {
-                                // On a fault only the message is logged, not the exception, and
-                                // the grid keeps its empty headers.
+                                // On a fault the exception is logged and the grid keeps its empty
+                                // headers.
                                 if (res.IsFaulted)
                                 {
-                                    LOGGER.Error("查询会员最近购买商品记录异常");
+                                    LOGGER.Error(res.Exception, "查询会员最近购买商品记录异常");
                                     return;
                                 }
 
@@ -95,7 +95,7 @@ namespace PELLABEX.Component
                             {
                                 if (res.IsFaulted)
                                 {
-                                    LOGGER.Error("查询会员常购商品记录异常");
+                                    LOGGER.Error(res.Exception, "查询会员常购商品记录异常");
                                     return;
                                 }
 
@@ -133,7 +133,7 @@ namespace PELLABEX.Component
                             {
                                 if (res.IsFaulted)
                                 {
-                                    LOGGER.Error("查询会员常购品牌记录异常");
+                                    LOGGER.Error(res.Exception, "查询会员常购品牌记录异常");
                                     return;
                                 }
 

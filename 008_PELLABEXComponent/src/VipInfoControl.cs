@@ -361,7 +361,7 @@ namespace PELLABEX.Component
                         CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("刷卡增加积分异常");
+                            LOGGER.Error(res.Exception, "刷卡增加积分异常");
                             return;
                         }
                         var result = res.Result;

@@ -119,7 +119,8 @@ namespace PELLABEX.Template.Forms
 
                 if (res.IsFaulted)
                 {
-                    base.LOGGER.Error("会员卡错冲异常");
+                    base.LOGGER.Error(res.Exception, "会员卡错冲异常");
+                    base.ShowToastNotify(this, "会员卡错冲异常");
                     if (!string.IsNullOrEmpty(newTradeNo))
                     {
                         Task.Run(() =>

@@ -431,11 +431,11 @@ namespace PELLABEX.Template.Forms
             }).ContinueWith((res) =>
             {
                 this.CloseToastNotify(this);
-                // A faulted call is only logged. The cashier sees no message, and no order is
-                // saved.
+                // A faulted call is logged and the cashier sees a message. No order is saved.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("会员卡错冲异常");
+                    LOGGER.Error(res.Exception, "会员卡错冲异常");
+                    ShowToastNotify(this, "会员卡错冲异常");
                 }
                 else
                 {

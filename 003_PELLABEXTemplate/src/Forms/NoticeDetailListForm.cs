@@ -69,7 +69,7 @@ namespace PELLABEX.Template.Forms
                             {
                                 if (res.IsFaulted)
                                 {
-                                    LOGGER.Error("收银员:{0}标记已读消息异常", Global.Instance.Worker.No);
+                                    LOGGER.Error(res.Exception, "收银员:{0}标记已读消息异常", Global.Instance.Worker.No);
                                     return;
                                 }
                                 var result = res.Result;
@@ -124,7 +124,7 @@ namespace PELLABEX.Template.Forms
                                 CloseToastNotify(this);
                                 if (res.IsFaulted)
                                 {
-                                    LOGGER.Error("收银员:{0}删除已读消息异常", Global.Instance.Worker.No);
+                                    LOGGER.Error(res.Exception, "收银员:{0}删除已读消息异常", Global.Instance.Worker.No);
                                     return;
                                 }
                                 var result = res.Result;
@@ -269,7 +269,7 @@ namespace PELLABEX.Template.Forms
                 {
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
+                        LOGGER.Error(res.Exception, "收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
                         return;
                     }
                     var result = res.Result;

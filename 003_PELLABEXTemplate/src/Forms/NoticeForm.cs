@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Forms
                         base.CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("收银员:{0}标记已读消息异常", Global.Instance.Worker.No);
+                            LOGGER.Error(res.Exception, "收银员:{0}标记已读消息异常", Global.Instance.Worker.No);
                         }
                         else
                         {
@@ -278,7 +278,7 @@ namespace PELLABEX.Template.Forms
                     base.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
+                        LOGGER.Error(res.Exception, "收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
                     }
                     else
                     {

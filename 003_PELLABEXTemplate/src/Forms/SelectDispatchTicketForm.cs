@@ -378,7 +378,15 @@ namespace PELLABEX.Template.Forms
                 {
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询待发货配送差异单列表异常");
+                        LOGGER.Error(res.Exception, "查询待发货配送差异单列表异常");
+                        if (!IsDisposed && IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询待发货配送差异单列表异常", MessageBoxButtons.OK);
+                            });
+                        }
                         return;
                     }
                     var response = res.Result;

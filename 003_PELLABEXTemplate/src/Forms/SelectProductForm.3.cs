@@ -316,7 +316,16 @@ namespace PELLABEX.Template.Forms
                     // would rethrow the exception here.
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error("查询异常");
+                        this.LOGGER.Error(t.Exception, "查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.productControl1.BindDataSource(null, PriceTypeEnum.BatchPrice);
+                            this.ShowToastNotify(this, "查询异常");
+                        }, true, true);
                         return;
                     }
                     var response = t.Result;
@@ -371,7 +380,16 @@ namespace PELLABEX.Template.Forms
                     this.CloseToastNotify(this);
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error("查询异常");
+                        this.LOGGER.Error(t.Exception, "查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.productControl1.BindDataSource(null, PriceTypeEnum.PurPrice);
+                            this.ShowToastNotify(this, "查询异常");
+                        }, true, true);
                         return;
                     }
                     var response = t.Result;
@@ -424,7 +442,16 @@ namespace PELLABEX.Template.Forms
                     this.CloseToastNotify(this);
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error("查询异常");
+                        this.LOGGER.Error(t.Exception, "查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.productControl1.BindDataSource(null, PriceTypeEnum.PostPrice);
+                            this.ShowToastNotify(this, "查询异常");
+                        }, true, true);
                         return;
                     }
                     var response = t.Result;
@@ -566,7 +593,16 @@ namespace PELLABEX.Template.Forms
                     this.CloseToastNotify(this);
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error("查询异常");
+                        this.LOGGER.Error(t.Exception, "查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.productControl1.BindDataSource(null, PriceTypeEnum.CostPrice);
+                            this.ShowToastNotify(this, "查询异常");
+                        }, true, true);
                         return;
                     }
                     var response = t.Result;

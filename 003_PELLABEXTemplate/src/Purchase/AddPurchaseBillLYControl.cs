@@ -311,7 +311,16 @@ namespace PELLABEX.Template.Purchase
                     //异常捕获
                     if (result.IsFaulted)
                     {
-                        this.LOGGER.Error("计算联营账款单<{0}>异常");
+                        this.LOGGER.Error(result.Exception, "计算联营账款单<{0}>异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.superGridControl1.PrimaryGrid.Rows.Clear();
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "计算联营账款异常");
+                        }, true);
                         return;
                     }
                     var res = result.Result;
@@ -410,7 +419,15 @@ namespace PELLABEX.Template.Purchase
                     //异常捕获
                     if (result.IsFaulted)
                     {
-                        this.LOGGER.Error("加载联营账款单<{0}>单据头异常", this._ticket.NO);
+                        this.LOGGER.Error(result.Exception, "加载联营账款单<{0}>单据头异常", this._ticket.NO);
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作提示", string.Format("加载联营账款单<{0}>单据头异常", this._ticket.NO));
+                        }, true);
                         return;
                     }
                     var res = result.Result;
@@ -617,7 +634,7 @@ namespace PELLABEX.Template.Purchase
                     //异常捕获
                     if (result.IsFaulted)
                     {
-                        this.LOGGER.Error("加载联营账款单<{0}>明细异常", this._ticket.NO);
+                        this.LOGGER.Error(result.Exception, "加载联营账款单<{0}>明细异常", this._ticket.NO);
                         return;
                     }
                     var res = result.Result;
@@ -916,7 +933,15 @@ namespace PELLABEX.Template.Purchase
                 this.CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    base.LOGGER.Error("保存联营账款单失败");
+                    base.LOGGER.Error(res.Exception, "保存联营账款单失败");
+                    if (IsDisposed || !IsHandleCreated)
+                    {
+                        return;
+                    }
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "保存联营账款单失败");
+                    }, true);
                 }
                 else
                 {

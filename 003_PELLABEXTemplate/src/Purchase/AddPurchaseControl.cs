@@ -262,7 +262,7 @@ namespace PELLABEX.Template.Purchase
                     // user sees no message.
                     if (result.IsFaulted)
                     {
-                        this.LOGGER.Error("加载采购单<{0}>明细异常", ticketId);
+                        this.LOGGER.Error(result.Exception, "加载采购单<{0}>明细异常", ticketId);
                         return;
                     }
                     var res = result.Result;
@@ -753,10 +753,18 @@ namespace PELLABEX.Template.Purchase
             }).ContinueWith(res =>
             {
                 this.CloseToastNotify(this);
-                // On a fault the save error is only logged, and the user gets no dialog.
+                // On a fault the save error is logged, and the user gets a failure dialog.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "保存采购单异常，请重试");
+                    });
                     return;
                 }
 

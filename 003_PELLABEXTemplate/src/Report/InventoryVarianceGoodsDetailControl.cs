@@ -283,7 +283,16 @@ namespace PELLABEX.Template.Report
 
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询盘点差异商品明细列表异常");
+                        LOGGER.Error(res.Exception, "查询盘点差异商品明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异商品明细列表异常", MessageBoxButtons.OK);
+                        });
                     }
                     else
                     {

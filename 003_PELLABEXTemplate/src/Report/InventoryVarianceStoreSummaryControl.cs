@@ -118,6 +118,7 @@ namespace PELLABEX.Template.Report
             {
                 return;
             }
+            isSearch = true;
             GridPanel panel = this.reportGrid.PrimaryGrid;
 
             try
@@ -137,7 +138,6 @@ namespace PELLABEX.Template.Report
 
                 Task<Tuple<bool, int, string, BasePagerResponseData<object>>>.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     //显示查询中
                     ShowToastNotify(this, "查询中");
                     try
@@ -152,7 +152,16 @@ namespace PELLABEX.Template.Report
                 {
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询盘点差异门店汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询盘点差异门店汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异门店汇总列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;
@@ -205,6 +214,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only sees failures while the task is being set up; exceptions thrown
                 // inside the task arrive as res.IsFaulted in the continuation instead.
+                isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询盘点差异门店汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询盘点差异门店汇总列表异常");

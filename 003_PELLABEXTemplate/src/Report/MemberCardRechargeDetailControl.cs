@@ -251,11 +251,19 @@ namespace PELLABEX.Template.Report
                         }
                     }).ContinueWith((res) =>
                     {
-                        // A faulted task is only logged, without the exception. The grid keeps its
-                        // previous rows and the user gets no message.
+                        // A faulted task is logged, the grid is cleared and an alert is shown.
                         if (res.IsFaulted)
                         {
-                            this.LOGGER.Error("储值卡充值查询-储值卡充值明细列表异常");
+                            this.LOGGER.Error(res.Exception, "储值卡充值查询-储值卡充值明细列表异常");
+                            if (this.IsDisposed || !this.IsHandleCreated)
+                            {
+                                return;
+                            }
+                            Core.Utils.ControlExtensions.UIControlSafeInvoke(this, () =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-储值卡充值明细列表异常");
+                            }, true, true);
                         }
                         else
                         {

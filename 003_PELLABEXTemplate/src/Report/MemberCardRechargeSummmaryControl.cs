@@ -214,11 +214,19 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith((res) =>
                 {
-                    // On a faulted task the user sees no alert and the grid keeps its previous
-                    // rows; only the log records it.
+                    // On a faulted task the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("储值卡充值查询-储值卡充值汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "储值卡充值查询-储值卡充值汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-储值卡充值汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 

@@ -193,7 +193,16 @@ namespace PELLABEX.Template.Report
                 {
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("储值卡充值查询-导购充值汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "储值卡充值查询-导购充值汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-导购充值汇总列表异常");
+                        });
                         return;
                     }
 
@@ -261,7 +270,7 @@ namespace PELLABEX.Template.Report
             catch (Exception ex)
             {
                 // Only exceptions raised while starting the task land here; failures inside the
-                // task are logged by the continuation and show no alert.
+                // task are handled by the continuation.
                 gridPanel.DataSource = null;
                 this.LOGGER.Error(ex, "储值卡充值查询-导购充值汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-导购充值汇总列表异常");

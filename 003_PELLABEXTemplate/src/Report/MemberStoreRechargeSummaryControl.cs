@@ -172,11 +172,19 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged; the grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("储值卡充值查询-门店充值汇总列表异常");
+                        LOGGER.Error(res.Exception, "储值卡充值查询-门店充值汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-门店充值汇总列表异常");
+                        });
                         return;
                     }
 

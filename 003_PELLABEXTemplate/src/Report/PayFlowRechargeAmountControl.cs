@@ -270,7 +270,15 @@ namespace PELLABEX.Template.Report
                         CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("会员错充处理发生异常");
+                            LOGGER.Error(res.Exception, "会员错充处理发生异常");
+                            if (this.IsDisposed || !this.IsHandleCreated)
+                            {
+                                return;
+                            }
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                DialogForm.ShowAlert(this, "操作提示", "会员错充处理发生异常");
+                            }, true);
                             return;
                         }
                         var result = res.Result;

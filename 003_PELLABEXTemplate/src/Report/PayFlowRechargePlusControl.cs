@@ -177,11 +177,20 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A faulted task only logs. The grid keeps its previous rows, and the button
-                    // unlocks through the timer.
+                    // A faulted task is logged, the grid is cleared and an alert is shown; the
+                    // button unlocks through the timer.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询plus会员购买记录异常");
+                        this.LOGGER.Error(res.Exception, "查询plus会员购买记录异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询plus会员购买记录异常", MessageBoxButtons.OK, null, null);
+                        });
                     }
                     else
                     {

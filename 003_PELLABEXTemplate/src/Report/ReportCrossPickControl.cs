@@ -168,7 +168,16 @@ namespace PELLABEX.Template.Report
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("跨店取货-本店存异店取查询列表异常");
+                        LOGGER.Error(res.Exception, "跨店取货-本店存异店取查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "跨店取货-本店存异店取查询列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -282,11 +282,19 @@ namespace PELLABEX.Template.Report
                     // The continuation is not bound to the UI thread, so every grid or pager
                     // change below goes through UIControlSafeInvoke.
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged. The grid keeps its previous rows and no
-                    // dialog is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("促销查询异常");
+                        this.LOGGER.Error(res.Exception, "促销查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridpanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "促销查询异常", MessageBoxButtons.OK);
+                        }, true);
                         return;
                     }
 

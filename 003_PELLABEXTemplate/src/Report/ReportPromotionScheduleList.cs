@@ -127,7 +127,14 @@ namespace PELLABEX.Template.Report
                     // scheduled.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("促销档案查询异常");
+                        LOGGER.Error(res.Exception, "促销档案查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                            return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "促销档案查询异常");
+                        });
                         return;
                     }
                     // Item1 is the success flag, Item2 a code and Item3 a message (both shown in

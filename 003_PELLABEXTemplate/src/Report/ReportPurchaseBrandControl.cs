@@ -183,7 +183,16 @@ namespace PELLABEX.Template.Report
                         this.CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("查询采购汇总-品牌汇总列表异常");
+                            LOGGER.Error(res.Exception, "查询采购汇总-品牌汇总列表异常");
+                            if (IsDisposed || !IsHandleCreated)
+                            {
+                                return;
+                            }
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-品牌汇总列表异常");
+                            });
                             return;
                         }
                         // Item1 is the success flag, Item2 an error code, Item3 its message and

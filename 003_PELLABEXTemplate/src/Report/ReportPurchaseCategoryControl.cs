@@ -144,7 +144,13 @@ namespace PELLABEX.Template.Report
                     base.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-类别汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-类别汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-类别汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     // Item1 is the success flag, Item2 and Item3 are shown as "<Item2>Item3" on

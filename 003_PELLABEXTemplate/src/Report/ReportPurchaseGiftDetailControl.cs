@@ -209,11 +209,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((Task<Tuple<bool, int, string, BasePagerResponseData<PurchaseDetailInfoList>>> res) =>
                 {
                     CloseToastNotify(this);
-                    // A faulted fetch is only logged. The grid keeps its previous rows and no
-                    // alert is shown.
+                    // A faulted fetch is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购赠送明细列表异常");
+                        LOGGER.Error(res.Exception, "查询采购赠送明细列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            primaryGrid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购赠送明细列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -203,11 +203,20 @@ namespace PELLABEX.Template.Report
                 {
                     this.CloseToastNotify(this);
 
-                    // A faulted task is only logged, with no alert. Reading res.Result here would
-                    // rethrow the failure as an AggregateException.
+                    // A faulted task is logged, the grid is cleared and an alert is shown. Reading
+                    // res.Result here would rethrow the failure as an AggregateException.
                     if (res.IsFaulted == true)
                     {
-                        LOGGER.Error("查询采购汇总-商品汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-商品汇总列表异常");
+                        if (this.IsDisposed == true || this.IsHandleCreated == false)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(new Action(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-商品汇总列表异常", MessageBoxButtons.OK);
+                        }), true, true);
                         return;
                     }
 

@@ -223,7 +223,16 @@ namespace PELLABEX.Template.Report
                         CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            this.LOGGER.Error("查询采购退货明细列表异常");
+                            this.LOGGER.Error(res.Exception, "查询采购退货明细列表异常");
+                            if (IsDisposed || !IsHandleCreated)
+                            {
+                                return;
+                            }
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询采购退货明细列表异常");
+                            });
                             return;
                         }
                         var response = res.Result;

@@ -182,11 +182,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted request is only logged. The grid keeps its previous rows and no
-                    // alert is shown.
+                    // A faulted request is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-门店类别汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-门店类别汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke((() =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店类别汇总列表异常", MessageBoxButtons.OK);
+                        }));
                         return;
                     }
                     var response = res.Result;

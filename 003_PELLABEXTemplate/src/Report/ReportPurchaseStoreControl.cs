@@ -187,10 +187,16 @@ namespace PELLABEX.Template.Report
                     // The continuation runs on the default scheduler, not the UI thread, so every
                     // control update below goes through UIControlSafeInvoke.
                     CloseToastNotify(this);
-                    // On a fault the grid keeps its previous rows and no alert is shown.
+                    // On a fault the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-门店汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-门店汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -213,7 +213,16 @@ namespace PELLABEX.Template.Report
                     //查询异常
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-门店日汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-门店日汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店日汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     // Item1 is success. Item2 and Item3 are a code and a message, shown only on

@@ -166,11 +166,19 @@ namespace PELLABEX.Template.Report
 				{
 					this.CloseToastNotify(this);
 
-					// A faulted task is only logged; the grid keeps its previous rows and no alert
-					// is shown.
+					// A faulted task is logged, the grid is cleared and an alert is shown.
 					if (res.IsFaulted)
 					{
-						this.LOGGER.Error("查询采购汇总-门店商品汇总列表异常");
+						this.LOGGER.Error(res.Exception, "查询采购汇总-门店商品汇总列表异常");
+						if (this.IsDisposed || !this.IsHandleCreated)
+						{
+							return;
+						}
+						this.UIControlSafeInvoke(() =>
+						{
+							gridPanel.DataSource = null;
+							DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店商品汇总列表异常");
+						});
 						return;
 					}
 					var response = res.Result;

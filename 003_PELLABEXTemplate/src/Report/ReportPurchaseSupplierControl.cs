@@ -187,11 +187,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith(res =>
                 {
                     this.CloseToastNotify(this);
-                    // On a faulted query the error is only logged. The grid keeps the rows from
-                    // the previous successful query.
+                    // A faulted query is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-供应商汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-供应商汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-供应商汇总列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -236,7 +236,16 @@ namespace PELLABEX.Template.Report
 					this.CloseToastNotify();
 					if (res.IsFaulted)
 					{
-						LOGGER.Error("查询扣率代销销售查询列表异常");
+						LOGGER.Error(res.Exception, "查询扣率代销销售查询列表异常");
+						if (this.IsDisposed || !this.IsHandleCreated)
+						{
+							return;
+						}
+						this.UIControlSafeInvoke(() =>
+						{
+							primaryGrid.DataSource = null;
+							DialogForm.ShowAlert(this, "操作提示", "查询扣率代销销售查询列表异常", MessageBoxButtons.OK);
+						}, true);
 						return;
 					}
 					var response = res.Result;

@@ -165,7 +165,16 @@ namespace PELLABEX.Template.Report
                     base.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error("跨店取货查询列表异常");
+                        base.LOGGER.Error(res.Exception, "跨店取货查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "跨店取货查询列表异常", MessageBoxButtons.OK);
+                        });
                     }
                     else
                     {

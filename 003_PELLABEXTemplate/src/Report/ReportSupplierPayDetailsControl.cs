@@ -294,11 +294,20 @@ namespace PELLABEX.Template.Report
                     // grid and pager updates below therefore go through UIControlSafeInvoke.
                     this.CloseToastNotify(this);
 
-                    // On a fault the toast is closed and the error is logged, but the grid keeps
-                    // its old rows and no alert is shown.
+                    // On a fault the toast is closed, the error is logged, the grid is cleared and
+                    // an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("供应商往来账款-往来账款明细查询列表异常");
+                        LOGGER.Error(res.Exception, "供应商往来账款-往来账款明细查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "供应商往来账款-往来账款明细查询列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
 

@@ -199,7 +199,16 @@ namespace PELLABEX.Template.Report
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询库存-品牌汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询库存-品牌汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        ControlExtensions.UIControlSafeInvoke(this, () =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询库存-品牌汇总列表异常", MessageBoxButtons.OK);
+                        }, true);
                         return;
                     }
 

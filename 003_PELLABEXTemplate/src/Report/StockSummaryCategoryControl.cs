@@ -206,11 +206,20 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted query is only logged; the toast is already closed and the grid
-                    // keeps the previous page's rows.
+                    // A faulted query is logged, the grid is cleared and an alert is shown; the
+                    // toast is already closed.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询库存-品类汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询库存-品类汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询库存-品类汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 

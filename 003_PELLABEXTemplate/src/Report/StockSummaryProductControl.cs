@@ -248,12 +248,18 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // A faulted task only closes the toast and logs the error. The grid keeps
-                    // whatever it showed before.
+                    // A faulted task closes the toast, logs the error, clears the grid and shows an
+                    // alert.
                     if (res.IsFaulted)
                     {
                         CloseToastNotify(this);
-                        LOGGER.Error("查询库存-商品汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询库存-商品汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        ControlExtensions.UIControlSafeInvoke(this, () =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询库存-商品汇总列表异常", MessageBoxButtons.OK);
+                        }, true);
                     }
                     else
                     {

@@ -211,12 +211,18 @@ namespace PELLABEX.Template.Report
                     }
                 }).ContinueWith(res =>
                 {
-                    // The toast closes first on every outcome. A faulted query is only logged, and
-                    // the grid keeps its previous rows.
+                    // The toast closes first on every outcome. A faulted query is logged, the grid
+                    // is cleared and an alert is shown.
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询库存-仓库商品汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询库存-仓库商品汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询库存-仓库商品汇总列表异常");
+                        }, true, true);
                         return;
                     }
 

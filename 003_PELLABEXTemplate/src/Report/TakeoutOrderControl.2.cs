@@ -96,7 +96,7 @@ namespace PELLABEX.Template.Report
                     // task's exception inside this continuation.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error(info + "查询异常");
+                        LOGGER.Error(res.Exception, info + "查询异常");
                         return;
                     }
 

@@ -142,11 +142,17 @@ namespace PELLABEX.Template.Report
                     // The toast is closed first, so it goes away on every outcome, including a
                     // faulted task.
                     CloseToastNotify(this);
-                    // A faulted task is only logged. The grid keeps its previous rows and no
-                    // dialog is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error($"{info}查询列表异常");
+                        this.LOGGER.Error(res.Exception, $"{info}查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            if (this.IsDisposed || !this.IsHandleCreated) return;
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", $"{info}查询列表异常", MessageBoxButtons.OK, null, null);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;
@@ -205,7 +211,14 @@ namespace PELLABEX.Template.Report
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error($"{info}查询列表异常");
+                        this.LOGGER.Error(res.Exception, $"{info}查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            if (this.IsDisposed || !this.IsHandleCreated) return;
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", $"{info}查询列表异常", MessageBoxButtons.OK, null, null);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;
@@ -398,7 +411,17 @@ namespace PELLABEX.Template.Report
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error($"{info}查询列表异常");
+                        this.LOGGER.Error(res.Exception, $"{info}查询列表异常");
+                        if (!onlyDisplay)
+                        {
+                            if (this.IsDisposed || !this.IsHandleCreated) return;
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                if (this.IsDisposed || !this.IsHandleCreated) return;
+                                panel.DataSource = null;
+                                NewFailDialogForm.ShowAlert(this, "操作提示", $"{info}查询列表异常");
+                            }, true, true);
+                        }
                         return;
                     }
                     var response = res.Result;
@@ -504,7 +527,14 @@ namespace PELLABEX.Template.Report
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error($"{info}查询列表异常");
+                        this.LOGGER.Error(res.Exception, $"{info}查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            if (this.IsDisposed || !this.IsHandleCreated) return;
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", $"{info}查询列表异常");
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

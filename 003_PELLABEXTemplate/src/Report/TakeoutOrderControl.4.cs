@@ -50,10 +50,15 @@ namespace PELLABEX.Template.Report
                    
                 }));
 
-                // If the task faulted, the only trace is this log line; no dialog is shown.
+                // If the task faulted, it is logged and a failure dialog is shown.
                 if (res.IsFaulted)
                 {
-                    logger.Error("外卖订单[" + order.TradeNo + "]  退款失败");
+                    logger.Error(res.Exception, "外卖订单[" + order.TradeNo + "]  退款失败");
+                    if (this.IsDisposed || !this.IsHandleCreated) { return; }
+                    this.UIControlSafeInvoke(new Action(() =>
+                    {
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "同意退款失败");
+                    }));
                     return;
                 }
 
@@ -286,7 +291,13 @@ namespace PELLABEX.Template.Report
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error(info + "查询列表异常");
+                        base.LOGGER.Error(res.Exception, info + "查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) { return; }
+                        this.UIControlSafeInvoke(new Action(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", info + "查询列表异常");
+                        }));
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<TakeoutOrder.GroupbyOrder>> response = res.Result;
@@ -358,7 +369,13 @@ namespace PELLABEX.Template.Report
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error(info + "查询列表异常");
+                        base.LOGGER.Error(res.Exception, info + "查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) { return; }
+                        this.UIControlSafeInvoke(new Action(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", info + "查询列表异常");
+                        }));
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<TakeoutOrder.GroupbyOrder>> response = res.Result;
@@ -582,7 +599,13 @@ namespace PELLABEX.Template.Report
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error(info + "查询列表异常");
+                        base.LOGGER.Error(res.Exception, info + "查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) { return; }
+                        this.UIControlSafeInvoke(new Action(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", info + "查询列表异常");
+                        }));
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<TakeoutOrder.TakeoutPointOrder>> response = res.Result;

@@ -600,7 +600,7 @@ namespace PELLABEX.Template.Report
                             {
                                 if (task.IsFaulted)
                                 {
-                                    logger.Error("加载组装订单信息异常:" + task.Exception.Message);
+                                    logger.Error(task.Exception, "加载组装订单信息异常:" + task.Exception.Message);
                                     return;
                                 }
                                 // Once the control is disposed or has no handle, a late callback
@@ -656,7 +656,7 @@ namespace PELLABEX.Template.Report
                     {
                         if (task.IsFaulted)
                         {
-                            logger.Error("加载组装订单信息异常:" + task.Exception.Message);
+                            logger.Error(task.Exception, "加载组装订单信息异常:" + task.Exception.Message);
                             return;
                         }
                         if (this.IsDisposed || this.IsHandleCreated == false)

@@ -75,11 +75,17 @@ namespace PELLABEX.Template.Report
                         reportGrid.Enabled = true;
                     }, true, true);
 
-                    // A faulted task is only logged: the user sees no alert, and the "处理中..."
-                    // toast is not replaced by a result message.
+                    // A faulted task is logged and the user is shown a failure alert.
                     if (res.IsFaulted)
                     {
-                        logger.Error("外卖订单[" + order.TradeNo + "]   接单失败");
+                        logger.Error(res.Exception, "外卖订单[" + order.TradeNo + "]   接单失败");
+                        if (this.IsDisposed || !this.IsHandleCreated) {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "接单失败");
+                        }, true, true);
                         return;
                     }
                     logger.Info(tips + " 结果 response:" + JsonUtils.Serialize(res.Result));
@@ -344,7 +350,15 @@ namespace PELLABEX.Template.Report
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error(tips + "查询列表异常");
+                        LOGGER.Error(res.Exception, tips + "查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作提示", tips + "查询列表异常");
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;
@@ -478,7 +492,14 @@ namespace PELLABEX.Template.Report
 
                     if (res.IsFaulted)
                     {
-                        logger.Error("外卖订单[" + order.TradeNo + "]  退货失败");
+                        logger.Error(res.Exception, "外卖订单[" + order.TradeNo + "]  退货失败");
+                        if (this.IsDisposed || !this.IsHandleCreated) {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "同意退货失败");
+                        }, true, true);
                         return;
                     }
                     logger.Info(tips + " 结果 response:" + JsonUtils.Serialize(res.Result));

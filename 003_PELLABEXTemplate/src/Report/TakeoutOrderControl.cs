@@ -128,7 +128,7 @@ namespace PELLABEX.Template.Report
                                 this.CloseToastNotify(this);
                                 if (res.IsFaulted)
                                 {
-                                    this.LOGGER.Error("后台取消订单，生成本地退货单-查询列表异常");
+                                    this.LOGGER.Error(res.Exception, "后台取消订单，生成本地退货单-查询列表异常");
                                     return;
                                 }
 

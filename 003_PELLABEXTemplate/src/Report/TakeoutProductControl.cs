@@ -460,7 +460,12 @@ namespace PELLABEX.Template.Report
 
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("网店商品上架异常");
+                        LOGGER.Error(res.Exception, "网店商品上架异常");
+                        if (IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(delegate
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "网店商品上架发生异常");
+                        }, true);
                         return;
                     }
 
@@ -544,11 +549,16 @@ namespace PELLABEX.Template.Report
                 {
                     CloseToastNotify(this);
 
-                    // A faulted remote call is only logged. The local rows, the cache and the grid
-                    // are left untouched.
+                    // A faulted remote call is logged and alerted. The local rows, the cache and
+                    // the grid are left untouched.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("网店商品下架异常");
+                        LOGGER.Error(res.Exception, "网店商品下架异常");
+                        if (IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(delegate
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "网店商品下架发生异常");
+                        }, true);
                         return;
                     }
 

@@ -108,11 +108,19 @@ namespace PELLABEX.Template.Settings
             }).ContinueWith(res =>
             {
                 this.CloseToastNotify(this);
-                // On failure the toast is already closed and the page keeps whatever state InitUi
-                // left, with the channel list unbound.
+                // On failure the toast is already closed, the error is logged and alerted, and the
+                // page keeps whatever state InitUi left.
                 if (res.IsFaulted)
                 {
-                    this.LOGGER.Error("查询租户可用支付渠道异常");
+                    this.LOGGER.Error(res.Exception, "查询租户可用支付渠道异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        DialogForm.ShowAlert(this, "操作提示", "查询租户可用支付渠道异常");
+                    });
                     return;
                 }
                 var response = res.Result;

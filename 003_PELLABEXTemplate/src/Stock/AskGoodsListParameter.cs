@@ -287,11 +287,19 @@ namespace PELLABEX.Template.Stock
                 }).ContinueWith((res) =>
                 {
                     CloseToastNotify(this);
-                    // A faulted task is only logged; the grid keeps its previous rows and no
-                    // dialog is shown.
+                    // A faulted task is logged, the grid is cleared and a dialog is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询要货单列表异常");
+                        LOGGER.Error(res.Exception, "查询要货单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询要货单列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

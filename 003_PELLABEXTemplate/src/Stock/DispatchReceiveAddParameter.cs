@@ -295,7 +295,7 @@ namespace PELLABEX.Template.Stock
                     CloseToastNotify(this);
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载入库单<{0}>明细异常", ticketId);
+                        LOGGER.Error(result.Exception, "加载入库单<{0}>明细异常", ticketId);
                     }
                     else
                     {
@@ -609,7 +609,15 @@ namespace PELLABEX.Template.Stock
                 CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    if (IsDisposed || !IsHandleCreated)
+                    {
+                        return;
+                    }
+                    ControlExtensions.UIControlSafeInvoke(this, () =>
+                    {
+                        DialogForm.ShowAlert(this, "操作提示", "保存" + _Type.Name() + "异常，请重试");
+                    });
                 }
                 else
                 {

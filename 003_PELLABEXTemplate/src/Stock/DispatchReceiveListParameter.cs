@@ -248,7 +248,16 @@ namespace PELLABEX.Template.Stock
                 {
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询入库单列表异常");
+                        LOGGER.Error(res.Exception, "查询入库单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询入库单列表异常");
+                        });
                         return;
                     }
 

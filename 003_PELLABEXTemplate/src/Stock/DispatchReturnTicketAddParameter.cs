@@ -404,7 +404,7 @@ namespace PELLABEX.Template.Stock
                 {
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载退货申请单<{0}>明细异常", ticketId);
+                        LOGGER.Error(result.Exception, "加载退货申请单<{0}>明细异常", ticketId);
                         return;
                     }
 
@@ -655,11 +655,16 @@ namespace PELLABEX.Template.Stock
             {
                 CloseToastNotify(this);
 
-                // A faulted task is logged and the toast is already closed, so the user gets no
-                // message.
+                // A faulted task is logged, the toast is already closed, and the user gets a
+                // failure message.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    if (this.IsDisposed || !this.IsHandleCreated) return;
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        DialogForm.ShowAlert(this, "操作提示", "保存退货申请单异常，请重试");
+                    });
                     return;
                 }
 

@@ -297,11 +297,17 @@ namespace PELLABEX.Template.Stock
                     return StockUtils.Instance.DispatchReturnTicketLists(dispatchStoreId, returnStoreId, type, null, ticketNo, null, pageNum, pageSize, confirmStatus, refStatus, startDate, endDate);
                 }).ContinueWith(res =>
                 {
-                    // A faulted query is only logged, and the grid keeps showing the previous
-                    // result.
+                    // A faulted query is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询退货申请单列表异常");
+                        LOGGER.Error(res.Exception, "查询退货申请单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                            return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询退货申请单列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

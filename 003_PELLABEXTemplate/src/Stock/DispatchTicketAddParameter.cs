@@ -340,7 +340,7 @@ namespace PELLABEX.Template.Stock
                 {
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载发货单<{0}>明细异常", ticketId);
+                        LOGGER.Error(result.Exception, "加载发货单<{0}>明细异常", ticketId);
                         return;
                     }
 
@@ -686,7 +686,15 @@ namespace PELLABEX.Template.Stock
 
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        DialogForm.ShowAlert(this, "操作提示", string.Format("保存{0}异常，请重试", _ticketType.Name()));
+                    }, true);
                     return;
                 }
                 Tuple<bool, int, string, Dictionary<string, Object>> response = res.Result;

@@ -343,11 +343,16 @@ namespace PELLABEX.Template.Stock
                         endDate);
                 }).ContinueWith(res =>
                 {
-                    // A faulted task is only logged. The grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询发货单列表异常");
+                        LOGGER.Error(res.Exception, "查询发货单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gp.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询发货单列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 

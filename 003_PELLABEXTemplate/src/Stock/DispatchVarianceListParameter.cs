@@ -186,11 +186,19 @@ namespace PELLABEX.Template.Stock
                     return StockUtils.Instance.DispatchVarianceLists(0, ticketType, param, null, ticketNo, pageNum, pageSize,refStatus,startDate,endDate);
                 }).ContinueWith(res =>
                 {
-                    // A failed task is only logged; the grid keeps its previous rows and no alert
-                    // is shown.
+                    // A failed task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询差异单列表异常");
+                        LOGGER.Error(res.Exception, "查询差异单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询差异单列表异常");
+                        });
                         return;
                     }
 

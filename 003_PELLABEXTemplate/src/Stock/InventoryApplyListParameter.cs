@@ -215,11 +215,20 @@ namespace PELLABEX.Template.Stock
                     })
                     .ContinueWith(res =>
                     {
-                        // A faulted task is only logged. The grid keeps whatever rows it showed
-                        // before.
+                        // A faulted task is logged, the grid is cleared and an alert is shown.
                         if (res.IsFaulted)
                         {
-                            this.LOGGER.Error("查询盘点单列表异常");
+                            this.LOGGER.Error(res.Exception, "查询盘点单列表异常");
+                            if (this.IsDisposed || !this.IsHandleCreated)
+                            {
+                                return;
+                            }
+
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                grid_panel.DataSource = null;
+                                NewFailDialogForm.ShowAlert(this, "操作失败", "查询盘点单列表异常");
+                            });
                             return;
                         }
 
@@ -455,7 +464,8 @@ namespace PELLABEX.Template.Stock
 
                 if (res.IsFaulted)
                 {
-                    this.LOGGER.Error("生成盘点差异处理单异常");
+                    this.LOGGER.Error(res.Exception, "生成盘点差异处理单异常");
+                    this.ShowToastNotify(this, "生成盘点差异处理单异常");
                     return;
                 }
 

@@ -179,11 +179,20 @@ namespace PELLABEX.Template.Stock
                 }).ContinueWith(res =>
                 {
                     CloseToastNotify(this);
-                    // Reading res.Result on a faulted task would rethrow, so a faulted query
-                    // returns here after logging only.
+                    // Reading res.Result on a faulted task would rethrow, so a faulted query is
+                    // logged, the grid is cleared and an alert is shown here.
                     if (res.IsFaulted == true)
                     {
-                        LOGGER.Error("查询存货盘点单列表异常");
+                        LOGGER.Error(res.Exception, "查询存货盘点单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            dbGrid.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询存货盘点单列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

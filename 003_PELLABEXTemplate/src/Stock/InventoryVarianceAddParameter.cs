@@ -180,7 +180,7 @@ namespace PELLABEX.Template.Stock
                     base.CloseToastNotify(this);
                     if (result.IsFaulted)
                     {
-                        base.LOGGER.Error("加载审核盘点差异单<{0}>明细异常", ticketId);
+                        base.LOGGER.Error(result.Exception, "加载审核盘点差异单<{0}>明细异常", ticketId);
                         return;
                     }
 
@@ -383,7 +383,11 @@ namespace PELLABEX.Template.Stock
                     });
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error("查询盘点明细列表异常");
+                        base.LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "保存盘点单发生异常");
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -740,11 +740,19 @@ namespace PELLABEX.Template.Stock
                      pageNum, pageSize, confirmStatus, startDate, endDate);
                 }).ContinueWith(res =>
                 {
-                    // A faulted query is only logged. The grid and pager keep showing the previous
-                    // results.
+                    // A faulted query is logged, the grid is emptied and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询盘点单列表异常");
+                        LOGGER.Error(res.Exception, "查询盘点单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询盘点单列表异常");
+                        }, true);
                         return;
                     }
                     var result = res.Result;

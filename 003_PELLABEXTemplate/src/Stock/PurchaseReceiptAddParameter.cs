@@ -399,7 +399,7 @@ namespace PELLABEX.Template.Stock
                 {
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载采购入库单<{0}>明细异常", ticketId);
+                        LOGGER.Error(result.Exception, "加载采购入库单<{0}>明细异常", ticketId);
                         return;
                     }
 
@@ -929,10 +929,18 @@ namespace PELLABEX.Template.Stock
             {
 
                 this.CloseToastNotify(this);
-                // A faulted call is only logged; the user sees no message.
+                // A faulted call is logged and the user sees a failure message.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询采购入库列表异常");
+                    LOGGER.Error(res.Exception, "查询采购入库列表异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "保存采购入库单异常，请重试");
+                    });
                     return;
                 }
 

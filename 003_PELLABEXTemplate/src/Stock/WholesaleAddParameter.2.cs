@@ -40,7 +40,7 @@ namespace PELLABEX.Template.Stock
                     // exception inside the continuation.
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载批发出库单<{0}>明细异常", _ticket.id);
+                        LOGGER.Error(result.Exception, "加载批发出库单<{0}>明细异常", _ticket.id);
                         return;
                     }
 

@@ -231,11 +231,14 @@ namespace PELLABEX.Template.Tabs
                     }).ContinueWith((res) =>
                     {
                         this.CloseToastNotify(this);
-                        // On a faulted task only a log line is written, so GenerateInventoryEnable
-                        // stays true here.
+                        // On a faulted task the error is logged, GenerateInventoryEnable is
+                        // cleared and an alert is shown.
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("生成报损单异常");
+                            LOGGER.Error(res.Exception, "生成报损单异常");
+                            GenerateInventoryEnable = false;
+                            if (IsDisposed || !IsHandleCreated) return;
+                            this.UIControlSafeInvoke(() => DialogForm.ShowAlert(this, "操作提示", "生成报损单异常", MessageBoxButtons.OK), true, true);
                             return;
                         }
                         Tuple<bool, string, string> tuple = res.Result;

@@ -260,11 +260,19 @@ namespace PELLABEX.Template.Tabs
                     }
                 }).ContinueWith((res) =>
                 {
-                    // A faulted request is only logged. The grid keeps its previous rows and the
-                    // user sees no alert.
+                    // A faulted request is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送明细列表异常");
+                        LOGGER.Error(res.Exception, "查询配送明细列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询配送明细列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -248,11 +248,20 @@ namespace PELLABEX.Template.Tabs
                 {
                     this.CloseToastNotify(this);
 
-                    // A faulted task closes the toast and logs the error, but shows no dialog and
-                    // leaves the grid unchanged.
+                    // A faulted task closes the toast, logs the error, clears the grid and shows
+                    // a dialog.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询盘点明细列表异常");
+                        LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            primaryGrid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点明细列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;
@@ -302,8 +311,7 @@ namespace PELLABEX.Template.Tabs
             catch (Exception ex)
             {
                 // This catch only covers the synchronous part: reading the filters and starting
-                // the task. Failures inside the task are logged by the continuation instead, and
-                // the grid keeps its previous rows.
+                // the task. Failures inside the task are handled by the continuation instead.
                 primaryGrid.DataSource = null;
                 LOGGER.Error(ex, "查询盘点明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询盘点明细列表异常");

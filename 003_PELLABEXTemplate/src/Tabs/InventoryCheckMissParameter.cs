@@ -171,10 +171,16 @@ namespace PELLABEX.Template.Tabs
                 }).ContinueWith(res =>
                 {
                     base.CloseToastNotify(this);
-                    // A faulted query is only logged; the user sees the toast close with no alert.
+                    // A faulted query is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询漏盘商品列表异常");
+                        LOGGER.Error(res.Exception, "查询漏盘商品列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke((() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询漏盘商品列表异常", MessageBoxButtons.OK);
+                        }), true, true);
                         return;
                     }
                     // Item1 is the success flag, Item2 and Item3 a code and message shown as

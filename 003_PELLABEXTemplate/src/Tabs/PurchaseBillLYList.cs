@@ -295,11 +295,20 @@ namespace PELLABEX.Template.Tabs
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A failed task is only logged. The "querying" toast has already been closed,
-                    // and the grid keeps its previous rows.
+                    // A failed task is logged, the grid is cleared and an alert is shown. The
+                    // "querying" toast has already been closed.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询联营账款单列表异常");
+                        LOGGER.Error(res.Exception, "查询联营账款单列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询联营账款单列表异常");
+                        }, true, true);
                         return;
                     }
                     var response = res.Result; // 获取异步请求结果

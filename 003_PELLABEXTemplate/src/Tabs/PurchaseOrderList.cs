@@ -323,11 +323,19 @@ namespace PELLABEX.Template.Tabs
                 }).ContinueWith(res =>
                 {
                     CloseToastNotify(this);
-                    // A faulted call is only logged: the user sees no message and the grid keeps
-                    // its previous rows.
+                    // A faulted call is logged, the grid is emptied and the user sees a message.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询采购单列表异常");
+                        this.LOGGER.Error(res.Exception, "查询采购单列表异常");
+                        if (IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询采购单列表异常");
+                        }, true, true);
                         return;
                     }
 

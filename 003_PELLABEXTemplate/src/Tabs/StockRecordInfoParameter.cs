@@ -271,11 +271,19 @@ namespace PELLABEX.Template.Tabs
                 {
                     this.CloseToastNotify(this);
                     // Reading Result on a faulted task would rethrow inside the continuation, so
-                    // return here. The grid keeps the previous rows and only the log shows the
-                    // failure.
+                    // return here after logging, clearing the grid and showing an alert.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询出入库明细列表异常");
+                        LOGGER.Error(res.Exception, "查询出入库明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询出入库明细列表异常", MessageBoxButtons.OK, null, null);
+                        }, true, true);
                         return;
                     }
 

@@ -214,11 +214,16 @@ namespace PELLABEX.Template.Tabs
                     // failed call.
                     base.CloseToastNotify(this);
 
-                    // A faulted task is only logged; the grid keeps its previous rows and no
-                    // dialog is shown.
+                    // A faulted task is logged, the grid is cleared and a dialog is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询出入库汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询出入库汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询出入库汇总列表异常");
+                        }, true);
                         return;
                     }
 

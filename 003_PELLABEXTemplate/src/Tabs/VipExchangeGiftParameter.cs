@@ -132,7 +132,7 @@ namespace PELLABEX.Template.Tabs
                 {
                     if (x.IsFaulted)
                     {
-                        LOGGER.Error(x.Exception.Message, "加载礼品列表异常");
+                        LOGGER.Error(x.Exception, "加载礼品列表异常");
                     }
                     else
                     {
@@ -331,7 +331,13 @@ namespace PELLABEX.Template.Tabs
 
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("查询库存-商品汇总列表异常");
+                            LOGGER.Error(res.Exception, "查询库存-商品汇总列表异常");
+                            if (IsDisposed || !IsHandleCreated) return;
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                if (IsDisposed || !IsHandleCreated) return;
+                                NewFailDialogForm.ShowAlert(this, "操作提示", "兑换异常");
+                            });
                         }
                         else
                         {

@@ -164,11 +164,19 @@ namespace PELLABEX.Template.Tabs
                 })
                     .ContinueWith(res =>
                 {
-                    // A failed task is only logged: the grid keeps the previous page and the user
-                    // gets no alert.
+                    // A failed task is logged, the grid is cleared and the user gets an alert.
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error("查询门店会员列表异常:" + res.Exception.Message);
+                        base.LOGGER.Error(res.Exception, "查询门店会员列表异常:" + res.Exception.Message);
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询门店会员列表异常");
+                        });
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<MemberListResponse>> response = res.Result;

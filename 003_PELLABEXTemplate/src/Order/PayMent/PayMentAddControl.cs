@@ -226,7 +226,8 @@ namespace PELLABEX.Template.Order.PayMent
             try
             {
                 // The try/catch around this block only covers starting the task. Failures inside
-                // the request show up as IsFaulted in the continuation and are logged there.
+                // the request show up as IsFaulted in the continuation, which logs them, clears
+                // the grid and alerts the user.
                 Task.Factory.StartNew(() =>
                 {
                     var result = SaleUtils.Instance.PayMentOrderDetails(new PayMentParam
@@ -240,7 +241,16 @@ namespace PELLABEX.Template.Order.PayMent
                 {
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载收银缴款单<{0}>明细异常", ticketId);
+                        LOGGER.Error(result.Exception, "加载收银缴款单<{0}>明细异常", ticketId);
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.superGridControl1.PrimaryGrid.Rows.Clear();
+                            NewFailDialogForm.ShowAlert(this, "操作提示", string.Format("加载收银缴款单<{0}>明细异常", ticketId));
+                        });
                         return;
                     }
                     var res = result.Result;

@@ -337,7 +337,15 @@ namespace PELLABEX.Template.Report.Member
                                this.CloseToastNotify(this);
                                if (res.IsFaulted)
                                {
-                                   this.LOGGER.Error("查询储值卡余额变动明细列表异常");
+                                   this.LOGGER.Error(res.Exception, "查询储值卡余额变动明细列表异常");
+                                   if (!this.IsDisposed && this.IsHandleCreated)
+                                   {
+                                       this.UIControlSafeInvoke(() =>
+                                       {
+                                           siw.DataSource = null;
+                                           DialogForm.ShowAlert(this, "操作提示", "查询储值卡余额变动明细列表异常");
+                                       }, true);
+                                   }
                                }
                                else
                                {

@@ -174,7 +174,16 @@ namespace PELLABEX.Template.Report.Member
                     // 异常结束的话
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询储值卡余额变动汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询储值卡余额变动汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询储值卡余额变动汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     // 正常执行完毕

@@ -232,11 +232,18 @@ namespace PELLABEX.Template.Report.Member
                     }).ContinueWith(res =>
                     {
                         this.CloseToastNotify(this);//关闭提示框
-                        // A faulted task only logs and returns after closing the toast, so the
-                        // grid keeps the previous page and no alert is shown.
+                        // A faulted task is logged after closing the toast; the grid is cleared
+                        // and an alert is shown.
                         if (res.IsFaulted)
                         {
-                            this.LOGGER.Error("储值卡消费明细列表异常");
+                            this.LOGGER.Error(res.Exception, "储值卡消费明细列表异常");
+                            if (this.IsDisposed || !this.IsHandleCreated)
+                                return;
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "储值卡消费明细列表异常", MessageBoxButtons.OK);
+                            }, true, true);
                             return;//如遇到异常，直接跳出
                         }
                         var response = res.Result;

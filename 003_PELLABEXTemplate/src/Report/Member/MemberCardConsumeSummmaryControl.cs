@@ -184,11 +184,19 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted task ends here with only a log line: no dialog is shown and the
-                    // grid keeps its previous rows.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询储值卡消费汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询储值卡消费汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        ControlExtensions.UIControlSafeInvoke(this, () =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询储值卡消费汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 

@@ -142,11 +142,19 @@ namespace PELLABEX.Template.Report.Member
                 {
                     // The toast is closed first so it goes away on failure as well as success.
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged; the grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("储值卡消费查询列表异常");
+                        LOGGER.Error(res.Exception, "储值卡消费查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "储值卡消费查询列表异常");
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

@@ -120,7 +120,14 @@ namespace PELLABEX.Template.Report.Member
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询门店储值详情汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询门店储值详情汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                            return;
+                        this.UIControlSafeInvoke((() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询门店储值详情汇总列表异常", MessageBoxButtons.OK, null, null);
+                        }), true, true);
                         return;
                     }
 

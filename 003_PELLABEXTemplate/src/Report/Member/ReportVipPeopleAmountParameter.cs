@@ -138,11 +138,18 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith((res) => 
                 {
                     this.CloseToastNotify(this);
-                    // A faulted task only logs; the grid keeps its previous rows and no dialog is
-                    // shown.
+                    // A faulted task is logged, the grid is cleared and a dialog is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询个人储值详情汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询个人储值详情汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() => {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询个人储值详情汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
 

@@ -335,7 +335,15 @@ namespace PELLABEX.Template.Report.Member
                     // what keeps the continuation from failing.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询积分变动明细列表异常");
+                        LOGGER.Error(res.Exception, "查询积分变动明细列表异常");
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                gPanel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询积分变动明细列表异常", MessageBoxButtons.OK, null);
+                            }, true, true);
+                        }
                         return;
                     }
 

@@ -175,11 +175,20 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith((res) =>
                 {
                     CloseToastNotify(this);
-                    // A faulted task is only logged, and no error dialog is shown. isSearch was
-                    // already reset in finally, so the next search can still run.
+                    // A faulted task is logged, the grid is cleared and an error dialog is shown.
+                    // isSearch was already reset in finally, so the next search can still run.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询积分变动汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询积分变动汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分变动汇总列表异常", MessageBoxButtons.OK, null, null);
+                        });
                         return;
                     }
 

@@ -158,7 +158,16 @@ namespace PELLABEX.Template.Report.Member
 
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询积分兑换储值汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询积分兑换储值汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换储值汇总列表异常", MessageBoxButtons.OK, null);
+                        }, true, true);
                     }
                     else
                     {
@@ -233,7 +242,7 @@ namespace PELLABEX.Template.Report.Member
             catch (Exception ex)
             {
                 // This catch only covers the synchronous setup; errors thrown inside the task
-                // surface as res.IsFaulted and are only logged there, with no alert.
+                // surface as res.IsFaulted and are logged and alerted there.
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询积分兑换储值汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询积分兑换储值汇总列表异常", MessageBoxButtons.OK, null);

@@ -184,11 +184,19 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith(res =>
                 {
                     CloseToastNotify(this);
-                    // On a faulted task the error is only logged and the toast closed. The grid
-                    // and pager keep the previous results.
+                    // On a faulted task the error is logged, the grid cleared and an alert shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询积分兑换优惠券明细列表异常");
+                        LOGGER.Error(res.Exception, "查询积分兑换优惠券明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换优惠券明细列表异常");
+                        }, true, true);
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<MemberPointExchangeCouponDetail>> response = res.Result;

@@ -97,15 +97,14 @@ namespace PELLABEX.Template.Report.Member
                 {
                     return;
                 }
-                // The busy flag is set inside the worker, not before StartNew, so two clicks close
-                // together can both pass the check and start two queries; it is cleared in finally
-                // so a thrown call never leaves the tab locked.
+                // The busy flag is set before StartNew, so a second click cannot start a second
+                // query; it is cleared in finally so a thrown call never leaves the tab locked.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
-                        isSearch = true;
+                        this.ShowToastNotify(this, "查询中", 10000);
                         return MemberUtils.Instance.PointExChangeCouponSummary(storeId, startTime, endTime, pageNum, pageSize);
                     }
                     finally
@@ -115,11 +114,19 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith(t =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted task only logs and returns; the grid keeps the previous page's
-                    // rows and no alert is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (t.IsFaulted)
                     {
-                        LOGGER.Error("查询积分兑换优惠券汇总列表异常");
+                        LOGGER.Error(t.Exception, "查询积分兑换优惠券汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换优惠券汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     var response = t.Result;

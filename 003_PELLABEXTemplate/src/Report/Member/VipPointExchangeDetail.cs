@@ -207,7 +207,16 @@ namespace PELLABEX.Template.Report.Member
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询积分兑换礼品明细列表异常");
+                        LOGGER.Error(res.Exception, "查询积分兑换礼品明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换礼品明细列表异常");
+                        });
                         return;
                     }
 

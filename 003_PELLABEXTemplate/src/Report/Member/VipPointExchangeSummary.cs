@@ -114,11 +114,16 @@ namespace PELLABEX.Template.Report.Member
 
                     this.CloseToastNotify(this);
 
-                    // A faulted task leaves the grid and pager unchanged, and only a log line is
-                    // written; the user gets no alert on this path.
+                    // A faulted task is logged, the grid is cleared and the user gets an alert.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询积分兑换礼品汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询积分兑换礼品汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) { return; }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换礼品汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

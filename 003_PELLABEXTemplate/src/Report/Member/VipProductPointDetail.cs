@@ -232,11 +232,19 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith(res =>
                 {
                     this.CloseToastNotify(this);
-                    // A fault in the task is only logged. The grid keeps its previous rows and the
-                    // user sees no alert.
+                    // A fault in the task is logged, the grid is cleared and the user sees an alert.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询商品积分明细列表异常");
+                        LOGGER.Error(res.Exception, "查询商品积分明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询商品积分明细列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

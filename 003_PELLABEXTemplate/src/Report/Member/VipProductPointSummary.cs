@@ -135,11 +135,18 @@ namespace PELLABEX.Template.Report.Member
                     // The continuation has no scheduler argument, so it may run off the UI thread.
                     // Control updates therefore go through UIControlSafeInvoke.
                     this.CloseToastNotify(this);
-                    // A faulted query is only logged. The grid keeps its previous rows and no
-                    // alert is shown.
+                    // A faulted query is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询商品积分汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询商品积分汇总列表异常");
+                        if (this.IsDisposed == false && this.IsHandleCreated == true)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询商品积分汇总列表异常", MessageBoxButtons.OK, null, null);
+                            }, true, true);
+                        }
                         return;
                     }
                     var response = res.Result;

@@ -201,10 +201,19 @@ namespace PELLABEX.Template.Report.Purchase
                     // success, failure and fault alike.
                     CloseToastNotify(this);
 
-                    // On a fault the grid keeps its previous rows and the user sees no dialog.
+                    // On a fault the error is logged, the grid is cleared and the user sees a dialog.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询代销销售查询列表异常");
+                        LOGGER.Error(res.Exception, "查询代销销售查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询代销销售查询列表异常");
+                        });
                         return;
                     }
 

@@ -225,10 +225,15 @@ namespace PELLABEX.Template.Report.Purchase
                     }
                 }).ContinueWith(res => {
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged. The toast is already closed, and the grid
-                    // keeps the previous page.
+                    // A faulted task is logged. The toast is already closed; the grid is cleared
+                    // and an alert is shown.
                     if (res.IsFaulted) {
-                        LOGGER.Error("查询联营销售查询列表异常");
+                        LOGGER.Error(res.Exception, "查询联营销售查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() => {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询联营销售查询列表异常");
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

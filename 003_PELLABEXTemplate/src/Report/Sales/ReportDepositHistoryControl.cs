@@ -336,10 +336,19 @@ namespace PELLABEX.Template.Report.Sales
                     // The continuation runs off the UI thread, so grid and pager updates go
                     // through UIControlSafeInvoke after the disposed and handle check.
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged; the grid keeps its previous rows.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error("寄存查询-寄存记录列表异常");
+                        base.LOGGER.Error(res.Exception, "寄存查询-寄存记录列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            tblDataSet.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "寄存查询-寄存记录列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

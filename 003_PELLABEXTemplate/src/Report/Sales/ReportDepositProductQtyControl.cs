@@ -265,11 +265,19 @@ namespace PELLABEX.Template.Report.Sales
                 {
                     CloseToastNotify(this);
 
-                    // On a fault the grid and pager keep their previous contents. Only a log entry
-                    // is written and nothing is shown to the user.
+                    // On a fault the error is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询寄存查询-商品寄存数量异常");
+                        LOGGER.Error(res.Exception, "查询寄存查询-商品寄存数量异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询寄存查询-商品寄存数量异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 

@@ -219,11 +219,19 @@ namespace PELLABEX.Template.Report.Sales
                     // The toast is closed first on every path, including a faulted task, so the
                     // ten-second "querying" notice never lingers after a reply.
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged; the grid keeps its previous rows and the user
-                    // sees no alert.
+                    // A faulted task is logged, the grid is cleared and the user sees an alert.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询寄存查询-寄存商品存取异常");
+                        this.LOGGER.Error(res.Exception, "查询寄存查询-寄存商品存取异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询寄存查询-寄存商品存取异常", MessageBoxButtons.OK, null, null);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

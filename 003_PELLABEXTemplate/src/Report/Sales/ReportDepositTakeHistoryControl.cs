@@ -178,11 +178,20 @@ namespace PELLABEX.Template.Report.Sales
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted request is only logged. The toast is already closed and the grid
-                    // keeps its previous rows.
+                    // A faulted request is logged. The toast is already closed; the grid is cleared
+                    // and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询寄存查询-取货记录异常");
+                        this.LOGGER.Error(res.Exception, "查询寄存查询-取货记录异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询寄存查询-取货记录异常");
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -154,11 +154,19 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
                     // The toast is closed before anything else, so it also disappears when the
                     // request faulted.
                     this.CloseToastNotify(this);
-                    // A faulted request is only logged. The grid and pager keep their previous
-                    // contents and the user sees no alert.
+                    // A faulted request is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询预约记录列表异常");
+                        LOGGER.Error(res.Exception, "查询预约记录列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "查询预约记录列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;
