@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Forms
                         base.CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("收银员:{0}标记已读消息异常", Global.Instance.Worker.No);
+                            LOGGER.Error(res.Exception, "收银员:{0}标记已读消息异常", Global.Instance.Worker.No);
                         }
                         else
                         {
@@ -164,15 +164,17 @@ namespace PELLABEX.Template.Forms
                             {
                                 if (taskResult.Item4 != 0)
                                 {
-                                    if (notice == null)
-                                        noticeDetailInfo.Remove(nowNotice);
-                                    else
-                                        noticeDetailInfo.RemoveAll(x => true);
                                     LOGGER.Info("收银员:{0}标记已读消息成功。消息ID为{1}", Global.Instance.Worker.No, JsonUtils.Serialize(recipientIds));
                                     if (this.IsHandleCreated)
                                     {
                                         this.UIControlSafeInvoke(() =>
                                         {
+                                            if (notice == null)
+                                                noticeDetailInfo.Remove(nowNotice);
+                                            else if (notice == noticeDetailInfo)
+                                                noticeDetailInfo.RemoveAll(x => true);
+                                            else
+                                                return;
                                             CloseForm();
                                         });
                                     }
@@ -276,7 +278,7 @@ namespace PELLABEX.Template.Forms
                     base.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
+                        LOGGER.Error(res.Exception, "收银员:{0}接收门店消息列表异常", Global.Instance.Worker.No);
                     }
                     else
                     {

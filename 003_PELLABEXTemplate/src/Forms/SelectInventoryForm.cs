@@ -26,6 +26,7 @@ namespace PELLABEX.Template.Forms {
         private string _searchProperty = string.Empty;
         private string _searchValue = string.Empty;
         private string _checkId = string.Empty;
+        private int _querySeq = 0;
         /// <summary>
         /// 选择盘点商品构造
         /// </summary>
@@ -333,13 +334,16 @@ namespace PELLABEX.Template.Forms {
                 // The keyword is read here on the UI thread and captured, because the task body
                 // runs on a worker thread and must not touch the text box.
                 var keyword = this.txtKeyword.Text;
+                var searchProperty = this._searchProperty;
+                var searchValue = this._searchValue;
+                var seq = ++this._querySeq;
 
                 this.pagerControl1.Enabled = false;
                 Task.Factory.StartNew(() => {
                     this.ShowToastNotify(this, "查询中", eToastPosition.MiddleCenter);
                     return StockUtils.Instance.InventoryGoodsLists(
-                        this._searchProperty,
-                        this._searchValue,
+                        searchProperty,
+                        searchValue,
                         keyword,
                         
                        _checkId,
@@ -348,10 +352,9 @@ namespace PELLABEX.Template.Forms {
                        pageSize
                        );
                 }).ContinueWith((res) => {
-                    // A faulted task only re-enables the pager; the grid keeps its previous rows
-                    // and no alert is shown.
+                    // A faulted task re-enables the pager, clears the grid and shows an alert.
                     if (res.IsFaulted) {
-                        this.LOGGER.Error("查询盘点商品列表异常");
+                        this.LOGGER.Error(res.Exception, "查询盘点商品列表异常");
                         // The form may have been closed while the query ran. Both this check and
                         // the one inside the invoked delegate are needed, since the form can be
                         // disposed between queuing the delegate and running it.
@@ -359,11 +362,13 @@ namespace PELLABEX.Template.Forms {
                             return;
                         }
                         this.UIControlSafeInvoke(() => {
-                            if (this.IsDisposed || !this.IsHandleCreated) {
+                            if (this.IsDisposed || !this.IsHandleCreated || seq != this._querySeq) {
                                 return;
                             }
 
                             this.pagerControl1.Enabled = true;
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点商品列表异常", MessageBoxButtons.OK);
                         });
                         return;
                     }
@@ -380,7 +385,7 @@ namespace PELLABEX.Template.Forms {
                         }
 
                         this.UIControlSafeInvoke(() => {
-                            if (this.IsDisposed || !this.IsHandleCreated) {
+                            if (this.IsDisposed || !this.IsHandleCreated || seq != this._querySeq) {
                                 return;
                             }
 
@@ -402,7 +407,7 @@ namespace PELLABEX.Template.Forms {
                     }
 
                     this.UIControlSafeInvoke(() => {
-                        if (this.IsDisposed || !this.IsHandleCreated) {
+                        if (this.IsDisposed || !this.IsHandleCreated || seq != this._querySeq) {
                             return;
                         }
 

@@ -192,12 +192,12 @@ namespace PELLABEX.Template.Report
                 // 23:59:59 for a single day.
                 var startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 var endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The busy flag is raised inside the task and cleared in finally, so it drops
+                    // The busy flag is raised before the task and cleared in finally, so it drops
                     // whether the call returns or throws. A query arriving while it is raised is
                     // ignored.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中");
                     try
                     {
@@ -210,10 +210,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((res) =>
                 {
                     // Exceptions thrown inside the task arrive here, not in the outer catch. They
-                    // are logged, and the grid keeps its previous rows.
+                    // are logged, the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error(QueryErrorText);
+                        LOGGER.Error(res.Exception, QueryErrorText);
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            PELLABEX.Component.DialogForm.ShowAlert(this, "操作提示", QueryErrorText);
+                        });
                         return;
                     }
                     var response = res.Result;

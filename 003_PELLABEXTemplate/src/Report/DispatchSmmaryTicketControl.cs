@@ -210,11 +210,11 @@ namespace PELLABEX.Template.Report
                 string startDate = this.dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
-                // isSearch is set and cleared on the worker thread, inside the task, not before
-                // StartNew. The finally block clears it even when the call throws.
+                // isSearch is set here, before StartNew, and cleared on the worker thread. The
+                // finally block clears it even when the call throws.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中");
                     try
                     {
@@ -228,11 +228,19 @@ namespace PELLABEX.Template.Report
                    
                 }).ContinueWith((Task<Tuple<bool, int, string, BasePagerResponseData<Object>>> res) =>
                 {
-                    // A faulted task is only logged. The grid keeps its previous rows and no alert
-                    // is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询配送汇总-按单汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询配送汇总-按单汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询配送汇总-按单汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     Tuple<bool, int, string, BasePagerResponseData<Object>> response = res.Result;

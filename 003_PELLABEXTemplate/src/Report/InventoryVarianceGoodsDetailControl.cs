@@ -261,9 +261,9 @@ namespace PELLABEX.Template.Report
                 string endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
 
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -283,7 +283,16 @@ namespace PELLABEX.Template.Report
 
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询盘点差异商品明细列表异常");
+                        LOGGER.Error(res.Exception, "查询盘点差异商品明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异商品明细列表异常", MessageBoxButtons.OK);
+                        });
                     }
                     else
                     {

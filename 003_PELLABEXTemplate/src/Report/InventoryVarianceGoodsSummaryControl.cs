@@ -232,9 +232,9 @@ namespace PELLABEX.Template.Report
                 
                 // Item1 is the success flag, Item2 a code, Item3 a message and Item4 the page of
                 // rows.
+                this.isSearch = true;
                 Task.Factory.StartNew<Tuple<bool, int, string, BasePagerResponseData<object>>>(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
 
                     try
@@ -253,10 +253,19 @@ namespace PELLABEX.Template.Report
                     // failure.
                     this.CloseToastNotify(this);
 
-                    // A faulted task is only logged, and the grid keeps whatever it showed before.
+                    // A faulted task is logged, the grid is cleared and the user is alerted.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询盘点差异商品汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询盘点差异商品汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询盘点差异商品汇总列表异常");
+                        });
                         return;
                     }
 
@@ -308,6 +317,7 @@ namespace PELLABEX.Template.Report
             {
                 // Only covers failures while reading filters and starting the task. Errors inside
                 // the task arrive through IsFaulted.
+                this.isSearch = false;
                 panel.DataSource = null;
 
                 this.LOGGER.Error(ex, "查询盘点差异商品汇总列表异常");
@@ -387,7 +397,7 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                foreach (ProductCategory entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                foreach (ProductCategory entity in dataSource.Where(x => parentId.Equals(x.ParentId)))
                 {
                     Node newNode = new Node();
                     newNode.Text = string.Format("{0}({1})", entity.Name, entity.Products);

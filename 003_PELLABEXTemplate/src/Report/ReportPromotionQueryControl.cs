@@ -249,9 +249,9 @@ namespace PELLABEX.Template.Report
 
                 // The remote query runs on a pool thread. The filter values above are read first,
                 // on the UI thread.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -282,11 +282,19 @@ namespace PELLABEX.Template.Report
                     // The continuation is not bound to the UI thread, so every grid or pager
                     // change below goes through UIControlSafeInvoke.
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged. The grid keeps its previous rows and no
-                    // dialog is shown.
+                    // A faulted task is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("促销查询异常");
+                        this.LOGGER.Error(res.Exception, "促销查询异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridpanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "促销查询异常", MessageBoxButtons.OK);
+                        }, true);
                         return;
                     }
 

@@ -161,10 +161,10 @@ namespace PELLABEX.Template.Report
                 // Dates are sent as plain days, for example "2024-03-01", with no time part.
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
+                isSearch = true;
                 Task.Factory
                     .StartNew<Tuple<bool, int, string, BasePagerResponseData<PurchaseSumInfoList>>>(() =>
                     {
-                        isSearch = true;
                         this.ShowToastNotify(this, "查询中", 10000);
                         try
                         {
@@ -183,7 +183,16 @@ namespace PELLABEX.Template.Report
                         this.CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error("查询采购汇总-品牌汇总列表异常");
+                            LOGGER.Error(res.Exception, "查询采购汇总-品牌汇总列表异常");
+                            if (IsDisposed || !IsHandleCreated)
+                            {
+                                return;
+                            }
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-品牌汇总列表异常");
+                            });
                             return;
                         }
                         // Item1 is the success flag, Item2 an error code, Item3 its message and

@@ -191,12 +191,11 @@ namespace PELLABEX.Template.Report
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
 
-                // isSearch is set inside the task, not before it starts, so two quick triggers can
-                // both pass the check above and both query before either sets the flag. The
-                // finally clears it once the fetch ends, before the results are shown.
+                // isSearch is set before the task starts. The finally clears it once the fetch
+                // ends, before the results are shown.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -210,11 +209,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((Task<Tuple<bool, int, string, BasePagerResponseData<PurchaseDetailInfoList>>> res) =>
                 {
                     CloseToastNotify(this);
-                    // A faulted fetch is only logged. The grid keeps its previous rows and no
-                    // alert is shown.
+                    // A faulted fetch is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购赠送明细列表异常");
+                        LOGGER.Error(res.Exception, "查询采购赠送明细列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            primaryGrid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购赠送明细列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -155,9 +155,9 @@ namespace PELLABEX.Template.Report
 
                 // The filter values above are read on the UI thread before this task starts,
                 // because the worker only receives them through the captured locals.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     var parameter = new PurchaseStoreCategoryParam
                     {
@@ -182,11 +182,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted request is only logged. The grid keeps its previous rows and no
-                    // alert is shown.
+                    // A faulted request is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-门店类别汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-门店类别汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke((() =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店类别汇总列表异常", MessageBoxButtons.OK);
+                        }));
                         return;
                     }
                     var response = res.Result;
@@ -302,7 +310,7 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     var item = new Node();
                     item.Text = string.Format("{0}({1})", entity.Name, entity.Products);

@@ -191,11 +191,9 @@ namespace PELLABEX.Template.Report
                 // the background task never touches the controls. Dates are sent as "yyyy-MM-dd"
                 // only, so the time parts (00:00:00 and 23:59:59) are dropped. For example, a
                 // range of 8 Jan to 10 Jan becomes "2021-01-08" and "2021-01-10".
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is set inside the task, not before StartNew, so there is a short
-                    // window between the check in DoQuery and this line.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -215,7 +213,16 @@ namespace PELLABEX.Template.Report
                     //查询异常
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-门店日汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-门店日汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店日汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     // Item1 is success. Item2 and Item3 are a code and a message, shown only on
@@ -344,9 +351,9 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                // In the child call, every category must have a non-null ParentId, and parent must
-                // be set.
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                // In the child call, a category with a null ParentId matches no parent, and parent
+                // must be set.
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     Node pNode = new Node();
                     pNode.Text = string.Format("{0}({1})", entity.Name, entity.Products);

@@ -171,9 +171,9 @@ namespace PELLABEX.Template.Report
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
                 // The service call runs on a pool thread. Everything that touches controls
                 // afterwards goes through UIControlSafeInvoke.
+                this.isSearch = true;
                 Task.Factory.StartNew<Tuple<bool, int, string, BasePagerResponseData<PurchaseSumInfoList>>>(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -187,11 +187,19 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith(res =>
                 {
                     this.CloseToastNotify(this);
-                    // On a faulted query the error is only logged. The grid keeps the rows from
-                    // the previous successful query.
+                    // A faulted query is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询采购汇总-供应商汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询采购汇总-供应商汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-供应商汇总列表异常");
+                        });
                         return;
                     }
                     var response = res.Result;

@@ -136,9 +136,9 @@ namespace PELLABEX.Template.Report
                 var phone = this.txtPhone.Text.Trim();
                 var takeNo = this.txtTakeNo.Text.Trim();
 
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     base.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -165,7 +165,16 @@ namespace PELLABEX.Template.Report
                     base.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error("跨店取货查询列表异常");
+                        base.LOGGER.Error(res.Exception, "跨店取货查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "跨店取货查询列表异常", MessageBoxButtons.OK);
+                        });
                     }
                     else
                     {

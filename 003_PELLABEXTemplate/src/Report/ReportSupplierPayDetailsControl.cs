@@ -255,12 +255,9 @@ namespace PELLABEX.Template.Report
                 // Every control value is read on the UI thread before the task starts, so the
                 // background work only sees plain strings and ints. The bill number text is the
                 // one control still read inside the task.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // isSearch is only set once the task is running, so two triggers fired close
-                    // together can both pass the check at the top of DoQuery and both issue a
-                    // query.
-                    this.isSearch = true;
 
                     this.ShowToastNotify(this, "查询中", 10000);
 
@@ -297,11 +294,20 @@ namespace PELLABEX.Template.Report
                     // grid and pager updates below therefore go through UIControlSafeInvoke.
                     this.CloseToastNotify(this);
 
-                    // On a fault the toast is closed and the error is logged, but the grid keeps
-                    // its old rows and no alert is shown.
+                    // On a fault the toast is closed, the error is logged, the grid is cleared and
+                    // an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("供应商往来账款-往来账款明细查询列表异常");
+                        LOGGER.Error(res.Exception, "供应商往来账款-往来账款明细查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "供应商往来账款-往来账款明细查询列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
 

@@ -189,12 +189,10 @@ namespace PELLABEX.Template.Report
                     }
                 }
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // isSearch is set inside the worker, not before StartNew, so two clicks in
-                    // quick succession can both pass the check at the top and start two queries.
-                    // It is cleared in finally so a failed call does not block later searches.
-                    isSearch = true;
+                    // isSearch is cleared in finally so a failed call does not block later searches.
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -208,11 +206,20 @@ namespace PELLABEX.Template.Report
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted query is only logged; the toast is already closed and the grid
-                    // keeps the previous page's rows.
+                    // A faulted query is logged, the grid is cleared and an alert is shown; the
+                    // toast is already closed.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询库存-品类汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询库存-品类汇总列表异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询库存-品类汇总列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 
@@ -362,9 +369,9 @@ namespace PELLABEX.Template.Report
             }
             else
             {
-                // Categories with a null ParentId would throw here; they are only expected at the
-                // top level, which the branch above handles.
-                foreach (var entity in dataSource.Where(x => x.ParentId.Equals(parentId)))
+                // Categories with a null ParentId match no parent here; they are only expected at
+                // the top level, which the branch above handles.
+                foreach (var entity in dataSource.Where(x => string.Equals(x.ParentId, parentId)))
                 {
                     var temp = new Node();
                     temp.Text = entity.Name;

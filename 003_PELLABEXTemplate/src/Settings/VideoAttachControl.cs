@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Settings
             int max2 = 100;
             int maxz = 16;
 
-            string pattern = @"((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))";
+            string pattern = @"^((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))$";
             var ipaddrText = txtIp.Text.Trim();
             if (string.IsNullOrWhiteSpace(ipaddrText.ToString()) || !Regex.IsMatch(ipaddrText.ToString(), pattern))
             {
@@ -335,6 +335,7 @@ namespace PELLABEX.Template.Settings
                                 // Ping.Send is synchronous. The UI thread waits until a reply
                                 // arrives or the default timeout passes.
                                 PingReply reply = pingSender.Send(param.IP);
+                                pingSender.Dispose();
                                 ShowToastNotify(this, string.Format("连接{0}", reply.Status == IPStatus.Success ? "成功" : "失败"));
                             }
                             catch (Exception ex)

@@ -182,7 +182,7 @@ namespace PELLABEX.Template.Tabs
         private void DoQuery(int pageNum, int pageSize)
         {
             // Drops the request while a background query is in flight, so pager clicks, Enter and
-            // button taps do not stack calls. The flag is set at the start of the task body and
+            // button taps do not stack calls. The flag is set before the task starts and
             // cleared once the service call returns or throws.
             if (isSearch) { return; }
             var panel = reportGrid.PrimaryGrid;
@@ -251,9 +251,9 @@ namespace PELLABEX.Template.Tabs
                 // The service call runs on a pool thread, and the continuation has no UI
                 // scheduler, so it also runs off the UI thread. Every control access below
                 // therefore goes through UIControlSafeInvoke.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     base.ShowToastNotify(this, "查询中",10000);
                     try
                     {
@@ -271,11 +271,19 @@ namespace PELLABEX.Template.Tabs
                 {
                     this.CloseToastNotify(this);
                     // Reading Result on a faulted task would rethrow inside the continuation, so
-                    // return here. The grid keeps the previous rows and only the log shows the
-                    // failure.
+                    // return here after logging, clearing the grid and showing an alert.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询出入库明细列表异常");
+                        LOGGER.Error(res.Exception, "查询出入库明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询出入库明细列表异常", MessageBoxButtons.OK, null, null);
+                        }, true, true);
                         return;
                     }
 

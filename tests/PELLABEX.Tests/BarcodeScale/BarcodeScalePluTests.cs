@@ -129,6 +129,47 @@ namespace PELLABEX.Tests.BarcodeScale
         }
 
         [Fact]
+        public void Mettler_files_stay_well_formed_for_names_and_units_with_xml_marks()
+        {
+            var product = P("12345", "23", 1m, 1, 1, "A&B<1>");
+            product.UnitName = "<件>";
+            var scale = new MTBarcodeScaleRL00();
+            Assert.True(scale.GeneratePLUFile(null, new List<ProductExt> { product }, BarCodeTypeEnum.变重商品, "2", 2, 3));
+            Assert.True(scale.GenerateHotKeyFile(new List<ProductExt> { product }));
+            var item = XDocument.Load(Path.Combine(Global.Instance.MtFileDataPath, "mtplu.xml")).Root.Element("Item");
+            Assert.Equal("A&B<1>", item.Descendants("Description").Single().Value);
+            Assert.Equal("<件>", (string)item.Descendants("ItemPrice").Single().Attribute("UnitDes"));
+            Assert.Equal("A&B<1>", XDocument.Load(Path.Combine(Global.Instance.MtFileDataPath, "mthotkey.xml")).Descendants("Title").Single().Value);
+        }
+
+        [Fact]
+        public void Mbl_keeps_a_long_name_to_the_field_and_fails_an_upload_that_sent_nothing()
+        {
+            Assert.True(new MBLBarcodeScale().GeneratePLUFile(null, new List<ProductExt> { P("1234", "42", 1m, 1, 1, new string('名', 40)) }, BarCodeTypeEnum.FourBitCode, "2", 2, 3));
+            Assert.Equal(1, MBLBarcodeScale.PluList.Count);
+            Assert.False(new MBLBarcodeScale().Upload("scale", 0, true));
+        }
+
+        [Fact]
+        public void Dahua_fills_an_empty_scale_code_and_fails_an_upload_that_sent_nothing()
+        {
+            var scale = new DHTMBarcodeScaleTM15A();
+            Assert.True(scale.GeneratePLUFile(null, new List<ProductExt> { P("12345", "", 1m, 1, 1, "梨") }, default(BarCodeTypeEnum), "2", 2, 3));
+            var line = File.ReadAllLines(Path.Combine(Global.Instance.DhFileDataPath, "dhBz5.txt"), Encoding.GetEncoding("GBK")).Single();
+            Assert.Equal("00000" + "12345" + "00100" + "0" + "001" + "2" + "00000" + "0" + "A梨" + "B", line);
+            Assert.False(scale.Upload("127.0.0.1", 0, true));
+        }
+
+        [Fact]
+        public void Plu_files_are_made_for_products_without_name_or_scale_code()
+        {
+            var products = new List<ProductExt> { P("42", null, 1m, 1, 1, null) };
+            Assert.True(new SIGANGBarcodeScale().GeneratePLUFile(null, products, BarCodeTypeEnum.定重商品, "21", 2, 3));
+            Assert.True(new YiJiaYiBarcodeScale().GeneratePLUFile(null, products, default(BarCodeTypeEnum), "2", 2, 3));
+            Assert.Equal("42\t42\t1\t\t0\t100\t1.00\t0\t0\t1\t0", File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PLU.txt"), Encoding.UTF8)[1]);
+        }
+
+        [Fact]
         public void Upload_of_a_brand_without_driver_fails_and_releases_the_scale()
         {
             var item = new BarcodeScaleItem { Id = "s1", Name = "秤1", BrandName = "顶尖LS6X系列", IpAddress = "127.0.0.1" };

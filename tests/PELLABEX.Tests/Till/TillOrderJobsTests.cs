@@ -74,6 +74,7 @@ namespace PELLABEX.Tests.Till
                 var order = (OrderObject)typeof(PayForm).GetField("_orderObject", Hidden).GetValue(payForm);
                 var promotion = Assert.Single(order.Promotions, x => x.PromotionType == PromotionType.OrderDiscountPromotion);
                 Assert.Equal(0.80m, promotion.DiscountRate);
+                Assert.Equal(2.00m, promotion.DiscountAmount);
                 Assert.Equal(8.00m, order.ReceivableAmount);
                 payForm.Close();
             }
@@ -177,6 +178,56 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void TheLossReasonDialogPreselectsTheSavedReasonAndSavesTheFirstOne()
+        {
+            bool wasOnline = Global.Instance.Online;
+            Global.Instance.Online = false;
+            try
+            {
+                using (var form = new FrmLossReason())
+                {
+                    // the list as the reasons service fills it: codes are strings
+                    var combo = (ComboBox)typeof(FrmLossReason).GetField("cmbLossReason", Hidden).GetValue(form);
+                    combo.DataSource = new[] { new { name = "破损", value = "1" }, new { name = "过期", value = "2" } }.ToList();
+                    combo.DisplayMember = "name";
+                    combo.ValueMember = "value";
+                    var order = CoreDatabase.NewOrder();
+                    order.LossReason = 2;
+                    form.BindUi(order);
+                    Assert.Equal(1, combo.SelectedIndex);
+
+                    combo.SelectedIndex = 0;
+                    typeof(FrmLossReason).GetMethod("Accept", Hidden).Invoke(form, null);
+                    Assert.Equal(1, order.LossReason);
+                }
+            }
+            finally
+            {
+                Global.Instance.Online = wasOnline;
+            }
+        }
+
+        [Fact]
+        public void QuickCreatesCategoryTreeTakesARootWithoutParentId()
+        {
+            using (var form = new ProductCreateNewForm())
+            {
+                var tree = (DevComponents.DotNetBar.Controls.ComboTree)typeof(ProductCreateNewForm).GetField("treeCategory", Hidden).GetValue(form);
+                var categories = new List<ProductCategory>
+                {
+                    new ProductCategory { Id = "t-root-a", Name = "甲", ParentId = null },
+                    new ProductCategory { Id = "t-root-b", Name = "乙", ParentId = "" },
+                    new ProductCategory { Id = "t-child-c", Name = "丙", ParentId = "t-root-b" },
+                };
+                typeof(ProductCreateNewForm).GetMethod("BindCategoryDataSource", Hidden).Invoke(form, new object[] { tree, categories, new List<string>() });
+
+                var roots = tree.Nodes[1].Nodes.Cast<DevComponents.AdvTree.Node>().ToList();
+                Assert.Equal(new[] { "甲", "乙" }, roots.Select(x => x.Text));
+                Assert.Equal("丙", Assert.Single(roots[1].Nodes.Cast<DevComponents.AdvTree.Node>()).Text);
+            }
+        }
+
+        [Fact]
         public void TheExchangeDialogFindsASettledSaleByItsTradeNumber()
         {
             var order = CoreDatabase.NewOrder();
@@ -224,6 +275,42 @@ namespace PELLABEX.Tests.Till
 
                 var row = Assert.Single(grid.PrimaryGrid.Rows.OfType<GridRow>());
                 Assert.Equal(order.TradeNo, row.Cells[2].Value);
+            }
+        }
+
+        [Fact]
+        public void ASecondWeChatPayConfirmedAtTheExceptionOrderCheckIsAddedBesideTheFirst()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_pay_mode where no = @0", "04");
+                db.Insert(new PayMode { Id = "pm04", No = "04", Name = "微信", IncomeFlag = 1, FrontFlag = 1 });
+            }
+            OrderUtils.GetPayMode("04", true);
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "t-exc-2", 10.00m, 1);
+            OrderUtils.Calculate(order);
+            // 4.00 paid by WeChat; the second WeChat pay of 6.00 had no answer yet
+            var first = CoreDatabase.Cash(order, 4.00m);
+            first.No = "04";
+            first.Name = "微信";
+            first.PayNo = "W1" + order.TradeNo;
+            order.OnlinePayLogId = OnLinePayLogUtils.SaveNewPayLog(OnLinePayBusTypeEnum.Sale, order.TradeNo, "W2" + order.TradeNo, 6.00m, 0, null,
+                PayChannelEnum.JHFPay, "04", "微信");
+            Assert.True(OrderUtils.Instance.UpdateAndSaveOrderException(order).Item1);
+
+            using (TillPage.Confirming())
+            using (var form = new ExceptionOrderDialogForm())
+            {
+                form.Show();
+                var grid = (SuperGridControl)typeof(ExceptionOrderDialogForm).GetField("gridControl", Hidden).GetValue(form);
+                grid.PrimaryGrid.SetActiveRow(grid.PrimaryGrid.Rows.OfType<GridRow>().Single(x => Equals(x.Cells[2].Value, order.TradeNo)));
+                // the customer's pay went through after all
+                OnLinePayLogUtils.UpdatePayLogPayStatus(order.OnlinePayLogId, OnLinePayPayStatusEnum.成功);
+                typeof(ExceptionOrderDialogForm).GetMethod("OnBeforeCheck", Hidden).Invoke(form, new object[] { null });
+
+                var checkedOrder = (OrderObject)typeof(ExceptionOrderDialogForm).GetField("Order", Hidden).GetValue(form);
+                Assert.Equal(new[] { 4.00m, 6.00m }, checkedOrder.Pays.Where(x => x.No == "04").Select(x => x.PaidAmount));
             }
         }
 

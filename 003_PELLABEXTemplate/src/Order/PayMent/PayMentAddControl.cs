@@ -181,9 +181,8 @@ namespace PELLABEX.Template.Order.PayMent
                 this.lblSotre.Text = string.Format(this.lblSotre.Tag.ToString(), _ticket.StoreName);
                 this.txtDescription.Text = _ticket.Description;
                 this.lblNo.Text = string.Format(this.lblNo.Tag.ToString(), _ticket.TradeNo);
-                // When a ticket is loaded, this picker is filled from SetDate, not from
-                // PaymentDate.
-                this.dtPaymentDate.Text = _ticket.SetDate;
+                // When a ticket is loaded, this picker is filled from PaymentDate.
+                this.dtPaymentDate.Text = _ticket.PaymentDate;
                 this.dtSales.Text = _ticket.SaleDate;
             }
             // The save, audit, delete and add buttons and all header inputs share a single
@@ -227,7 +226,8 @@ namespace PELLABEX.Template.Order.PayMent
             try
             {
                 // The try/catch around this block only covers starting the task. Failures inside
-                // the request show up as IsFaulted in the continuation and are logged there.
+                // the request show up as IsFaulted in the continuation, which logs them, clears
+                // the grid and alerts the user.
                 Task.Factory.StartNew(() =>
                 {
                     var result = SaleUtils.Instance.PayMentOrderDetails(new PayMentParam
@@ -241,7 +241,16 @@ namespace PELLABEX.Template.Order.PayMent
                 {
                     if (result.IsFaulted)
                     {
-                        LOGGER.Error("加载收银缴款单<{0}>明细异常", ticketId);
+                        LOGGER.Error(result.Exception, "加载收银缴款单<{0}>明细异常", ticketId);
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            this.superGridControl1.PrimaryGrid.Rows.Clear();
+                            NewFailDialogForm.ShowAlert(this, "操作提示", string.Format("加载收银缴款单<{0}>明细异常", ticketId));
+                        });
                         return;
                     }
                     var res = result.Result;
@@ -436,7 +445,15 @@ namespace PELLABEX.Template.Order.PayMent
                 this.CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error("查询收银缴款单明细列表异常");
+                    LOGGER.Error(res.Exception, "保存收银缴款单异常");
+                    if (this.IsDisposed || !this.IsHandleCreated)
+                    {
+                        return;
+                    }//判断主控件是否被释放了
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        NewFailDialogForm.ShowAlert(this, "操作提示", "保存收银缴款单异常");
+                    });
                 }
                 else
                 {

@@ -201,13 +201,12 @@ namespace PELLABEX.Template.Report.Member
                         return;
                     }
                 }
-                // The isSearch flag is set only inside the background task, so two quick triggers
-                // can both pass the check above before either sets it; the flag is cleared in the
+                // The isSearch flag is set before the background task starts; it is cleared in the
                 // finally as soon as the service call returns, before the result is shown.
+                isSearch = true;
                 var task = Task<Tuple<bool, int, string, BasePagerResponseData<MemberCardConsumDetailList>>>.Factory
                     .StartNew(() =>
                     {
-                        isSearch = true;
                         this.ShowToastNotify(this, "查询中", 10000);
 
                         try
@@ -233,11 +232,18 @@ namespace PELLABEX.Template.Report.Member
                     }).ContinueWith(res =>
                     {
                         this.CloseToastNotify(this);//关闭提示框
-                        // A faulted task only logs and returns after closing the toast, so the
-                        // grid keeps the previous page and no alert is shown.
+                        // A faulted task is logged after closing the toast; the grid is cleared
+                        // and an alert is shown.
                         if (res.IsFaulted)
                         {
-                            this.LOGGER.Error("储值卡消费明细列表异常");
+                            this.LOGGER.Error(res.Exception, "储值卡消费明细列表异常");
+                            if (this.IsDisposed || !this.IsHandleCreated)
+                                return;
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                panel.DataSource = null;
+                                DialogForm.ShowAlert(this, "操作提示", "储值卡消费明细列表异常", MessageBoxButtons.OK);
+                            }, true, true);
                             return;//如遇到异常，直接跳出
                         }
                         var response = res.Result;

@@ -100,12 +100,11 @@ namespace PELLABEX.Template.Report.Member
                 var endDate = this.dateRange.End.ToString("yyyy-MM-dd");
                 if (isSearch)
                     return;
-                // The busy flag is set inside the task body, so two quick triggers can both pass
-                // the check above before either sets it; the flag is also cleared when the fetch
-                // returns, not when the grid is filled.
+                // The busy flag is set before the task starts and cleared when the fetch returns,
+                // not when the grid is filled.
+                isSearch = true;
                 Task<Tuple<bool, int, string, BasePagerResponseData<MemberAmountStoreSum>>>.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     try
                     {
                         this.ShowToastNotify(this, "查询中", 10000);
@@ -121,7 +120,14 @@ namespace PELLABEX.Template.Report.Member
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询门店储值详情汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询门店储值详情汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                            return;
+                        this.UIControlSafeInvoke((() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询门店储值详情汇总列表异常", MessageBoxButtons.OK, null, null);
+                        }), true, true);
                         return;
                     }
 

@@ -115,11 +115,9 @@ namespace PELLABEX.Template.Report.Member
                 {
                     return;
                 }
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The busy flag is set inside the task, not before it starts, so two calls
-                    // made before the task runs can both pass the check above.
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10 * 1000);
                     try
                     {
@@ -140,11 +138,18 @@ namespace PELLABEX.Template.Report.Member
                 }).ContinueWith((res) => 
                 {
                     this.CloseToastNotify(this);
-                    // A faulted task only logs; the grid keeps its previous rows and no dialog is
-                    // shown.
+                    // A faulted task is logged, the grid is cleared and a dialog is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询个人储值详情汇总列表异常");
+                        LOGGER.Error(res.Exception, "查询个人储值详情汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() => {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询个人储值详情汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
 

@@ -188,9 +188,9 @@ namespace PELLABEX.Template.Report.Member
                     }
                 }
                
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中",10000);
                     try
                     {
@@ -207,7 +207,16 @@ namespace PELLABEX.Template.Report.Member
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询积分兑换礼品明细列表异常");
+                        LOGGER.Error(res.Exception, "查询积分兑换礼品明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            grid.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换礼品明细列表异常");
+                        });
                         return;
                     }
 

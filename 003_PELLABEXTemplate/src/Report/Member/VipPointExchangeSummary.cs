@@ -94,11 +94,9 @@ namespace PELLABEX.Template.Report.Member
                 // before this check, on the UI thread.
                 if (isSearch) return;
 
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is only set once the task body runs, so two calls made before the
-                    // task starts can both get past the check above.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10 * 1000);
                     try
                     {
@@ -116,11 +114,16 @@ namespace PELLABEX.Template.Report.Member
 
                     this.CloseToastNotify(this);
 
-                    // A faulted task leaves the grid and pager unchanged, and only a log line is
-                    // written; the user gets no alert on this path.
+                    // A faulted task is logged, the grid is cleared and the user gets an alert.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询积分兑换礼品汇总列表异常");
+                        this.LOGGER.Error(res.Exception, "查询积分兑换礼品汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) { return; }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询积分兑换礼品汇总列表异常", MessageBoxButtons.OK);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

@@ -212,10 +212,10 @@ namespace PELLABEX.Template.Report.Purchase
                     }
                 }
 
-                // The busy flag is set inside the task and cleared in finally, so it resets even
+                // The busy flag is set before the task and cleared in finally, so it resets even
                 // when the service call throws.
+                this.isSearch = true;
                 Task.Factory.StartNew(() => {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 1000 * 10);
                     try {
                         var response = PurchaseUtils.Instance.LYSalesQuery(storeId, productNo, subNo, productName, salesType, salesSign, supplierId, brandId, categoryId, startDate, endDate, pageNum, pageSize);
@@ -225,10 +225,15 @@ namespace PELLABEX.Template.Report.Purchase
                     }
                 }).ContinueWith(res => {
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged. The toast is already closed, and the grid
-                    // keeps the previous page.
+                    // A faulted task is logged. The toast is already closed; the grid is cleared
+                    // and an alert is shown.
                     if (res.IsFaulted) {
-                        LOGGER.Error("查询联营销售查询列表异常");
+                        LOGGER.Error(res.Exception, "查询联营销售查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() => {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询联营销售查询列表异常");
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

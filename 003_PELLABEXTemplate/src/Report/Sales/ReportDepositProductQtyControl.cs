@@ -239,12 +239,12 @@ namespace PELLABEX.Template.Report.Sales
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
 
-                // The background task sets isSearch, and DoQuery returns at once while it is set.
+                // isSearch is set before the task starts, and DoQuery returns at once while it is set.
                 // Extra clicks, Enter presses or filter changes during a running query are
                 // dropped, not queued.
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSearch = true;
                     ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -265,11 +265,19 @@ namespace PELLABEX.Template.Report.Sales
                 {
                     CloseToastNotify(this);
 
-                    // On a fault the grid and pager keep their previous contents. Only a log entry
-                    // is written and nothing is shown to the user.
+                    // On a fault the error is logged, the grid is cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error("查询寄存查询-商品寄存数量异常");
+                        LOGGER.Error(res.Exception, "查询寄存查询-商品寄存数量异常");
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询寄存查询-商品寄存数量异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
 

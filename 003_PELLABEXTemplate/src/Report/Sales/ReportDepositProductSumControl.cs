@@ -168,8 +168,7 @@ namespace PELLABEX.Template.Report.Sales
         /// <summary>查询</summary>
         private void DoQuery(int pageNum, int pageSize)
         {
-            // Guards against overlapping queries. The flag is set inside the background task, not
-            // here, so two clicks in quick succession can both pass this check before either task
+            // Guards against overlapping queries. The flag is set before the background task
             // starts.
             if (this.isSearch)
             {
@@ -198,9 +197,9 @@ namespace PELLABEX.Template.Report.Sales
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
                 // Filter values are read above on the UI thread and captured as locals, because
                 // the task body runs on a pool thread and must not touch the controls.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -220,11 +219,19 @@ namespace PELLABEX.Template.Report.Sales
                     // The toast is closed first on every path, including a faulted task, so the
                     // ten-second "querying" notice never lingers after a reply.
                     this.CloseToastNotify(this);
-                    // A faulted task is only logged; the grid keeps its previous rows and the user
-                    // sees no alert.
+                    // A faulted task is logged, the grid is cleared and the user sees an alert.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询寄存查询-寄存商品存取异常");
+                        this.LOGGER.Error(res.Exception, "查询寄存查询-寄存商品存取异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询寄存查询-寄存商品存取异常", MessageBoxButtons.OK, null, null);
+                        }, true, true);
                         return;
                     }
                     var response = res.Result;

@@ -161,11 +161,9 @@ namespace PELLABEX.Template.Report.Sales
                 // is dropped, and the server receives whole days like "2021-01-08".
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
+                isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is only set once the background task runs, not at the moment this
-                    // method is entered.
-                    isSearch = true;
                     this.ShowToastNotify(this, "查询中", 10000);
                     try
                     {
@@ -180,11 +178,20 @@ namespace PELLABEX.Template.Report.Sales
                 }).ContinueWith((res) =>
                 {
                     this.CloseToastNotify(this);
-                    // A faulted request is only logged. The toast is already closed and the grid
-                    // keeps its previous rows.
+                    // A faulted request is logged. The toast is already closed; the grid is cleared
+                    // and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error("查询寄存查询-取货记录异常");
+                        this.LOGGER.Error(res.Exception, "查询寄存查询-取货记录异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询寄存查询-取货记录异常");
+                        });
                         return;
                     }
                     var response = res.Result;
