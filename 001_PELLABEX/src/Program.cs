@@ -68,7 +68,8 @@ namespace PELLABEX
             NLogUtils.InitLogger();
 
             //1.初始化空数据库
-            var dbExisted = File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data") + @"\estore.s3db");
+            var dbFullName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data") + @"\estore.s3db";
+            var dbExisted = File.Exists(dbFullName);
             try
             {
                 InitData.InitDataBase();
@@ -77,7 +78,6 @@ namespace PELLABEX
             {
                 // A half-built database file is deleted so the next start creates it again from
                 // scratch.
-                var dbFullName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data") + @"\estore.s3db";
                 if (!dbExisted && File.Exists(dbFullName))
                 {
                     File.Delete(dbFullName);

@@ -210,10 +210,7 @@ namespace PELLABEX.Template
                     {
                         if (cachecontrolnames[i] != instance.Name && container.Controls.ContainsKey(cachecontrolnames[i]))
                         {
-                            if (cachecontrolnames[i] != instance.Name)
-                            {
-                                container.Controls[cachecontrolnames[i]].Dispose();
-                            }
+                            container.Controls[cachecontrolnames[i]].Dispose();
                             container.Controls.RemoveByKey(cachecontrolnames[i]);
                         }
                     }

@@ -51,7 +51,8 @@ namespace BarcodeScale
             AppDomain.CurrentDomain.UnhandledException += CurrentDomainUnhandledException;
             Application.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("zh-CN");
 
-            var dbExisted = File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assistant_data") + "\\estore.s3db");
+            var dbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assistant_data") + "\\estore.s3db";
+            var dbExisted = File.Exists(dbFile);
             try
             {
                 //初始化数据库
@@ -61,7 +62,6 @@ namespace BarcodeScale
             {
                 // When initialization fails a database file made by this start is deleted so the
                 // next start can create it again. The program then exits without starting.
-                var dbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "assistant_data") + "\\estore.s3db";
                 if (!dbExisted && File.Exists(dbFile))
                 {
                     File.Delete(dbFile);

@@ -388,7 +388,7 @@ namespace PELLABEX.Template.Bill
                             var failMsg = Convert.ToString(excpandoObj["msg"]);
                             OnLinePayLogUtils.UpdatePayLogPayStatus(psLogId, OnLinePayPayStatusEnum.Fail, failMsg);
                             result = new Tuple<bool, string>(false, failMsg);
-                            logger.Error("订单[{0}]核销优惠券[{1}]失败[{2}]", order.TradeNo, tmpCouponJson, excpandoObj["msg"]);
+                            logger.Error("订单[{0}]核销优惠券[{1}]失败[{2}]", order.TradeNo, tmpCouponJson, failMsg);
                         }
                     }
                     else

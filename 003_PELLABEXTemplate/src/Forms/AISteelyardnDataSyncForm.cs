@@ -358,15 +358,6 @@ namespace PELLABEX.Template.Forms
                                             DialogForm.ShowAlert(this, "操作提示", errMsg, MessageBoxButtons.OK);
                                         }, false, true);
                                     }
-                                    else if(!File.Exists(filePath))
-                                    {
-                                        this.UIControlSafeInvoke(() =>
-                                        {
-                                            btnReplace.Enabled = true;
-                                            btnUpload.Enabled = true;
-                                            DialogForm.ShowAlert(this, "操作提示", "学习数据文件路径" + filePath + "不存在，请检查是否下载失败", MessageBoxButtons.OK);
-                                        }, false, true);
-                                    }
                                 };
                                 while (webClient.IsBusy) Thread.Sleep(100);
                             }

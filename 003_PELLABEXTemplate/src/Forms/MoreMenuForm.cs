@@ -87,7 +87,6 @@ namespace PELLABEX.Template.Forms
             // just gets the default colours.
             if (this.mainContainer.SubItems.Count > 0)
             {
-                int index = 0;
                 foreach (BaseItem item in this.mainContainer.SubItems)
                 {
                     MetroTileItem tileItem = item as MetroTileItem;
@@ -108,7 +107,6 @@ namespace PELLABEX.Template.Forms
                                 tileItem.TileStyle.BackColor = tileItem.TileStyle.BackColor2 = this.GetThemeColor("right_bottom_btn_back_color");
                                 tileItem.TileStyle.BorderColor = tileItem.TileStyle.BorderColor2 = this.GetThemeColor("right_bottom_btn_border_color");
                             }
-                            index++;
                         }
                         else {
                             tileItem.TileStyle.TextColor = this.GetThemeColor("right_bottom_btn_fore_color");

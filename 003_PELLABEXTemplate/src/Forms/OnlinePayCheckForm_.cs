@@ -411,7 +411,7 @@ namespace PELLABEX.Template.Forms
                                             LOGGER.Info("核销聚好付退款查询成功,退款订单ID为[" + refundNo + "],退款查询结果:<" + JsonUtils.Serialize(res) + ">");
                                             // Here Paid means the refund is confirmed. This is the
                                             // status CheckAllRefundStatus looks for in every row.
-                                            OnLinePayLogUtils.UpdatePayLogPayStatus(payLog.Id, OnLinePayPayStatusEnum.Paid, res.resp_msg != null ? res.resp_msg : (res.result_msg ?? ""), res.out_refund_no, "", "", "");
+                                            OnLinePayLogUtils.UpdatePayLogPayStatus(payLog.Id, OnLinePayPayStatusEnum.Paid, res.resp_msg ?? res.result_msg ?? "", res.out_refund_no, "", "", "");
                                             ShowToastNotify(this, "聚好付退款查询成功!", eToastPosition.MiddleCenter);
                                             // The caller is notified and the form closed only once
                                             // every listed refund row is Paid. Otherwise the form

@@ -104,7 +104,6 @@ namespace PELLABEX.Template.Forms
                 }
                 else
                 {
-                    writeRfidCount = 0;
                     DialogForm.ShowAlert(this, "提醒消息", result.Item2);
                 }
             }
@@ -157,7 +156,6 @@ namespace PELLABEX.Template.Forms
                             if (writeRFIDallOk)
                             {
                                 writeMsg = "写标签成功";
-                                writeRFIDallOk = true;
                             }
                             Thread.Sleep(50);
                         }

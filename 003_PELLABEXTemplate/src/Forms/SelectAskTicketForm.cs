@@ -279,7 +279,7 @@ namespace PELLABEX.Template.Forms
                     if (res.IsFaulted)
                     {
                         LOGGER.Error(res.Exception, "查询待发货要货单列表异常");
-                        if (this.IsDisposed || !this.IsHandleCreated)
+                        if (this.IsDisposed)
                         {
                             return;
                         }

@@ -31,10 +31,6 @@ namespace PELLABEX.Template.Forms
         protected void RefreshShoppingCart(ShoppingCart item, SuperGridControl gridControl, DoubleBufferPanelX container = null)
         {
             IOrderedEnumerable<ShoppingCartRow> orderedEnumerable = item.Rows.OrderBy((ShoppingCartRow x) => x.Order);
-            // Summed again once the loop below has rewritten Display on the price and amount rows,
-            // so the width uses the final flags. Example: displayed widths 120,
-            // 80 and 80 plus a hidden 60 give 280.
-            decimal num = Enumerable.Sum(Enumerable.Where(orderedEnumerable, (ShoppingCartRow x) => x.Display), (ShoppingCartRow m) => m.Width);
             try
             {
                 GridPanel primaryGrid = gridControl.PrimaryGrid;
@@ -127,7 +123,10 @@ namespace PELLABEX.Template.Forms
             }
             finally
             {
-                num = Enumerable.Sum(Enumerable.Where(orderedEnumerable, (ShoppingCartRow x) => x.Display), (ShoppingCartRow m) => m.Width);
+                // Summed once the loop above has rewritten Display on the price and amount rows, so
+                // the width uses the final flags. Example: displayed widths 120, 80 and 80 plus a
+                // hidden 60 give 280.
+                decimal num = Enumerable.Sum(Enumerable.Where(orderedEnumerable, (ShoppingCartRow x) => x.Display), (ShoppingCartRow m) => m.Width);
                 gridControl.Width = Convert.ToInt32(num);
                 gridControl.HScrollBarVisible = false;
                 gridControl.VScrollBarVisible = true;

@@ -39,10 +39,6 @@ namespace PELLABEX.Template.Forms
 			// reportGrid1, replacing the white designer colours with the dark theme.
 			RenderingBackColor();
 			newTopControl1.Title = "快捷键说明";
-			// The designer already wires CloseClick to OnCloseClick, so the handler is detached
-			// before being attached here and one header click calls CloseForm once.
-			newTopControl1.CloseClick -= OnCloseClick;
-			newTopControl1.CloseClick += OnCloseClick;
 		}
 
 		public override void RegisterHook(string msg = null)

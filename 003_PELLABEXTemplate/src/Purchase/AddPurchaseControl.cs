@@ -756,7 +756,7 @@ namespace PELLABEX.Template.Purchase
                 // On a fault the save error is logged, and the user gets a failure dialog.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "保存采购单异常");
                     if (this.IsDisposed || !this.IsHandleCreated)
                     {
                         return;

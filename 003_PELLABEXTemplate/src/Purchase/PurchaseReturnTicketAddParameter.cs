@@ -246,8 +246,7 @@ namespace PELLABEX.Template.Purchase
                     this.CloseToastNotify(this);
                     if (result.IsFaulted)
                     {
-                        this.LOGGER.Error(result.Exception, string.Format("加载采购退货单<{0}>明细异常",
-                            ticketId));
+                        this.LOGGER.Error(result.Exception, "加载采购退货单<{0}>明细异常", ticketId);
                         if (this.IsDisposed || !this.IsHandleCreated)
                         {
                             return;

@@ -548,13 +548,10 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers the synchronous setup. Failures inside the task surface
                 // through IsFaulted in the continuation.
+                this.isSearch = false;
                 gridpanel.DataSource = null;
                 this.LOGGER.Error(ex, "促销查询异常");
                 DialogForm.ShowAlert(this, "操作提示", "促销查询异常", MessageBoxButtons.OK);
-            }
-            finally
-            {
-                this.isSearch = false;
             }
         }
 

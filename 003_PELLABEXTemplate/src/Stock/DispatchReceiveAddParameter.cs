@@ -609,7 +609,7 @@ namespace PELLABEX.Template.Stock
                 CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "保存" + _Type.Name() + "异常");
                     if (IsDisposed || !IsHandleCreated)
                     {
                         return;

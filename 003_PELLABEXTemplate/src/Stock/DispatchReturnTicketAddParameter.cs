@@ -659,7 +659,7 @@ namespace PELLABEX.Template.Stock
                 // failure message.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "保存退货申请单异常");
                     if (this.IsDisposed || !this.IsHandleCreated) return;
                     this.UIControlSafeInvoke(() =>
                     {

@@ -686,7 +686,7 @@ namespace PELLABEX.Template.Stock
 
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                    LOGGER.Error(res.Exception, "保存{0}异常", _ticketType.Name());
                     if (this.IsDisposed || !this.IsHandleCreated)
                     {
                         return;

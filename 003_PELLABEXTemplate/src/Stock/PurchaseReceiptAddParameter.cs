@@ -932,7 +932,7 @@ namespace PELLABEX.Template.Stock
                 // A faulted call is logged and the user sees a failure message.
                 if (res.IsFaulted)
                 {
-                    LOGGER.Error(res.Exception, "查询采购入库列表异常");
+                    LOGGER.Error(res.Exception, "保存采购入库单异常");
                     if (this.IsDisposed || !this.IsHandleCreated)
                     {
                         return;

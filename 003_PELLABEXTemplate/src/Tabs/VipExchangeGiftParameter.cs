@@ -331,7 +331,7 @@ namespace PELLABEX.Template.Tabs
 
                         if (res.IsFaulted)
                         {
-                            LOGGER.Error(res.Exception, "查询库存-商品汇总列表异常");
+                            LOGGER.Error(res.Exception, "兑换异常");
                             if (IsDisposed || !IsHandleCreated) return;
                             this.UIControlSafeInvoke(() =>
                             {

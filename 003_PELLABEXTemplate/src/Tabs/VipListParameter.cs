@@ -167,7 +167,7 @@ namespace PELLABEX.Template.Tabs
                     // A failed task is logged, the grid is cleared and the user gets an alert.
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error(res.Exception, "查询门店会员列表异常:" + res.Exception.Message);
+                        base.LOGGER.Error(res.Exception, "查询门店会员列表异常");
                         if (this.IsDisposed || !this.IsHandleCreated)
                         {
                             return;
