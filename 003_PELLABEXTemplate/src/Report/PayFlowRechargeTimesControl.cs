@@ -24,6 +24,7 @@ namespace PELLABEX.Template.Report
     /// </summary>
     public partial class PayFlowRechargeTimesControl : PELLABEX.Template.Tabs.AbstractTabItem
     {
+        private int _queryVersion = 0;
         #region 构造
         /// <summary>
         /// 声明构造函数
@@ -111,6 +112,7 @@ namespace PELLABEX.Template.Report
         private void DoQuery(int pageNum, int pageSize)
         {
             GridPanel panel = this.reportGrid1.PrimaryGrid;
+            int queryVersion = ++_queryVersion;
             try
             {
                 string tradeNo = txtTradeNo.Text.Trim();
@@ -259,6 +261,7 @@ namespace PELLABEX.Template.Report
                                 // disposed between the check above and the moment the delegate
                                 // runs.
                                 if (this.IsDisposed || !this.IsHandleCreated) { return; };
+                                if (queryVersion != _queryVersion) { return; };
                                 panel.Footer.Text = footerText;
                             });
                         }
