@@ -30,6 +30,11 @@ namespace PELLABEX.Template.Report
         string[] _tradeWay = new string[] { "销售|退货", "销售", "退货" };
 
         /// <summary>
+        /// 当前查询序号
+        /// </summary>
+        private int _queryVersion = 0;
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         public PayFlowTradeControl()
@@ -143,6 +148,7 @@ namespace PELLABEX.Template.Report
         private void DoQuery(int pageNum, int pageSize)
         {
             var rowPanel = reportGrid1.PrimaryGrid;
+            int queryVersion = ++this._queryVersion;
 
             try
             {
@@ -321,6 +327,8 @@ namespace PELLABEX.Template.Report
                             // This check is repeated because the control can be disposed between
                             // queuing the call and running it on the UI thread.
                             if (this.IsDisposed || !this.IsHandleCreated) return;
+                            //只显示最新一次查询的汇总
+                            if (queryVersion != this._queryVersion) return;
                             //footer
                             rowPanel.Footer.Text = footerText;
                         });
