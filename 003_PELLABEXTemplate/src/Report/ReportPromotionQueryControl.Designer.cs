@@ -305,7 +305,7 @@ namespace PELLABEX.Template.Report
             // price
             // 
             this.price.DataPropertyName = "Price";
-            this.price.HeaderText = "类别";
+            this.price.HeaderText = "价格";
             this.price.Name = "price";
             this.price.Width = 150;
             // 
