@@ -179,9 +179,17 @@ namespace PELLABEX.Template.Report
                     CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        // A faulted task is only logged. The grid keeps its previous rows and no
-                        // alert is shown.
-                        LOGGER.Error("查询采购入库明细列表异常");
+                        // A faulted task is logged, the grid is cleared and an alert is shown.
+                        LOGGER.Error(res.Exception, "查询采购入库明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询采购入库明细列表异常", MessageBoxButtons.OK);
+                        });
                         return;
                     }
                     var response = res.Result;
@@ -227,6 +235,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 gridPanel.DataSource = null;
                 LOGGER.Error(ex, "查询采购入库明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购入库明细列表异常", MessageBoxButtons.OK);
