@@ -209,7 +209,7 @@ namespace PELLABEX.Template.Report
                             }
                             this.UIControlSafeInvoke(() =>
                             {
-                                SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
+                                if (ReferenceEquals(_orderObject, orderObject)) SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
                             });
                         });
                     }
@@ -225,10 +225,9 @@ namespace PELLABEX.Template.Report
                             if (result.Item3.CardList != null && result.Item3.CardList.Any())
                             {
                                 // FirstOrDefault can return null when no card in the list matches
-                                // cardNo, and then reading TotalAmount throws inside the task, so
-                                // SetDetailsValue is not called for this order.
+                                // cardNo, and then the balance taken from the order is kept.
                                 var card = result.Item3.CardList.FirstOrDefault(f => f.CardNo == cardNo);
-                                totalAmount = card.TotalAmount;
+                                totalAmount = card?.TotalAmount ?? totalAmount;
                                 // A card payment on the order overrides the online balance and
                                 // card number, because its after-payment amount is the balance as
                                 // of this sale.
@@ -245,7 +244,7 @@ namespace PELLABEX.Template.Report
                         }
                         this.UIControlSafeInvoke(() =>
                         {
-                            SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
+                            if (ReferenceEquals(_orderObject, orderObject)) SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
                         });
                     });
                 }
@@ -285,7 +284,7 @@ namespace PELLABEX.Template.Report
             string str1 = str;
             if (GetPrintStringLength(str) < length)
             {
-                str1 = str.PadRight(length, ' ');
+                str1 = str.PadRight(str.Length + length - GetPrintStringLength(str), ' ');
             }
             return str1;
         }
