@@ -313,7 +313,7 @@ namespace PELLABEX.Template.Report
         {
             // Only a click on a cell whose text is exactly "核销退款" starts an online payment refund.
             // All other cells are ignored.
-            if (e.GridCell.Value.ToString().Equals("核销退款"))
+            if (e.GridCell.Value?.ToString() == "核销退款")
             {
                 var grid = this.reportGrid1.ActiveRow;
 
