@@ -60,10 +60,9 @@ namespace PELLABEX.Template.Report
                     int distance = row["quantity"].ColumnIndex - row["name"].ColumnIndex;
                     if (distance > 1)
                     {
-                        // The loop bound is the column distance, not the quantity column's index,
-                        // so it only reaches the quantity column when the name column sits at
-                        // index 0; only visible columns add their width.
-                        for (int k = row["name"].ColumnIndex + 1; k <= distance; k++)
+                        // The loop covers the columns between the name and quantity columns;
+                        // only visible columns add their width.
+                        for (int k = row["name"].ColumnIndex + 1; k < row["quantity"].ColumnIndex; k++)
                         {
                             if (row[k].IsCellVisible == true)
                             {
