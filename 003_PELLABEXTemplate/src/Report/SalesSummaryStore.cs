@@ -121,7 +121,7 @@ namespace PELLABEX.Template.Report
 		                                        , roi.productId, roi.barCode, roi.subNo, roi.productName, roi.specId
 		                                        , roi.specName, roi.categoryId, roi.categoryName, roi.brandId, roi.brandName
 		                                        , roi.supplierId, roi.supplierName, roi.managerType, roi.purPrice
-		                                        , roi.giftQuantity * roi.purPrice AS costgiftAmount, 0 AS quantity, roi.quantity AS returnQuantity
+		                                        , roi.giftQuantity * roi.purPrice AS costgiftAmount, 0 AS quantity, roi.quantity - roi.giftQuantity AS returnQuantity
 		                                        , roi.rquantity, roi.giftQuantity, 0 AS totalAmount, roi.totalAmount AS returnTotalAmount, 0 AS totalDiscountAmount
 		                                        , roi.totalDiscountAmount AS returnTotalDiscountAmount, 0 AS totalReceivableAmount, roi.totalReceivableAmount AS returnAmount, roi.ramount, 0 AS giftAmount
 		                                        , roi.giftAmount AS returnGiftAmount,(roi.quantity * roi.purPrice) as costAmount, roi.finishDate
