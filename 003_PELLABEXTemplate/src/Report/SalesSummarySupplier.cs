@@ -150,7 +150,7 @@ FROM (
     , SUM(oi.ramount) AS ramount
 	,SUM(oi.giftAmount) AS giftAmount
     , 0 AS returnGiftAmount
-    , (oi.quantity * oi.purPrice) AS costAmount
+    , SUM(oi.quantity * oi.purPrice) AS costAmount
 	, oi.finishDate, oi.rowType AS rowType
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
@@ -214,7 +214,7 @@ FROM (
         , SUM(oi.ramount) AS ramount
 	    ,SUM(oi.giftAmount) AS giftAmount
         , 0 AS returnGiftAmount
-        , (oi.quantity * oi.purPrice) AS costAmount
+        , SUM(oi.quantity * oi.purPrice) AS costAmount
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
     GROUP BY  oi.supplierId
@@ -289,7 +289,7 @@ GROUP BY  oi.supplierId
 
                         var obj = new
                         {
-                            supplierNo = supplierDic.Keys.Contains(x["supplierId"].ToString()) ? supplierDic[x["supplierId"].ToString()] : "",
+                            supplierNo = supplierDic.Keys.Contains(Convert.ToString(x["supplierId"])) ? supplierDic[Convert.ToString(x["supplierId"])] : "",
                             supplierName = StringUtils.GetString(x["supplierName"]),
                             quantity = quantity,
                             giftQuantity = giftQuantity,
