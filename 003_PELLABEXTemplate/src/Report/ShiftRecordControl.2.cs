@@ -160,7 +160,7 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                                     // is used as the top-level category id. Example: paths "A,B"
                                     // with quantity 2 and "A,C" with quantity 3 merge into one
                                     // entry for A with quantity 5.
-                                    pIdStrings = kvp["path"].ToString().Split(new char[] { ',' });//根据分类路径拆分出一级分类id
+                                    pIdStrings = Convert.ToString(kvp["path"]).Split(new char[] { ',' });//根据分类路径拆分出一级分类id
                                     if(map.ContainsKey(pIdStrings[0])) //已经添加过这个一级分类，叠加该分类的数据
                                     {
                                         decimal countQuantity;
@@ -365,9 +365,11 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                         }
                         catch (Exception ex)
                         {
-                            // Errors are only logged. Lists filled before the failure keep their
-                            // new values, and the rest keep what they held before.
+                            // Errors are logged, the loaded ticket is dropped, so a partly
+                            // loaded handover is neither drawn nor reprinted, and the user is told.
                             logger.Error(ex, "统计交班数据异常");
+                            _shift = null;
+                            DialogForm.ShowAlert(this, "操作提示", "统计交班数据异常");
                         }
                         finally
                         {
@@ -432,11 +434,11 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                 }
                 if (_timeRechargeList != null)
                 {
-                    _shift.TimeRechargePays = _timesPayList;
+                    _shift.TimeRechargePays = _timesPayList.ToList();
                 }
                 if (_timesReturnList != null)
                 {
-                    _shift.TimeRefundPays = _timesReturnList;
+                    _shift.TimeRefundPays = _timesReturnList.ToList();
                 }
                 if (_orderDiscountList != null)
                 {
@@ -449,8 +451,8 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
 
                 // Sales and refund pay rows come from the order pay breakdown built when the row
                 // was activated.
-                _shift.SalePays = _payList;
-                _shift.RefundPays = _returnPayList;
+                _shift.SalePays = _payList.ToList();
+                _shift.RefundPays = _returnPayList.ToList();
 
                 _shift.TicketCash = _cashDetail;
                 // The date on the ticket is the current date, not the date of the handover.
@@ -503,13 +505,14 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                 // background and this handler does not wait for it.
                 ShowToastNotify(this, "交班单打印中...");
 
-                // Printing runs off the UI thread and reads the shared _shift, so selecting
-                // another row while it prints can change the data being printed.
+                // Printing runs off the UI thread on a captured ticket, so selecting another row
+                // while it prints does not change the data being printed.
+                var shift = _shift;
                 Task.Factory.StartNew(() =>
                 {
                     // RePrint marks the ticket as a reprint.
-                    _shift.RePrint = true; // 标志职位补打
-                    PrintHelper.PrintShiftTicket(PrintTicketEnum.ShiftTicket, "交班单-补打", _shift);
+                    shift.RePrint = true; // 标志职位补打
+                    PrintHelper.PrintShiftTicket(PrintTicketEnum.ShiftTicket, "交班单-补打", shift);
                 });
             }
         }
