@@ -36,6 +36,8 @@ namespace PELLABEX.Template.Report
             }
 
             Graphics graphics = null;
+            StringFormat sfLeft = null, sfCenter = null, sfRight = null;
+            SolidBrush blackBrush = null, blueBrush = null;
 
             try
             {
@@ -53,16 +55,16 @@ namespace PELLABEX.Template.Report
                 // the memo. Table columns use their own fixed widths instead.
                 float rowWidth = panelDetail.Width - left_margin * 2;
 
-                StringFormat sfLeft = new StringFormat
+                sfLeft = new StringFormat
                 {
                     LineAlignment = StringAlignment.Center,
                 };
-                StringFormat sfCenter = new StringFormat
+                sfCenter = new StringFormat
                 {
                     LineAlignment = StringAlignment.Center,
                     Alignment = StringAlignment.Center,
                 };
-                StringFormat sfRight = new StringFormat
+                sfRight = new StringFormat
                 {
                     LineAlignment = StringAlignment.Center,
                     Alignment = StringAlignment.Far,
@@ -71,8 +73,8 @@ namespace PELLABEX.Template.Report
 
                 string title = "交班单";
 
-                SolidBrush blackBrush = new SolidBrush(Color.Black);
-                SolidBrush blueBrush = new SolidBrush(ColorTranslator.FromHtml("#4AB3FD"));
+                blackBrush = new SolidBrush(Color.Black);
+                blueBrush = new SolidBrush(ColorTranslator.FromHtml("#4AB3FD"));
 
                 //标题
                 var titleSize = graphics.MeasureString(title, Constant.BIG_FONT_BOLD);
@@ -139,7 +141,7 @@ namespace PELLABEX.Template.Report
                 // This total sums the unrounded amounts and rounds once. It can differ by a cent
                 // from adding the rounded rows above it: two rows of 0.004 each show 0.00, while
                 // the total rounds 0.008.
-                payAmout = _shiftPayList.Sum(x => x.Amount).ToRound(2);
+                payAmout = _shiftPayList?.Sum(x => x.Amount).ToRound(2) ?? 0;
                 DrawLine(graphics, left_margin, y, rowWidth);
                 graphics.DrawString("合计：", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin, y, pay_values[0], top_margin), sfLeft);
                 graphics.DrawString("", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0], y, pay_values[1], top_margin), sfRight);
@@ -800,6 +802,14 @@ namespace PELLABEX.Template.Report
                 // Any exception stops the drawing where it happened. Sections after that point
                 // stay blank and the scroll range is not updated.
                 logger.Error(ex, "报表绘制发生异常");
+            }
+            finally
+            {
+                sfLeft?.Dispose();
+                sfCenter?.Dispose();
+                sfRight?.Dispose();
+                blackBrush?.Dispose();
+                blueBrush?.Dispose();
             }
         }
         #endregion
