@@ -253,9 +253,10 @@ namespace PELLABEX.Template.Report
 			}
 			catch (Exception ex)
 			{
-				// If the query fails, the error is logged and the grid keeps whatever rows it
-				// showed before.
+				// If the query fails, the error is logged, the grid is cleared and the user is told.
 				ShiftRecordControl.logger.Error(ex, "查询销售流水异常");
+				((SuperGridControl)reportGrid1).PrimaryGrid.DataSource = null;
+				DialogForm.ShowAlert(this, "操作提示", "查询交班记录异常");
 			}
 		}
 
