@@ -275,14 +275,16 @@ namespace PELLABEX.Template.Report
                         float[] itemColWidths = new float[] { 120, 60, 50, 50 };
 
                         //绘制列标题
+                        using (var titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.主题, "title_color")))
                         graphics.FillRectangle(
-                            new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.主题, "title_color")),
+                            titleBrush,
                             0, y, panelOrderDetail.Width, defaultHeight);
                         var sobBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.主题, "label_back_color_gray"));
                         graphics.DrawString("商品", Constant.SMALL_FONT, sobBrush, new RectangleF(leftOffSet, y, itemColWidths[0], defaultHeight), format);
                         graphics.DrawString("单价", Constant.SMALL_FONT, sobBrush, new RectangleF(itemColWidths[0] + itemColWidths[1] + leftOffSet, y, itemColWidths[2], defaultHeight), formatLV);
                         graphics.DrawString("数量", Constant.SMALL_FONT, sobBrush, new RectangleF(itemColWidths[0] + leftOffSet, y, itemColWidths[1], defaultHeight), formatLV);
                         graphics.DrawString("小计", Constant.SMALL_FONT, sobBrush, new RectangleF(itemColWidths[0] + itemColWidths[1] + itemColWidths[2] + leftOffSet, y, itemColWidths[3], defaultHeight), formatLV);
+                        sobBrush.Dispose();
                         y += defaultHeight;
 
                         //菜品
@@ -368,6 +370,10 @@ namespace PELLABEX.Template.Report
                 // must add its height to y, or the tail of the order becomes unreachable by
                 // scrolling. One pixel is added to cover the fractional rounding.
                 panelOrderDetail.AutoScrollMinSize = new Size(panelOrderDetail.Width - 18, Convert.ToInt32(y + 1));
+                brush.Dispose();
+                format.Dispose();
+                formatMV.Dispose();
+                formatLV.Dispose();
             }
             catch (Exception ex)
             {
@@ -418,14 +424,16 @@ namespace PELLABEX.Template.Report
                 float[] itemColWidths = new float[] { 120, 60, 50, 50 };
 
                 //绘制列标题
+                using (var titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.主题, "title_color")))
                 graphics.FillRectangle(
-                    new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.主题, "title_color")),
+                    titleBrush,
                     0, num, panelOrderDetail.Width, defaultHeight);
                 var sobBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.主题, "label_back_color_gray"));
                 graphics.DrawString("商品", Constant.SMALL_FONT, sobBrush, new RectangleF(leftOffSet, num, itemColWidths[0], defaultHeight), formatLV);
                 graphics.DrawString("单价", Constant.SMALL_FONT, sobBrush, new RectangleF(itemColWidths[0] + itemColWidths[1] + leftOffSet, num, itemColWidths[2], defaultHeight), formatRV);
                 graphics.DrawString("数量", Constant.SMALL_FONT, sobBrush, new RectangleF(itemColWidths[0] + leftOffSet, num, itemColWidths[1], defaultHeight), formatRV);
                 graphics.DrawString("小计", Constant.SMALL_FONT, sobBrush, new RectangleF(itemColWidths[0] + itemColWidths[1] + itemColWidths[2] + leftOffSet, num, itemColWidths[3], defaultHeight), formatRV);
+                sobBrush.Dispose();
                 num += defaultHeight;
 
                 //菜品
