@@ -74,11 +74,15 @@ namespace PELLABEX.Template.Report
                 float[] array = new float[3] { 160f, 50f, 90f };
                 // Header strip filled with the theme's title colour across the full panel width;
                 // header text is drawn in white on top of it.
-                graphics.FillRectangle(new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TapePage, "title_color")), 0, num, panelOrderDetail.Width, defaultHeight);
+                using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TapePage, "title_color")))
+                {
+                    graphics.FillRectangle(titleBrush, 0, num, panelOrderDetail.Width, defaultHeight);
+                }
                 SolidBrush myBrush = new SolidBrush(Color.White);
                 graphics.DrawString("商品", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
                 graphics.DrawString("数量", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
                 graphics.DrawString("积分", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
+                myBrush.Dispose();
                 num += defaultHeight;
                 foreach (TakeoutPointOrderItem orderItem in order.Items)
                 {
@@ -106,7 +110,7 @@ namespace PELLABEX.Template.Report
                             Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
                 graphics.DrawString(string.Format("电话：{0}", phone), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                SizeF addressSizeF = graphics.MeasureString(string.Format("地址：{0}", order.Address), Constant.NORMAL_FONT, (int)rowWidth);
+                SizeF addressSizeF = graphics.MeasureString(string.Format("地址：{0}", order.ReceiptAddress), Constant.NORMAL_FONT, (int)rowWidth);
                 graphics.DrawString(string.Format("地址：{0}", order.ReceiptAddress), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, addressSizeF.Height + 3), formatLV);
                 num += (addressSizeF.Height + 3);
             }
