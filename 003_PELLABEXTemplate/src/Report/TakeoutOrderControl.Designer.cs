@@ -104,7 +104,8 @@ partial class TakeoutOrderControl
                 graphics.DrawString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
                 num += sizeF3.Height;
                 float[] array = new float[4]{ 120f, 60f, 50f, 50f };
-                graphics.FillRectangle((Brush)new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")), 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
+                using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
+                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
                 graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
                 graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
@@ -157,6 +158,8 @@ partial class TakeoutOrderControl
                 SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
                 graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
                 num += sizeF4.Height + 3f;
+                redBrush.Dispose();
+                solidBrush.Dispose();
             }
             return num;
         }
@@ -189,7 +192,8 @@ partial class TakeoutOrderControl
                 graphics.DrawString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
                 num += sizeF3.Height;
                 float[] array = new float[4] { 120f, 60f, 50f, 50f };
-                graphics.FillRectangle((Brush)new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")), 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
+                using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
+                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
                 graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
                 graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
@@ -227,9 +231,10 @@ partial class TakeoutOrderControl
                 string str3 = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
                 graphics.DrawString(string.Format("电话：{0}", (object)str3), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.Address), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
                 graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
                 num += sizeF4.Height + 3f;
+                solidBrush.Dispose();
             }
         }
     }
