@@ -220,7 +220,7 @@ namespace PELLABEX.Template.Report
                                                 // Each item pay gets a fresh id so the return's
                                                 // share rows do not collide with the rows of the
                                                 // original sale.
-                                                item.TradeNo = orderObject.TradeNo;
+                                                pay.TradeNo = orderObject.TradeNo;
                                                 pay.ShareAmount = 0 - pay.ShareAmount;
                                                 pay.Id = IdWorkerUtils.Instance.NextId();
                                             }
@@ -231,10 +231,9 @@ namespace PELLABEX.Template.Report
                                                 foreach (FlavorItem flavorItem in item.Flavors)
                                                 {
                                                     // Item.Quantity is already negative here, so the
-                                                    // product is negative and the outer minus flips it
-                                                    // back. For example, BaseQuantity 2 and item
-                                                    // quantity -3 give 0 - (-6) = 6.
-                                                    flavorItem.Quantity = 0 - flavorItem.BaseQuantity * item.Quantity;
+                                                    // product is negative as well. For example,
+                                                    // BaseQuantity 2 and item quantity -3 give -6.
+                                                    flavorItem.Quantity = flavorItem.BaseQuantity * item.Quantity;
                                                     flavorItem.CreateDate = DateTimeUtils.GetNowFormat();
                                                     flavorItem.CreateUser = Global.Instance.Worker.No;
                                                 }
@@ -242,10 +241,10 @@ namespace PELLABEX.Template.Report
 
 
                                             // After negation every item with a positive original
-                                            // quantity is now at or below zero, so this skips the
-                                            // promotion step for those items; only promotions on
-                                            // items that started non-positive are rewritten.
-                                            if (item.Quantity <= decimal.Zero)
+                                            // quantity is now below zero, so this skips the
+                                            // promotion step only for items that started
+                                            // non-positive; the others have their promotions rewritten.
+                                            if (item.Quantity >= decimal.Zero)
                                             {
                                                 continue;
                                             }
