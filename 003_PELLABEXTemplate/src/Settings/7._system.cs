@@ -373,13 +373,13 @@ namespace PELLABEX.Template.Settings
                 {
                     // The value is replaced with an empty string when null so the summary never
                     // holds a null entry.
-                    SettingConfigs.Add("小票序号位数", cmbDigit.SelectedText ?? "");
+                    SettingConfigs.Add("小票序号位数", cmbDigit.SelectedItem?.ToString() ?? "");
                     SettingConfigs.Add("小票序号起始值", txtValue.Text);
                 }
                 //结账框关闭时间
                 if (chkCheckOut.Checked)
                 {
-                    SettingConfigs.Add("结账后结账信息关闭的时间值", cmbCheckOutSeconds.SelectedText);
+                    SettingConfigs.Add("结账后结账信息关闭的时间值", cmbCheckOutSeconds.SelectedItem?.ToString() ?? "");
                 }
             }
             catch (Exception ex)
@@ -665,7 +665,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception ex)
             {
-                retVal = new Tuple<bool, string>(true, "保存常规收银参数显示发生异常");
+                retVal = new Tuple<bool, string>(false, "保存常规收银参数显示发生异常");
                 LOGGER.Error(ex, "保存常规收银参数显示发生异常");
             }
 
@@ -733,9 +733,10 @@ namespace PELLABEX.Template.Settings
                 DialogForm.ShowAlert(this, "操作提醒", "", MessageBoxButtons.OK, (s, e) =>
                 {
                     // The warning text is drawn by hand in 20-pixel line steps starting at y = 60.
-                    Font fontCommonBoldActivity = new Font("微软雅黑", 12);
-                    SolidBrush fontBrushCommon = new SolidBrush(Color.Gray);
-                    SolidBrush fontBrushActivity = new SolidBrush(Color.Red);
+                    using (Font fontCommonBoldActivity = new Font("微软雅黑", 12))
+                    using (SolidBrush fontBrushCommon = new SolidBrush(Color.Gray))
+                    using (SolidBrush fontBrushActivity = new SolidBrush(Color.Red))
+                    {
                     int fontposY = 20;
                     int fontposX = 50;
                     e.Graphics.Clear(Color.White);
@@ -749,8 +750,9 @@ namespace PELLABEX.Template.Settings
                     e.Graphics.DrawString("为回车键，导致微信未扣款，现金完成了结账，\n", fontCommonBoldActivity, fontBrushCommon,
                         new PointF() { X = fontposX, Y = fontposY });
                     fontposY += 20;
-                    e.Graphics.DrawString("由此造成的损失，商家自行承担。\n", new Font("微软雅黑", 12), fontBrushActivity,
+                    e.Graphics.DrawString("由此造成的损失，商家自行承担。\n", fontCommonBoldActivity, fontBrushActivity,
                         new PointF() { X = fontposX, Y = fontposY });
+                    }
                 }, (v) =>
                 {
                     if (v)
