@@ -461,7 +461,7 @@ namespace PELLABEX.Template.Settings
                                                 }
                                             }
 
-                                            if (newNames.Length > 1)
+                                            if (newNames.Length > 1 && useIndex > 0)
                                             {
                                                 newNames = newNames.Substring(0, newNames.Length - 1);
                                                 useIndex = 0;
@@ -754,7 +754,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception ex)
             {
-                result = new Tuple<bool, string>(true, "保存AI识别异常");
+                result = new Tuple<bool, string>(false, "保存AI识别异常");
                 this.LOGGER.Error(ex, "保存AI识别异常");
             }
 
@@ -853,6 +853,7 @@ namespace PELLABEX.Template.Settings
                 client.DownloadFileCompleted += (s, args) =>
                 {
                     _sdkWebClient = null;
+                    client.Dispose();
                     if (args.Cancelled)
                     {
                         ChangeInstallButton("下载取消，请重试", true,  true);
