@@ -237,7 +237,7 @@ namespace PELLABEX.Template.Settings
             {
                 // Any exception during upload or database work ends here and is logged; the
                 // returned tuple carries the error text.
-                result = new Tuple<bool, string>(true, "保存支付宝参数异常");
+                result = new Tuple<bool, string>(false, "保存支付宝参数异常");
                 this.LOGGER.Error(exp, "保存支付宝参数异常");
             }
             return result;
@@ -383,6 +383,7 @@ namespace PELLABEX.Template.Settings
             this.txtAppAuthToken.PreventEnterBeep = true;
             this.txtAppAuthToken.Size = new System.Drawing.Size(307, 29);
             this.txtAppAuthToken.TabIndex = 211;
+            this.txtAppAuthToken.ButtonCustomClick += new System.EventHandler(this.OnTxtKeyBoardClick);
             // 
             // labelX2
             // 
