@@ -189,7 +189,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception ex)
             {
-                result = new Tuple<bool, string>(true, "保存读卡器异常");
+                result = new Tuple<bool, string>(false, "保存读卡器异常");
                 LOGGER.Error(ex, "保存读卡器异常");
             }
             return result;
