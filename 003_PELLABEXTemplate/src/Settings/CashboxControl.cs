@@ -331,7 +331,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception e)
             {
-                result = new Tuple<bool, string>(true, "保存钱箱异常");
+                result = new Tuple<bool, string>(false, "保存钱箱异常");
                 LOGGER.Error(e, "保存钱箱异常");
             }
             return result;
