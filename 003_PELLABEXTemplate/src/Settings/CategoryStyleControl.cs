@@ -411,7 +411,7 @@ namespace PELLABEX.Template.Settings {
 			} catch (Exception e) {
 				LOGGER.Error(e,"保存异常");
 			}
-			return new Tuple<Boolean, String>(true, "保存异常");
+			return new Tuple<Boolean, String>(false, "保存异常");
 		}
 
 		private void BtnCategorySetting_TouchClick(object sender, TouchButtonXEventArgs e) {
