@@ -71,6 +71,7 @@ namespace PELLABEX.Template.Settings
                         this.CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
+                            LOGGER.Info(res.Exception, "删除备份异常");
                             if (this.IsDisposed || !this.IsHandleCreated)
                             {
                                 return;
@@ -79,9 +80,10 @@ namespace PELLABEX.Template.Settings
                             {
                                 if (!this.IsDisposed && this.IsHandleCreated)
                                 {
-
+                                    this.ShowToastNotify(this, "删除失败", 1000);
                                 }
                             });
+                            return;
                         }
                         Tuple<bool, string> result = res.Result;
                         if (result.Item1)
@@ -131,6 +133,7 @@ namespace PELLABEX.Template.Settings
                         this.CloseToastNotify(this);
                         if (res.IsFaulted)
                         {
+                            LOGGER.Info(res.Exception, "备份数据异常");
                             if (this.IsDisposed || !this.IsHandleCreated)
                             {
                                 return;
@@ -139,9 +142,10 @@ namespace PELLABEX.Template.Settings
                             {
                                 if (!this.IsDisposed && this.IsHandleCreated)
                                 {
-
+                                    this.ShowToastNotify(this, "备份失败", 1000);
                                 }
                             });
+                            return;
                         }
                         Tuple<bool, string, List<BakPosLocalSettingResponse>> result = res.Result;
                         if (result.Item1)
@@ -150,7 +154,7 @@ namespace PELLABEX.Template.Settings
                             // query is needed. The server keeps at most 5 backups, as the
                             // on-screen note says.
                             _list = result.Item3;
-                            BindData();
+                            this.UIControlSafeInvoke(() => BindData());
                         }
                         else
                         {
@@ -206,6 +210,7 @@ namespace PELLABEX.Template.Settings
                 this.CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
+                    LOGGER.Info(res.Exception, "获取备份异常");
                     if (this.IsDisposed || !this.IsHandleCreated)
                     {
                         return;
@@ -214,15 +219,18 @@ namespace PELLABEX.Template.Settings
                     {
                         if (!this.IsDisposed && this.IsHandleCreated)
                         {
-
+                            _list = new List<BakPosLocalSettingResponse>();
+                            BindData();
+                            this.ShowToastNotify(this, "获取备份失败", 1000);
                         }
                     });
+                    return;
                 }
                 Tuple<bool, string, List<BakPosLocalSettingResponse>> result = res.Result;
                 if (result.Item1)
                 {
                     _list = result.Item3;
-                    BindData();
+                    this.UIControlSafeInvoke(() => BindData());
                 }
                 else
                 {
