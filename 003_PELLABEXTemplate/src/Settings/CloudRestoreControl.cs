@@ -92,15 +92,17 @@ namespace PELLABEX.Template.Settings
                 {
                     if (res.IsFaulted)
                     {
+                        CloseToastNotify(this);
+                        LOGGER.Error(res.Exception, "还原备份错误！");
                         if (IsDisposed || !IsHandleCreated)
                         {
                             return;
                         }
                         this.UIControlSafeInvoke(() =>
                         {
-                            if (IsDisposed || !IsHandleCreated)
-                            { }
-                        }, true, true);
+                            DialogForm.ShowAlert(this.FindForm(), "提示", "还原备份错误" + res.Exception.GetBaseException().Message, MessageBoxButtons.OK);
+                        }, false, true);
+                        return;
                     }
                     // The tuple is read as Item1 = success, Item2 = message shown on failure,
                     // Item3 = payload.
@@ -256,15 +258,18 @@ namespace PELLABEX.Template.Settings
                 CloseToastNotify(this);
                 if (res.IsFaulted)
                 {
+                    LOGGER.Error(res.Exception, "获取备份错误！");
                     if (IsDisposed || !IsHandleCreated)
                     {
                         return;
                     }
                     this.UIControlSafeInvoke(() =>
                     {
-                        if (IsDisposed || !IsHandleCreated)
-                        { }
+                        _list = new List<BakPosLocalSettingResponse>();
+                        BindData();
+                        ShowToastNotify(this, "获取备份错误" + res.Exception.GetBaseException().Message);
                     }, true, true);
+                    return;
                 }
                 var result = res.Result;
                 if (result.Item1)
@@ -272,7 +277,10 @@ namespace PELLABEX.Template.Settings
                     // Backups whose name contains "ANDROID|" are left out of the list. A null
                     // payload gives an empty list, so BindData clears the grid instead of failing.
                     _list = result.Item3?.FindAll(x => { return !(x.name.Contains("ANDROID|")); }) ?? new List<BakPosLocalSettingResponse>();
-                    BindData();
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        BindData();
+                    }, true, true);
                     return;
                 }
                 else
