@@ -263,7 +263,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception e)
             {
-                result = new Tuple<bool, string>(true, "保存客显异常");
+                result = new Tuple<bool, string>(false, "保存客显异常");
                 LOGGER.Error(e, "保存客显异常");
             }
 
