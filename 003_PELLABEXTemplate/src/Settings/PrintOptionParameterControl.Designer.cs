@@ -127,7 +127,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception ex)
             {
-                result = new Tuple<bool, string>(true, "保存打印选项参数设置显示发生异常");
+                result = new Tuple<bool, string>(false, "保存打印选项参数设置显示发生异常");
                 base.LOGGER.Error(ex, "保存打印选项参数设置显示发生异常");
             }
 
