@@ -479,7 +479,7 @@ namespace PELLABEX.Template.Settings
         private void OnPlusColumnsTouchClick(object sender, EventArgs e)
         {
             // The plus buttons step by one; Save still rejects values outside 2 to 30.
-            if (txtRows.DecimalValue > 1)
+            if (txtColumns.DecimalValue > 1)
             {
                 this.txtColumns.Text = (txtColumns.DecimalValue + 1).ToString();
             }
@@ -820,7 +820,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception e)
             {
-                result = new Tuple<bool, string>(true, "保存异常");
+                result = new Tuple<bool, string>(false, "保存异常");
                 LOGGER.Error(e, "保存异常");
             }
             return result;
