@@ -294,7 +294,7 @@ namespace PELLABEX.Template.Settings
             }
             catch (Exception ex)
             {
-                rv = new Tuple<bool, string>(true, "保存电子秤异常");
+                rv = new Tuple<bool, string>(false, "保存电子秤异常");
                 this.LOGGER.Error(ex, "保存电子秤异常");
             }
             return rv;
