@@ -414,7 +414,7 @@ namespace PELLABEX.Template.Settings
             catch (Exception e)
             {
                 LOGGER.Error(e, "保存终端设备异常");
-                return new Tuple<bool, string>(true, "保存终端设备异常");
+                return new Tuple<bool, string>(false, "保存终端设备异常");
             }
         }
 
