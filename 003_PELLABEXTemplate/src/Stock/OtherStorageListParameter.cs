@@ -54,6 +54,7 @@ namespace PELLABEX.Template.Stock
         /// </summary>
         private string[] _status = new string[] { "全部审核状态", "未审核", "已审核" };
         private OtherStorageTypeEnum _ticketType = OtherStorageTypeEnum.Out;
+        private int _querySeq;
 
         public OtherStorageListParameter()
         {
@@ -231,6 +232,7 @@ namespace PELLABEX.Template.Stock
                 var startDate = dateRange.Start.ToString("yyyy-MM-dd HH:mm:ss");
                 var endDate = dateRange.End.ToString("yyyy-MM-dd HH:mm:ss");
                 var reason = this.cmbReason.SelectedValue as string;
+                int seq = ++_querySeq;
 
                 Task.Factory.StartNew(() =>
                 {
@@ -245,11 +247,24 @@ namespace PELLABEX.Template.Stock
                     return StockUtils.Instance.OtherStorageTicketLists(ticketNo, confirmStatus, reason, pageNum, pageSize, startDate, endDate);
                 }).ContinueWith((res) =>
                 {
-                    // A fault in the query task is only logged here; no alert is shown and the
-                    // grid keeps its previous rows.
+                    // A fault in the query task is logged with its exception, the grid is
+                    // cleared and an alert is shown.
                     if (res.IsFaulted)
                     {
-                        this.LOGGER.Error(string.Format("查询{0}列表异常", tips));
+                        this.LOGGER.Error(res.Exception, string.Format("查询{0}列表异常", tips));
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            if (seq != _querySeq)
+                            {
+                                return;
+                            }
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", string.Format("查询{0}列表异常", tips), MessageBoxButtons.OK);
+                        });
                         return;
                     }
 
@@ -270,6 +285,10 @@ namespace PELLABEX.Template.Stock
                         // ends up showing whatever page the server returns.
                         this.UIControlSafeInvoke(() =>
                         {
+                            if (seq != _querySeq)
+                            {
+                                return;
+                            }
                             panel.DataSource = data.ListData;
                             this.pagerControl1.TotalPage = data.PageCount;
                             this.pagerControl1.CurrentPage = data.PageNumber;
@@ -285,6 +304,10 @@ namespace PELLABEX.Template.Stock
                         }
                         this.UIControlSafeInvoke(() =>
                         {
+                            if (seq != _querySeq)
+                            {
+                                return;
+                            }
                             panel.DataSource = null;
                             DialogForm.ShowAlert(this, "操作提示", string.Format("<{0}>{1}", response.Item2, response.Item3), MessageBoxButtons.OK);
                         });
@@ -406,7 +429,7 @@ namespace PELLABEX.Template.Stock
                             }
                             else
                             {
-                                DialogForm.ShowAlert(this, "操作提示", string.Format("<{0}>{1}", response.Item2, response.Item3), MessageBoxButtons.OK);
+                                DialogForm.ShowAlert(this, "操作提示", response != null ? string.Format("<{0}>{1}", response.Item2, response.Item3) : string.Format("单据<{0}>删除失败!", no), MessageBoxButtons.OK);
                             }
                         }
                     }
