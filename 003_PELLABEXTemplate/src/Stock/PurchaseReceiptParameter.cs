@@ -196,7 +196,7 @@ namespace PELLABEX.Template.Stock
             GridPanel gridPanel = this.superGridControl1.PrimaryGrid;
 
             // 检查当前"采购入库单列表"是否显示单据金额
-            if (Global.Instance.WorkerPriceAuth("postprice", "select", "price"))
+            if (Global.Instance.WorkerPriceAuth("purprice", "select", "price"))
             {
                 gridPanel.Columns["totalAmount"].Visible = true;
             }
