@@ -78,7 +78,7 @@ namespace PELLABEX.Template.Tabs
                     int unitcells = row["quantity"].ColumnIndex - row["name"].ColumnIndex;
                     if (unitcells > 1)
                     {
-                        for (int index = row["name"].ColumnIndex + 1; index <= unitcells; index++)
+                        for (int index = row["name"].ColumnIndex + 1; index < row["quantity"].ColumnIndex; index++)
                         {
                             if (row[index].IsCellVisible)
                             {
