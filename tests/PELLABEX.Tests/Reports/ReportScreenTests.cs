@@ -52,6 +52,21 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
+        public void TheSalesListTakesAClickOnAnEmptyCell()
+        {
+            Sale("S1", 2m);
+            var screen = Open(new SalesListControl());
+            var grid = Field<ReportGrid>(screen, "reportGrid1");
+            screen.Reload();
+            // the row's 复制 cell shows its column's NullString: the cell holds no value
+            var cell = ((DevComponents.DotNetBar.SuperGrid.GridRow)grid.PrimaryGrid.Rows[0])["copyTradeNo"];
+            Assert.Null(cell.Value);
+
+            typeof(SalesListControl).GetMethod("reportGrid1_CellClick_1", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(screen, new object[] { grid, new DevComponents.DotNetBar.SuperGrid.GridCellClickEventArgs(grid.PrimaryGrid, cell, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+        }
+
+        [Fact]
         public void TheProductSummaryQueriesWhenOpenedAndOnItsQueryButton()
         {
             Sale("A1", 3m);
