@@ -149,7 +149,7 @@ FROM (
 	        , oi.supplierId, oi.supplierName, oi.managerType, oi.purPrice
 	        , SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
             ,0 AS quantity
-            ,SUM(oi.quantity) AS returnQuantity
+            ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	        ,SUM(oi.rquantity) AS rquantity
             ,SUM(oi.giftQuantity) AS giftQuantity
             ,0 AS totalAmount
@@ -208,7 +208,7 @@ UNION All
     SELECT 
         SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
         ,0 AS quantity
-        ,SUM(oi.quantity) AS returnQuantity
+        ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	    ,SUM(oi.rquantity) AS rquantity
         ,SUM(oi.giftQuantity) AS giftQuantity
         ,0 AS totalAmount

@@ -142,7 +142,7 @@ namespace PELLABEX.Template.Report
                 // the sale columns, and rows with quantity < 0 fill the return columns. Each half
                 // puts 0 in the other half's columns, so after the outer SUM a category gets sales
                 // and returns in separate fields. For example, rows of 5 and -2 give quantity 5
-                // (minus gifts) and returnQuantity -2.
+                // and returnQuantity -2, each less its gifts.
                 string sql = string.Format(@"
 SELECT oi.id, oi.tenantId , oi.productId, oi.barCode
 , oi.subNo, oi.productName, oi.specId , oi.specName, oi.categoryId, oi.categoryName
@@ -185,7 +185,7 @@ SELECT oi.id, oi.tenantId
 	, oi.supplierId, oi.supplierName, oi.managerType, oi.purPrice
 	, SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
     ,0 AS quantity
-    ,SUM(oi.quantity) AS returnQuantity
+    ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	,SUM(oi.rquantity) AS rquantity
     ,SUM(oi.giftQuantity) AS giftQuantity
     ,0 AS totalAmount
@@ -248,7 +248,7 @@ UNION All
     SELECT 
         SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
         ,0 AS quantity
-        ,SUM(oi.quantity) AS returnQuantity
+        ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	    ,SUM(oi.rquantity) AS rquantity
         ,SUM(oi.giftQuantity) AS giftQuantity
         ,0 AS totalAmount

@@ -162,7 +162,7 @@ UNION All
 	    , oi.supplierId, oi.supplierName, oi.managerType, oi.purPrice
 	    , SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
         ,0 AS quantity
-        ,SUM(oi.quantity) AS returnQuantity
+        ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	    ,SUM(oi.rquantity) AS rquantity
         ,SUM(oi.giftQuantity) AS giftQuantity
         ,0 AS totalAmount
@@ -222,7 +222,7 @@ UNION All
     SELECT 
         SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
         ,0 AS quantity
-        ,SUM(oi.quantity) AS returnQuantity
+        ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	    ,SUM(oi.rquantity) AS rquantity
         ,SUM(oi.giftQuantity) AS giftQuantity
         ,0 AS totalAmount
