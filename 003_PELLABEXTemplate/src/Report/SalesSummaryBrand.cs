@@ -137,7 +137,7 @@ FROM (
         , SUM(oi.ramount) AS ramount
 	    ,SUM(oi.giftAmount) AS giftAmount
         , 0 AS returnGiftAmount
-        , (oi.quantity * oi.purPrice) AS costAmount
+        , SUM(oi.quantity * oi.purPrice) AS costAmount
 	    , oi.finishDate, oi.rowType AS rowType
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
@@ -200,7 +200,7 @@ FROM (
         , SUM(oi.ramount) AS ramount
 	    ,SUM(oi.giftAmount) AS giftAmount
         , 0 AS returnGiftAmount
-        , (oi.quantity * oi.purPrice) AS costAmount
+        , SUM(oi.quantity * oi.purPrice) AS costAmount
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
     GROUP BY oi.productId, oi.specId 

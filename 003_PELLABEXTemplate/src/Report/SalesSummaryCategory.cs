@@ -173,7 +173,7 @@ SELECT oi.id, oi.tenantId , oi.productId, oi.barCode
 , SUM(oi.ramount) AS ramount
 ,SUM(oi.giftAmount) AS giftAmount
 , 0 AS returnGiftAmount
-, (oi.quantity * oi.purPrice) AS costAmount
+, SUM(oi.quantity * oi.purPrice) AS costAmount
 , oi.finishDate, oi.rowType AS rowType
 FROM pos_order_item oi
 WHERE oi.quantity >= 0 {0}
@@ -240,7 +240,7 @@ FROM (
         , SUM(oi.ramount) AS ramount
 	    ,SUM(oi.giftAmount) AS giftAmount
         , 0 AS returnGiftAmount
-        , (oi.quantity * oi.purPrice) AS costAmount
+        , SUM(oi.quantity * oi.purPrice) AS costAmount
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
     GROUP BY oi.categoryId
