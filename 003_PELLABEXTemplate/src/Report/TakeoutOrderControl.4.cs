@@ -167,22 +167,21 @@ namespace PELLABEX.Template.Report
                                     foreach (var f in item.Flavors)
                                     {
                                         // The flavour quantity comes from the base quantity times
-                                        // the item quantity, which is now negative. The extra 0 -
-                                        // flips that product back. Example: base 1 with item
-                                        // quantity -2 gives 2. This line depends on item.Quantity
-                                        // having been negated above.
-                                        f.Quantity = 0 - f.BaseQuantity * item.Quantity;//口味基础数量,同菜品退款 正负数问题
+                                        // the item quantity, which is now negative, so it is
+                                        // negative too. Example: base 1 with item quantity -2
+                                        // gives -2. This line depends on item.Quantity having
+                                        // been negated above.
+                                        f.Quantity = f.BaseQuantity * item.Quantity;//口味基础数量,同菜品退款 正负数问题
                                         f.CreateDate = DateTimeUtils.GetNowFormat();
                                         f.CreateUser = Global.Instance.Worker.No;
                                     }
                                 }
                                 #endregion
 
-                                #region 营销处理 退款订单不处理营销数量负数化
-                                // Item quantities were negated above, so for a positive original
-                                // quantity this check is false and the promotion amounts keep
-                                // their original sign.
-                                if (item.Quantity > 0 && item.Promotions != null && item.Promotions.Count > 0)
+                                #region 营销处理
+                                // Item quantities were negated above, so a positive original
+                                // quantity is now negative and its promotion amounts are negated.
+                                if (item.Quantity < 0 && item.Promotions != null && item.Promotions.Count > 0)
                                 {
                                     foreach (var p in item.Promotions)
                                     {
