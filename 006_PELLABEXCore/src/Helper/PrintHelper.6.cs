@@ -498,7 +498,7 @@ namespace PELLABEX.Core.Helper
                     {
                         var itemObj = new Dictionary<string, string>();
                         // Category rows must carry "name", "quantity" and "amount".
-                        itemObj.Add("@类别名称@", pay["name"].ToString());
+                        itemObj.Add("@类别名称@", Convert.ToString(pay["name"]));
                         itemObj.Add("@数量@", OrderUtils.ToRound(StringUtils.GetDecimal(pay["quantity"]), 0).ToString());
                         itemObj.Add("@金额@", !IsRePrint ? OrderUtils.ToRound(StringUtils.GetDecimal(pay["amount"]), 2) + "" : "*");
                         itemObj.Add("@是否打印类别-大类对账@", shiftOrder.ProductCategoryPayEnable.ToString());
