@@ -224,9 +224,9 @@ namespace PELLABEX.Template.Forms
             float y = 0, top = 28, left = 12;
             float rowWidth = reportContainer.DisplayRectangle.Width - left * 2;
             float[] cols = { rowWidth * 0.55f, rowWidth * 0.15f, rowWidth * 0.30f };
-            var sfLeft = new StringFormat { LineAlignment = StringAlignment.Center };
-            var sfCenter = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center };
-            var sfRight = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Far };
+            using (var sfLeft = new StringFormat { LineAlignment = StringAlignment.Center })
+            using (var sfCenter = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center })
+            using (var sfRight = new StringFormat { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Far })
             using (var brush = new SolidBrush(Color.Black))
             {
                 g.DrawString("交班单", Constant.BIG_FONT_BOLD, brush, new RectangleF(left, y, rowWidth, top + 10), sfCenter);
