@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
@@ -79,6 +80,22 @@ namespace PELLABEX.Tests.Reports
             Sale("A2", 5m);
             Click(Field<TouchButtonX>(screen, "btnQuery"));
             Assert.Equal(opened + 1, Rows(grid));
+        }
+
+        [Fact]
+        public void TheSupplierSummaryListsTheSalesOfGoodsWithNoSupplier()
+        {
+            Sale("U1", 3m);
+            using (var closer = new Timer { Interval = 100 })
+            {
+                // A failed query's alert is closed, so that the grid it left is seen.
+                closer.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.Close());
+                closer.Start();
+                var screen = Open(new SalesSummarySupplier());
+                screen.Reload();
+                // The goods' row, with no supplier, and the 合计 row.
+                Assert.Equal(2, Rows(Field<ReportGrid>(screen, "reportGrid1")));
+            }
         }
 
         [Fact]

@@ -58,13 +58,36 @@ namespace PELLABEX.Tests.Reports
             }
         }
 
+        [Fact]
+        public void TheShiftRecordSumsTheSalesOfACategoryNoLongerKept()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new ShiftLog { Id = "s1", No = "001", Name = "早班", WorkerNo = "1001", PosNo = "01", StoreId = "s1", StartTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Status = 0 });
+                db.Insert(new OrderObject { Id = "o1", TradeNo = "T1", OrderStatus = OrderStatus.已完成, OrderSource = OrderSource.收银台, ShiftId = "s1" });
+                db.Insert(new OrderItem { Id = "o1-1", OrderId = "o1", TradeNo = "T1", ProductId = "p1", CategoryId = "c-gone", Quantity = 2m, TotalReceivableAmonut = 6m });
+                db.Insert(new OrderPay { Id = "o1-2", OrderId = "o1", TradeNo = "T1", No = "01", Name = "现金", PaidAmount = 6m });
+            }
+            using (var closer = new Timer { Interval = 100 })
+            {
+                // A failed load's alert is closed, so that what it left is seen.
+                closer.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.Close());
+                closer.Start();
+                HandOverAndOpenTheRecord(out _);
+            }
+            var categories = (List<Dictionary<string, object>>)typeof(ShiftRecordControl).GetField("_productCategoryList", Hidden).GetValue(_record);
+            Assert.Equal(2m, Convert.ToDecimal(Assert.Single(categories)["quantity"]));
+        }
+
+        private ShiftRecordControl _record;
+
         private ShiftOverTicketCash HandOverAndOpenTheRecord(out List<ShiftOverTicketPay> pays)
         {
             var handover = new ShiftOverForm();
             handover.RefreshUi();
             typeof(ShiftOverForm).GetMethod("ShiftOver", Hidden).Invoke(handover, new object[] { false });
 
-            var screen = Open(new ShiftRecordControl());
+            var screen = _record = Open(new ShiftRecordControl());
             var grid = (ReportGrid)typeof(ShiftRecordControl).GetField("reportGrid1", Hidden).GetValue(screen);
             typeof(ShiftRecordControl).GetMethod("OnOrderGridActivated", Hidden)
                 .Invoke(screen, new object[] { grid, new GridRowActivatedEventArgs(grid.PrimaryGrid, null, (GridRow)grid.PrimaryGrid.Rows[0]) });
