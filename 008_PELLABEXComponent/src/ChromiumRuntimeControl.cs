@@ -122,6 +122,7 @@ namespace PELLABEX.Component
                 };
                 client.DownloadFileCompleted += (s, args) =>
                 {
+                    client.Dispose();
 
                     if (args.Error != null)
                     {

@@ -262,6 +262,7 @@ namespace LabelPrinterV3
                 };
                 client.DownloadFileCompleted += (s, args) =>
                 {
+                    client.Dispose();
                     if (args.Error != null)
                     {
                         var message = string.Format("条码打印机安装文件下载失败，发生了下面的错误：\r\n{0}", args.Error.Message);

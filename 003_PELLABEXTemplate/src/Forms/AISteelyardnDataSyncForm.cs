@@ -345,6 +345,7 @@ namespace PELLABEX.Template.Forms
                                 };
                                 webClient.DownloadFileCompleted += (s, args) =>
                                 {
+                                    webClient.Dispose();
 
                                     Thread.Sleep(100);
                                     if (args.Error != null)

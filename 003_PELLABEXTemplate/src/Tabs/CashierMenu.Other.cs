@@ -350,6 +350,7 @@ namespace PELLABEX.Template.Tabs
                                                                 client.DownloadFileAsync(new Uri(icon), targetFileName);
                                                                 client.DownloadFileCompleted += (s, args) =>
                                                                 {
+                                                                    client.Dispose();
                                                                     // The download finishes off the UI thread, so the
                                                                     // control update is marshalled back through
                                                                     // UIControlSafeInvoke.
