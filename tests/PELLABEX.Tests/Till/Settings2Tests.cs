@@ -210,6 +210,25 @@ namespace PELLABEX.Tests.Till
         }
 
         [Fact]
+        public void ThePlusColumnsButtonAddsAColumnWhileTheRowsBoxIsCleared()
+        {
+            using (var host = new Form())
+            {
+                var page = new ProductStyleControl { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.Reload();
+                Field<Control>(page, "txtColumns").Text = "5";
+                Field<Control>(page, "txtRows").Text = "";
+
+                Call(page, "OnPlusColumnsTouchClick", page, EventArgs.Empty);
+
+                Assert.Equal("6", Field<Control>(page, "txtColumns").Text);
+                host.Hide();
+            }
+        }
+
+        [Fact]
         public void ADisplaySavedOnItsPageShowsEachLinesPriceAtOnce()
         {
             var cola = TillPage.AddProduct("t67-c", "6700000000042", 3.50m);
