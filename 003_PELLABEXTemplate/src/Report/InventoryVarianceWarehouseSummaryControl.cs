@@ -207,6 +207,7 @@ namespace PELLABEX.Template.Report
              }
             catch (Exception ex)
             {
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询盘点差异仓库汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询盘点差异仓库汇总列表异常", MessageBoxButtons.OK);
