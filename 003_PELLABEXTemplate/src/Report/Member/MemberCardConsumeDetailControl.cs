@@ -310,6 +310,7 @@ namespace PELLABEX.Template.Report.Member
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "储值卡消费明细列表异常");
                 DialogForm.ShowAlert(this,
