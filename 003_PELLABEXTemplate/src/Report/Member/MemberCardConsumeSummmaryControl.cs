@@ -266,6 +266,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only errors thrown while reading the filters or starting the task land here;
                 // failures inside the task are handled by the continuation instead.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(e, "查询储值卡消费汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询储值卡消费汇总列表异常", MessageBoxButtons.OK);
