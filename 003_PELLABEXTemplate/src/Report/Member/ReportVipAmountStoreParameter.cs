@@ -186,6 +186,7 @@ namespace PELLABEX.Template.Report.Member
             }
             catch (Exception exception)
             {
+                isSearch = false;
                 gridPanel.DataSource = null;
                 LOGGER.Error(exception, "查询门店储值详情汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询门店储值详情汇总列表异常", MessageBoxButtons.OK, null, null);
