@@ -219,6 +219,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only exceptions thrown while reading the filters or starting the task reach
                 // here; errors inside the task are handled in the continuation.
+                isSearch = false;
                 gridPanel.DataSource = null;
                 LOGGER.Error(e, "查询个人储值详情汇总列表异常");
                 DialogForm.ShowAlert(
