@@ -144,7 +144,13 @@ namespace PELLABEX.Template.Report.Member
 
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error($"查询积分兑换储值明细列表异常");
+                        LOGGER.Error(res.Exception, $"查询积分兑换储值明细列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", $"查询积分兑换储值明细列表异常");
+                        }, true);
                         return;
                     }
 
@@ -215,6 +221,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only the synchronous part lands here. Faults in the task are handled in the
                 // continuation.
+                this.isSearch = false;
                 gridPanel.DataSource = null;
                 LOGGER.Error(ex, $"查询积分兑换储值明细列表异常");
 
