@@ -243,6 +243,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // This catch only covers the synchronous setup; errors thrown inside the task
                 // surface as res.IsFaulted and are logged and alerted there.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询积分兑换储值汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询积分兑换储值汇总列表异常", MessageBoxButtons.OK, null);
