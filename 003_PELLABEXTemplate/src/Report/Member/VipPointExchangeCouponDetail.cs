@@ -274,6 +274,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only covers the synchronous part before the task starts. Failures inside the
                 // task are handled in the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(e, "查询积分兑换优惠券明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询积分兑换优惠券明细列表异常");
