@@ -196,6 +196,7 @@ namespace PELLABEX.Template.Report.Member
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询积分兑换优惠券汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询积分兑换优惠券汇总列表异常", MessageBoxButtons.OK);
