@@ -290,6 +290,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only exceptions thrown before the task starts reach here. Failures inside the
                 // task are handled by the IsFaulted branch.
+                this.isSearch = false;
                 grid.DataSource = null;
                 LOGGER.Error(ex, "查询积分兑换礼品明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询积分兑换礼品明细列表异常");
