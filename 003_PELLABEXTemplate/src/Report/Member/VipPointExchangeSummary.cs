@@ -188,6 +188,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only exceptions raised while reading the filters or starting the task reach this
                 // point; failures inside the task go to the faulted branch above.
+                isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询积分兑换礼品汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询积分兑换礼品汇总列表异常", MessageBoxButtons.OK);
