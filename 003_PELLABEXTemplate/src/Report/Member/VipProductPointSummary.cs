@@ -189,6 +189,7 @@ namespace PELLABEX.Template.Report.Member
             {
                 // Only failures while reading the filters or starting the task reach here.
                 // Failures inside the task are handled in the continuation.
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询商品积分汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询商品积分汇总列表异常", MessageBoxButtons.OK, null, null);
