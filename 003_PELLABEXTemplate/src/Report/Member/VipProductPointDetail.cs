@@ -103,6 +103,7 @@ namespace PELLABEX.Template.Report.Member
                 var chk = ctrl as CheckBoxX;
                 if (chk != null)
                 {
+                    chk.CheckedChanged -= CheckBox_CheckedChanged;
                     chk.CheckedChanged += CheckBox_CheckedChanged;
                     // The blue theme uses its own checked image. Other themes use the default
                     // image.
@@ -304,6 +305,7 @@ namespace PELLABEX.Template.Report.Member
             }
             catch (Exception e)
             {
+                this.isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(e, "查询商品积分明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询商品积分明细列表异常");
