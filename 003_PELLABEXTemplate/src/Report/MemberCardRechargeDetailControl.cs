@@ -218,8 +218,10 @@ namespace PELLABEX.Template.Report
                     return;
                 }
 
-                // Runs the remote query on a pool thread, so the UI stays usable. isSearch is set
-                // before StartNew.
+                // Runs the remote query on a pool thread, so the UI stays usable. The text boxes
+                // are read and isSearch is set here, on the UI thread, before StartNew.
+                string memberKeyword = txtVipNo.Text.Trim();
+                string ticketNo = txtTickNo.Text.Trim();
                 isSearch = true;
                 Task<Tuple<bool, int, string, BasePagerResponseData<MemberCardRechargeDetailsInfo>>>.Factory
                     .StartNew(() =>
@@ -232,12 +234,12 @@ namespace PELLABEX.Template.Report
                                 EndTime = ed,
                                 StartTime = sd,
                                 FirstRechargeFlag = firstRechargeFlag,
-                                MemberKeyword = txtVipNo.Text.Trim(),
+                                MemberKeyword = memberKeyword,
                                 PageSize = pageSize,
                                 PageNumber = pageNum,
                                 SalesCode = userCode,
                                 StoreIds = storeIds,
-                                TicketNo = txtTickNo.Text.Trim(),
+                                TicketNo = ticketNo,
                                 WorkerNo = operateUserCode
                             });
 
@@ -335,6 +337,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "储值卡充值查询-储值卡充值明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-储值卡充值明细列表异常");
