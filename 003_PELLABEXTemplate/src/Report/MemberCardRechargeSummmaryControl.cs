@@ -170,9 +170,9 @@ namespace PELLABEX.Template.Report
             try
             {
                 // The filter values are read here, on the UI thread, before the task starts,
-                // because the task must not touch controls. The keyword text box is the exception
-                // and is read inside the task.
+                // because the task must not touch controls.
                 string cardTypeId = cmbCardType.SelectedValue as string;
+                string memberKeyword = txtVipNo.Text.Trim();
                 // An empty flag means no first-top-up filter, "1" means first top-ups only and "0"
                 // means not first. Any choice other than "全部" or "是" maps to "0".
                 string firstRechargeFlag = chkAll.Checked ? "" : chkYes.Checked ? "1" : "0";
@@ -195,7 +195,7 @@ namespace PELLABEX.Template.Report
                             CardTypeId = cardTypeId,
                             EndTime = endDate,
                             FirstRechargeFlag = firstRechargeFlag,
-                            MemberKeyword = txtVipNo.Text.Trim(),
+                            MemberKeyword = memberKeyword,
                             MemberLevelId = memberLevel,
                             PageNumber = pageNum,
                             PageSize = pageSize,
@@ -293,6 +293,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "储值卡充值查询-储值卡充值汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-储值卡充值汇总列表异常", MessageBoxButtons.OK);
