@@ -165,12 +165,12 @@ namespace PELLABEX.Template.Report
                 string startDate = dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = dateRange.End.ToString("yyyy-MM-dd");
 
+                // The flag is raised here, before the task starts, so a second query fails the
+                // check above. It is cleared in finally so a failed request does not block later
+                // searches.
+                this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // The flag is raised inside the task, so two queries started in quick
-                    // succession can both pass the check above before either sets it. It is
-                    // cleared in finally so a failed request does not block later searches.
-                    this.isSearch = true;
                     this.ShowToastNotify(this, "查询中");
 
                     try
@@ -271,6 +271,7 @@ namespace PELLABEX.Template.Report
             {
                 // Only exceptions raised while starting the task land here; failures inside the
                 // task are handled by the continuation.
+                this.isSearch = false;
                 gridPanel.DataSource = null;
                 this.LOGGER.Error(ex, "储值卡充值查询-导购充值汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-导购充值汇总列表异常");
