@@ -143,24 +143,21 @@ namespace PELLABEX.Template.Report
                 // tested first, so it wins whenever it is checked.
                 var firstRechargeFlag = chkAll.Checked ? "" : chkYes.Checked ? "1" : "0";
 
-                // The guard flag is set inside the worker rather than before StartNew, so two
-                // quick triggers can both pass the isSeach check before either task starts.
+                // The guard flag is set before StartNew, so a second quick trigger sees it and
+                // returns at once.
+                isSeach = true;
                 Task.Factory.StartNew(() =>
                 {
-                    isSeach = true;
                     ShowToastNotify(this, "查询中");
                     try
                     {
-                        // Paging values are read from pagerControl1 here, not from DoQuery's
-                        // pageNum and pageSize, so a query button click uses whatever page the
-                        // pager currently shows rather than page 1.
                         return MemberUtils.Instance.MemberRechargeStoreRptQuery(new MemberCardRechargeStoresSummaryParam()
                         {
                             EndTime = endDate,
                             StartTime = startDate,
                             FirstRechargeFlag = firstRechargeFlag,
-                            PageNumber = pagerControl1.CurrentPage,
-                            PageSize = pagerControl1.RowsPerPage,
+                            PageNumber = pageNum,
+                            PageSize = pageSize,
                             StoreIds = storeIds
                         });
                     }
@@ -245,6 +242,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSeach = false;
                 grid.DataSource = null;
                 LOGGER.Error(ex, "储值卡充值查询-门店充值汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "储值卡充值查询-门店充值汇总列表异常");

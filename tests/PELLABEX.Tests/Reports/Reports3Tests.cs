@@ -126,5 +126,23 @@ namespace PELLABEX.Tests.Reports
                 Assert.Contains("人民币", printer.WaitForText("会员充值", "人民币"));
             }
         }
+
+        [Fact]
+        public void TheStoreRechargeSummarySearchedOnAnotherPageAsksForPageOne()
+        {
+            using (var server = new MemberServer())
+            {
+                var screen = Open(new MemberStoreRechargeSummaryControl());
+                var pager = Field<PagerControl>(screen, "pagerControl1");
+                pager.TotalPage = 3;
+                pager.CurrentPage = 2;
+
+                Click(Field<TouchButtonX>(screen, "btnQuery"));
+
+                Tuple<string, string> request = null;
+                BackOffice.StockDocumentTests.PumpUntil(() => (request = server.Requests.LastOrDefault(x => x.Item1 == "member.rpt.recharge.store.summary")) != null && !Field<bool>(screen, "isSeach"));
+                Assert.Equal(1, JsonUtils.Deserialize<MemberCardRechargeStoresSummaryParam>(request.Item2).PageNumber);
+            }
+        }
     }
 }
