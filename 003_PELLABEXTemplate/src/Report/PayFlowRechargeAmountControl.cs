@@ -306,7 +306,7 @@ namespace PELLABEX.Template.Report
                                     // any other status shows the service's message.
                                     if (data["status"].ToString() == "0")
                                     {
-                                        SaveOrderInfo(orderResult, payResult, data);
+                                        bool saved = SaveOrderInfo(orderResult, payResult, data);
                                         StringBuilder info = new StringBuilder();
                                         info.AppendLine("会员卡号：" + data["cardNo"]);
                                         info.AppendLine("会员姓名：" + row["memberName"].Value);
@@ -315,6 +315,11 @@ namespace PELLABEX.Template.Report
                                         string log = string.Format("门店:{0},[{1}]执行了[错充处理]操作,单号为[{2}],会员号为[{3}],实际金额为[{4}]", Global.Instance.Store.Name, Global.Instance.Worker.Name, row["tradeNo"].Value, data["cardNo"], actualAmount);
                                         LogUtils.WriteLog(LogAction.UPDATE, ModuleKeyCode.MEMBER_RECHARGE, log);
                                         LOGGER.Info(log);
+                                        if (!saved)
+                                        {
+                                            NewFailDialogForm.ShowAlert(this, "操作提示", "错充处理已提交，但保存本地充值订单发生异常！");
+                                            return;
+                                        }
                                         NewDialogForm.ShowAlert(this, "操作成功", info.ToString());
                                     }
                                     else
@@ -350,7 +355,7 @@ namespace PELLABEX.Template.Report
         /// <summary>
         /// 保存错充处理之后的新的充值订单
         /// </summary>
-        private void SaveOrderInfo(CardRechargeOrder orderResult, CardRechargeOrderPay payResult, Dictionary<string, object> data)
+        private bool SaveOrderInfo(CardRechargeOrder orderResult, CardRechargeOrderPay payResult, Dictionary<string, object> data)
         {
             try
             {
@@ -437,10 +442,12 @@ namespace PELLABEX.Template.Report
                 int currentPage = pagerControl1.CurrentPage;
                 int pageSize = pagerControl1.RowsPerPage;
                 DoQuery(currentPage, pageSize);
+                return true;
             }
             catch (Exception ex)
             {
                 LOGGER.Error(ex, "保存错充处理后新的充值订单发生异常！");
+                return false;
             }
         }
         #endregion
