@@ -281,6 +281,7 @@ namespace PELLABEX.Template.Report.Purchase
             {
                 // This catch only covers reading the filters and starting the task. Failures
                 // inside the task reach the continuation instead.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询代销销售查询列表异常");
                 DialogForm.ShowAlert(this, "操作提示", string.Format("查询代销销售查询列表异常"));
