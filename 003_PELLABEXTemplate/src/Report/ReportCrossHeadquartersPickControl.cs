@@ -136,12 +136,12 @@ namespace PELLABEX.Template.Report
                 // The query runs on a worker task and the results are applied in the continuation.
                 // Any exception thrown inside the task surfaces as res.IsFaulted there, not in the
                 // catch below.
+                // While this flag is true, further DoQuery calls return at once without
+                // querying. It is cleared in the finally block, so a failing query does not
+                // block later searches.
                 this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
-                    // While this flag is true, further DoQuery calls return at once without
-                    // querying. It is cleared in the finally block, so a failing query does not
-                    // block later searches.
                     // The toast timeout is in milliseconds: 10000 ms is 10 seconds.
                     this.ShowToastNotify(this, "查询中", 10000); //默认超时时间10秒
                     try
@@ -174,9 +174,15 @@ namespace PELLABEX.Template.Report
 
                     if (res.IsFaulted)
                     {
-                        // On failure the error is only logged. No alert is shown, and the grid
-                        // keeps whatever data it had before.
-                        base.LOGGER.Error("跨店取货-异店存本店取查询列表异常");
+                        // On failure the error is logged, the grid is cleared and an alert is shown.
+                        base.LOGGER.Error(res.Exception, "跨店取货-异店存本店取查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                            return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "跨店取货-异店存本店取查询列表异常");
+                        });
                         return;
                     }
 
@@ -235,6 +241,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers reading the filters and starting the task. Failures
                 // inside the task are handled in the continuation.
+                this.isSearch = false;
                 gridPanel.DataSource = null;
                 base.LOGGER.Error(ex, "跨店取货-异店存本店取查询列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "跨店取货-异店存本店取查询列表异常");
