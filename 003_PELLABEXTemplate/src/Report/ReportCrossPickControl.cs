@@ -118,9 +118,9 @@ namespace PELLABEX.Template.Report
         /// <param name="pageSize"></param>
         private void DoQuery(int pageNum, int pageSize)
         {
-            // Skips a new query while one is still running. The flag is set and cleared inside the
-            // background task, so overlapping triggers from date, store, Enter and paging collapse
-            // into one query.
+            // Skips a new query while one is still running. The flag is set before the background
+            // task starts and cleared inside it, so overlapping triggers from date, store, Enter and
+            // paging collapse into one query.
             if (this.isSearch)
             {
                 return;
@@ -238,6 +238,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers errors before the task is started. Errors inside the task
                 // surface in the continuation as IsFaulted.
+                this.isSearch = false;
                 gridPanel.DataSource = null;
                 LOGGER.Error(ex, "跨店取货-本店存异店取查询列表异常");
                 DialogForm.ShowAlert(this, "操作提示", $"跨店取货-本店存异店取查询列表异常", MessageBoxButtons.OK);
