@@ -246,6 +246,8 @@ namespace PELLABEX.Template.Report
                 // picker never narrows the range.
                 string startDate = this.dateRange.Start.ToString("yyyy-MM-dd");
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
+                string productNo = this.txtProductCode.Text.Trim();
+                string sn = this.txtPlanNo.Text;
 
                 // The remote query runs on a pool thread. The filter values above are read first,
                 // on the UI thread.
@@ -257,15 +259,15 @@ namespace PELLABEX.Template.Report
                     {
                         PromotionQueryParam param = new PromotionQueryParam();
 
-                        param.PageSize = this.pagerControl1.RowsPerPage;
+                        param.PageSize = pageSize;
                         param.PageNumber = pageNum;
                         param.StartTime = startDate;
                         param.EndTime = endDate;
                         param.CategoryId = categoryId;
                         param.StoreId = _storeId;
-                        param.ProductNo = this.txtProductCode.Text.Trim();
+                        param.ProductNo = productNo;
                         param.BrandId = _brandId;
-                        param.SN = this.txtPlanNo.Text;
+                        param.SN = sn;
                         param.ScopeType = scopeValue;
 
                         // Item1 is the success flag, Item2 and Item3 are the code and message
@@ -333,7 +335,7 @@ namespace PELLABEX.Template.Report
                                     x.LowerAmountLimit = string.Format("{0:N2}", x.LowerAmountLimit.GetDecimal());
                                     x.LowerQuantityLimit = string.Format("{0:N2}", x.LowerQuantityLimit.GetDecimal());
                                     x.GiftProNumLimit = string.Format("{0:N2}", x.GiftProNumLimit.GetDecimal());
-                                    x.Discount = (string.IsNullOrWhiteSpace(x.LowerQuantityLimit.ToString()) ? "0" : x.LowerQuantityLimit.GetDecimal().ToString()) + "%";
+                                    x.Discount = (string.IsNullOrWhiteSpace(x.Discount) ? "0" : x.Discount.GetDecimal().ToString()) + "%";
                                     // Frequency codes N, W and M map to names. Any other code,
                                     // null included, shows as empty.
                                     switch (x.DayType)
