@@ -112,10 +112,11 @@ namespace PELLABEX.Template.Report
             GridPanel panel = reportGrid.PrimaryGrid;
             try
             {
+                string no = txtNo.Text.Trim();
                 Task.Factory.StartNew(() =>
                 {
                     ShowToastNotify(this, "查询中", 10000);
-                    return PromotionUtils.PromotionScheduleQuery(txtNo.Text.Trim());
+                    return PromotionUtils.PromotionScheduleQuery(no);
                 }).ContinueWith((res) =>
                 {
                     // The toast is closed before any outcome is checked, so it disappears on
