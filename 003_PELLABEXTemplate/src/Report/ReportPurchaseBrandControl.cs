@@ -244,6 +244,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers setup on the calling thread; failures inside the task are
                 // logged in the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询采购汇总-品牌汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-品牌汇总列表异常");
