@@ -243,6 +243,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch covers only the synchronous setup above. Failures inside the task are
                 // handled by the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(err, "查询采购汇总-门店汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店汇总列表异常", MessageBoxButtons.OK);
