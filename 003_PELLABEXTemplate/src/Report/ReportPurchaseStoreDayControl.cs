@@ -270,6 +270,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 //刷新重置
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询采购汇总-门店日汇总列表异常");
