@@ -244,6 +244,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                this.isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询采购汇总-供应商汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-供应商汇总列表异常");
