@@ -190,6 +190,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 gridPanel.DataSource = null;
                 LOGGER.Error(ex, "查询采购汇总-类别汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-类别汇总列表异常", MessageBoxButtons.OK);
