@@ -273,6 +273,7 @@ namespace PELLABEX.Template.Report
             {
                 // This only covers exceptions raised before the task starts. Failures inside the
                 // task are handled in the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询采购汇总-商品汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-商品汇总列表异常", MessageBoxButtons.OK);
