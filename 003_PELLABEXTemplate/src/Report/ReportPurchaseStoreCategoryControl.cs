@@ -114,7 +114,7 @@ namespace PELLABEX.Template.Report
         private void DoQuery(int pageNum, int pageSize)
         {
             // Drops a query while another is running instead of queueing it. The flag is set
-            // inside the task and cleared in its finally block, before the continuation runs.
+            // before the task starts and cleared in its finally block, before the continuation runs.
             if (isSearch) return;
             var grid = this.reportGrid.PrimaryGrid;
             try
@@ -241,6 +241,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                isSearch = false;
                 grid.DataSource = null;
                 LOGGER.Error(ex, "查询采购汇总-门店类别汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购汇总-门店类别汇总列表异常", MessageBoxButtons.OK);
