@@ -224,6 +224,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "跨店取货查询列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "跨店取货查询列表异常", MessageBoxButtons.OK);
