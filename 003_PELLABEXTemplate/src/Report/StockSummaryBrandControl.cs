@@ -280,6 +280,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers building and starting the task; errors inside the task
                 // end up in the IsFaulted branch above.
+                isSearch = false;
                 grid.DataSource = null;
 
                 LOGGER.Error(ex, "查询库存-品牌汇总列表异常");
