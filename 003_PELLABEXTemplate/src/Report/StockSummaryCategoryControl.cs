@@ -296,6 +296,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception e)
             {
+                isSearch = false;
                 panel.DataSource = null;
                 base.LOGGER.Error(e, "查询库存-品类汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询库存-品类汇总列表异常", MessageBoxButtons.OK);
