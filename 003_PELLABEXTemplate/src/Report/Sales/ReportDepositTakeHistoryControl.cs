@@ -212,10 +212,10 @@ namespace PELLABEX.Template.Report.Sales
                             {
                                 data.ListData.ForEach(x =>
                                 {
-                                    x.Aquantity = string.Format("{0:N3}", x.Aquantity);
-                                    x.Quantity = string.Format("{0:N3}", x.Quantity);
-                                    x.AfterRquantity = string.Format("{0:N3}", x.AfterRquantity);
-                                    x.Cquantity = string.Format("{0:N3}", x.Cquantity);
+                                    x.Aquantity = string.Format("{0:N3}", StringUtils.GetDecimal(x.Aquantity));
+                                    x.Quantity = string.Format("{0:N3}", StringUtils.GetDecimal(x.Quantity));
+                                    x.AfterRquantity = string.Format("{0:N3}", StringUtils.GetDecimal(x.AfterRquantity));
+                                    x.Cquantity = string.Format("{0:N3}", StringUtils.GetDecimal(x.Cquantity));
                                 });
                             }
 
@@ -247,6 +247,7 @@ namespace PELLABEX.Template.Report.Sales
             {
                 // This catch only covers the synchronous part: reading the filters and starting
                 // the task. Errors inside the task are handled in the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询寄存查询-取货记录列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采寄存查询-取货记录列表异常");
