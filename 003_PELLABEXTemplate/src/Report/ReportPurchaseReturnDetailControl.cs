@@ -196,13 +196,13 @@ namespace PELLABEX.Template.Report
                 // of day on the picker is dropped.
                 var startDate = this.dateRange.Start.ToString("yyyy-MM-dd");
                 var endDate = this.dateRange.End.ToString("yyyy-MM-dd");
+                // The flag blocks further queries while a request is running. It is set before
+                // the task starts and cleared in finally, so a request that throws cannot leave
+                // the screen unable to query again.
+                this.isSearch = true;
                 Task.Factory
                     .StartNew(() =>
                     {
-                        // The flag blocks further queries while a request is running. It is
-                        // cleared in finally, so a request that throws cannot leave the screen
-                        // unable to query again.
-                        this.isSearch = true;
                         ShowToastNotify(this, "查询中", 10000);
                         try
                         {
@@ -284,6 +284,7 @@ namespace PELLABEX.Template.Report
             {
                 // This only catches errors raised while reading the filters or starting the task.
                 // Failures inside the request are handled in the continuation above.
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询采购退货明细列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采购退货明细列表异常");
