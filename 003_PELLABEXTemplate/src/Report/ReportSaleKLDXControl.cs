@@ -193,8 +193,8 @@ namespace PELLABEX.Template.Report
 		private void DoQuery(int pageNum, int pageSize)
 		{
 			// A query already in flight makes this call return without doing anything. The flag is
-			// set and cleared in QueryReportList, which runs on the worker task, so a click during
-			// a running query is dropped rather than queued.
+			// set here before the worker task starts and cleared in QueryReportList, which runs on
+			// it, so a click during a running query is dropped rather than queued.
 			if (this.isSearch)
 				return;
 
@@ -224,10 +224,13 @@ namespace PELLABEX.Template.Report
 				// the request.
 				string startDate = this.dateRange.Start.ToString("yyyy-MM-dd");
 				string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
+				string productNo = this.txtProductCode.Text.Trim();
+				string subNo = this.txtSubNo.Text;
 
+				this.isSearch = true;
 				 Task.Factory.StartNew(() =>
 				{
-					return QueryReportList(startDate, endDate, categoryId, storeId, supplierId, this.txtProductCode.Text.Trim(), this.txtSubNo.Text, brandId, salesType,
+					return QueryReportList(startDate, endDate, categoryId, storeId, supplierId, productNo, subNo, brandId, salesType,
 					 salesSign, pageNum, pageSize);
 				}).ContinueWith(res =>
 				{
@@ -309,6 +312,7 @@ namespace PELLABEX.Template.Report
 			}
 			catch (Exception ex)
 			{
+				this.isSearch = false;
 				primaryGrid.DataSource = null;
 				LOGGER.Error(ex, "查询扣率代销销售查询列表异常");
 				DialogForm.ShowAlert(this, "操作提示", "查询扣率代销销售查询列表异常", MessageBoxButtons.OK);
@@ -332,7 +336,6 @@ namespace PELLABEX.Template.Report
 			 int pageNumber,
 			 int pageSize)
 		{
-			this.isSearch = true;
 			this.ShowToastNotify("查询中", 10 * 1000);
 			try
 			{
@@ -345,8 +348,8 @@ namespace PELLABEX.Template.Report
 				param.CategoryId = categoryId;
 				param.StoreId = storeId;
 				param.SupplierId = supplierId;
-				param.ProductNo = this.txtProductCode.Text.Trim();
-				param.SubNo = this.txtSubNo.Text;
+				param.ProductNo = productNo;
+				param.SubNo = subNo;
 				param.BrandId = brandId;
 				param.SalesType = salesType;
 				param.SaleSign = salesSign;
