@@ -113,8 +113,8 @@ namespace PELLABEX.Template.Report
         private void CheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // Unchecking the previous radio box also raises CheckedChanged, so one click can start
-            // two queries; the isSearch check drops one of them only if the first has already
-            // started.
+            // two queries; the isSearch check drops the second, since the flag is set before the
+            // first query's task starts.
             OnQueryTouchClick(sender, null);
         }
 
@@ -252,9 +252,10 @@ namespace PELLABEX.Template.Report
                 //结束时间
                 string endDate = this.dateRange.End.ToString("yyyy-MM-dd");
 
+                string busTicketNo = this.txtProductCode.Text.Trim();
+
                 // Every control value is read on the UI thread before the task starts, so the
-                // background work only sees plain strings and ints. The bill number text is the
-                // one control still read inside the task.
+                // background work only sees plain strings and ints.
                 this.isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
@@ -277,7 +278,7 @@ namespace PELLABEX.Template.Report
                             SettleStatus = salesType,
                             PurchaseUser = purchaseId,
                             TicketType = tickTypeId,
-                            BusTicketNo = this.txtProductCode.Text.Trim()
+                            BusTicketNo = busTicketNo
                         };
 
                         return stockUtils.SupplierPayDetailsRptQuery(param);
@@ -372,6 +373,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                this.isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "供应商往来账款-往来账款明细查询列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "供应商往来账款-往来账款明细查询列表异常", MessageBoxButtons.OK);
