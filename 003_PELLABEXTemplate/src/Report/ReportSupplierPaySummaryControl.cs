@@ -206,9 +206,17 @@ namespace PELLABEX.Template.Report
                     //检查线程是否出错
                     if (res.IsFaulted)
                     {
-                        // A faulted task is only logged. The grid keeps its old rows and no alert
-                        // is shown.
-                        LOGGER.Error("供应商往来账款-往来账款汇总查询列表异常");
+                        // A faulted task is logged, the grid is cleared and an alert is shown.
+                        LOGGER.Error(res.Exception, "供应商往来账款-往来账款汇总查询列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            gridPanel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "供应商往来账款-往来账款汇总查询列表异常");
+                        }, true, true);
                         return;
                     }
                     // Item1 is the success flag. Item2 and Item3 are shown together as
@@ -274,6 +282,7 @@ namespace PELLABEX.Template.Report
             }
             catch (Exception ex)
             {
+                this.isSearch = false;
                 //显示为空
                 gridPanel.DataSource = null;
                 // This path is reached only when reading the filters or starting the task throws.
