@@ -105,7 +105,7 @@ namespace PELLABEX.Template.Report.Sales
                 this.lblSalesName.Text = string.Format("导购：{0}", e.GridPanel.GetCell(row, 9).Value ?? "");
                 this.lblTitle.Text = string.Format("{0}", e.GridPanel.GetCell(row, 10).Value ?? "");
 
-                // When Ext1 is empty, reportGrid2 keeps whatever DataSource it had before.
+                // When Ext1 is empty, reportGrid2 is cleared.
                 if (!string.IsNullOrWhiteSpace(history.ToString()))
                 {
                     // Ext1 must hold a JSON array of DepositRecordDetail. Any other JSON token
@@ -113,6 +113,10 @@ namespace PELLABEX.Template.Report.Sales
                     var jsonArray = (JArray)JToken.Parse(history.ToString());
                     var list = jsonArray.ToObject<List<DepositRecordDetail>>();
                     reportGrid2.PrimaryGrid.DataSource = list;
+                }
+                else
+                {
+                    reportGrid2.PrimaryGrid.DataSource = null;
                 }
             }
             catch (Exception ex)
@@ -266,8 +270,7 @@ namespace PELLABEX.Template.Report.Sales
         }
 
         /// <summary>
-        /// The request itself takes its page number and size from pagerControl1, not from these
-        /// arguments.
+        /// The request itself takes its page number and size from these arguments.
         /// </summary>
         private void DoQuery(int pageNum, int pageSize)
         {
@@ -306,6 +309,8 @@ namespace PELLABEX.Template.Report.Sales
                     }
                 }
 
+                string tradeNo = this.txtDepositNo.Text;
+                string mobile = this.txtPhone.Text;
                 isSearch = true;
                 Task.Factory.StartNew(() =>
                 {
@@ -316,14 +321,14 @@ namespace PELLABEX.Template.Report.Sales
                     {
                         return Core.Utils.DepositOrderUtils.Instance.DepositRecordRpt(new DepositRecordParam
                         {
-                            PageNumber = pagerControl1.CurrentPage,
-                            PageSize = pagerControl1.RowsPerPage,
+                            PageNumber = pageNum,
+                            PageSize = pageSize,
                             StartTime = startDate,
                             EndTime = endDate,
                             WorkerNo = cashier.ToString(),
                             StoreId = storeId.ToString(),
-                            TradeNo = this.txtDepositNo.Text,
-                            Mobile = this.txtPhone.Text,
+                            TradeNo = tradeNo,
+                            Mobile = mobile,
                             DepositType = depositType
                         });
                     }
@@ -417,6 +422,7 @@ namespace PELLABEX.Template.Report.Sales
             {
                 // This catch only covers the synchronous part; exceptions inside the task surface
                 // through IsFaulted.
+                isSearch = false;
                 tblDataSet.DataSource = null;
                 base.LOGGER.Error(webex, "寄存查询-寄存记录列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "寄存查询-寄存记录列表异常");
