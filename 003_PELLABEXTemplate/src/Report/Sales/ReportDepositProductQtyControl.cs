@@ -300,7 +300,7 @@ namespace PELLABEX.Template.Report.Sales
                             {
                                 data.ListData.ForEach(x =>
                                 {
-                                    x.Cquantity = String.Format("{0:N3}", x.Cquantity);
+                                    x.Cquantity = String.Format("{0:N3}", StringUtils.GetDecimal(x.Cquantity));
                                 });
                             }
                             // The pager takes its values from the response, not from the request.
