@@ -249,14 +249,13 @@ namespace PELLABEX.Template.Report.Sales
                         this.UIControlSafeInvoke(() =>
                         {
                             // Quantities arrive as strings and are rewritten as numbers with three
-                            // decimals and group separators before binding. The format has no
-                            // effect if a value is already a string, since "{0:N3}" applies only
-                            // to numeric arguments.
+                            // decimals and group separators before binding. Each value is parsed
+                            // as a number first, since "{0:N3}" applies only to numeric arguments.
                             if (data.ListData != null && data.ListData.Count > 0)
                             {
                                 data.ListData.ForEach(x => {
-                                    x.ReciveQuantity = string.Format("{0:N3}", x.ReciveQuantity);
-                                    x.DepositQuantity = string.Format("{0:N3}", x.DepositQuantity);
+                                    x.ReciveQuantity = string.Format("{0:N3}", StringUtils.GetDecimal(x.ReciveQuantity));
+                                    x.DepositQuantity = string.Format("{0:N3}", StringUtils.GetDecimal(x.DepositQuantity));
                                 });
                             }
                             // A null or empty list clears the grid rather than leaving the
@@ -292,6 +291,7 @@ namespace PELLABEX.Template.Report.Sales
             {
                 // This catch only covers reading the filters and starting the task; errors inside
                 // the task are handled in the continuation above.
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询寄存查询-寄存商品存取列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采寄存查询-寄存商品存取列表异常", MessageBoxButtons.OK, null, null);
