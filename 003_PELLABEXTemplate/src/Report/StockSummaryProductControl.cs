@@ -85,9 +85,12 @@ namespace PELLABEX.Template.Report
                 }
 
                 dataLoop = dataLoop.ToList();
-                // The grid list ends with the totals row that DoQuery appends, so it is dropped
-                // here. ToList makes a copy first, so the grid's own data source keeps that row.
-                dataLoop.RemoveAt(dataLoop.Count - 1);
+                // The grid list ends with the totals row when DoQuery appends one, so that row is
+                // dropped here. ToList makes a copy first, so the grid's own data source keeps it.
+                if (Convert.ToString((object)dataLoop[dataLoop.Count - 1].productNo) == "合计")
+                {
+                    dataLoop.RemoveAt(dataLoop.Count - 1);
+                }
 
                 List<PELLABEX.Core.PrintEngine.ProductData> product = new List<PELLABEX.Core.PrintEngine.ProductData>();
                 foreach (var item in dataLoop)
@@ -122,6 +125,7 @@ namespace PELLABEX.Template.Report
             catch (Exception ex)
             {
                 logger.Error(ex.Message, "打印商品汇总单失败！");
+                this.ShowToastNotify(this, "打印商品汇总单失败！");
             }
         }
 
@@ -191,7 +195,7 @@ namespace PELLABEX.Template.Report
         private void DoQuery(int pageNum, int pageSize)
         {
             // While a query is running, a new request is dropped rather than queued. The flag is
-            // set and cleared inside the background task.
+            // set before the background task starts and cleared inside it.
             if (isSearch)
             {
                 return;
@@ -317,6 +321,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch covers only errors raised while reading filters or starting the task.
                 // Errors inside the task surface in the continuation.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(ex, "查询库存-商品汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询库存-商品汇总列表异常", MessageBoxButtons.OK);
