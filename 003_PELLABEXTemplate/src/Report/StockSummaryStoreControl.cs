@@ -93,15 +93,18 @@ namespace PELLABEX.Template.Report
         public override void RefreshUi()
         {
             var primaryGrid = this.reportGrid.PrimaryGrid;
-            // The cost amount column is shown only when the current worker holds the cost price
-            // select permission. This is re-evaluated on every refresh, and a query is then run.
+            // The cost amount and cost price columns are shown only when the current worker holds
+            // the cost price select permission. This is re-evaluated on every refresh, and a query
+            // is then run.
             if (Global.Instance.WorkerPriceAuth("costprice", "select", "price"))
             {
                 primaryGrid.Columns["costAmount"].Visible = true;
+                primaryGrid.Columns["costPrice"].Visible = true;
             }
             else
             {
                 primaryGrid.Columns["costAmount"].Visible = false;
+                primaryGrid.Columns["costPrice"].Visible = false;
             }
             OnQueryTouchClick(this, null);
         }
@@ -192,9 +195,14 @@ namespace PELLABEX.Template.Report
                     this.CloseToastNotify(this);
                     if (res.IsFaulted)
                     {
-                        // On a fault only a log line is written; the grid keeps its previous rows
-                        // and no alert is shown.
-                        this.LOGGER.Error("查询库存-门店汇总列表异常");
+                        // On a fault the error is logged, the grid is cleared and an alert is shown.
+                        this.LOGGER.Error(res.Exception, "查询库存-门店汇总列表异常");
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            panel.DataSource = null;
+                            DialogForm.ShowAlert(this, "操作提示", "查询库存-门店汇总列表异常");
+                        });
                     }
                     else
                     {
@@ -239,6 +247,7 @@ namespace PELLABEX.Template.Report
             {
                 // This catch only covers failures while reading the filters or starting the task.
                 // Errors inside the task are reported through res.IsFaulted instead.
+                this.isSearch = false;
                 panel.DataSource = null;
                 this.LOGGER.Error(ex, "查询库存-门店汇总列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询库存-门店汇总列表异常");

@@ -216,6 +216,29 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void TheStoreStockSummaryHidesTheCostPriceFromAWorkerWithoutTheCostPriceRight()
+        {
+            using (new StandIn("Stock/stock.record.json", "[{\"storeId\":\"9001\",\"productId\":30001,\"specId\":31001,\"quantity\":50,\"amount\":135}]"))
+            {
+                // 库存查询 → 门店汇总 (online) for 收银员, who holds no costprice/select/price.
+                Assert.False(Global.Instance.WorkerPriceAuth("costprice", "select", "price"));
+                ShownMenu(out var form);
+                bool wasOnline = Global.Instance.Online;
+                Global.Instance.Online = true;
+                var stock = new StockSummaryStoreControl { Dock = DockStyle.Fill };
+                form.Controls.Add(stock);
+                stock.BringToFront();
+                var grid = (SuperGridControl)typeof(StockSummaryStoreControl).GetField("reportGrid", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stock);
+                stock.RefreshUi();
+                PumpUntil(() => grid.PrimaryGrid.Rows.Count > 0);
+                Global.Instance.Online = wasOnline;
+                form.Hide();
+
+                Assert.False(grid.PrimaryGrid.Columns["costAmount"].Visible || grid.PrimaryGrid.Columns["costPrice"].Visible);
+            }
+        }
+
+        [Fact]
         public void TheStockMovesSummaryBySupplierKeepsAnAuditedOtherOut()
         {
             using (var db = Global.Instance.OpenDataBase)
