@@ -294,7 +294,7 @@ namespace PELLABEX.Template.Settings
                 LOGGER.Error(ex, "保存视频叠加器异常");
             }
 
-            return Tuple.Create(true, "保存视频叠加器异常");
+            return Tuple.Create(false, "保存视频叠加器异常");
         }
 
         private void OnTestTouchClick(object sender, TouchButtonXEventArgs e)
