@@ -30,6 +30,7 @@ namespace PELLABEX.Template.Stock
 
         private string _refId;
         private string _refType;
+        private int _loadVersion;
 
         public DispatchReceiveAddParameter()
         {
@@ -91,6 +92,7 @@ namespace PELLABEX.Template.Stock
             txtRefNo.Tag = null;
             _refId = null;
             _refType = null;
+            _loadVersion++;
             _no = null;
             txtDescription.Text = string.Empty;
             txtAddress.Text = string.Empty;
@@ -155,6 +157,7 @@ namespace PELLABEX.Template.Stock
 
             panel.Columns["receiveQuantity"].AllowEdit = true;
             panel.Columns["description"].AllowEdit = true;
+            panel.Columns["price"].AllowEdit = false;
              
             // This light green marks the columns the user may edit.
             Color color = ColorTranslator.FromHtml("193,255,192");
@@ -283,6 +286,7 @@ namespace PELLABEX.Template.Stock
         //加载单据明细
         private void LoadTicketDetail(string ticketId)
         {
+            int version = _loadVersion;
             try
             {
                 Task.Factory.StartNew(() =>
@@ -296,6 +300,14 @@ namespace PELLABEX.Template.Stock
                     if (result.IsFaulted)
                     {
                         LOGGER.Error(result.Exception, "加载入库单<{0}>明细异常", ticketId);
+                        if (IsDisposed || !IsHandleCreated)
+                        {
+                            return;
+                        }
+                        ControlExtensions.UIControlSafeInvoke(this, () =>
+                        {
+                            DialogForm.ShowAlert(this, "操作提示", "加载入库单明细异常");
+                        });
                     }
                     else
                     {
@@ -337,6 +349,11 @@ namespace PELLABEX.Template.Stock
                                 }
                                 ControlExtensions.UIControlSafeInvoke(this, () =>
                                 {
+                                    // A later InitData has reset the page for another ticket.
+                                    if (version != _loadVersion)
+                                    {
+                                        return;
+                                    }
                                     superGridControl1.PrimaryGrid.Rows.AddRange(gridRowList);
                                     RefreshAllRow();
                                 });
@@ -483,8 +500,7 @@ namespace PELLABEX.Template.Stock
             TransparentFormExt form = TransparentFormExt.CreateInstrance();
             form.ShowForm(this, this.FindForm(), this.FindForm(), selectProductForm, 0.7D, callback, null, null, ColorTranslator.ToHtml(Color.LightGray));
 
-            // This requires a sending store to be selected. A null SelectedValue throws here.
-            string dispatchStoreId = cmbDispatchStore.SelectedValue.ToString();
+            string dispatchStoreId = cmbDispatchStore.SelectedValue?.ToString();
             selectProductForm.RefreshUi(PriceTypeEnum.Wholesale, productCollection, false, Global.Instance.Store.Id, dispatchStoreId);
         }
 
@@ -829,6 +845,12 @@ namespace PELLABEX.Template.Stock
 
                             //要货数量要减去收获数量
                             d.DispatchQuantity -= d.ReceiveQuantity;
+                            // Lines already fully received are left out, as in the variance
+                            // branch below.
+                            if (d.DispatchQuantity <= 0)
+                            {
+                                continue;
+                            }
 
                             decimal saleAmount = OrderUtils.ToRound(d.DispatchQuantity * salePrice, 2); //售价金额-元
 
