@@ -41,6 +41,7 @@ namespace PELLABEX.Template.Stock
 
         private List<DispatchReceiveTicketDetail> _receiveTicketDetail = null;
         private List<DispatchReturnTicketDetail> _dispatchReturnTicketDetail = null;
+        private int _loadVersion = 0;
 
         private string _type = "ZT";
         private ADUQEnum _aduq = ADUQEnum.Query;
@@ -146,6 +147,7 @@ namespace PELLABEX.Template.Stock
             _refType = null;
             _receiveTicketDetail = null;
             _dispatchReturnTicketDetail = null;
+            _loadVersion++;
             _setMan = Global.Instance.Worker.No;
             this.lblSetMan.Text = string.Format(this.lblSetMan.Tag.ToString(), Global.Instance.Worker.Name);
             List<StoreInfo> cacheStoreList = DataCacheManager.GetCacheList<StoreInfo>(DataCacheEnum.StoreInfo);
@@ -295,6 +297,7 @@ namespace PELLABEX.Template.Stock
                         }
                         this.txtRefNo.Text = _ticket.ReceiveTicketNo;
                         _refId = _ticket.ReceiveTicketId;
+                        _refType = string.IsNullOrEmpty(_ticket.ReceiveTicketId) ? null : "DR";
                         this.cmbStore.SelectedValue = _ticket.StoreId;
                         this.lblNo.Text = string.Format(this.lblNo.Tag.ToString(), _no);
                         this.txtDescription.Text = _ticket.Description;
@@ -389,11 +392,12 @@ namespace PELLABEX.Template.Stock
 		
 		/// <summary>
 		/// Loads up to 500 detail lines (page 1, size 500) on a worker thread and fills the grid on
-		/// the UI thread. A failed task is only logged. An empty or null result leaves the grid as
+		/// the UI thread. A failed task is logged and alerted. An empty or null result leaves the grid as
 		/// InitData cleared it and _dispatchReturnTicketDetail null, so printing then does nothing.
 		/// </summary>
 		private void LoadTicketDetail(string ticketId)
         {
+            int version = _loadVersion;
             try
             {
                 Task.Factory.StartNew<Tuple<bool, int, string, BasePagerResponseData<DispatchReturnTicketDetail>>>(() =>
@@ -405,6 +409,11 @@ namespace PELLABEX.Template.Stock
                     if (result.IsFaulted)
                     {
                         LOGGER.Error(result.Exception, "加载退货申请单<{0}>明细异常", ticketId);
+                        if (this.IsDisposed || !this.IsHandleCreated) return;
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            DialogForm.ShowAlert(this, "操作提示", "加载退货申请单明细异常");
+                        });
                         return;
                     }
 
@@ -417,9 +426,6 @@ namespace PELLABEX.Template.Stock
                             List<DispatchReturnTicketDetail> ListData = response.ListData;
                             if (ListData != null && ListData.Count > 0)
                             {
-                                // Keeps the loaded detail for printing, which reads this list and
-                                // not the grid.
-                                _dispatchReturnTicketDetail = ListData;
                                 List<GridRow> rows = new List<GridRow>();
                                 foreach (var item in ListData)
                                 {
@@ -447,6 +453,11 @@ namespace PELLABEX.Template.Stock
                                 if (this.IsDisposed || !this.IsHandleCreated) return;
                                 this.UIControlSafeInvoke(() =>
                                 {
+                                    // A later InitData has reset the page for another ticket.
+                                    if (version != _loadVersion) return;
+                                    // Keeps the loaded detail for printing, which reads this list and
+                                    // not the grid.
+                                    _dispatchReturnTicketDetail = ListData;
                                     GridPanel grid = this.superGridControl1.PrimaryGrid;
                                     var limitSelect = Global.Instance.WorkerPriceAuth("postprice", "select", "price");
                                     if (limitSelect)
@@ -934,7 +945,7 @@ namespace PELLABEX.Template.Stock
                                 ProductExt pd = listProduct.FirstOrDefault(x => x.Id.Equals(productId));
                                 if (pd != null && pd.SpecList != null)
                                 {
-                                    salePrice = pd.SpecList.FirstOrDefault(x => x.Id.Equals(specId)).SalePrice;
+                                    salePrice = pd.SpecList.FirstOrDefault(x => x.Id.Equals(specId))?.SalePrice ?? 0;
                                     productUnitId = pd.UnitId;
                                     productUnitName = pd.UnitName;
                                     subNo = pd.SubNo;
@@ -1054,7 +1065,7 @@ namespace PELLABEX.Template.Stock
             TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), setting, 0.7, recvEvent, null, null, ColorTranslator.ToHtml(Color.LightGray));
             // The picker prices against the chosen target store, so a store must be selected
             // before this button is used.
-            string cacheStoreId = this.cmbStore.SelectedValue.ToString();
+            string cacheStoreId = this.cmbStore.SelectedValue?.ToString();
             setting.RefreshUi(PriceTypeEnum.HANDLING_CHARGE, pdtLst, false, cacheStoreId, Global.Instance.Store.Id);
         }
 
