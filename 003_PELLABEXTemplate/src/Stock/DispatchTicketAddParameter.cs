@@ -56,6 +56,7 @@ namespace PELLABEX.Template.Stock
         /// </summary>
         string _type = "DTD";//单据类型
         ADUQEnum _aduq = ADUQEnum.view;//新增修改查看
+        int _detailLoadVersion;
         public DispatchTicketAddParameter()
         {
             InitializeComponent();
@@ -139,6 +140,7 @@ namespace PELLABEX.Template.Stock
             txtDescription.Text = string.Empty;
             // Cleared so that lines from a ticket shown earlier cannot be printed for this one.
             _dispatchTicketDetail = null;
+            _detailLoadVersion++;
             _setMan = Global.Instance.Worker.No;
             lblSetMan.Text = string.Format(lblSetMan.Tag.ToString(), Global.Instance.Worker.Name);
 
@@ -211,6 +213,7 @@ namespace PELLABEX.Template.Stock
             txtRefNo.Enabled = true;
             grid.Columns["dispatchQuantity"].AllowEdit = true;
             grid.Columns["description"].AllowEdit = true;
+            grid.Columns["price"].AllowEdit = false;
             // FromHtml accepts a comma-separated R,G,B string. This light green marks the columns
             // the user may edit.
             Color bgColor = System.Drawing.ColorTranslator.FromHtml("193,255,192");
@@ -328,7 +331,8 @@ namespace PELLABEX.Template.Stock
         void LoadTicketDetail(string ticketId)
         {
             // Fetches at most 500 lines, page 1 only, off the UI thread. A fault on the task is
-            // only logged and leaves the grid empty.
+            // logged and alerted and leaves the grid empty.
+            int version = _detailLoadVersion;
             try
             {
                 Task.Factory.StartNew(() =>
@@ -341,6 +345,14 @@ namespace PELLABEX.Template.Stock
                     if (result.IsFaulted)
                     {
                         LOGGER.Error(result.Exception, "加载发货单<{0}>明细异常", ticketId);
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            DialogForm.ShowAlert(this, "操作提示", "加载发货单明细异常");
+                        }, true);
                         return;
                     }
 
@@ -350,10 +362,6 @@ namespace PELLABEX.Template.Stock
                         var pagerData = res.Item4;
                         if (pagerData != null && pagerData.ListData != null && pagerData.ListData.Count > 0)
                         {
-                            // Kept for printing even if the control is disposed before the rows
-                            // are shown.
-                            _dispatchTicketDetail = pagerData.ListData;
-
                             List<GridRow> rows = new List<GridRow>();
                             foreach (DispatchTicketDetail x in pagerData.ListData)
                             {
@@ -386,6 +394,13 @@ namespace PELLABEX.Template.Stock
                             }
                             this.UIControlSafeInvoke(() =>
                             {
+                                // A later InitData has reset the page for another ticket.
+                                if (version != _detailLoadVersion)
+                                {
+                                    return;
+                                }
+                                // Kept for printing, which reads these lines and not the grid.
+                                _dispatchTicketDetail = pagerData.ListData;
                                 this.superGridControl1.PrimaryGrid.Rows.AddRange(rows);
 
                                 // Cost and sale amounts are recalculated from quantity and price,
@@ -533,10 +548,8 @@ namespace PELLABEX.Template.Stock
             }
             TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), form, 0.7, callback, null, null, System.Drawing.ColorTranslator.ToHtml(System.Drawing.Color.LightGray));
 
-            // A warehouse and a store must both be selected. ToString on an empty selection would
-            // throw.
-            var warehouseId = cmbWarehouse.SelectedValue.ToString();
-            var storeId = cmbStore.SelectedValue.ToString();
+            var warehouseId = cmbWarehouse.SelectedValue?.ToString();
+            var storeId = cmbStore.SelectedValue?.ToString();
 
             // The picker is asked for purchase prices, which fill the cost price column.
             form.RefreshUi(PriceTypeEnum.PurchasePrice, selParams, false, storeId, null, warehouseId, false);
@@ -880,7 +893,7 @@ namespace PELLABEX.Template.Stock
                                 var product = products.FirstOrDefault(x => x.Id.Equals(productId));
                                 if (product != null && product.SpecList != null)
                                 {
-                                    salePrice = product.SpecList.FirstOrDefault(x => x.Id.Equals(specId)).SalePrice;
+                                    salePrice = product.SpecList.FirstOrDefault(x => x.Id.Equals(specId))?.SalePrice ?? 0;
                                     unitId = product.UnitId;
                                     unitName = product.UnitName;
                                     subNo = product.SubNo;
@@ -946,7 +959,7 @@ namespace PELLABEX.Template.Stock
                                     var product = products.FirstOrDefault(x => x.Id.Equals(productId));
                                     if (product != null && product.SpecList != null)
                                     {
-                                        salePrice = product.SpecList.FirstOrDefault(x => x.Id.Equals(specId)).SalePrice;
+                                        salePrice = product.SpecList.FirstOrDefault(x => x.Id.Equals(specId))?.SalePrice ?? 0;
                                     }
                                     unitId = product?.UnitId;
                                     unitName = product?.UnitName;
@@ -1036,7 +1049,7 @@ namespace PELLABEX.Template.Stock
                                 var product = products.FirstOrDefault(x => x.Id.Equals(productId));
                                 if (product != null && product.SpecList != null)
                                 {
-                                    salePrice = product.SpecList.FirstOrDefault(x => x.Id.Equals(specId)).SalePrice;
+                                    salePrice = product.SpecList.FirstOrDefault(x => x.Id.Equals(specId))?.SalePrice ?? 0;
                                 }
                                 unitId = product?.UnitId;
                                 unitName = product?.UnitName;
