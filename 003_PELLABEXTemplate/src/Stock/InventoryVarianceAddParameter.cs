@@ -45,6 +45,7 @@ namespace PELLABEX.Template.Stock
         private string _no;
         private string _setMan;
         private InventoryApplyLists _ticket;
+        private int _loadVersion;
         private DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn6;
         private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn8;
@@ -110,6 +111,7 @@ namespace PELLABEX.Template.Stock
         {
             var gridPanel = this.btnAudit.PrimaryGrid;
             gridPanel.Rows.Clear();
+            this._loadVersion++;
 
             // Cost-based columns are shown only to workers with the cost price permission. The
             // sales variance column follows the same rule even though it is priced at sale price.
@@ -166,6 +168,7 @@ namespace PELLABEX.Template.Stock
 
         private void LoadTicketDetail(string ticketId)
         {
+            int version = this._loadVersion;
             try
             {
                 Task.Factory.StartNew(() =>
@@ -181,6 +184,14 @@ namespace PELLABEX.Template.Stock
                     if (result.IsFaulted)
                     {
                         base.LOGGER.Error(result.Exception, "加载审核盘点差异单<{0}>明细异常", ticketId);
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "加载盘点差异单明细异常");
+                        });
                         return;
                     }
 
@@ -278,6 +289,11 @@ namespace PELLABEX.Template.Stock
                                 }
                                 this.UIControlSafeInvoke(() =>
                                 {
+                                    // A later InitData has reset the page for another ticket.
+                                    if (version != this._loadVersion)
+                                    {
+                                        return;
+                                    }
                                     this.btnAudit.PrimaryGrid.Rows.AddRange(rows);
                                 });
                             }
@@ -383,10 +399,10 @@ namespace PELLABEX.Template.Stock
                     });
                     if (res.IsFaulted)
                     {
-                        base.LOGGER.Error(res.Exception, "查询盘点明细列表异常");
+                        base.LOGGER.Error(res.Exception, "审核盘点差异单异常");
                         this.UIControlSafeInvoke(() =>
                         {
-                            NewFailDialogForm.ShowAlert(this, "操作失败", "保存盘点单发生异常");
+                            NewFailDialogForm.ShowAlert(this, "操作失败", "审核盘点差异单异常");
                         });
                         return;
                     }
