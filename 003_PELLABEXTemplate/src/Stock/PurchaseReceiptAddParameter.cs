@@ -37,6 +37,13 @@ namespace PELLABEX.Template.Stock
         private bool isRef = false;
 
         /// <summary>
+        /// Warehouse index after the last accepted change, restored when clearing is declined.
+        /// </summary>
+        private int _lastWarehouseIndex = 0;
+
+        private int _loadVersion;
+
+        /// <summary>
         /// Null for a new receipt until the first save attempt assigns an id.
         /// </summary>
         private PurchaseReceiptTicketResponse _ticket;
@@ -129,10 +136,11 @@ namespace PELLABEX.Template.Stock
             }
             // Arguments are positional: index k fills the k-th visible column that has a width.
             // The totals at 7, 8, 9 and 12 sit under quantity, receiveQuantity,
-            // giftReceiveQuantity and amount only while every earlier column is shown. The 23
+            // giftReceiveQuantity and amount only while every earlier column is shown, so the
+            // amount total is left out when the amount column is hidden. The 23
             // arguments match the 23 columns visible by default; more placeholders than arguments
             // make string.Format throw.
-            string footMerging = string.Format(GetGridFootFormat(), new object[] { "合计", "", "", "", "", "", "", OrderUtils.ToRound(TotalQuantity, 4), OrderUtils.ToRound(TotalReceiveQuantity, 4), OrderUtils.ToRound(TotalGiftReceiveQuantity, 4), "", "", OrderUtils.ToRound(TotalAmount, 2), "", "", "", "", "", "", "", "", "", "" });
+            string footMerging = string.Format(GetGridFootFormat(), new object[] { "合计", "", "", "", "", "", "", OrderUtils.ToRound(TotalQuantity, 4), OrderUtils.ToRound(TotalReceiveQuantity, 4), OrderUtils.ToRound(TotalGiftReceiveQuantity, 4), "", "", (this.superGridControl1.PrimaryGrid.Columns["amount"].Visible ? (object)OrderUtils.ToRound(TotalAmount, 2) : ""), "", "", "", "", "", "", "", "", "", "" });
             this.superGridControl1.PrimaryGrid.Footer.Text = footMerging.ToString();
         }
         /// <summary>
@@ -174,9 +182,9 @@ namespace PELLABEX.Template.Stock
         }
 
         /// <summary>
-        /// Changing the warehouse while lines exist asks whether to clear them. isRef skips the
-        /// prompt once, for the change made when an earlier order is referenced, and every change
-        /// resets it.
+        /// Changing the warehouse while lines exist asks whether to clear them; declining restores
+        /// the previous warehouse. isRef skips the prompt once, for the change made when an
+        /// earlier order is referenced, and every change resets it.
         /// </summary>
         private void CmbWarehouse_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -188,8 +196,15 @@ namespace PELLABEX.Template.Stock
                 {
                     ((CustomCollection<GridElement>)(panel.Rows)).Clear();
                 }
+                else
+                {
+                    isRef = true;
+                    cmbWarehouse.SelectedIndex = _lastWarehouseIndex;
+                    return;
+                }
             }
             isRef = false;
+            _lastWarehouseIndex = cmbWarehouse.SelectedIndex;
         }
 
         /// <summary>
@@ -202,6 +217,7 @@ namespace PELLABEX.Template.Stock
             // warehouse change below finds an empty grid and does not prompt.
             GridPanel panel = this.superGridControl1.PrimaryGrid;
             ((CustomCollection<GridElement>)(panel.Rows)).Clear();
+            _loadVersion++;
 
             // Price, amount and original purchase price are shown only to workers with the
             // purchase-price permission. LoadTicketDetail applies the same rule again after
@@ -390,6 +406,7 @@ namespace PELLABEX.Template.Stock
             // thread, so grid work goes through UIControlSafeInvoke, and only after checking that
             // the control still exists. Exceptions inside the task surface through IsFaulted; the
             // catch below only covers starting the task.
+            int version = _loadVersion;
             try
             {
                 Task.Factory.StartNew(() =>
@@ -400,6 +417,14 @@ namespace PELLABEX.Template.Stock
                     if (result.IsFaulted)
                     {
                         LOGGER.Error(result.Exception, "加载采购入库单<{0}>明细异常", ticketId);
+                        if (this.IsDisposed || !this.IsHandleCreated)
+                        {
+                            return;
+                        }
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            NewFailDialogForm.ShowAlert(this, "操作提示", "加载采购入库单明细异常");
+                        });
                         return;
                     }
 
@@ -447,7 +472,11 @@ namespace PELLABEX.Template.Stock
                         this.UIControlSafeInvoke(() =>
                         {
                             // Rows are added, not replaced, so InitData must have cleared the grid
-                            // first.
+                            // first. A later InitData has reset the page for another ticket.
+                            if (version != _loadVersion)
+                            {
+                                return;
+                            }
                             var grid = superGridControl1.PrimaryGrid;
                             ((CustomCollection<GridElement>)(grid.Rows)).AddRange(rows);
 
@@ -664,14 +693,14 @@ namespace PELLABEX.Template.Stock
         }
 
         /// <summary>
-        /// Recomputes the derived cells of one row from its price, tax rate, quantity and
-        /// salePrice. Here amount, tax and sale amount multiply by quantity, not receiveQuantity,
+        /// Recomputes the derived cells of one row from its price, tax rate, receiveQuantity and
+        /// salePrice. Here amount, tax and sale amount multiply by receiveQuantity, as cell edits do,
         /// and gifts are not added to the sale amount. Values that came with loaded or picked rows
         /// are overwritten.
         /// </summary>
         private void RefreshRow(GridRow row)
         {
-            GridCell quantityCell = row.Cells["quantity"],
+            GridCell quantityCell = row.Cells["receiveQuantity"],
                 amountCell = row.Cells["amount"],
                 priceCell = row.Cells["price"],
                 noTaxPriceCell = row.Cells["noTaxPrice"],
@@ -1099,7 +1128,7 @@ namespace PELLABEX.Template.Stock
                     quantity.Value = NumDiv(TryConvertUtil.ToDecimal(receiveQuantity.Value), Proportion);
                     break;
                 case "amount":
-                    decimal quantityNum = TryConvertUtil.ToDecimal(quantity.Value, 0M);
+                    decimal quantityNum = TryConvertUtil.ToDecimal(receiveQuantity.Value, 0M);
                     // Without a positive quantity no price can be derived, so price is reset to 0.
                     if (quantityNum > 0)
                     {
@@ -1115,8 +1144,8 @@ namespace PELLABEX.Template.Stock
             NotaxPrice.Value = CalculteTaxRate(TryConvertUtil.ToDecimal(price.Value), (1 + TryConvertUtil.ToDecimal(purchaseTax.Value) / 100));
 
             // Amount is rebuilt from receiveQuantity × price, so a typed amount is replaced by
-            // this product once price has been derived from it. Example: amount 100 over quantity
-            // 3 gives price 33.33, and with receiveQuantity 3 the amount becomes 99.99.
+            // this product once price has been derived from it. Example: amount 100 over
+            // receiveQuantity 3 gives price 33.33, and the amount becomes 99.99.
             var totalAmount = OrderUtils.ToRound(TryConvertUtil.ToDecimal(receiveQuantity.Value, 0M) * TryConvertUtil.ToDecimal(price.Value, 0.0M), 4);
             amount.Value = OrderUtils.ToRound(totalAmount , 2);
 

@@ -91,6 +91,37 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void APurchaseReceiptLineOfBoxesIsAmountedByItsUnits()
+        {
+            // The add page an earlier test's form took with it is made anew.
+            PELLABEX.Template.CacheManager.RemoveTabItemCache(typeof(PurchaseReceiptAddParameter));
+            PurchaseReceiptUtils.warehouses.Clear();
+            using (new StandIn("Warehouse/warehouse.json", "[{\"id\":\"9101\",\"storeId\":\"9001\",\"no\":\"01\",\"name\":\"门店主仓\"}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            {
+                var list = BackOfficeEntryTests.Hosted(new PurchaseReceiptParameter { Dock = DockStyle.Fill });
+                list.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(list.Parent);
+                form.Show();
+                Application.DoEvents();
+                BackOfficeEntryTests.Invoke(list, "OnAddTouchClick", null, null);
+                var add = BackOfficeEntryTests.Shown<PurchaseReceiptAddParameter>(list);
+                var grid = Field<SuperGridControl>(add, "superGridControl1").PrimaryGrid;
+                // A line as the goods picker puts it: 2 boxes of 12, so 24 units at 2.70 a unit.
+                grid.Rows.Add(new GridRow("6901234500103", "", "纯牛奶250ml", "默认", "盒", "乳品", "",
+                    2m, 24m, 0m, 2.7m, 2.7m, 0m, 0m, 2.7m, "", "", 0m, 0m, 0m, 4.5m, 0m, "", "30001", "31001", "201", 12m));
+                BackOfficeEntryTests.Invoke(add, "RefreshAllRow");
+                var amounts = new[] { ((GridRow)grid.Rows[0])["amount"].Value, ((GridRow)grid.Rows[0])["saleAmount"].Value };
+                form.Hide();
+                // The page goes with this form, so the next test makes it anew.
+                PELLABEX.Template.CacheManager.RemoveTabItemCache(typeof(PurchaseReceiptAddParameter));
+
+                // Typing 24 into 数量 gives the same amounts.
+                Assert.Equal(new object[] { 64.8m, 108m }, amounts);
+            }
+        }
+
+        [Fact]
         public void ANewPurchaseReturnOpenedAfterAnEditedOneLeavesOutItsAddressAndRemark()
         {
             using (new StandIn())
