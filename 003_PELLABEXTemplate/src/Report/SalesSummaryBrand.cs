@@ -137,7 +137,7 @@ FROM (
         , SUM(oi.ramount) AS ramount
 	    ,SUM(oi.giftAmount) AS giftAmount
         , 0 AS returnGiftAmount
-        , (oi.quantity * oi.purPrice) AS costAmount
+        , SUM(oi.quantity * oi.purPrice) AS costAmount
 	    , oi.finishDate, oi.rowType AS rowType
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
@@ -149,7 +149,7 @@ FROM (
 	        , oi.supplierId, oi.supplierName, oi.managerType, oi.purPrice
 	        , SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
             ,0 AS quantity
-            ,SUM(oi.quantity) AS returnQuantity
+            ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	        ,SUM(oi.rquantity) AS rquantity
             ,SUM(oi.giftQuantity) AS giftQuantity
             ,0 AS totalAmount
@@ -200,7 +200,7 @@ FROM (
         , SUM(oi.ramount) AS ramount
 	    ,SUM(oi.giftAmount) AS giftAmount
         , 0 AS returnGiftAmount
-        , (oi.quantity * oi.purPrice) AS costAmount
+        , SUM(oi.quantity * oi.purPrice) AS costAmount
     FROM pos_order_item oi
     WHERE oi.quantity >= 0 {0}
     GROUP BY oi.productId, oi.specId 
@@ -208,7 +208,7 @@ UNION All
     SELECT 
         SUM(oi.giftQuantity * oi.purPrice) AS costgiftAmount
         ,0 AS quantity
-        ,SUM(oi.quantity) AS returnQuantity
+        ,SUM(oi.quantity - oi.giftQuantity) AS returnQuantity
 	    ,SUM(oi.rquantity) AS rquantity
         ,SUM(oi.giftQuantity) AS giftQuantity
         ,0 AS totalAmount

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
@@ -52,6 +53,21 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
+        public void TheSalesListTakesAClickOnAnEmptyCell()
+        {
+            Sale("S1", 2m);
+            var screen = Open(new SalesListControl());
+            var grid = Field<ReportGrid>(screen, "reportGrid1");
+            screen.Reload();
+            // the row's 复制 cell shows its column's NullString: the cell holds no value
+            var cell = ((DevComponents.DotNetBar.SuperGrid.GridRow)grid.PrimaryGrid.Rows[0])["copyTradeNo"];
+            Assert.Null(cell.Value);
+
+            typeof(SalesListControl).GetMethod("reportGrid1_CellClick_1", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(screen, new object[] { grid, new DevComponents.DotNetBar.SuperGrid.GridCellClickEventArgs(grid.PrimaryGrid, cell, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+        }
+
+        [Fact]
         public void TheProductSummaryQueriesWhenOpenedAndOnItsQueryButton()
         {
             Sale("A1", 3m);
@@ -64,6 +80,22 @@ namespace PELLABEX.Tests.Reports
             Sale("A2", 5m);
             Click(Field<TouchButtonX>(screen, "btnQuery"));
             Assert.Equal(opened + 1, Rows(grid));
+        }
+
+        [Fact]
+        public void TheSupplierSummaryListsTheSalesOfGoodsWithNoSupplier()
+        {
+            Sale("U1", 3m);
+            using (var closer = new Timer { Interval = 100 })
+            {
+                // A failed query's alert is closed, so that the grid it left is seen.
+                closer.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.Close());
+                closer.Start();
+                var screen = Open(new SalesSummarySupplier());
+                screen.Reload();
+                // The goods' row, with no supplier, and the 合计 row.
+                Assert.Equal(2, Rows(Field<ReportGrid>(screen, "reportGrid1")));
+            }
         }
 
         [Fact]
