@@ -334,6 +334,7 @@ namespace PELLABEX.Template.Report.Sales
             {
                 // This catch covers only the synchronous part: reading the filters and starting
                 // the task. Errors inside the task reach the IsFaulted branch instead.
+                isSearch = false;
                 panel.DataSource = null;
                 LOGGER.Error(e, "查询寄存查询-商品寄存数量列表异常");
                 DialogForm.ShowAlert(this, "操作提示", "查询采寄存查询-商品寄存数量列表异常", MessageBoxButtons.OK);
