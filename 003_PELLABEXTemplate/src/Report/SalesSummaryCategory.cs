@@ -296,7 +296,7 @@ GROUP BY oi.categoryId
                         var giftQuantity = StringUtils.GetDecimal(x["giftQuantity"]);
                         var returnQuantity = StringUtils.GetDecimal(x["returnQuantity"]);
                         // returnQuantity is negative in the returns half, so this sum nets returns
-                        // out. For example, 10 sold + 2 gift + (-3) returned gives 12.
+                        // out. For example, 10 sold + 2 gift + (-3) returned gives 9.
                         var subQuantity = quantity + giftQuantity + returnQuantity;
 
                         var baseTotalAmount = StringUtils.GetDecimal(x["baseTotalAmount"]);
