@@ -209,7 +209,7 @@ namespace PELLABEX.Template.Report
                             }
                             this.UIControlSafeInvoke(() =>
                             {
-                                if (ReferenceEquals(_orderObject, orderObject)) SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
+                                SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
                             });
                         });
                     }
@@ -244,7 +244,7 @@ namespace PELLABEX.Template.Report
                         }
                         this.UIControlSafeInvoke(() =>
                         {
-                            if (ReferenceEquals(_orderObject, orderObject)) SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
+                            SetDetailsValue(orderObject, panel, totalAmount, cardNo, point);
                         });
                     });
                 }
@@ -266,6 +266,8 @@ namespace PELLABEX.Template.Report
         /// </summary>
         private void SetDetailsValue(OrderObject orderObject, GridPanel panel, decimal totalAmount, string cardNo, decimal point)
         {
+            // A late member lookup for an order no longer shown leaves the labels alone.
+            if (!ReferenceEquals(_orderObject, orderObject)) return;
             lblMemberName.Text = string.Format(lblMemberName.Tag.ToString(), orderObject.MemberName);
             lblCardNo.Text = string.Format(lblCardNo.Tag.ToString(), cardNo);
             lblAddPoint.Text = string.Format(lblAddPoint.Tag.ToString(), StringUtils.GetString(orderObject.AddPoint));
