@@ -274,7 +274,6 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                         {
                             logger.Info("佰伦斯下传传输商品失败");
                             ebls.PMbsDisConnectEx(socketHandle);
-                            success = false;
                             return false;
                         }
                     }
