@@ -154,15 +154,13 @@ namespace PELLABEX.Template.Forms
                     msg = "模块名称不能为空";
                 }
                 int orderNo = 999;
-                bool isNew = true;
                 if (isPass)
                 {
                     // A new module's order number is one more than the number of cached modules, e.g. 12
                     // cached modules give OrderNo 13; an existing module keeps its own. The 999 above
                     // is kept only when validation fails before this point.
                     var lstData = DataCacheManager.GetCacheList<Module>(DataCacheEnum.MODULE, true);
-                    orderNo = lstData.Count + 1;
-                    isNew = !lstData.Exists(x => x.Id.Equals(entity.Id));
+                    orderNo = lstData.Exists(x => x.Id.Equals(entity.Id)) ? entity.OrderNo : lstData.Count + 1;
                     // Duplicates are matched against KeyCode, which is compared exactly after
                     // trimming the typed name, so case differences count as new names.
                     var one = lstData.Exists(x => !x.Id.Equals(entity.Id) && x.KeyCode.Equals(txtName.Text.Trim()));
@@ -182,10 +180,7 @@ namespace PELLABEX.Template.Forms
                     entity.Alias = entity.Name;
                     entity.Area = cmbArea.SelectedItem.ToString();
                     entity.PermissionCode = txtPermission.Text.Trim();
-                    if (isNew)
-                    {
-                        entity.OrderNo = orderNo;
-                    }
+                    entity.OrderNo = orderNo;
                     // Database writes are serialized on the shared Global lock, and the
                     // transaction is committed only when Save returns without throwing.
                     lock (Global.Instance.SyncLock)

@@ -106,12 +106,7 @@ namespace PELLABEX.Template.Forms
             // Reads the "tradeNo" cell of the active row and matches it against the list given to
             // BindDataSource. If no order has that trade number, the previous selection and its
             // detail grid stay as they were.
-            GridRow activeRow = orderGrid.ActiveRow as GridRow;
-            if (activeRow == null || activeRow.Cells["tradeNo"].Value == null)
-            {
-                return;
-            }
-            string tradeNo = activeRow.Cells["tradeNo"].Value.ToString();
+            string tradeNo = (orderGrid.ActiveRow as GridRow)?.Cells["tradeNo"].Value?.ToString();
             if (!string.IsNullOrWhiteSpace(tradeNo))
             {
                 _orderObject = orderList.Find(f => f.TradeNo == tradeNo);
