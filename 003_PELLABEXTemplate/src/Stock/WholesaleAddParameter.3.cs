@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
@@ -147,6 +148,7 @@ namespace PELLABEX.Template.Stock
                                         decimal quantity = TryConvertUtil.ToDecimal(((GridRow)gr).Cells["outQuantity"].Value);
                                         // 批发或会员价
                                         basePrice = product.BatchPrice;
+                                        discountTemp = (decimal)100;
                                         // 是否加载
                                         if (!isRef)
                                         {
@@ -208,7 +210,7 @@ namespace PELLABEX.Template.Stock
                                                 // Specs listed in the level's specIds get no
                                                 // discount, which means 100 percent of the base
                                                 // price.
-                                                if (!string.IsNullOrWhiteSpace(_specIds.ToString()) && _specIds.ToString().Contains(item.specId.ToString()))
+                                                if (!string.IsNullOrWhiteSpace(_specIds.ToString()) && Regex.Split(_specIds.ToString(), @"\D+").Contains(item.specId.ToString()))
                                                 {
                                                     discountTemp = (decimal)100;
                                                 }
