@@ -141,10 +141,10 @@ namespace PELLABEX.Template.Stock
                     amountCell.Value = NumMulti(TryConvertUtil.ToDecimal(outQuantityCell.Value), TryConvertUtil.ToDecimal(priceCell.Value));
                     break;
 
-                // The unit price is derived by dividing by qty, not outQuantity, and is rounded to
-                // 2 places. With qty 0 or less the price becomes 0.
+                // The unit price is derived by dividing by outQuantity and is rounded to
+                // 2 places. With outQuantity 0 or less the price becomes 0.
                 case "amount":
-                    decimal num = TryConvertUtil.ToDecimal(qtyCell.Value, 0);
+                    decimal num = TryConvertUtil.ToDecimal(outQuantityCell.Value, 0);
                     if (num > 0)
                     {
                         priceCell.Value = OrderUtils.ToRound(TryConvertUtil.ToDecimal(amountCell.Value, 0) / num, 2);
@@ -294,9 +294,9 @@ namespace PELLABEX.Template.Stock
                 decimal.TryParse(rows["outQuantity"].Value.ToString(), out var _outQuantity);
                 long specId = TryConvertUtil.ToLong(row.Cells["specId"].Value, 0);
                 ProductExt _proitem = productCache.FirstOrDefault(f => f.SpecId == specId.ToString());
-                var salesRefeOrder = data.salesRefeOrder;
-                var banSaveWhenZeroPriceExists = data.banSaveWhenZeroPriceExists;
-                var banAuditWhenpriceLTminprice = data.banAuditWhenpriceLTminprice;
+                var salesRefeOrder = data?.salesRefeOrder;
+                var banSaveWhenZeroPriceExists = data?.banSaveWhenZeroPriceExists;
+                var banAuditWhenpriceLTminprice = data?.banAuditWhenpriceLTminprice;
                 // This runs for every row but only locks columns. It does not affect validation.
                 if (!string.IsNullOrWhiteSpace(salesRefeOrder) && salesRefeOrder == "1")
                 {
@@ -337,7 +337,7 @@ namespace PELLABEX.Template.Stock
                     this.LOGGER.Error(logText);
                     break;
                 }
-                var priceTips = data.priceTips;//售价随行提示设置
+                var priceTips = data?.priceTips;//售价随行提示设置
                 if (!string.IsNullOrWhiteSpace(priceTips) && priceTips == "1")//启用
                 {
                     var priceTipsForSell = data.priceTipsForSell;
@@ -414,11 +414,18 @@ namespace PELLABEX.Template.Stock
                 .ContinueWith((Task<Tuple<bool, string, BasePagerResponseData<TicketModel>>> res) =>
                 {
                     CloseToastNotify(this);
-                    // A faulted save is only logged. The screen stays as it was and no dialog is
-                    // shown.
+                    // A faulted save is logged and reported in a failure dialog. The screen stays
+                    // as it was.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error($"保存批发出库异常");
+                        LOGGER.Error($"保存批发出库异常:{res.Exception}");
+                        if (!this.IsDisposed && this.IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() =>
+                            {
+                                NewFailDialogForm.ShowAlert(this, "操作提示", $"<保存批发出库异常>");
+                            });
+                        }
                         return;
                     }
                     var response = res.Result;
