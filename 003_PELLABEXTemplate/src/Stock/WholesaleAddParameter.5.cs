@@ -50,7 +50,7 @@ namespace PELLABEX.Template.Stock
                     {
                         orderId = wholesaleSheet.id
                     });
-                    // On success the loading toast is closed only here. If the detail data or list
+                    // On success the loading toast is closed here. If the detail data or list
                     // is null, nothing else happens.
                     if (wholesaleDetails.Item1)
                     {
@@ -144,7 +144,7 @@ namespace PELLABEX.Template.Stock
                                                         item.Cells[index].Visible = false;
                                                         item.Cells[index].Value = "";
                                                         item.Cells[index].AllowEdit = false;
-                                                        item.Cells[index].CellStyles.Default.Background.Color1 = (item.Cells[16].CellStyles.Default.Background.Color2 = Color.White);
+                                                        item.Cells[index].CellStyles.Default.Background.Color1 = (item.Cells[index].CellStyles.Default.Background.Color2 = Color.White);
                                                     }
                                                 }
                                                 rows.Add(item);
@@ -220,6 +220,7 @@ namespace PELLABEX.Template.Stock
                     }
                     else
                     {
+                        this.CloseToastNotify(this);
                         DialogForm.ShowAlert(this, "操作提示", string.Format("<{0}>{1}", wholesaleDetails.Item2, wholesaleDetails.Item3), MessageBoxButtons.OK, null, null);
                         return;
                     }
@@ -255,6 +256,7 @@ namespace PELLABEX.Template.Stock
                     if (this._ticket.status != 0)
                     {
                         this.ShowToastNotify(this, "只有未审核状态的单据才可以审核");
+                        this.btnAudit.Enabled = true;
                         return;
                     }
                     if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核批发出库单<{0}>?", this._ticket.no), null, true))
@@ -295,7 +297,11 @@ namespace PELLABEX.Template.Stock
         }
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            this.ShowToastNotify(this, "请检查网络");
+            if (!Global.Instance.Online)
+            {
+                this.ShowToastNotify(this, "请检查网络");
+                return;
+            }
             this.Print(this._ticket.id);
         }
         /// <summary> 
