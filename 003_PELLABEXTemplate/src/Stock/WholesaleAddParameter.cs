@@ -224,15 +224,15 @@ namespace PELLABEX.Template.Stock
             }
             // The argument order must match the visible column order. "合计" goes under the first
             // column, then the quantity totals and the amount total follow at fixed positions.
-            // When InitData hides price and amount, every later placeholder moves one column left
-            // per hidden column, so these totals can end up under different headers. Quantities
+            // When InitData hides price and amount, the amount total is left out, so only empty
+            // placeholders move left and no total lands under another header. Quantities
             // are rounded to 4 places and the amount to 2.
             string text = string.Format(GetGridFootFormat(),"合计","","","","","","","",
                                                  OrderUtils.ToRound(TotalSendQty, 4),
                                                  OrderUtils.ToRound(TotalOutQty, 4),
                                                  OrderUtils.ToRound(TotalGiftOutQty, 4),
                                                  "",
-                                                  OrderUtils.ToRound(TotalAmount, 2),
+                                                  superGridControl1.PrimaryGrid.Columns["amount"].Visible ? (object)OrderUtils.ToRound(TotalAmount, 2) : "",
                                                  "","", "", "", "", "", "", "", "", "", "", "", "", "");
             superGridControl1.PrimaryGrid.Footer.Text = text;
         }
