@@ -396,10 +396,9 @@ namespace PELLABEX.Template.Tabs
                                     i++;
                                     if (isNoGroup)
                                     {
-                                        // This marks the ungrouped scale as enabled on the
-                                        // in-memory entity only. Nothing here writes it back to
-                                        // the database. It lists just that one address and stops.
-                                        entity.EnableScale = 1;
+                                        // The ungrouped scale's flag is left as it is.
+                                        // Nothing here writes it back to the database.
+                                        // It lists just that one address and stops.
                                         sb.AppendLine(entity.IpAddress ?? "");
                                         break;
                                     }
