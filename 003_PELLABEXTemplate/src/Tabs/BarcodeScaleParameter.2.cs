@@ -165,7 +165,7 @@ namespace PELLABEX.Template.Tabs
                                 if (tempCode.Length >= subLength + 1)
                                 {
                                     bcs.SteelyardCode = tempCode.Substring(tempCode.Length - subLength, subLength);
-                                    if (bcs.SteelyardCode.Equals(StringExpand.PadBLeft("0", subLength, ' ')))
+                                    if (bcs.SteelyardCode.Equals(StringExpand.PadBLeft("0", subLength, '0')))
                                     {
                                         bcs.SteelyardCode = tempCode.Substring(0, subLength);
                                     }
@@ -305,8 +305,6 @@ namespace PELLABEX.Template.Tabs
                                                 var newSprice = pro.Discount / 100M * product.SalePrice;
                                                 if (newSprice < product.MinPrice)
                                                     newSprice = product.MinPrice;
-                                                product.SpecialPrice = newSprice;
-                                                product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
 
                                                 // The result holds the same ProductExt instances as
                                                 // productList. When a spec is already present, the
@@ -323,6 +321,8 @@ namespace PELLABEX.Template.Tabs
                                                 }
                                                 else
                                                 {
+                                                    product.SpecialPrice = newSprice;
+                                                    product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
                                                     result.Add(product);
                                                 }
                                             }
@@ -583,6 +583,11 @@ namespace PELLABEX.Template.Tabs
                 // is D+1 06:00, so the check passes.
                 DateTime start = Convert.ToDateTime($"{compare.ToString("yyyy-MM-dd")} {ticket.StartTime}");
                 DateTime end = Convert.ToDateTime($"{compare.AddDays(1).ToString("yyyy-MM-dd")} {ticket.EndTime}");
+                if (compare.CompareTo(start) < 0)
+                {
+                    start = start.AddDays(-1);
+                    end = end.AddDays(-1);
+                }
                 if (compare.CompareTo(start) < 0
                     || compare.CompareTo(end) > 0)
                     return false;
