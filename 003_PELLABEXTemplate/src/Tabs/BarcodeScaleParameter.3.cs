@@ -117,9 +117,9 @@ namespace PELLABEX.Template.Tabs
                                 {
                                     originSteelyardCodeBySpecIds.Remove(copyProduct.SpecId);
                                 }
-                                // The count is taken before the new row is added, so for N rows
-                                // already in the grid the label shows N, not N+1.
-                                lblScaleProductCnt.Text = string.Format(lblScaleProductCnt.Tag.ToString(), reportGrid.PrimaryGrid.Rows.Count);
+                                // The count is taken before the new row is added, so one is added
+                                // for the new row and the label shows N+1 for N existing rows.
+                                lblScaleProductCnt.Text = string.Format(lblScaleProductCnt.Tag.ToString(), reportGrid.PrimaryGrid.Rows.Count + 1);
                                 var gridRow = new GridRow(
                                     _beforeitemProductList.FirstOrDefault(f => f.SpecId == copyProduct.SpecId).SteelyardCode,
                                     copyProduct.BarCode,
@@ -530,9 +530,9 @@ namespace PELLABEX.Template.Tabs
             {
                 return true;
             }
-            // Null filter text stored in the record is read as empty; the current filter comes
+            // Null filter text in the record or on the scale is read as empty; the current filter comes
             // from the scale, not from the UI.
-            return (_compareVersion.FilterCategorys ?? "") != scale.FilterCategorys;
+            return (_compareVersion.FilterCategorys ?? "") != (scale.FilterCategorys ?? "");
         }
         protected override void Dispose(bool disposing)
         {
