@@ -277,9 +277,10 @@ namespace PELLABEX.Template.Tabs
             }
             catch (Exception ex)
             {
-                // An exception is only logged. Execution still reaches the auto-upload setup and
-                // returns (true, true).
+                // An exception is logged and the save reports failure without arming the
+                // auto-upload.
                 this.LOGGER.Error(ex, "保存条码秤异常");
+                return new Tuple<bool, bool>(false, false);
             }
 
             // A manual transfer (handTrans) never arms the automatic upload. The delegate is only
