@@ -208,6 +208,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing) MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             if (disposing && (components != null)) components.Dispose();
             base.Dispose(disposing);
         }
