@@ -153,6 +153,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
             if (disposing && (components != null))
             {
                 components.Dispose();
