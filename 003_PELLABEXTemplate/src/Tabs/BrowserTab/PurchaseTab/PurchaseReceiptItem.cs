@@ -173,6 +173,10 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
