@@ -189,6 +189,10 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Common.EventsManager.MsgEvent.RemoveListener(Common.Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            }
             base.Dispose(disposing);
         }
 
