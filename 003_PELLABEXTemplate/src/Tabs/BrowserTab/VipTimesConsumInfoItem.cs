@@ -160,6 +160,10 @@ namespace PELLABEX.Template.Tabs.BrowserTab
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
