@@ -244,11 +244,11 @@ namespace PELLABEX.Template.Tabs
                                     //重新调用优惠促销
                                     if (item.Promotions != null)
                                     {
-                                        // The bargain promotion is read from CurrentItem but
-                                        // priced with the loop row's quantity. For example, a
+                                        // The bargain promotion is read from the loop row and
+                                        // priced with its quantity. For example, a
                                         // bargain price of 5 with a quantity of 3 gives a
                                         // receivable of 15.
-                                        var bargain = CurrentItem.Promotions?.Find(x => x.PromotionType == PromotionType.AskBargain);
+                                        var bargain = item.Promotions?.Find(x => x.PromotionType == PromotionType.AskBargain);
                                         if (bargain != null)
                                         {
                                             bargain.ReceivableAmount = bargain.BargainPrice * item.Quantity;
@@ -497,8 +497,8 @@ namespace PELLABEX.Template.Tabs
                 case ModuleKeyCode.M159:
                     {
                         bool isSkip = true;
-                        // M159 toggles continuous weighing. Note that the toggle below runs
-                        // whatever isSkip says; only the toasts depend on it.
+                        // M159 toggles continuous weighing. The toggle below runs only when
+                        // isSkip is still true.
                         bool steelyardEnable = Common.Global.Instance.GlobalConfigBoolValue("SteelyardEnable");
                         if (isSkip && !steelyardEnable)
                         {
@@ -522,7 +522,7 @@ namespace PELLABEX.Template.Tabs
                             });
                         };
                         // The permission is taken from M129, not from M159.
-                        if (PermissionUtils.PermissionDic.TryGetValue(ModuleKeyCode.M129, out var permission))
+                        if (isSkip && PermissionUtils.PermissionDic.TryGetValue(ModuleKeyCode.M129, out var permission))
                         {
                             AuthzUtils.Instance.CheckAuthz(this, FindForm(), FindForm(), ModuleKeyCode.M129, permission.Code, Order, action);
                         }
@@ -797,9 +797,9 @@ namespace PELLABEX.Template.Tabs
 
                         if (isSkip)
                         {
-                            // Promotions is dereferenced here without a null test, while the check
-                            // below tests it for null first.
-                            if (CurrentItem.Promotions.Exists(x => x.PromotionType == PromotionType.VipDiscount))
+                            // Promotions is tested for null here, as in the check
+                            // below.
+                            if (CurrentItem.Promotions != null && CurrentItem.Promotions.Exists(x => x.PromotionType == PromotionType.VipDiscount))
                             {
                                 // The setting blocks the discount only when it is exactly "0"; a
                                 // missing value allows discounts on rows with a member discount.
