@@ -63,11 +63,11 @@ namespace PELLABEX.Template.Tabs
                     // to start the scan.
                     decimal payAmount = OrderUtils.ToRound((order.PaidAmount + paid), 2);
                     // Pending online payments are matched on exact amount, trade number, waiting
-                    // status and unused quote status, so a payment started for a different total
-                    // is not offered for recovery here.
+                    // or paid status and unused quote status, so a payment started for a different
+                    // total is not offered for recovery here.
                     List<OnLinePayLog> touchGroup = OnLinePayLogUtils.QueryPayLogRecord(OnLinePayBusTypeEnum.Sale, this.Order.TradeNo)
                         .Where(x => x.PayTypeNo == "05" || x.PayTypeNo == "04" || x.PayTypeNo == "12" || x.PayTypeNo == "13")
-                        .Where(x => x.PayAmount == payAmount && x.PayStatus == OnLinePayPayStatusEnum.WaitPay && x.QuoteStatus == OnlinePayQuoteStatusEnum.NotUsed && x.TradeNo == this.Order.TradeNo).ToList();
+                        .Where(x => x.PayAmount == payAmount && (x.PayStatus == OnLinePayPayStatusEnum.WaitPay || x.PayStatus == OnLinePayPayStatusEnum.HasPayed) && x.QuoteStatus == OnlinePayQuoteStatusEnum.NotUsed && x.TradeNo == this.Order.TradeNo).ToList();
                     // If the cashier declines recovery, or every pending payment fails to confirm,
                     // execution still falls through to a fresh scan with the same amount.
                     if (touchGroup != null && touchGroup.Any())
@@ -121,11 +121,6 @@ namespace PELLABEX.Template.Tabs
 
                                 if (scan != null)
                                 {
-                                    // The log is marked used before the order is saved, so a
-                                    // failed save below still leaves this payment consumed in the
-                                    // log.
-                                    OnLinePayLogUtils.UpdatePayLogQuoteStatus(scan.PayNo, scan.VoucherNo,
-                            OnlinePayQuoteStatusEnum.Used, scan.TradeNo, scan.PayNo);
                                     var payMode = OrderUtils.GetPayMode(scan.PayType ?? "")?.Name;
                                     OnLinePayLogUtils.UpdatePayLogPayStatus(da.Id, OnLinePayPayStatusEnum.HasPayed, scan.StatusDesc, scan.VoucherNo, scan.TradeNo, scan.PayType, payMode);
                                    
@@ -134,6 +129,9 @@ namespace PELLABEX.Template.Tabs
                                     // checkout, and the remaining pending logs are not visited.
                                     if (Checkout(scan))
                                     {
+                                        // The log is marked used only after the order is saved.
+                                        OnLinePayLogUtils.UpdatePayLogQuoteStatus(scan.PayNo, scan.VoucherNo,
+                            OnlinePayQuoteStatusEnum.Used, scan.TradeNo, scan.PayNo);
                                         DialogTipForm.ShowAlert(this, "操作提示",
                                             $"核销成功！本单核销完成！");
                                         return;
@@ -356,9 +354,9 @@ namespace PELLABEX.Template.Tabs
         }
 
         /// <summary>
-        /// Saves the accepted order and resets the screen; returns false only when the data is not
-        /// an order or RFID tags are needed but RFID is disabled. A refused finish still returns
-        /// true after the alert.
+        /// Saves the accepted order and resets the screen; returns false when the data is not
+        /// an order or RFID tags are needed but RFID is disabled. A refused finish returns
+        /// false after the alert.
         /// </summary>
         private bool Checkout(TransparentEventArgs args)
         {
@@ -468,7 +466,7 @@ namespace PELLABEX.Template.Tabs
                 HideTipState(_checkoutControl2);
                 TrainingModeChange("");
                 _panelOtherMenuControl.Visible = false;
-                ret = true;
+                ret = finish.Item1;
             }
 
             return ret;
