@@ -494,6 +494,11 @@ namespace PELLABEX.Template.Tabs
                         catch (Exception exception)
                         {
                             LOGGER.Error(exception, "启用AI算法错误！");
+                            if (nowTimes > 650)
+                            {
+                                LOGGER.Warn("多次尝试无法检测到AI算法！");
+                                break;
+                            }
                             nowTimes++;
                         }
                         finally
