@@ -53,9 +53,9 @@ namespace PELLABEX.Template.Tabs
                     t.BackgroundStyle.BorderBottomWidth = 0;
                     t.BackColor1 = Color.Transparent;
                     t.BackColor2 = Color.Transparent;
-                    // RenderingBackColor runs on load and on every theme change, so each run adds
-                    // another TouchClick handler to every label; after two theme changes one click
-                    // runs OnTitleTouchClick three times.
+                    // RenderingBackColor runs on load and on every theme change, so the handler is
+                    // detached before it is attached to keep one TouchClick handler per label.
+                    t.TouchClick -= new EventHandler(OnTitleTouchClick);
                     t.TouchClick += new EventHandler(OnTitleTouchClick);
 
                     // Re-selecting the "common" label on each render also resets the visible panel
