@@ -264,12 +264,12 @@ namespace PELLABEX.Template.Tabs
                 operatePoint.X = posX;
                 operatePoint.Y = posY;
 
-                using (Pen pen = new Pen(new SolidBrush(Color.FromArgb(253, 254, 254)), 1))
+                using (SolidBrush fill = new SolidBrush(Color.FromArgb(253, 254, 254)))
                 {
                     Rectangle delRect = new Rectangle(posX, posY, operateSize.Width, operateSize.Height);
-                    e.Graphics.FillRectangle(pen.Brush, delRect);
+                    e.Graphics.FillRectangle(fill, delRect);
                     //边框
-                    Pen borderPen = new Pen(new SolidBrush(Color.FromArgb(235, 235, 235)));
+                    Pen borderPen = new Pen(Color.FromArgb(235, 235, 235));
                     int wh = 4;
                     if (row.IsActive) {
                         delRect.X = delRect.X - 1;
@@ -280,9 +280,12 @@ namespace PELLABEX.Template.Tabs
                         // active row.
                         wh = 2;
                     }
-                    e.Graphics.DrawPath(borderPen, GraphisUtils.GetRoundedRectangle(delRect, 4));
+                    using (var roundPath = GraphisUtils.GetRoundedRectangle(delRect, 4))
+                        e.Graphics.DrawPath(borderPen, roundPath);
                     borderPen.Dispose();
-                    e.Graphics.DrawString("删除", new Font("微软雅黑", 11, FontStyle.Regular), new SolidBrush(Color.FromArgb(247, 85, 89)), posX + 15, posY + wh);
+                    using (Font delFont = new Font("微软雅黑", 11, FontStyle.Regular))
+                    using (SolidBrush delBrush = new SolidBrush(Color.FromArgb(247, 85, 89)))
+                        e.Graphics.DrawString("删除", delFont, delBrush, posX + 15, posY + wh);
                 }
             }
         }
