@@ -240,6 +240,7 @@ namespace PELLABEX.Template.Tabs
         {
             base.OnLoad(e);
             panelOtherMenuControl.Visible = false;
+            MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
             ApplyTheme();
             lblReceivableAmount.Click -= LblReceivableAmount_Click;
@@ -390,6 +391,10 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
