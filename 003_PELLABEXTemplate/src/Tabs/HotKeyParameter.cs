@@ -106,13 +106,14 @@ namespace PELLABEX.Template.Tabs
 
                     // A non-modifier pressed while a modifier is still held replaces the
                     // single-key value with a combination. For example, Ctrl held and then A gives
-                    // Map["ControlKey"] + "+" + Map["A"]. Both names are indexed directly in
-                    // KeysTransfer.Map, with no ContainsKey check.
-                    if (!this.commonKeys.Contains(k) && this.key != Keys.None)
+                    // Map["ControlKey"] + "+" + Map["A"]. The combination is written only when
+                    // both names have an entry in KeysTransfer.Map.
+                    if (!this.commonKeys.Contains(k) && !_ignoreKeys.Contains(k) && this.key != Keys.None)
                     {
                         // Rows whose first column equals SCAN_MALING_NICK keep the single-key
                         // value written above, even while a modifier is held.
-                        if (item.Cells[0].Value.ToString() != ModuleKeyCode.SCAN_MALING_NICK.ToString())
+                        if (item.Cells[0].Value.ToString() != ModuleKeyCode.SCAN_MALING_NICK.ToString()
+                            && KeysTransfer.Map.ContainsKey(this.key.ToString()) && KeysTransfer.Map.ContainsKey(k.ToString()))
                         {
                             ku.Value = KeysTransfer.Map[this.key.ToString()] + "+" + KeysTransfer.Map[k.ToString()];
                         }
