@@ -373,14 +373,13 @@ namespace PELLABEX.Template.Tabs
                     {
                         // The server call runs on a task so the screen is not blocked. The toast
                         // stays up until the continuation closes it.
+                        string endtime = DateTime.Now.ToString("yyyy-MM-dd");
+                        // With txtDays = "30", the range runs from 30 days before today to
+                        // today, both as yyyy-MM-dd with no time part.
+                        string starttime = DateTime.Now.AddDays(-Convert.ToDouble(txtDays.Text)).ToString("yyyy-MM-dd");
+                        ShowToastNotify(this, "查询中...");
                         Task.Factory.StartNew(() =>
                         {
-                            ShowToastNotify(this, "查询中...");
-
-                            string endtime = DateTime.Now.ToString("yyyy-MM-dd");
-                            // With txtDays = "30", the range runs from 30 days before today to
-                            // today, both as yyyy-MM-dd with no time part.
-                            string starttime = DateTime.Now.AddDays(-Convert.ToDouble(txtDays.Text)).ToString("yyyy-MM-dd");
                             return HotSellingUtils.LoadHotSellingProduct(starttime, endtime);
                         }).ContinueWith(res =>
                         {
@@ -417,7 +416,6 @@ namespace PELLABEX.Template.Tabs
                                           prod.SalePrice,
                                           prod.SpecName,
                                           prod.UnitName,
-                                          prod.SpecId,
                                           prod.Id
                                         );
 
@@ -434,7 +432,7 @@ namespace PELLABEX.Template.Tabs
 
                             //关闭等待窗口
                             CloseToastNotify(this);
-                        });
+                        }, TaskScheduler.FromCurrentSynchronizationContext());
                     }
                     else
                     {
