@@ -125,9 +125,8 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         private void OnButtonSaveTouchClick(object sender, TouchButtonXEventArgs e)
         {
-            // Order matters here. While cbxManual is ticked, every call deletes the checkout hook
-            // rows and inserts its own, so the manual panel must be saved last for its keys to
-            // remain.
+            // While cbxManual is ticked, only the manual panel's call replaces the checkout hook
+            // rows with its own keys.
             SaveConfig(this.panelOrderMaling, "maling", "malingEnable", "malingRule");
             SaveConfig(this.doubleBufferPanelX2, "maling", "malingSignleEnable", "malingSingleRule");
             SaveConfig(this.panelMaunalMaling, "maling", "malingManualEnable", "malingManualRule");
@@ -193,7 +192,7 @@ namespace PELLABEX.Template.Tabs
                         ShowToastNotify(this, "请选择抹零规则");
                         return;
                     }
-                    if (cbxManual.Checked)
+                    if (cbxManual.Checked && rule == "malingManualRule")
                     {
                         for (int i = 0; i < rules.Count; i++)
                         {
@@ -314,7 +313,7 @@ namespace PELLABEX.Template.Tabs
                             // transaction back.
                             using (var sc = db.GetTransaction())
                             {
-                                if (this.cbxManual.Checked)
+                                if (this.cbxManual.Checked && rule == "malingManualRule")
                                 {
                                     // 先删掉旧数据 
                                     db.Delete<HookKeyItem>(" where `group`='收银结账' and menuType = '3' ");
@@ -432,7 +431,7 @@ namespace PELLABEX.Template.Tabs
             this.chkIgnoreFen.Checked = fen;
             //默认全部隐藏
             this.btnOrderMaling.Visible = false;
-            this.btnMauanlMaling.Visible = this.cbxManual.Checked;
+            this.btnMauanlMaling.Visible = isManualMaling;
             // Ticked first as the default. Ticking cbxMl below switches the radio pair over.
             cbxDontMl.Checked = true;
             // This dictionary is also filled for manual mode, so with both modes on the same
@@ -474,6 +473,15 @@ namespace PELLABEX.Template.Tabs
                 configItem.Add("支付为实款实收", payBillAmount ? "已勾选" : "未勾选");
                 configs.Add("整单抹零明细", configItem);
             }
+            foreach (var item in this.panelMaunalMaling.Controls)
+            {
+                DevComponents.DotNetBar.Controls.CheckBoxX cbx = item as DevComponents.DotNetBar.Controls.CheckBoxX;
+                if (cbx != null)
+                {
+                    cbx.Checked = false;
+                }
+            }
+            this.cbxManual.Checked = isManualMaling;
             if (isManualMaling)
             {
                 this.cbxManual.Checked = true;
