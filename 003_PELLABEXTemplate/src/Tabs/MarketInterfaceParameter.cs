@@ -113,12 +113,13 @@ namespace PELLABEX.Template.Tabs
                 return;
             //初始化商场接口类型
             this.cmbMarket.DataSource = this.marketInterfaceTypes;
-            // The index is set before the handler is attached, so this first selection does not
-            // switch panels. Both panels stay hidden until the selection changes.
+            // The index is set before the handler is attached, so the handler is run once by hand
+            // to show the panel for this first selection.
             this.cmbMarket.SelectedIndex = 0;
             this.cmbMarket.SelectedIndexChanged += OnSelectedIndexChanged;
             this.panelKingDee.Visible = false;
             this.panelIxveLio.Visible = false;
+            this.OnSelectedIndexChanged(this.cmbMarket, EventArgs.Empty);
         }
 
         private void OnSelectedIndexChanged(object sender, EventArgs e)
@@ -497,19 +498,8 @@ namespace PELLABEX.Template.Tabs
                     return;
                 }
 
-                // Only ConnectFailure is reported as a failure. Every other failure status shows
-                // the same success toast as a real response.
-                Http.Get(url).OnSuccess(result => { ShowToastNotify(this, "成功"); }).OnFail(result =>
-                {
-                    if (result.Status == System.Net.WebExceptionStatus.ConnectFailure)
-                    {
-                        ShowToastNotify(this, "失败");
-                    }
-                    else
-                    {
-                        ShowToastNotify(this, "成功");
-                    }
-                }).Go();
+                // Every failure status is reported as a failure.
+                Http.Get(url).OnSuccess(result => { ShowToastNotify(this, "成功"); }).OnFail(result => { ShowToastNotify(this, "失败"); }).Go();
             }
             catch (Exception ex)
             {
