@@ -52,6 +52,7 @@ namespace PELLABEX.Template.Tabs
                     label.BackgroundStyle.BorderBottomWidth = 0;
                     label.BackColor1 = System.Drawing.Color.Transparent;
                     label.BackColor2 = System.Drawing.Color.Transparent;
+                    label.TouchClick -= new EventHandler(OnTitleTouchClick);
                     label.TouchClick += new EventHandler(OnTitleTouchClick);
 
                     // Each render reselects this tab, so the first form shows on load and the
