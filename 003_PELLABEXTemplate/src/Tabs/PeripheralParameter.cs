@@ -60,8 +60,9 @@ namespace PELLABEX.Template.Tabs
                     label.BackgroundStyle.BorderBottomWidth = 0;
                     label.BackColor1 = Color.Transparent;
                     label.BackColor2 = Color.Transparent;
-                    // This subscribes again on every call, and theme changes call this method
-                    // again.
+                    // Theme changes call this method again, so the handler is removed before it
+                    // is added to keep a single subscription.
+                    label.TouchClick -= OnTitleTouchClick;
                     label.TouchClick += OnTitleTouchClick;
 
                     // Each call selects the scale tab, so a theme change returns the screen to the
