@@ -70,6 +70,10 @@ namespace PELLABEX.Template.Tabs
             {
                 this.UIControlSafeInvoke(() =>
                 {
+                    if (task.IsFaulted)
+                    {
+                        base.ShowToastNotify(this, "加载打印机失败：" + task.Exception.GetBaseException().Message);
+                    }
                     // If the query task failed before assigning the list, it can still be null; an
                     // empty list clears the panel instead of throwing.
                     if (_printerItemDataSource == null)
@@ -344,8 +348,8 @@ namespace PELLABEX.Template.Tabs
                 }
             }).ContinueWith((task) =>
             {
-                // The check and refresh run after the background task whether or not it faulted,
-                // so the "refresh finished" toast also appears when a status check or save failed.
+                // The check and refresh run after the background task whether or not it faulted;
+                // a failed status check or save shows a failure toast instead of "refresh finished".
                 if (IsDisposed || !IsHandleCreated)
                 {
                     return;
@@ -356,6 +360,11 @@ namespace PELLABEX.Template.Tabs
                     // The list is reloaded from the database rather than rebound from memory, so
                     // the tiles show exactly what was saved.
                     RefreshUi();
+                    if (task.IsFaulted)
+                    {
+                        base.ShowToastNotify(this, "刷新失败：" + task.Exception.GetBaseException().Message);
+                        return;
+                    }
                     base.ShowToastNotify(this, "刷新完成");
                 });
             });
