@@ -346,6 +346,7 @@ namespace PELLABEX.Template.Tabs
                         ShowToastNotify(this, "已打开条码价签程序，无需重复打开");
                         LOGGER.Error("已打开条码价签程序，无需重复打开");
                         SetForegroundWindow(pros[0].MainWindowHandle);
+                        foreach (Process pro in pros) pro.Dispose();
                         break;
                     }
                     // The tool is expected to sit next to this application's executable. It is
@@ -364,6 +365,7 @@ namespace PELLABEX.Template.Tabs
                             WindowStyle = ProcessWindowStyle.Normal
                         };
                         po.Start();
+                        po.Dispose();
                         break;
                     }
                     
