@@ -93,6 +93,7 @@ namespace PELLABEX.Template.Tabs
                     lbl.BackColor1 = Color.Transparent;
                     lbl.BackColor2 = Color.Transparent;
                     //加载主题相关事件
+                    lbl.TouchClick -= new EventHandler(this.OnTitleTouchClick);
                     lbl.TouchClick += new EventHandler(this.OnTitleTouchClick);
                     // Each call re-selects the product tab, so after a theme change the product
                     // page is shown again even if the category tab was active.
