@@ -424,11 +424,9 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         private void ReloadFile(string size, bool isManual = false, bool isReSetting = false)
         {
-            // Takes the two characters after the first underscore in size as the paper width in
-            // millimetres: for a value such as "a_80_48" this gives 80. With no underscore,
-            // IndexOf returns -1, so the first two characters are read instead. Convert throws if
-            // they are not digits.
-            this.width = Convert.ToInt32(size.Substring(size.IndexOf("_") + 1, 2));
+            // Takes the first two digits in size as the paper width in millimetres: for a value
+            // such as "a_80_48" or "mmm80_48" this gives 80. Convert throws if they are not digits.
+            this.width = Convert.ToInt32(size.Substring(size.IndexOfAny("0123456789".ToCharArray()), 2));
 
             //首先使用 个人的配置
             var branch = isReSetting ? "通用模版" : Global.Instance.Authc.TenantId;
@@ -555,7 +553,7 @@ namespace PELLABEX.Template.Tabs
                 tickParamer.PrintCharLength = printSize;
             }
 
-            if (tickParamer.PrintCharLength > (printSize - betweenSpace) ||
+            if (tickParamer.PrintCharLength > (printSize - betweenSpace) &&
                tickParamer.PrintCharLength < (printSize + betweenSpace))
             {
                 printSize = tickParamer.PrintCharLength;
