@@ -59,8 +59,10 @@ namespace PELLABEX.Template.Tabs
             // reload per extra subscription.
             EventsManager.MsgEvent.Receive(Constant.MEMBER_INFO_CHANGE, MemberInfoChangeNotify, null);
             //订阅主题变更
+            EventsManager.MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify, null);
             //订阅设置变更
+            EventsManager.MsgEvent.RemoveListener("setting:change", SettingChangeEventNotify);
             EventsManager.MsgEvent.Receive("setting:change", SettingChangeEventNotify);
             RenderingBackColor();
             
@@ -77,12 +79,12 @@ namespace PELLABEX.Template.Tabs
                     // The toast lasts 10000 ms as a ceiling. The continuation closes it earlier
                     // once the request returns.
                     ShowToastNotify(this, "加载优惠券中，请稍候。。。",10000);
+                    // The flag is cleared on the UI thread before the task starts and only set
+                    // back in the continuation. A click during the request therefore returns early
+                    // at the check above.
+                    showElecComplete = false;
                     Task.Factory.StartNew(() =>
                     {
-                        // The flag is cleared inside the task and only set back in the
-                        // continuation. A click during the request therefore returns early at the
-                        // check above.
-                        showElecComplete = false;
                         return MemberApiFactory.GetMemberApi().ElecCouponList(_member.Id, null, 1, 1, 500);
                     }).ContinueWith(res =>
                     {
@@ -580,7 +582,7 @@ namespace PELLABEX.Template.Tabs
                                 }
                                     
                             }
-                            if (!string.IsNullOrEmpty(_member.MemberLevelNo))
+                            if (_member != null && !string.IsNullOrEmpty(_member.MemberLevelNo))
                             {
                                 // The level object is resolved from the local level table by level
                                 // number.
@@ -589,7 +591,8 @@ namespace PELLABEX.Template.Tabs
                             }
                             // The lookup type is stored on the member so later code knows how it
                             // was found.
-                            _member.CurMemberCardNoType = type;
+                            if (_member != null)
+                                _member.CurMemberCardNoType = type;
                         }
                         else
                         {
@@ -1536,6 +1539,11 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !DesignMode)
+            {
+                EventsManager.MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+                EventsManager.MsgEvent.RemoveListener("setting:change", SettingChangeEventNotify);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
