@@ -26,7 +26,7 @@ namespace PELLABEX.Template
             // cell creation in GetGridCells, so both must keep sorting by the same key or cells
             // land under the wrong headers.
             IOrderedEnumerable<ShoppingCartRow> source = item.Rows.OrderBy(ite => ite.Order);
-            // Grid width is the sum of the configured widths of displayed rows only, taken before
+            // Grid width is the sum of the widths of displayed rows only, summed again after
             // the switch below overwrites widths for name, quantity, amount and price. Example:
             // displayed widths 130, 55, 80 give a 265-pixel grid.
             long num = source.Where(ite => ite.Display).Sum(m => m.Width);
@@ -122,7 +122,8 @@ namespace PELLABEX.Template
             finally
             {
                 // Runs even if column building throws, so the grid and its container are always
-                // resized to the width summed before the loop.
+                // resized to the width of the displayed rows as they stand after the loop.
+                num = source.Where(ite => ite.Display).Sum(m => m.Width);
                 gridControl.Width = Convert.ToInt32(num);
                 gridControl.HScrollBarVisible = false;
                 gridControl.VScrollBarVisible = true;
@@ -269,6 +270,7 @@ namespace PELLABEX.Template
                             // This writes back into the order itself, not just the display.
                             _orderObject.PaidAmount = _orderObject.ReceivedAmount;
                             num3 = _orderObject.ReceivedAmount;
+                            lblPaidAmount.Text = string.Format(lblPaidAmount.Tag.ToString(), num3);
                         }
                         checkoutControl1.Visible = true;
                     }
