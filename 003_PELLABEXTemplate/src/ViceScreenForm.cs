@@ -392,8 +392,6 @@ namespace PELLABEX.Template
             var vioceFile = Global.Instance.Worker.ScreenPayMarketingVoiceFile;
             if (isEnable && !string.IsNullOrWhiteSpace(vioceFile))
             {
-                WebClient webClient = new WebClient();
-
                 //将语音促销文件放到执行目录
                 string parentFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ViceScreenPlayVoice");
 
@@ -407,8 +405,10 @@ namespace PELLABEX.Template
                 string mp3File = parentFolder + "\\" + Path.GetFileName(vioceFile);
                 if (!File.Exists(mp3File))
                 {
-                    webClient.DownloadFile(vioceFile, mp3File);
-                    webClient.Dispose();
+                    using (WebClient webClient = new WebClient())
+                    {
+                        webClient.DownloadFile(vioceFile, mp3File);
+                    }
                 }
                 // Playback runs on a worker task so the UI thread is not held while the clip
                 // plays.
@@ -715,19 +715,22 @@ namespace PELLABEX.Template
                     List<AdvertMedia> videos = ads.Where(x => x.MediaType == 2).ToList();
                     if (videos != null && videos.Count > 0)
                     {
-                        foreach (AdvertMedia item in videos)
+                        this.UIControlSafeInvoke(() =>
                         {
-                            try
+                            foreach (AdvertMedia item in videos)
                             {
-                                mediaPlayer.currentPlaylist.appendItem(mediaPlayer.newMedia(item.LocalAddress));
+                                try
+                                {
+                                    mediaPlayer.currentPlaylist.appendItem(mediaPlayer.newMedia(item.LocalAddress));
 
+                                }
+                                catch (Exception ex)
+                                {
+                                    LOGGER.Error(ex, "视频文件加载失败，跳过文件" + item.LocalAddress);
+                                    continue;
+                                }
                             }
-                            catch (Exception ex)
-                            {
-                                LOGGER.Error(ex, "视频文件加载失败，跳过文件" + item.LocalAddress);
-                                continue;
-                            }
-                        }
+                        });
                     }
                 }
             }
