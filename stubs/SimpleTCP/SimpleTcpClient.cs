@@ -37,6 +37,12 @@ namespace SimpleTCP
             TcpClient.GetStream().Write(data, 0, data.Length);
         }
 
+        /// <summary>Closes the connection; the read loop then ends.</summary>
+        public void Dispose()
+        {
+            TcpClient?.Close();
+        }
+
         private void ReadLoop(object state)
         {
             var client = (TcpClient)state;

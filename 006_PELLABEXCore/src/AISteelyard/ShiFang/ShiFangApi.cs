@@ -29,6 +29,9 @@ namespace PELLABEX.Core.AISteelyard.ShiFang
 
         static SimpleTcpClient client = null;
 
+        static readonly StringBuilder _recvBuffer = new StringBuilder();
+        static readonly Decoder _recvDecoder = Encoding.UTF8.GetDecoder();
+
         //识别结果回调
         public static System.Action<List<string>, int> OnSteelyard = null;
 
@@ -147,6 +150,8 @@ namespace PELLABEX.Core.AISteelyard.ShiFang
                     {
                         throw new Exception("已尝试连接1分钟到食方服务，无法正常连接！");
                     }
+                    try { ShiFangApi.client?.Dispose(); } catch { }
+                    lock (_recvBuffer) { _recvBuffer.Clear(); _recvDecoder.Reset(); }
                     ShiFangApi.client = new SimpleTcpClient().Connect("127.0.0.1", 5566);
                     ShiFangApi.client.StringEncoder = Encoding.UTF8;
                     // Removing the handler before adding it keeps a single subscription, even
@@ -283,7 +288,23 @@ namespace PELLABEX.Core.AISteelyard.ShiFang
                 _logger.Info("=============》接收数据:" + e.MessageString + "；ok");
                 // One receive event may carry several frames. Splitting on the end marker and
                 // dropping empty pieces yields one JSON text per frame.
-                string[] datas = e.MessageString.Split(new string[] { "_EEEF" }, StringSplitOptions.RemoveEmptyEntries);
+                string received;
+                lock (_recvBuffer)
+                {
+                    char[] chars = new char[_recvDecoder.GetCharCount(e.Data, 0, e.Data.Length)];
+                    _recvDecoder.GetChars(e.Data, 0, e.Data.Length, chars, 0);
+                    _recvBuffer.Append(chars);
+                    string all = _recvBuffer.ToString();
+                    int end = all.LastIndexOf("_EEEF");
+                    if (end < 0)
+                    {
+                        return;
+                    }
+                    received = all.Substring(0, end + 5);
+                    _recvBuffer.Clear();
+                    _recvBuffer.Append(all.Substring(end + 5));
+                }
+                string[] datas = received.Split(new string[] { "_EEEF" }, StringSplitOptions.RemoveEmptyEntries);
                 List<string> list = new List<string>();
                 foreach (var item in datas)
                 {
