@@ -125,13 +125,17 @@ namespace PELLABEX.Core.Bean
                     string[] keyMask = keyStr.Split(',');
                     if (keyMask.Length > 1)
                     {
-                        // Only the first modifier after the comma is used; any further modifiers
-                        // are dropped.
-                        string lastKeyStr = keyMask[1].Trim();
-                        if (KeysTransfer.Map.ContainsKey(lastKeyStr))
+                        // Every modifier after the comma is used, each prepended in turn.
+                        string combined = keyMask[0];
+                        for (int i = 1; i < keyMask.Length && combined != null; i++)
                         {
+                            string lastKeyStr = keyMask[i].Trim();
                             // Built in the order mapped modifier, "+", base key.
-                            keyStr = KeysTransfer.Map[lastKeyStr] + "+" + keyMask[0];
+                            combined = KeysTransfer.Map.ContainsKey(lastKeyStr) ? KeysTransfer.Map[lastKeyStr] + "+" + combined : null;
+                        }
+                        if (combined != null)
+                        {
+                            keyStr = combined;
                         }
                     }
                 }
