@@ -270,7 +270,7 @@ namespace PELLABEX.Core.CardOperateApi
                 string str = cardNo1.Item2;
                 DateTime now2 = DateTime.Now;
                 MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str, (object) (int) (now1 - now).TotalMilliseconds, (object) (int) (now2 - now1).TotalMilliseconds, (object) (int) (now2 - now).TotalMilliseconds);
-                if (!(cardNo == str))
+                if (!(cardNo.Trim() == str))
                 {
                   LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str));
                   return new Tuple<bool, string>(false, "写卡失败");
@@ -311,7 +311,7 @@ namespace PELLABEX.Core.CardOperateApi
         string str1 = tuple1.Item2;
         DateTime now5 = DateTime.Now;
         MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str1, (object) (int) (now4 - now3).TotalMilliseconds, (object) (int) (now5 - now4).TotalMilliseconds, (object) (int) (now5 - now3).TotalMilliseconds);
-        if (!(cardNo == str1))
+        if (!(cardNo.Trim() == str1))
         {
           LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str1));
           return new Tuple<bool, string>(false, "写卡失败");
