@@ -215,7 +215,7 @@ namespace PELLABEX.Core.CardOperateApi
         string str = tuple.Item2.ToUpper().Replace("F", "");
         DateTime now2 = DateTime.Now;
         MwicOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str, (object) (int) (now1 - now).TotalMilliseconds, (object) (int) (now2 - now1).TotalMilliseconds, (object) (int) (now2 - now).TotalMilliseconds);
-        if (!(cardNo == str))
+        if (!(cardNo.Trim().ToUpper().Replace("F", "") == str))
         {
           LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str));
           return new Tuple<bool, string>(false, "写卡失败");
@@ -273,11 +273,14 @@ namespace PELLABEX.Core.CardOperateApi
       byte[] numArray = new byte[16];
       for (int index = 0; index < 16; ++index)
       {
-        if (Mwic.csc_4442(handle, (sbyte) 3, MwicOperateApi.key_a) == 0 && Mwic.swr_4442(handle, (sbyte) 64, (sbyte) 16, numArray) != 0)
+        if (Mwic.csc_4442(handle, (sbyte) 3, MwicOperateApi.key_a) != 0 || Mwic.swr_4442(handle, (sbyte) 64, (sbyte) 16, numArray) != 0)
           return new Tuple<int, string>(-1, "重置失败");
       }
       if (Mwic.wsc_4442(handle, (sbyte) 3, MwicOperateApi.key_a) != 0)
+      {
         LogManager.GetCurrentClassLogger().Info("rf_changeb3 error!");
+        return new Tuple<int, string>(-1, "重置失败");
+      }
       else
         LogManager.GetCurrentClassLogger().Info("rf_changeb3 right!");
       return new Tuple<int, string>(0, "重置成功");
@@ -296,7 +299,10 @@ namespace PELLABEX.Core.CardOperateApi
       if (Mwic.csc_4442(this._mifare_handle, (sbyte) 3, MwicOperateApi.key_a) != 0)
         return new Tuple<int, string>(-1, "密码核对错误！");
       byte[] array1 = Enumerable.Repeat<byte>((byte) 0, 32).ToArray<byte>();
-      Array.Copy((Array) Encoding.Default.GetBytes(card), 0, (Array) array1, 0, card.Length);
+      byte[] cardBytes = Encoding.Default.GetBytes(card);
+      if (cardBytes.Length > 32)
+        return new Tuple<int, string>(-1, "卡号不能超过32位");
+      Array.Copy((Array) cardBytes, 0, (Array) array1, 0, cardBytes.Length);
       byte[] array2 = Enumerable.Repeat<byte>((byte) 0, 16).ToArray<byte>();
       Array.Copy((Array) array1, 0, (Array) array2, 0, 16);
       AesParser aesParser = new AesParser();
