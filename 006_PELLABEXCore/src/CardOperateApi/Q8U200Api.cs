@@ -50,8 +50,8 @@ namespace PELLABEX.Core.CardOperateApi
         {
             // Clearing the handle forces a full reconnect on every call through this overload,
             // because InitReader(port, baud) skips all setup when the handle is non-zero. Any
-            // handle left open here is dropped without rf_disconnect.
-            _mifare_handle = 0;
+            // handle left open here is disconnected first.
+            CloseCardReader();
             return InitReader(_port, _baud);
         }
 
@@ -424,10 +424,9 @@ namespace PELLABEX.Core.CardOperateApi
                         var result1 = ReadCardNo(false);
                         if (result1.Item1)
                         {
-                            // Every 'F' is stripped from the reread value, so a written number
-                            // containing 'F' never compares equal and the write is reported as
-                            // failed.
-                            string readCardNo = result1.Item2.ToUpper().Replace("F", "");
+                            // Surrounding whitespace is trimmed from the reread value before it
+                            // is compared with the written number.
+                            string readCardNo = result1.Item2.ToUpper().Trim();
                             DateTime executeTime3 = DateTime.Now;
 
                             logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]",
@@ -436,9 +435,9 @@ namespace PELLABEX.Core.CardOperateApi
                                 (int)(executeTime3 - executeTime2).TotalMilliseconds,
                                 (int)(executeTime3 - executeTime1).TotalMilliseconds);
 
-                            // Both sides are trimmed, and the comparison is case-sensitive against
-                            // the upper-cased reread.
-                            if (cardNo.Trim() == readCardNo)
+                            // Both sides are trimmed, and the comparison ignores case because the
+                            // reread is upper-cased.
+                            if (string.Equals(cardNo.Trim(), readCardNo, StringComparison.OrdinalIgnoreCase))
                             {
                                 return new Tuple<bool, string>(true, "写卡成功");
                             }
@@ -602,7 +601,7 @@ namespace PELLABEX.Core.CardOperateApi
             byte[] cardbytes = Encoding.ASCII.GetBytes(card);
 
 
-            QTRF32.a_hex(data, snr, 32);
+            Array.Copy(data, 0, snr, 0, snr.Length);
 
             // Block sec*4+1 is the second block of the authenticated sector; with sec = 1 that is
             // block 5, the same block ReadCard reads and ResetToEmptyCard clears. Changing sec
@@ -629,8 +628,8 @@ namespace PELLABEX.Core.CardOperateApi
         {
             if (GetState(handle) == 0)
             {
-                // The limit is counted in encoded bytes, while data holds 32 bytes that are packed
-                // into a 16-byte block. Only the first 16 bytes of the number can be stored.
+                // The limit is counted in encoded bytes, while data holds 32 bytes that are cut
+                // to a 16-byte block. Only the first 16 bytes of the number can be stored.
                 if (Encoding.Default.GetBytes(card).Length > 32)
                 {
                     return new Tuple<int, string>(-1, "卡号不能超过32位");
