@@ -213,11 +213,10 @@ namespace PELLABEX.Core.Helper
                         // effect.
                         int showFlavorZeroPrice = 0;
                         bool haveFlavorPrice = OrderItem.Flavors?.Exists(x => x.Price != decimal.Zero) ?? false;
-                        if (showFlavorZeroPrice == 0 || haveFlavorPrice)
+                        if ((showFlavorZeroPrice == 0 || haveFlavorPrice) && OrderItem.Flavors != null)
                         {
-                            // Flavors is null-checked with ?. above, but this loop is not guarded.
-                            // A null Flavors list throws here, and the outer catch rethrows that
-                            // exception to the caller.
+                            // Flavors is null-checked with ?. above, and the condition above skips
+                            // this loop when the Flavors list is null.
                             foreach (var flavor in OrderItem.Flavors)
                             {
                                 item = new Dictionary<string, string>();
