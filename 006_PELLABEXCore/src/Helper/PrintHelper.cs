@@ -97,9 +97,9 @@ namespace PELLABEX.Core.Helper
                         else
                         {
                             logger.Error("通过收银秤打开钱箱失败");
-                            // The scale failure path returns true as its first item, so callers
-                            // checking Item1 see this as success; only the message differs.
-                            return new Tuple<bool, string>(true, "打开钱箱失败");
+                            // The scale failure path returns false as its first item, so callers
+                            // checking Item1 see this as a failure.
+                            return new Tuple<bool, string>(false, "打开钱箱失败");
                         }
                     default:
                         return new Tuple<bool, string>(false, "暂未支持该种钱箱配置");
