@@ -55,7 +55,7 @@ namespace PELLABEX.Core.Job
                     {
                         var b1 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {sd}");
                         var b2 = Convert.ToDateTime($"{now.AddDays(1).ToString("yyyy-MM-dd")} {ed}");
-                        if (now.CompareTo(b1) < 0 || now.CompareTo(b2) > 0)
+                        if (now.CompareTo(b1) < 0 && now.CompareTo(b2.AddDays(-1)) > 0)
                         {
                             logger.Error($"客易捷线下或离线订单不在上传时段，忽略上传");
                             return;
