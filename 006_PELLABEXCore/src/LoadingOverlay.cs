@@ -245,16 +245,15 @@ namespace PELLABEX.Core
             overlay.CloseInternal();
         }
 
-        /// <summary>将覆盖层对齐到父窗口客户区原点, 尺寸与父窗口一致, 并重绘</summary>
+        /// <summary>将覆盖层对齐到父窗口客户区原点, 尺寸与父窗口客户区一致, 并重绘</summary>
         private static void SyncBounds()
         {
             if (_instance == null || _parentForm == null || _parentForm.IsDisposed) return;
             if (_instance.IsDisposed) return;
-            // The client-area origin is converted to screen coordinates, but the full outer Size
-            // is used, so the overlay may extend past the bottom-right of the client area by the
-            // border size.
+            // The client-area origin is converted to screen coordinates and the client size is
+            // used, so the overlay covers exactly the parent's client area.
             _instance.Location = _parentForm.PointToScreen(System.Drawing.Point.Empty);
-            _instance.Size = _parentForm.Size;
+            _instance.Size = _parentForm.ClientSize;
             _instance.UpdateSurface();
         }
 
