@@ -132,6 +132,7 @@ namespace PELLABEX.Core.NewCapc
             catch (Exception ex)
             {
                 log.Error(ex, "终端设备连接测试交易失败");
+                return new Tuple<bool, string>(false, "终端设备连接测试交易失败");
             }
             return new Tuple<bool, string>(true, "");
         }
