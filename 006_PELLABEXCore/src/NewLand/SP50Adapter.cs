@@ -236,7 +236,7 @@ namespace PELLABEX.Core.NewLand
                 // 1024 is the capacity offered to the native call for its reply.
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 // Only response code "00" counts as success. The terminal's error text and the
                 // parsed response are returned either way.
@@ -269,7 +269,7 @@ namespace PELLABEX.Core.NewLand
                 }
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 result = new Tuple<bool, string, SP50Response>("00".Equals(response.ResPonseCode), response.ErrMesg, response);
             }
@@ -300,7 +300,7 @@ namespace PELLABEX.Core.NewLand
                 }
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 result = new Tuple<bool, string, SP50Response>("00".Equals(response.ResPonseCode), response.ErrMesg, response);
             }
@@ -331,7 +331,7 @@ namespace PELLABEX.Core.NewLand
                 }
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 result = new Tuple<bool, string, SP50Response>("00".Equals(response.ResPonseCode), response.ErrMesg, response);
             }
@@ -362,7 +362,7 @@ namespace PELLABEX.Core.NewLand
                 }
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 result = new Tuple<bool, string, SP50Response>("00".Equals(response.ResPonseCode), response.ErrMesg, response);
             }
@@ -393,7 +393,7 @@ namespace PELLABEX.Core.NewLand
                 }
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 result = new Tuple<bool, string, SP50Response>("00".Equals(response.ResPonseCode), response.ErrMesg, response);
             }
@@ -424,7 +424,7 @@ namespace PELLABEX.Core.NewLand
                 }
                 StringBuilder responseStr = new StringBuilder(1024);
                 POSP_Chang(commData.CommData, _cmdData, responseStr);
-                logger.Info("recv<{}>:{}", responseStr.ToString().Length, responseStr.ToString());
+                logger.Info("recv<{}>", responseStr.ToString().Length);
                 SP50Response response = ParseResponse(responseStr);
                 result = new Tuple<bool, string, SP50Response>("00".Equals(response.ResPonseCode), response.ErrMesg, response);
             }
