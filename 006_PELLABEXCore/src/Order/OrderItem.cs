@@ -996,11 +996,13 @@ namespace PELLABEX.Core.Order
         public bool Product18IsSteelyardPrice { get; set; }
 
         /// <summary>
-        /// Lines are compared by Id alone. A null x or x.Id throws here, whereas GetHashCode maps a
-        /// null object or null Id to 0.
+        /// Lines are compared by Id alone. A null object or null Id equals only the same instance,
+        /// whereas GetHashCode maps a null object or null Id to 0.
         /// </summary>
         public bool Equals(OrderItem x, OrderItem y)
         {
+            if (ReferenceEquals(x, y)) return true;
+            if (x == null || y == null || x.Id == null) return false;
             return x.Id.Equals(y.Id);
         }
 
