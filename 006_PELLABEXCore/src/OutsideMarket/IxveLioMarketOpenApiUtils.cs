@@ -24,6 +24,9 @@ namespace PELLABEX.Core.OutsideMarket
     {
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
+        [ThreadStatic]
+        private static string signedRandomseed;
+
 
 
         /// <summary>
@@ -88,6 +91,7 @@ namespace PELLABEX.Core.OutsideMarket
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
             request.Method = "POST";
             request.ContentType = "application/x-www-form-urlencoded";
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             // ContentLength counts chars, which equals the bytes written only for ASCII text.
             // Under ASCII any non-ASCII char is written as '?', so the body must already be
             // percent-encoded.
@@ -95,11 +99,11 @@ namespace PELLABEX.Core.OutsideMarket
             StreamWriter writer = new StreamWriter(request.GetRequestStream(), Encoding.ASCII);
             writer.Write(postDataStr);
             writer.Flush();
+            writer.Close();
 
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            // ContentEncoding holds a compression name such as gzip, not a charset. A value like
-            // that makes GetEncoding throw.
-            string encoding = response.ContentEncoding;
+            // CharacterSet holds the charset from the content type.
+            string encoding = response.CharacterSet;
             if (encoding == null || encoding.Length < 1)
             {
                 encoding = "UTF-8"; //默认编码  
@@ -107,6 +111,8 @@ namespace PELLABEX.Core.OutsideMarket
 
             StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding(encoding));
             string retString = reader.ReadToEnd();
+            reader.Close();
+            response.Close();
             return retString;
         }
 
@@ -123,10 +129,11 @@ namespace PELLABEX.Core.OutsideMarket
             if (ixveLioParams!=null)
             {
                 // These keys are added to the caller's dictionary, so calling this twice with the
-                // same dictionary throws on the duplicate key. The randomseed sent here comes from
-                // a separate clock read from the one used in TokenSign and can differ by a second.
+                // same dictionary throws on the duplicate key. The randomseed sent here is the one
+                // signed by the last TokenSign call on this thread, or a fresh clock read otherwise.
                 parameters.Add("appId", ixveLioParams.Appid);
-                parameters.Add("randomseed", GetTimestamp());
+                parameters.Add("randomseed", signedRandomseed ?? GetTimestamp());
+                signedRandomseed = null;
             }
             else
             {
@@ -138,9 +145,9 @@ namespace PELLABEX.Core.OutsideMarket
             StringBuilder sb = new StringBuilder();
             foreach (string key in keyColl)
             {
-                // Values are joined as-is without URL encoding, so '&' or '=' inside a value
-                // changes how the string splits.
-                sb.Append(key + "=" + parameters[key] + "&");
+                // Values are URL encoded so that '&', '=' or non-ASCII text inside a value
+                // keeps the string intact.
+                sb.Append(key + "=" + HttpUtility.UrlEncode(parameters[key]) + "&");
             }
             // Token is always last and has no trailing '&'. When settings are null the string
             // holds only the caller's pairs and the token.
@@ -164,7 +171,8 @@ namespace PELLABEX.Core.OutsideMarket
             {
                 dic.Add("appId", ixveLioParams.Appid);
                 dic.Add("appKey", ixveLioParams.Key);
-                dic.Add("randomseed", GetTimestamp());
+                signedRandomseed = GetTimestamp();
+                dic.Add("randomseed", signedRandomseed);
             }
             else
             {
