@@ -229,7 +229,7 @@ namespace PELLABEX.Core.PosTerminal
                     break;
                 case 4:
                     {
-                        var dto = content.ToObject<CancelPayResponse>();
+                        var dto = content?.ToObject<CancelPayResponse>();
                         if (code.Equals("0000"))
                         {
                             //此时为:3.交易请求 取消交易结果
@@ -248,7 +248,7 @@ namespace PELLABEX.Core.PosTerminal
                     // The refund message uses oriOrderNo, which Refund recorded before sending.
                     msg = $"订单【{oriOrderNo}】退款结果 code:{code}, msg:{message}";
                     {
-                        var dto = content.ToObject<LastRefundResponse>();
+                        var dto = content?.ToObject<LastRefundResponse>();
                         GetResult?.Invoke(dataFrame.Type, code, dto, msg);
                         if (code == "0000")
                         {
@@ -311,9 +311,6 @@ namespace PELLABEX.Core.PosTerminal
 
         public void Pay(int amount)
         {
-            // Cleared so that log lines from this new payment do not show the previous order
-            // number.
-            outTradeNo = string.Empty;
             if (amount <= 0)
             {
                 log.Error("支付金额不能小于等于0");
@@ -325,6 +322,9 @@ namespace PELLABEX.Core.PosTerminal
                 log.Error("已发起交易,请等待结果后再发起");
                 return;
             }
+            // Cleared so that log lines from this new payment do not show the previous order
+            // number.
+            outTradeNo = string.Empty;
             StartPayCommand cmd = new StartPayCommand(amount, deviceName);
             krSpClient.SendCommand(cmd);
         }
@@ -365,6 +365,11 @@ namespace PELLABEX.Core.PosTerminal
             // Start creates the client only when none exists, so this call is cheap when the
             // client is already running.
             Start();
+            if (krSpClient == null)
+            {
+                log.Error("终端设备未连接,无法退款");
+                return;
+            }
             RefundCommand cmd = new RefundCommand(KrPosSpSDK.OrderType.Out, oriOrderNo, amount, deviceName);
             krSpClient.SendCommand(cmd);
         }
