@@ -139,11 +139,10 @@ namespace PELLABEX.Core.PrintEngine
                 type = printItem.LoopItemDataSource.GetType();
                 typeName = type.ToString() + "_" + printItem.ItemKey;
 
-                if (!methodList.ContainsKey(typeName))
+                lock (methodList)
                 {
-                    // The lock is on the Type object, but the shared dictionary is read before the
-                    // lock is taken.
-                    lock (type)
+                    // The shared dictionary is read and written under one lock.
+                    if (!methodList.ContainsKey(typeName))
                     {
                         var dataSourceConfig = type.GetProperty(printItem.ItemKey);
                         if (dataSourceConfig != null)
@@ -155,17 +154,17 @@ namespace PELLABEX.Core.PrintEngine
                             methodList[typeName] = null;
                         }
                     }
+                    isLoop = true;
+                    return methodList[typeName];
                 }
-                isLoop = true;
-                return methodList[typeName];
             }
 
             type = printItem.PrintPage.DataSource.GetType();
             typeName = type.ToString() + "_" + printItem.ItemKey;
 
-            if (!methodList.ContainsKey(typeName))
+            lock (methodList)
             {
-                lock (type)
+                if (!methodList.ContainsKey(typeName))
                 {
                     var dataSourceConfig = type.GetProperty(printItem.ItemKey);
                     if (dataSourceConfig != null)
@@ -177,9 +176,9 @@ namespace PELLABEX.Core.PrintEngine
                         methodList[typeName] = null;
                     }
                 }
-            }
 
-            return methodList[typeName];
+                return methodList[typeName];
+            }
 
         }
 
