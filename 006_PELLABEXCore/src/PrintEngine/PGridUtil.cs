@@ -160,9 +160,8 @@ namespace PELLABEX.Core.PrintEngine
                     result.Add(Common.Utils.StringExpand.CutBRightString(printContent, byteLen));
                     break;
                 case PrintItemCutType.ChangeLine:
-                    // Splitting on both '\r' and '\n' makes "\r\n" leave an empty piece, which
-                    // becomes an extra line.
-                    string[] val = printContent.Split(new char[] { '\r', '\n' });
+                    // A "\r\n" pair counts as one line break, as does a lone '\r' or '\n'.
+                    string[] val = printContent.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
                     foreach (var stringValue in val)
                     {
                         result.AddRange(Common.Utils.StringExpand.CutBRightStringArray(stringValue, byteLen));
@@ -200,10 +199,9 @@ namespace PELLABEX.Core.PrintEngine
                     if (splits.Length > 1)
                     {
                         splits[0] += ":";
-                        // The padding is byteLen minus half of the whole string's length. For
-                        // example, with byteLen 32 and a 10-byte string, the title part is padded
-                        // to 27.
-                        lastString = Common.Utils.StringExpand.PadBRight(splits[0], byteLen - Common.Utils.StringUtils.GetStringLen(lastString) / 2, padChar) + splits[1];
+                        // The padding is byteLen minus the value's length. For example, with
+                        // byteLen 32 and a 5-byte value, the title part is padded to 27.
+                        lastString = Common.Utils.StringExpand.PadBRight(splits[0], byteLen - Common.Utils.StringUtils.GetStringLen(splits[1]), padChar) + splits[1];
                     }
                     break;
                 default:
