@@ -24,8 +24,8 @@ namespace PELLABEX.Core.PrintEngine
         public delegate object CreateLoopPrintItemDelegate(PrintItemTemplate format, object obj);
         private static Logger logger = LogManager.GetCurrentClassLogger();
         /// <summary>
-        /// Per-type constructor delegates are cached for the life of the process; reads happen
-        /// without the lock and only creation is locked.
+        /// Per-type constructor delegates are cached for the life of the process; reads and
+        /// creation both happen under the lock.
         /// </summary>
         private static Dictionary<Type, CreatePrintItemDelegate> _createInstanceDelegateList = new Dictionary<Type, CreatePrintItemDelegate>();
         private static Dictionary<Type, CreateLoopPrintItemDelegate> _createLoopPrintItemDelegateList = new Dictionary<Type, CreateLoopPrintItemDelegate>();
@@ -143,6 +143,7 @@ namespace PELLABEX.Core.PrintEngine
         private void GetLoopPrintItem(List<PrintItemTemplate> listPrtFormatDetail, IEnumerable list, bool avgSpacing = false)
         {
             int index = 0;
+            int startCount = PrintItems.Count;
             if (list != null)
             {
                 foreach (var item in list)
@@ -166,10 +167,9 @@ namespace PELLABEX.Core.PrintEngine
                 }
                 // Forcing a line break after the last item stops the next area from continuing on
                 // the same row when the element count is odd.
-                if (avgSpacing)
+                if (avgSpacing && PrintItems.Count > startCount && PrintItems[PrintItems.Count - 1] != null)
                 {
-                    // An empty collection still reaches this point with avgSpacing set, and then
-                    // PrintItems may be empty or its last item may belong to an earlier area.
+                    // Only an item added by this loop is changed, and a null item is left as it is.
                     var lastCloneFormat = PELLABEX.Common.Utils.ObjectUtils.DeepCloneByEmit(PrintItems[PrintItems.Count - 1].PrintFormatDetailInfo);
                     lastCloneFormat.NewLine = true;
 
@@ -185,12 +185,12 @@ namespace PELLABEX.Core.PrintEngine
         public static object ObjectInstantiaterNew(Type objectType)
         {
             CreatePrintItemDelegate action = null;
-            if (!_createInstanceDelegateList.TryGetValue(objectType, out action))
+            lock (lockerCreatePrintItemDelegate)
             {
-                lock (lockerCreatePrintItemDelegate)
+                if (!_createInstanceDelegateList.TryGetValue(objectType, out action))
                 {
-                    // Checked again inside the lock so two threads that both missed the cache do
-                    // not each emit a method for the same type.
+                    // Checked again before emitting so two threads never each emit a method for
+                    // the same type.
                     if (!_createInstanceDelegateList.TryGetValue(objectType, out action))
                     {
                         var dynamicMethod = new DynamicMethod("Create_" + objectType.Name, objectType, new Type[] { typeof(PrintItemTemplate) });
@@ -315,29 +315,34 @@ namespace PELLABEX.Core.PrintEngine
                         case PCellType.Image:
                             if (!string.IsNullOrWhiteSpace(cell.Img))
                             {
-                                // The text gathered so far is discarded rather than flushed,
-                                // unlike the barcode and QR code cases, and model is added without
-                                // being replaced.
-                                model.Content = new StringBuilder();
+                                // The text gathered so far is flushed first, like the barcode and
+                                // QR code cases, and model is replaced after being added.
+                                if (hasTxt)
+                                {
+                                    listContent.Add(model);
+                                }
+                                model = new PrintContent { Content = new StringBuilder() };
                                 model.Content.Append(cell.Txt);
                                 model.Format = RowFormat.Image;
                                 model.BitmapFile = cell.Img;
                                 listContent.Add(model);
+                                model = new PrintContent { Content = new StringBuilder() };
                                 hasTxt = false;
                             }
                             break;
                         case PCellType.BarCode:
                             if (hasTxt)
                             {
-                                // Flushes the pending text first so it prints before the code, but
-                                // the same model object is then reused and its content replaced.
+                                // Flushes the pending text first so it prints before the code, and
+                                // a new model object is then used for the code.
                                 listContent.Add(model);
                             }
-                            model.Content = new StringBuilder();
+                            model = new PrintContent { Content = new StringBuilder() };
                             model.Content.Append(cell.Barcode);
                             model.Format = RowFormat.BarCode;
                             SetFontAndAlign(cell, model);
                             listContent.Add(model);
+                            model = new PrintContent { Content = new StringBuilder() };
                             hasTxt = false;
                             break;
                         case PCellType.QRCode:
@@ -345,11 +350,12 @@ namespace PELLABEX.Core.PrintEngine
                             {
                                 listContent.Add(model);
                             }
-                            model.Content = new StringBuilder();
+                            model = new PrintContent { Content = new StringBuilder() };
                             model.Content.Append(cell.QRCode);
                             model.Format = RowFormat.QRCode;
                             SetFontAndAlign(cell, model);
                             listContent.Add(model);
+                            model = new PrintContent { Content = new StringBuilder() };
                             hasTxt = false;
                             break;
                         default:
