@@ -97,6 +97,7 @@ namespace PELLABEX.Core.PrintEngine
                                 d = 36;
                             }
 
+                            font.Dispose();
                             font = new System.Drawing.Font("宋体", d.ToFloat());
                             g.DrawString(cell.Txt, font, brush, x, y);
                             // Spaces are measured as 'A' because MeasureString trims trailing
@@ -267,6 +268,8 @@ namespace PELLABEX.Core.PrintEngine
             pnlPrtPreview.Scroll -= new System.Windows.Forms.ScrollEventHandler(ScrollEvent);
             pnlPrtPreview.Scroll += new System.Windows.Forms.ScrollEventHandler(ScrollEvent);
             brush.Dispose();
+            font.Dispose();
+            defaultFont.Dispose();
         }
 
         /// <summary>
@@ -342,6 +345,7 @@ namespace PELLABEX.Core.PrintEngine
                                 temp = 36 + fontWidth;
                             }
 
+                            font.Dispose();
                             font = new Font(selfFont, temp.ToFloat());
                             g.DrawString(cell.Txt, font, brush, x, y);
                             var size = g.MeasureString(cell.Txt.Replace(' ', 'A'), font);    //有误差
@@ -440,6 +444,7 @@ namespace PELLABEX.Core.PrintEngine
                                             Font tempfont = new Font("宋体", 18);
                                             string temp3 = "".PadLeft(cell.Bn, 'A');    //获取要宽
                                             var barCodeSize = g.MeasureString(temp3, tempfont);
+                                            tempfont.Dispose();
                                             float posX = 0f;
                                             if (barCodeSize.Width > bImg.Width)
                                             {
@@ -480,6 +485,7 @@ namespace PELLABEX.Core.PrintEngine
                                     var titleSize = g.MeasureString(temp3, tempfont);
                                     temp3 = "".PadLeft(cell.Iw, 'A');    //获取要宽
                                     var contentSize = g.MeasureString(temp3, tempfont);
+                                    tempfont.Dispose();
                                     switch (cell.Fst)
                                     {
                                         case PrintItemFontSize.Normal:
@@ -539,9 +545,8 @@ namespace PELLABEX.Core.PrintEngine
                 Directory.CreateDirectory(filePath);
             }
 
-            // The crop width uses the x of the last drawn row plus 10, not maxWidth, so a last row
-            // narrower than earlier rows cuts those rows off.
-            Rectangle cropRect = new Rectangle(0, 0, x.ToInt() + 10, y.ToInt());    //这个参数表示从point.X,point.Y开始向右  裁剪到width,height的坐标点
+            // The crop width uses the widest drawn row plus 10, so no row is cut off.
+            Rectangle cropRect = new Rectangle(0, 0, Math.Max(x, maxWidth).ToInt() + 10, y.ToInt());    //这个参数表示从point.X,point.Y开始向右  裁剪到width,height的坐标点
             Bitmap target = new Bitmap(cropRect.Width, cropRect.Height);
 
             Graphics g2 = Graphics.FromImage(target);
@@ -560,6 +565,8 @@ namespace PELLABEX.Core.PrintEngine
 
             g2.Dispose();
             g.Dispose();
+            font.Dispose();
+            defaultFont.Dispose();
             bitmap.Dispose();
             target.Dispose();
         }
