@@ -113,7 +113,7 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                 SdkLayerApi.mcvl0_deinit_sdk();
                 logger.Error(ex, "初始人脸信息失败");
             }
-            return true;
+            return false;
         }
         #endregion
 
@@ -194,8 +194,8 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
             }
             //获取抽取特征结果内存 可以抽取多个特征
             int size = Marshal.SizeOf(typeof(MCVL0_Feature_Result_ST));
-            // The SDK writes up to max_extract_num result structs here, one after another.
-            IntPtr faceProperty = Marshal.AllocHGlobal(size * max_extract_num);
+            // The SDK returns a block of up to max_extract_num result structs here, one after another.
+            IntPtr faceProperty = IntPtr.Zero;
 
             MCVL0FaceImage[] face_image_array = new MCVL0FaceImage[max_extract_num];
             int image_size = Marshal.SizeOf(typeof(MCVL0FaceImage));
@@ -213,6 +213,7 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                 // is returned.
                 SdkLayerApi.mcvl0_deinit_sdk();
                 logger.Error($"创建人脸特征句柄失败");
+                Marshal.FreeHGlobal(cimage);
                 return feature_result;
             }
             else
@@ -265,6 +266,7 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                     // 200x200 face (40000) is taken over a 100x120 face (12000).
                     if (face_image_array[i].Image.Height * face_image_array[i].Image.Width > biggestImgSize)
                     {
+                        biggestImgSize = face_image_array[i].Image.Height * face_image_array[i].Image.Width;
                         feature_result = feature_result_array[i];
                     }
                 }
@@ -280,11 +282,6 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                 if (0 != SdkLayerApi.mcvl0_destroy_feature_handle(featurePtr))
                 {
                     logger.Error($"销毁算法句柄失败2");
-                }
-                // This deinitialises the whole SDK after the extraction.
-                if (0 != SdkLayerApi.mcvl0_deinit_sdk())
-                {
-                    logger.Error($"反初始化SDK失败2");
                 }
                 logger.Info($"释放人脸数据成功2");
             }
@@ -302,15 +299,13 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                     logger.Error($"销毁算法句柄失败");
                 }
 
-                if (0 != SdkLayerApi.mcvl0_deinit_sdk())
-                {
-                    logger.Error($"反初始化SDK失败");
-                }
                 // Both exits release the Mat that was passed in, so the caller must not use it
                 // after this method returns.
+                Marshal.FreeHGlobal(cimage);
                 mat.Release();
                 return feature_result;
             }
+            Marshal.FreeHGlobal(cimage);
             mat.Release();
             return feature_result;
         }
@@ -375,6 +370,10 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
                     {
                         faceListRlt.Add(face);
                     }
+                    SdkLayerApi.mcvl0_destroy_compare_handle(createComparePtr);
+                    createComparePtr = IntPtr.Zero;
+                    SdkLayerApi.mcvl0_delete(ref compareFeatureMxnPtr);
+                    compareFeatureMxnPtr = IntPtr.Zero;
                 }
                 //人脸比对数组
                 return faceListRlt;
