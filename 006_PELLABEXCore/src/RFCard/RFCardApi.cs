@@ -177,7 +177,7 @@ namespace PELLABEX.Core.RFCard
                     Bean.TerminalParam terminal = JsonUtils.Deserialize<Bean.TerminalParam>(param);
                     // Only this reader brand is supported; other configured terminals are refused.
                     // A failed deserialize gives null, and the exception that follows is caught
-                    // and logged, returning (true, "").
+                    // and logged, returning a failure.
                     if (terminal.Name == Entity.TeminaBrandEnum.富友读卡器)
                     {
                         try
@@ -220,7 +220,7 @@ namespace PELLABEX.Core.RFCard
             {
                 log.Error(ex, "终端设备连接测试异常");
             }
-            return new Tuple<bool, string>(true, "");
+            return new Tuple<bool, string>(false, "终端设备连接测试异常");
         }
         /// <summary>
         /// 发送命令
