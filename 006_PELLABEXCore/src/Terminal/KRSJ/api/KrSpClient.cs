@@ -112,9 +112,14 @@ namespace PELLABEX.Core.Terminal.KRSJ.api
                     }
                     finally
                     {
-                        // Any partial frame left after parsing is discarded, so a frame split
-                        // across two callbacks is lost.
-                        buffer.Clear();
+                        // Bytes before the first frame header are dropped; a partial frame is kept
+                        // so the rest of it can be joined on the next callback.
+                        int start = 0;
+                        while (start < buffer.Count - 1 && !(buffer[start] == 0xA5 && buffer[start + 1] == 0xC3))
+                        {
+                            start++;
+                        }
+                        buffer.RemoveRange(0, start);
                     }
 
                 }
@@ -194,8 +199,7 @@ namespace PELLABEX.Core.Terminal.KRSJ.api
         {
             List<byte[]> dataList = new List<byte[]>();
             int i = 0;
-            // The scan steps two bytes at a time, so a header starting at an odd offset is not
-            // found.
+            // The scan steps one byte at a time, so a header at any offset is found.
             while (i < package.Count - 1)
             {
                 if (package[i] == 0xA5 && package[i + 1] == 0xC3)
@@ -220,13 +224,13 @@ namespace PELLABEX.Core.Terminal.KRSJ.api
                         }
                         dataList.Add(item);
                         // After removal, the scan restarts at the new front of the list.
+                        package.RemoveRange(0, i + packetLength);
                         i = 0;
-                        package.RemoveRange(0, packetLength);
                         logger.Info(string.Format("{0}+{1}>=package数量{2}<=,跳过", packetLength, i, package.Count));
                         continue;
                     }
                 }
-                i += 2;
+                i++;
             }
             return dataList;
         }
