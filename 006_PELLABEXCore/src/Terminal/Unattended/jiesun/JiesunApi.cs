@@ -36,8 +36,8 @@ namespace PELLABEX.Core.Terminal.Unattended.jiesun
 
 
         /// <summary>
-        /// Runs on a pool thread and returns at once; the action callback is never invoked, so
-        /// progress is only visible through ShowDownloading and the log.
+        /// Runs on a pool thread and returns at once; the action callback reports the outcome when
+        /// initialization finishes, and progress is visible through ShowDownloading and the log.
         /// </summary>
         public override void Init(Action<bool, string> action, bool isSetting = false)
         {
@@ -59,6 +59,7 @@ namespace PELLABEX.Core.Terminal.Unattended.jiesun
                         if (string.IsNullOrWhiteSpace(host))
                         {
                             log.Error("Host地址不能为空");
+                            action?.Invoke(false, "Host地址不能为空");
                             return;
                         }
 
@@ -69,6 +70,7 @@ namespace PELLABEX.Core.Terminal.Unattended.jiesun
                     else
                     {
                         log.Error("获取配置参数错误");
+                        action?.Invoke(false, "获取配置参数错误");
                         return;
                     }
 
@@ -80,11 +82,13 @@ namespace PELLABEX.Core.Terminal.Unattended.jiesun
                         ShowDownloading?.Invoke("获取TOKEN");
                         GetToken();
                     }
+                    action?.Invoke(pingRes.Item1, pingRes.Item2);
                 }
                 catch (Exception e)
                 {
                     log.Error(e.Message);
                     ShowDownloading?.Invoke(e.Message);
+                    action?.Invoke(false, e.Message);
                 }
             });
         }
