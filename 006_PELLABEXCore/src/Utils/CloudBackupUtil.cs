@@ -212,6 +212,12 @@ namespace PELLABEX.Core.Utils
                 param.Add("sign", OpenApiUtils.Instance.Sign(api, param));
                 string json = HttpClientUtils.PostAsync(api, api.Url, param, 20);
 
+                var dto = JsonConvert.DeserializeObject<EntityResponse<object>>(json);
+                if (dto.Code != 0)
+                {
+                    return Tuple.Create<bool, string>(false, dto.Msg);
+                }
+
                 return Tuple.Create<bool, string>(true, "成功");
 
             }
