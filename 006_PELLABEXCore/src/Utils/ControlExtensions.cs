@@ -70,9 +70,11 @@ namespace PELLABEX.Core.Utils
                         else
                             action();
                     };
-                    // The handler is never removed, so if the handle is destroyed and recreated
-                    // the action runs again.
-                    control.HandleCreated += delegate { temAction(); };
+                    // The handler removes itself on first run, so a recreated handle does not
+                    // run the action again.
+                    EventHandler handler = null;
+                    handler = delegate { control.HandleCreated -= handler; temAction(); };
+                    control.HandleCreated += handler;
 
                 }
                 else
