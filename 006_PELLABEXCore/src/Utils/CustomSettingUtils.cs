@@ -34,7 +34,7 @@ namespace PELLABEX.Core.Utils
 
 
         private static object _lock = new object();
-        private static CustomSettingUtils _instance = null;
+        private static volatile CustomSettingUtils _instance = null;
 
         /// <summary>
         /// 定制化设置单实例
@@ -51,10 +51,11 @@ namespace PELLABEX.Core.Utils
                     {
                         if (_instance == null)
                         {
-                            _instance = new CustomSettingUtils();
-                            // Loading happens before the instance is returned to other threads,
-                            // which only see it after the lock is released.
-                            _instance.LoadCustomSetting();
+                            CustomSettingUtils instance = new CustomSettingUtils();
+                            // Loading happens before the instance is stored in the field,
+                            // so other threads only see a fully loaded instance.
+                            instance.LoadCustomSetting();
+                            _instance = instance;
                         }
                     }
                 }
