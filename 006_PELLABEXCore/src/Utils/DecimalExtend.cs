@@ -15,7 +15,7 @@ namespace PELLABEX.Core.Utils
         /// <returns></returns>
         public static string ToFixedStr(this decimal d, int s = 2)
         {
-            return d.ToFixed(s).ToString("N");
+            return d.ToFixed(s).ToString("N" + s);
         }
 
         public static decimal ToFixed(this decimal d, int s = 2)
@@ -49,7 +49,7 @@ namespace PELLABEX.Core.Utils
         public static string ToStrFixed(this string v, int s = 2)
         {
             if (!string.IsNullOrWhiteSpace(v))
-            { return Convert.ToDecimal(v).ToFixed(2).ToString("0.00"); }
+            { return Convert.ToDecimal(v).ToFixed(s).ToString("F" + s); }
             else { return "0"; }
         }
 
@@ -71,7 +71,7 @@ namespace PELLABEX.Core.Utils
         {
             if (!string.IsNullOrWhiteSpace(v))
             {
-                return (Convert.ToDecimal(v).ToFixed(2)).ToFixed(2);
+                return (Convert.ToDecimal(v).ToFixed(s)).ToFixed(s);
             }
             else { return Decimal.Zero; }
         }
