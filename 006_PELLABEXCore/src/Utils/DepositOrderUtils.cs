@@ -219,7 +219,7 @@ namespace PELLABEX.Core.Utils
                 {
                     //从①Orders找到上传失败的订单
                     depositOrder = db.Fetch<DepositOrder>(
-                    " where tradeNo = @0 ", tradeNo).First();
+                    " where tradeNo = @0 ", tradeNo).FirstOrDefault();
                 }
                 // Null is returned without items when the lookup fails. A caller must check for
                 // null before reading Items.
@@ -254,6 +254,7 @@ namespace PELLABEX.Core.Utils
             }
             catch (Exception err)
             {
+                depositOrder = null;
                 logger.Error(err, functionName + "查询发生异常");
             }
 
