@@ -253,6 +253,7 @@ namespace PELLABEX.Core.Utils
                 sp.BaudRate = param.Parameter.Baud;
                 sp.StopBits = (StopBits)Enum.Parse(typeof(StopBits), param.Parameter.StopNum.ToString());
                 sp.DataBits = param.Parameter.DataNum;
+                sp.Encoding = Encoding.GetEncoding(28591);
                 sp.Open();
 
                 //清屏
@@ -333,7 +334,7 @@ namespace PELLABEX.Core.Utils
                 bytes.Add(Convert.ToByte(hex.Trim()));
             }
 
-            return Encoding.UTF8.GetString(bytes.ToArray());
+            return Encoding.GetEncoding(28591).GetString(bytes.ToArray());
         }
     }
 }
