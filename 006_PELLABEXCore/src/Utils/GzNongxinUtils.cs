@@ -358,14 +358,13 @@ namespace PELLABEX.Core.Utils
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url + "/wapSyj.do" + (postDataStr == "" ? "" : "?") + postDataStr);
             request.Method = "GET";
             request.ContentType = "text/html;charset=UTF-8";
-            // The response object itself is not disposed; only the stream and reader are closed,
-            // and they are skipped if ReadToEnd throws.
-            System.IO.Stream myResponseStream = ((HttpWebResponse)request.GetResponse()).GetResponseStream();
-            System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myResponseStream, Encoding.UTF8);
-            string retString = myStreamReader.ReadToEnd();
-            myStreamReader.Close();
-            myResponseStream.Close();
-            return retString;
+            // The response, stream and reader are disposed even if ReadToEnd throws.
+            using (HttpWebResponse myResponse = (HttpWebResponse)request.GetResponse())
+            using (System.IO.Stream myResponseStream = myResponse.GetResponseStream())
+            using (System.IO.StreamReader myStreamReader = new System.IO.StreamReader(myResponseStream, Encoding.UTF8))
+            {
+                return myStreamReader.ReadToEnd();
+            }
         }
         /// <summary>
         /// 获取积分参数(商户号,网关地址)
