@@ -478,7 +478,7 @@ namespace PELLABEX.Core.Utils
                 {
                     string zipFileMonth = historyDir.Substring(historyDir.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     string zipHistoryDir = Path.Combine(historyDir, zipFileMonth);
-                    string zipFileName = string.Format("{0}.zip", zipFileMonth);
+                    string zipFileName = string.Format("{0}.zip", zipHistoryDir);
                         if (File.Exists(zipFileName))
                         {
                             int loop = 1;
@@ -493,9 +493,13 @@ namespace PELLABEX.Core.Utils
                                 loop++;
                             }
                         }
+                        string[] monthFiles = Directory.GetFiles(historyDir, "*", SearchOption.AllDirectories);
                         using (ZipStorer zip = ZipStorer.Create(zipFileName, ""))
                         {
-                            zip.AddFile(ZipStorer.Compression.Deflate, historyDir, zipFileMonth, "");//把整个文件夹添加进去
+                            foreach (var monthFile in monthFiles)
+                            {
+                                zip.AddFile(ZipStorer.Compression.Deflate, monthFile, Path.Combine(zipFileMonth, monthFile.Substring(historyDir.Length + 1)), "");//把整个文件夹添加进去
+                            }
                         }
                 }
 
