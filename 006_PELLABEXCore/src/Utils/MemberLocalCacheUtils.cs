@@ -212,8 +212,8 @@ namespace PELLABEX.Core.Utils
             try
             {
                 List<Member> memberList = DataCacheManager.GetCacheList<Member>(Entity.DataCacheEnum.DC_Member);
-                // Cards match on a substring of mobile, card number or face number, so a short
-                // keyword can pull in cards of other members.
+                // Cards match on a substring of mobile, card number or face number; only the
+                // found member's own cards are kept below.
                 List<MemberCard> memberCardList = DataCacheManager.GetCacheList<MemberCard>(Entity.DataCacheEnum.DC_MemberCard)?.Where(x => x.Mobile.Contains(keyword) || x.CardNo.Contains(keyword) || x.CardFaceNo.Contains(keyword)).ToList();
                 List<MemberCardType> cardTypeList = DataCacheManager.GetCacheList<MemberCardType>(Entity.DataCacheEnum.DC_MemberCardType);
                 if (memberList == null)
@@ -242,7 +242,7 @@ namespace PELLABEX.Core.Utils
                     }
                 });
 
-                member.CardList = memberCardList;
+                member.CardList = memberCardList?.Where(x => x.MemberId == member.Id).ToList();
 
                 result = new Tuple<bool, string, Member>(true, msg, member);
             }
@@ -340,7 +340,7 @@ namespace PELLABEX.Core.Utils
                     {
                         // Substring(2, 6) throws if the tenant id is shorter than eight
                         // characters.
-                        if (tenantId.Substring(2, 6) == voucherNo.Substring(0, 6))
+                        if (voucherNo.StartsWith(tenantId) || tenantId.Substring(2, 6) == voucherNo.Substring(0, 6))
                         {
                             way = MemberCardNoType.No;//会员卡号
                         }
