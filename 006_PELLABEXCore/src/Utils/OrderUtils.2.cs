@@ -53,6 +53,10 @@ namespace PELLABEX.Core.Utils
                 {
                     logger.Info("新建赠送对象");
                     gPromotion = PromotionUtils.NewPromotion(master, PromotionType.赠送);
+                    if (master.Promotions == null)
+                    {
+                        master.Promotions = new List<PromotionItem>();
+                    }
                     master.Promotions.Add(gPromotion);
                 }
 
@@ -146,7 +150,11 @@ namespace PELLABEX.Core.Utils
                     foreach (var a in aPromotionsGroups)
                     {
                         //参与促销取最低的
-                        minBargainPromotion = a.ToList().OrderBy(x => x.BargainPrice).First();
+                        var groupMin = a.ToList().OrderBy(x => x.BargainPrice).First();
+                        if (minBargainPromotion == null || groupMin.BargainPrice < minBargainPromotion.BargainPrice)
+                        {
+                            minBargainPromotion = groupMin;
+                        }
                     }
                     // The attended promotion replaces the line's promotions only when it beats the
                     // current price and no direct or time-limited special is present. The price is
@@ -171,7 +179,7 @@ namespace PELLABEX.Core.Utils
             if (Order != null && Order.Member != null && master.TradeNo == Order.TradeNo)
             {
                 //无限时特价时，再应用会员折扣
-                if (master.Promotions.Find((f) => f.PromotionType == PromotionType.限时特价) == null)
+                if (master.Promotions?.Find((f) => f.PromotionType == PromotionType.限时特价) == null)
                 {
                     var promotionItem = master.Promotions?.Find((X) => X.PromotionType == PromotionType.会员);
                     // ApplyVipDiscount is expected to add the member promotion. It is looked up
