@@ -86,10 +86,8 @@ namespace PELLABEX.Core.Utils
 
                         #endregion 构建优惠券核销订单信息
 
-                        // The call runs on a worker task and this method does not wait for it, so
-                        // resultFlag is read at the return before the continuation sets it; the
-                        // caller normally sees true whenever coupons were found and no exception
-                        // was thrown synchronously.
+                        // The call runs on a worker task and this method waits for its
+                        // continuation, so resultFlag holds the verification result at the return.
                         Task.Factory.StartNew(() =>
                         {
                             return MemberApiFactory.GetMemberApi().OrderElecCouponChargeOff(clonedOrder);
@@ -106,8 +104,8 @@ namespace PELLABEX.Core.Utils
                             {
                                 Dictionary<string, object> respData = result.Item3;
                                 // The response dictionary must carry a "status" key; a missing key
-                                // throws inside the continuation, and that exception is not caught
-                                // by the surrounding try block.
+                                // throws inside the continuation, and that exception reaches the
+                                // surrounding try block through the wait.
                                 if (respData["status"].ToString().Equals("1"))
                                 {
                                     logger.Info("订单[{0}]核销优惠券[{1}]成功", clonedOrder.TradeNo, couponIdsStr);
@@ -124,7 +122,7 @@ namespace PELLABEX.Core.Utils
                                 logger.Error("订单[{0}]核销优惠券[{1}]失败[{2}]", clonedOrder.TradeNo, couponIdsStr, result.Item2);
                                 resultFlag = false;
                             }
-                        });
+                        }).Wait();
                     }
                     else
                     {
@@ -576,8 +574,8 @@ namespace PELLABEX.Core.Utils
             logger.Info("订单<{0}>准备写入文件系统", orderId);
             Stopwatch sw = Stopwatch.StartNew();
             // While another write is in progress this call returns at once and that order's file
-            // is not written.
-            if (isWriteCompelete2)
+            // is not written, except for the fail copy, which waits for the lock.
+            if (isWriteCompelete2 && !isFail)
             {
                 return false;
             }
