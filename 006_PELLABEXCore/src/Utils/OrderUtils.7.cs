@@ -466,10 +466,9 @@ namespace PELLABEX.Core.Utils
                             item.Promotions.AddRange(promotionItems);
                         }
 
-                        // Unlike the promotion lookup above, this dereferences itemPayList without
-                        // a null check, so a missing pay list throws and the catch returns
-                        // failure.
-                        var orderItemPays = itemPayList.FindAll(p => p.ItemId == item.Id);
+                        // Like the promotion lookup above, a missing pay list adds nothing to the
+                        // line.
+                        var orderItemPays = itemPayList?.FindAll(p => p.ItemId == item.Id);
                         if (orderItemPays != null && orderItemPays.Count > 0)
                         {
                             item.ItemPayList.AddRange(orderItemPays);
@@ -505,7 +504,7 @@ namespace PELLABEX.Core.Utils
                 param_order.Add("data", request);
                 param_order.Add("sign", OpenApiUtils.Instance.Sign(api_order, param_order));
                 string jsonData = HttpClientUtils.PostAsync(api_order, api_order.Url, param_order, 20);
-                logger.Info("订单{0}线上退款结果：{1}", JsonUtils.Serialize(jsonData));
+                logger.Info("订单{0}线上退款结果：{1}", request, JsonUtils.Serialize(jsonData));
 
                 EntityResponse<SaleOrderForRefundVModel> resp = JsonUtils.Deserialize<EntityResponse<SaleOrderForRefundVModel>>(jsonData);
                 if (resp.Code == 0)
