@@ -56,10 +56,9 @@ namespace PELLABEX.Core.Utils
                     order.ShiftNo = Global.Instance.Shift.No;
                     order.ShiftName = Global.Instance.Shift.Name;
 
-                    // order.Promotions and item.Promotions are dereferenced here without a null
-                    // check. A null list throws, and the catch at the end then returns the generic
-                    // failure message.
-                    if (order.Promotions.Count > 0)
+                    // A null order.Promotions or item.Promotions list is skipped here, as the
+                    // builder code below also does.
+                    if (order.Promotions != null && order.Promotions.Count > 0)
                     {
                         foreach (var promotion in order.Promotions)
                         {
@@ -79,7 +78,7 @@ namespace PELLABEX.Core.Utils
                                 item2.FinishDate = finishDate;
                             }
                         }
-                        if (item.Promotions.Count > 0)
+                        if (item.Promotions != null && item.Promotions.Count > 0)
                         {
                             foreach (var item2 in item.Promotions)
                             {
