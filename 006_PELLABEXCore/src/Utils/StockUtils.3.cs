@@ -597,8 +597,9 @@ namespace PELLABEX.Core.Utils
                 data["status"] = status;
                 data["startTime"] = startTime;
                 data["endTime"] = endTime;
-                // The warehouse id and type are parameters of this method but are not added to the
-                // request.
+                // The warehouse id and type are added to the request as given.
+                data["warehouseId"] = warehouseId;
+                data["type"] = type;
                 parameters.Add("data", JsonUtils.Serialize(data));
                 parameters.Add("sign", OpenApiUtils.Instance.Sign(openApi, parameters));
 
