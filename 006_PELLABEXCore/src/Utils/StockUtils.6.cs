@@ -234,18 +234,21 @@ namespace PELLABEX.Core.Utils
                 // Passes 1 for isForStock, so the remote check on whether stock entry is allowed
                 // is skipped.
                 var areaLists = Instance.WorkerAreaStoreLists(1);
-                // If the call fails the list stays null, which the return doc treats as all
-                // readable stores. A failed lookup and an unrestricted worker therefore give the
-                // same result.
+                // If the call fails the list is empty, so no store is readable. Only a successful
+                // lookup can yield null, which the return doc treats as all readable stores.
                 if (areaLists.Item1)
                 {
                     list = areaLists.Item4;
+                }
+                else
+                {
+                    list = new List<WorkerAreaInfo>();
                 }
             }
             catch (Exception ex)
             {
                 logger.Error(ex, "获取员工区域权限内的门店发生异常");
-
+                list = new List<WorkerAreaInfo>();
             }
             return list;
         }
