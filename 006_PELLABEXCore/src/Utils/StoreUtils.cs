@@ -83,10 +83,6 @@ namespace PELLABEX.Core.Utils
             {
                 logger.Error(ex, "获取商品默认值错误");
             }
-            finally
-            {
-                _isRequesting = false;
-            }
             return null;
         }
 
@@ -95,6 +91,7 @@ namespace PELLABEX.Core.Utils
 
         public static StoreConfigResponse GetStoreConfig(bool fromCache = true)
         {
+            bool acquired = false;
             try
             {
                 if (fromCache && _config != null)
@@ -107,12 +104,16 @@ namespace PELLABEX.Core.Utils
                     return null;
                 }
 
-                if (_isRequesting)
+                lock (_locker)
                 {
-                    return null;
-                }
+                    if (_isRequesting)
+                    {
+                        return null;
+                    }
 
-                _isRequesting = true;
+                    _isRequesting = true;
+                    acquired = true;
+                }
                 var api = OpenApiUtils.Instance.NextApi(ApiType.Http);
                 var parameters = OpenApiUtils.Instance.NewParameters(api);
                 parameters.Add("name", "store.config");
@@ -142,7 +143,10 @@ namespace PELLABEX.Core.Utils
             }
             finally
             {
-                _isRequesting = false;
+                if (acquired)
+                {
+                    _isRequesting = false;
+                }
             }
             return null;
         }
