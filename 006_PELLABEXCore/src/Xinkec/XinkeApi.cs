@@ -53,7 +53,7 @@ namespace PELLABEX.Core.Xinkec
         public static bool IsHandClose = false;
         /// <summary>
         /// Returns (ok, message). An exception thrown outside the inner try is logged and falls
-        /// through to (true, ""), so callers see success in that case.
+        /// through to (false, message), so callers see failure in that case.
         /// </summary>
         public Tuple<bool, string> Init()
         {
@@ -106,7 +106,7 @@ namespace PELLABEX.Core.Xinkec
             {
                 log.Error(ex, "终端设备连接测试交易失败");
             }
-            return new Tuple<bool, string>(true, "");
+            return new Tuple<bool, string>(false, "终端设备连接测试交易失败");
         }
         public void Pay(PayRequest request, Action<BaseResponse> response)
         {
