@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -122,9 +123,9 @@ namespace PELLABEX.Core
                 {
                     decimal val;
                     // An empty, blank or unparsable weight string yields 0, so a failed parse
-                    // reads the same as a true zero weight. Parsing uses the current culture, so a
-                    // comma decimal setting reads "1.250" differently.
-                    return decimal.TryParse(NetWeight, out val) ? val : 0;
+                    // reads the same as a true zero weight. Parsing uses the invariant culture, so
+                    // "1.250" reads the same under any decimal setting.
+                    return decimal.TryParse(NetWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out val) ? val : 0;
                 }
             }
 
@@ -133,7 +134,7 @@ namespace PELLABEX.Core
                 get
                 {
                     decimal val;
-                    return decimal.TryParse(TareWeight, out val) ? val : 0;
+                    return decimal.TryParse(TareWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out val) ? val : 0;
                 }
             }
         }
