@@ -127,8 +127,11 @@ namespace BarcodeScale
                 // A second copy brings the running one forward and then exits. Instance() can
                 // return null, for example when the other process has ended in the meantime.
                 var curRunningInstance = Instance();
-                ShowWindowAsync(curRunningInstance.MainWindowHandle, SW_MAXIMIZE);
-                SetForegroundWindow(curRunningInstance.MainWindowHandle);
+                if (curRunningInstance != null)
+                {
+                    ShowWindowAsync(curRunningInstance.MainWindowHandle, SW_MAXIMIZE);
+                    SetForegroundWindow(curRunningInstance.MainWindowHandle);
+                }
             }
         }
 
@@ -147,7 +150,7 @@ namespace BarcodeScale
                 {
                     //Make sure that the process is running from the exe file.
                     if (System.Reflection.Assembly.GetExecutingAssembly().Location.Replace(
-                        "/", "\\") == current.MainModule.FileName)
+                        "/", "\\") == process.MainModule.FileName)
                     {
                         //Return the other process instance.
                         return process;
