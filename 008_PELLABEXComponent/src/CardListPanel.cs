@@ -49,7 +49,15 @@ namespace PELLABEX.Component
         {
             List<ElecCoupon> temp = ObjectUtils.Copy<List<ElecCoupon>>(elecCoupons);
 
+            Control[] oldItems = new Control[this.Controls.Count];
+            this.Controls.CopyTo(oldItems, 0);
+
             this.Controls.Clear();
+
+            foreach (Control old in oldItems)
+            {
+                old.Dispose();
+            }
 
             int width = this.Width;
 
