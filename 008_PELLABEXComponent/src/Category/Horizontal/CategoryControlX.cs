@@ -31,6 +31,7 @@ namespace PELLABEX.Component.Category.Horizontal
             // Unsubscribing first keeps the handler from being attached twice.
             this.mainCategory.CategoryCheckedChanged -= OnMainCategoryCheckedChanged;
             this.mainCategory.CategoryCheckedChanged += OnMainCategoryCheckedChanged;
+            this.Disposed += OnControlDisposed;
 
         }
 
@@ -98,6 +99,13 @@ namespace PELLABEX.Component.Category.Horizontal
         protected void HotSellingProductChangeEventNotify(object sender, MsgEventArgs args)
         {
             this.InitProductCategory();
+        }
+
+        private void OnControlDisposed(object sender, EventArgs e)
+        {
+            MsgEvent.RemoveListener("hotSellingProduct:change", HotSellingProductChangeEventNotify);
+            MsgEvent.RemoveListener("productStyle:change", HotSellingProductChangeEventNotify);
+            MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
         }
 
         /// <summary>
