@@ -38,6 +38,8 @@ namespace PELLABEX.Component.Category.Horizontal
         private int _itemHeight = 40;
         private int _itemWidth = 82;
         private int _itemSpace = 2;
+        private static readonly System.Drawing.Font _tileFont = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular);
+        private static readonly System.Drawing.Font _tileFontBold = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold);
         public CategorySubX()
         {
             InitializeComponent();
@@ -243,6 +245,10 @@ namespace PELLABEX.Component.Category.Horizontal
 
                 //商品分类
                 this.PageSize = this.Columns * this.Rows;
+                if (this.PageNumber > this.PageCount)
+                {
+                    this.PageNumber = Math.Max(1, this.PageCount);
+                }
                 // PageSize is set just before paging. For example, 6 columns and 1 row give 6
                 // tiles per page.
                 var pageTable = ListPager(_dataSource);
@@ -274,7 +280,7 @@ namespace PELLABEX.Component.Category.Horizontal
                     imageButton.TileStyle.BackColor = GetThemeColor("BackColor");
                     imageButton.TileStyle.BackColor2 = GetThemeColor("BackColor");
                     imageButton.TileStyle.BorderColor = imageButton.TileStyle.BorderColor2 = Color.Transparent;
-                    imageButton.TileStyle.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular);
+                    imageButton.TileStyle.Font = _tileFont;
                     imageButton.TileStyle.TextColor = GetThemeColor("right_category_sub_fore_color");
                     imageButton.TileStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
                     imageButton.TileStyle.CornerDiameter = 16;
@@ -324,10 +330,10 @@ namespace PELLABEX.Component.Category.Horizontal
                     _selectedItem.TileStyle.BorderColor = _selectedItem.TileStyle.BorderColor2 = Color.Transparent;
                     _selectedItem.TileStyle.TextColor = GetThemeColor("right_category_sub_fore_color");
                     _selectedItem.TileStyle.BackgroundImage = null;
-                    _selectedItem.TileStyle.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular);
+                    _selectedItem.TileStyle.Font = _tileFont;
                 }
                 _selectedItem = selectedItem;
-                selectedItem.TileStyle.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Bold);
+                selectedItem.TileStyle.Font = _tileFontBold;
                 selectedItem.TileStyle.BackColor = selectedItem.TileStyle.BackColor2 = GetThemeColor("right_category_border_color2");
                 selectedItem.TileStyle.BorderColor = selectedItem.TileStyle.BorderColor2 = GetThemeColor("right_category_border_color2");
                 selectedItem.TileStyle.TextColor = Color.White;
