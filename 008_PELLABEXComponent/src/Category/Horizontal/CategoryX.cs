@@ -179,8 +179,8 @@ namespace PELLABEX.Component.Category.Horizontal
             {
                 // Example: 465 / 6 - 2 = 75.5. Convert.ToInt16 rounds half to even, giving 76.
                 this.ItemWidth = Convert.ToInt16((this.itemPanel.Width*1.0) / (Columns*1.0) - this.ItemSpace);
-                // Rebinding is needed because PageSize depends on Columns. PageNumber is kept as
-                // it is.
+                // Rebinding is needed because PageSize depends on Columns. PageNumber is kept
+                // unless it is past the last page.
                 BindDataSource(this._dataSource);
             }
             #endregion
@@ -238,6 +238,10 @@ namespace PELLABEX.Component.Category.Horizontal
                 this.TotalCount = this._dataSource.Count;
                 // If Columns or Rows is 0, PageSize is 0 and no tiles are shown.
                 this.PageSize = Columns*Rows;
+                if (this.PageNumber > this.PageCount)
+                {
+                    this.PageNumber = Math.Max(1, this.PageCount);
+                }
                 List<ProductCategory> productCategoryList = this.ListPager(this._dataSource);
 
                 // The same container object is reused. Its old tiles are dropped here and the
@@ -283,6 +287,10 @@ namespace PELLABEX.Component.Category.Horizontal
                 //显示页号--S                
                 if (this.itemPanel != null && this.itemPanel.Items != null)
                 {
+                    if (this.itemPanel.Items.Contains(mainContainer))
+                    {
+                        this.itemPanel.Items.Remove(mainContainer);
+                    }
                     this.itemPanel.Items.Insert(0, mainContainer);
                     this.itemPanel.Invalidate();
                 }
