@@ -87,9 +87,9 @@ namespace PELLABEX.Component.Category.Vertical
             base.ApplyTheme();
 
             this.subCategory.BackColor = this.panelRightCategory.CanvasColor = this.panelRightCategory.Style.BackColor1.Color = this.panelRightCategory.Style.BackColor2.Color = GetThemeColor("right_table_back_color");
-            // The order here is reversed, so the strip ends on the BackColor key rather than
-            // right_table_back_color.
-            this.BackColor = this.subCategory.BackColor = GetThemeColor("BackColor");
+            // The strip keeps right_table_back_color, as after construction; only the control
+            // takes the BackColor key.
+            this.BackColor = GetThemeColor("BackColor");
             this.subCategory.ApplyTheme();
         }
 
@@ -117,9 +117,9 @@ namespace PELLABEX.Component.Category.Vertical
                     List<ProductCategory> subList = null;
                     if (categories != null)
                     {
-                        // A category counts as a child when its Path contains the chosen Id
-                        // followed by a comma. This filter runs off the UI thread.
-                        subList = categories.FindAll(x => x.Path.Contains(entity.Id + ","));
+                        // A category counts as a child when its Path holds the chosen Id as a
+                        // whole segment. This filter runs off the UI thread.
+                        subList = categories.FindAll(x => ("," + x.Path).Contains("," + entity.Id + ","));
                     }
                     return subList;
                 }).ContinueWith(task =>
