@@ -32,6 +32,8 @@ namespace PELLABEX.Component.Category.Vertical
         private int _itemSpace = 2;
         private MetroTileItem tilePrePage = new MetroTileItem();
         private MetroTileItem tileNextPage = new MetroTileItem();
+        private static readonly Font RegularTileFont = new Font("微软雅黑", (float)12, FontStyle.Regular);
+        private static readonly Font BoldTileFont = new Font("微软雅黑", (float)12, FontStyle.Bold);
         public CategorySubV()
         {
             InitializeComponent();
@@ -194,6 +196,10 @@ namespace PELLABEX.Component.Category.Vertical
                 TotalCount = _dataSource.Count;
                 // Rows stays 1 unless set, so PageSize equals the tiles that fit, e.g. 12.
                 PageSize = Columns * Rows;
+                if (PageNumber > PageCount)
+                {
+                    PageNumber = Math.Max(PageCount, 1);
+                }
                 // Page arrows match the tile width times Rows, e.g. 82 × 1 = 82 wide and 28 high.
                 tileNextPage.TileSize = tilePrePage.TileSize = new Size(ItemWidth*Rows, 28);
                 var currentData = ListPager(_dataSource);
@@ -224,7 +230,7 @@ namespace PELLABEX.Component.Category.Vertical
                     item.TileStyle.BackColor = GetThemeColor("right_table_back_color");
                     item.TileStyle.BackColor2 = GetThemeColor("right_table_back_color");
                     item.TileStyle.BorderColor = item.TileStyle.BorderColor2 = Color.Transparent;
-                    item.TileStyle.Font = new Font("微软雅黑",(float) 12, FontStyle.Regular);
+                    item.TileStyle.Font = RegularTileFont;
                     item.TileStyle.TextColor = GetThemeColor("right_category_sub_fore_color");
                     item.TileStyle.CornerType = eCornerType.Rounded;
                     item.TileStyle.CornerDiameter = 16;
@@ -279,11 +285,11 @@ namespace PELLABEX.Component.Category.Vertical
                         _selectedItem.TileStyle.BorderColor2 = Color.Transparent;
                     _selectedItem.TileStyle.TextColor = GetThemeColor("right_category_sub_fore_color");
                     _selectedItem.TileStyle.BackgroundImage = null;
-                    _selectedItem.TileStyle.Font = new Font("微软雅黑",(float) 12, FontStyle.Regular);
+                    _selectedItem.TileStyle.Font = RegularTileFont;
                 }
 
                 _selectedItem = item;
-                item.TileStyle.Font = new Font("微软雅黑", (float)12, FontStyle.Bold);
+                item.TileStyle.Font = BoldTileFont;
                 item.TileStyle.BackColor =
                     item.TileStyle.BackColor2 = GetThemeColor("right_category_border_color2");
                 item.TileStyle.BorderColor =
@@ -306,8 +312,7 @@ namespace PELLABEX.Component.Category.Vertical
         public List<T> ListPager<T>(List<T> data)
         {
             List<T> newList = new List<T>();
-            // Page 3 of 25 at 12 per page skips 24 and takes 1. PageNumber is kept across binds,
-            // so if it lies past the last page the result is empty.
+            // Page 3 of 25 at 12 per page skips 24 and takes 1.
             newList.AddRange((from info in data select info).Skip((PageNumber - 1) * PageSize).Take(PageSize));
             return newList;
         }
