@@ -31,6 +31,9 @@ namespace PELLABEX.Component.Category.Vertical
         List<ProductCategory> _dataSource;
         MetroTileItem _selectedItem;
 
+        private readonly Font _regularFont = new Font("微软雅黑", 12f, FontStyle.Regular);
+        private readonly Font _boldFont = new Font("微软雅黑", 12f, FontStyle.Bold);
+
        private int _columns = 1;
         private int _rows = 1;
         private int _itemHeight = 40;
@@ -259,7 +262,7 @@ namespace PELLABEX.Component.Category.Vertical
                     metroItem.TileStyle.BorderWidth = 0;
                     metroItem.TileStyle.BorderColor = metroItem.TileStyle.BorderColor2 = Color.Transparent;
                     metroItem.TileStyle.BackgroundImage = null;
-                    metroItem.TileStyle.Font = new Font("微软雅黑", 12f, FontStyle.Regular);
+                    metroItem.TileStyle.Font = _regularFont;
                     metroItem.TileStyle.CornerType = eCornerType.Square;
                     metroItem.TileStyle.TextColor = GetThemeColor("right_category_fore_color");
                     metroItem.TitleTextAlignment = ContentAlignment.MiddleCenter;
@@ -311,10 +314,10 @@ namespace PELLABEX.Component.Category.Vertical
                 _selectedItem.TileStyle.BorderWidth = 0;
                 _selectedItem.TileStyle.BorderColor = _selectedItem.TileStyle.BorderColor2 = Color.Transparent;
                 _selectedItem.TileStyle.BackgroundImage = null;
-                _selectedItem.TileStyle.Font = new Font("微软雅黑", 12f, FontStyle.Regular);
+                _selectedItem.TileStyle.Font = _regularFont;
             }
 
-            item.TileStyle.Font = new Font("微软雅黑", 12f, FontStyle.Bold);
+            item.TileStyle.Font = _boldFont;
             _selectedItem = item;
 
             item.TileStyle.BackColor = item.TileStyle.BackColor2 = GetThemeColor("right_category_border_color2");
@@ -467,6 +470,11 @@ namespace PELLABEX.Component.Category.Vertical
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                _regularFont.Dispose();
+                _boldFont.Dispose();
+            }
         }
 
         /// <summary>
