@@ -270,9 +270,9 @@ namespace PELLABEX.Component
             List<ProductCategory> resultData = null;
             if (this._dataSource != null)
             {
-              // Subcategories are matched by "Id," anywhere in Path, so grandchildren come in as
-              // well as direct children.
-              resultData = this._dataSource.FindAll(x => x.Path.Contains(entity.Id + ","));
+              // Subcategories are matched by the segment "Id," anywhere in Path, so grandchildren
+              // come in as well as direct children.
+              resultData = this._dataSource.FindAll(x => ("," + x.Path).Contains("," + entity.Id + ","));
             }
             return resultData;
           })
@@ -281,6 +281,10 @@ namespace PELLABEX.Component
           if (task.IsFaulted)
           {
             this.LOGGER.Error(task.Exception.GetBaseException(), "大类点击操作异常");
+            return;
+          }
+          if (this.IsDisposed || !this.IsHandleCreated)
+          {
             return;
           }
           this.BeginInvoke(new Action(() =>
@@ -347,6 +351,13 @@ namespace PELLABEX.Component
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+      {
+        EventsManager.MsgEvent.RemoveListener("hotSellingProduct:change",
+          this.HotSellingProductChangeEventNotify, null);
+        EventsManager.MsgEvent.RemoveListener("productStyle:change",
+          this.HotSellingProductChangeEventNotify, null);
+      }
       if (disposing && this.components != null)
       {
         this.components.Dispose();
