@@ -153,12 +153,15 @@ namespace PELLABEX.Component
         /// <summary>
         /// This rebuilds the tiles for the current page only. PageSize is Columns × Rows, so with 4
         /// columns and 1 row, page 2 shows items 4 to 7. A rebuild creates new tile objects, so
-        /// _selectedItem keeps pointing at a tile from before the rebuild.
+        /// _selectedItem is moved to the new tile for the same category, or cleared when that
+        /// category is not on the page.
         /// </summary>
         public void BindDataSource(List<ProductCategory> dataSource)
         {
             try
             {
+                var selectedCategory = _selectedItem?.Tag as ProductCategory;
+                _selectedItem = null;
                 _dataSource = dataSource;
                 if (dataSource == null)
                     _dataSource = new List<ProductCategory>();
@@ -204,6 +207,15 @@ namespace PELLABEX.Component
                     // twice.
                     tileItem.MouseDown -= OnCategoryMouseDown;
                     tileItem.MouseDown += OnCategoryMouseDown;
+                    if (selectedCategory != null && Equals(item, selectedCategory))
+                    {
+                        _selectedItem = tileItem;
+                        tileItem.TileStyle.BackColor = tileItem.TileStyle.BackColor2
+                            = GetThemeColor("right_category_border_color2");
+                        tileItem.TileStyle.BorderColor = tileItem.TileStyle.BorderColor2
+                            = GetThemeColor("right_category_border_color2");
+                        tileItem.TileStyle.TextColor = Color.White;
+                    }
 
                     mainContainer.SubItems.Add(tileItem);
                 }
