@@ -106,10 +106,7 @@ namespace PELLABEX.Component
 
             // The hotkey text is re-read whenever a malingChange message arrives, as well as once
             // at start-up.
-            EventsManager.MsgEvent.Receive("malingChange", (o, args) =>
-            {
-                this.RefreshPrintBtn();
-            });
+            EventsManager.MsgEvent.Receive("malingChange", this.MalingChangeEventNotify);
 
             this.RefreshPrintBtn();
 
@@ -157,6 +154,11 @@ namespace PELLABEX.Component
         private void ThemeChangeEventNotify(object sender, MsgEventArgs e)
         {
             this.ApplyTheme();
+        }
+
+        private void MalingChangeEventNotify(object sender, MsgEventArgs e)
+        {
+            this.RefreshPrintBtn();
         }
 
 
@@ -369,6 +371,11 @@ namespace PELLABEX.Component
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                EventsManager.MsgEvent.RemoveListener(Constant.THEME_CHANGE, this.ThemeChangeEventNotify);
+                EventsManager.MsgEvent.RemoveListener("malingChange", this.MalingChangeEventNotify);
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
