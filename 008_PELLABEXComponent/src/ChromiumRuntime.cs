@@ -16,7 +16,7 @@ namespace PELLABEX.Component
         /// <summary>
         /// 实例对象
         /// </summary>
-        private static ChromiumRuntime _instance = null;
+        private static volatile ChromiumRuntime _instance = null;
 
         /// <summary>
         /// 无需浏览器容器
@@ -38,10 +38,11 @@ namespace PELLABEX.Component
                     {
                         if (_instance == null)
                         {
-                            _instance = new ChromiumRuntime();
+                            ChromiumRuntime instance = new ChromiumRuntime();
                             // The control is built inside the lock, so only one
                             // ChromiumRuntimeControl is ever made through Instance.
-                            _instance.builderControl();
+                            instance.builderControl();
+                            _instance = instance;
                         }
                     }
                 }
