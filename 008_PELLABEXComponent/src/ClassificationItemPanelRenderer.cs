@@ -54,9 +54,10 @@ namespace PELLABEX.Component
                 if (!isMouseOver && !isDesignMode)
                     backColor = Color.Transparent;
             }
-            var path = GraphicsUtils.CreateRoundRectanglePath(rect, new CornerRadius(3, 3, 3, 3));
             // The rectangle is filled with rounded corners of radius 3.
-            graphics.FillPath(new SolidBrush(backColor), path);
+            using (var path = GraphicsUtils.CreateRoundRectanglePath(rect, new CornerRadius(3, 3, 3, 3)))
+            using (var backBrush = new SolidBrush(backColor))
+                graphics.FillPath(backBrush, path);
 
             // The smoothing mode and text hint are saved here and restored after drawing, so the
             // changes do not reach later painting on the same Graphics.
@@ -66,7 +67,8 @@ namespace PELLABEX.Component
             var drawFont = UIHelper.GetFont(Themes.FONT_SIZE2, UIHelper.FontWeight.regular);
             // The text is placed 9 pixels above the vertical middle, which roughly centres a line
             // of this font size.
-            graphics.DrawString(item.Text, drawFont, new SolidBrush(fontColor), rect.Location.X, rect.Height / 2 - 9, StringFormat.GenericTypographic);
+            using (var foreBrush = new SolidBrush(fontColor))
+                graphics.DrawString(item.Text, drawFont, foreBrush, rect.Location.X, rect.Y + rect.Height / 2 - 9, StringFormat.GenericTypographic);
             graphics.SmoothingMode = smoothingMode;
             graphics.TextRenderingHint = textRenderingHint;
         }
