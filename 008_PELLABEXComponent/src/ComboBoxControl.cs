@@ -152,12 +152,14 @@ namespace PELLABEX.Component
             dict[e.Index] = r1;
             var rect = new Rectangle(10, r1.Y, e.Bounds.Width - r1.Width, e.Bounds.Height + 2);
             // Text is read by reflection from the property named by DisplayMember, ignoring case.
-            // Every item must expose that public instance property with a non-null value.
-            string text = Items[e.Index].GetType().GetProperty(this.DisplayMember, BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase).GetValue(Items[e.Index], null).ToString();
-            var sf = new StringFormat();
-            sf.LineAlignment = StringAlignment.Center;
+            // Items without that property, or with a null value, use the combo's own item text.
+            var prop = Items[e.Index].GetType().GetProperty(this.DisplayMember ?? string.Empty, BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase);
+            object value = prop != null ? prop.GetValue(Items[e.Index], null) : null;
+            string text = value != null ? value.ToString() : this.GetItemText(Items[e.Index]);
+            using (var sf = new StringFormat())
             using (var font = new Font("微软雅黑", 14f))
             {
+                sf.LineAlignment = StringAlignment.Center;
                 e.Graphics.DrawString(text, font, Brushes.Black, rect, sf);
             }
         }
@@ -216,6 +218,7 @@ namespace PELLABEX.Component
         public comboItem(string text, System.Drawing.Image img)
         {
             this.Text = text;
+            this.Img = img;
         }
 
         /// <summary>
