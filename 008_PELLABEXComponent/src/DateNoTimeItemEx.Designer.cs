@@ -71,11 +71,11 @@ namespace PELLABEX.Component
             this.panelMain.ColumnCount = 1;
             this.panelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.panelMain.Controls.Add(this.touchButtonX1, 0, 0);
-            this.panelMain.Controls.Add(this.touchButtonX2, 1, 0);
-            this.panelMain.Controls.Add(this.touchButtonX5, 2, 1);
-            this.panelMain.Controls.Add(this.touchButtonX4, 0, 1);
-            this.panelMain.Controls.Add(this.touchButtonX3, 6, 0);
-            this.panelMain.Controls.Add(this.touchButtonX8, 2, 0);
+            this.panelMain.Controls.Add(this.touchButtonX2, 0, 1);
+            this.panelMain.Controls.Add(this.touchButtonX5, 0, 5);
+            this.panelMain.Controls.Add(this.touchButtonX4, 0, 4);
+            this.panelMain.Controls.Add(this.touchButtonX3, 0, 3);
+            this.panelMain.Controls.Add(this.touchButtonX8, 0, 2);
             this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelMain.Location = new System.Drawing.Point(0, 0);
             this.panelMain.Margin = new System.Windows.Forms.Padding(0);
