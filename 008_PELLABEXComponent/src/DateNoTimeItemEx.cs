@@ -131,9 +131,9 @@ namespace PELLABEX.Component
                     break;
                 case NewQueryRangeType.前天:
                     _datePicker.Text = v.ToString();
-                    // This steps back from the picker's current Start, not from today. Each tap
-                    // moves the range one more day back, so after 昨天 it lands two days ago.
-                    var p = _datePicker.Start.AddDays(-1);
+                    // This counts two days back from today, so every tap gives the same day
+                    // whatever range was shown before.
+                    var p = DateTime.Now.AddDays(-2);
                     var threeDaysAgoStartDate = new DateTime(p.Year, p.Month, p.Day);
                     _datePicker.Start = threeDaysAgoStartDate;
                     var threeDaysAgoEndDate = new DateTime(p.Year, p.Month, p.Day);
