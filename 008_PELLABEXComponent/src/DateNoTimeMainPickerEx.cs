@@ -84,10 +84,10 @@ namespace PELLABEX.Component
             pointY = this.ActiveControl.Location.Y + this.ActiveControl.Height + 10;
             // If the popup would pass the parent's right edge, it is shifted left to line up with
             // that edge. For example, with a parent width of 400, a popup width of 250 and X =
-            // 296, X becomes 150.
-            if (pointX + width > this.Parent.Width)
+            // 296 with this control at the parent's left edge, X becomes 150.
+            if (this.Left + pointX + width > this.Parent.Width)
             {
-                pointX = this.Parent.Width - width;
+                pointX = this.Parent.Width - width - this.Left;
             }
             return new Point(pointX, pointY);
         }
