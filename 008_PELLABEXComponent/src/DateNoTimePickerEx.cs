@@ -426,6 +426,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex - 1;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             // The selection is set first, so CurrentCell already points at the new
                             // cell when the click handler reads it.
@@ -437,6 +438,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex + 1;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
@@ -446,6 +448,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex - 1;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
@@ -457,6 +460,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex + 1;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
