@@ -86,8 +86,8 @@ namespace PELLABEX.Component
                     DateTime weekStartParam = new DateTime(weekStart.Year, weekStart.Month, weekStart.Day, 0, 0, 0);
                     _datePicker.Start = weekStartParam;
                     DateTime weekEnd = GetWeekLastDaySun(weekNow);
-                    // Week ranges end at 00:00 on Sunday, while the day ranges end at 23:59:59.
-                    DateTime weekEndParam = new DateTime(weekEnd.Year, weekEnd.Month, weekEnd.Day, 0, 0, 0);
+                    // Week ranges end at 23:59:59 on Sunday, like the day ranges.
+                    DateTime weekEndParam = new DateTime(weekEnd.Year, weekEnd.Month, weekEnd.Day, 23, 59, 59);
                     _datePicker.End = weekEndParam;
                     _datePicker.PublishChanged();
                     break;
@@ -100,21 +100,21 @@ namespace PELLABEX.Component
                     DateTime lastWeekStartParam = new DateTime(lastWeekStart.Year, lastWeekStart.Month, lastWeekStart.Day, 0, 0, 0);
                     _datePicker.Start = lastWeekStartParam;
                     DateTime lastWeekEnd = GetWeekLastDaySun(lastWeekNow);
-                    DateTime lastWeekEndParam = new DateTime(lastWeekEnd.Year, lastWeekEnd.Month, lastWeekEnd.Day, 0, 0, 0);
+                    DateTime lastWeekEndParam = new DateTime(lastWeekEnd.Year, lastWeekEnd.Month, lastWeekEnd.Day, 23, 59, 59);
                     _datePicker.End = lastWeekEndParam;
                     _datePicker.PublishChanged();
                     break;
                 case QueryRangeType.本月:
                     _datePicker.Text = tp.ToString();
                     DateTime nowMonth = DateTime.Now;
-                    // Start keeps the current time of day and only moves the date to the 1st. For
-                    // example, Mar 15 14:30 gives Start Mar 1 14:30 and End Mar 31 14:30.
-                    DateTime monthStart = nowMonth.AddDays(-(nowMonth.Day) + 1);
+                    // Start is midnight on the 1st and End is 23:59:59 on the last day. For
+                    // example, Mar 15 14:30 gives Start Mar 1 00:00 and End Mar 31 23:59:59.
+                    DateTime monthStart = nowMonth.Date.AddDays(-(nowMonth.Day) + 1);
                     _datePicker.Start = monthStart;
                     // One month on from the 1st, minus a day, lands on the last day of any month
                     // length. For example, Feb 1 gives Feb 28, or Feb 29 in a leap year.
                     DateTime monthEnd = monthStart.AddMonths(1).AddDays(-1);
-                    _datePicker.End = monthEnd;
+                    _datePicker.End = new DateTime(monthEnd.Year, monthEnd.Month, monthEnd.Day, 23, 59, 59);
                     _datePicker.PublishChanged();
                     break;
                 case QueryRangeType.上月:
@@ -122,10 +122,10 @@ namespace PELLABEX.Component
                     // AddMonths clamps to the shorter month, so Mar 31 becomes Feb 28 and still
                     // falls in the previous month.
                     DateTime lastMonthNow = DateTime.Now.AddMonths(-1);
-                    DateTime lastStart = lastMonthNow.AddDays(-(lastMonthNow.Day) + 1);
+                    DateTime lastStart = lastMonthNow.Date.AddDays(-(lastMonthNow.Day) + 1);
                     _datePicker.Start = lastStart;
                     DateTime lastEnd = lastStart.AddMonths(1).AddDays(-1);
-                    _datePicker.End = lastEnd;
+                    _datePicker.End = new DateTime(lastEnd.Year, lastEnd.Month, lastEnd.Day, 23, 59, 59);
                     _datePicker.PublishChanged();
                     break;
                 case QueryRangeType.自定义:
