@@ -131,6 +131,7 @@ namespace PELLABEX.Component
             // They are added only here, once.
             AddGridViewColumns();
             FillCells();
+            RefreshTitle();
             SelectCell(_currentDate.Day, _currentDate.Month);
         }
 
@@ -293,6 +294,7 @@ namespace PELLABEX.Component
 
         private void ChangeCurrentCell(int columnIndex, int rowIndex)
         {
+            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
         }
 
@@ -311,8 +313,9 @@ namespace PELLABEX.Component
         {
             _currentDate = _currentDate.AddYears(yearNumber);
             // The day is reset to 1 so the new date is valid in any target month; for example, a
-            // 31st stepping into a 30-day month. The time is taken from the three boxes.
-            _currentDate = new DateTime(_currentDate.Year, _currentDate.Month, 1, txtHour.IntegerValue, txtMinute.IntegerValue, txtSecond.IntegerValue);
+            // 31st stepping into a 30-day month. The time is the last valid one from the three
+            // boxes.
+            _currentDate = new DateTime(_currentDate.Year, _currentDate.Month, 1, _currentDate.Hour, _currentDate.Minute, _currentDate.Second);
             FillCells();
             RefreshTitle();
             SelectCell(1, _currentDate.Month);
@@ -337,7 +340,7 @@ namespace PELLABEX.Component
             _currentDate = _currentDate.AddMonths(monthNumber);
             // The same rule applies as for years: jumping to day 1 avoids an invalid day such as
             // the 31st in a shorter month.
-            _currentDate = new DateTime(_currentDate.Year, _currentDate.Month, 1, txtHour.IntegerValue, txtMinute.IntegerValue, txtSecond.IntegerValue);
+            _currentDate = new DateTime(_currentDate.Year, _currentDate.Month, 1, _currentDate.Hour, _currentDate.Minute, _currentDate.Second);
             FillCells();
             RefreshTitle();
             SelectCell(1, _currentDate.Month);
@@ -367,10 +370,10 @@ namespace PELLABEX.Component
 
         private void OnTodayTouchClick(object sender, EventArgs e)
         {
-            _currentDate = DateTime.Now;
-            // The date comes from today, but the time keeps whatever the hour, minute and second
-            // boxes show.
-            _currentDate = new DateTime(_currentDate.Year, _currentDate.Month, _currentDate.Day, txtHour.IntegerValue, txtMinute.IntegerValue, txtSecond.IntegerValue);
+            DateTime today = DateTime.Now;
+            // The date comes from today, but the time keeps the last valid one from the hour,
+            // minute and second boxes.
+            _currentDate = new DateTime(today.Year, today.Month, today.Day, _currentDate.Hour, _currentDate.Minute, _currentDate.Second);
             FillCells();
             RefreshTitle();
             SelectCell(_currentDate.Day, _currentDate.Month);
@@ -508,6 +511,10 @@ namespace PELLABEX.Component
         {
             // Only the time part is rebuilt from the boxes; the year, month and day of the current
             // value are kept.
+            if (txtHour.IntegerValue > 23 || txtMinute.IntegerValue > 59 || txtSecond.IntegerValue > 59)
+            {
+                return;
+            }
             _currentDate = new DateTime(_currentDate.Year, _currentDate.Month, _currentDate.Day, txtHour.IntegerValue, txtMinute.IntegerValue, txtSecond.IntegerValue);
             OnValueChanged(new DateTimePickerEventArgs(_currentDate));
         }
@@ -527,7 +534,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex;
                         int column = dgvDates.CurrentCell.ColumnIndex - 1;
-                        dgvDates.Rows[row].Cells[column].Selected = true;
+                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
                         // The neighbouring cell is selected and then run through the same path as
                         // a click, so keyboard moves update the value and raise ValueChanged.
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
@@ -540,7 +547,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex;
                         int column = dgvDates.CurrentCell.ColumnIndex + 1;
-                        dgvDates.Rows[row].Cells[column].Selected = true;
+                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
                     }
                     return true;
@@ -551,7 +558,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex - 1;
                         int column = dgvDates.CurrentCell.ColumnIndex;
-                        dgvDates.Rows[row].Cells[column].Selected = true;
+                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
                     }
                     return true;
@@ -562,7 +569,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex + 1;
                         int column = dgvDates.CurrentCell.ColumnIndex;
-                        dgvDates.Rows[row].Cells[column].Selected = true;
+                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
                     }
                     return true;
@@ -574,9 +581,9 @@ namespace PELLABEX.Component
 
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Empty cells and untagged cells are ignored. So is any cell whose day number equals
-            // the current day, even when it belongs to a neighbouring month.
-            if (string.IsNullOrEmpty(dgvDates.CurrentCell.Value.ToString()) || Convert.ToInt32(dgvDates.CurrentCell.Value) == _currentDate.Day || dgvDates.CurrentCell.Tag == null)
+            // Empty cells and untagged cells are ignored. So is the cell whose day and month
+            // both equal the current date.
+            if (string.IsNullOrEmpty(dgvDates.CurrentCell.Value.ToString()) || (Convert.ToInt32(dgvDates.CurrentCell.Value) == _currentDate.Day && Convert.ToInt32(dgvDates.CurrentCell.Tag) == _currentDate.Month) || dgvDates.CurrentCell.Tag == null)
             {
                 return;
             }
@@ -597,7 +604,7 @@ namespace PELLABEX.Component
                 {
                     year--;
                 }
-                _currentDate = new DateTime(year, dateCell, cell, txtHour.IntegerValue, txtMinute.IntegerValue, txtSecond.IntegerValue);
+                _currentDate = new DateTime(year, dateCell, cell, _currentDate.Hour, _currentDate.Minute, _currentDate.Second);
                 FillCells();
                 RefreshTitle();
                 SelectCell(_currentDate.Day, _currentDate.Month);
@@ -605,7 +612,7 @@ namespace PELLABEX.Component
             else
             {
                 // Within the current month only the value changes; the grid is not refilled.
-                _currentDate = new DateTime(_currentDate.Year, dateCell, cell, txtHour.IntegerValue, txtMinute.IntegerValue, txtSecond.IntegerValue);       // 时分秒
+                _currentDate = new DateTime(_currentDate.Year, dateCell, cell, _currentDate.Hour, _currentDate.Minute, _currentDate.Second);       // 时分秒
             }
             OnValueChanged(new DateTimePickerEventArgs(_currentDate));
         }
