@@ -311,7 +311,7 @@ namespace PELLABEX.Template.Stock
                                                 ((GridRow)gr).Cells[j].Visible = false;
                                                 ((GridRow)gr).Cells[j].Value = "";
                                                 ((GridRow)gr).Cells[j].AllowEdit = false;
-                                                ((GridRow)gr).Cells[16].CellStyles.Default.Background.Color1 = ((GridRow)gr).Cells[16].CellStyles.Default.Background.Color2 = Color.White;
+                                                ((GridRow)gr).Cells[j].CellStyles.Default.Background.Color1 = ((GridRow)gr).Cells[j].CellStyles.Default.Background.Color2 = Color.White;
                                             }
                                         }
                                     }
@@ -447,7 +447,7 @@ namespace PELLABEX.Template.Stock
                                     row.Cells[j].Visible = false;
                                     row.Cells[j].Value = "";
                                     row.Cells[j].AllowEdit = false;
-                                    row.Cells[16].CellStyles.Default.Background.Color1 = row.Cells[16].CellStyles.Default.Background.Color2 = Color.White;
+                                    row.Cells[j].CellStyles.Default.Background.Color1 = row.Cells[j].CellStyles.Default.Background.Color2 = Color.White;
                                 }
                             }
                             rows.Add(row);
