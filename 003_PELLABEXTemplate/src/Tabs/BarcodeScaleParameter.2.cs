@@ -346,8 +346,6 @@ namespace PELLABEX.Template.Tabs
                                                     var newSprice = bra.Discount / 100M * product.SalePrice;
                                                     if (newSprice < product.MinPrice)
                                                         newSprice = product.MinPrice;
-                                                    product.SpecialPrice = newSprice;
-                                                    product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
 
                                                     ProductExt res = result.FirstOrDefault(x => x.SpecId == product.SpecId);
                                                     if (res != null)
@@ -360,6 +358,8 @@ namespace PELLABEX.Template.Tabs
                                                     }
                                                     else
                                                     {
+                                                        product.SpecialPrice = newSprice;
+                                                        product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
                                                         result.Add(product);
                                                     }
                                                 }
@@ -384,8 +384,6 @@ namespace PELLABEX.Template.Tabs
                                                     var newSprice = cate.Discount / 100M * product.SalePrice;
                                                     if (newSprice < product.MinPrice)
                                                         newSprice = product.MinPrice;
-                                                    product.SpecialPrice = newSprice;
-                                                    product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
 
                                                     ProductExt res = result.FirstOrDefault(x => x.SpecId == product.SpecId);
                                                     if (res != null)
@@ -398,6 +396,8 @@ namespace PELLABEX.Template.Tabs
                                                     }
                                                     else
                                                     {
+                                                        product.SpecialPrice = newSprice;
+                                                        product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
                                                         result.Add(product);
                                                     }
                                                 }
@@ -421,8 +421,6 @@ namespace PELLABEX.Template.Tabs
                                             var newSprice = disp / 100M * product.SalePrice;
                                             if (newSprice < product.MinPrice)
                                                 newSprice = product.MinPrice;
-                                            product.SpecialPrice = newSprice;
-                                            product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
 
                                             ProductExt res = result.FirstOrDefault(x => x.SpecId == product.SpecId);
                                             if (res != null)
@@ -435,6 +433,8 @@ namespace PELLABEX.Template.Tabs
                                             }
                                             else
                                             {
+                                                product.SpecialPrice = newSprice;
+                                                product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
                                                 result.Add(product);
                                             }
                                         }
@@ -461,8 +461,6 @@ namespace PELLABEX.Template.Tabs
                                                 decimal newSprice = pro.SpecialPrice;
                                                 if (newSprice < product.MinPrice)
                                                     newSprice = product.MinPrice;
-                                                product.SpecialPrice = newSprice;
-                                                product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
 
                                                 ProductExt res = result.FirstOrDefault(x => x.SpecId == product.SpecId);
                                                 if (res != null)
@@ -475,6 +473,8 @@ namespace PELLABEX.Template.Tabs
                                                 }
                                                 else
                                                 {
+                                                    product.SpecialPrice = newSprice;
+                                                    product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
                                                     result.Add(product);
                                                 }
                                             }
@@ -505,8 +505,6 @@ namespace PELLABEX.Template.Tabs
                                                         var newSprice = bra.Discount / 100M * product.SalePrice;
                                                         if (newSprice < product.MinPrice)
                                                             newSprice = product.MinPrice;
-                                                        product.SpecialPrice = newSprice;
-                                                        product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
 
                                                         ProductExt res = result.FirstOrDefault(x => x.SpecId == product.SpecId);
                                                         if (res != null)
@@ -519,6 +517,8 @@ namespace PELLABEX.Template.Tabs
                                                         }
                                                         else
                                                         {
+                                                            product.SpecialPrice = newSprice;
+                                                            product.SpecialPriceLimitDateDesc = ticket.ValidDateDesc;
                                                             result.Add(product);
                                                         }
                                                     }
