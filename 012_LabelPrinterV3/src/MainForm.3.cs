@@ -433,10 +433,15 @@ namespace LabelPrinterV3
             if (ticket.StartTime.CompareTo(ticket.EndTime) > 0)
             {
                 // The overnight daily window runs from StartTime on the compare date to EndTime on
-                // the following date, for example 22:00 today to 06:00 tomorrow. Both ends are
-                // inclusive.
+                // the following date, for example 22:00 today to 06:00 tomorrow; before StartTime
+                // the window that began the day before is checked. Both ends are inclusive.
                 var startDate = Convert.ToDateTime(string.Format("{0} {1}", now.ToString("yyyy-MM-dd"), ticket.StartTime));
                 var endDate3 = Convert.ToDateTime(string.Format("{0} {1}", now.AddDays(1).ToString("yyyy-MM-dd"), ticket.EndTime));
+                if (now.CompareTo(startDate) < 0)
+                {
+                    startDate = startDate.AddDays(-1);
+                    endDate3 = endDate3.AddDays(-1);
+                }
                 if (now.CompareTo(startDate) < 0 || now.CompareTo(endDate3) > 0)
                 {
                     return false;
