@@ -172,7 +172,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
             // mainPanel
             // 
             this.mainPanel.CanvasColor = System.Drawing.SystemColors.Control;
-            this.mainPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManager;
+            this.mainPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.mainPanel.DisabledBackColor = System.Drawing.Color.Empty;
             this.mainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.mainPanel.Font = new System.Drawing.Font("微软雅黑", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
