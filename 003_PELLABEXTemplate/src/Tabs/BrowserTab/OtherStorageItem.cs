@@ -39,6 +39,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // message runs the handler once.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle, null);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null, false);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
