@@ -51,6 +51,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
 
             //接收消息[刷新Title]
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
