@@ -53,6 +53,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // for this instance.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         /// <summary>
