@@ -39,6 +39,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // constructor's registration runs again for the same delegate.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
         public override void Reload(object args = null)
         {
