@@ -61,6 +61,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // constructor runs more than once.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
