@@ -46,6 +46,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // so one title message runs the handler once and not once per registration.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         /// <summary>
