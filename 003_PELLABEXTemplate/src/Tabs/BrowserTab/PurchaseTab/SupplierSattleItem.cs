@@ -62,6 +62,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.PurchaseTab
             // Removing first keeps this handler registered at most once for the title event.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE,BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
 
 
         }
