@@ -53,6 +53,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // this handler.
             EventsManager.MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
             EventsManager.MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
+            this.Disposed += (s, e) => EventsManager.MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             
         }
         #endregion
