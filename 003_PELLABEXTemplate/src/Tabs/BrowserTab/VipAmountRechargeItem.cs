@@ -49,6 +49,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // this instance.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
         /// <summary>
         /// Always loads the 个人储值详情汇总 module, ignoring args.
