@@ -38,6 +38,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // title-refresh message.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE,this.BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
