@@ -63,6 +63,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // again.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         /// <summary>
