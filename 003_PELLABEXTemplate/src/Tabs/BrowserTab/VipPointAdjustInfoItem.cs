@@ -62,6 +62,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Removing before adding keeps the title handler registered once.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
