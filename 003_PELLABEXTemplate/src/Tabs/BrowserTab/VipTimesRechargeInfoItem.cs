@@ -37,6 +37,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Unsubscribing first keeps the title-refresh handler from being registered twice.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
