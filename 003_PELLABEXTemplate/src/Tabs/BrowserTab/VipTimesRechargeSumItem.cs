@@ -36,6 +36,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Remove then add, so the title-refresh handler is subscribed only once.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, this.BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
