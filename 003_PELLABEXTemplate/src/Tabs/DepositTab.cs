@@ -54,6 +54,7 @@ namespace PELLABEX.Template.Tabs
             // once.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, false);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
         }
 
         public override void Reload(object args = null)
