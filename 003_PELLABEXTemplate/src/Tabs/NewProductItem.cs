@@ -52,6 +52,7 @@ namespace PELLABEX.Template.Tabs
             // once and each message updates the header only once.
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, false);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
 
             this.controlBox.BackToClick += this.BackToTouchClick;
 
