@@ -49,6 +49,7 @@ namespace PELLABEX.Template.Tabs
             MsgEvent.Receive(Constant.BROWSER_RETURN, BrowserReturn, null, false);
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null, false);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             controlBox.BackToClick += BackToTouchClick;
         }
 
