@@ -248,6 +248,26 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AnAmountTypedOnAWholesaleLineIsPricedPerUnitNotPerPack()
+        {
+            using (var add = new WholesaleAddParameter())
+            {
+                var grid = Field<SuperGridControl>(add, "superGridControl1").PrimaryGrid;
+                var row = new GridRow(new object[grid.Columns.Count]);
+                grid.Rows.Add(row);
+                row.Cells["purchaseSpec"].Value = 12m;
+                row.Cells["qty"].Value = 2m;
+                row.Cells["outQuantity"].Value = 24m;
+                row.Cells["amount"].Value = 240m;
+                BackOfficeEntryTests.Invoke(add, "superGridControl1_EndEdit", null, new GridEditEventArgs(grid, row.Cells["amount"], null));
+
+                // 2 packs of 12 for 240 come to 10 a unit, and the amount stays 240.
+                Assert.Equal(10m, TryConvertUtil.ToDecimal(row.Cells["price"].Value));
+                Assert.Equal(240m, TryConvertUtil.ToDecimal(row.Cells["amount"].Value));
+            }
+        }
+
+        [Fact]
         public void TheOnlineShopListsItsPendingAndRefundOrdersAndItsGoodsFromTheServer()
         {
             using (new StandIn(
