@@ -42,6 +42,38 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AScaleGoodInTwoPromotionsGetsTheLowerPriceWhenTheHigherComesLater()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                foreach (var discount in new[] { 80, 90 })
+                {
+                    db.Insert(new PromotionTicket { Id = "bsp" + discount, Type = "p_d_s_zjzk", StartDate = "2000-01-01", EndDate = "2099-12-31", StartTime = "00:00:00", EndTime = "23:59:59", DayType = "N" });
+                    db.Insert(new PromotionProduct { Id = "bsp" + discount, PromotionId = "bsp" + discount, SpecId = "bsp-s", Discount = discount });
+                }
+            }
+            try
+            {
+                DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+                var goods = new System.Collections.Generic.List<ProductExt> { new ProductExt { SpecId = "bsp-s", SalePrice = 10m } };
+                var priced = (System.Collections.Generic.List<ProductExt>)typeof(BarcodeScaleParameter).GetMethod("CalculatePromotionProducts", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(new BarcodeScaleParameter(), new object[] { goods, Global.Instance.Authc.StoreId });
+
+                // 8折 and then 9折 of 10.00: the scale gets 8.00.
+                Assert.Equal(8m, Assert.Single(priced).SpecialPrice);
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_promotion_ticket where id like 'bsp%'");
+                    db.Execute("delete from pos_promotion_product where id like 'bsp%'");
+                }
+                DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+            }
+        }
+
+        [Fact]
         public void TheSyncWindowShowsTheMessagesSentBeforeItIsShown()
         {
             using (var window = new BarcodeSyncInfoForm(null))
