@@ -370,7 +370,7 @@ namespace PELLABEX.Template.Tabs
                                     //重新调用优惠促销
                                     if (item.Promotions != null)
                                     {
-                                        var bargain = CurrentItem.Promotions?.Find(x => x.PromotionType == PromotionType.AskBargain);
+                                        var bargain = item.Promotions?.Find(x => x.PromotionType == PromotionType.AskBargain);
                                         if (bargain != null)
                                         {
                                             bargain.ReceivableAmount = bargain.BargainPrice * item.Quantity;
