@@ -6,6 +6,10 @@ namespace PELLABEX.Template.Tabs
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Common.EventsManager.MsgEvent.RemoveListener(Common.Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -87,6 +87,7 @@ namespace PELLABEX.Template.Tabs
         {
             base.OnLoad(e);
             // Re-applies the theme whenever a THEME_CHANGE message arrives.
+            EventsManager.MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
             this.ApplyTheme();
             // Clicking any of the three totals labels runs the same handler. Each handler is
