@@ -168,6 +168,10 @@ namespace PELLABEX.Template.Tabs
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Common.EventsManager.MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            }
             // components is disposed only on an explicit Dispose call, not during finalisation,
             // and only when it is not null.
             if (disposing && (components != null))

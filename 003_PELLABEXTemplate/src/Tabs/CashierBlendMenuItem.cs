@@ -299,10 +299,9 @@ namespace PELLABEX.Template.Tabs
             otherMenuControl.MenuMouseDown += this.OnMenuMouseDown;
             this.panelOtherMenuControl.Visible = false;
 
-            // Only the menu-changed listener is removed first. The theme listener is added on
-            // every load without a matching removal.
             MsgEvent.RemoveListener("menu:changed", MenuChangedEventNotify, null);
             MsgEvent.Receive("menu:changed", MenuChangedEventNotify, null, false);
+            MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify, null);
             MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify, null, false);
 
             // The theme is applied once at load, because the listener only reacts to later
