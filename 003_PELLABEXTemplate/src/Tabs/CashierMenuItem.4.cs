@@ -587,6 +587,10 @@ namespace PELLABEX.Template.Tabs
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
