@@ -593,10 +593,12 @@ namespace PELLABEX.Core.CardOperateApi
             byte[] snr = new byte[16];
 
             byte[] record = Encoding.Default.GetBytes(card);
+            if (record.Length > 32)
+            {
+                return new Tuple<int, string>(-1, "卡号不能超过32位");
+            }
             byte[] data = Enumerable.Repeat((byte)0x00, 32).ToArray();
-            // Copies card.Length bytes, not record.Length, so the copy count is the character
-            // count even though the size check in InitEmptyCard counted encoded bytes.
-            Array.Copy(record, 0, data, 0, card.Length); //把卡号从数组0下标开始copy到data
+            Array.Copy(record, 0, data, 0, record.Length); //把卡号从数组0下标开始copy到data
 
             byte[] cardbytes = Encoding.ASCII.GetBytes(card);
 
