@@ -446,7 +446,7 @@ namespace PELLABEX.Core.PosTerminal
             {
                 log.Error(exception, "终端设备连接测试异常");
             }
-            return new Tuple<bool, string>(true, "");
+            return new Tuple<bool, string>(false, "终端设备连接测试异常");
         }
 
         /// <summary>
