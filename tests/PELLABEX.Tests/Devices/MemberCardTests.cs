@@ -37,5 +37,28 @@ namespace PELLABEX.Tests.Devices
                 File.Delete(card);
             }
         }
+
+        [Fact]
+        public void A_member_card_is_written_and_read_back_through_the_Q8U200_reader()
+        {
+            // A new card on the Q8U200 reader at COM1.
+            string card = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports", "M1CARD-COM1");
+            Directory.CreateDirectory(Path.GetDirectoryName(card));
+            File.WriteAllBytes(card, new byte[0]);
+            var reader = Q8U200Api.Instance(0, 9600);
+            try
+            {
+                var written = reader.WriteCard("8800123456789012", "880001");
+                Assert.True(written.Item1, written.Item2);
+
+                var read = reader.ReadCardNo();
+                Assert.True(read.Item1, read.Item2);
+                Assert.Equal("8800123456789012", read.Item2);
+            }
+            finally
+            {
+                File.Delete(card);
+            }
+        }
     }
 }
