@@ -10,6 +10,7 @@ using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
 using PELLABEX.Component;
+using PELLABEX.Core.MemberApi;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
@@ -234,6 +235,43 @@ namespace PELLABEX.Tests.Members
                 ((GridRow)grid.Rows[0])["Checked"].Value = true;
 
                 Assert.Equal("60", Field<Control>(page, "txtTotalPoint").Text);
+            }
+        }
+
+        [Fact]
+        public void OfflineFindGivesTheMemberOnlyItsOwnCards()
+        {
+            bool wasOnline = Global.Instance.Online;
+            try
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_member");
+                    db.Execute("delete from pos_member_card");
+                    db.Execute("insert into pos_member (id, no, name, mobile) values (@0, @1, @2, @3), (@4, @5, @6, @7)", "m1", "1001", "李四", "13800000001", "m2", "1002", "王五", "13800000002");
+                    db.Execute("insert into pos_member_card (id, memberId, cardTypeId, cardNo, cardFaceNo, mobile) values (@0, @1, @2, @3, @4, @5), (@6, @7, @2, @8, @9, @10)",
+                        "c1", "m1", "ct1", "1001", "F1001", "13800000001", "c2", "m2", "21001", "F21001", "13800000002");
+                }
+                DataCacheManager.GetCacheList<Member>(DataCacheEnum.DC_Member, true);
+                DataCacheManager.GetCacheList<MemberCard>(DataCacheEnum.DC_MemberCard, true);
+                Global.Instance.Online = false;
+
+                // 会员 1001 found offline: card 21001 of member 1002 holds the same digits.
+                var found = MemberApiFactory.GetMemberApi().QueryMemberInfo(MemberCardNoType.No, "1001");
+
+                Assert.True(found.Item1, found.Item2);
+                Assert.Equal(new[] { "c1" }, found.Item3.CardList.Select(x => x.Id));
+            }
+            finally
+            {
+                Global.Instance.Online = wasOnline;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_member");
+                    db.Execute("delete from pos_member_card");
+                }
+                DataCacheManager.GetCacheList<Member>(DataCacheEnum.DC_Member, true);
+                DataCacheManager.GetCacheList<MemberCard>(DataCacheEnum.DC_MemberCard, true);
             }
         }
 
