@@ -225,6 +225,7 @@ namespace PELLABEX.Component
         private delegate void ChangeCurrentCellDelegate(int columnIndex, int rowIndex);
         private void ChangeCurrentCell(int columnIndex, int rowIndex)
         {
+            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
         }
 
@@ -472,9 +473,8 @@ namespace PELLABEX.Component
 
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The click is ignored when the cell shows the current day number, even if that cell
-            // belongs to a neighbouring month.
-            if (!string.IsNullOrEmpty(dgvDates.CurrentCell.Value.ToString()) && Convert.ToInt32(dgvDates.CurrentCell.Value) != this._currentDate.Day && dgvDates.CurrentCell.Tag!=null)
+            // The click is ignored on the cell whose day and month both equal the current date.
+            if (!string.IsNullOrEmpty(dgvDates.CurrentCell.Value.ToString()) && (Convert.ToInt32(dgvDates.CurrentCell.Value) != this._currentDate.Day || Convert.ToInt32(dgvDates.CurrentCell.Tag) != this._currentDate.Month) && dgvDates.CurrentCell.Tag!=null)
             {
                 var dayValue = Convert.ToInt32(dgvDates.CurrentCell.Value);
                 var monthValue = Convert.ToInt32(dgvDates.CurrentCell.Tag);
