@@ -112,8 +112,8 @@ namespace PELLABEX.Component.Category.Horizontal
                 //涉及字符串查询，效率较低
                 if (categories != null)
                 {
-                    // A category is kept when its Path contains the chosen id followed by a comma.
-                    newProductCategory = categories.FindAll(x => x.Path.Contains(entity.Id + ","));
+                    // A category is kept when its Path holds the chosen id as a whole segment.
+                    newProductCategory = categories.FindAll(x => ("," + x.Path).Contains("," + entity.Id + ","));
                 }
                 return newProductCategory;
 
