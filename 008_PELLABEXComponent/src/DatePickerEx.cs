@@ -104,12 +104,13 @@ namespace PELLABEX.Component
             int px, py;
             // The popup sits 10 px below the active control and is shifted left so its right edge
             // stays within Parent. For example, x 85 and width 500 in a parent 517 wide gives x
-            // 17. A popup wider than the parent gives a negative x.
+            // 17 with this control at the parent's left edge. A popup wider than the parent gives
+            // a negative x.
             px = this.ActiveControl.Location.X;
             py = this.ActiveControl.Location.Y + this.ActiveControl.Height + 10;
-            if ((px + width) > base.Parent.Width)
+            if ((this.Left + px + width) > base.Parent.Width)
             {
-                px = base.Parent.Width - width;
+                px = base.Parent.Width - width - this.Left;
             }
             return new Point(px, py);
         }
