@@ -28,6 +28,8 @@ namespace PELLABEX.Component.Category.Horizontal
         private ItemContainer mainContainer = new ItemContainer();
         private MetroTileItem _selectedItem=null;
         private ItemPanel itemPanel;
+        private static readonly Font _tileFont = new Font("微软雅黑", 12F, FontStyle.Regular);
+        private static readonly Font _tileFontBold = new Font("微软雅黑", 12F, FontStyle.Bold);
         #region 分页绑定产品分类属性
         /// <summary>
         /// Page numbers start at 1. ListPager skips (PageNumber - 1) * PageSize items.
@@ -263,7 +265,7 @@ namespace PELLABEX.Component.Category.Horizontal
                     subItem.TileStyle.BorderWidth = 0;
                     subItem.TileStyle.BorderColor = subItem.TileStyle.BorderColor2 = Color.Transparent;
                     subItem.TileStyle.BackgroundImage = null;
-                    subItem.TileStyle.Font = new Font("微软雅黑", 12F, FontStyle.Regular);
+                    subItem.TileStyle.Font = _tileFont;
                     subItem.TileStyle.TextColor = GetThemeColor("right_category_fore_color");
                     subItem.TileStyle.CornerType = eCornerType.Inherit;
                     subItem.TileStyle.CornerDiameter = 0;
@@ -327,12 +329,12 @@ namespace PELLABEX.Component.Category.Horizontal
                 _selectedItem.TileStyle.BorderWidth = 0;
                 _selectedItem.TileStyle.BorderColor = _selectedItem.TileStyle.BorderColor2 = Color.Transparent;
                 _selectedItem.TileStyle.BackgroundImage = null;
-                _selectedItem.TileStyle.Font = new Font("微软雅黑", 12F, FontStyle.Regular);
+                _selectedItem.TileStyle.Font = _tileFont;
             }
 
             if (item != null && !item.IsDisposed)
             {
-                item.TileStyle.Font = new Font("微软雅黑", 12F, FontStyle.Bold);
+                item.TileStyle.Font = _tileFontBold;
                 _selectedItem = item;
                 item.TileStyle.BackColor = item.TileStyle.BackColor2 = GetThemeColor("right_category_border_color2");
                 item.TileStyle.BorderColor = item.TileStyle.BorderColor2 = GetThemeColor("right_category_border_color2");
