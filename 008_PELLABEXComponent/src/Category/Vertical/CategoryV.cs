@@ -231,6 +231,10 @@ namespace PELLABEX.Component.Category.Vertical
                 // Rows stays 1 unless the host changes it, so PageSize equals the number of tiles
                 // that fit.
                 this.PageSize = this.Columns * this.Rows;
+                if (this.PageNumber > this.PageCount)
+                {
+                    this.PageNumber = Math.Max(1, this.PageCount);
+                }
                 // Overwrites any width set through SetBtnSize on every bind.
                 this.tileNextPage.TileSize =
                     this.tilePrePage.TileSize = new Size(this.ItemWidth * this.Rows, 28);
@@ -431,8 +435,6 @@ namespace PELLABEX.Component.Category.Vertical
         {
             if (HasPreviousPage)
             {
-                // PageNumber is kept across binds, so a shorter list bound later can leave the
-                // current page empty.
                 PageNumber--;
                 this.BindDataSource(this._dataSource);
             }
