@@ -168,6 +168,10 @@ namespace PELLABEX.Component
 
                 TotalCount = _dataSource.Count;
                 PageSize = this.Columns * Rows;
+                if (PageNumber > PageCount)
+                {
+                    PageNumber = Math.Max(1, PageCount);
+                }
                 itemPanel.Items.Clear();
                 // This must come after PageSize is set, because ListPager uses it to skip and take
                 // items.
