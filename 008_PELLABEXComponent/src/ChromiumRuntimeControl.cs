@@ -123,6 +123,7 @@ namespace PELLABEX.Component
                 client.DownloadFileCompleted += (s, args) =>
                 {
                     client.Dispose();
+                    isDownloading = false;
 
                     if (args.Error != null)
                     {
@@ -131,6 +132,12 @@ namespace PELLABEX.Component
                         lblTips.Text = $"运行环境下载失败......";
                         lblTips.Invalidate();
                         lblTips.Refresh();
+
+                        btnReboot.Text = $"再试一次";
+                        btnReboot.Visible = true;
+                        btnReboot.Refresh();
+
+                        notify?.Invoke(new Tuple<bool>(false));
                     }
                     else
                     {
@@ -159,10 +166,17 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, $"CEF环境解下载异常");
-            }
-            finally
-            {
+
                 isDownloading = false;
+
+                lblTips.Text = $"运行环境下载失败......";
+                lblTips.Refresh();
+
+                btnReboot.Text = $"再试一次";
+                btnReboot.Visible = true;
+                btnReboot.Refresh();
+
+                notify?.Invoke(new Tuple<bool>(false));
             }
         }
 
@@ -315,6 +329,15 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, $"CEF环境解压缩异常");
+
+                lblTips.ForeColor = Color.Red;
+
+                lblTips.Text = $"运行环境安装失败......";
+                lblTips.Refresh();
+
+                btnReboot.Text = $"再试一次";
+                btnReboot.Visible = true;
+                btnReboot.Refresh();
 
                 return false;
             }
