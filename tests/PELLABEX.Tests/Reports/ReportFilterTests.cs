@@ -12,6 +12,7 @@ using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
 using PELLABEX.Template.Forms;
 using PELLABEX.Template.Report;
+using PELLABEX.Template.Report.Sales;
 using PELLABEX.Tests.Core;
 using Xunit;
 
@@ -106,6 +107,30 @@ namespace PELLABEX.Tests.Reports
                 Click((TouchButtonX)panel.GetChildAtPoint(new Point(panel.Width / 2, row * 35 + 17)));
                 popup.Close();
                 Assert.Equal(new[] { days[2 * row], days[2 * row + 1].AddDays(1).AddSeconds(-1) }, new[] { picker.Start, picker.End });
+            }
+        }
+
+        [Fact]
+        public void TheDateOnlyPopUpsRowsEachSetTheirDays()
+        {
+            var screen = Open(new ReportDepositHistoryControl());
+            var picker = Field<DateNoTimeMainPickerEx>(screen, "dateRange");
+            var today = DateTime.Today;
+            var monday = today.AddDays(-(((int)today.DayOfWeek + 6) % 7));
+            var month = today.AddDays(1 - today.Day);
+            // 今天, 昨天, 前天, 本周, 本月, 上月, then 前天 once more: each one's first and last day.
+            var days = new[] { today, today, today.AddDays(-1), today.AddDays(-1), today.AddDays(-2), today.AddDays(-2),
+                monday, monday.AddDays(6), month, month.AddMonths(1).AddDays(-1), month.AddMonths(-1), month.AddDays(-1),
+                today.AddDays(-2), today.AddDays(-2) };
+            foreach (var row in new[] { 0, 1, 2, 3, 4, 5, 2 })
+            {
+                typeof(DateNoTimeMainPickerEx).GetMethod("OnButtonClick", Hidden).Invoke(picker, new object[] { null, EventArgs.Empty });
+                var popup = Application.OpenForms.OfType<DateNoTimeItemEx>().Single();
+                var panel = Field<Control>(popup, "panelMain");
+                Click((TouchButtonX)panel.GetChildAtPoint(new Point(panel.Width / 2, row * 35 + 17)));
+                popup.Close();
+                Assert.Equal(new[] { days[0], days[1] }, new[] { picker.Start, picker.End });
+                days = days.Skip(2).ToArray();
             }
         }
 
