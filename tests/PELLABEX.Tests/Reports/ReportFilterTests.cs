@@ -135,6 +135,21 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
+        public void AnHourPastTwentyThreeTypedInTheCalendarKeepsTheLastValidTime()
+        {
+            var screen = Open(new SalesFlowProduct());
+            var picker = Field<DatePickerEx>(screen, "dpFinishDate");
+            typeof(DatePickerEx).GetMethod("OnTimeClick", Hidden).Invoke(picker, new object[] { Field<NormalTextBox>(picker, "textStart"), EventArgs.Empty });
+            var popup = Application.OpenForms.OfType<NewDateRangePickerEx>().Single();
+            Application.DoEvents();
+            var calendar = Field<DateTimePickerEx>(popup, "datePickerEx1");
+            Field<NumericTextBox>(calendar, "txtHour").Text = "25";
+            typeof(DateTimePickerEx).GetMethod("OnNextMonthTouchClick", Hidden).Invoke(calendar, new object[] { null, EventArgs.Empty });
+            popup.Close();
+            Assert.Equal(DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1), picker.Start);
+        }
+
+        [Fact]
         public void TheShiftRecordsShowTheSalesPaysOfAHandover()
         {
             using (var db = Global.Instance.OpenDataBase)
