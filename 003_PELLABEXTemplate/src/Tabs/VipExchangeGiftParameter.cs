@@ -150,15 +150,14 @@ namespace PELLABEX.Template.Tabs
 
                         if (!IsHandleCreated || IsDisposed) return;
 
-                        string keyword = txtSearch.Text.Trim();
-                        List<MemberGiftInfo> list = res.Item3;
-                        if (!string.IsNullOrWhiteSpace(keyword))
-                        {
-                            list = res.Item3.FindAll(f => f.Name.Contains(keyword) || f.Barcode.Contains(keyword));
-                        }
-
                         this.UIControlSafeInvoke(() =>
                         {
+                            string keyword = txtSearch.Text.Trim();
+                            List<MemberGiftInfo> list = res.Item3;
+                            if (!string.IsNullOrWhiteSpace(keyword))
+                            {
+                                list = res.Item3.FindAll(f => f.Name.Contains(keyword) || (f.Barcode != null && f.Barcode.Contains(keyword)));
+                            }
                             grid.DataSource = list;
                         });
                     }
@@ -224,6 +223,7 @@ namespace PELLABEX.Template.Tabs
 
             touchButtonX1.Focus();
             touchButtonX1.Enabled = false;
+            var running = false;
 
 
             try
@@ -320,6 +320,7 @@ namespace PELLABEX.Template.Tabs
                 if (DialogForm.ShowConfirm(this, "操作提示", "确认使用 " + totalPoint.ToString() + " 积分兑换礼品"))
                 {
                     ShowToastNotify(this, "正在处理...", 30000);
+                    running = true;
                     var flag = false;
                     MemberPointExchange data = new MemberPointExchange();
                     Task.Factory.StartNew(() =>
@@ -384,13 +385,18 @@ namespace PELLABEX.Template.Tabs
                         }
                     }).ContinueWith((result) =>
                     {
+                        if (!IsDisposed && IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() => touchButtonX1.Enabled = true);
+                        }
                         if (flag)
                         {
                             Task.Factory.StartNew(() =>
                             {
                                 PrintHelper.PrintVipRechargeGift(PrintTicketEnum.RechargeGift, data, productList, infoList, _member);
 
-                                RefreshInvalidQuantity(productList);
+                                if (IsDisposed || !IsHandleCreated) return;
+                                this.UIControlSafeInvoke(() => RefreshInvalidQuantity(productList));
                             });
                         }
                     });
@@ -402,7 +408,7 @@ namespace PELLABEX.Template.Tabs
                 LOGGER.Error(ex, "兑换异常");
             }
 
-            touchButtonX1.Enabled = true;
+            if (!running) touchButtonX1.Enabled = true;
         }
 
         private void RefreshInvalidQuantity(List<GiftExchangeProduct> productList)
