@@ -276,6 +276,41 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
+        public void GiftExchangeCannotBeSentAgainWhileItRuns()
+        {
+            using (var server = new MemberServer())
+            using (var host = new Form())
+            using (var accept = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                server.Answer("member.gift.exchange", "{\"aftTotalPoint\":70,\"shouldPoint\":30}");
+                var page = new VipExchangeGiftParameter { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                typeof(VipExchangeGiftParameter).GetField("_member", Hidden).SetValue(page, NewMember());
+                var grid = Field<ReportGrid>(page, "reportGrid1").PrimaryGrid;
+                grid.DataSource = new List<MemberGiftInfo> { new MemberGiftInfo { Id = "g1", Name = "保温杯", Point = 30 } };
+                ((GridRow)grid.Rows[0]).Cells["quantity"].Value = 1;
+                ((GridRow)grid.Rows[0])["Checked"].Value = true;
+                Field<Control>(page, "txtPwd").Text = "123456";
+                // the cashier confirms the points and closes the answer
+                accept.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => x.DialogResult = DialogResult.OK);
+                accept.Start();
+                var button = Field<TouchButtonX>(page, "touchButtonX1");
+
+                typeof(VipExchangeGiftParameter).GetMethod("OnAcceptTouchClick", Hidden).Invoke(page, new object[] { button, new TouchButtonXEventArgs(null) });
+
+                Assert.False(button.Enabled);
+                Assert.NotNull(WaitFor(server, "member.gift.exchange"));
+                for (int i = 0; i < 100 && !button.Enabled; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                Assert.True(button.Enabled);
+            }
+        }
+
+        [Fact]
         public void ProductPointSummarySearchesFromItsButton()
         {
             using (var server = new MemberServer())
