@@ -36,11 +36,15 @@ namespace PELLABEX.Template.Stock
                     workerNo = Global.Instance.Worker.No
                 })).ContinueWith(result =>
                 {
-                    // A faulted task is only logged. Reading result.Result here would rethrow the
-                    // exception inside the continuation.
+                    // A faulted task is logged and reported to the user. Reading result.Result here
+                    // would rethrow the exception inside the continuation.
                     if (result.IsFaulted)
                     {
                         LOGGER.Error(result.Exception, "加载批发出库单<{0}>明细异常", _ticket.id);
+                        if (!IsDisposed && IsHandleCreated)
+                        {
+                            this.UIControlSafeInvoke(() => NewFailDialogForm.ShowAlert(this, "操作提示", "加载单据明细异常"));
+                        }
                         return;
                     }
 
@@ -124,7 +128,7 @@ namespace PELLABEX.Template.Stock
                                         gridRow.Cells[item].Visible = false;
                                         gridRow.Cells[item].Value = "";
                                         gridRow.Cells[item].AllowEdit = false;
-                                        gridRow.Cells[item].CellStyles.Default.Background.Color1 = gridRow.Cells[16].CellStyles.Default.Background.Color2 = System.Drawing.Color.White;
+                                        gridRow.Cells[item].CellStyles.Default.Background.Color1 = gridRow.Cells[item].CellStyles.Default.Background.Color2 = System.Drawing.Color.White;
                                     }
                                 }
                                 rows.Add(gridRow);
@@ -404,9 +408,9 @@ namespace PELLABEX.Template.Stock
                                     // when the server reports a previous store.
                                     if (lastStoreId > 0)
                                     {
-                                        cmbWarehouse.SelectedValue = lastWarehouseId.ToString();
                                         cmbSaleStore.SelectedValue = lastStoreId.ToString();
                                         StoreChange();
+                                        cmbWarehouse.SelectedValue = lastWarehouseId.ToString();
                                     }
                                     //更新等级的折扣
                                     levelInfo = respon.levelMap;
