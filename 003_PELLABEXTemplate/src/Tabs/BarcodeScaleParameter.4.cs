@@ -115,7 +115,7 @@ namespace PELLABEX.Template.Tabs
 
                     enableProductList = allSteylyardProductList.FindAll(
                         x => scaleItemSpecIds.Contains(x.SpecId) && (
-                            x.BarCode.Contains(keywords)
+                            (x.BarCode ?? string.Empty).Contains(keywords)
                             || x.Name.Contains(keywords)
                             || (x.SubNo ?? string.Empty).Contains(keywords)
                             || (x.Rem ?? string.Empty).Contains(keywords)
@@ -134,16 +134,15 @@ namespace PELLABEX.Template.Tabs
                     enableProductList = new List<ProductExt>();
                     //上传状态
                     var itemProductList = BarcodeScaleParameter.handSearch ? _beforeitemProductList.FindAll(f => TryConvertUtil.ToDateTime(f.UpdatePriceTime, DateTime.Now) >= start && TryConvertUtil.ToDateTime(f.UpdatePriceTime, DateTime.Now) <= end) : _beforeitemProductList;
-                    // Status 1 or 2 restarts from the full _beforeitemProductList, so it replaces
-                    // the date filter instead of narrowing it. Any other status keeps the
-                    // date-filtered list.
+                    // Status 1 or 2 narrows the date-filtered list further. Any other status
+                    // keeps the date-filtered list.
                     if (status == 1)
                     {
-                        itemProductList = _beforeitemProductList.FindAll(f => !string.IsNullOrWhiteSpace(f.TransSuccessIp));
+                        itemProductList = itemProductList.FindAll(f => !string.IsNullOrWhiteSpace(f.TransSuccessIp));
                     }
                     else if (status == 2)
                     {
-                        itemProductList = _beforeitemProductList.FindAll(f => !string.IsNullOrWhiteSpace(f.TransFailedIp));
+                        itemProductList = itemProductList.FindAll(f => !string.IsNullOrWhiteSpace(f.TransFailedIp));
                     }
 
                     // If the filter matches nothing, totalCount stays 0 and enableProductList
