@@ -526,11 +526,11 @@ namespace PELLABEX.Component.Forms
 
                             // Every row is kept when the keyword is empty. Otherwise Name,
                             // ShortName, BarCode, SubNo or Rem must contain the keyword,
-                            // case-sensitively. A null ShortName, SubNo or Rem matches nothing.
+                            // case-sensitively. A null ShortName, BarCode, SubNo or Rem matches nothing.
                             return string.IsNullOrEmpty(keyword) ||
                                    p.Name.Contains(keyword) ||
                                    (p.ShortName ?? string.Empty).Contains(keyword) ||
-                                   p.BarCode.Contains(keyword) ||
+                                   (p.BarCode ?? string.Empty).Contains(keyword) ||
                                    (p.SubNo ?? string.Empty).Contains(keyword) ||
                                    (p.Rem ?? string.Empty).Contains(keyword);
                         });
@@ -543,22 +543,22 @@ namespace PELLABEX.Component.Forms
                             // anything else ranks 2. Ties go to the shorter barcode, then to
                             // barcode order. For keyword "123": barcode "123" ranks 0, "12345"
                             // ranks 1 and "9123" ranks 2.
-                            list = list.Where(item => item.BarCode.IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
-                                 item.SubNo.IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
-                                 item.Rem.IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
+                            list = list.Where(item => (item.BarCode ?? string.Empty).IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
+                                 (item.SubNo ?? string.Empty).IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
+                                 (item.Rem ?? string.Empty).IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
                                  item.Name.IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0 ||
-                                 item.ShortName.IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0)
+                                 (item.ShortName ?? string.Empty).IndexOf(keyword, StringComparison.OrdinalIgnoreCase) >= 0)
                              .OrderBy(item => string.Equals(item.BarCode, keyword, StringComparison.OrdinalIgnoreCase) ||
                                               string.Equals(item.SubNo, keyword, StringComparison.OrdinalIgnoreCase) ||
                                               string.Equals(item.Rem, keyword, StringComparison.OrdinalIgnoreCase) ||
                                               string.Equals(item.Name, keyword, StringComparison.OrdinalIgnoreCase) ||
                                               string.Equals(item.ShortName, keyword, StringComparison.OrdinalIgnoreCase) ? 0 :
-                                              item.BarCode.StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
-                                              item.SubNo.StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
-                                              item.Rem.StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
+                                              (item.BarCode ?? string.Empty).StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
+                                              (item.SubNo ?? string.Empty).StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
+                                              (item.Rem ?? string.Empty).StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
                                               item.Name.StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ||
-                                              item.ShortName.StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ? 1 : 2)
-                             .ThenBy(item => item.BarCode.Length)
+                                              (item.ShortName ?? string.Empty).StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ? 1 : 2)
+                             .ThenBy(item => (item.BarCode ?? string.Empty).Length)
                              .ThenBy(item => item.BarCode);
                         }
 
