@@ -467,7 +467,7 @@ namespace PELLABEX.Template.Assistant
                         if (!string.IsNullOrEmpty(keyword)
                             && (!p.Name.Contains(keyword)
                                 && !(p.ShortName ?? string.Empty).Contains(keyword)
-                                && !p.BarCode.Contains(keyword)
+                                && !(p.BarCode ?? string.Empty).Contains(keyword)
                                 && !(p.SubNo ?? string.Empty).Contains(keyword)
                                 && !(p.Rem ?? string.Empty).Contains(keyword)))
                         {
