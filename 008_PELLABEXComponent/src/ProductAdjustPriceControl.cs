@@ -356,9 +356,9 @@ namespace PELLABEX.Component
                     }
 
                     // The keyword is matched as a substring in five fields, and the one excluded
-                    // barcode is left out. A null sub number, remark or short name matches nothing.
+                    // barcode is left out. A null barcode, sub number, remark or short name matches nothing.
                     selectProductList = OrderUtils.GetPosCanSaleProduct(false).FindAll(x => x.BarCode != "YSWM888888" &&
-                            (x.BarCode.Contains(keyword)
+                            ((x.BarCode ?? string.Empty).Contains(keyword)
                              || (x.SubNo ?? string.Empty).Contains(keyword)
                              || (x.Rem ?? string.Empty).Contains(keyword)
                              || x.Name.Contains(keyword)
