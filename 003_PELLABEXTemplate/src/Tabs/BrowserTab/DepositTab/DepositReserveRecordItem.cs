@@ -107,12 +107,12 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
             try
             {
                 // If the project cache was null in OnLoad, this combo has no data source. Then
-                // projectInfo is null and the catch below handles the exception.
+                // projectInfo is null and no project filter is sent.
                 var projectInfo = this.cmbProjectName.SelectedValue as TimesCountProject;
-                string projectName = projectInfo.Name;
+                string projectName = projectInfo?.Name;
                 // The placeholder row inserted in OnLoad has a null Id. Choosing it sends an empty
                 // project name, which means no project filter.
-                if (projectInfo.Id == null)
+                if (projectInfo?.Id == null)
                     projectName = string.Empty;
 
                 string keyword = this.txtKeyword.Text.Trim();
