@@ -342,12 +342,12 @@ namespace PELLABEX.Template.Tabs
                                                         {
                                                             try
                                                             {
-                                                                // The Completed handler is attached after
+                                                                // The Completed handler is attached before
                                                                 // DownloadFileAsync starts; ShowAIImage is called
                                                                 // before Error is checked, so it also runs on a
                                                                 // failed download.
+                                                                var uri = new Uri(icon);
                                                                 WebClient client = new WebClient();
-                                                                client.DownloadFileAsync(new Uri(icon), targetFileName);
                                                                 client.DownloadFileCompleted += (s, args) =>
                                                                 {
                                                                     client.Dispose();
@@ -361,17 +361,19 @@ namespace PELLABEX.Template.Tabs
                                                                     if (args.Error != null)
                                                                     {
                                                                         targetFileName = ReLoadImg(product, ref fileName);
-                                                                        targetFileName = "";
+                                                                        this.UIControlSafeInvoke(() => ShowAIImage(item, targetFileName), false);
                                                                         var error = string.Format("下载YOTU云图片发生异常：\r\n{0}", args.Error.Message);
                                                                         LOGGER.Error(error);
                                                                         return;
                                                                     }
                                                                     LOGGER.Info($"下载AI云图片所在本地路径：{targetFileName}");
                                                                 };
+                                                                client.DownloadFileAsync(uri, targetFileName);
                                                             }
                                                             catch (Exception ex)
                                                             {
                                                                 targetFileName = ReLoadImg(product, ref fileName);
+                                                                this.UIControlSafeInvoke(() => ShowAIImage(item, targetFileName), false);
                                                                 LOGGER.Error(ex, "通道一下载图片异常");
                                                             }
                                                         });
