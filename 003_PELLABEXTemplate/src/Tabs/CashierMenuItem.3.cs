@@ -477,6 +477,7 @@ namespace PELLABEX.Template.Tabs
                     TextRenderer.DrawText(e.Graphics, text, Constant.SMALL_FONT,
                         bounds_91, (row.IsSelected) ? Color.DimGray : Color.DimGray,
                         flags | TextFormatFlags.Default);
+                    totalHeight += TextRenderer.MeasureText(text, Constant.SMALL_FONT, new Size(bounds_91.Width, bounds_91.Height), flags).Height;
                 }
                 #endregion
 
