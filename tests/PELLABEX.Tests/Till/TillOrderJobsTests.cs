@@ -125,8 +125,9 @@ namespace PELLABEX.Tests.Till
                     var line = Assert.Single(page.Order.Items);
                     Assert.Equal(Tuple.Create("曲奇", "6900000000998", 9.90m), Tuple.Create(line.ProductName, line.BarCode, line.Amount));
 
-                    // 商品查询 then finds the new good by its name and by its code
+                    // 商品查询 then finds the new good by its name and by its code, beside a good without a barcode
                     PELLABEX.Tests.Pay.ScanPayTests.Pump(() => OrderUtils.GetPosCanSaleProduct().Any(x => x.BarCode == "6900000000998"));
+                    TillPage.AddProduct("t-qc-nb", null, 5.00m);
                     page.MenuAction(ModuleKeyCode.商品查询, "");
                     var searchType = typeof(PELLABEX.Component.Forms.SelectWeightForm);
                     using (var search = Dialog<PELLABEX.Component.Forms.SelectWeightForm>(typeof(TransparentFormExt)))
@@ -150,9 +151,9 @@ namespace PELLABEX.Tests.Till
                 Global.Instance.Online = wasOnline;
                 using (var db = Global.Instance.OpenDataBase)
                 {
-                    db.Execute("delete from pos_store_product where productId in (select id from pos_product where barCode = '6900000000998')");
-                    db.Execute("delete from pos_product_spec where productId in (select id from pos_product where barCode = '6900000000998')");
-                    db.Execute("delete from pos_product where barCode = '6900000000998'");
+                    db.Execute("delete from pos_store_product where productId in (select id from pos_product where barCode = '6900000000998' or id = 't-qc-nb')");
+                    db.Execute("delete from pos_product_spec where productId in (select id from pos_product where barCode = '6900000000998' or id = 't-qc-nb')");
+                    db.Execute("delete from pos_product where barCode = '6900000000998' or id = 't-qc-nb'");
                 }
                 DataCacheManager.CacheProductExtSilent(false);
             }
