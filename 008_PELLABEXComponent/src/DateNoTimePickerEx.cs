@@ -225,6 +225,7 @@ namespace PELLABEX.Component
         private delegate void ChangeCurrentCellDelegate(int columnIndex, int rowIndex);
         private void ChangeCurrentCell(int columnIndex, int rowIndex)
         {
+            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
         }
 
@@ -426,6 +427,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex - 1;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             // The selection is set first, so CurrentCell already points at the new
                             // cell when the click handler reads it.
@@ -437,6 +439,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex + 1;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
@@ -446,6 +449,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex - 1;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
@@ -457,6 +461,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex + 1;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex;
+                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
                             dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
@@ -468,9 +473,8 @@ namespace PELLABEX.Component
 
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // The click is ignored when the cell shows the current day number, even if that cell
-            // belongs to a neighbouring month.
-            if (!string.IsNullOrEmpty(dgvDates.CurrentCell.Value.ToString()) && Convert.ToInt32(dgvDates.CurrentCell.Value) != this._currentDate.Day && dgvDates.CurrentCell.Tag!=null)
+            // The click is ignored on the cell whose day and month both equal the current date.
+            if (!string.IsNullOrEmpty(dgvDates.CurrentCell.Value.ToString()) && (Convert.ToInt32(dgvDates.CurrentCell.Value) != this._currentDate.Day || Convert.ToInt32(dgvDates.CurrentCell.Tag) != this._currentDate.Month) && dgvDates.CurrentCell.Tag!=null)
             {
                 var dayValue = Convert.ToInt32(dgvDates.CurrentCell.Value);
                 var monthValue = Convert.ToInt32(dgvDates.CurrentCell.Tag);

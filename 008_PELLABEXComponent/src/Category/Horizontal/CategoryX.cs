@@ -28,6 +28,8 @@ namespace PELLABEX.Component.Category.Horizontal
         private ItemContainer mainContainer = new ItemContainer();
         private MetroTileItem _selectedItem=null;
         private ItemPanel itemPanel;
+        private static readonly Font _tileFont = new Font("微软雅黑", 12F, FontStyle.Regular);
+        private static readonly Font _tileFontBold = new Font("微软雅黑", 12F, FontStyle.Bold);
         #region 分页绑定产品分类属性
         /// <summary>
         /// Page numbers start at 1. ListPager skips (PageNumber - 1) * PageSize items.
@@ -179,8 +181,8 @@ namespace PELLABEX.Component.Category.Horizontal
             {
                 // Example: 465 / 6 - 2 = 75.5. Convert.ToInt16 rounds half to even, giving 76.
                 this.ItemWidth = Convert.ToInt16((this.itemPanel.Width*1.0) / (Columns*1.0) - this.ItemSpace);
-                // Rebinding is needed because PageSize depends on Columns. PageNumber is kept as
-                // it is.
+                // Rebinding is needed because PageSize depends on Columns. PageNumber is kept
+                // unless it is past the last page.
                 BindDataSource(this._dataSource);
             }
             #endregion
@@ -238,6 +240,10 @@ namespace PELLABEX.Component.Category.Horizontal
                 this.TotalCount = this._dataSource.Count;
                 // If Columns or Rows is 0, PageSize is 0 and no tiles are shown.
                 this.PageSize = Columns*Rows;
+                if (this.PageNumber > this.PageCount)
+                {
+                    this.PageNumber = Math.Max(1, this.PageCount);
+                }
                 List<ProductCategory> productCategoryList = this.ListPager(this._dataSource);
 
                 // The same container object is reused. Its old tiles are dropped here and the
@@ -259,7 +265,7 @@ namespace PELLABEX.Component.Category.Horizontal
                     subItem.TileStyle.BorderWidth = 0;
                     subItem.TileStyle.BorderColor = subItem.TileStyle.BorderColor2 = Color.Transparent;
                     subItem.TileStyle.BackgroundImage = null;
-                    subItem.TileStyle.Font = new Font("微软雅黑", 12F, FontStyle.Regular);
+                    subItem.TileStyle.Font = _tileFont;
                     subItem.TileStyle.TextColor = GetThemeColor("right_category_fore_color");
                     subItem.TileStyle.CornerType = eCornerType.Inherit;
                     subItem.TileStyle.CornerDiameter = 0;
@@ -283,6 +289,10 @@ namespace PELLABEX.Component.Category.Horizontal
                 //显示页号--S                
                 if (this.itemPanel != null && this.itemPanel.Items != null)
                 {
+                    if (this.itemPanel.Items.Contains(mainContainer))
+                    {
+                        this.itemPanel.Items.Remove(mainContainer);
+                    }
                     this.itemPanel.Items.Insert(0, mainContainer);
                     this.itemPanel.Invalidate();
                 }
@@ -319,12 +329,12 @@ namespace PELLABEX.Component.Category.Horizontal
                 _selectedItem.TileStyle.BorderWidth = 0;
                 _selectedItem.TileStyle.BorderColor = _selectedItem.TileStyle.BorderColor2 = Color.Transparent;
                 _selectedItem.TileStyle.BackgroundImage = null;
-                _selectedItem.TileStyle.Font = new Font("微软雅黑", 12F, FontStyle.Regular);
+                _selectedItem.TileStyle.Font = _tileFont;
             }
 
             if (item != null && !item.IsDisposed)
             {
-                item.TileStyle.Font = new Font("微软雅黑", 12F, FontStyle.Bold);
+                item.TileStyle.Font = _tileFontBold;
                 _selectedItem = item;
                 item.TileStyle.BackColor = item.TileStyle.BackColor2 = GetThemeColor("right_category_border_color2");
                 item.TileStyle.BorderColor = item.TileStyle.BorderColor2 = GetThemeColor("right_category_border_color2");
