@@ -154,6 +154,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                MsgEvent.RemoveListener(Constant.BROWSER_RETURN, BrowserRefereshTitle, null);
             if (disposing && (components != null))
             {
                 components.Dispose();
