@@ -530,8 +530,8 @@ namespace PELLABEX.Template.Tabs
             {
                 return true;
             }
-            // Null filter text in the record or on the scale is read as empty; the current filter comes
-            // from the scale, not from the UI.
+            // Null filter text in the record or on the scale is read as empty; the current filter
+            // comes from the scale, not from the UI.
             return (_compareVersion.FilterCategorys ?? "") != (scale.FilterCategorys ?? "");
         }
         protected override void Dispose(bool disposing)
