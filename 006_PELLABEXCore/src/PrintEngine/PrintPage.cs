@@ -187,25 +187,22 @@ namespace PELLABEX.Core.PrintEngine
             CreatePrintItemDelegate action = null;
             lock (lockerCreatePrintItemDelegate)
             {
+                // Looked up and added under one lock, so two threads never each emit a method
+                // for the same type.
                 if (!_createInstanceDelegateList.TryGetValue(objectType, out action))
                 {
-                    // Checked again before emitting so two threads never each emit a method for
-                    // the same type.
-                    if (!_createInstanceDelegateList.TryGetValue(objectType, out action))
-                    {
-                        var dynamicMethod = new DynamicMethod("Create_" + objectType.Name, objectType, new Type[] { typeof(PrintItemTemplate) });
-                        // A type with no such constructor gives null here, and the emit or the
-                        // call then fails; CreatePrintItem logs that and returns null.
-                        var constructorInfo = objectType.GetConstructor(new Type[] { typeof(PrintItemTemplate) });
+                    var dynamicMethod = new DynamicMethod("Create_" + objectType.Name, objectType, new Type[] { typeof(PrintItemTemplate) });
+                    // A type with no such constructor gives null here, and the emit or the
+                    // call then fails; CreatePrintItem logs that and returns null.
+                    var constructorInfo = objectType.GetConstructor(new Type[] { typeof(PrintItemTemplate) });
 
-                        var generator = dynamicMethod.GetILGenerator();
-                        generator.Emit(OpCodes.Ldarg_0);
-                        generator.Emit(OpCodes.Newobj, constructorInfo);
-                        generator.Emit(OpCodes.Ret);
+                    var generator = dynamicMethod.GetILGenerator();
+                    generator.Emit(OpCodes.Ldarg_0);
+                    generator.Emit(OpCodes.Newobj, constructorInfo);
+                    generator.Emit(OpCodes.Ret);
 
-                        action = (CreatePrintItemDelegate)dynamicMethod.CreateDelegate(typeof(CreatePrintItemDelegate));
-                        _createInstanceDelegateList[objectType] = action;
-                    }
+                    action = (CreatePrintItemDelegate)dynamicMethod.CreateDelegate(typeof(CreatePrintItemDelegate));
+                    _createInstanceDelegateList[objectType] = action;
                 }
             }
             return action;
