@@ -175,8 +175,8 @@ namespace PELLABEX.Core.Privilin.KuanshiFaceApi
         private MCVL0_Feature_Result_ST extractFeature(Mat mat)
         {
             MCVL0_Feature_Result_ST feature_result = new MCVL0_Feature_Result_ST();
-            // At most five faces are read from one image. The two unmanaged blocks below are sized
-            // for this count.
+            // At most five faces are read from one image. The image block below and the result
+            // block that the SDK returns hold this many entries.
             int max_extract_num = 5;//指定抽取人脸特征的个数上限
             MCVL0_Feature_Result_ST[] feature_result_array = new MCVL0_Feature_Result_ST[max_extract_num];
             for (int i = 0; i < max_extract_num; i++)
