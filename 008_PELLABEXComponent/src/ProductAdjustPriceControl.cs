@@ -356,7 +356,8 @@ namespace PELLABEX.Component
                     }
 
                     // The keyword is matched as a substring in five fields, and the one excluded
-                    // barcode is left out. A null barcode, sub number, remark or short name matches nothing.
+                    // barcode is left out. A null barcode, sub number, remark or short name
+                    // matches nothing.
                     selectProductList = OrderUtils.GetPosCanSaleProduct(false).FindAll(x => x.BarCode != "YSWM888888" &&
                             ((x.BarCode ?? string.Empty).Contains(keyword)
                              || (x.SubNo ?? string.Empty).Contains(keyword)

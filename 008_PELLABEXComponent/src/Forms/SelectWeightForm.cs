@@ -526,7 +526,8 @@ namespace PELLABEX.Component.Forms
 
                             // Every row is kept when the keyword is empty. Otherwise Name,
                             // ShortName, BarCode, SubNo or Rem must contain the keyword,
-                            // case-sensitively. A null ShortName, BarCode, SubNo or Rem matches nothing.
+                            // case-sensitively. A null ShortName, BarCode, SubNo or Rem matches
+                            // nothing.
                             return string.IsNullOrEmpty(keyword) ||
                                    p.Name.Contains(keyword) ||
                                    (p.ShortName ?? string.Empty).Contains(keyword) ||

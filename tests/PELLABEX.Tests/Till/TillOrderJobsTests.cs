@@ -125,7 +125,8 @@ namespace PELLABEX.Tests.Till
                     var line = Assert.Single(page.Order.Items);
                     Assert.Equal(Tuple.Create("曲奇", "6900000000998", 9.90m), Tuple.Create(line.ProductName, line.BarCode, line.Amount));
 
-                    // 商品查询 then finds the new good by its name and by its code, beside a good without a barcode
+                    // 商品查询 then finds the new good by its name and by its code, beside a good
+                    // without a barcode
                     PELLABEX.Tests.Pay.ScanPayTests.Pump(() => OrderUtils.GetPosCanSaleProduct().Any(x => x.BarCode == "6900000000998"));
                     TillPage.AddProduct("t-qc-nb", null, 5.00m);
                     page.MenuAction(ModuleKeyCode.商品查询, "");

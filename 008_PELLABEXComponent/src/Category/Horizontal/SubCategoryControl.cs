@@ -291,8 +291,8 @@ namespace PELLABEX.Component.Category.Horizontal
                 List<ProductCategory> subCategory = null;
                 if (_dataSource != null)
                 {
-                    // Children are matched by the whole segment "Id," inside Path. For Id 12, a Path of
-                    // 5,12,30 matches.
+                    // Children are matched by the whole segment "Id," inside Path. For Id 12, a
+                    // Path of 5,12,30 matches.
                     subCategory = _dataSource.FindAll(x => ("," + x.Path).Contains("," + entity.Id + ","));
                 }
                 return subCategory;
