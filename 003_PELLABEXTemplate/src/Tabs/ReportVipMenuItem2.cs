@@ -43,12 +43,13 @@ namespace PELLABEX.Template.Tabs
             }
             _webBrowserControl = GetWebBrowserControl(key, ModuleKeyCode.VIP_SYS_REPORT, null, null, "about:blank", DockStyle.Fill);
             mainPanel.Controls.Add(_webBrowserControl);
-            // Removing before Receive keeps one handler per message when another instance of this
-            // tab is built, so a message does not trigger the back action twice.
+            // Both listeners are removed again when the tab is disposed, so a message does not
+            // reach a closed tab and trigger the back action twice.
             MsgEvent.RemoveListener(Constant.BROWSER_RETURN, BrowserReturn, null);
             MsgEvent.Receive(Constant.BROWSER_RETURN, BrowserReturn, null, false);
             MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null);
             MsgEvent.Receive(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle, null, false);
+            this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_RETURN, BrowserReturn);
             this.Disposed += (s, e) => MsgEvent.RemoveListener(Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             controlBox.BackToClick += BackToTouchClick;
         }
