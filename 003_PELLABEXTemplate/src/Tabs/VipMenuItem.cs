@@ -1541,6 +1541,7 @@ namespace PELLABEX.Template.Tabs
         {
             if (disposing && !DesignMode)
             {
+                EventsManager.MsgEvent.RemoveListener(Constant.MEMBER_INFO_CHANGE, MemberInfoChangeNotify);
                 EventsManager.MsgEvent.RemoveListener(Constant.THEME_CHANGE, ThemeChangeEventNotify);
                 EventsManager.MsgEvent.RemoveListener("setting:change", SettingChangeEventNotify);
             }
