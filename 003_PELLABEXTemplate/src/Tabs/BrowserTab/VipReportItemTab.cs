@@ -54,7 +54,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             mainPanel.Controls.Add(_webBrowserControl);
 
 
-            // Removing before adding keeps repeated construction from stacking this handler on the
+            // The handler is removed again in Dispose, so a closed tab stops receiving the
             // title-refresh message.
             Common.EventsManager.MsgEvent.RemoveListener(Common.Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
             Common.EventsManager.MsgEvent.Receive(Common.Constant.BROWSER_REFERESHTITLE, BrowserRefereshTitle);
