@@ -396,9 +396,7 @@ namespace PELLABEX.Template.Tabs
                                     i++;
                                     if (isNoGroup)
                                     {
-                                        // The ungrouped scale's flag is left as it is.
-                                        // Nothing here writes it back to the database.
-                                        // It lists just that one address and stops.
+                                        // The ungrouped scale lists just that one address and stops.
                                         sb.AppendLine(entity.IpAddress ?? "");
                                         break;
                                     }
