@@ -338,8 +338,7 @@ namespace PELLABEX.Template.Tabs
                                 // "1,234.50" under a culture that uses commas.
                                 x.TotalAmount = $"{ StringUtils.GetDecimal(x.TotalAmount):N2}";
                                 x.SetDate = x.SetDate.ToString();
-                                DateTime confirmTime;
-                                x.ConfirmDate = DateTime.TryParse(x.ConfirmDate, out confirmTime) ? confirmTime.ToString("yyyy-MM-dd") : x.ConfirmDate;
+                                x.ConfirmDate = DateTime.TryParse(x.ConfirmDate, out var confirmTime) ? confirmTime.ToString("yyyy-MM-dd") : x.ConfirmDate;
                                 //根据开启状态 status = 0 未审核,1 已审核
                                 switch (x.Status)
                                 {
