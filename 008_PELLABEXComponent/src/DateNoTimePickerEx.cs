@@ -427,8 +427,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex - 1;
-                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
-                            dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
+                            ChangeCurrentCell(columnIndex, rowIndex);
                             // The selection is set first, so CurrentCell already points at the new
                             // cell when the click handler reads it.
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
@@ -439,8 +438,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex + 1;
-                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
-                            dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
+                            ChangeCurrentCell(columnIndex, rowIndex);
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
                         return true;
@@ -449,8 +447,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex - 1;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex;
-                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
-                            dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
+                            ChangeCurrentCell(columnIndex, rowIndex);
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
                         return true;
@@ -461,8 +458,7 @@ namespace PELLABEX.Component
                         {
                             var rowIndex = dgvDates.CurrentCell.RowIndex + 1;
                             var columnIndex = dgvDates.CurrentCell.ColumnIndex;
-                            dgvDates.CurrentCell = dgvDates.Rows[rowIndex].Cells[columnIndex];
-                            dgvDates.Rows[rowIndex].Cells[columnIndex].Selected = true;
+                            ChangeCurrentCell(columnIndex, rowIndex);
                             OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(columnIndex, rowIndex));
                         }
                         return true;
