@@ -26,10 +26,6 @@ namespace PELLABEX.Template
             // cell creation in GetGridCells, so both must keep sorting by the same key or cells
             // land under the wrong headers.
             IOrderedEnumerable<ShoppingCartRow> source = item.Rows.OrderBy(ite => ite.Order);
-            // Grid width is the sum of the widths of displayed rows only, summed again after
-            // the switch below overwrites widths for name, quantity, amount and price. Example:
-            // displayed widths 130, 55, 80 give a 265-pixel grid.
-            long num = source.Where(ite => ite.Display).Sum(m => m.Width);
             try
             {
                 GridPanel panel = gridControl.PrimaryGrid;
@@ -122,8 +118,10 @@ namespace PELLABEX.Template
             finally
             {
                 // Runs even if column building throws, so the grid and its container are always
-                // resized to the width of the displayed rows as they stand after the loop.
-                num = source.Where(ite => ite.Display).Sum(m => m.Width);
+                // resized to the width of the displayed rows as they stand after the loop, whose
+                // switch overwrites widths for name, quantity, amount and price. Example: displayed
+                // widths 130, 55, 80 give a 265-pixel grid.
+                long num = source.Where(ite => ite.Display).Sum(m => m.Width);
                 gridControl.Width = Convert.ToInt32(num);
                 gridControl.HScrollBarVisible = false;
                 gridControl.VScrollBarVisible = true;
