@@ -316,16 +316,7 @@ namespace PELLABEX.Template.Forms
                     // would rethrow the exception here.
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error(t.Exception, "查询异常");
-                        if (this.IsDisposed || !this.IsHandleCreated)
-                        {
-                            return;
-                        }
-                        this.UIControlSafeInvoke(() =>
-                        {
-                            this.productControl1.BindDataSource(null, PriceTypeEnum.BatchPrice);
-                            this.ShowToastNotify(this, "查询异常");
-                        }, true, true);
+                        this.ShowQueryFault(t.Exception, PriceTypeEnum.BatchPrice);
                         return;
                     }
                     var response = t.Result;
@@ -380,16 +371,7 @@ namespace PELLABEX.Template.Forms
                     this.CloseToastNotify(this);
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error(t.Exception, "查询异常");
-                        if (this.IsDisposed || !this.IsHandleCreated)
-                        {
-                            return;
-                        }
-                        this.UIControlSafeInvoke(() =>
-                        {
-                            this.productControl1.BindDataSource(null, PriceTypeEnum.PurPrice);
-                            this.ShowToastNotify(this, "查询异常");
-                        }, true, true);
+                        this.ShowQueryFault(t.Exception, PriceTypeEnum.PurPrice);
                         return;
                     }
                     var response = t.Result;
@@ -442,16 +424,7 @@ namespace PELLABEX.Template.Forms
                     this.CloseToastNotify(this);
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error(t.Exception, "查询异常");
-                        if (this.IsDisposed || !this.IsHandleCreated)
-                        {
-                            return;
-                        }
-                        this.UIControlSafeInvoke(() =>
-                        {
-                            this.productControl1.BindDataSource(null, PriceTypeEnum.PostPrice);
-                            this.ShowToastNotify(this, "查询异常");
-                        }, true, true);
+                        this.ShowQueryFault(t.Exception, PriceTypeEnum.PostPrice);
                         return;
                     }
                     var response = t.Result;
@@ -593,16 +566,7 @@ namespace PELLABEX.Template.Forms
                     this.CloseToastNotify(this);
                     if (t.IsFaulted)
                     {
-                        this.LOGGER.Error(t.Exception, "查询异常");
-                        if (this.IsDisposed || !this.IsHandleCreated)
-                        {
-                            return;
-                        }
-                        this.UIControlSafeInvoke(() =>
-                        {
-                            this.productControl1.BindDataSource(null, PriceTypeEnum.CostPrice);
-                            this.ShowToastNotify(this, "查询异常");
-                        }, true, true);
+                        this.ShowQueryFault(t.Exception, PriceTypeEnum.CostPrice);
                         return;
                     }
                     var response = t.Result;
@@ -635,6 +599,24 @@ namespace PELLABEX.Template.Forms
             {
                 this.LOGGER.Error(err, "查询出入库商品信息异常");
             }
+        }
+
+        /// <summary>
+        /// A faulted product query is logged, and the list is emptied and the user told on the UI
+        /// thread while the form is still there.
+        /// </summary>
+        private void ShowQueryFault(Exception exception, PriceTypeEnum priceType)
+        {
+            this.LOGGER.Error(exception, "查询异常");
+            if (this.IsDisposed || !this.IsHandleCreated)
+            {
+                return;
+            }
+            this.UIControlSafeInvoke(() =>
+            {
+                this.productControl1.BindDataSource(null, priceType);
+                this.ShowToastNotify(this, "查询异常");
+            }, true, true);
         }
     }
 }
