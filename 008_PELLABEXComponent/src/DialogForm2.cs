@@ -325,14 +325,16 @@ namespace PELLABEX.Component
             // shown afterwards sees them.
             _paintEventHandler = paintEventHandler;
             _closeAction = CloseAction;
+            _exceptionHelperAction = null;
             ShowConfirmCommon(owner, title, message, messageBoxButtons);
         }
 
         public static bool ShowConfirm(IWin32Window owner, string title, string message, PaintEventHandler paintEventHandler = null, bool showTitle = true, bool isCenterScreen = false, bool dialogResult = true)
         {
-            // Unlike ShowAlert, this overload does not reset _closeAction. A callback from an
-            // earlier ShowAlert can still run.
+            // Like ShowAlert, this overload resets _closeAction, and it also clears the help action.
             _paintEventHandler = paintEventHandler;
+            _closeAction = null;
+            _exceptionHelperAction = null;
             return ShowConfirmCommon(owner, title, message, MessageBoxButtons.OKCancel, showTitle:showTitle, isCenterScreen: isCenterScreen, dialogResult: dialogResult);
         }
 
@@ -340,9 +342,10 @@ namespace PELLABEX.Component
 
         public static bool ShowConfirm(IWin32Window owner, string title, string message, string acceptText, string cancelText, MessageBoxButtons messageBoxButtons = MessageBoxButtons.OKCancel, Action exceptionHelper = null)
         {
-            // The help action is static. It stays in place until another call to this overload
-            // replaces it, and F1 uses it too.
+            // The help action is static. It stays in place until a later alert or confirm
+            // replaces or clears it, and F1 uses it too.
             _exceptionHelperAction = exceptionHelper;
+            _paintEventHandler = null;
             return ShowConfirmCommon(owner, title, message, messageBoxButtons, acceptText, cancelText);
         }
 
@@ -393,26 +396,28 @@ namespace PELLABEX.Component
             }
 
             // ShowDialog returns OK only for the accept path. Yes, Retry, No and Cancel all give
-            // false. A dialog handed to the owner's thread has no answer yet: dialogResult is
-            // returned then.
+            // false. A dialog handed to the owner's thread is waited for too.
             var isOk = dialogResult;
             if (form != null && form.InvokeRequired)
             {
-                form.BeginInvoke(new Action(() =>
+                form.Invoke(new Action(() =>
                 {
                     isOk = DialogResult.OK == dialog.ShowDialog(owner);
+                    dialog.Dispose();
                 }));
             }
             else if (control != null && control.InvokeRequired)
             {
-                control.BeginInvoke(new Action(() =>
+                control.Invoke(new Action(() =>
                 {
                     isOk = DialogResult.OK == dialog.ShowDialog(owner);
+                    dialog.Dispose();
                 }));
             }
             else
             {
                 isOk = DialogResult.OK == dialog.ShowDialog(owner);
+                dialog.Dispose();
             }
             // Unregistering before registering avoids adding the hook twice, whatever state the
             // dialog left it in.
