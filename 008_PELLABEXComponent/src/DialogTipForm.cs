@@ -62,9 +62,9 @@ namespace PELLABEX.Component
                 lblTimeout.Text = string.Format(this.lblTimeout.Tag.ToString(), closeTimeout);
             }, false, true);
 
-            // The count only hits 0 if it started above 0. Stopping the timer here keeps it from
-            // going negative and setting the result again.
-            if (closeTimeout == 0)
+            // The count reaches 0 or below on the last tick. Stopping the timer here keeps it from
+            // setting the result again.
+            if (closeTimeout <= 0)
             {
                 timer.Enabled = false;
                 // Setting DialogResult on a modal form ends ShowDialog. Here that result is
@@ -84,6 +84,7 @@ namespace PELLABEX.Component
             this.newTopControl1.Title = title;
             this.lblContent.Text = content;
             this.closeTimeout = timeout;
+            this.lblTimeout.Text = string.Format(this.lblTimeout.Tag.ToString(), closeTimeout);
         }
 
         public void RenderingBackColor()
@@ -158,28 +159,34 @@ namespace PELLABEX.Component
             DialogTipForm dialog = new DialogTipForm(title, message, 3);
             bool result = true;
 
-            // If the owner is on another thread, the dialog is shown through BeginInvoke, which
-            // does not wait. Only the direct call sets the result before it is returned.
+            // If the owner is on another thread, the dialog is shown through Invoke, which
+            // waits, so every path sets the result before it is returned.
             if (baseForm != null && baseForm.InvokeRequired)
             {
                 //执行委托方式显示消息框
-                baseForm.BeginInvoke(new Action(() =>
+                baseForm.Invoke(new Action(() =>
                 {
                     result = DialogResult.OK == dialog.ShowDialog(owner);
+                    dialog.timer.Dispose();
+                    dialog.Dispose();
                 }));
             }
             else if (baseContrl != null && baseContrl.InvokeRequired)
             {
                 //执行委托方式显示消息框
-                baseContrl.BeginInvoke(new Action(() =>
+                baseContrl.Invoke(new Action(() =>
                 {
                     result = DialogResult.OK == dialog.ShowDialog(owner);
+                    dialog.timer.Dispose();
+                    dialog.Dispose();
                 }));
             }
             else
             {
                 //执行方式显示消息框
                 result = DialogResult.OK == dialog.ShowDialog(owner);
+                dialog.timer.Dispose();
+                dialog.Dispose();
             }
 
             if (owner != null)
