@@ -242,7 +242,10 @@ namespace PELLABEX.Component
                     {
                         pgDownload.Value = currentPgLimit;
                     }
-                    pgDownload.Value += pgStep;
+                    else
+                    {
+                        pgDownload.Value += pgStep;
+                    }
                     pgDownload.Text = string.Format("{0}%", pgDownload.Value);
                     pgDownload.Refresh();
                 });
@@ -282,6 +285,11 @@ namespace PELLABEX.Component
             // Must be set before the timer starts, because the first tick reads it in
             // StartDownload.
             this.fullDownload = fullDownload;
+            if (!_timer.Enabled)
+            {
+                isDownloading = false;
+                isFinished = false;
+            }
             // No download runs on the calling thread. It begins on the first tick, about
             // TIMER_INTERVAL ms later.
             _timer.Start();
@@ -414,10 +422,10 @@ namespace PELLABEX.Component
                     // ending at 87. versions.Count is at least 1 here.
                     int itemStep = pgBaseOn / versions.Count;
 
-                    // Sorts dataType names in descending order. A name sorts after its own prefix,
-                    // so MemberServer_Member is handled before MemberServer, and DownloadData then
-                    // reads the member setting from an earlier attempt or from the local cache.
-                    versions.Sort((x, y) => y.Item1.CompareTo(x.Item1));
+                    // Sorts dataType names in ascending order. A name sorts after its own prefix,
+                    // so MemberServer is handled before MemberServer_Member, and DownloadData then
+                    // reads the member setting downloaded in this round.
+                    versions.Sort((x, y) => x.Item1.CompareTo(y.Item1));
                     foreach (var item in versions)
                     {
                         var dataTypeStr = item.Item1;
@@ -472,8 +480,15 @@ namespace PELLABEX.Component
                         else
                         {
                             //更新本地数据版本
-                            UpdateDataVersion(versions);
-                            LOGGER.Info("本地数据版本已更新");
+                            if (UpdateDataVersion(versions))
+                            {
+                                LOGGER.Info("本地数据版本更新失败");
+                                AddDownloadError("本地数据版本更新失败", new DownloadNotify());
+                            }
+                            else
+                            {
+                                LOGGER.Info("本地数据版本已更新");
+                            }
 
                             long d2 = downTime.ElapsedMilliseconds;
                             LOGGER.Info("保存完成，耗时<{0}>", d2);
@@ -490,13 +505,14 @@ namespace PELLABEX.Component
                 }
                 catch (Exception ex)
                 {
-                    // An exception here stops the timer without setting isFinished, so no Download
-                    // event is raised for this attempt.
+                    // An exception here stops the timer without setting isFinished, and the
+                    // Download event is raised at once with a failure result.
                     ShowMsg("下载器发生异常");
                     LOGGER.Error(ex, "下载器发生异常");
 
                     _timer.Stop();
                     _timer.Enabled = false;
+                    OnDownload(new DownloadEventArgs(false));
                 }
             }
         }
@@ -567,8 +583,8 @@ namespace PELLABEX.Component
         /// <param name="fullDownload">是否全量下载（全量删除本地的数据版本后重新下载）</param>
         public List<Tuple<string, string>> CompareDataVersion(List<Dictionary<string, string>> sv, bool fullDownload = false)
         {
-            // On any exception, whatever was collected before it is still returned, so a bad row
-            // can shorten the list instead of failing the call.
+            // On any exception, the error is logged and passed on to the caller, so a bad row
+            // fails the call instead of shortening the list.
             var versionArray = new List<Tuple<string, string>>();
 
             try
@@ -658,6 +674,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, "比较获取待更新的数据发生异常");
+                throw;
             }
 
             return versionArray;
@@ -817,7 +834,7 @@ namespace PELLABEX.Component
                     else
                     {
                         // Fallback used when MemberServer has not been handled yet in this
-                        // control, which the descending sort makes the usual case.
+                        // control, for example when its version has not changed.
                         var onlineMember = DataCacheManager.GetLineSystemSet("MEMBER", "memberNotOnLine");
                         if (onlineMember == "1")
                         {
@@ -838,8 +855,8 @@ namespace PELLABEX.Component
             // Paged pattern shared by most methods below: fetch page 1 with 2000 rows, then pages
             // 2 up to PageCount one at a time, using the page size the server returned. The first
             // failed page stops the loop and is recorded as the error. On success, the notice of
-            // the last page fetched is recorded. Exceptions are only logged, so they add no error
-            // entry and do not trigger a retry.
+            // the last page fetched is recorded. An exception is logged and recorded as the error
+            // under the method's own name, so it triggers a retry.
             string cn = "副屏图片";
             try
             {
@@ -894,6 +911,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -952,6 +970,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1010,6 +1029,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1068,6 +1088,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1126,6 +1147,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1185,6 +1207,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1243,6 +1266,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
         /// <summary>
@@ -1288,6 +1312,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1314,6 +1339,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1340,6 +1366,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1366,6 +1393,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1424,6 +1452,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1482,6 +1511,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1567,6 +1597,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1657,6 +1688,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1716,6 +1748,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1775,6 +1808,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1834,6 +1868,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1893,6 +1928,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1952,6 +1988,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -1978,6 +2015,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2004,6 +2042,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2030,6 +2069,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2056,6 +2096,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2082,6 +2123,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2108,6 +2150,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2134,6 +2177,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2160,6 +2204,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2218,6 +2263,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2244,6 +2290,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2253,7 +2300,7 @@ namespace PELLABEX.Component
         private Tuple<List<LineSystemSet>, DownloadNotify> DownloadMemberSetting()
         {
             // Returns the whole API result so the caller can read the settings list. Returns null
-            // only when the call throws, and in that case no error is recorded.
+            // only when the call throws, and that is recorded as an error.
             string cn = "会员设置";
             try
             {
@@ -2275,6 +2322,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
             return null;
         }
@@ -2334,6 +2382,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2392,6 +2441,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2450,6 +2500,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2508,6 +2559,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2566,6 +2618,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2624,6 +2677,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2682,6 +2736,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2740,6 +2795,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2799,6 +2855,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2857,6 +2914,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2915,6 +2973,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -2973,6 +3032,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3071,6 +3131,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3159,6 +3220,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3225,6 +3287,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3290,6 +3353,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3378,6 +3442,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3436,6 +3501,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3494,6 +3560,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3552,6 +3619,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3619,6 +3687,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3676,6 +3745,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
@@ -3735,6 +3805,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, string.Format("下载{0}发生异常", cn));
+                AddDownloadError(cn, new DownloadNotify());
             }
         }
 
