@@ -124,6 +124,7 @@ namespace PELLABEX.Component
             }
             else
             {
+                this.lbltitle.Text = "";
                 this.lblDiscountType.Text = "商品券";
             }
 
