@@ -95,6 +95,11 @@ namespace PELLABEX.Component
             // first call are reused, and onlyShow is ignored.
             if (payCoupon)
             {
+                foreach (ElecCouponControl oldControl in _itemList)
+                {
+                    this.Controls.Remove(oldControl);
+                    oldControl.Dispose();
+                }
                 _itemList = new List<ElecCouponControl>();
             }
             if (_itemList.Count == 0)
@@ -128,8 +133,8 @@ namespace PELLABEX.Component
             {
                 ElecCouponControl control = _itemList[i];
 
-                // Hidden cards keep their previous coupon in _coupon and Tag, and methods that
-                // walk Controls still see them.
+                // Hidden cards keep their previous coupon in _coupon, and methods that walk
+                // Controls still see it. Their Tag is cleared.
                 if (tempList.Count > i)
                 {
                     ElecCoupon coupon = tempList[i];
@@ -142,6 +147,7 @@ namespace PELLABEX.Component
                 else
                 {
                     control.Visible = false;
+                    control.Tag = null;
                 }
 
             }
