@@ -14,10 +14,10 @@ namespace PELLABEX.Component.Forms
             // page count.
             dataSource.RemoveAll(x => "__PREV__".Equals(x.CardTypeName) || "__NEXT__".Equals(x.CardTypeName));
             int maxCount = rows * cols;
-            // Ceiling of (count - 1) / (maxCount - 2), because middle pages lose two slots to the
-            // previous and next tiles. For example, 3x4 with 25 cards gives (24 + 9) / 10 = 3
+            // Ceiling of (count - 2) / (maxCount - 2), because middle pages lose two slots to the
+            // previous and next tiles. For example, 3x4 with 25 cards gives (23 + 9) / 10 = 3
             // pages.
-            int tPagers = (dataSource.Count - 1 + maxCount - 2 - 1) / (maxCount - 2);
+            int tPagers = (dataSource.Count - 2 + maxCount - 2 - 1) / (maxCount - 2);
             if (tPagers > 1)
             {
                 int index = 0;
