@@ -21,9 +21,9 @@ namespace PELLABEX.Component.Forms
             // from skewing the page count.
             dataSource.RemoveAll(x => "__PREV__".Equals(x.Name) || "__NEXT__".Equals(x.Name));
             int step = rows * cols;
-            // The first page holds step-1 members and every later page step-2. With a 2x3 grid and
-            // 10 members, pager is (9+4-1)/4 = 3.
-            int pager = (dataSource.Count() - 1 + (step - 2) - 1) / (step - 2);
+            // The first and last pages hold step-1 members and every middle page step-2. With a 2x3
+            // grid and 10 members, pager is (8+4-1)/4 = 2.
+            int pager = (dataSource.Count() - 2 + (step - 2) - 1) / (step - 2);
             if (pager > 1) {
                 int i = 0;
                 for (int page = 1; page <= pager; page++) {
