@@ -145,8 +145,8 @@ namespace PELLABEX.Component.Forms
         }
 
         /// <summary>
-        /// CloseForm also closes the owner form. Because of the override above, this form itself is
-        /// only hidden.
+        /// CloseForm also closes the owner form, which closes this form with it. Without an owner,
+        /// this form itself is only hidden.
         /// </summary>
         protected override void CloseForm()
         {
@@ -158,15 +158,18 @@ namespace PELLABEX.Component.Forms
             base.Close();
         }
         /// <summary>
-        /// Closing only hides the form and cancels the close, so the same instance is shown again
-        /// later.
+        /// A user close only hides the form and cancels the close, so the same instance is shown
+        /// again later.
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             base.OnFormClosing(e);
             //不关闭窗体，仅隐藏
             this.Visible = false;
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+            }
         }
 
         private void OnTopCloseClick(object sender, EventArgs e)
@@ -392,10 +395,13 @@ namespace PELLABEX.Component.Forms
             if (keyData != Keys.Space)
             {
                 // Every key except Space sends focus back to the keyword box, so typed or scanned
-                // characters always land there. The box is also trimmed here, so a keyword made
+                // characters always land there. The box is also trimmed on Enter, so a keyword made
                 // only of spaces reads as empty to the Enter test below.
                 this.ActiveControl = this.txtKeyword;
-                this.txtKeyword.Text = this.txtKeyword.Text.Trim();
+                if (keyData == Keys.Return)
+                {
+                    this.txtKeyword.Text = this.txtKeyword.Text.Trim();
+                }
                 this.txtKeyword.Focus();
             }
             switch (keyData)
