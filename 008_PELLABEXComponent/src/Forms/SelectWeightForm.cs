@@ -22,6 +22,7 @@ namespace PELLABEX.Component.Forms
         private string[] _property = { "品类", "品牌", "供应商" };
         private string _searchProperty = string.Empty;
         private string _searchValue = string.Empty;
+        private int _queryVersion = 0;
 
         bool weightFlag = false;
         bool selectMoreFlag = false;
@@ -435,12 +436,12 @@ namespace PELLABEX.Component.Forms
         private void DoQuery()
         {
             // The query and filtering run on a pool task so the dialog keeps responding while the
-            // list is built. The keyword is read at the moment the task runs, not when DoQuery was
-            // called.
+            // list is built. The keyword is read when DoQuery is called.
+            int version = ++_queryVersion;
+            string keyword = this.txtKeyword.Text;
+            GridPanel grid = this.superGridControl1.PrimaryGrid;
             Task.Factory.StartNew(() =>
             {
-                string keyword = this.txtKeyword.Text;
-                GridPanel grid = this.superGridControl1.PrimaryGrid;
                 try
                 {
                     List<ProductExt> dataSource = null;
@@ -574,19 +575,28 @@ namespace PELLABEX.Component.Forms
                             }
                         }
 
-                        grid.DataSource = list.ToList();
+                        var result = list.ToList();
                         // Focus is returned to the keyword box through UIControlSafeInvoke, so the
                         // next scan or typed keyword goes straight into it.
-                        this.UIControlSafeInvoke(() => { this.txtKeyword.Focus(); });
+                        this.UIControlSafeInvoke(() =>
+                        {
+                            if (version != _queryVersion) return;
+                            grid.DataSource = result;
+                            this.txtKeyword.Focus();
+                        });
                     }
                 }
                 catch (Exception ex)
                 {
                     // On any failure, the grid is emptied, the error is logged and an alert is
                     // shown. No exception leaves the task.
-                    grid.DataSource = null;
                     LOGGER.Error(ex, "查询商品列表异常");
-                    DialogForm.ShowAlert(this, "操作提示", "查询商品列表异常", MessageBoxButtons.OK);
+                    this.UIControlSafeInvoke(() =>
+                    {
+                        if (version != _queryVersion) return;
+                        grid.DataSource = null;
+                        DialogForm.ShowAlert(this, "操作提示", "查询商品列表异常", MessageBoxButtons.OK);
+                    });
                 }
             });
         }

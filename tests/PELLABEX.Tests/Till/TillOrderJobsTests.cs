@@ -133,6 +133,7 @@ namespace PELLABEX.Tests.Till
                     var searchType = typeof(PELLABEX.Component.Forms.SelectWeightForm);
                     using (var search = Dialog<PELLABEX.Component.Forms.SelectWeightForm>(typeof(TransparentFormExt)))
                     {
+                        search.Show();
                         var grid = ((SuperGridControl)searchType.GetField("superGridControl1", Hidden).GetValue(search)).PrimaryGrid;
                         PELLABEX.Tests.Pay.ScanPayTests.Pump(() => grid.DataSource != null);
                         foreach (var keyword in new[] { "曲奇", "6900000000998" })
