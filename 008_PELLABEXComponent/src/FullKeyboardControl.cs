@@ -253,6 +253,10 @@ namespace PELLABEX.Component
             bool flag = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CapsLock);
             if (IsCaps)
             {
+                if (!flag)
+                {
+                    InputSimulatorUtils.SetState(InputSimulatorUtils.VirtualKeys.CapsLock, true);
+                }
                 flag = IsCaps;
             }
 
