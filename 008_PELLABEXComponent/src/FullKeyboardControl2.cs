@@ -30,6 +30,7 @@ namespace PELLABEX.Component
         private void ThemeChangeEventNotify(object sender, MsgEventArgs e)
         {
             RenderColor();
+            this.Invalidate();
         }
 
         private Logger logger = LogManager.GetCurrentClassLogger();
@@ -89,6 +90,7 @@ namespace PELLABEX.Component
             {
                 isInit = true;
 
+                RenderColor();
                 ThreeDRenderer2 threeDRenderer2 = new ThreeDRenderer2(this.IsCashierKeyBoard);
                 // This shares the colour table instance, so later RenderColor calls reach this
                 // renderer too.
