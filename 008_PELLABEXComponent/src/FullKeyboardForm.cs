@@ -105,16 +105,16 @@ namespace PELLABEX.Component
             
             // Places the keyboard centred under the target: with this 600-wide form and a 200-wide
             // target, nLeft is 300 - 100 = 200, so the keyboard starts 200 px left of the target.
-            Point p = target.PointToScreen(target.Location);
+            Point p = target.PointToScreen(Point.Empty);
             int nLeft = this.Width / 2 - target.Width / 2;
-            int x = p.X - target.Location.X - nLeft;
+            int x = p.X - nLeft;
             // Leaves a 30 px gap below the target. If the keyboard would pass the screen's bottom
             // edge, it flips above the target with the same gap.
             int y = p.Y + target.Height + 30;
             System.Drawing.Rectangle r = Screen.GetBounds(this);
-            if (y + this.Height > r.Height)
+            if (y + this.Height > r.Bottom)
             {
-                y = p.Y - target.Height - 30 - this.Height;
+                y = p.Y - 30 - this.Height;
             }
             // Clamps only the left edge. The right edge and a negative y are not adjusted.
             if (x < 0)
