@@ -17,7 +17,7 @@ namespace PELLABEX.Component
         /// </summary>
         public static FullKeyboardInputForm Create()
         {
-            if (page == null)
+            if (page == null || page.IsDisposed)
             {
                 page = new FullKeyboardInputForm();
             }
