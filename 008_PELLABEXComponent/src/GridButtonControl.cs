@@ -30,6 +30,10 @@ namespace PELLABEX.Component
         #region 参数
         private bool _isLoading = false;
 
+        private bool _oneVisible = true;
+
+        private bool _twoVisible = true;
+
         /// <summary>
         /// grid单元格
         /// </summary>
@@ -556,6 +560,7 @@ namespace PELLABEX.Component
             this.btnAccept.CanvasColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.Components, "grid_select_color");
             this.btnAccept.Style.BorderColor.Color = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.Components, "grid_btn_back_color");
             btnAccept.Visible = visible;
+            _oneVisible = visible;
             RefreshBtnPanel();
         }
 
@@ -568,13 +573,14 @@ namespace PELLABEX.Component
             this.btnReject.Text = text;
             this.btnReject.Tag = tag;
             btnReject.Visible = visible;
+            _twoVisible = visible;
             RefreshBtnPanel();
         }
         void RefreshBtnPanel()
         {
             // This runs after every slot update, so the panel's visibility always reflects the
             // latest state of both buttons.
-            panelBtnBox.Visible = !btnReject.Visible && !btnAccept.Visible;
+            panelBtnBox.Visible = _oneVisible || _twoVisible;
             lblStatusDes.Refresh();
         }
 
@@ -600,21 +606,25 @@ namespace PELLABEX.Component
                 // during that call on the same control returns without raising the event again.
                 this._isLoading = true;
 
-                TouchButtonX btn = sender as TouchButtonX;
-                if (btn != null)
+                try
                 {
-                    if (GridButtonTouchClick != null)
+                    TouchButtonX btn = sender as TouchButtonX;
+                    if (btn != null)
                     {
-                        // The button's Tag, not its Text, is the action key sent to the host. Tag
-                        // and text are set together in RefreshOneUi and RefreshTwoUi, so the key
-                        // always matches the label the user tapped.
-                        GridButtonTouchClick(this, new WaimaiOperateEventArgs(_Cell.GridRow.Tag, btn.Tag.ToString()));
+                        if (GridButtonTouchClick != null)
+                        {
+                            // The button's Tag, not its Text, is the action key sent to the host. Tag
+                            // and text are set together in RefreshOneUi and RefreshTwoUi, so the key
+                            // always matches the label the user tapped.
+                            GridButtonTouchClick(this, new WaimaiOperateEventArgs(_Cell.GridRow.Tag, btn.Tag.ToString()));
+                        }
                     }
                 }
-                // The flag is reset only after the handler returns normally. If the handler
-                // throws, this line is not reached and later taps are ignored until the control is
-                // recreated.
-                this._isLoading = false;
+                finally
+                {
+                    // The flag is reset when the handler returns, whether or not it throws.
+                    this._isLoading = false;
+                }
             }
         }
 
@@ -634,15 +644,21 @@ namespace PELLABEX.Component
                 }
                 this._isLoading = true;
 
-                TouchButtonX btn = sender as TouchButtonX;
-                if (btn != null)
+                try
                 {
-                    if (GridButtonTouchClick != null)
+                    TouchButtonX btn = sender as TouchButtonX;
+                    if (btn != null)
                     {
-                        GridButtonTouchClick(this, new WaimaiOperateEventArgs(_Cell.GridRow.Tag, btn.Tag.ToString()));
+                        if (GridButtonTouchClick != null)
+                        {
+                            GridButtonTouchClick(this, new WaimaiOperateEventArgs(_Cell.GridRow.Tag, btn.Tag.ToString()));
+                        }
                     }
                 }
-                this._isLoading = false;
+                finally
+                {
+                    this._isLoading = false;
+                }
             }
         }
 
