@@ -215,7 +215,7 @@ namespace PELLABEX.Component
 
                     // A five-character symbol switches to the Material set; any other length
                     // leaves the current set in place.
-                    if (value.Length == 5)
+                    if (value != null && value.Length == 5)
                     {
                         this.lblIcon.SymbolSet = eSymbolSet.Material;
                     }
@@ -276,14 +276,18 @@ namespace PELLABEX.Component
         }
 
         /// <summary>
-        /// TouchClick is raised before the highlight is cleared; only a left-button release counts
-        /// as a tap.
+        /// TouchClick is raised before the highlight is cleared; only a left-button release over
+        /// the tile counts as a tap.
         /// </summary>
         private void OnMouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                OnTouchClick(e);
+                var source = (Control)sender;
+                if (this.ClientRectangle.Contains(this.PointToClient(source.PointToScreen(e.Location))))
+                {
+                    OnTouchClick(e);
+                }
                 this.BackColor = Color.Transparent;
                 this.Invalidate();
             }
