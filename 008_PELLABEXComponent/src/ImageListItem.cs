@@ -66,7 +66,7 @@ namespace PELLABEX.Component
 
         /// <summary>
         /// Painting is clipped to ButtonBounds so the highlight cannot spill onto neighbouring
-        /// tiles. The clip is reset at the end.
+        /// tiles. The previous clip is restored at the end.
         /// </summary>
         protected override void OnPaint(ItemPaintArgs p)
         {
@@ -78,8 +78,9 @@ namespace PELLABEX.Component
             // this item otherwise.
             if (base.Checked || base.IsMouseDown || this.Style == eDotNetBarStyle.StyleManagerControlled && base.IsMouseOver || this.Style != eDotNetBarStyle.StyleManagerControlled && this.IsMouseOver)
             {
+                Region oldClip = p.Graphics.Clip;
                 p.Graphics.SetClip(bounds);
-                Rectangle rectangle = new Rectangle(0, 0, this.ButtonBounds.Width, this.ButtonBounds.Height);
+                Rectangle rectangle = new Rectangle(x, y, this.ButtonBounds.Width, this.ButtonBounds.Height);
                 if (this.TileStyle != null)
                 {
                     ElementStyleDisplay.Paint(new ElementStyleDisplayInfo(this.TileStyle, p.Graphics, rectangle));
@@ -110,18 +111,21 @@ namespace PELLABEX.Component
                         ImageHoverBackColor = GetThemeColor("image_list_forecolor");
                 }
                 // The outline is a rounded rectangle made from four 5-pixel arcs, clockwise from
-                // the top-left corner. It uses absolute bounds, whereas the style above is painted
-                // at the origin.
-                GraphicsPath path = new GraphicsPath();
-                int corner = 5;
-                path.AddArc(x, y, corner, corner, 180f, 90f);
-                path.AddArc(x + bounds.Width - corner, y, corner, corner, 270f, 90f);
-                path.AddArc(x + bounds.Width - corner, y + bounds.Height - corner, corner, corner, 0, 90f);
-                path.AddArc(x, y + bounds.Height - corner, corner, corner, 90f, 90f);
+                // the top-left corner. It uses absolute bounds, as does the style above.
+                using (GraphicsPath path = new GraphicsPath())
+                using (SolidBrush brush = new SolidBrush(ImageHoverBackColor))
+                {
+                    int corner = 5;
+                    path.AddArc(x, y, corner, corner, 180f, 90f);
+                    path.AddArc(x + bounds.Width - corner, y, corner, corner, 270f, 90f);
+                    path.AddArc(x + bounds.Width - corner, y + bounds.Height - corner, corner, corner, 0, 90f);
+                    path.AddArc(x, y + bounds.Height - corner, corner, corner, 90f, 90f);
 
-                p.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
-                p.Graphics.FillPath(new SolidBrush(ImageHoverBackColor), path);
-                p.Graphics.ResetClip();
+                    p.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+                    p.Graphics.FillPath(brush, path);
+                }
+                p.Graphics.Clip = oldClip;
+                oldClip.Dispose();
             }
         }
     }
