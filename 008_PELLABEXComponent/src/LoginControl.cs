@@ -505,8 +505,10 @@ namespace PELLABEX.Component
                                     File.Delete(f);
                                 }
                             }
-                            WebClient webclient = new WebClient();
-                            webclient.DownloadFile(url, targetFileName);
+                            using (WebClient webclient = new WebClient())
+                            {
+                                webclient.DownloadFile(url, targetFileName);
+                            }
                             SetterImage(control, targetFileName);
                         }
                         else
