@@ -378,6 +378,7 @@ namespace PELLABEX.Component
                 // The arrow and validity labels are removed by name before being added again, so
                 // setting MoreInfo repeatedly keeps one "lblico" and one "lblVlidate" child
                 // instead of stacking copies.
+                lblStoreInfo.Controls["lblico"]?.Dispose();
                 lblStoreInfo.Controls.RemoveByKey("lblico");
                 var label = new TouchLabelX();
                 label.Symbol = "\uF0D7";
@@ -401,6 +402,7 @@ namespace PELLABEX.Component
                 label.TouchClick += OnStoreInfoTouchClick;
                 lblStoreInfo.Controls.Add(label);
                 //有效期字段
+                lblStoreInfo.Controls["lblVlidate"]?.Dispose();
                 lblStoreInfo.Controls.RemoveByKey("lblVlidate");
                 var label2 = new TouchLabelX()
                 {
@@ -826,6 +828,11 @@ namespace PELLABEX.Component
         {
             // The designer container owns toolTip1, so disposing it here releases the tooltip as
             // well.
+            if (disposing)
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
