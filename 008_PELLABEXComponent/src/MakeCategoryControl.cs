@@ -167,6 +167,11 @@ namespace PELLABEX.Component
                 TotalCount = _dataSource.Count;
                 //计算每一页显示的数量
                 PageSize = Columns * Rows;
+                //当前页超出总页数时，回到最后一页
+                if (PageNumber > PageCount)
+                {
+                    PageNumber = Math.Max(PageCount, 1);
+                }
                 //第二步 清空
                 this.itemPanel.Items.Clear();
                 //第三步 数据分页
@@ -337,7 +342,7 @@ namespace PELLABEX.Component
             if (HasPreviousPage)
             {
                 this.PageNumber--;
-                // Rebinding keeps the current PageNumber. Only these page buttons ever change it.
+                // Rebinding keeps the current PageNumber while that page still exists.
                 BindDataSource(_dataSource);
             }
         }
