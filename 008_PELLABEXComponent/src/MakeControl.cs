@@ -53,10 +53,9 @@ namespace PELLABEX.Component
                 return;
             }
 
-            // A tile's slot is its width plus spacing, less one pixel of slack. For example, a
-            // width of 422 with 83 + 2 - 1 = 84 gives 5 columns. The setter keeps the result at
-            // least 1.
-            int oneItmeWidth = this.ItemWidth + this.ItemSpace - 1;
+            // A tile's slot is its width plus spacing. For example, a width of 422 with
+            // 83 + 2 = 85 gives 4 columns. The setter keeps the result at least 1.
+            int oneItmeWidth = this.ItemWidth + this.ItemSpace;
             if (oneItmeWidth != 0)
             {
                 Columns = this.Width / oneItmeWidth;
@@ -113,6 +112,7 @@ namespace PELLABEX.Component
 
                 // 作法合并
                 List<MakeInfo> setDataSource = MakeMerge.Merge(Rows, Columns, _dataSource, false);
+                TotalCount = setDataSource.Count;
                 // 做法分页
                 List<MakeInfo> model = ListPager<MakeInfo>(setDataSource);
 
@@ -369,7 +369,7 @@ namespace PELLABEX.Component
                 // rows 2 and cols 4 give total 8, and 13 options give (12 + 6 - 1) / 6 = 2 pages.
                 int total = rows * cols;
                 // 计算总页数
-                int pages = ((dataSource.Count - 1) + (total - 2) - 1) / (total - 2);
+                int pages = total > 2 ? ((dataSource.Count - 1) + (total - 2) - 1) / (total - 2) : 1;
                 // 只有一页直接展示
                 if (pages > 1)
                 {
