@@ -26,6 +26,7 @@ namespace PELLABEX.Component
         private Color _normalBorderColor = Color.FromArgb(224, 224, 224);
         private int totalPage;
         private MetroTileItem _selectedItem;
+        private static readonly Font _tileFont = new Font("微软雅黑", 12, FontStyle.Regular);
 
         public int ItemHeight { get; set; } = 285;
 
@@ -114,6 +115,7 @@ namespace PELLABEX.Component
                 TotalCount = _dataSource.Count;
                 PageSize = Columns * Rows;
 
+                SelectedItem = null;
                 itemPanel.Items.Clear();
                 // Page count uses Rows alone, not PageSize, because each page shows one container
                 // of Rows tiles; with 7 offers and 3 rows this gives ((7-1)/3)+1 = 3 pages. An
@@ -160,7 +162,7 @@ namespace PELLABEX.Component
                     tile.TitleTextAlignment = ContentAlignment.MiddleCenter;
                     tile.Checked = false;
 
-                    tile.TileStyle.Font = new Font("微软雅黑", 12, FontStyle.Regular);
+                    tile.TileStyle.Font = _tileFont;
                     tile.TileSize = new Size(ItemWidth, ItemHeight);
 
                     tile.TileStyle.TextAlignment = eStyleTextAlignment.Center;
@@ -246,8 +248,8 @@ namespace PELLABEX.Component
                 var item = sender as MetroTileItem;
                 if (item != null && item.Checked)
                 {
-                    // Remembering the checked tile also blocks auto-selection on the next rebind
-                    // of the same page.
+                    // Remembering the checked tile exposes it through SelectedItem until the
+                    // next rebind.
                     _selectedItem = item;
                     item.TileStyle.BackColor = _selectedColor;
                     item.TileStyle.BackColor2 = _selectedColor;
