@@ -78,8 +78,11 @@ namespace PELLABEX.Component
             {
                 backColor = Color.Transparent;
             }
-            var path = GraphicsUtils.CreateRoundRectanglePath(wph.TabBounds, new CornerRadius(0, 0, 0, 0));
-            wph.Graphics.FillPath(new SolidBrush(backColor), path);
+            using (var path = GraphicsUtils.CreateRoundRectanglePath(wph.TabBounds, new CornerRadius(0, 0, 0, 0)))
+            using (var brush = new SolidBrush(backColor))
+            {
+                wph.Graphics.FillPath(brush, path);
+            }
         }
 
         /// <summary>
