@@ -117,8 +117,8 @@ namespace PELLABEX.Component
                 }
             }
 
-            var dialog = new NewDialogForm(title, message) { TopMost = true };
-            dialog.ShowDialog(owner);
+            using (var dialog = new NewDialogForm(title, message) { TopMost = true })
+                dialog.ShowDialog(owner);
 
             if (owner != null)
             {
