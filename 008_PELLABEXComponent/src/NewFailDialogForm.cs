@@ -15,10 +15,6 @@ namespace PELLABEX.Component
         {
             InitializeComponent();
 
-            // InitializeComponent already wires OnEnterClick to TouchClick, so a tap reaches both
-            // handlers. With the caption "确定 (Enter)", this one sets Cancel.
-            this.btnAccept.TouchClick += this.OnEscapeClick;
-
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
 
             // Both gradient ends get the same theme colour, so the button is flat.
@@ -122,6 +118,7 @@ namespace PELLABEX.Component
 
             var dialog = new NewFailDialogForm(title, message) { TopMost = true };
             dialog.ShowDialog(owner);
+            dialog.Dispose();
 
             if (owner != null)
             {
@@ -167,6 +164,7 @@ namespace PELLABEX.Component
             var dialog = new NewFailDialogForm(title, message);
             dialog.TopMost = true;
             var result = DialogResult.OK == dialog.ShowDialog(owner);
+            dialog.Dispose();
 
             if (owner != null)
             {
