@@ -21,14 +21,22 @@ namespace PELLABEX.Component
         /// 516 is 0x0204, the Windows WM_RBUTTONDOWN message.
         /// </summary>
         private const int WM_RBUTTONDOWN = 516;
+        /// <summary>
+        /// 517 is 0x0205, the Windows WM_RBUTTONUP message.
+        /// </summary>
+        private const int WM_RBUTTONUP = 517;
+        /// <summary>
+        /// 123 is 0x007B, the Windows WM_CONTEXTMENU message.
+        /// </summary>
+        private const int WM_CONTEXTMENU = 123;
         #region 屏蔽右击文本框
         /// <summary>
-        /// Dropping the right-button-down message stops the context menu and any selection change a
-        /// right click would make.
+        /// Dropping the right-button-down, right-button-up and context-menu messages stops the context
+        /// menu and any selection change a right click would make.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == WM_RBUTTONDOWN)
+            if (m.Msg == WM_RBUTTONDOWN || m.Msg == WM_RBUTTONUP || m.Msg == WM_CONTEXTMENU)
             {
                 return;
             }
