@@ -164,11 +164,11 @@ namespace PELLABEX.Component
             int keyX = currentPointToScreen.X - target.Location.X - deltaSubmitX;
             int keyY = currentPointToScreen.Y - target.Location.Y + (target.Height);
             Rectangle bounds = Screen.GetBounds(this);
-            // If the pad would run past the bottom of the screen it is moved up. This branch uses
-            // the target's parent-relative Y, not the screen Y worked out above.
+            // If the pad would run past the bottom of the screen it is moved up, so that it sits
+            // directly above the target's screen position.
             if (keyY + this.Height > bounds.Height)
             {
-                keyY = target.Location.Y - ((this.Height / 2) - (135));
+                keyY = currentPointToScreen.Y - target.Location.Y - this.Height;
             }
             // Only the left edge is clamped; a pad near the right edge can still extend past the
             // screen.
