@@ -32,6 +32,7 @@ namespace PELLABEX.Component
         /// </summary>
         private void SetTheme()
         { 
+            this.BackColorChanged -= new EventHandler(PagerControl_BackColorChanged);
             this.BackColorChanged += new EventHandler(PagerControl_BackColorChanged);
 
             this.BackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.按钮版, "back_color");
