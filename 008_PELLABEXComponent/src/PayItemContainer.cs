@@ -108,7 +108,10 @@ namespace PELLABEX.Component
             {
                 // Every child of mainContainer is taken to be a PayItemElement.
                 var control = controls[i] as PayItemElement;
-                control.Width = TextRenderer.MeasureText(control.Title, new Font("微软雅黑", 10)).Width+ 28;
+                using (var font = new Font("微软雅黑", 10))
+                {
+                    control.Width = TextRenderer.MeasureText(control.Title, font).Width+ 28;
+                }
                 if (preWidth+ control.Width + pretop > mainContainer.Width)
                 {
                     preWidth = control.Width + pretop;
@@ -158,6 +161,7 @@ namespace PELLABEX.Component
                 }
             }
             mainContainer.Controls.Clear();
+            lblDelete.Visible = false;
             Invalidate();
         }
 
@@ -181,7 +185,10 @@ namespace PELLABEX.Component
                 lblReceivedAmount.Text = value;
                 // The label is resized to its text so the delete-all icon can sit right after the
                 // amount.
-                lblReceivedAmount.Width= TextRenderer.MeasureText(value, new Font("微软雅黑", 15)).Width+1;
+                using (var font = new Font("微软雅黑", 15))
+                {
+                    lblReceivedAmount.Width= TextRenderer.MeasureText(value, font).Width+1;
+                }
                 lblDelete.Location = new Point(lblReceivedAmount.Location.X + lblReceivedAmount.Width,lblDelete.Location.Y);
                 lblReceivedAmount.Invalidate();
             }
