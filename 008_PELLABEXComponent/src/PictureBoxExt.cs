@@ -192,7 +192,7 @@ namespace PELLABEX.Component
             {
                 Cursor = Cursors.SizeNWSE;
             }
-            else
+            else if (!moving)
             {
                 Cursor = Cursors.Default;
             }
