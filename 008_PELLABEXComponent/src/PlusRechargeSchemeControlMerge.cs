@@ -9,17 +9,17 @@ namespace PELLABEX.Component
     {
         public static List<PlusMemberRechargeScheme> Merge(int rows, int cols, List<PlusMemberRechargeScheme> dataSource, bool touchEnabled)
         {
-            // In touch mode the list comes back untouched, without navigation markers.
-            if (touchEnabled)
-                return dataSource;
-
             // Drops markers left by an earlier call on the same list, so rebinding after a page
             // change does not stack extra PREV/NEXT tiles.
             dataSource.RemoveAll(x => "__PREV__".Equals(x.DetailName) || "__NEXT__".Equals(x.DetailName));
+
+            // In touch mode the list comes back without navigation markers.
+            if (touchEnabled)
+                return dataSource;
             int size = rows * cols;//膨胀数
             int count = dataSource.Count;//原始数
             int countPages = 1;//计算分页数量
-            if (size < count)
+            if (size < count && size > 2)
             {
                 // Page count is ceil((count - 1) / (size - 2)): page one loses one slot to NEXT
                 // and later pages lose two to PREV and NEXT. With 2 rows by 3 columns (size 6) and
