@@ -105,7 +105,7 @@ namespace PELLABEX.Component
                 List<PrinterTicket> tickets = null;
                 using (NPoco.Database database = Global.Instance.OpenDataBase)
                 {
-                    tickets = database.Fetch<Entity.PrinterTicket>("where printerId = @0", item.Id);
+                    tickets = database.Fetch<Entity.PrinterTicket>("where printerId = @0", item.Id)?.FindAll(x => x.PrintTicket == PrintTicketEnum.ChudaTicket.Name());
                 }
 
                 //选中已经有的厨打方案
