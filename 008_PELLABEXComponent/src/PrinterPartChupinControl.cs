@@ -133,6 +133,7 @@ namespace PELLABEX.Component
             catch (Exception e)
             {
                 LOGGER.Error(e, "更新异常");
+                throw;
             }
         }
 
