@@ -78,6 +78,11 @@ namespace PELLABEX.Component
         private string _showPriceType;
 
         /// <summary>
+        /// 会员商城标识
+        /// </summary>
+        private bool _mallFlag;
+
+        /// <summary>
         /// 当前选中项的位置
         /// </summary>
         private int chooseIndex;
@@ -130,7 +135,7 @@ namespace PELLABEX.Component
             _newPromotionZhongImage = Theme.NewPromotionZhongImage;
             // Rebinding with the same data and page redraws the badges with the new theme images
             // without resetting to page 1.
-            BindDataSource(_dataSource, _priceType, false);
+            BindDataSource(_dataSource, _priceType, false, _mallFlag, NewPageNum, _showPriceType);
         }
 
         /// <summary>
@@ -180,7 +185,7 @@ namespace PELLABEX.Component
             {
                 SelectedItem.TileStyle.BorderColor = SelectedItem.TileStyle.BorderColor2 = Color.Transparent;
             }
-            BindDataSource(_dataSource, _priceType, false);
+            BindDataSource(_dataSource, _priceType, false, _mallFlag, NewPageNum, _showPriceType);
         }
 
         private void ItemLastPage_MouseDown(object sender, MouseEventArgs e)
@@ -210,7 +215,7 @@ namespace PELLABEX.Component
             {
                 SelectedItem.TileStyle.BorderColor = SelectedItem.TileStyle.BorderColor2 = Color.Transparent;
             }
-            BindDataSource(_dataSource, _priceType, false);
+            BindDataSource(_dataSource, _priceType, false, _mallFlag, NewPageNum, _showPriceType);
         }
         protected void ProductStyleChangedEventNotify(object sender, MsgEventArgs args)
         {
@@ -402,7 +407,7 @@ namespace PELLABEX.Component
 
             InitAllItems();
 
-            BindDataSource(_dataSource, _priceType);
+            BindDataSource(_dataSource, _priceType, true, _mallFlag, NewPageNum, _showPriceType);
         }
 
         private static readonly object lockItem = new object();
@@ -675,6 +680,7 @@ namespace PELLABEX.Component
             }
 
             var priceStr = string.Empty;
+            productNameItem.TitleText = string.Empty;
             if (!hidePrice)
             {
                 // For items weighed in the first weight mode, a per-kilogram price is halved to a
@@ -755,14 +761,14 @@ namespace PELLABEX.Component
                     g.Clear(Color.FromArgb(200, bgColor.R, bgColor.G, bgColor.B));
                     g.SmoothingMode = SmoothingMode.AntiAlias;
                     g.SmoothingMode = SmoothingMode.AntiAlias;
-                    var font = new Font("微软雅黑", 9, FontStyle.Bold);
                     var view = new RectangleF(0, 0, picWidth, picHeight);
 
-                    var format = new StringFormat()
+                    using (var font = new Font("微软雅黑", 9, FontStyle.Bold))
+                    using (var format = new StringFormat()
                     {
                         Alignment = StringAlignment.Center,
                         FormatFlags = StringFormatFlags.NoWrap
-                    };
+                    })
                     using (SolidBrush bgBrush = new SolidBrush(bgColor))
                     {
                         FillRound(view, g, bgBrush, 8);
@@ -779,7 +785,6 @@ namespace PELLABEX.Component
                             g.DrawString(string.Format("库存 {0}", tempProduct.StockQuantity), font, greenBrush, new RectangleF(0, 2, picWidth, picHeight), format);
                         }
                     }
-                    font.Dispose();
                     g.Dispose();
                 }
 
@@ -797,7 +802,9 @@ namespace PELLABEX.Component
             }
             else if (productNameItem.Image != null)
             {
+                var oldImage2 = productNameItem.Image;
                 productNameItem.Image = null;
+                oldImage2.Dispose();
             }
 
             // Products with a plus price show the label under a shortened tile and place the badge
@@ -906,6 +913,7 @@ namespace PELLABEX.Component
                 // raise page events instead of moving through the cached list.
                 NewPageNum = pageNum;
                 this._showPriceType = showPriceType;
+                this._mallFlag = mallFlag;
                 TotalCount = dataSource.Count;
                 // Any keyboard selection is dropped on rebind because the tiles now hold other
                 // products.
@@ -1058,6 +1066,7 @@ namespace PELLABEX.Component
                         }
                     }
                     firstItem.TileStyle.BorderColor = firstItem.TileStyle.BorderColor2 = chooseColor;
+                    chooseIndex = 0;
                     SelectedItem = firstItem;
                     firstItem.Checked = true;
                 }
@@ -1086,7 +1095,7 @@ namespace PELLABEX.Component
                                     resetToIndexZero = SelectedItem == container.SubItems[0] && !(i > 1);
                                     // Moving left from the first tile goes to the previous page
                                     // and selects its last product.
-                                    if (chooseIndex == 0 && PageNumber > 0)
+                                    if (chooseIndex == 0 && PageNumber > 1)
                                     {
                                         ItemLastPage_MouseDown(null, null);
                                         DefaultItemStyle(productItems, chooseColor, currentProductList.Count - 1);
