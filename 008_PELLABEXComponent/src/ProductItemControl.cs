@@ -21,6 +21,8 @@ namespace PELLABEX.Component
 
         private string _showPriceType;
 
+        private static readonly StringFormat _tileFormat = new StringFormat();
+
         public ProductItemControl()
         {
             InitializeComponent();
@@ -112,7 +114,7 @@ namespace PELLABEX.Component
                 int BOTTOM_HEIGHT = 65;
                 int BOTTOM2_HEIGHT = 45;
                 int PRICE_HEIGHT = 20;
-                StringFormat sf = new StringFormat();
+                StringFormat sf = _tileFormat;
                 // This rectangle is the barcode line; it is reused, unchanged, for the "--" drawn
                 // when the price is hidden, and its X is moved to 15 for the extra price.
                 RectangleF rect = new RectangleF(0, Height - BOTTOM_HEIGHT, Width, Height);
@@ -278,7 +280,7 @@ namespace PELLABEX.Component
                     RectangleF priceRect = new RectangleF(xAxis, yAxis, Width, Height);
                     using (SolidBrush textBrush = new SolidBrush(priceColor))
                     {
-                        if (showUnit)
+                        if (showUnit && !string.IsNullOrEmpty(unitName))
                         {
                             if (!string.IsNullOrEmpty(unitName))
                             {
@@ -475,6 +477,7 @@ namespace PELLABEX.Component
                                 // The arc rectangles start at -1 to cover the pixel the badge
                                 // polygons reach past the edge.
                                 graphicsPath.AddArc(new Rectangle(-1, -1, roundWidth, roundWidth), 180, 90);
+                                graphicsPath.AddLine(roundWidth / 2 - 1, -1, -1, -1);
                                 graphicsPath.CloseFigure();
                                 e.Graphics.FillPath(brush, graphicsPath);
                             }
@@ -484,6 +487,7 @@ namespace PELLABEX.Component
                             using (GraphicsPath graphicsPath = new GraphicsPath())
                             {
                                 graphicsPath.AddArc(new Rectangle(Width - roundWidth, -1, roundWidth, roundWidth), 270, 90);
+                                graphicsPath.AddLine(Width, roundWidth / 2 - 1, Width, -1);
                                 graphicsPath.CloseFigure();
                                 e.Graphics.FillPath(brush, graphicsPath);
                             }
@@ -493,6 +497,7 @@ namespace PELLABEX.Component
                             using (GraphicsPath graphicsPath = new GraphicsPath())
                             {
                                 graphicsPath.AddArc(new Rectangle(-1, Height - roundWidth, roundWidth, roundWidth), 90, 90);
+                                graphicsPath.AddLine(-1, Height - roundWidth / 2, -1, Height);
                                 graphicsPath.CloseFigure();
                                 e.Graphics.FillPath(brush, graphicsPath);
                             }
@@ -571,8 +576,7 @@ namespace PELLABEX.Component
         /// <summary>
         /// Scales the bitmap down to fit inside the given size, keeping its aspect ratio, and
         /// centres it on a transparent bitmap of exactly that size; smaller images are not
-        /// enlarged. The caller owns the result. On failure the input itself comes back, so a
-        /// caller that disposes the result also disposes the input.
+        /// enlarged. The caller owns the result. On failure null comes back.
         /// </summary>
         private static Bitmap ZoomImage(Bitmap bitmap, int destWidth, int destHeight)
         {
@@ -620,7 +624,7 @@ namespace PELLABEX.Component
             }
             catch (Exception)
             {
-                return bitmap;
+                return null;
             }
 
         }
