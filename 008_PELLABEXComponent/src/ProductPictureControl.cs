@@ -260,9 +260,9 @@ namespace PELLABEX.Component
             itemLastPage.TileStyle.BackColor = GetThemeColor("right_product_page_back_color");
             itemLastPage.TileStyle.BackColor2 = GetThemeColor("right_product_page_back_color");
 
-            // This rule differs from the one in BindDataSource. Here "next" looks enabled whenever
-            // PageCount > 0.
-            itemNextPage.TileStyle.BackgroundImage = PageCount > 0 || PageNumber < PageCount ? Theme.ProductNextImage : Theme.ProductNextImageDisable;
+            // This rule matches the one in BindDataSource. Here "next" looks enabled when the list
+            // is empty or a later page exists.
+            itemNextPage.TileStyle.BackgroundImage = PageCount == 0 || PageNumber < PageCount ? Theme.ProductNextImage : Theme.ProductNextImageDisable;
             itemLastPage.TileStyle.BackgroundImage = PageNumber == 1 || TotalCount == 0 ? Theme.ProductPreImageDisable : Theme.ProductUpImage;
         }
 
@@ -603,11 +603,16 @@ namespace PELLABEX.Component
                                             var path = targetFileName;
                                             Action<Image> loadImage = (img) =>
                                             {
-                                                // The image is assigned on the UI thread. Any
-                                                // picture already on the tile is disposed first, so
-                                                // a late load replaces it without leaking.
+                                                // The image is assigned on the UI thread. A load for
+                                                // a product no longer on the tile is dropped. Any
+                                                // picture already on the tile is disposed first.
                                                 this.UIControlSafeInvoke(() =>
                                                 {
+                                                    if (!ReferenceEquals(item.Tag, s2))
+                                                    {
+                                                        img?.Dispose();
+                                                        return;
+                                                    }
                                                     if (item.ProductImage != null)
                                                     {
                                                         item.ProductImage.Dispose();
@@ -832,7 +837,7 @@ namespace PELLABEX.Component
                                        (bytesCopied, totalBytes) =>
                                        {
                                            if (totalBytes.HasValue)
-                                               LOGGER.Info("Downloading: " + (bytesCopied / totalBytes * 100) + "%");
+                                               LOGGER.Info("Downloading: " + (bytesCopied * 100 / totalBytes) + "%");
                                        },
                                        (header) =>
                                        {
