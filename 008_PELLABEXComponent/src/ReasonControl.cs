@@ -111,14 +111,16 @@ namespace PELLABEX.Component
             {
                 return;
             }
-            // With nothing selected yet, the first tile is handled as if it were tapped, so the
-            // scan below starts from it.
+            // With nothing selected yet, the first tile is handled as if it were tapped and
+            // becomes the selection.
             if (this._currentCheckItem == null && items.Count > 0)
             {
                 MetroTileItem current = items[0] as MetroTileItem;
                 if (current != null)
                 {
                     OnItemMouseUp(current, null);
+                    OnItemCheckedChanged(current, null);
+                    return;
                 }
             }
             for (int i = 0; i < items.Count; i++)
@@ -179,14 +181,16 @@ namespace PELLABEX.Component
             {
                 return;
             }
-            // With nothing selected yet, the first tile is handled as if it were tapped, so the
-            // scan below starts from it.
+            // With nothing selected yet, the first tile is handled as if it were tapped and
+            // becomes the selection.
             if (this._currentCheckItem == null && items.Count > 0)
             {
                 MetroTileItem current = items[0] as MetroTileItem;
                 if (current != null)
                 {
                     OnItemMouseUp(current, null);
+                    OnItemCheckedChanged(current, null);
+                    return;
                 }
             }
             for (int i = 0; i < items.Count; i++)
@@ -394,6 +398,13 @@ namespace PELLABEX.Component
         {
             var curitem = sender as MetroTileItem;
             var curstate = curitem.Description;
+
+            // Arrow tiles only turn pages; their MouseUp has already rebound and selected.
+            var curdata = curitem.Tag as Baseparameter;
+            if (curdata != null && (curdata.Mark == "__PREV__" || curdata.Mark == "__NEXT__"))
+            {
+                return;
+            }
 
             //reset all
             if (itemReason.Items.Count > 0)
