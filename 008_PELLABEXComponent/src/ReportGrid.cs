@@ -196,8 +196,12 @@ namespace PELLABEX.Component
             this.PrimaryGrid.DefaultVisualStyles.CellStyles.Selected.Font = Constant.SMALL_FONT;
             this.PrimaryGrid.DefaultVisualStyles.CellStyles.Selected.TextColor = Color.Black;
 
-            this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background.Color1 = Color.White;
-            this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background.Color2 = Color.White;
+            this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background.Color1 = SkinConfig.Instance.
+                GetColor(Global.Instance.Theme, ThemeGroupEnum.MAIN_GRID, "grid_select_color");
+
+            this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background.Color2 = SkinConfig.Instance.
+                GetColor(Global.Instance.Theme, ThemeGroupEnum.MAIN_GRID, "grid_select_color");
+
             this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Alignment = Alignment.MiddleCenter;
             this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.Font = Constant.SMALL_FONT;
             this.PrimaryGrid.DefaultVisualStyles.CellStyles.SelectedMouseOver.TextColor = Color.Black;
