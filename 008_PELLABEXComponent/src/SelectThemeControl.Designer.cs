@@ -45,10 +45,10 @@ namespace PELLABEX.Component
             this.doubleBufferedTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33444F));
             this.doubleBufferedTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 33.33112F));
             this.doubleBufferedTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 93F));
-            doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX3, 0, 0);
-            doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX1, 0, 0);
+            doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX3, 2, 0);
+            doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX1, 1, 0);
             doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX4, 0, 0);
-            doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX2, 2, 0);
+            doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX2, 3, 0);
             doubleBufferedTableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             doubleBufferedTableLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             doubleBufferedTableLayoutPanel1.Name = "doubleBufferedTableLayoutPanel1";
