@@ -44,12 +44,12 @@ namespace PELLABEX.Component
             if (Common.Global.Instance.ThemeType == Entity.ThemeTypeEnum.暗主题)
             {
                 doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX3, 0, 0);
-                doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX2, 2, 0);
+                doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX2, 1, 0);
             }
             else
             {
                 doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX4, 0, 0);
-                doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX1, 0, 0);
+                doubleBufferedTableLayoutPanel1.Controls.Add(this.touchLabelX1, 1, 0);
             }
         }
 
