@@ -29,6 +29,7 @@ namespace PELLABEX.Component
         private static bool allowClick = true;//菜单按钮锁
 
         public Size DefaultTileSize = new Size(78, 47);
+        private static readonly Font ShortcutTileFont = new Font("微软雅黑", 14, FontStyle.Regular, GraphicsUnit.Point, 134);
         /// <summary>
         /// Starts at 10 and is recounted from the panel height. It sets the skip count, the tile
         /// cap and the slot for 更多.
@@ -267,7 +268,7 @@ namespace PELLABEX.Component
             // With more modules left than tiles fit, a 更多 tile takes the last slot. Example: 12
             // left and ShortcutMaxCount 10 gives 9 real tiles, then 更多, and the other 3 are not
             // shown.
-            if (list2.Count > ShortcutMaxCount)
+            if (ShortcutMaxCount > 0 && list2.Count > ShortcutMaxCount)
             {
                 //保留前9个
                 var m = BuildNewModule(ModuleKeyCode.支付, "更多", null, null, ShortcutMaxCount);
@@ -287,7 +288,7 @@ namespace PELLABEX.Component
                 tileItem.TileStyle.Padding = -2;
                 tileItem.OptionGroup = "ShortcutMenu";
                 item.FontSize = ModuleFont.正常.ToString();
-                tileItem.TileStyle.Font = new Font("微软雅黑", 14, FontStyle.Regular, GraphicsUnit.Point, 134);
+                tileItem.TileStyle.Font = ShortcutTileFont;
                 tileItem.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                 tileItem.TileStyle.TextColor = GetThemeColor("center_btn_fore_color");
                 tileItem.TileStyle.BackColor = tileItem.TileStyle.BackColor2 = GetThemeColor("center_btn_back_color");
@@ -549,12 +550,12 @@ namespace PELLABEX.Component
 
         private void OnShortcutMouseUp(object sender, MouseEventArgs e)
         {
+            if (allowClick == false)
+            {
+                return;
+            }
             try
             {
-                if (allowClick == false)
-                {
-                    return;
-                }
                 // Set before the button test, so right clicks also take and release the lock.
                 allowClick = false;
                 if (e.Button == MouseButtons.Left)
