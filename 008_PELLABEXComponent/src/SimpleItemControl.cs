@@ -34,6 +34,7 @@ namespace PELLABEX.Component
         private int _columns = 1;
         private int _rows = 1;
         private MetroTileItem _selectedItem;
+        private static readonly Font _tileFont = new Font("微软雅黑", 12);
 
         public int ItemHeight { get; set; }
         public int ItemWidth { get; set; }
@@ -104,6 +105,7 @@ namespace PELLABEX.Component
             // A control shorter than one tile would give 0 rows and a page size of 0, so at least
             // one row is kept.
             Rows = Rows == 0 ? 1 : Rows;
+            Columns = Columns == 0 ? 1 : Columns;
             // Tile height is stretched to fill the height evenly. Example: height 140 with 2 rows
             // and space 2 gives 140 / 2 - 2 = 68.
             ItemHeight = Height / Rows - ItemSpace;
@@ -178,7 +180,7 @@ namespace PELLABEX.Component
                     metroTileItem.TileStyle.BorderColor2 = _normalBorderColor;
                     metroTileItem.TitleTextAlignment = ContentAlignment.MiddleCenter;
                     metroTileItem.Checked = false;
-                    metroTileItem.TileStyle.Font = new Font("微软雅黑", 12);
+                    metroTileItem.TileStyle.Font = _tileFont;
                     // Tiles are selected here through MouseDown, not the library's own left-click
                     // check behaviour.
                     metroTileItem.CheckBehavior = eMetroTileCheckBehavior.RightButtonClick;
