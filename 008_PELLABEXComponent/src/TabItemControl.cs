@@ -107,9 +107,9 @@ namespace PELLABEX.Component
                 return;
             }
 
-            // Each column counts as ItemWidth + ItemSpace - 1. Example: width 738, ItemWidth 120
-            // and ItemSpace 0 give 738 / 119 = 6 columns.
-            int widthHalf = ItemWidth + ItemSpace - 1;
+            // Each column counts as ItemWidth + ItemSpace. Example: width 738, ItemWidth 120
+            // and ItemSpace 0 give 738 / 120 = 6 columns.
+            int widthHalf = ItemWidth + ItemSpace;
             if (widthHalf != 0)
             {
                 this.Columns = this.Width / widthHalf;
