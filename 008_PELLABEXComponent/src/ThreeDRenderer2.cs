@@ -49,6 +49,7 @@ namespace PELLABEX.Component
             Rectangle bounds = args.Bounds;
             Brush keysBrush = base.ColorTable.KeysBrush;
             Brush textBrush = base.ColorTable.TextBrush;
+            bool ownsBrushes = false;
             switch (args.Key.Style)
             {
                 case KeyStyle.Dark:
@@ -74,6 +75,7 @@ namespace PELLABEX.Component
                         keysBrush = new SolidBrush(GetThemeColor("vip_keyboard_key_bg_color"));
                         textBrush = new SolidBrush(GetThemeColor("vip_keyboard_fore_color"));
                     }
+                    ownsBrushes = true;
                     break;
 
                 case KeyStyle.Pressed:
@@ -115,6 +117,11 @@ namespace PELLABEX.Component
                 font = DefaultFont2;
             }
             args.Graphics.DrawString(args.Key.Caption, font, textBrush, bounds, this._Format);
+            if (ownsBrushes)
+            {
+                keysBrush.Dispose();
+                textBrush.Dispose();
+            }
         }
 
         /// <summary>
