@@ -107,8 +107,9 @@ namespace PELLABEX.Component
             notify_item.Text = "99+";
             notify_item.ForeColor = Color.White;
             notify_item.Font = new Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            // The badge is added without being hidden, so it shows until Notify is first set;
+            // The badge starts hidden to match Notify;
             // later resizes reposition it only while Notify is true.
+            notify_item.Visible = this._notify;
             this.Controls.Add(notify_item);
 
             this.Style.CornerType = eCornerType.Rounded;
