@@ -34,6 +34,12 @@ namespace PELLABEX.Component
             timer.Interval = 1000;
             timer.Tick += Timer_Tick;
             timer.Start();
+            Disposed += (s, args) =>
+            {
+                timer.Stop();
+                timer.Tick -= Timer_Tick;
+                timer.Dispose();
+            };
 
             //颜色
             BackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TOP_BAR, "main_color");
