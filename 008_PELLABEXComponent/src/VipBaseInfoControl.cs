@@ -412,6 +412,10 @@ namespace PELLABEX.Component
                 {
                     member.ReferMemberId = referMember.Id;
                 }
+                else if (objcx is string)
+                {
+                    member.ReferMemberId = (string)objcx;
+                }
             }
             member.CryTypeNo = cbxCryTypeNo.SelectedValue as string;
             member.CryNo = cbxCryNo.Text.Trim();
@@ -513,7 +517,7 @@ namespace PELLABEX.Component
                 cbxDay.SelectedIndex = 0;
                 btnRetryRead.Visible = false;
 
-                cbxEntity.Checked = Global.Instance.GlobalConfigBoolValue("vip_new_entity_card");
+                cbxEntity.Checked = forceMemberCardNo == "1" || Global.Instance.GlobalConfigBoolValue("vip_new_entity_card");
             }
             catch (Exception exception)
             {
@@ -1065,11 +1069,11 @@ namespace PELLABEX.Component
         private void OntxtNo_TextChanged(object sender, EventArgs e)
         {
             var mobile = ConvertDBCAndSBC.SBCToDBC(txtNo.Text);
+            txtNo.Text = mobile;
             if (mobile.Length > 0)
             {
                 txtNo.SelectionStart = mobile.Length;
             }
-            txtNo.Text = mobile;
 
             if (memberCardEqualMemberNo == "1" && _operation != Operation.修改会员信息)
             {
