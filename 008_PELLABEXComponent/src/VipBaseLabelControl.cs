@@ -191,6 +191,8 @@ namespace PELLABEX.Component
 				switch (detail.Name)
 				{
 					case "__PREV__":
+						item.Symbol = "  \xf04a";
+						item.SymbolSize = 40;
 						item.TitleText = string.Empty;
 						item.ImageIndent = new Point(0, 0);
 						item.ImageTextAlignment = ContentAlignment.MiddleCenter;
