@@ -168,6 +168,7 @@ namespace PELLABEX.Component
             get { return _itemBorderColor; }
             set
             {
+                _itemBorderColor = value;
                 // Only buttons are recoloured here. Labels and the panel keep their border
                 // settings.
                 foreach (var obj in doubleBufferPanelX1.Controls)
@@ -277,6 +278,7 @@ namespace PELLABEX.Component
             // Every field and button is reset to its empty state first, so a refresh never leaves
             // values from the previous member on screen. A null member leaves the panel in that
             // reset state.
+            _member = null;
             InitUi();
             if (member == null)
             {
@@ -354,7 +356,7 @@ namespace PELLABEX.Component
                     // point is copied into a local before the task starts, so the amount logged
                     // and shown is the one that was sent. The adjustment runs on a thread-pool
                     // thread, and the continuation also runs off the UI thread.
-                    Task.Factory.StartNew(() => MemberUtils.Instance.MemberPointAdjust(_member.Id, @"刷卡增加积分", 1, point)).ContinueWith(res =>
+                    Task.Factory.StartNew(() => MemberUtils.Instance.MemberPointAdjust(member.Id, @"刷卡增加积分", 1, point)).ContinueWith(res =>
                     {
                         // The toast is closed first, so it is dismissed whether the adjustment
                         // faulted, failed or succeeded.
@@ -374,7 +376,7 @@ namespace PELLABEX.Component
                                 addPointShowMsg(point);
                                 string info = string.Format(@"门店:{0},[{1}]执行了[刷卡增加积分]操作,会员号为[{2}],调整操作为[{3}],调整积分为[{4}]", Global.Instance.Store.Name,
     Global.Instance.Worker.Name,
-    _member.Mobile,
+    member.Mobile,
     "刷卡积分",
     point);
                                 LogUtils.WriteLog(Core.Utils.LogAction.MEMBER_POINT_RECEIVE, ModuleKeyCode.VIP, info);
