@@ -39,7 +39,7 @@ namespace PELLABEX.Component
             base.OnLoad(e);
 
             // The collection handler is attached only at runtime load, so items added before the
-            // control loads are not placed in the container.
+            // control loads are placed in the container here.
             if (DesignMode)
             {
                 return;
@@ -47,6 +47,13 @@ namespace PELLABEX.Component
 
             // 设置界面事件
             this._items.CollectionChanged += new NotifyCollectionChangedEventHandler(this._items_CollectionChanged);
+            for (int index = 0; index < this._items.Count; index++)
+            {
+                VipTimesConsumeItemControl existingItem = this._items[index];
+                existingItem.Location = new Point(0, index * 44);
+                existingItem.BringToFront();
+                itemContainer.Controls.Add(existingItem);
+            }
         }
 
         private void _items_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -90,7 +97,9 @@ namespace PELLABEX.Component
             int count = Items.Count;
             for (int index = 0; index < count; index++)
             {
+                VipTimesConsumeItemControl removedItem = Items[0];
                 Items.RemoveAt(0);
+                removedItem.Dispose();
             }
             this.itemContainer.Controls.Clear();
             this.itemContainer.Invalidate();
