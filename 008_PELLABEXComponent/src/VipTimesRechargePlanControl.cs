@@ -185,7 +185,7 @@ namespace PELLABEX.Component
             int wc = ItemWidth + ItemSpace - 1;
             if (wc != 0)
             {
-                Columns = this.Width / wc;
+                Columns = Math.Max(1, this.Width / wc);
             }
 
             int hc = ItemHeight + ItemSpace - 1;
@@ -246,9 +246,9 @@ namespace PELLABEX.Component
 
                 this.itemPanel.Items.Clear();
 
-                // Merge edits _dataSource in place. It strips old paging tiles before adding new
-                // ones, so rebinding the same list on every page turn does not pile up markers.
-                var data = TimesCountSchemeMerge.Merge(Rows, Columns, _dataSource, false);
+                // Merge edits its list in place, so it gets a copy and _dataSource keeps plans
+                // only when the same list is rebound on every page turn.
+                var data = TimesCountSchemeMerge.Merge(Rows, Columns, new List<TimesCountScheme>(_dataSource), false);
                 var pageData = ListPager<TimesCountScheme>(data);
 
                 ItemContainer itemContainer = new ItemContainer();
@@ -469,7 +469,7 @@ namespace PELLABEX.Component
                 // pages lose two. The page count is the ceiling of (totalCount - 1) / (perPage -
                 // 2). With 4 tiles per page and 10 plans, that gives (10 - 1 + 2 - 1) / 2 = 5
                 // pages: 3 + 2 + 2 + 2 + 1 plans.
-                totalPage = (totalCount - 1 + (perPage - 2) - 1) / (perPage - 2);
+                totalPage = perPage > 2 ? (totalCount - 1 + (perPage - 2) - 1) / (perPage - 2) : 1;
             }
             if (totalPage > 1)
             {
