@@ -62,6 +62,7 @@ namespace PELLABEX.Component
         public void Init(List<StoreInfo> storeInfoList)
         {
             storeInfos = storeInfoList;
+            chooseCount = 0;
             var emptyColor = Color.Transparent;
             ElementStyle elementStyle = new ElementStyle
             {
