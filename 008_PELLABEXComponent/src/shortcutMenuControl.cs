@@ -321,7 +321,7 @@ namespace PELLABEX.Component
                         }
                         tile.TileStyle.TextColor = Color.White;
                         tile.TileStyle.BackColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_add_back_color");
-                        tile.TileStyle.BorderColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_add_back_color");
+                        tile.TileStyle.BorderColor = tile.TileStyle.BorderColor2 = GetThemeColor("center_container_add_back_color");
                         break;
                     case "数量减":
                         if (string.IsNullOrEmpty(data.Alias) || "➖".Equals(data.Alias))
@@ -340,7 +340,7 @@ namespace PELLABEX.Component
                         }
                         tile.TileStyle.TextColor = Color.White;
                         tile.TileStyle.BackColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_sub_back_color");
-                        tile.TileStyle.BorderColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_sub_back_color");
+                        tile.TileStyle.BorderColor = tile.TileStyle.BorderColor2 = GetThemeColor("center_container_sub_back_color");
                         break;
                     default:
                         string title = string.IsNullOrEmpty(data.Alias) ? data.Name : data.Alias;
@@ -517,9 +517,13 @@ namespace PELLABEX.Component
 
                 tile.TileStyle.BorderWidth = 1;
                 tile.TileStyle.Border = eStyleBorderType.Solid;
-                // This assumes the cashier hotkey list has an entry for the checkout module's key
-                // code, because Find returns null otherwise.
-                tile.Text += "\n" + _hookKeyDataSource.Find((x) => x.Module == data.KeyCode).KeyCode;
+                // The hotkey label is appended only when the cashier hotkey list has an entry for
+                // the checkout module's key code.
+                var checkoutHkItem = _hookKeyDataSource.Find((x) => x.Module == data.KeyCode);
+                if (checkoutHkItem != null)
+                {
+                    tile.Text += "\n" + checkoutHkItem.KeyCode;
+                }
 
                 tile.TileStyle.Class = "MetroTileGroupTitle";
                 tile.TileStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
@@ -624,6 +628,10 @@ namespace PELLABEX.Component
             {
                 var lastShortCutDataSouce = _dataSource.FindAll(x => x.Area.Names(ModuleArea.Left));
                 lastShortCutDataSouce.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
+                if (!Global.Instance.GlobalConfigBoolValue("aiIndentifyenabled"))
+                {
+                    lastShortCutDataSouce.RemoveAll(x => x.Name == "AI识别" || x.Name == "AI学习");
+                }
                 // This skip count must match the insert index used for the "更多" tile. Example:
                 // with 10 slots and 14 left-area modules, 9 are shown plus "更多", and the last 5 by
                 // OrderNo are returned here.
