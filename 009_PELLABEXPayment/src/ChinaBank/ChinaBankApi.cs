@@ -70,7 +70,7 @@ namespace PELLABEX.Payment.ChinaBank
                 string authSystemTraceAudNbrStr = "      ";
                 if (payType == "05")
                 {
-                    authSystemTraceAudNbrStr = refundAuthcNo;
+                    authSystemTraceAudNbrStr = (refundAuthcNo ?? string.Empty).PadRight(6, ' ');
                 }
                 string oldTransDateStr = "        ";
                 if (payType == "05")
