@@ -38,7 +38,7 @@ namespace PELLABEX.Payment.TELTEVAN
                         {
                             cStream.Write(bom, 0, bom.Length);
                             cStream.FlushFinalBlock();
-                            return HttpUtility.UrlEncode(Convert.ToBase64String(mStream.ToArray()).Replace("\\+", ","), iso);
+                            return HttpUtility.UrlEncode(Convert.ToBase64String(mStream.ToArray()).Replace("+", ","), iso);
                         }
                     }
                 }
