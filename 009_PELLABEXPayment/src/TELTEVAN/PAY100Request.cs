@@ -99,7 +99,7 @@ namespace PELLABEX.Payment.TELTEVAN
                                           BranchId,
                                           OrderId,
                                           QRCode,
-                                          Amount,
+                                          Amount.ToString(System.Globalization.CultureInfo.InvariantCulture),
                                           TXCode
                                           );
 
