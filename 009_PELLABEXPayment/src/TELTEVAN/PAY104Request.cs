@@ -59,6 +59,8 @@ namespace PELLABEX.Payment.TELTEVAN
             body.Append($"<TX_INFO>");
             body.Append($"<MONEY>{this.MONEY}</MONEY>");
             body.Append($"<ORDER>{this.ORDER}</ORDER>");
+            if (!string.IsNullOrEmpty(this.REFUND_CODE))
+                body.Append($"<REFUND_CODE>{this.REFUND_CODE}</REFUND_CODE>");
             body.Append($"</TX_INFO>");
             body.Append($"</TX>");
             return body.ToString();
