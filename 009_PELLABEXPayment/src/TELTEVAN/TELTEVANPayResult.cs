@@ -65,7 +65,7 @@ namespace PELLABEX.Payment.TELTEVAN
                         data = txElement
                         .Elements()
                         .Where(z => z.Name.LocalName.ToString().StartsWith(nodeName))
-                        .Select(x => x.Value)
+                        .Select(x => typeof(T) == typeof(XElement) ? (object)x : x.Value)
                         .Cast<T>()
                         .ToList();
                     }
