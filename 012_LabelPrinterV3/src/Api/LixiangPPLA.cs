@@ -285,7 +285,7 @@ namespace LabelPrinterV3.Api
                     foreach (PrinterContent tem in contentList)
                     {
                         //格式化内容
-                        MatchCollection items = Regex.Matches(tem.Text, "#(.*)#");
+                        MatchCollection items = Regex.Matches(tem.Text, "#(.*?)#");
                         for (int j = 0; j < items.Count; j++)
                         {
                             string tempKey = items[j].ToString();
@@ -324,8 +324,10 @@ namespace LabelPrinterV3.Api
                         long borderHeight = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqHeight)) -
                                             borderWeight;
 
+                        double borderX = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble((page - 1)*bqWidth)) +
+                                         DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqHeightRange*(page - 1)));
                         //上下左右固定2个像素
-                        LIXIANGDllPPLA.A_Draw_Box('A', 0, 0, Convert.ToInt32(borderWidth), Convert.ToInt32(borderHeight),
+                        LIXIANGDllPPLA.A_Draw_Box('A', Convert.ToInt32(borderX), 0, Convert.ToInt32(borderWidth), Convert.ToInt32(borderHeight),
                             Convert.ToInt32(borderWeight), Convert.ToInt32(borderWeight));
                     }
 
