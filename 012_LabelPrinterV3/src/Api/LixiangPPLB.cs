@@ -156,7 +156,7 @@ namespace LabelPrinterV3.Api
                         int iDriverLen = 128;
                         byte[] byBuf = new byte[iBufLen];
                         byte[] byDriver = new byte[iDriverLen];
-                        LIXIANGPPLBDll.B_EnumUSB(buf);//列出PC系统内所有USB驱动
+                        LIXIANGPPLBDll.B_EnumUSB(new byte[iLen]);//列出PC系统内所有USB驱动
                         LIXIANGPPLBDll.B_GetUSBDeviceInfo(1, byBuf, out iBufLen, byDriver, out iDriverLen);//获取第一台可用打印机驱动
 
                         // Mode is fixed at 1, so the USB printer is always opened through its
@@ -249,7 +249,7 @@ namespace LabelPrinterV3.Api
                 LIXIANGPPLBDll.B_Set_Labgap(bqHeightDot, gapH);
                 var bqWidthDot = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth));
                 logger.Info("bqWidthDot:<{0}>", bqWidthDot);
-                LIXIANGPPLBDll.B_Set_Labwidth(DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)));
+                LIXIANGPPLBDll.B_Set_Labwidth(DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(barcodeSplitWidth)));
                 // Clears every stored graphic before the job starts so images from an earlier job
                 // are not reused.
                 LIXIANGPPLBDll.B_Del_Pcx("*");
