@@ -175,11 +175,11 @@ namespace LabelPrinterV3.Api
                     List<PrinterContent> commands = ObjectUtils.Copy(template.ContentList);
                     foreach (PrinterContent item in commands)
                     {
-                        // The pattern is greedy, so a text holding two placeholders matches as a
-                        // single span from the first '#' to the last. A key found in allParamTable
+                        // The pattern is lazy, so each placeholder in a text matches on its own
+                        // span. A key found in allParamTable
                         // is first mapped to its data key. A missing or null value blanks the
                         // placeholder, so no raw "#...#" is printed.
-                        MatchCollection mc = Regex.Matches(item.Text, "#(.*)#");
+                        MatchCollection mc = Regex.Matches(item.Text, "#(.*?)#");
                         for (int i = 0; i < mc.Count; i++)
                         {
                             string key = mc[i].ToString();
@@ -493,23 +493,27 @@ namespace LabelPrinterV3.Api
                 foreach (var valueMap in dataList)
                 {
                     // In driver mode the buffer is cleared and the speed, darkness and label size
-                    // are sent again for every record. Only clearing after the print therefore
-                    // does not apply here; the setup is repeated at the start of each record.
-                    int clearResult = WINPSKDll.PTK_ClearBuffer();
-                    logger.Info(string.Format("清空缓存结果：{0}", clearResult));
-                    WINPSKDll.PTK_SetPrintSpeed(4);
-                    WINPSKDll.PTK_SetDarkness(Convert.ToUInt32(density));
-                    WINPSKDll.PTK_SetLabelHeight(Convert.ToUInt32(height), Convert.ToUInt32(gap), 0, false);
-                    WINPSKDll.PTK_SetLabelWidth(Convert.ToUInt32(printLabelWidth));
+                    // are sent again at the start of each physical row. Only clearing after the
+                    // print therefore does not apply here; the setup is repeated for the first
+                    // column of each row, so earlier columns stay in the buffer.
+                    if (tempColumnCount == 1)
+                    {
+                        int clearResult = WINPSKDll.PTK_ClearBuffer();
+                        logger.Info(string.Format("清空缓存结果：{0}", clearResult));
+                        WINPSKDll.PTK_SetPrintSpeed(4);
+                        WINPSKDll.PTK_SetDarkness(Convert.ToUInt32(density));
+                        WINPSKDll.PTK_SetLabelHeight(Convert.ToUInt32(height), Convert.ToUInt32(gap), 0, false);
+                        WINPSKDll.PTK_SetLabelWidth(Convert.ToUInt32(printLabelWidth));
+                    }
                     // Copy per record so that placeholder replacement and mirroring never touch
                     // the shared template.
                     List<PrinterContent> commands = ObjectUtils.Copy(template.ContentList);
                     foreach (PrinterContent item in commands)
                     {
-                        // Placeholder replacement, the same as the port path: greedy match,
+                        // Placeholder replacement, the same as the port path: lazy match,
                         // optional alias through allParamTable, and a blank when the value is
                         // missing.
-                        MatchCollection mc = Regex.Matches(item.Text, "#(.*)#");
+                        MatchCollection mc = Regex.Matches(item.Text, "#(.*?)#");
                         for (int i = 0; i < mc.Count; i++)
                         {
                             string key = mc[i].ToString();
