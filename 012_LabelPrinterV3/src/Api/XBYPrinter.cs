@@ -195,7 +195,7 @@ namespace LabelPrinterV3.Api
                     foreach (PrinterContent ele in paraList)
                     {
                         //改变#....#内的内容
-                        MatchCollection mcCollection = Regex.Matches(ele.Text, "#(.*)#");
+                        MatchCollection mcCollection = Regex.Matches(ele.Text, "#(.*?)#");
                         for (int i = 0; i < mcCollection.Count; i++)
                         {
                             string strKey = mcCollection[i].ToString();
