@@ -7,8 +7,8 @@
 #include "port.h"
 #include "label.h"
 #define PPL(name) ZM_##name
-#define PPL_TEXT const char *
-#define PPL_UTF8(text, buffer) ((text) ? (text) : "")
+#define PPL_TEXT const uint16_t *
+#define PPL_UTF8(text, buffer) label_utf8(text, buffer, sizeof buffer)
 #include "ppl.h"
 
 int OpenPort(int portnum)

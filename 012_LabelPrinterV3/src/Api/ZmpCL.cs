@@ -28,10 +28,10 @@ namespace LabelPrinterV3.Api
         public static extern int ZM_PrintLabel(uint number, uint cpnumber);
 
         /// <summary>
-        /// Strings are marshalled with the default ANSI charset unless the library expects
-        /// otherwise; id_name must be unique per element within a label.
+        /// Strings are marshalled as UTF-16, as the library's W call expects; id_name must be
+        /// unique per element within a label.
         /// </summary>
-        [DllImport("ZMPCL.dll", EntryPoint = "ZM_DrawTextTrueTypeW")]
+        [DllImport("ZMPCL.dll", EntryPoint = "ZM_DrawTextTrueTypeW", CharSet = CharSet.Unicode)]
         public static extern int ZM_DrawTextTrueTypeW(int x, int y, int FHeight, int FWidth, string FType, int Fspin, int FWeight, bool FItalic, bool FUnline, bool FStrikeOut, string id_name, string data);
 
         /// <summary>
