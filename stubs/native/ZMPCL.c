@@ -1,8 +1,8 @@
 /*
  * Stand-in for the 致明兴 label printer library ZMPCL.dll (ZMPCL in LabelPrinterV3, brand 致明兴):
- * OpenPort takes the port's number (1-3 LPT1-3, 4-6 COM1-3, else USB, as the 255 the program
- * gives), a file of that name in the ports folder (port.h); the label's commands are written there
- * (ppl.h).
+ * OpenPort takes the port's number (1-3 LPT1-3, 4-6 COM1-3, else USB, as the 7 the program gives
+ * for USB), a file of that name in the ports folder (port.h); the label's commands are written
+ * there (ppl.h).
  */
 #include "port.h"
 #include "label.h"

@@ -113,9 +113,8 @@ namespace LabelPrinterV3.Api
                 // mm gap gives 40*3 + 2*2 = 124 mm; this value is not passed to the printer.
                 decimal w = bqWidth * bqColNum + bqGap * (bqColNum - 1);
 
-                // The port number is fixed at 255 here, so the mapping in Trans2PrinterPort is not
-                // applied to this call.
-                var p1 = 255;
+                // The port number comes from the mapping in Trans2PrinterPort.
+                var p1 = (int)Trans2PrinterPort(printer);
                 int i = ZMPCL.OpenPort(p1);
                 // OpenPort returns 0 on success; any other code stops the job before the buffer is
                 // touched and is shown to the caller.
@@ -167,9 +166,9 @@ namespace LabelPrinterV3.Api
                     List<PrinterContent> bqContentList = ObjectUtils.Copy(template.ContentList);
                     foreach (var bqContent in bqContentList)
                     {
-                        // The pattern is greedy, so "#A# and #B#" gives one match covering "#A#
-                        // and #B#", not two fields.
-                        MatchCollection mc = Regex.Matches(bqContent.Text, @"#(.*)#");
+                        // The pattern is lazy, so "#A# and #B#" gives two matches, "#A#" and
+                        // "#B#".
+                        MatchCollection mc = Regex.Matches(bqContent.Text, @"#(.*?)#");
                         for (int i2 = 0; i2 < mc.Count; i2++)
                         {
                             string fieldStr = mc[i2].ToString();
