@@ -262,9 +262,6 @@ namespace LabelPrinterV3
                         batchPrice4 = (productExt.BatchPrice4 / 2).ToRound(2);
                         batchPrice5 = (productExt.BatchPrice5 / 2).ToRound(2);
                         batchPrice6 = (productExt.BatchPrice6 / 2).ToRound(2);
-                        // This assignment replaces the halved special price with the full rounded
-                        // one.
-                        specialPrice = productExt.SpecialPrice.ToRound(2);
                     }
                     // Same print count rule as when filling an empty row, except the fallback is
                     // printNum instead of 1.
