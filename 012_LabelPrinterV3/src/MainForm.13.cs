@@ -395,6 +395,7 @@ namespace LabelPrinterV3
                         g.DrawImage(writeableBitmap, rect);
                         pictureBoxEx.Image = image;
                         g.Dispose();
+                        writeableBitmap.Dispose();
                     }
                     catch (Exception e)
                     {
