@@ -862,7 +862,7 @@ namespace LabelPrinterV3
             this.densityCom.Location = new System.Drawing.Point(508, 95);
             this.densityCom.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.densityCom.Maximum = new decimal(new int[] {
-            30,
+            15,
             0,
             0,
             0});

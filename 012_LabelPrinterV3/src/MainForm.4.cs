@@ -220,7 +220,7 @@ namespace LabelPrinterV3
 
                     blackHCom.Value = printer.BlackLineHeight;
                     blackGoPageLengthCom.Value = printer.BlackAttachLength;
-                    densityCom.Value = printer.Density;
+                    densityCom.Value = Math.Min(printer.Density, densityCom.Maximum);
 
                     switch (printer.BarcodeType)
                     {
