@@ -628,20 +628,20 @@ namespace LabelPrinterV3
                 //促销相关
                 allParamTable.Add("#促销方案编号#", "#PromotionSN#");  //商品新属性促销协同明细表中的PromotionSN
                 // The key comes from the attribute's Description() text and the value from its
-                // enum name. The lines below get the same form through implicit ToString during
-                // string concatenation.
+                // enum name. The lines below get the same form through an explicit ToString
+                // call.
                 allParamTable.Add('#' +AttributeCode.PromotionType.Description()+'#', '#' + AttributeCode.PromotionType.ToString() + '#');  //促销类型
                 allParamTable.Add("#促销档期编号#", "#ScheduleSN#");
                 allParamTable.Add("#促销档期名称#", "#ScheduleName#");
-                allParamTable.Add('#' +AttributeCode.OnlyMemberFlag.Description()+'#', '#' + AttributeCode.OnlyMemberFlag + '#');   //会员专享标识
-                allParamTable.Add('#'+AttributeCode.DayType.Description()+'#', '#' + AttributeCode.DayType + '#'); //周期方式(N:不限,D:每天,W:每周几,M:每月几)
-                allParamTable.Add('#'+ AttributeCode.ValidDay.Description()+'#', '#' + AttributeCode.ValidDay + '#'); //促销日期设置
-                allParamTable.Add('#'+ AttributeCode.ValidWeek.Description()+'#', '#' + AttributeCode.ValidWeek + '#'); //促销每周设置
-                allParamTable.Add('#'+AttributeCode.ValidMonth.Description()+'#', '#' + AttributeCode.ValidMonth + '#');//促销每月设置
-                allParamTable.Add('#'+AttributeCode.PriceValue.Description()+'#', '#' + AttributeCode.PriceValue + '#');//促销优惠价格
-                allParamTable.Add('#'+AttributeCode.Discount.Description()+'#', '#' + AttributeCode.Discount + '#');//折扣
-                allParamTable.Add('#'+AttributeCode.DiscountRate.Description()+'#', '#' + AttributeCode.DiscountRate + '#');//折扣率
-                allParamTable.Add('#'+AttributeCode.DiscountOff.Description()+'#', '#' + AttributeCode.DiscountOff + '#');//优惠率
+                allParamTable.Add('#' +AttributeCode.OnlyMemberFlag.Description()+'#', '#' + AttributeCode.OnlyMemberFlag.ToString() + '#');   //会员专享标识
+                allParamTable.Add('#'+AttributeCode.DayType.Description()+'#', '#' + AttributeCode.DayType.ToString() + '#'); //周期方式(N:不限,D:每天,W:每周几,M:每月几)
+                allParamTable.Add('#'+ AttributeCode.ValidDay.Description()+'#', '#' + AttributeCode.ValidDay.ToString() + '#'); //促销日期设置
+                allParamTable.Add('#'+ AttributeCode.ValidWeek.Description()+'#', '#' + AttributeCode.ValidWeek.ToString() + '#'); //促销每周设置
+                allParamTable.Add('#'+AttributeCode.ValidMonth.Description()+'#', '#' + AttributeCode.ValidMonth.ToString() + '#');//促销每月设置
+                allParamTable.Add('#'+AttributeCode.PriceValue.Description()+'#', '#' + AttributeCode.PriceValue.ToString() + '#');//促销优惠价格
+                allParamTable.Add('#'+AttributeCode.Discount.Description()+'#', '#' + AttributeCode.Discount.ToString() + '#');//折扣
+                allParamTable.Add('#'+AttributeCode.DiscountRate.Description()+'#', '#' + AttributeCode.DiscountRate.ToString() + '#');//折扣率
+                allParamTable.Add('#'+AttributeCode.DiscountOff.Description()+'#', '#' + AttributeCode.DiscountOff.ToString() + '#');//优惠率
 
                 // These are the delay choices shown as text. By default the binding selects the
                 // first entry.
