@@ -591,6 +591,7 @@ namespace LabelPrinterV3
             catch (Exception exception)
             {
                 logger.Error(exception, "打印异常");
+                throw;
             }
         }
         #endregion
@@ -655,14 +656,19 @@ namespace LabelPrinterV3
             try
             {
                 var res = ProductPriceLabelUtils.UpdatePriceLabelNum(tickets);
-                // Only a failure reported by the service returns false and shows the message.
+                // A failure reported by the service, or an exception, returns false and shows the message.
                 if (!res.Item1)
                 {
                     MessageBox.Show(this, "更新价签打印次数失败");
                     result = false;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "更新价签打印次数异常");
+                MessageBox.Show(this, "更新价签打印次数失败");
+                result = false;
+            }
             return result;
         }
 
