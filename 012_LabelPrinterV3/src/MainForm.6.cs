@@ -185,10 +185,10 @@ namespace LabelPrinterV3
                             tem.BackColor = tempdata.BackColor;
                             tem.ForeColor = tempdata.ForeColor;
                         }
-                        // The pattern is greedy and each match keeps its # signs. A text such as
-                        // "#A#/#B#" therefore yields the single match "#A#/#B#", and only a text
-                        // with one placeholder is looked up by its own token.
-                        MatchCollection matchs = Regex.Matches(tem.Text, @"#(.*)#");
+                        // The pattern is lazy and each match keeps its # signs. A text such as
+                        // "#A#/#B#" therefore yields the matches "#A#" and "#B#", and each
+                        // placeholder is looked up by its own token.
+                        MatchCollection matchs = Regex.Matches(tem.Text, @"#(.*?)#");
                         for (int i = 0; i < matchs.Count; i++)
                         {
                             string result = matchs[i].ToString();
@@ -294,7 +294,7 @@ namespace LabelPrinterV3
                             if (data.ContainsKey("#BarCode#"))
                             {
 
-                                itemBarCode = data["#BarCode#"].ToString();
+                                itemBarCode = Convert.ToString(data["#BarCode#"]);
                                 if (!string.IsNullOrWhiteSpace(itemBarCode))
                                 {
                                     // QR output is square with tem.Height on each side. The margin
@@ -318,10 +318,12 @@ namespace LabelPrinterV3
                                         try
                                         {
 
-                                            var img = item_barCodeWriter.Write(itemBarCode);
-                                            Rectangle destRect = new Rectangle(temX, temY, tem.Height, tem.Height);
-                                            e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                            e.Graphics.DrawImage(img, destRect);
+                                            using (var img = item_barCodeWriter.Write(itemBarCode))
+                                            {
+                                                Rectangle destRect = new Rectangle(temX, temY, tem.Height, tem.Height);
+                                                e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                e.Graphics.DrawImage(img, destRect);
+                                            }
                                         }
                                         catch (Exception ex)
                                         {
@@ -391,7 +393,7 @@ namespace LabelPrinterV3
                             {
                                 string caseStr;
                                 //只绘制条码的文字部分
-                                caseStr = data["#SubNo#"].ToString();
+                                caseStr = Convert.ToString(data["#SubNo#"]);
 
                                 if (!string.IsNullOrWhiteSpace(caseStr))
                                 {
@@ -411,10 +413,12 @@ namespace LabelPrinterV3
                                         try
                                         {
 
-                                            var img = item_barCodeWriter.Write(caseStr);
-                                            Rectangle destRect = new Rectangle(temX, temY, tem.Height, tem.Height);
-                                            e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                            e.Graphics.DrawImage(img, destRect);
+                                            using (var img = item_barCodeWriter.Write(caseStr))
+                                            {
+                                                Rectangle destRect = new Rectangle(temX, temY, tem.Height, tem.Height);
+                                                e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                e.Graphics.DrawImage(img, destRect);
+                                            }
                                         }
                                         catch (Exception ex)
                                         {
@@ -472,7 +476,7 @@ namespace LabelPrinterV3
                             {
                                 string caseStr;
                                 //只绘制条码的文字部分
-                                caseStr = data["#SpecCode#"].ToString();
+                                caseStr = Convert.ToString(data["#SpecCode#"]);
 
                                 if (!string.IsNullOrWhiteSpace(caseStr))
                                 {
@@ -492,10 +496,12 @@ namespace LabelPrinterV3
                                         try
                                         {
 
-                                            var img = item_barCodeWriter.Write(caseStr);
-                                            Rectangle destRect = new Rectangle(temX, temY, tem.Height, tem.Height);
-                                            e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                            e.Graphics.DrawImage(img, destRect);
+                                            using (var img = item_barCodeWriter.Write(caseStr))
+                                            {
+                                                Rectangle destRect = new Rectangle(temX, temY, tem.Height, tem.Height);
+                                                e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                e.Graphics.DrawImage(img, destRect);
+                                            }
                                         }
                                         catch (Exception ex)
                                         {
@@ -667,9 +673,12 @@ namespace LabelPrinterV3
                                     {
                                         e.Graphics.FillRectangle(brush, rec_itemCost);
                                     }
-                                    e.Graphics.DrawString(arrays[1], paintText, new SolidBrush(tem.ForeColor), rec_itemCost, format);
-                                    paintText.Dispose();
+                                    using (SolidBrush foreBrush = new SolidBrush(tem.ForeColor))
+                                    {
+                                        e.Graphics.DrawString(arrays[1], paintText, foreBrush, rec_itemCost, format);
+                                    }
                                 }
+                                paintText.Dispose();
                             }
                         }
                         else
