@@ -110,14 +110,19 @@ namespace LabelPrinterV3
                     Graphics point = Graphics.FromImage(printImg);
                     if (printBorder)
                     {
-                        for (int ii = 0; ii < dataList.Count; ii++)
+                        col = 1;
+                        row = 1;
+                        for (int ii = 0; ii < Math.Min(printAbleColCount, dataList.Count - i * printAbleColCount); ii++)
                         {
                             int realleft = (bqWidthPixelI + rowSpace) * (col - 1);
                             int realtop = (bqHeightPixelI + colSpace) * (row - 1);
                             // The outline is one dot narrower and shorter than the cell, because
                             // DrawRectangle covers width + 1 pixels; this keeps each border inside
                             // its own cell.
-                            point.DrawRectangle(new Pen(Color.Black), new Rectangle(realleft, realtop, bqWidthPixelI - 1, bqHeightPixelI - 1));
+                            using (Pen pen = new Pen(Color.Black))
+                            {
+                                point.DrawRectangle(pen, new Rectangle(realleft, realtop, bqWidthPixelI - 1, bqHeightPixelI - 1));
+                            }
                             if (col == colNum)
                             {
                                 col = 1;
@@ -176,10 +181,10 @@ namespace LabelPrinterV3
                                 tem.ForeColor = control.ForeColor;
                             }
                             #region 前景文字处理
-                            // The pattern is greedy. In a text holding several placeholders, such
-                            // as "#A# x #B#", it yields one match running from the first '#' to
-                            // the last, and that whole span is looked up as one key.
-                            MatchCollection mc = Regex.Matches(tem.Text, "#(.*)#");
+                            // The pattern is lazy. In a text holding several placeholders, such
+                            // as "#A# x #B#", each placeholder is matched and looked up as its
+                            // own key.
+                            MatchCollection mc = Regex.Matches(tem.Text, "#(.*?)#");
                             for (int j = 0; j < mc.Count; j++)
                             {
                                 string tempText = mc[j].ToString();
@@ -245,15 +250,15 @@ namespace LabelPrinterV3
                                 {
                                     case 90:
                                         actX = (tem.X) + (row - 1) * (bqHeightPixelI) + colSpace * (row - 1) + tem.X;
-                                        actY = (tem.Y) - (col - 1) * (bqWidthPixelI) - colSpace * (col - 1) + tem.Y;
+                                        actY = (tem.Y) - (col - 1) * (bqWidthPixelI) - rowSpace * (col - 1) + tem.Y;
                                         break;
                                     case 180:
                                         actX = (((bqWidthPixelI + rowSpace) * (col - 1)) - tem.X) * -1;
                                         actY = (((bqHeightPixelI + colSpace) * (row - 1)) - tem.Y) * -1 + tem.Y;
                                         break;
                                     case 270:
-                                        actX = (tem.X) - (row - 1) * (bqHeightPixelI) - rowSpace * (row - 1) + tem.X;
-                                        actY = (tem.Y) + (col - 1) * (bqWidthPixelI) + colSpace * (col - 1) + tem.Y;
+                                        actX = (tem.X) - (row - 1) * (bqHeightPixelI) - colSpace * (row - 1) + tem.X;
+                                        actY = (tem.Y) + (col - 1) * (bqWidthPixelI) + rowSpace * (col - 1) + tem.Y;
                                         break;
                                 }
                             }
@@ -295,11 +300,13 @@ namespace LabelPrinterV3
                                             barCodeWriter.Options = para;
                                             try
                                             {
-                                                Bitmap img = barCodeWriter.Write(barCode);
-                                                //将二维码叠加生成在背景上
-                                                Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
-                                                point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                point.DrawImage(img, rect);
+                                                using (Bitmap img = barCodeWriter.Write(barCode))
+                                                {
+                                                    //将二维码叠加生成在背景上
+                                                    Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
+                                                    point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                    point.DrawImage(img, rect);
+                                                }
                                             }
                                             catch (Exception ex)
                                             {
@@ -378,11 +385,13 @@ namespace LabelPrinterV3
                                             barCodeWriter.Options = para;
                                             try
                                             {
-                                                Bitmap img = barCodeWriter.Write(subCode);
-                                                //将二维码叠加生成在背景上
-                                                Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
-                                                point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                point.DrawImage(img, rect);
+                                                using (Bitmap img = barCodeWriter.Write(subCode))
+                                                {
+                                                    //将二维码叠加生成在背景上
+                                                    Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
+                                                    point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                    point.DrawImage(img, rect);
+                                                }
                                             }
                                             catch (Exception ex)
                                             {
@@ -449,11 +458,13 @@ namespace LabelPrinterV3
                                             barCodeWriter.Options = para;
                                             try
                                             {
-                                                Bitmap img = barCodeWriter.Write(specCode);
-                                                //将二维码叠加生成在背景上
-                                                Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
-                                                point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                point.DrawImage(img, rect);
+                                                using (Bitmap img = barCodeWriter.Write(specCode))
+                                                {
+                                                    //将二维码叠加生成在背景上
+                                                    Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
+                                                    point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                    point.DrawImage(img, rect);
+                                                }
                                             }
                                             catch (Exception ex)
                                             {
@@ -625,8 +636,8 @@ namespace LabelPrinterV3
                                         {
                                             point.DrawString(splitText[1], font, sb, realRec, point1);
                                         }
-                                        font.Dispose();
                                     }
+                                    font.Dispose();
                                 }
                                 #endregion
                             }
