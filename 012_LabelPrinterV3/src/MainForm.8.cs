@@ -126,9 +126,9 @@ namespace LabelPrinterV3
                     {
 
                         #region 打印普通信息
-                        // The pattern is greedy, so a text with two placeholders yields one match
-                        // running from the first # to the last one.
-                        MatchCollection mcs = Regex.Matches(tem.Text, "#(.*)#");
+                        // The pattern is lazy, so a text with two placeholders yields one match
+                        // for each placeholder.
+                        MatchCollection mcs = Regex.Matches(tem.Text, "#(.*?)#");
                         for (int i = 0; i < mcs.Count; i++)
                         {
                             string mcs_val = mcs[i].ToString();
@@ -194,7 +194,7 @@ namespace LabelPrinterV3
                                         case 13: barcode_mun = barcodeFormatVal13; break;
                                         default: barcode_mun = barcodeFormatVal1; break;
                                     }
-                                    TSCLIB_DLL.barcode(X.ToString(), Y.ToString(), barcode_mun, stringheight.ToString(), "1", printerBqxz.ToString(), BarcodeLineWidth.ToString() + "1", BarcodeLineWidth.ToString(), str_code);
+                                    TSCLIB_DLL.barcode(X.ToString(), Y.ToString(), barcode_mun, stringheight.ToString(), "1", printerBqxz.ToString(), BarcodeLineWidth.ToString(), BarcodeLineWidth.ToString(), str_code);
                                 }
                             }
                         }
