@@ -154,7 +154,7 @@ namespace LabelPrinterV3
                     }
                     // DrawRectangle covers width + 1 by height + 1 pixels. Subtracting 1 keeps the
                     // right and bottom edges inside the label area.
-                    e.Graphics.DrawRectangle(new Pen(Color.Black), new Rectangle(px, py, bqWidthInch - 1, bqHeightInch - 1));
+                    e.Graphics.DrawRectangle(Pens.Black, new Rectangle(px, py, bqWidthInch - 1, bqHeightInch - 1));
                 }
 
                 // Rotation turns the label about the origin. The translation set first shifts the
@@ -299,10 +299,12 @@ namespace LabelPrinterV3
                                     bw.Options = qrEncodeOption;
                                     try
                                     {
-                                        Bitmap bmp = bw.Write(bcText);
-                                        Rectangle imgDest = new Rectangle(pntX, pntY, content.Height, content.Height);
-                                        e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                        e.Graphics.DrawImage(bmp, imgDest);
+                                        using (Bitmap bmp = bw.Write(bcText))
+                                        {
+                                            Rectangle imgDest = new Rectangle(pntX, pntY, content.Height, content.Height);
+                                            e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                            e.Graphics.DrawImage(bmp, imgDest);
+                                        }
                                     }
                                     catch (Exception ex)
                                     {
@@ -390,10 +392,12 @@ namespace LabelPrinterV3
                                     bw.Options = qrEncodeOption;
                                     try
                                     {
-                                        Bitmap bmp = bw.Write(bcText);
-                                        Rectangle imgDest = new Rectangle(pntX, pntY, content.Height, content.Height);
-                                        e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                        e.Graphics.DrawImage(bmp, imgDest);
+                                        using (Bitmap bmp = bw.Write(bcText))
+                                        {
+                                            Rectangle imgDest = new Rectangle(pntX, pntY, content.Height, content.Height);
+                                            e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                            e.Graphics.DrawImage(bmp, imgDest);
+                                        }
                                     }
                                     catch (Exception ex)
                                     {
@@ -493,10 +497,12 @@ namespace LabelPrinterV3
                                     bw.Options = qrEncodeOption;
                                     try
                                     {
-                                        Bitmap bmp = bw.Write(bcText);
-                                        Rectangle imgDest = new Rectangle(pntX, pntY, content.Height, content.Height);
-                                        e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                        e.Graphics.DrawImage(bmp, imgDest);
+                                        using (Bitmap bmp = bw.Write(bcText))
+                                        {
+                                            Rectangle imgDest = new Rectangle(pntX, pntY, content.Height, content.Height);
+                                            e.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                            e.Graphics.DrawImage(bmp, imgDest);
+                                        }
                                     }
                                     catch (Exception ex)
                                     {
