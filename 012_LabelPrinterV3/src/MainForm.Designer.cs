@@ -698,13 +698,13 @@ namespace LabelPrinterV3
             // 
             // gridColumn35
             // 
-            this.gridColumn35.DataPropertyName = "ExtProperty2";
+            this.gridColumn35.DataPropertyName = "ExtProperty1";
             this.gridColumn35.HeaderText = "属性1";
             this.gridColumn35.Name = "ExtProperty1";
             // 
             // gridColumn36
             // 
-            this.gridColumn36.DataPropertyName = "ExtProperty1";
+            this.gridColumn36.DataPropertyName = "ExtProperty2";
             this.gridColumn36.HeaderText = "属性2";
             this.gridColumn36.Name = "ExtProperty2";
             // 
