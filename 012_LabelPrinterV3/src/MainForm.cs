@@ -424,9 +424,9 @@ namespace LabelPrinterV3
                 // the import is then refused.
                 _currentOpenTem = tfile;
                 var extension = System.IO.Path.GetExtension(tfile);
-                // The extension match is case-sensitive, so ".XLSX" is refused just like any other
-                // type. GetExtension keeps the leading dot, which the list relies on.
-                if (!new string[] { ".xlsx", ".xls" }.Contains(extension))
+                // The extension match ignores case, so ".XLSX" is accepted as well.
+                // GetExtension keeps the leading dot, which the list relies on.
+                if (!new string[] { ".xlsx", ".xls" }.Contains(extension, StringComparer.OrdinalIgnoreCase))
                 {
                     MessageBox.Show("请选择条码商品模板文件，仅能选择后缀为xls,xlsx的文件！");
                     return;
@@ -533,6 +533,7 @@ namespace LabelPrinterV3
             var frmPromotion = new SelectPromotionTicket(selectedStoreId, SelectedAction);
             // Modal, so the main form takes no input while a ticket is being chosen.
             frmPromotion.ShowDialog();
+            frmPromotion.Dispose();
         }
         #endregion
     }
