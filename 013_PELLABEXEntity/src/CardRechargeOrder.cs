@@ -341,24 +341,17 @@ namespace PELLABEX.Entity
         [Ignore]
         public string PayStatusStr
         {
-            // The getter returns the backing field, which starts as an empty string and changes
-            // only through the setter. The property is marked Ignore, so a row loaded from the
-            // database leaves it empty until something assigns it.
+            // The getter returns the original name of the current PayStatus. The property is
+            // marked Ignore, so it is not stored in the database.
             get
             {
-                // This value is a snapshot of PayStatus taken at the last assignment. It does not
-                // follow later changes to PayStatus, so reassign this property after changing
-                // PayStatus if both must agree.
-                return payStatus;
+                // This value always follows the current PayStatus.
+                return PayStatus.Name();
             }
             // The setter ignores the incoming value. Assigning any string, including null, has the
             // same effect: it captures the current PayStatus.
             set
             {
-                // The stored text is the enum member name of PayStatus at the moment of
-                // assignment. During JSON deserialization this depends on property order. If
-                // "payStatusStr" appears before "payStatus" in the input, it captures the default
-                // PayStatus instead of the incoming one.
                 payStatus = PayStatus.Name();
             }
         }
