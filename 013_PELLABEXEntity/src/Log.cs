@@ -111,7 +111,7 @@ namespace PELLABEX.Entity
         /// </summary>
         [JsonProperty(PropertyName = "uploadStatus")]
         [Column("uploadStatus")]
-        public int UploadStatus { get; set; } = -1;
+        public int UploadStatus { get; set; } = 0;
 
         /// <summary>
         /// 异常记录数
