@@ -17,7 +17,6 @@ namespace PELLABEX.Entity.Privilin
         /// <summary>
         /// id
         /// </summary>		
-        [Ignore]
         [Column("id")]
         public string id { get; set; }
 
