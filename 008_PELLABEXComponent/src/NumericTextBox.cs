@@ -17,6 +17,8 @@ namespace PELLABEX.Component
         public event EventHandler OnEnterClick;
         public event EventHandler OnValueChanged;
         private const int WM_RBUTTONDOWN = 0x204;
+        private const int WM_RBUTTONUP = 0x205;
+        private const int WM_CONTEXTMENU = 0x7B;
         private const int WM_GETTEXT = 13;
         private const int WM_GETTEXTLENGTH = 14;
         public bool IsShortcutEnable { get; set; }
@@ -98,7 +100,7 @@ namespace PELLABEX.Component
         protected override void WndProc(ref Message m)
         {
             //屏蔽WM_RBUTTONDOWN
-            if (m.Msg == WM_RBUTTONDOWN && IsShortcutEnable == false)
+            if ((m.Msg == WM_RBUTTONDOWN || m.Msg == WM_RBUTTONUP || m.Msg == WM_CONTEXTMENU) && IsShortcutEnable == false)
             {
                 return;
             }
