@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -74,6 +75,50 @@ namespace PELLABEX.Tests.Server
                 Assert.Equal("104", db.ExecuteScalar<string>("select keycode from pos_module where id = 'm-9'"));
                 Assert.Equal("Space", db.ExecuteScalar<string>("select keyCode from pos_hook_key where id = 'hk-9'"));
                 Assert.Equal(new[] { "Module", "Product" }, db.Fetch<string>("select dataType from pos_data_version order by dataType"));
+            }
+        }
+
+        [Fact]
+        public void TheDownloadScreenAskedAgainFetchesWhatTheServerHoldsNow()
+        {
+            using (var server = new StandIn("Product/product.json", "[{\"id\":\"p-8\",\"no\":\"900008\",\"name\":\"初次商品\"}]"))
+            using (var form = new Form())
+            {
+                var control = new DownloadControl();
+                form.Controls.Add(control);
+                form.Show();
+                bool? success = null;
+                control.Download += (sender, e) => success = e.Success;
+                // 全部下传; the good renamed at the server; 全部下传 again on the same screen
+                foreach (var name in new[] { "初次商品", "改名商品" })
+                {
+                    server.Write("Product/product.json", "[{\"id\":\"p-8\",\"no\":\"900008\",\"name\":\"" + name + "\"}]");
+                    File.SetLastWriteTime(Path.Combine(server.Folder, "master", "Product", "product.json"), DateTime.Now.AddMinutes(name == "初次商品" ? 0 : 1));
+                    success = null;
+                    control.TimerStartDownload(true);
+                    PELLABEX.Tests.Pay.ScanPayTests.Pump(() => success != null);
+                    Assert.True(success);
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        Assert.Equal(name, db.ExecuteScalar<string>("select name from pos_product where id = 'p-8'"));
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void MembersComeDownWhenTheMemberSettingsOfTheSameDownloadKeepThemForOffline()
+        {
+            using (new StandIn(
+                "MemberServer/line.system.set.json", "[{\"id\":\"ls-9\",\"groupName\":\"MEMBER\",\"setKey\":\"memberNotOnLine\",\"setValue\":\"1\"}]",
+                "MemberServer_Member/member.json", "[{\"id\":\"m-9\",\"name\":\"下载会员\",\"mobile\":\"13900000009\"}]"))
+            {
+                Assert.True(Download(false));
+            }
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal("下载会员", db.ExecuteScalar<string>("select name from pos_member where id = 'm-9'"));
+                db.Execute("delete from pos_line_system_set where id = 'ls-9'; delete from pos_member where id = 'm-9'");
             }
         }
 
