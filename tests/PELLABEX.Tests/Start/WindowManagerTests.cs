@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using PELLABEX.Common;
 using PELLABEX.Component;
@@ -61,6 +62,24 @@ namespace PELLABEX.Tests.Start
                 Assert.True(shown);
                 Assert.True(form.Enabled);
             }
+        }
+
+        [Fact]
+        public void A_confirm_asked_from_a_worker_thread_waits_for_the_answer()
+        {
+            var closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(f => f.Close());
+            closer.Start();
+            using (var form = new BaseForm { Width = 800, Height = 600 })
+            {
+                form.Show();
+                Application.DoEvents();
+                var asked = Task.Run(() => DialogForm.ShowConfirm(form, "操作提醒", "导入数据失败，是否清除本地学习数据重新导入？"));
+                PELLABEX.Tests.Pay.ScanPayTests.Pump(() => asked.IsCompleted);
+
+                Assert.False(asked.Result);
+            }
+            closer.Stop();
         }
 
         [Fact]
