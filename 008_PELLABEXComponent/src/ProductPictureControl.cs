@@ -50,6 +50,7 @@ namespace PELLABEX.Component
         bool isAutoReSize = true;
         public ContextMenuStrip contextMenuStrip1;
         private PriceTypeEnum _priceType;//价格类型
+        private string _showPriceType;
         public Action RefreshAi;
 
         private MetroTileItem _selectedItem;
@@ -140,7 +141,7 @@ namespace PELLABEX.Component
         /// <param name="args">参数1:Theme主题包对象、...</param>
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)
         {
-            BindDataSource(_dataSource, _priceType, false);
+            BindDataSource(_dataSource, _priceType, false, false, NewPageNum, _showPriceType);
         }
 
         protected override void OnLoad(EventArgs e)
@@ -171,7 +172,7 @@ namespace PELLABEX.Component
             {
                 // Next page stops at the last page. When PageCount is 0, PageNumber becomes 0.
                 PageNumber = PageCount <= PageNumber ? PageCount : PageNumber + 1;
-                BindDataSource(_dataSource, _priceType, false);
+                BindDataSource(_dataSource, _priceType, false, false, NewPageNum, _showPriceType);
             }
         }
 
@@ -195,7 +196,7 @@ namespace PELLABEX.Component
             {
                 // Previous page never goes below 1.
                 PageNumber = PageNumber <= 1 ? 1 : PageNumber - 1;
-                BindDataSource(_dataSource, _priceType, false);
+                BindDataSource(_dataSource, _priceType, false, false, NewPageNum, _showPriceType);
             }
         }
         /// <summary>
@@ -391,7 +392,7 @@ namespace PELLABEX.Component
                 }
             }
             InitItems();
-            BindDataSource(_dataSource, _priceType, true);
+            BindDataSource(_dataSource, _priceType, true, false, NewPageNum, _showPriceType);
         }
 
         public void ClearChildrenControls(Control parent)
@@ -520,6 +521,7 @@ namespace PELLABEX.Component
         public override void BindDataSource(List<ProductExt> dataSource, PriceTypeEnum priceType, bool newDataSourceFlag = true, bool mallFlag = false, int pageNum = 0, string showPriceType = null)
         {
             this.NewPageNum = pageNum;
+            _showPriceType = showPriceType;
             // Products with this bar code are never shown in the grid.
             dataSource = dataSource?.FindAll(x => x.BarCode != "YSWM888888");
             if (dataSource == null)
