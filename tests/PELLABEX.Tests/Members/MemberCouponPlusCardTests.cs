@@ -75,6 +75,13 @@ namespace PELLABEX.Tests.Members
                 click.Invoke(member, new object[] { tile, EventArgs.Empty });
 
                 Assert.Empty(order.Pays);
+
+                // The coupons loaded again (another member's, or the same member's anew): the card
+                // the cashier sees and taps in the first spot is the new one.
+                panel.BindDataSource(new List<ElecCoupon> { new ElecCoupon { CouponId = "cp2", CouponNo = "E0002", Name = "满减券", DiscountType = 1, DiscountValue = 3m, Selected = true } }, 1, true);
+                click.Invoke(member, new object[] { (ElecCouponControl)panel.GetChildAtPoint(new System.Drawing.Point(5, 15)), EventArgs.Empty });
+
+                Assert.Equal("E0002", Assert.Single(order.Pays).CouponNo);
             }
         }
 
