@@ -104,7 +104,7 @@ namespace PELLABEX.Component
                 var printerTickets = new List<PrinterTicket>();
                 using (var db = Global.Instance.OpenDataBase)
                 {
-                    printerTickets = db.Fetch<PrinterTicket>("where printerId = @0", item.Id);
+                    printerTickets = db.Fetch<PrinterTicket>("where printerId = @0", item.Id)?.FindAll(x => x.PrintTicket == PrintTicketEnum.KitcherTicket.Name());
                 }
 
                 //默认未选中厨打方案
