@@ -109,7 +109,7 @@ namespace PELLABEX.Component
                 List<PrinterTicket> planList = null;
                 using (var db = Global.Instance.OpenDataBase)
                 {
-                    planList = db.Fetch<PrinterTicket>("where printerId = @0", item.Id);
+                    planList = db.Fetch<PrinterTicket>("where printerId = @0", item.Id)?.FindAll(x => x.PrintTicket == PrintTicketEnum.Chuda.Name());
                 }
                 // With no saved tickets, the copy count keeps whatever InitUi and earlier state
                 // left, and no plan is checked.
