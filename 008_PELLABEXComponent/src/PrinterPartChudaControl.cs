@@ -133,6 +133,7 @@ namespace PELLABEX.Component
             catch (Exception ex)
             {
                 LOGGER.Error(ex, "刷新异常");
+                throw;
             }
         }
 
