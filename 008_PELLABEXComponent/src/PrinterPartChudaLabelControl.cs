@@ -76,7 +76,7 @@ namespace PELLABEX.Component
                     item.Name = plan.Id;
                     item.Tag = plan;
                     // Enum.Parse throws when Type is not a KitcherPrintType name or number; in
-                    // RefreshUi that aborts the rest of the load and is only logged.
+                    // RefreshUi that aborts the rest of the load and is logged and rethrown.
                     item.Text = string.Format("{0}-{1}({2})", plan.No, plan.Name, Enum.Parse(typeof(Entity.KitcherPrintType), plan.Type));
                     this.listBoxAdv1.Items.Add(item);
                 }
@@ -127,6 +127,7 @@ namespace PELLABEX.Component
             catch (Exception e)
             {
                 this.LOGGER.Error(e, "更新异常");
+                throw;
             }
         }
 
