@@ -369,7 +369,7 @@ namespace PELLABEX.Component
                 // rows 2 and cols 4 give total 8, and 13 options give (12 + 6 - 1) / 6 = 2 pages.
                 int total = rows * cols;
                 // 计算总页数
-                int pages = total > 2 ? ((dataSource.Count - 1) + (total - 2) - 1) / (total - 2) : 1;
+                int pages = total > 2 && dataSource.Count > total ? ((dataSource.Count - 1) + (total - 2) - 1) / (total - 2) : 1;
                 // 只有一页直接展示
                 if (pages > 1)
                 {
