@@ -32,7 +32,7 @@ namespace PELLABEX.Tests.Component
     /// <summary>
     /// Screens whose jobs rest on the DotNetBar controls as their code uses them: 网店 and
     /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, the exchange
-    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, and 缴款单's lines show the pay mode picked and keep an amount's decimals.
+    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, 缴款单's lines show the pay mode picked and keep an amount's decimals, and a reason list's Down picks its first reason when none is picked.
     /// </summary>
     [Collection("Core database")]
     public class DotNetBarCallersTests
@@ -312,6 +312,18 @@ namespace PELLABEX.Tests.Component
                 box.Text = "127.0.0.1:18440";
 
                 Assert.InRange(box.GetPositionFromCharIndex(0).X, box.Border.PaddingLeft, box.Width);
+            }
+        }
+
+        [Fact]
+        public void DownWithNoReasonChosenChoosesTheFirstReason()
+        {
+            using (var control = new ReasonControl())
+            {
+                control.BindDataSource(new List<Baseparameter> { new Baseparameter { Id = "r1", Name = "客户要求" }, new Baseparameter { Id = "r2", Name = "质量问题" } });
+                control.SelectNext();
+
+                Assert.Equal("r1", control.Value?.Id);
             }
         }
     }
