@@ -41,6 +41,8 @@ namespace PELLABEX.Component
         /// window is resized.
         /// </summary>
         public Size DefaultTileSize = new Size(78, 47);
+        private static readonly System.Drawing.Font ShortcutTileFont = new System.Drawing.Font("微软雅黑", 14, System.Drawing.FontStyle.Regular,
+            System.Drawing.GraphicsUnit.Point, 134);
         /// <summary>
         /// This is the number of visible shortcut slots. It starts at 10 and is recalculated from
         /// the panel height on resize.
@@ -272,7 +274,7 @@ namespace PELLABEX.Component
 
             // When ShortSettingType is "2", no "更多" tile is added, and modules past the cap are
             // simply not shown.
-            if (shortcutdataSouce.Count > ShortcutMaxCount && !showType)
+            if (ShortcutMaxCount > 0 && shortcutdataSouce.Count > ShortcutMaxCount && !showType)
             {
                 
                 Module menu = BuildNewModule(ModuleKeyCode.更多, "更多", null, null, ShortcutMaxCount);
@@ -292,8 +294,7 @@ namespace PELLABEX.Component
                 tile.TileStyle.Padding = -2;
                 tile.OptionGroup = "ShortcutMenu";
                 data.FontSize = "正常";
-                tile.TileStyle.Font = new System.Drawing.Font("微软雅黑", 14, System.Drawing.FontStyle.Regular,
-                    System.Drawing.GraphicsUnit.Point, 134);
+                tile.TileStyle.Font = ShortcutTileFont;
 
                 tile.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                 tile.TileStyle.TextColor = GetThemeColor("center_btn_fore_color");
@@ -649,9 +650,9 @@ namespace PELLABEX.Component
         static bool allowClick = true;
         private void OnShortcutMouseUp(object sender, MouseEventArgs e)
         {
+            if (!allowClick) return;
             try
             {
-                if (!allowClick) return;
                 allowClick = false;
                 if (e.Button == MouseButtons.Left)
                 {
