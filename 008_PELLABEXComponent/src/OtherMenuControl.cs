@@ -358,11 +358,11 @@ namespace PELLABEX.Component
 
         private void OnOtherMouseDown(object sender, MouseEventArgs e)
         {
+            // The flag is static, so it is shared by every instance of this control. While one
+            // tile's handler is running, any re-entrant mouse-down on any tile is ignored.
+            if (!allowClick) return;
             try
             {
-                // The flag is static, so it is shared by every instance of this control. While one
-                // tile's handler is running, any re-entrant mouse-down on any tile is ignored.
-                if (!allowClick) return;
                 allowClick = false;
                 if (e.Button == MouseButtons.Left)
                 {
