@@ -125,6 +125,7 @@ namespace PELLABEX.Component
             // At least one row keeps the division below from dividing by zero. ItemHeight is then
             // stretched to fill the height: 40 / 1 - 0 = 40.
             this.Rows = this.Rows == 0 ? 1 : this.Rows;
+            this.Columns = this.Columns == 0 ? 1 : this.Columns;
 
             //自动计算子项的高度
             this.ItemHeight = this.Height / this.Rows - this.ItemSpace;
