@@ -81,7 +81,7 @@ namespace PELLABEX.Component
 
         /// <summary>
         /// Grid size is worked out once the control has its final size. Example: a width of 443
-        /// with ItemWidth 83 and ItemSpace 2 gives 443 / 84 = 5 columns.
+        /// with ItemWidth 83 and ItemSpace 2 gives 443 / 85 = 5 columns.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -90,7 +90,7 @@ namespace PELLABEX.Component
             if (this.DesignMode)
                 return;
 
-            int width = (this.ItemWidth + this.ItemSpace - 1);
+            int width = (this.ItemWidth + this.ItemSpace);
             if (width != 0)
             {
                 this.Columns = this.Width / width;
