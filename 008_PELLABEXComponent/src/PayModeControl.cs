@@ -45,7 +45,7 @@ namespace PELLABEX.Component
 			set
 			{
 				// A negative value falls back to 1, but 0 is accepted as it stands. OnLoad repairs
-				// a zero Rows, not a zero Columns.
+				// a zero Rows or Columns.
 				_columns = value < 0 ? 1 : value;
 			}
 		}
@@ -100,6 +100,7 @@ namespace PELLABEX.Component
         private Image yunshanfuImage = Properties.Resources.icon_UnionPay;
         private Image szhbImage= Properties.Resources.szhb;
         private Image yzfImage = Properties.Resources.yzf;
+        private static readonly Font _tileFont = new Font("微软雅黑", 12);
 
         private IContainer components = null;
         private ItemPanel itemPanel;
@@ -141,9 +142,9 @@ namespace PELLABEX.Component
 			base.OnLoad(e);
 			if (DesignMode)
 				return;
-            // Each cell is taken as the item size plus spacing minus 1. For example, width 443 /
-            // (83+2-1=84) gives 5 columns.
-            int width = ItemWidth + ItemSpace - 1;
+            // Each column is taken as the item width plus spacing. For example, width 443 /
+            // (83+2=85) gives 5 columns.
+            int width = ItemWidth + ItemSpace;
             if (width != 0)
                 Columns = this.Width / width;
             int height = ItemHeight + ItemSpace - 1;
@@ -152,6 +153,7 @@ namespace PELLABEX.Component
             // A control shorter than one tile would yield 0 rows, and then the division below
             // would divide by zero.
             Rows = Rows == 0 ? 1 : Rows;
+            Columns = Columns == 0 ? 1 : Columns;
 			// Tile height is stretched so the rows fill the control exactly. For example, height
 			// 58 with 1 row gives 58-2 = 56.
 			ItemHeight = this.Height / Rows - ItemSpace;
@@ -246,7 +248,7 @@ namespace PELLABEX.Component
                     item.TileStyle.BorderColor2 = _normalBorderColor;
                     item.TitleTextAlignment = ContentAlignment.MiddleCenter;
                     item.Checked = false;
-                    item.TileStyle.Font = new Font("微软雅黑", 12);
+                    item.TileStyle.Font = _tileFont;
                     item.TileSize = new Size(ItemWidth, ItemHeight);
                     item.TileStyle.TextAlignment = eStyleTextAlignment.Center;
                     item.TileStyle.TextLineAlignment = eStyleTextAlignment.Center;
