@@ -23,6 +23,7 @@ namespace PELLABEX.Component
 
         private Color _normalFontColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.Store, "text_font_color2");
         private Color _normalBorderColor = Color.FromArgb(224, 224, 224);
+        private static readonly Font _tileFont = new Font("微软雅黑", 12.0F);
 
         public int ItemHeight { get; set; } = 100;
         public int ItemWidth { get; set; } = 100;
@@ -117,7 +118,7 @@ namespace PELLABEX.Component
                     button.TileStyle.BorderColor2 = _normalBorderColor;
                     button.TitleTextAlignment = ContentAlignment.MiddleCenter;
                     button.Checked = false;
-                    button.TileStyle.Font = new Font("微软雅黑", 12.0F);
+                    button.TileStyle.Font = _tileFont;
                     button.TileSize = new Size(ItemWidth, ItemHeight);
                     button.TileStyle.TextAlignment = eStyleTextAlignment.Center;
                     button.TileStyle.TextLineAlignment = eStyleTextAlignment.Center;
