@@ -16,6 +16,7 @@ using PELLABEX.Template.Report;
 using PELLABEX.Template.Tabs;
 using PELLABEX.Tests.Core;
 using Xunit;
+using Module = PELLABEX.Entity.Module;
 
 namespace PELLABEX.Tests.Till
 {
@@ -113,6 +114,38 @@ namespace PELLABEX.Tests.Till
                 Assert.All(keys, x => Assert.True(panel.ClientRectangle.Contains(x.Bounds), x.Text + " " + x.Bounds));
             }
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
+        }
+
+        [Fact]
+        public void WithNoCashierHotkeyTheKeyColumnStillShowsItsCheckoutKey()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_hook_key");
+                db.Insert(new Module { Id = "t-checkout", Area = "结账", Name = "结账", Alias = "结账", KeyCode = "结账", OrderNo = 1, Enable = 1 });
+            }
+            HookKey.ReloadHookKey();
+            DataCacheManager.GetCacheList<Module>(DataCacheEnum.Module, true);
+            try
+            {
+                var keys = new ShortcutMenuControl { Dock = DockStyle.Fill };
+                using (var host = new Form { Width = 100, Height = 768 })
+                {
+                    host.Controls.Add(keys);
+                    host.Show();
+                    var panel = (ItemPanel)typeof(ShortcutMenuControl).GetField("checkoutItemPanel", Hidden).GetValue(keys);
+
+                    Assert.Equal("结\n账", Assert.Single(((ItemContainer)panel.Items[0]).SubItems.Cast<BaseItem>()).Text);
+                }
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_module where id = 't-checkout'");
+                }
+                DataCacheManager.GetCacheList<Module>(DataCacheEnum.Module, true);
+            }
         }
 
         [Fact]
