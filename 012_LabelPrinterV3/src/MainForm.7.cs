@@ -287,7 +287,7 @@ namespace LabelPrinterV3
                             {
                                 if (ht.ContainsKey("#BarCode#"))
                                 {
-                                    string barCode = ht["#BarCode#"].ToString();
+                                    string barCode = Convert.ToString(ht["#BarCode#"]);
                                     if (!string.IsNullOrWhiteSpace(barCode))
                                     {
                                         if (printer.BarcodeType == BarcodeTypeEnum.二维码)
@@ -374,7 +374,7 @@ namespace LabelPrinterV3
                             {
                                 if (ht.ContainsKey("#SubNo#"))
                                 {
-                                    string subCode = ht["#SubNo#"].ToString();
+                                    string subCode = Convert.ToString(ht["#SubNo#"]);
                                     if (!string.IsNullOrWhiteSpace(subCode))
                                     {
                                         if (printer.BarcodeType == BarcodeTypeEnum.二维码)
@@ -447,7 +447,7 @@ namespace LabelPrinterV3
                             {
                                 if (ht.ContainsKey("#SpecCode#"))
                                 {
-                                    string specCode = ht["#SpecCode#"].ToString();
+                                    string specCode = Convert.ToString(ht["#SpecCode#"]);
                                     if (!string.IsNullOrWhiteSpace(specCode))
                                     {
                                         if (printer.BarcodeType == BarcodeTypeEnum.二维码)
