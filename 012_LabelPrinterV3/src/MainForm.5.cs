@@ -116,7 +116,7 @@ namespace LabelPrinterV3
                         var findTemplate = template.ContentList.Find(x => x.Name == printTemplate.Name);
                         if (findTemplate != null)
                             printTemplate.Align = findTemplate.Align;
-                        MatchCollection matchCollection = Regex.Matches(printTemplate.Text, @"#(.*)#");
+                        MatchCollection matchCollection = Regex.Matches(printTemplate.Text, @"#(.*?)#");
                         for (int i = 0; i < matchCollection.Count; i++)
                         {
                             string key = matchCollection[i].ToString();
