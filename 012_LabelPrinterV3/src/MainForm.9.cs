@@ -896,9 +896,9 @@ namespace LabelPrinterV3
             {
                 return;
             }
-            // The pattern is greedy and '.' does not cross line breaks. On one line it matches
-            // from the first '#' to the last, so the rule is one placeholder per field.
-            MatchCollection mcs = Regex.Matches(content.Text, @"#(.*)#");
+            // The pattern is lazy and '.' does not cross line breaks, so each placeholder of a
+            // field is matched on its own.
+            MatchCollection mcs = Regex.Matches(content.Text, @"#(.*?)#");
             for (int idx = 0; idx < mcs.Count; idx++)
             {
                 string key = mcs[idx].ToString();
