@@ -113,7 +113,7 @@ namespace LabelPrinterV3
         {
             // Enter, or Ctrl+J as sent by some scanners, runs the search. An exact code hit is
             // ticked and handed to the caller at once, and the box is cleared for the next scan.
-            if (e.KeyCode == Keys.Enter || (e.KeyCode == (Keys.J | Keys.Control)))
+            if (e.KeyCode == Keys.Enter || (e.KeyData == (Keys.J | Keys.Control)))
             {
                 DoQuery();
                 this.superGridControl1.Refresh();
