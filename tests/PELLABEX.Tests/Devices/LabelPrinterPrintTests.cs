@@ -33,7 +33,7 @@ namespace PELLABEX.Tests.Devices
             };
         }
 
-        private static void Print(PrinterObject printer)
+        private static void Print(PrinterObject printer, PrinterTemplate template = null)
         {
             printer.PrinterType = PrinterTypeEnum.标签机;
             printer.BrandName = PrinterBrandEnum.TSC.Name();
@@ -44,7 +44,7 @@ namespace PELLABEX.Tests.Devices
             using (var form = new global::LabelPrinterV3.MainForm())
             {
                 typeof(global::LabelPrinterV3.MainForm).GetMethod("Print", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(PrinterObject), typeof(PrinterTemplate), typeof(List<Hashtable>) }, null)
-                    .Invoke(form, new object[] { printer, Template(), TwoProducts() });
+                    .Invoke(form, new object[] { printer, template ?? Template(), TwoProducts() });
             }
         }
 
@@ -86,6 +86,25 @@ namespace PELLABEX.Tests.Devices
                 Assert.Contains("品名:香蕉", tspl);
                 Assert.Contains("\"6901234500011\"", tspl);
                 Assert.Contains("PRINT 1,1", tspl);
+            }
+        }
+
+        [Fact]
+        public void A_text_with_two_fields_prints_both_and_the_barcode_keeps_its_bar_width_through_the_tsc_library()
+        {
+            var template = Template();
+            template.ContentList[0].Text = "#品名# #条码#";
+            template.Control.BarcodeLineWidth = 2;
+            using (var listener = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+            {
+                var printer = new PrinterObject { PortType = PortType.驱动 };
+                printer.Data["drive"] = listener.Address;
+                Print(printer, template);
+
+                string tspl = listener.WaitForText("苹果", "香蕉", "PRINT 1,1");
+                Assert.Contains("苹果 6901234500011", tspl);
+                Assert.Contains("香蕉 6901234500028", tspl);
+                Assert.Contains(",2,2,\"6901234500011\"", tspl);
             }
         }
     }
