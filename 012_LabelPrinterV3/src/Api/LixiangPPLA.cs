@@ -148,7 +148,7 @@ namespace LabelPrinterV3.Api
                         byte[] deviceName = new byte[bufLen];
                         byte[] devicePath = new byte[deviceLen];
 
-                        LIXIANGDllPPLA.A_EnumUSB(pData);
+                        LIXIANGDllPPLA.A_EnumUSB(new byte[nLen]);
                         LIXIANGDllPPLA.A_GetUSBDeviceInfo(1, deviceName, out bufLen, devicePath, out deviceLen);
 
                         nMode = 1;
