@@ -271,10 +271,8 @@ namespace LabelPrinterV3.Api
                     var targetList = ObjectUtils.Copy<List<PrinterContent>>(template.ContentList);
                     foreach (var tem in targetList)
                     {
-                        // The pattern is greedy, so "#A# x #B#" yields one match spanning both
-                        // markers; keep one placeholder per content text or the whole span is
-                        // replaced as a single key.
-                        MatchCollection mc = Regex.Matches(tem.Text, "#(.*)#");
+                        // The pattern is lazy, so "#A# x #B#" yields one match per marker pair.
+                        MatchCollection mc = Regex.Matches(tem.Text, "#(.*?)#");
                         for (int j = 0; j < mc.Count; j++)
                         {
                             var key = mc[j].ToString();
@@ -300,8 +298,7 @@ namespace LabelPrinterV3.Api
                     }
 
                     // The border is inset by its own thickness of 4 dots so the right and bottom
-                    // lines stay on the label; it is drawn only at the origin, so with several
-                    // columns it frames only the first label.
+                    // lines stay on the label; it starts at the current column's left edge.
                     if (borderPrint)
                     {
                         //一个点的厚度
@@ -309,7 +306,8 @@ namespace LabelPrinterV3.Api
                         //打印线之间的偏差
                         var boffset = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)) - w;
                         var hoffset = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqHeight)) - w;
-                        LIXIANGPPLBDll.B_Draw_Box(0, 0, w, Convert.ToInt32(boffset), Convert.ToInt32(hoffset));
+                        var bx = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((currentLabelColumnPos - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(columnLength * (currentLabelColumnPos - 1)));
+                        LIXIANGPPLBDll.B_Draw_Box(bx, 0, w, Convert.ToInt32(bx + boffset), Convert.ToInt32(hoffset));
                     }
                     foreach (var tem in targetList)
                     {
