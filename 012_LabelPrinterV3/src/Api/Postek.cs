@@ -158,7 +158,7 @@ namespace LabelPrinterV3.Api
                         break;
                 }
                 CDFPSKDll.PTK_SetLabelHeight(Convert.ToUInt32(height), Convert.ToUInt32(gap), 0, false);
-                CDFPSKDll.PTK_SetLabelWidth(Convert.ToUInt32(DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth))));
+                CDFPSKDll.PTK_SetLabelWidth(Convert.ToUInt32(DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(contentWidth))));
                 // Text rotation code for the driver call. 1 is the normal direction and 3 is used
                 // for a 180° label, while barcodes use 0 and 2 in bqDirect.
                 var direction = 1;
@@ -483,7 +483,7 @@ namespace LabelPrinterV3.Api
                         gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(blackLineHeight));
                         break;
                 }
-                int printLabelWidth = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth));
+                int printLabelWidth = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(contentWidth));
                 var direction = 1;
                 if (bqDirec == 180)
                 {
