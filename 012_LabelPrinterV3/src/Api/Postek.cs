@@ -206,7 +206,8 @@ namespace LabelPrinterV3.Api
                         uint lineWidth = 4;
                         long boundX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)) - lineWidth;
                         long boundY = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqHeight)) - lineWidth;
-                        CDFPSKDll.PTK_DrawRectangle(0, 0, lineWidth, Convert.ToUInt32(boundX), Convert.ToUInt32(boundY));
+                        long boundLeft = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((tempColumnCount - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeWeight * (tempColumnCount - 1)));
+                        CDFPSKDll.PTK_DrawRectangle(Convert.ToUInt32(boundLeft), 0, lineWidth, Convert.ToUInt32(boundLeft + boundX), Convert.ToUInt32(boundY));
                     }
                     foreach (PrinterContent item in commands)
                     {
@@ -539,7 +540,8 @@ namespace LabelPrinterV3.Api
                         uint lineWidth = 4;
                         long boundX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)) - lineWidth;
                         long boundY = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqHeight)) - lineWidth;
-                        WINPSKDll.PTK_DrawRectangle(0, 0, lineWidth, Convert.ToUInt32(boundX), Convert.ToUInt32(boundY));
+                        long boundLeft = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((tempColumnCount - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeWeight * (tempColumnCount - 1)));
+                        WINPSKDll.PTK_DrawRectangle(Convert.ToUInt32(boundLeft), 0, lineWidth, Convert.ToUInt32(boundLeft + boundX), Convert.ToUInt32(boundY));
                     }
                     foreach (PrinterContent item in commands)
                     {
