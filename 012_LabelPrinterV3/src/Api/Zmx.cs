@@ -110,7 +110,7 @@ namespace LabelPrinterV3.Api
                 int blackLineHeight = printer.BlackLineHeight;
                 int blackAttachLength = printer.BlackAttachLength;
                 // Total width across all columns, for example 40 mm labels in 3 columns with a 2
-                // mm gap gives 40*3 + 2*2 = 124 mm; this value is not passed to the printer.
+                // mm gap gives 40*3 + 2*2 = 124 mm; this is the print width sent to the printer.
                 decimal w = bqWidth * bqColNum + bqGap * (bqColNum - 1);
 
                 // The port number comes from the mapping in Trans2PrinterPort.
@@ -146,7 +146,7 @@ namespace LabelPrinterV3.Api
                 }
 
                 ZMPCL.ZM_SetLabelHeight(Convert.ToUInt32(bqH), Convert.ToUInt32(gapH));
-                ZMPCL.ZM_SetLabelWidth(Convert.ToUInt32(DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqWidth))));
+                ZMPCL.ZM_SetLabelWidth(Convert.ToUInt32(DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(w))));
 
                 // Text direction 1 is upright and 3 is used for a label rotated 180 degrees;
                 // barcodes use the separate bqDirection values 0 and 2.
