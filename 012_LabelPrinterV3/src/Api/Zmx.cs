@@ -192,8 +192,7 @@ namespace LabelPrinterV3.Api
                         }
                     }
 
-                    // The border covers only the first column's label width, not the other
-                    // columns.
+                    // The border frames the current column's label.
                     if (template.Control.PrintBorder)
                     {
                         uint thickness = 4;
@@ -201,7 +200,8 @@ namespace LabelPrinterV3.Api
                         // inside the label.
                         long ex = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqWidth)) - thickness;
                         long ey = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqPaperHeight)) - thickness;
-                        ZMPCL.ZM_DrawRectangle(0, 0, thickness, Convert.ToUInt32(ex), Convert.ToUInt32(ey));
+                        long sx = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble((paperCol - 1) * bqWidth)) + DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqGap * (paperCol - 1)));
+                        ZMPCL.ZM_DrawRectangle(Convert.ToUInt32(sx), 0, thickness, Convert.ToUInt32(sx + ex), Convert.ToUInt32(ey));
                     }
                     foreach (var bqContent in bqContentList)
                     {
