@@ -225,11 +225,12 @@ namespace LabelPrinterV3.Api
                     if (printBorder)
                     {
                         // The box is drawn 4 dots inside the label on each edge, using the label's
-                        // own width rather than the full multi-column width.
+                        // own width from the current column's left edge.
                         var whitePixels = 4; //上、左、右、下空白像素点数
                         int rec_width = DpiUtils.MillimetersToDots(icon, System.Convert.ToDouble(bqWidth)) - whitePixels;
                         int rec_height = DpiUtils.MillimetersToDots(icon, System.Convert.ToDouble(bqHeight)) - whitePixels;
-                        PrinterDll.BPLA_PrintBox(0, 0, rec_width, rec_height, whitePixels, whitePixels, 0);
+                        int rec_x = DpiUtils.MillimetersToDots(icon, (double)((iCollen - 1) * bqWidth)) + DpiUtils.MillimetersToDots(icon, (double)(labelColumnLength * (decimal)(iCollen - 1)));
+                        PrinterDll.BPLA_PrintBox(rec_x, 0, rec_width, rec_height, whitePixels, whitePixels, 0);
                     }
 
                     //打印元素
