@@ -87,11 +87,15 @@ namespace LabelPrinterV3
                 if (printBorder)
                 {
                     int boxMargin = 4;
-                    // The box covers only the first column's width and height, less the 4-dot line
+                    // Each column's box covers one label's width and height, less the 4-dot line
                     // thickness, so the line stays inside that label.
                     int boxWidth = DpiUtils.MillimetersToDots(drive,Convert.ToDouble(bqWidth)) - boxMargin;
                     int boxHeight= DpiUtils.MillimetersToDots(drive, Convert.ToDouble(bqHeight)) - boxMargin;
-                    cmd.AppendLine(String.Format("BOX 0, 0,{0},{1},{2},{3}", boxWidth, boxHeight, boxMargin, 0));
+                    for (int col = 0; col < labelColumnNum; col++)
+                    {
+                        int boxX = DpiUtils.MillimetersToDots(drive, Convert.ToDouble(col * bqWidth)) + DpiUtils.MillimetersToDots(drive, Convert.ToDouble(labelColumnLength * col));
+                        cmd.AppendLine(String.Format("BOX {0}, 0,{1},{2},{3},{4}", boxX, boxX + boxWidth, boxHeight, boxMargin, 0));
+                    }
                 }
                 //设置一行打印数量
                 int labelNum = 1;
