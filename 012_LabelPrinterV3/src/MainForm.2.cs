@@ -97,6 +97,7 @@ namespace LabelPrinterV3
 
             var form = new SelectProductPriceLabelForm(selectedStoreId, selectLabelFormOnSaveAction);
             form.ShowDialog();
+            form.Dispose();
         }
 
         #endregion
@@ -361,6 +362,7 @@ namespace LabelPrinterV3
 
             SelectAdjustPriceOrder adjustPriceOrder = new SelectAdjustPriceOrder(selectedStoreId, selectLabelFormOnSaveAction);
             adjustPriceOrder.ShowDialog();
+            adjustPriceOrder.Dispose();
         }
 
         #endregion
@@ -453,6 +455,7 @@ namespace LabelPrinterV3
             });
 
             form.ShowDialog();
+            form.Dispose();
         }
 
         #endregion
