@@ -713,8 +713,8 @@ namespace LabelPrinterV3
                     ".tem"
                 };
                 var fileExtension = Path.GetExtension(filePath);
-                // The comparison is case-sensitive, so a file ending in ".TEM" is rejected.
-                if (!fileNames.Contains(fileExtension))
+                // The comparison ignores case, so a file ending in ".TEM" is accepted as well.
+                if (!fileNames.Contains(fileExtension, StringComparer.OrdinalIgnoreCase))
                 {
                     MessageBox.Show("请选择模板文件，仅能选择后缀为tem的文件！");
                     return;
