@@ -50,6 +50,7 @@ namespace PELLABEX.Component
         bool isAutoReSize = true;
         public ContextMenuStrip contextMenuStrip1;
         private PriceTypeEnum _priceType;//价格类型
+        private string _showPriceType;
         public Action RefreshAi;
 
         private MetroTileItem _selectedItem;
@@ -140,7 +141,7 @@ namespace PELLABEX.Component
         /// <param name="args">参数1:Theme主题包对象、...</param>
         protected void ThemeChangeEventNotify(object sender, MsgEventArgs args)
         {
-            BindDataSource(_dataSource, _priceType, false);
+            BindDataSource(_dataSource, _priceType, false, false, NewPageNum, _showPriceType);
         }
 
         protected override void OnLoad(EventArgs e)
@@ -171,7 +172,7 @@ namespace PELLABEX.Component
             {
                 // Next page stops at the last page. When PageCount is 0, PageNumber becomes 0.
                 PageNumber = PageCount <= PageNumber ? PageCount : PageNumber + 1;
-                BindDataSource(_dataSource, _priceType, false);
+                BindDataSource(_dataSource, _priceType, false, false, NewPageNum, _showPriceType);
             }
         }
 
@@ -195,7 +196,7 @@ namespace PELLABEX.Component
             {
                 // Previous page never goes below 1.
                 PageNumber = PageNumber <= 1 ? 1 : PageNumber - 1;
-                BindDataSource(_dataSource, _priceType, false);
+                BindDataSource(_dataSource, _priceType, false, false, NewPageNum, _showPriceType);
             }
         }
         /// <summary>
@@ -260,9 +261,9 @@ namespace PELLABEX.Component
             itemLastPage.TileStyle.BackColor = GetThemeColor("right_product_page_back_color");
             itemLastPage.TileStyle.BackColor2 = GetThemeColor("right_product_page_back_color");
 
-            // This rule differs from the one in BindDataSource. Here "next" looks enabled whenever
-            // PageCount > 0.
-            itemNextPage.TileStyle.BackgroundImage = PageCount > 0 || PageNumber < PageCount ? Theme.ProductNextImage : Theme.ProductNextImageDisable;
+            // This rule matches the one in BindDataSource. Here "next" looks enabled when the list
+            // is empty or a later page exists.
+            itemNextPage.TileStyle.BackgroundImage = PageCount == 0 || PageNumber < PageCount ? Theme.ProductNextImage : Theme.ProductNextImageDisable;
             itemLastPage.TileStyle.BackgroundImage = PageNumber == 1 || TotalCount == 0 ? Theme.ProductPreImageDisable : Theme.ProductUpImage;
         }
 
@@ -391,7 +392,7 @@ namespace PELLABEX.Component
                 }
             }
             InitItems();
-            BindDataSource(_dataSource, _priceType, true);
+            BindDataSource(_dataSource, _priceType, true, false, NewPageNum, _showPriceType);
         }
 
         public void ClearChildrenControls(Control parent)
@@ -520,6 +521,7 @@ namespace PELLABEX.Component
         public override void BindDataSource(List<ProductExt> dataSource, PriceTypeEnum priceType, bool newDataSourceFlag = true, bool mallFlag = false, int pageNum = 0, string showPriceType = null)
         {
             this.NewPageNum = pageNum;
+            _showPriceType = showPriceType;
             // Products with this bar code are never shown in the grid.
             dataSource = dataSource?.FindAll(x => x.BarCode != "YSWM888888");
             if (dataSource == null)
@@ -603,11 +605,16 @@ namespace PELLABEX.Component
                                             var path = targetFileName;
                                             Action<Image> loadImage = (img) =>
                                             {
-                                                // The image is assigned on the UI thread. Any
-                                                // picture already on the tile is disposed first, so
-                                                // a late load replaces it without leaking.
+                                                // The image is assigned on the UI thread. A load for
+                                                // a product no longer on the tile is dropped. Any
+                                                // picture already on the tile is disposed first.
                                                 this.UIControlSafeInvoke(() =>
                                                 {
+                                                    if (!ReferenceEquals(item.Tag, s2))
+                                                    {
+                                                        img?.Dispose();
+                                                        return;
+                                                    }
                                                     if (item.ProductImage != null)
                                                     {
                                                         item.ProductImage.Dispose();
@@ -832,7 +839,7 @@ namespace PELLABEX.Component
                                        (bytesCopied, totalBytes) =>
                                        {
                                            if (totalBytes.HasValue)
-                                               LOGGER.Info("Downloading: " + (bytesCopied / totalBytes * 100) + "%");
+                                               LOGGER.Info("Downloading: " + (bytesCopied * 100 / totalBytes) + "%");
                                        },
                                        (header) =>
                                        {

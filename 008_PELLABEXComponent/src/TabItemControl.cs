@@ -107,9 +107,9 @@ namespace PELLABEX.Component
                 return;
             }
 
-            // Each column counts as ItemWidth + ItemSpace - 1. Example: width 738, ItemWidth 120
-            // and ItemSpace 0 give 738 / 119 = 6 columns.
-            int widthHalf = ItemWidth + ItemSpace - 1;
+            // Each column counts as ItemWidth + ItemSpace. Example: width 738, ItemWidth 120
+            // and ItemSpace 0 give 738 / 120 = 6 columns.
+            int widthHalf = ItemWidth + ItemSpace;
             if (widthHalf != 0)
             {
                 this.Columns = this.Width / widthHalf;
@@ -125,6 +125,7 @@ namespace PELLABEX.Component
             // At least one row keeps the division below from dividing by zero. ItemHeight is then
             // stretched to fill the height: 40 / 1 - 0 = 40.
             this.Rows = this.Rows == 0 ? 1 : this.Rows;
+            this.Columns = this.Columns == 0 ? 1 : this.Columns;
 
             //自动计算子项的高度
             this.ItemHeight = this.Height / this.Rows - this.ItemSpace;

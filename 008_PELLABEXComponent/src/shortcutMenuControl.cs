@@ -41,6 +41,8 @@ namespace PELLABEX.Component
         /// window is resized.
         /// </summary>
         public Size DefaultTileSize = new Size(78, 47);
+        private static readonly System.Drawing.Font ShortcutTileFont = new System.Drawing.Font("微软雅黑", 14, System.Drawing.FontStyle.Regular,
+            System.Drawing.GraphicsUnit.Point, 134);
         /// <summary>
         /// This is the number of visible shortcut slots. It starts at 10 and is recalculated from
         /// the panel height on resize.
@@ -272,7 +274,7 @@ namespace PELLABEX.Component
 
             // When ShortSettingType is "2", no "更多" tile is added, and modules past the cap are
             // simply not shown.
-            if (shortcutdataSouce.Count > ShortcutMaxCount && !showType)
+            if (ShortcutMaxCount > 0 && shortcutdataSouce.Count > ShortcutMaxCount && !showType)
             {
                 
                 Module menu = BuildNewModule(ModuleKeyCode.更多, "更多", null, null, ShortcutMaxCount);
@@ -292,8 +294,7 @@ namespace PELLABEX.Component
                 tile.TileStyle.Padding = -2;
                 tile.OptionGroup = "ShortcutMenu";
                 data.FontSize = "正常";
-                tile.TileStyle.Font = new System.Drawing.Font("微软雅黑", 14, System.Drawing.FontStyle.Regular,
-                    System.Drawing.GraphicsUnit.Point, 134);
+                tile.TileStyle.Font = ShortcutTileFont;
 
                 tile.TileStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
                 tile.TileStyle.TextColor = GetThemeColor("center_btn_fore_color");
@@ -321,7 +322,7 @@ namespace PELLABEX.Component
                         }
                         tile.TileStyle.TextColor = Color.White;
                         tile.TileStyle.BackColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_add_back_color");
-                        tile.TileStyle.BorderColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_add_back_color");
+                        tile.TileStyle.BorderColor = tile.TileStyle.BorderColor2 = GetThemeColor("center_container_add_back_color");
                         break;
                     case "数量减":
                         if (string.IsNullOrEmpty(data.Alias) || "➖".Equals(data.Alias))
@@ -340,7 +341,7 @@ namespace PELLABEX.Component
                         }
                         tile.TileStyle.TextColor = Color.White;
                         tile.TileStyle.BackColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_sub_back_color");
-                        tile.TileStyle.BorderColor = tile.TileStyle.BackColor2 = GetThemeColor("center_container_sub_back_color");
+                        tile.TileStyle.BorderColor = tile.TileStyle.BorderColor2 = GetThemeColor("center_container_sub_back_color");
                         break;
                     default:
                         string title = string.IsNullOrEmpty(data.Alias) ? data.Name : data.Alias;
@@ -517,9 +518,13 @@ namespace PELLABEX.Component
 
                 tile.TileStyle.BorderWidth = 1;
                 tile.TileStyle.Border = eStyleBorderType.Solid;
-                // This assumes the cashier hotkey list has an entry for the checkout module's key
-                // code, because Find returns null otherwise.
-                tile.Text += "\n" + _hookKeyDataSource.Find((x) => x.Module == data.KeyCode).KeyCode;
+                // The hotkey label is appended only when the cashier hotkey list has an entry for
+                // the checkout module's key code.
+                var checkoutHkItem = _hookKeyDataSource.Find((x) => x.Module == data.KeyCode);
+                if (checkoutHkItem != null)
+                {
+                    tile.Text += "\n" + checkoutHkItem.KeyCode;
+                }
 
                 tile.TileStyle.Class = "MetroTileGroupTitle";
                 tile.TileStyle.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
@@ -624,6 +629,10 @@ namespace PELLABEX.Component
             {
                 var lastShortCutDataSouce = _dataSource.FindAll(x => x.Area.Names(ModuleArea.Left));
                 lastShortCutDataSouce.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
+                if (!Global.Instance.GlobalConfigBoolValue("aiIndentifyenabled"))
+                {
+                    lastShortCutDataSouce.RemoveAll(x => x.Name == "AI识别" || x.Name == "AI学习");
+                }
                 // This skip count must match the insert index used for the "更多" tile. Example:
                 // with 10 slots and 14 left-area modules, 9 are shown plus "更多", and the last 5 by
                 // OrderNo are returned here.
@@ -641,9 +650,9 @@ namespace PELLABEX.Component
         static bool allowClick = true;
         private void OnShortcutMouseUp(object sender, MouseEventArgs e)
         {
+            if (!allowClick) return;
             try
             {
-                if (!allowClick) return;
                 allowClick = false;
                 if (e.Button == MouseButtons.Left)
                 {

@@ -156,7 +156,7 @@ namespace LabelPrinterV3.Api
                         int iDriverLen = 128;
                         byte[] byBuf = new byte[iBufLen];
                         byte[] byDriver = new byte[iDriverLen];
-                        LIXIANGPPLBDll.B_EnumUSB(buf);//列出PC系统内所有USB驱动
+                        LIXIANGPPLBDll.B_EnumUSB(new byte[iLen]);//列出PC系统内所有USB驱动
                         LIXIANGPPLBDll.B_GetUSBDeviceInfo(1, byBuf, out iBufLen, byDriver, out iDriverLen);//获取第一台可用打印机驱动
 
                         // Mode is fixed at 1, so the USB printer is always opened through its
@@ -249,7 +249,7 @@ namespace LabelPrinterV3.Api
                 LIXIANGPPLBDll.B_Set_Labgap(bqHeightDot, gapH);
                 var bqWidthDot = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth));
                 logger.Info("bqWidthDot:<{0}>", bqWidthDot);
-                LIXIANGPPLBDll.B_Set_Labwidth(DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)));
+                LIXIANGPPLBDll.B_Set_Labwidth(DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(barcodeSplitWidth)));
                 // Clears every stored graphic before the job starts so images from an earlier job
                 // are not reused.
                 LIXIANGPPLBDll.B_Del_Pcx("*");
@@ -271,10 +271,8 @@ namespace LabelPrinterV3.Api
                     var targetList = ObjectUtils.Copy<List<PrinterContent>>(template.ContentList);
                     foreach (var tem in targetList)
                     {
-                        // The pattern is greedy, so "#A# x #B#" yields one match spanning both
-                        // markers; keep one placeholder per content text or the whole span is
-                        // replaced as a single key.
-                        MatchCollection mc = Regex.Matches(tem.Text, "#(.*)#");
+                        // The pattern is lazy, so "#A# x #B#" yields one match per marker pair.
+                        MatchCollection mc = Regex.Matches(tem.Text, "#(.*?)#");
                         for (int j = 0; j < mc.Count; j++)
                         {
                             var key = mc[j].ToString();
@@ -300,8 +298,7 @@ namespace LabelPrinterV3.Api
                     }
 
                     // The border is inset by its own thickness of 4 dots so the right and bottom
-                    // lines stay on the label; it is drawn only at the origin, so with several
-                    // columns it frames only the first label.
+                    // lines stay on the label; it starts at the current column's left edge.
                     if (borderPrint)
                     {
                         //一个点的厚度
@@ -309,7 +306,8 @@ namespace LabelPrinterV3.Api
                         //打印线之间的偏差
                         var boffset = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)) - w;
                         var hoffset = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqHeight)) - w;
-                        LIXIANGPPLBDll.B_Draw_Box(0, 0, w, Convert.ToInt32(boffset), Convert.ToInt32(hoffset));
+                        var bx = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((currentLabelColumnPos - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(columnLength * (currentLabelColumnPos - 1)));
+                        LIXIANGPPLBDll.B_Draw_Box(bx, 0, w, Convert.ToInt32(bx + boffset), Convert.ToInt32(hoffset));
                     }
                     foreach (var tem in targetList)
                     {

@@ -110,12 +110,11 @@ namespace LabelPrinterV3.Api
                 int blackLineHeight = printer.BlackLineHeight;
                 int blackAttachLength = printer.BlackAttachLength;
                 // Total width across all columns, for example 40 mm labels in 3 columns with a 2
-                // mm gap gives 40*3 + 2*2 = 124 mm; this value is not passed to the printer.
+                // mm gap gives 40*3 + 2*2 = 124 mm; this is the print width sent to the printer.
                 decimal w = bqWidth * bqColNum + bqGap * (bqColNum - 1);
 
-                // The port number is fixed at 255 here, so the mapping in Trans2PrinterPort is not
-                // applied to this call.
-                var p1 = 255;
+                // The port number comes from the mapping in Trans2PrinterPort.
+                var p1 = (int)Trans2PrinterPort(printer);
                 int i = ZMPCL.OpenPort(p1);
                 // OpenPort returns 0 on success; any other code stops the job before the buffer is
                 // touched and is shown to the caller.
@@ -147,7 +146,7 @@ namespace LabelPrinterV3.Api
                 }
 
                 ZMPCL.ZM_SetLabelHeight(Convert.ToUInt32(bqH), Convert.ToUInt32(gapH));
-                ZMPCL.ZM_SetLabelWidth(Convert.ToUInt32(DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqWidth))));
+                ZMPCL.ZM_SetLabelWidth(Convert.ToUInt32(DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(w))));
 
                 // Text direction 1 is upright and 3 is used for a label rotated 180 degrees;
                 // barcodes use the separate bqDirection values 0 and 2.
@@ -167,9 +166,9 @@ namespace LabelPrinterV3.Api
                     List<PrinterContent> bqContentList = ObjectUtils.Copy(template.ContentList);
                     foreach (var bqContent in bqContentList)
                     {
-                        // The pattern is greedy, so "#A# and #B#" gives one match covering "#A#
-                        // and #B#", not two fields.
-                        MatchCollection mc = Regex.Matches(bqContent.Text, @"#(.*)#");
+                        // The pattern is lazy, so "#A# and #B#" gives two matches, "#A#" and
+                        // "#B#".
+                        MatchCollection mc = Regex.Matches(bqContent.Text, @"#(.*?)#");
                         for (int i2 = 0; i2 < mc.Count; i2++)
                         {
                             string fieldStr = mc[i2].ToString();
@@ -193,8 +192,7 @@ namespace LabelPrinterV3.Api
                         }
                     }
 
-                    // The border covers only the first column's label width, not the other
-                    // columns.
+                    // The border frames the current column's label.
                     if (template.Control.PrintBorder)
                     {
                         uint thickness = 4;
@@ -202,7 +200,8 @@ namespace LabelPrinterV3.Api
                         // inside the label.
                         long ex = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqWidth)) - thickness;
                         long ey = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqPaperHeight)) - thickness;
-                        ZMPCL.ZM_DrawRectangle(0, 0, thickness, Convert.ToUInt32(ex), Convert.ToUInt32(ey));
+                        long sx = DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble((paperCol - 1) * bqWidth)) + DpiUtils.MillimetersToDots(printerDpi, Convert.ToDouble(bqGap * (paperCol - 1)));
+                        ZMPCL.ZM_DrawRectangle(Convert.ToUInt32(sx), 0, thickness, Convert.ToUInt32(sx + ex), Convert.ToUInt32(ey));
                     }
                     foreach (var bqContent in bqContentList)
                     {
