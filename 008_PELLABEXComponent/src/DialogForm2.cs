@@ -346,6 +346,7 @@ namespace PELLABEX.Component
             // replaces or clears it, and F1 uses it too.
             _exceptionHelperAction = exceptionHelper;
             _paintEventHandler = null;
+            _closeAction = null;
             return ShowConfirmCommon(owner, title, message, messageBoxButtons, acceptText, cancelText);
         }
 
