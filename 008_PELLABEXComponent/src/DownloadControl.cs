@@ -599,7 +599,7 @@ namespace PELLABEX.Component
                         foreach (var d in sv)
                         {
                             // The indexer throws KeyNotFoundException when a row lacks dataType or
-                            // dataVersion. The catch below then ends the comparison early.
+                            // dataVersion. The catch below then logs it and passes it on.
                             string dataType = d["dataType"];
                             string dataVersion = d["dataVersion"];
 
