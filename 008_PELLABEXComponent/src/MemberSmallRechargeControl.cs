@@ -184,9 +184,8 @@ namespace PELLABEX.Component
                     container.SubItems.Add(tile);
                 }
                 var subItems = container.SubItems;
-                // Auto-selects the first tile only when nothing is selected; the paging handler
-                // clears SelectedItem first so every new page starts with its first offer chosen
-                // and reported.
+                // SelectedItem was cleared above, so every bind and page turn starts with its first
+                // offer chosen and reported.
                 if (subItems.Count > 0 && SelectedItem == null)
                 {
                     if (subItems[0] is MetroTileItem selectedItem)
@@ -219,9 +218,6 @@ namespace PELLABEX.Component
                     case "last":
                         if (currentPage > 1)
                         {
-                            // Clearing the selection lets the rebind auto-select the first offer
-                            // of the new page.
-                            SelectedItem = null;
                             BindDataSource(_dataSource, currentPage - 1);
                         }
 
@@ -229,7 +225,6 @@ namespace PELLABEX.Component
                     case "next":
                         if (currentPage < totalPage)
                         {
-                            SelectedItem = null;
                             BindDataSource(_dataSource, currentPage + 1);
                         }
 
