@@ -282,18 +282,15 @@ namespace PELLABEX.Component
                     {
                         if (showUnit && !string.IsNullOrEmpty(unitName))
                         {
-                            if (!string.IsNullOrEmpty(unitName))
+                            if (showUsejin && product.WeightFlag == 1 && product.WeightWay == 1)
                             {
-                                if (showUsejin && product.WeightFlag == 1 && product.WeightWay == 1)
-                                {
-                                    unitName = "市斤";
-                                }
-                                // The unit suffix moves the price further left by the unit length
-                                // plus two, times the font size, so "/unit" still fits inside the
-                                // tile width.
-                                priceRect.X -= (unitName.Length + 2) * _tileFont.Size;
-                                e.Graphics.DrawString("￥" + price + "/" + unitName, _tileFont, textBrush, priceRect, sf);
+                                unitName = "市斤";
                             }
+                            // The unit suffix moves the price further left by the unit length
+                            // plus two, times the font size, so "/unit" still fits inside the
+                            // tile width.
+                            priceRect.X -= (unitName.Length + 2) * _tileFont.Size;
+                            e.Graphics.DrawString("￥" + price + "/" + unitName, _tileFont, textBrush, priceRect, sf);
                         }
                         else
                         {
