@@ -319,12 +319,9 @@ namespace PELLABEX.Component
                     {
                         using (Font font = new Font("微软雅黑", 10f, FontStyle.Bold))
                         {
-                            if (showUnit)
+                            if (showUnit && !string.IsNullOrEmpty(unitName))
                             {
-                                if (!string.IsNullOrEmpty(unitName))
-                                {
-                                    e.Graphics.DrawString(string.Format("￥{0}/{1}", product.PlusPrice.ToRound().ToString(), unitName), font, textBrush, rect, sf);
-                                }
+                                e.Graphics.DrawString(string.Format("￥{0}/{1}", product.PlusPrice.ToRound().ToString(), unitName), font, textBrush, rect, sf);
                             }
                             else
                             {
