@@ -101,8 +101,6 @@ namespace PELLABEX.Component
                 // 计算垂直空余部分
                 int topHeight = this.Height - this.Padding.Top - this.Padding.Bottom - ((ItemHeight + ItemSpace) * Rows) - ItemSpace;
 
-                // 总记录数
-                TotalCount = _dataSource.Count;
                 // 每页大小
                 PageSize = Columns * Rows;
 
@@ -112,6 +110,7 @@ namespace PELLABEX.Component
 
                 // 作法合并
                 List<MakeInfo> setDataSource = MakeMerge.Merge(Rows, Columns, _dataSource, false);
+                // 总记录数
                 TotalCount = setDataSource.Count;
                 // 做法分页
                 List<MakeInfo> model = ListPager<MakeInfo>(setDataSource);
