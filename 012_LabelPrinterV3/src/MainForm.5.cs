@@ -71,7 +71,7 @@ namespace LabelPrinterV3
                 int drive = printer.Dpi;
                 string dpi = printer.Data["drive"];
                 int bqxz = printer.Bqxz;
-                // This header (CLS, SIZE, GAP, DIRECTION, optional BOX) is prepended unchanged to
+                // This header (CLS, SIZE, GAP, DIRECTION) is prepended unchanged to
                 // every row sent, so each row is a self-contained job.
                 StringBuilder cmd = new StringBuilder();
                 //初始化  
@@ -84,19 +84,6 @@ namespace LabelPrinterV3
                 // 设置间隙的大小
                 cmd.AppendLine("GAP " + labelRowLength.ToString() + " mm," + "0" + " mm");
                 cmd.AppendLine("DIRECTION 1,0");
-                if (printBorder)
-                {
-                    int boxMargin = 4;
-                    // Each column's box covers one label's width and height, less the 4-dot line
-                    // thickness, so the line stays inside that label.
-                    int boxWidth = DpiUtils.MillimetersToDots(drive,Convert.ToDouble(bqWidth)) - boxMargin;
-                    int boxHeight= DpiUtils.MillimetersToDots(drive, Convert.ToDouble(bqHeight)) - boxMargin;
-                    for (int col = 0; col < labelColumnNum; col++)
-                    {
-                        int boxX = DpiUtils.MillimetersToDots(drive, Convert.ToDouble(col * bqWidth)) + DpiUtils.MillimetersToDots(drive, Convert.ToDouble(labelColumnLength * col));
-                        cmd.AppendLine(String.Format("BOX {0}, 0,{1},{2},{3},{4}", boxX, boxX + boxWidth, boxHeight, boxMargin, 0));
-                    }
-                }
                 //设置一行打印数量
                 int labelNum = 1;
                 //字体
@@ -149,6 +136,16 @@ namespace LabelPrinterV3
                                 printTemplate.Text = printTemplate.Text.Replace(key, "");
                             }
                         }
+                    }
+                    if (printBorder)
+                    {
+                        int boxMargin = 4;
+                        // Each label's box covers its width and height, less the 4-dot line
+                        // thickness, so the line stays inside that label.
+                        int boxWidth = DpiUtils.MillimetersToDots(drive,Convert.ToDouble(bqWidth)) - boxMargin;
+                        int boxHeight= DpiUtils.MillimetersToDots(drive, Convert.ToDouble(bqHeight)) - boxMargin;
+                        int boxX = DpiUtils.MillimetersToDots(drive, Convert.ToDouble((labelNum - 1) * bqWidth)) + DpiUtils.MillimetersToDots(drive, Convert.ToDouble(labelColumnLength * (labelNum - 1)));
+                        content.AppendLine(String.Format("BOX {0}, 0,{1},{2},{3},{4}", boxX, boxX + boxWidth, boxHeight, boxMargin, 0));
                     }
                     foreach (PrinterContent tem in printList)
                     {
