@@ -348,8 +348,8 @@ namespace PELLABEX.Entity
                 // This value always follows the current PayStatus.
                 return PayStatus.Name();
             }
-            // The setter ignores the incoming value. Assigning any string, including null, has the
-            // same effect: it captures the current PayStatus.
+            // The setter ignores the incoming value. Assigning any string, including null, leaves
+            // the text unchanged: it keeps following PayStatus.
             set
             {
                 payStatus = PayStatus.Name();
