@@ -105,7 +105,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             get { return _DataSource; }
             set
             {
-                // A list set from a pool thread (SelectWeightForm's search) is bound on the grid's own thread, where its rows are painted.
+                // A list set from a pool thread is bound on the grid's own thread, where its rows are painted.
                 SuperGridControl g = SuperGrid;
                 if (g != null && g.IsHandleCreated && g.InvokeRequired)
                 {
