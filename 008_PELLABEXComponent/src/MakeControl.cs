@@ -365,10 +365,10 @@ namespace PELLABEX.Component
                 // page change therefore does not stack up duplicate markers.
                 dataSource.RemoveAll(x => "__PREV__".Equals(x.Description) || "__NEXT__".Equals(x.Description));
                 // Each page reserves two slots for navigation in the count below. For example,
-                // rows 2 and cols 4 give total 8, and 13 options give (12 + 6 - 1) / 6 = 2 pages.
+                // rows 2 and cols 4 give total 8, and 13 options give (11 + 6 - 1) / 6 = 2 pages.
                 int total = rows * cols;
                 // 计算总页数
-                int pages = total > 2 && dataSource.Count > total ? ((dataSource.Count - 1) + (total - 2) - 1) / (total - 2) : 1;
+                int pages = total > 2 && dataSource.Count > total ? ((dataSource.Count - 2) + (total - 2) - 1) / (total - 2) : 1;
                 // 只有一页直接展示
                 if (pages > 1)
                 {

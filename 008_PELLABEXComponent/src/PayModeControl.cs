@@ -563,7 +563,7 @@ namespace PELLABEX.Component
             {
                 // This ceiling division leaves two slots per page for navigation. For a single
                 // column and row, total-2 is negative or zero, and the arithmetic breaks.
-                pages = ((dataLength - 1) + ((total - 2) - 1)) / (total - 2);
+                pages = ((dataLength - 2) + ((total - 2) - 1)) / (total - 2);
             }
             if (pages > 1)
             {

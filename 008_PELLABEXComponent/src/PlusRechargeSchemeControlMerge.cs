@@ -21,10 +21,10 @@ namespace PELLABEX.Component
             int countPages = 1;//计算分页数量
             if (size < count && size > 2)
             {
-                // Page count is ceil((count - 1) / (size - 2)): page one loses one slot to NEXT
-                // and later pages lose two to PREV and NEXT. With 2 rows by 3 columns (size 6) and
-                // 10 plans, (9 + 4 - 1) / 4 = 3 pages.
-                countPages = ((count - 1) + (size - 2) - 1) / (size - 2);
+                // Page count is ceil((count - 2) / (size - 2)): the first and last pages lose one
+                // slot to NEXT or PREV and middle pages two. With 2 rows by 3 columns (size 6) and
+                // 10 plans, (8 + 4 - 1) / 4 = 2 pages.
+                countPages = ((count - 2) + (size - 2) - 1) / (size - 2);
             }
             if (countPages > 1)
             {

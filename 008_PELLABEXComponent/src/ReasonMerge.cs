@@ -34,8 +34,8 @@ namespace PELLABEX.Component
             int pageSize = rows * cols;
             // The first page holds pageSize - 1 reasons plus a next arrow. Each later page spends
             // one slot on a prev arrow, and middle pages also spend one on a next arrow. Example:
-            // 7 reasons with a page size of 5 gives (6 + 3 - 1) / 3 = 2 pages.
-            int pageCount = dataSource.Count <= pageSize ? 1 : (dataSource.Count - 1 + (pageSize - 2) - 1) / (pageSize - 2);
+            // 7 reasons with a page size of 5 gives (5 + 3 - 1) / 3 = 2 pages.
+            int pageCount = dataSource.Count <= pageSize ? 1 : (dataSource.Count - 2 + (pageSize - 2) - 1) / (pageSize - 2);
             // A list that fits on one page gets no arrows at all.
             if (pageCount > 1)
             {

@@ -30,10 +30,10 @@ namespace PELLABEX.Component
                 int pager = 1;
                 if (size < count)
                 {
-                    // Middle pages give up 2 slots to the pager tiles, so the page count is the
-                    // ceiling of (count - 1) / (size - 2). Example: size 10 with 20 items gives 19
-                    // / 8 rounded up = 3. A size of 2 divides by zero.
-                    pager = (count - 1 + (size - 2) - 1) / (size - 2);
+                    // Middle pages give up 2 slots to the pager tiles, the first and last 1, so the
+                    // page count is the ceiling of (count - 2) / (size - 2). Example: size 10 with
+                    // 20 items gives 18 / 8 rounded up = 3. A size of 2 divides by zero.
+                    pager = (count - 2 + (size - 2) - 1) / (size - 2);
                 }
 
                 if (pager > 1)

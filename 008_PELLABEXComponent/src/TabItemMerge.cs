@@ -29,8 +29,8 @@ namespace PELLABEX.Component
             int pageCount = 1;
             if (pageSize < totalCount)
             {
-                // Example: pageSize 6 and 10 items give (9 + 3) / 4 = 3 pages.
-                pageCount = ((totalCount - 1) + (pageSize - 2) - 1) / (pageSize - 2);
+                // Example: pageSize 6 and 10 items give (8 + 3) / 4 = 2 pages.
+                pageCount = ((totalCount - 2) + (pageSize - 2) - 1) / (pageSize - 2);
             }
             if (pageCount <= 1) return dataSource;
 

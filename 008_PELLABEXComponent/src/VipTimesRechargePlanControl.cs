@@ -466,10 +466,10 @@ namespace PELLABEX.Component
             else
             {
                 // The first page loses one slot and the last page loses one slot, while middle
-                // pages lose two. The page count is the ceiling of (totalCount - 1) / (perPage -
-                // 2). With 4 tiles per page and 10 plans, that gives (10 - 1 + 2 - 1) / 2 = 5
-                // pages: 3 + 2 + 2 + 2 + 1 plans.
-                totalPage = perPage > 2 ? (totalCount - 1 + (perPage - 2) - 1) / (perPage - 2) : 1;
+                // pages lose two. The page count is the ceiling of (totalCount - 2) / (perPage -
+                // 2). With 4 tiles per page and 10 plans, that gives (10 - 2 + 2 - 1) / 2 = 4
+                // pages: 3 + 2 + 2 + 3 plans.
+                totalPage = perPage > 2 ? (totalCount - 2 + (perPage - 2) - 1) / (perPage - 2) : 1;
             }
             if (totalPage > 1)
             {

@@ -451,9 +451,9 @@ namespace PELLABEX.Template.Bill
 
             int showOtherPayModesPerPage = rows * cols;
             // Two slots per page are kept for the previous/next tiles. With 5 rows by 2 columns,
-            // 10 tiles fit and 8 hold payment modes, so 20 modes give (20 - 1 + 8 - 1) / 8 = 3
+            // 10 tiles fit and 8 hold payment modes, so 20 modes give (20 - 2 + 8 - 1) / 8 = 3
             // pages.
-            int pagers = (dataSource.Count - 1 + (showOtherPayModesPerPage - 2) - 1) / (showOtherPayModesPerPage - 2);
+            int pagers = (dataSource.Count - 2 + (showOtherPayModesPerPage - 2) - 1) / (showOtherPayModesPerPage - 2);
             if (pagers > 1)
             {
                 int insertIndex = 0;

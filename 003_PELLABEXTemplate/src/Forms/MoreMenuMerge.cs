@@ -20,15 +20,15 @@ namespace PELLABEX.Template.Forms
             {
                 return dataSource;
             }
-            // A page of rows x cols tiles holds pageSize - 2 modules after the first page. The
-            // first page holds pageSize - 1, with only Next.
+            // A middle page of rows x cols tiles holds pageSize - 2 modules. The first and last
+            // pages hold pageSize - 1, with only Next or Prev.
             dataSource.RemoveAll(x => "__PREV__".Equals(x.Alias) || "__NEXT__".Equals(x.Alias));
 
             //每页显示数量
             int pageSize = rows * cols;
             //所需总页数
-            int pageCount = (dataSource.Count - 1 + (pageSize - 2) - 1) / (pageSize - 2);
-            // For example, with 6 x 5 = 30 and 60 modules, the page count is (59 + 27) / 28 = 3.
+            int pageCount = (dataSource.Count - 2 + (pageSize - 2) - 1) / (pageSize - 2);
+            // For example, with 6 x 5 = 30 and 60 modules, the page count is (58 + 27) / 28 = 3.
             // Page 1 has 29 modules with Next at index 29. Page 2 has 28 modules with Prev at 58
             // and Next at 59. Page 3 has the last 3 modules followed by Prev.
             if (pageCount > 1)

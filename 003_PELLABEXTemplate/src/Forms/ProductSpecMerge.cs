@@ -23,9 +23,10 @@ namespace PELLABEX.Template.Forms
             // does not stack extra paging entries.
             dataSource.RemoveAll(x => "__PREV__".Equals(x.Specification) || "__NEXT__".Equals(x.Specification));
             var size = rows * cols;
-            // Each page keeps two slots for paging entries, so this is the ceiling of (Count - 1)
-            // / (size - 2). For example, 3x4 with 25 items gives (24 + 9) / 10 = 3 pages.
-            var pages = (dataSource.Count - 1 + (size - 2) - 1) / (size - 2);
+            // Middle pages keep two slots for paging entries and the first and last pages one, so
+            // this is the ceiling of (Count - 2) / (size - 2). For example, 3x4 with 25 items
+            // gives (23 + 9) / 10 = 3 pages.
+            var pages = (dataSource.Count - 2 + (size - 2) - 1) / (size - 2);
             if (pages > 1)
             {
                 int pos = 0;

@@ -24,7 +24,7 @@ namespace PELLABEX.Template.Forms
             dataSource.RemoveAll(x => "__PREV__".Equals(x.Reason) || "__NEXT__".Equals(x.Reason));
             int pageSize = rows * cols;
             //总页数
-            int count = (dataSource.Count - 1 + pageSize - 2 - 1) / (pageSize - 2);
+            int count = (dataSource.Count - 2 + pageSize - 2 - 1) / (pageSize - 2);
             // A single page needs no paging entries.
             if (count < 2)
                 return dataSource;

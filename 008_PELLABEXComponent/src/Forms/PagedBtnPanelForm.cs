@@ -50,9 +50,9 @@ namespace PELLABEX.Component.Forms
             //生成前后页数据
             int pageItems = rows * cols;
 
-            // Page count rounds up (Count - 1) / (rows * cols - 2), so rows * cols must be more
-            // than 2. E.g. a 2 x 4 grid with 13 workers gives (12 + 5) / 6 = 2 pages.
-            int pager = (dataSource.Count - 1 + (pageItems - 2) - 1) / (pageItems - 2);
+            // Page count rounds up (Count - 2) / (rows * cols - 2), so rows * cols must be more
+            // than 2. E.g. a 2 x 4 grid with 13 workers gives (11 + 5) / 6 = 2 pages.
+            int pager = (dataSource.Count - 2 + (pageItems - 2) - 1) / (pageItems - 2);
             // One page gets no markers. The list is changed in place and is also the return value.
             if (pager > 1)
             {
