@@ -96,6 +96,13 @@ namespace PELLABEX.Tests.Component
         }
 
         [Fact]
+        public void TenTabsOnATwoByThreeGridTakeTwoPages()
+        {
+            var tabs = TabItemMerge.Merge(2, 3, Enumerable.Range(0, 10).Select(x => new TabItem { Key = "t" + x }).ToList(), false);
+            Assert.Equal(new[] { "t0", "t1", "t2", "t3", "t4", "__NEXT__", "t5", "t6", "t7", "t8", "t9", "__PREV__" }, tabs.Select(x => x.Key));
+        }
+
+        [Fact]
         public void LabelFieldResizesFromItsCornerAndMovesFromItsBody()
         {
             var box = new Size(100, 30);
