@@ -418,7 +418,7 @@ namespace PELLABEX.Template.Stock
                     // as it was.
                     if (res.IsFaulted)
                     {
-                        LOGGER.Error($"保存批发出库异常:{res.Exception}");
+                        LOGGER.Error(res.Exception, "保存批发出库异常");
                         if (!this.IsDisposed && this.IsHandleCreated)
                         {
                             this.UIControlSafeInvoke(() =>
