@@ -344,13 +344,17 @@ namespace PELLABEX.Template.Tabs
                                                             {
                                                                 // The Completed handler is attached before
                                                                 // DownloadFileAsync starts; ShowAIImage is called
-                                                                // before Error is checked, so it also runs on a
-                                                                // failed download.
+                                                                // once, after Error is checked, with the fallback
+                                                                // path on a failed download.
                                                                 var uri = new Uri(icon);
                                                                 WebClient client = new WebClient();
                                                                 client.DownloadFileCompleted += (s, args) =>
                                                                 {
                                                                     client.Dispose();
+                                                                    if (args.Error != null)
+                                                                    {
+                                                                        targetFileName = ReLoadImg(product, ref fileName);
+                                                                    }
                                                                     // The download finishes off the UI thread, so the
                                                                     // control update is marshalled back through
                                                                     // UIControlSafeInvoke.
@@ -360,8 +364,6 @@ namespace PELLABEX.Template.Tabs
                                                                     }, false);
                                                                     if (args.Error != null)
                                                                     {
-                                                                        targetFileName = ReLoadImg(product, ref fileName);
-                                                                        this.UIControlSafeInvoke(() => ShowAIImage(item, targetFileName), false);
                                                                         var error = string.Format("下载YOTU云图片发生异常：\r\n{0}", args.Error.Message);
                                                                         LOGGER.Error(error);
                                                                         return;
