@@ -484,7 +484,6 @@ namespace PELLABEX.Template.Tabs
             this.cbxManual.Checked = isManualMaling;
             if (isManualMaling)
             {
-                this.cbxManual.Checked = true;
                 this.btnMauanlMaling.Visible = true;
                 // Manual rules are stored as a JSON list of tags, the form SaveConfig writes for
                 // panelMaunalMaling.
