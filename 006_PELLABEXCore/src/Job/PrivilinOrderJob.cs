@@ -54,8 +54,8 @@ namespace PELLABEX.Core.Job
                     if (t.UploadStartTime.CompareTo(t.UploadEndTime) > 0)
                     {
                         var b1 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {sd}");
-                        var b2 = Convert.ToDateTime($"{now.AddDays(1).ToString("yyyy-MM-dd")} {ed}");
-                        if (now.CompareTo(b1) < 0 && now.CompareTo(b2.AddDays(-1)) > 0)
+                        var b2 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {ed}");
+                        if (now.CompareTo(b1) < 0 && now.CompareTo(b2) > 0)
                         {
                             logger.Error($"客易捷线下或离线订单不在上传时段，忽略上传");
                             return;
