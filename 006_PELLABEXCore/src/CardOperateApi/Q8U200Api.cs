@@ -593,6 +593,8 @@ namespace PELLABEX.Core.CardOperateApi
             byte[] snr = new byte[16];
 
             byte[] record = Encoding.Default.GetBytes(card);
+            // The limit is counted in encoded bytes, while data holds 32 bytes that are cut
+            // to a 16-byte block. Only the first 16 bytes of the number can be stored.
             if (record.Length > 32)
             {
                 return new Tuple<int, string>(-1, "卡号不能超过32位");
@@ -630,12 +632,6 @@ namespace PELLABEX.Core.CardOperateApi
         {
             if (GetState(handle) == 0)
             {
-                // The limit is counted in encoded bytes, while data holds 32 bytes that are cut
-                // to a 16-byte block. Only the first 16 bytes of the number can be stored.
-                if (Encoding.Default.GetBytes(card).Length > 32)
-                {
-                    return new Tuple<int, string>(-1, "卡号不能超过32位");
-                }
                 // Depends on _instance already existing; this static path is only reached after
                 // Instance() has created it.
                 return _instance.WriteCard(card);
