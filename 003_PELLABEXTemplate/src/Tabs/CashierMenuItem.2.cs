@@ -481,25 +481,10 @@ namespace PELLABEX.Template.Tabs
                                 AISteelyardUtil.SetProductMatchAction(LoadAiProducts);  
                                 break;
                             }
-                            else
-                            {
-                                if (nowTimes > 650)
-                                {
-                                    LOGGER.Warn("多次尝试无法检测到AI算法！");
-                                    break;
-                                }
-                                nowTimes++;
-                            }
                         }
                         catch (Exception exception)
                         {
                             LOGGER.Error(exception, "启用AI算法错误！");
-                            if (nowTimes > 650)
-                            {
-                                LOGGER.Warn("多次尝试无法检测到AI算法！");
-                                break;
-                            }
-                            nowTimes++;
                         }
                         finally
                         {
@@ -507,6 +492,14 @@ namespace PELLABEX.Template.Tabs
                             // that break or throw.
                             Thread.Sleep(timeSleep);
                         }
+                        // A pass that neither started the monitor nor found AliyunIot counts
+                        // towards the limit, whether or not it threw.
+                        if (nowTimes > 650)
+                        {
+                            LOGGER.Warn("多次尝试无法检测到AI算法！");
+                            break;
+                        }
+                        nowTimes++;
                     }
                 }
             });
