@@ -534,7 +534,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex;
                         int column = dgvDates.CurrentCell.ColumnIndex - 1;
-                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
+                        ChangeCurrentCell(column, row);
                         // The neighbouring cell is selected and then run through the same path as
                         // a click, so keyboard moves update the value and raise ValueChanged.
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
@@ -547,7 +547,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex;
                         int column = dgvDates.CurrentCell.ColumnIndex + 1;
-                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
+                        ChangeCurrentCell(column, row);
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
                     }
                     return true;
@@ -558,7 +558,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex - 1;
                         int column = dgvDates.CurrentCell.ColumnIndex;
-                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
+                        ChangeCurrentCell(column, row);
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
                     }
                     return true;
@@ -569,7 +569,7 @@ namespace PELLABEX.Component
                     {
                         int row = dgvDates.CurrentCell.RowIndex + 1;
                         int column = dgvDates.CurrentCell.ColumnIndex;
-                        dgvDates.CurrentCell = dgvDates.Rows[row].Cells[column];
+                        ChangeCurrentCell(column, row);
                         this.OnCellClick(dgvDates.CurrentCell, new DataGridViewCellEventArgs(column, row));
                     }
                     return true;
