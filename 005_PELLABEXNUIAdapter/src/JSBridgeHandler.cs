@@ -25,7 +25,6 @@ namespace PELLABEX.NUI.Adapter
             var request = e.Request;
 
             System.Console.WriteLine("------OnProcessRequest----- @ " + request.Url);
-            var callback = e.Callback;
 
             System.Console.WriteLine("------OnProcessRequest----- @ " + request.Method);
             handle.Free();
