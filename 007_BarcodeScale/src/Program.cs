@@ -167,7 +167,7 @@ namespace BarcodeScale
         /// </summary>
         static bool AutoUpdateDatabase()
         {
-            bool flag = false;
+            bool failed = false;
             decimal num = decimal.One;
             decimal num2 = decimal.One;
             ApplicationVersion applicationVersion = null;
@@ -371,7 +371,7 @@ namespace BarcodeScale
             }
             catch (Exception ex)
             {
-                flag = true;
+                failed = true;
                 NLog.LogManager.GetCurrentClassLogger().Error((Exception)ex, "数据库升级异常");
                 
             }
@@ -380,7 +380,7 @@ namespace BarcodeScale
                 // DbVersion is stamped with the current number only when nothing threw. A failed
                 // upgrade therefore leaves the old version, so the same steps are tried again on
                 // the next start.
-                if (!flag)
+                if (!failed)
                 {
                     applicationVersion.AppVersion = Application.ProductVersion;
                     applicationVersion.DbVersion = num.ToString();
@@ -398,7 +398,7 @@ namespace BarcodeScale
                 }
                 OpenApiUtils.Instance.Refresh();
             }
-            return flag;
+            return failed;
         }
 
         static void CreateTableField(string tableName, string fieldName, string defaultValue, string fieldType)
