@@ -168,8 +168,8 @@ namespace BarcodeScale
         static bool AutoUpdateDatabase()
         {
             bool failed = false;
-            decimal num = decimal.One;
-            decimal num2 = decimal.One;
+            decimal programVersion = decimal.One;
+            decimal dbVersion = decimal.One;
             ApplicationVersion applicationVersion = null;
             try
             {
@@ -179,10 +179,10 @@ namespace BarcodeScale
                 int.TryParse(verArray[0], out vH);
                 var vL = 0;
                 int.TryParse(verArray[1], out vL);
-                num = (vH * 100) + vL;
+                programVersion = (vH * 100) + vL;
                 if (verArray.Length >= 3)
                 {
-                    num = TryConvertUtil.ToDecimal(num + "." + verArray[2]);
+                    programVersion = TryConvertUtil.ToDecimal(programVersion + "." + verArray[2]);
                 }
 
                 version = Application.ProductVersion;
@@ -200,7 +200,7 @@ namespace BarcodeScale
                 // A missing version row is treated as DbVersion "1". That number is below any
                 // release version from 0.2 upward, so a fresh database gets every column and
                 // script.
-                num2 = TryConvertUtil.ToDecimal(applicationVersion.DbVersion);
+                dbVersion = TryConvertUtil.ToDecimal(applicationVersion.DbVersion);
                 var dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"assistant_data\estore.s3db");
                 var backupDbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, string.Format(@"assistant_data\backup\estore.s3db", ""));
                 var backupDbDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"assistant_data\backup");
@@ -211,7 +211,7 @@ namespace BarcodeScale
                 // Column additions, the backup copy and the scripts only happen when the program's
                 // number is strictly greater than the stored DbVersion. The version row is still
                 // saved in the finally block when nothing runs.
-                if (num > num2)
+                if (programVersion > dbVersion)
                 {
                     CreateTableField("pos_pay_mode", "moneyBoxFlag", "0", "INT");
                     CreateTableField("pos_pay_mode", "giftFlag", "0", "INT");
@@ -356,16 +356,16 @@ namespace BarcodeScale
                     // above the stored DbVersion up to the current one. Example: stored 101,
                     // current 103.2 runs db_102 and db_103; the fractional part never adds a
                     // script.
-                    for (int i = (int)num2 + 1; i <= (int)num; i++)
+                    for (int i = (int)dbVersion + 1; i <= (int)programVersion; i++)
                     {
                         action((int) i);
                     }
                     // When the whole parts are equal the loop above runs nothing, so the current
                     // version's script is re-run on every start. Scripts must therefore tolerate
                     // repeating, such as an already existing column.
-                    if ((int)num2 == (int)num)
+                    if ((int)dbVersion == (int)programVersion)
                     {
-                        action((int) num);
+                        action((int) programVersion);
                     }
                 }
             }
@@ -383,7 +383,7 @@ namespace BarcodeScale
                 if (!failed)
                 {
                     applicationVersion.AppVersion = Application.ProductVersion;
-                    applicationVersion.DbVersion = num.ToString();
+                    applicationVersion.DbVersion = programVersion.ToString();
                     lock (Global.Instance.SyncLock)
                     {
                         using (Database database2 = Global.Instance.OpenDataBase)
