@@ -358,7 +358,7 @@ namespace BarcodeScale
                     // script.
                     for (int i = (int)dbVersion + 1; i <= (int)programVersion; i++)
                     {
-                        action((int) i);
+                        action(i);
                     }
                     // When the whole parts are equal the loop above runs nothing, so the current
                     // version's script is re-run on every start. Scripts must therefore tolerate
@@ -372,7 +372,7 @@ namespace BarcodeScale
             catch (Exception ex)
             {
                 failed = true;
-                NLog.LogManager.GetCurrentClassLogger().Error((Exception)ex, "数据库升级异常");
+                NLog.LogManager.GetCurrentClassLogger().Error(ex, "数据库升级异常");
                 
             }
             finally
