@@ -218,8 +218,8 @@ namespace PELLABEX.Printer
                                 case RowFormat.Barcode://打印条码
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
-                                        byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                        ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                        byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                        ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                     }
                                     #region 是否使用图片打印
                                     if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -233,8 +233,8 @@ namespace PELLABEX.Printer
                                 case RowFormat.QRCode://打印移动支付、统一支付码
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
-                                        byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                        ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                        byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                        ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                     }
                                     if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                     {
@@ -246,8 +246,8 @@ namespace PELLABEX.Printer
                                 case RowFormat.Bitmap2:
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
-                                        byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                        ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                        byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                        ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                     }
                                     if (p.BitmapFile != null)
                                     {
@@ -356,8 +356,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -371,8 +371,8 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
@@ -384,8 +384,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 // Unlike the other ports, this one does not check BitmapFile for
                                 // null before converting it.
@@ -422,8 +422,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -437,8 +437,8 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
@@ -450,8 +450,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
                                 {
@@ -489,8 +489,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -504,8 +504,8 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
@@ -517,8 +517,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
                                 {
@@ -556,8 +556,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Barcode://打印条码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
@@ -571,8 +571,8 @@ namespace PELLABEX.Printer
                             case RowFormat.QRCode://打印移动支付、统一支付码
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
@@ -584,8 +584,8 @@ namespace PELLABEX.Printer
                             case RowFormat.Bitmap2:
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
-                                    byte[] _IntPtrBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, _IntPtrBytes, (uint)_IntPtrBytes.Length);
+                                    byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
+                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
                                 {
