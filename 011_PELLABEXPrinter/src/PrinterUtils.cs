@@ -142,7 +142,7 @@ namespace PELLABEX.Printer
         {
             try
             {
-                IntPtr _IntPtr = IntPtr.Zero;
+                IntPtr handle = IntPtr.Zero;
                 string port = pobj.Data["port"];
                 string baud = pobj.Data["baud"];
                 Regex r = new Regex("COM", RegexOptions.IgnoreCase);
@@ -153,7 +153,7 @@ namespace PELLABEX.Printer
                 uint.TryParse(baud, out Baud);
                 try
                 {
-                    _IntPtr = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
+                    handle = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
                 }
                 catch
                 {
@@ -162,7 +162,7 @@ namespace PELLABEX.Printer
                     System.Threading.Thread.Sleep(3000);
                     try
                     {
-                        _IntPtr = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
+                        handle = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
                     }
                     catch
                     {
@@ -171,7 +171,7 @@ namespace PELLABEX.Printer
                         System.Threading.Thread.Sleep(3000);
                         try
                         {
-                            _IntPtr = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
+                            handle = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
                         }
                         catch
                         {
@@ -180,7 +180,7 @@ namespace PELLABEX.Printer
                             System.Threading.Thread.Sleep(3000);
                             try
                             {
-                                _IntPtr = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
+                                handle = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
                             }
                             catch
                             {
@@ -189,7 +189,7 @@ namespace PELLABEX.Printer
                                 System.Threading.Thread.Sleep(3000);
                                 try
                                 {
-                                    _IntPtr = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
+                                    handle = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
                                 }
                                 catch
                                 {
@@ -200,11 +200,11 @@ namespace PELLABEX.Printer
                     }
                 }
                 // The library signals failure with a handle of -1, not zero.
-                if (_IntPtr == (IntPtr)(-1))
+                if (handle == (IntPtr)(-1))
                 {
                     logger.Error("串口打开失败!");
                 }
-                if (_IntPtr != (IntPtr)(-1) && (content != null && content.Count > 0))
+                if (handle != (IntPtr)(-1) && (content != null && content.Count > 0))
                 {
                     // All rows are written between POS_StartDoc and POS_EndDoc. If StartDoc fails,
                     // nothing is printed and nothing is logged.
@@ -219,13 +219,13 @@ namespace PELLABEX.Printer
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
                                         byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                        ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                        ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                     }
                                     #region 是否使用图片打印
                                     if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                     {
                                         byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                        ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                        ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                     }
 
                                     #endregion
@@ -234,12 +234,12 @@ namespace PELLABEX.Printer
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
                                         byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                        ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                        ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                     }
                                     if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                     {
                                         byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                        ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                        ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                     }
                                     break;
                                 case RowFormat.Bitmap:
@@ -247,17 +247,17 @@ namespace PELLABEX.Printer
                                     if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                     {
                                         byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                        ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                        ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                     }
                                     if (p.BitmapFile != null)
                                     {
                                         byte[] bitmapCmds = BuilderBitmapByFile(p.BitmapFile);
-                                        ByPosDll.POS_WriteFile(_IntPtr, bitmapCmds, (uint)bitmapCmds.Length);
+                                        ByPosDll.POS_WriteFile(handle, bitmapCmds, (uint)bitmapCmds.Length);
                                     }
                                     break;
                                 default:
                                     byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, cmds, (uint)cmds.Length);
                                     break;
                             }
                         }
@@ -283,9 +283,9 @@ namespace PELLABEX.Printer
         /// <summary>
         /// 打印图片
         /// </summary>
-        /// <param name="_IntPtr"></param>
+        /// <param name="handle"></param>
         /// <param name="p"></param>
-        static void PrintBmp(IntPtr _IntPtr, PrintContent p)
+        static void PrintBmp(IntPtr handle, PrintContent p)
         {
             if (p.BitmapFile != null)
             {
@@ -313,7 +313,7 @@ namespace PELLABEX.Printer
                     // full one.
                     Array.Copy(buffer, (i - 1) * length, o, 0, len);
 
-                    ByPosDll.POS_WriteFile(_IntPtr, o, (uint)o.Length);
+                    ByPosDll.POS_WriteFile(handle, o, (uint)o.Length);
                 }
                 while (i * length < buffer.Length);
 
@@ -332,20 +332,20 @@ namespace PELLABEX.Printer
         /// </summary>
         static void OpenNetPort(PrinterObject pobj, List<PrintContent> content)
         {
-            IntPtr _IntPtr = IntPtr.Zero;
+            IntPtr handle = IntPtr.Zero;
             string ip = pobj.Data["ip"];
-            _IntPtr = ByPosDll.POS_Open(ip, 0, 0, 0, 0, 21);
-            if (_IntPtr == (IntPtr)(-1))
+            handle = ByPosDll.POS_Open(ip, 0, 0, 0, 0, 21);
+            if (handle == (IntPtr)(-1))
             {
                 logger.Error("网口打开失败!重试一次！");
                 System.Threading.Thread.Sleep(100);
-                _IntPtr = ByPosDll.POS_Open(ip, 0, 0, 0, 0, 21);
-                if (_IntPtr == (IntPtr)(-1))
+                handle = ByPosDll.POS_Open(ip, 0, 0, 0, 0, 21);
+                if (handle == (IntPtr)(-1))
                 {
                     logger.Error("重试网口依然打开失败!放弃打印！");
                 }
             }
-            if (_IntPtr != (IntPtr)(-1) && (content != null && content.Count > 0))
+            if (handle != (IntPtr)(-1) && (content != null && content.Count > 0))
             {
                 if (ByPosDll.POS_StartDoc())
                 {
@@ -357,13 +357,13 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
 
                                 #endregion
@@ -372,12 +372,12 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
                                 break;
                             case RowFormat.Bitmap:
@@ -385,16 +385,16 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 // Unlike the other ports, this one does not check BitmapFile for
                                 // null before converting it.
                                 byte[] bitmapCmds = BuilderBitmapByFile(p.BitmapFile);
-                                ByPosDll.POS_WriteFile(_IntPtr, bitmapCmds, (uint)bitmapCmds.Length);
+                                ByPosDll.POS_WriteFile(handle, bitmapCmds, (uint)bitmapCmds.Length);
                                 break;
                             default:
                                 byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
-                                ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
+                                ByPosDll.POS_WriteFile(handle, cmds, (uint)cmds.Length);
                                 break;
                         }
                     }
@@ -405,13 +405,13 @@ namespace PELLABEX.Printer
 
         static void OpenParallelPort(PrinterObject pobj, List<PrintContent> content)
         {
-            IntPtr _IntPtr = IntPtr.Zero;
-            _IntPtr = ByPosDll.POS_Open(pobj.Data["lpt"], 0, 0, 0, 0, 18);
-            if (_IntPtr == (IntPtr)(-1))
+            IntPtr handle = IntPtr.Zero;
+            handle = ByPosDll.POS_Open(pobj.Data["lpt"], 0, 0, 0, 0, 18);
+            if (handle == (IntPtr)(-1))
             {
                 logger.Error("并口打开失败!");
             }
-            if (_IntPtr != (IntPtr)(-1) && (content != null && content.Count > 0))
+            if (handle != (IntPtr)(-1) && (content != null && content.Count > 0))
             {
                 if (ByPosDll.POS_StartDoc())
                 {
@@ -423,13 +423,13 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
 
                                 #endregion
@@ -438,12 +438,12 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
                                 break;
                             case RowFormat.Bitmap:
@@ -451,17 +451,17 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
                                 {
                                     byte[] bitmapCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, bitmapCmds, (uint)bitmapCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, bitmapCmds, (uint)bitmapCmds.Length);
                                 }
                                 break;
                             default:
                                 byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
-                                ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
+                                ByPosDll.POS_WriteFile(handle, cmds, (uint)cmds.Length);
                                 break;
                         }
                     }
@@ -472,13 +472,13 @@ namespace PELLABEX.Printer
 
         public static void OpenDrivePort(PrinterObject pobj, List<PrintContent> content)
         {
-            IntPtr _IntPtr = IntPtr.Zero;
-            _IntPtr = ByPosDll.POS_Open(pobj.Data["drive"], 0, 0, 0, 0, 20);
-            if (_IntPtr == (IntPtr)(-1))
+            IntPtr handle = IntPtr.Zero;
+            handle = ByPosDll.POS_Open(pobj.Data["drive"], 0, 0, 0, 0, 20);
+            if (handle == (IntPtr)(-1))
             {
                 logger.Error("驱动打开失败!");
             }
-            if (_IntPtr != (IntPtr)(-1) && (content != null && content.Count > 0))
+            if (handle != (IntPtr)(-1) && (content != null && content.Count > 0))
             {
                 if (ByPosDll.POS_StartDoc())
                 {
@@ -490,13 +490,13 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
 
                                 #endregion
@@ -505,12 +505,12 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
                                 break;
                             case RowFormat.Bitmap:
@@ -518,17 +518,17 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
                                 {
                                     byte[] bitmapCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, bitmapCmds, (uint)bitmapCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, bitmapCmds, (uint)bitmapCmds.Length);
                                 }
                                 break;
                             default:
                                 byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
-                                ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
+                                ByPosDll.POS_WriteFile(handle, cmds, (uint)cmds.Length);
                                 break;
                         }
                     }
@@ -543,8 +543,8 @@ namespace PELLABEX.Printer
         /// </summary>
         public static void OpenBeiyangUsbPort(PrinterObject pobj, List<PrintContent> content)
         {
-            IntPtr _IntPtr = IntPtr.Zero;
-            _IntPtr = ByPosDll.POS_Open("BYUSB-0", 0, 0, 0, 0, 19);
+            IntPtr handle = IntPtr.Zero;
+            handle = ByPosDll.POS_Open("BYUSB-0", 0, 0, 0, 0, 19);
             if (content != null && content.Count > 0)
             {
                 if (ByPosDll.POS_StartDoc())
@@ -557,13 +557,13 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 #region 是否使用图片打印
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
 
                                 #endregion
@@ -572,12 +572,12 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (pobj.PrintBarcodeByImage == 1 && p.BitmapFile != null)
                                 {
                                     byte[] iCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, iCmds, (uint)iCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, iCmds, (uint)iCmds.Length);
                                 }
                                 break;
                             case RowFormat.Bitmap:
@@ -585,17 +585,17 @@ namespace PELLABEX.Printer
                                 if (p.Content != null && !string.IsNullOrEmpty(p.Content.ToString()))
                                 {
                                     byte[] textBytes = TextEncoding.GetBytes(p.Content.ToString());
-                                    ByPosDll.POS_WriteFile(_IntPtr, textBytes, (uint)textBytes.Length);
+                                    ByPosDll.POS_WriteFile(handle, textBytes, (uint)textBytes.Length);
                                 }
                                 if (p.BitmapFile != null)
                                 {
                                     byte[] bitmapCmds = BuilderBitmapByFile(p.BitmapFile);
-                                    ByPosDll.POS_WriteFile(_IntPtr, bitmapCmds, (uint)bitmapCmds.Length);
+                                    ByPosDll.POS_WriteFile(handle, bitmapCmds, (uint)bitmapCmds.Length);
                                 }
                                 break;
                             default:
                                 byte[] cmds = TextEncoding.GetBytes(p.Content.ToString());
-                                ByPosDll.POS_WriteFile(_IntPtr, cmds, (uint)cmds.Length);
+                                ByPosDll.POS_WriteFile(handle, cmds, (uint)cmds.Length);
                                 break;
                         }
                     }
@@ -712,7 +712,7 @@ namespace PELLABEX.Printer
                 Tuple<bool, string> result = null;
                 try
                 {
-                    IntPtr _IntPtr = IntPtr.Zero;
+                    IntPtr handle = IntPtr.Zero;
 
                     DynamicLibrary dynamicLibrary = pobj.DynamicLibrary;
 
@@ -874,7 +874,7 @@ namespace PELLABEX.Printer
         {
             Tuple<bool, string> result = null;
             TelnetConnection tc = null;
-            IntPtr _IntPtr = IntPtr.Zero;
+            IntPtr handle = IntPtr.Zero;
             try
             {
                 switch (pobj.PortType)
@@ -888,8 +888,8 @@ namespace PELLABEX.Printer
 
                         uint Baud = 0;
                         uint.TryParse(baud, out Baud);
-                        _IntPtr = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
-                        if (_IntPtr != (IntPtr)(-1))
+                        handle = ByPosDll.POS_Open(port, Baud, 8, 0, 0, 3);
+                        if (handle != (IntPtr)(-1))
                         {
                             result = new Tuple<bool, string>(true, "打印机串口检测正常");
                         }
@@ -899,8 +899,8 @@ namespace PELLABEX.Printer
                         }
                         break;
                     case PortType.并口:
-                        _IntPtr = ByPosDll.POS_Open(pobj.Data["lpt"], 0, 0, 0, 0, 18);
-                        if (_IntPtr != (IntPtr)(-1))
+                        handle = ByPosDll.POS_Open(pobj.Data["lpt"], 0, 0, 0, 0, 18);
+                        if (handle != (IntPtr)(-1))
                         {
                             result = new Tuple<bool, string>(true, "打印机并口检测正常");
                         }
@@ -925,8 +925,8 @@ namespace PELLABEX.Printer
                     case PortType.USB:
                         if (pobj.DynamicLibrary == DynamicLibrary.北洋打印机专用)
                         {
-                            _IntPtr = ByPosDll.POS_Open("BYUSB-0", 0, 0, 0, 0, 19);
-                            if (_IntPtr != (IntPtr)(-1))
+                            handle = ByPosDll.POS_Open("BYUSB-0", 0, 0, 0, 0, 19);
+                            if (handle != (IntPtr)(-1))
                             {
                                 result = new Tuple<bool, string>(true, "北洋打印机USB口检测正常");
                             }
@@ -950,8 +950,8 @@ namespace PELLABEX.Printer
                         }
                         break;
                     case PortType.驱动:
-                        _IntPtr = ByPosDll.POS_Open(pobj.Data["drive"], 0, 0, 0, 0, 20);
-                        if (_IntPtr != (IntPtr)(-1))
+                        handle = ByPosDll.POS_Open(pobj.Data["drive"], 0, 0, 0, 0, 20);
+                        if (handle != (IntPtr)(-1))
                         {
                             result = new Tuple<bool, string>(true, "打印机驱动检测正常");
                         }
