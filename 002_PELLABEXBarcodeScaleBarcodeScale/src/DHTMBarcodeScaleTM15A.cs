@@ -130,7 +130,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             }
                             makenoList.Add(makeNo);
                             // 商品编码
-                            string pir = product.BarCode;
+                            string barCode = product.BarCode;
                             // 金额为分,固定5位
                             string price = product.SpecialPrice.Yuan2Fen().PadLeft(5, '0');
                             // Yuan2Fen output is padded to five digits, so 12.50 becomes "01250";
@@ -164,7 +164,7 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                             {
                                 content = content.Substring(0, 9);
                             }
-                            string tmpStr = string.Format(format, makeNo, pir, price, isweight, shelflife, barcodeSign, type, cantainerType, content, product.ProductArea);
+                            string tmpStr = string.Format(format, makeNo, barCode, price, isweight, shelflife, barcodeSign, type, cantainerType, content, product.ProductArea);
                             stringBuilder.AppendLine(tmpStr);
                         }
                     }
