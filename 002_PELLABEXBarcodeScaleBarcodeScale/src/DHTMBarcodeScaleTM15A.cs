@@ -222,29 +222,29 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                 // return true.
                 if (File.Exists(path))
                 {
-                    string stringip;
-                    string stringdh1;
-                    string stringdh2;
+                    string ipIniText;
+                    string pluPathIniText;
+                    string pluVersionIniText;
 
                     // 修改dhip.ini
-                    string stringtip = "秤型说明:\t1 代表\tTMBZ_5位单价条码秤\r\n\t\t2 代表\tTMBZ_6位单价条码秤\r\n\t\t3 代表\tTMA_07年新版条码秤\r\n每个IP地址后面的对应该秤秤型,以空格或Tab格开\r\n\r\nIP地址\t\t秤型\r\n";
+                    string ipIniHeader = "秤型说明:\t1 代表\tTMBZ_5位单价条码秤\r\n\t\t2 代表\tTMBZ_6位单价条码秤\r\n\t\t3 代表\tTMA_07年新版条码秤\r\n每个IP地址后面的对应该秤秤型,以空格或Tab格开\r\n\r\nIP地址\t\t秤型\r\n";
                     // The scale model code 1 here and the item version 1 in dhpluversion.ini must
                     // agree with the five-digit price layout of the item file.
-                    stringip = string.Format(stringtip + "{0}\t{1}", ipAddress, 1);
+                    ipIniText = string.Format(ipIniHeader + "{0}\t{1}", ipAddress, 1);
                     // The three ini files are written next to the executable because
                     // dhSendPluDefault takes no arguments and reads its target IP, file path and
                     // version from them.
-                    File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhip.ini"), stringip, Encoding.GetEncoding("GBK"));
+                    File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhip.ini"), ipIniText, Encoding.GetEncoding("GBK"));
                     // 修改dhplupathname.ini                    
-                    string stringtp = "PLU路径说明:\t在下面的_PLU_PATH_后写入要下载的PLU路径名和文件名\r\n\r\n_PLU_PATH_\t";
-                    stringdh1 = string.Format(@"" + stringtp + "{0}", path);
+                    string pluPathIniHeader = "PLU路径说明:\t在下面的_PLU_PATH_后写入要下载的PLU路径名和文件名\r\n\r\n_PLU_PATH_\t";
+                    pluPathIniText = string.Format(@"" + pluPathIniHeader + "{0}", path);
 
-                    string ff = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhplupathname.ini");
+                    string pluPathIniFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhplupathname.ini");
                     // If setting the permissions throws, the error is logged and dhplupathname.ini
                     // is still written.
                     try
                     {
-                        FileInfo fileInfo = new FileInfo(ff);
+                        FileInfo fileInfo = new FileInfo(pluPathIniFile);
                         FileSecurity fileSecurity = fileInfo.GetAccessControl();//获得该文件的访问权限   
                         fileSecurity.AddAccessRule(new FileSystemAccessRule("Everyone", //添加Everyone用户组  
                                                                     FileSystemRights.FullControl,//添加权限  
@@ -256,13 +256,13 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
                     }
                     catch (Exception)
                     {
-                        logger.Error("文件" + ff + "设置访问权限异常");
+                        logger.Error("文件" + pluPathIniFile + "设置访问权限异常");
                     }
-                    File.WriteAllText(ff, stringdh1, Encoding.GetEncoding("GBK"));
+                    File.WriteAllText(pluPathIniFile, pluPathIniText, Encoding.GetEncoding("GBK"));
                     // 修改dhpluversion
-                    string stringk = "PLU版本说明:\t1 代表\tTMBZ_5位单价条码秤PLU\r\n\t\t2 代表\tTMBZ_6位单价条码秤PLU\r\n\t\t3 代表\tTMA_07年新版条码秤PLU\r\n\t在下面的PLU_VERSION后修改调用的PLU版本\r\nPLU_VERSION\t";
-                    stringdh2 = string.Format(@"" + stringk + "{0}", 1);
-                    File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhpluversion.ini"), stringdh2, Encoding.GetEncoding("GBK"));
+                    string pluVersionIniHeader = "PLU版本说明:\t1 代表\tTMBZ_5位单价条码秤PLU\r\n\t\t2 代表\tTMBZ_6位单价条码秤PLU\r\n\t\t3 代表\tTMA_07年新版条码秤PLU\r\n\t在下面的PLU_VERSION后修改调用的PLU版本\r\nPLU_VERSION\t";
+                    pluVersionIniText = string.Format(@"" + pluVersionIniHeader + "{0}", 1);
+                    File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dhpluversion.ini"), pluVersionIniText, Encoding.GetEncoding("GBK"));
 
 
                     // The settings files must be written before this call; a return value of 0 is
