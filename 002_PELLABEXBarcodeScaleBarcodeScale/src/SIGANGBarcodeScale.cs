@@ -201,8 +201,8 @@ namespace PELLABEX.BarcodeScale.BarcodeScale
 
                 using (Ping p = new Ping())//创建Ping对象p
                 {
-                    var replay = p.Send(ipAddress);
-                    if (replay.Status != IPStatus.Success)
+                    var reply = p.Send(ipAddress);
+                    if (reply.Status != IPStatus.Success)
                     {
                         return false;
                     }
