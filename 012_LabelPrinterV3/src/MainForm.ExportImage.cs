@@ -317,7 +317,7 @@ namespace LabelPrinterV3
                                         }
                                         else
                                         {
-                                            BarcodeLib.TYPE b1;
+                                            BarcodeLib.TYPE barcodeType;
                                             // The symbology is chosen by data length: 8 characters
                                             // use the 8-digit setting, 13 use the 13-digit
                                             // setting, and any other length uses the general
@@ -325,13 +325,13 @@ namespace LabelPrinterV3
                                             switch (barCode.Length)
                                             {
                                                 case 8:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat8);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat8);
                                                     break;
                                                 case 13:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat13);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat13);
                                                     break;
                                                 default:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat);
                                                     break;
                                             }
                                             //barcode条码
@@ -356,7 +356,7 @@ namespace LabelPrinterV3
                                                 // whole export, returning only the pages already
                                                 // completed, while QR failures are logged and
                                                 // skipped.
-                                                img = b.Encode(b1, barCode);
+                                                img = b.Encode(barcodeType, barCode);
                                                 int pictureWidthPixel = tem.Width;
                                                 int pictureHeightPixel = tem.Height;
                                                 Rectangle rect = new Rectangle(actX, actY, pictureWidthPixel, pictureHeightPixel);
@@ -400,17 +400,17 @@ namespace LabelPrinterV3
                                         }
                                         else
                                         {
-                                            BarcodeLib.TYPE b1;
+                                            BarcodeLib.TYPE barcodeType;
                                             switch (subCode.Length)
                                             {
                                                 case 8:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat8);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat8);
                                                     break;
                                                 case 13:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat13);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat13);
                                                     break;
                                                 default:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat);
                                                     break;
                                             }
                                             //barcode条码
@@ -429,7 +429,7 @@ namespace LabelPrinterV3
                                                 b.BarWidth = (int)bcWidth;
                                                 b.RawData = subCode;
                                                 b.AlternateLabel = subCode;
-                                                img = b.Encode(b1, subCode);
+                                                img = b.Encode(barcodeType, subCode);
                                                 int pictureWidthPixel = tem.Width;
                                                 int pictureHeightPixel = tem.Height;
                                                 Rectangle rect = new Rectangle(actX, actY, pictureWidthPixel, pictureHeightPixel);
@@ -473,17 +473,17 @@ namespace LabelPrinterV3
                                         }
                                         else
                                         {
-                                            BarcodeLib.TYPE b1;
+                                            BarcodeLib.TYPE barcodeType;
                                             switch (specCode.Length)
                                             {
                                                 case 8:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat8);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat8);
                                                     break;
                                                 case 13:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat13);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat13);
                                                     break;
                                                 default:
-                                                    b1 = ZxingCode2BacodeType(barcodeFormat);
+                                                    barcodeType = ZxingCode2BacodeType(barcodeFormat);
                                                     break;
                                             }
                                             //barcode条码
@@ -502,7 +502,7 @@ namespace LabelPrinterV3
                                                 b.BarWidth = (int)bcWidth;
                                                 b.RawData = specCode;
                                                 b.AlternateLabel = specCode;
-                                                img = b.Encode(b1, specCode);
+                                                img = b.Encode(barcodeType, specCode);
                                                 int pictureWidthPixel = tem.Width;
                                                 int pictureHeightPixel = tem.Height;
                                                 Rectangle rect = new Rectangle(actX, actY, pictureWidthPixel, pictureHeightPixel);
