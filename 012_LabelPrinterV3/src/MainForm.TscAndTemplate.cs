@@ -88,13 +88,6 @@ namespace LabelPrinterV3
                 int blackLineHeight = printer.BlackLineHeight;//黑标检测时，检测区长度
                 int blackLineAttachHeight = printer.BlackAttachLength;//黑标检测时，打印纸超出检测区长度
 
-                var a1 = MM2in100(1);
-                var b1 = MM2in100(RowLen);
-                var c1 = MM2in100(LabelWidth);
-                var d1 = MM2in100(LabelHeight);
-                var e1 = MM2in100(Convert.ToDecimal(left_padding));
-                var f1 = MM2in100(Convert.ToDecimal(top_padding));
-
                 // Total printed width of one row. For example, 3 columns of 30 mm with a 2 mm gap
                 // give 30*3 + 2*2 = 94 mm. With one column the gap term is 0.
                 decimal GapLen = LabelWidth * ColumnNum + (ColumnLen * (ColumnNum - 1));
