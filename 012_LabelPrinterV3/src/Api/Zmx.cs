@@ -114,8 +114,8 @@ namespace LabelPrinterV3.Api
                 decimal w = bqWidth * bqColNum + bqGap * (bqColNum - 1);
 
                 // The port number comes from the mapping in Trans2PrinterPort.
-                var p1 = (int)Trans2PrinterPort(printer);
-                int i = ZMPCL.OpenPort(p1);
+                var port = (int)Trans2PrinterPort(printer);
+                int i = ZMPCL.OpenPort(port);
                 // OpenPort returns 0 on success; any other code stops the job before the buffer is
                 // touched and is shown to the caller.
                 if (i != 0)
@@ -478,8 +478,8 @@ namespace LabelPrinterV3.Api
             switch (printer.PortType)
             {
                 case PortType.串口:
-                    string prort = printer.Data["port"];
-                    switch (prort)
+                    string portName = printer.Data["port"];
+                    switch (portName)
                     {
                         case "COM1":
                             portVal = 4;
