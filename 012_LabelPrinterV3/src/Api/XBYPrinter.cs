@@ -105,8 +105,8 @@ namespace LabelPrinterV3.Api
                         result_code = PrinterDll.BPLA_OpenLptByAPI(strLpt);
                         break;
                     case PortType.网口:
-                        var ip1 = printer.Data["ip"];
-                        result_code = PrinterDll.BPLA_OpenNetPort(ip1, 9100);
+                        var ip = printer.Data["ip"];
+                        result_code = PrinterDll.BPLA_OpenNetPort(ip, 9100);
                         break;
                     case PortType.驱动:
                         result_code = PrinterDll.BPLA_OpenPrinterDriver(driveName);
@@ -288,11 +288,11 @@ namespace LabelPrinterV3.Api
                                 List<string> strList = StringUtils.GetStringSplit(ele.Text, rowStrCount);
                                 int index = 0;
                                 //Y值偏移量
-                                var yyl = (int)ele.Font.EmSize * 3;
+                                var yOffset = (int)ele.Font.EmSize * 3;
                                 foreach (string strVal in strList)
                                 {
                                     iState = PrinterDll.BPLA_PrintTruetype(strVal, System.Convert.ToInt32(tem_x),
-                                    System.Convert.ToInt32(tempy - yyl * index), ele.Font.FamilyName,
+                                    System.Convert.ToInt32(tempy - yOffset * index), ele.Font.FamilyName,
                                     (int)ele.Font.EmSize * 3, 0);
                                     index++;
                                 }
@@ -317,9 +317,9 @@ namespace LabelPrinterV3.Api
                                 // printed. index stays 0, so it sits at the element's own Y.
                                 int index = 0;
                                 //Y值偏移量
-                                var yyl = (int)ele.Font.EmSize * 3;
+                                var yOffset = (int)ele.Font.EmSize * 3;
                                 iState = PrinterDll.BPLA_PrintTruetype(strList[0], System.Convert.ToInt32(tem_x),
-                                System.Convert.ToInt32(tempy - yyl * index), ele.Font.FamilyName,
+                                System.Convert.ToInt32(tempy - yOffset * index), ele.Font.FamilyName,
                                 (int)ele.Font.EmSize * 3, 0);
                             }
                             else //可以直接打印
