@@ -902,18 +902,18 @@ namespace LabelPrinterV3
             for (int idx = 0; idx < mcs.Count; idx++)
             {
                 string key = mcs[idx].ToString();
-                string key2 = mcs[idx].ToString();
+                string dataKey = mcs[idx].ToString();
                 // allParamTable maps a placeholder as written in the template to the key used in
                 // dataMap. The original match is still what gets replaced in the text.
-                if (allParamTable.ContainsKey(key2))
+                if (allParamTable.ContainsKey(dataKey))
                 {
-                    key2 = allParamTable[key2].ToString();
+                    dataKey = allParamTable[dataKey].ToString();
                 }
                 // A placeholder with no entry in dataMap is left in the text unchanged. A null
                 // value replaces it with an empty string.
-                if (dataMap.ContainsKey(key2))
+                if (dataMap.ContainsKey(dataKey))
                 {
-                    object valueObject = dataMap[key2];
+                    object valueObject = dataMap[dataKey];
                     if (valueObject == null)
                     {
                         valueObject = "";
