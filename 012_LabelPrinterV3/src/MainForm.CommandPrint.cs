@@ -354,25 +354,25 @@ namespace LabelPrinterV3
                         else if (tem.Name != "itemBarCodeCom" && tem.Name != "itemSubNoCom" && tem.Name != "itemSpecCodeCom")
                         {
                             //根据打印机dpi 行数 文本宽度设置边距 长标签多行打印效果
-                            decimal height1 = new decimal(2);
+                            decimal widthDivisor = new decimal(2);
                             // Rotated text (90 or 270) uses a larger divisor when converting the
                             // entry width.
                             if (bqxz == 90 || bqxz == 270)
                             {
-                                height1 = new decimal(2.5);
+                                widthDivisor = new decimal(2.5);
                             }
                             decimal maxWidth = bqWidth;
-                            decimal sizeXMove = maxWidth - (DpiUtils.DotsToPixels(tem.Width, drive) / height1);
+                            decimal sizeXMove = maxWidth - (DpiUtils.DotsToPixels(tem.Width, drive) / widthDivisor);
                             double rowNum = DpiUtils.GetStrNumOneRow(drive, Convert.ToDouble(maxWidth - sizeXMove - leftPadding)) / font_width + leftPadding;
                             // Text at least rowNum long is split into chunks of rowNum characters.
                             if (StringUtils.GetPrintStringLength(tem.Text) >= rowNum)
                             {
-                                List<string> list1 = StringUtils.GetStringSplit(tem.Text, (int)rowNum);
+                                List<string> lines = StringUtils.GetStringSplit(tem.Text, (int)rowNum);
                                 int intCount = 0;
                                 // Wrapped lines are spaced font_width*27 dots apart, so multiplier
                                 // 2 gives 54 dots per line.
                                 double rowHeight = font_width * 27;
-                                foreach (var item in list1)
+                                foreach (var item in lines)
                                 {
 
                                     content.Append("TEXT ").Append(local_x.ToString() + ",")
