@@ -545,10 +545,10 @@ namespace LabelPrinterV3
                             row.Cells["ValidDate"].Value = str;
                             break;
                         case "ValidDate":
-                            var date1 = Convert.ToDateTime((object)row.Cells["ValidDate"].Value);
-                            date1 = date1.AddDays((double)(-vdays));
-                            var str1 = date1.ToString("yyyy-MM-dd");
-                            row.Cells["ProduceDate"].Value = str1;
+                            var produceDate = Convert.ToDateTime((object)row.Cells["ValidDate"].Value);
+                            produceDate = produceDate.AddDays((double)(-vdays));
+                            var produceDateText = produceDate.ToString("yyyy-MM-dd");
+                            row.Cells["ProduceDate"].Value = produceDateText;
                             break;
                     }
                     
