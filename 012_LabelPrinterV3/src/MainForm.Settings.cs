@@ -545,8 +545,8 @@ namespace LabelPrinterV3
                             row.Cells["ValidDate"].Value = str;
                             break;
                         case "ValidDate":
-                            var produceDate = Convert.ToDateTime((object)row.Cells["ValidDate"].Value);
-                            produceDate = produceDate.AddDays((double)(-vdays));
+                            var produceDate = Convert.ToDateTime(row.Cells["ValidDate"].Value);
+                            produceDate = produceDate.AddDays(-vdays);
                             var produceDateText = produceDate.ToString("yyyy-MM-dd");
                             row.Cells["ProduceDate"].Value = produceDateText;
                             break;
