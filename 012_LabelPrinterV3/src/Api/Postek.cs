@@ -97,8 +97,8 @@ namespace LabelPrinterV3.Api
             {
                 // LabelRowLength is used as the vertical gap between labels, and LabelColumnLength
                 // as the horizontal gap between columns.
-                decimal templeHeight = template.Control.LabelRowLength;
-                decimal templeWeight = template.Control.LabelColumnLength;
+                decimal rowGap = template.Control.LabelRowLength;
+                decimal columnGap = template.Control.LabelColumnLength;
                 decimal bqWidth = template.Control.BqWidth;
                 decimal bqHeight = template.Control.BqHeight;
                 decimal barcodeHeight = template.Control.BarcodeHeight;
@@ -125,7 +125,7 @@ namespace LabelPrinterV3.Api
                 int density = printer.Density;
                 var sensor = printer.Sensor;
                 int blackLineHeight = printer.BlackLineHeight;
-                decimal contentWidth = bqWidth * labelColumn + templeWeight * (labelColumn - 1);
+                decimal contentWidth = bqWidth * labelColumn + columnGap * (labelColumn - 1);
                 // The library reports success as 0; any other value is passed back in the message
                 // so the cause can be traced, and nothing else is sent to the printer.
                 int openResult = CDFPSKDll.OpenPort(Trans2PostekPort(printer));
@@ -151,7 +151,7 @@ namespace LabelPrinterV3.Api
                 switch (sensor)
                 {
                     case PrinterSensorTypeEnum.垂直间距感测器:
-                        gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeHeight));
+                        gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(rowGap));
                         break;
                     case PrinterSensorTypeEnum.黑标感测器:
                         gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(blackLineHeight));
@@ -206,7 +206,7 @@ namespace LabelPrinterV3.Api
                         uint lineWidth = 4;
                         long boundX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)) - lineWidth;
                         long boundY = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqHeight)) - lineWidth;
-                        long boundLeft = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((tempColumnCount - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeWeight * (tempColumnCount - 1)));
+                        long boundLeft = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((tempColumnCount - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(columnGap * (tempColumnCount - 1)));
                         CDFPSKDll.PTK_DrawRectangle(Convert.ToUInt32(boundLeft), 0, lineWidth, Convert.ToUInt32(boundLeft + boundX), Convert.ToUInt32(boundY));
                     }
                     foreach (PrinterContent item in commands)
@@ -226,7 +226,7 @@ namespace LabelPrinterV3.Api
                         // previous columns plus the gaps between them plus the left padding.
                         // Example: 2 columns of 40 mm with a 2 mm gap put column 2 at 40 + 2 = 42
                         // mm, plus padding, converted to dots.
-                        double temX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeWeight * (tempColumnCount - 1)));
+                        double temX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(columnGap * (tempColumnCount - 1)));
                         double dx = DpiUtils.PixelsToDots(item.X, dpi) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(((tempColumnCount - 1) * bqWidth))) + temX + DpiUtils.MillimetersToDots(dpi, temXdelta);
                         double dy = DpiUtils.PixelsToDots(item.Y, dpi) + DpiUtils.MillimetersToDots(dpi, temYdelta);
                         if (item.Name == "itemBarCodeCom")
@@ -440,8 +440,8 @@ namespace LabelPrinterV3.Api
             var result = new Tuple<bool, string>(true, string.Empty);
             try
             {
-                decimal templeHeight = template.Control.LabelRowLength;
-                decimal templeWeight = template.Control.LabelColumnLength;
+                decimal rowGap = template.Control.LabelRowLength;
+                decimal columnGap = template.Control.LabelColumnLength;
                 decimal bqWidth = template.Control.BqWidth;
                 decimal bqHeight = template.Control.BqHeight;
                 decimal barcodeHeight = template.Control.BarcodeHeight;
@@ -464,7 +464,7 @@ namespace LabelPrinterV3.Api
                 int density = printer.Density;
                 var sensor = printer.Sensor;
                 int blackLineHeight = printer.BlackLineHeight;
-                decimal contentWidth = bqWidth * labelColumn + templeWeight * (labelColumn - 1);
+                decimal contentWidth = bqWidth * labelColumn + columnGap * (labelColumn - 1);
                 var drive = printer.Data["drive"];
                 int openResult = WINPSKDll.OpenPort(drive);
                 logger.Info(string.Format("驱动：<{0}>打开结果：{1}", drive, openResult));
@@ -478,7 +478,7 @@ namespace LabelPrinterV3.Api
                 switch (sensor)
                 {
                     case PrinterSensorTypeEnum.垂直间距感测器:
-                        gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeHeight));
+                        gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(rowGap));
                         break;
                     case PrinterSensorTypeEnum.黑标感测器:
                         gap = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(blackLineHeight));
@@ -540,7 +540,7 @@ namespace LabelPrinterV3.Api
                         uint lineWidth = 4;
                         long boundX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqWidth)) - lineWidth;
                         long boundY = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(bqHeight)) - lineWidth;
-                        long boundLeft = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((tempColumnCount - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeWeight * (tempColumnCount - 1)));
+                        long boundLeft = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble((tempColumnCount - 1) * bqWidth)) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(columnGap * (tempColumnCount - 1)));
                         WINPSKDll.PTK_DrawRectangle(Convert.ToUInt32(boundLeft), 0, lineWidth, Convert.ToUInt32(boundLeft + boundX), Convert.ToUInt32(boundY));
                     }
                     foreach (PrinterContent item in commands)
@@ -556,7 +556,7 @@ namespace LabelPrinterV3.Api
                         }
                         // Column offset, as in the port path: previous label widths plus column
                         // gaps plus left padding, in dots.
-                        double temX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(templeWeight * (tempColumnCount - 1)));
+                        double temX = DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(columnGap * (tempColumnCount - 1)));
                         double dx = DpiUtils.PixelsToDots(item.X, dpi) + DpiUtils.MillimetersToDots(dpi, Convert.ToDouble(((tempColumnCount - 1) * bqWidth))) + temX + DpiUtils.MillimetersToDots(dpi, temXdelta);
                         double dy = DpiUtils.PixelsToDots(item.Y, dpi) + DpiUtils.MillimetersToDots(dpi, temYdelta);
                         if (item.Name == "itemBarCodeCom")
