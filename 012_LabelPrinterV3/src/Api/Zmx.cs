@@ -308,10 +308,10 @@ namespace LabelPrinterV3.Api
                                 var font3PointStrNumOneRow = DpiUtils.GetStrNumOneRow(printerDpi, Convert.ToDouble(bqWidth - leftPadding)) - 1;  // 一行三号字符数量
                                 if (StringUtils.GetPrintStringLength(bqContent.Text) > font3PointStrNumOneRow)
                                 {
-                                    var holeStr = StringUtils.GetStringSplit(bqContent.Text, font3PointStrNumOneRow);
+                                    var splitLines = StringUtils.GetStringSplit(bqContent.Text, font3PointStrNumOneRow);
                                     n = 0;
                                     font3PointSizeHeight = (int)bqContent.Font.EmSize * 3;// 文字高度， 取3倍
-                                    string printStr = holeStr[0];
+                                    string printStr = splitLines[0];
                                     backFHeight = Convert.ToInt32(x);
                                     backFWidth = Convert.ToInt32(y + font3PointSizeHeight * n);
                                     int FHeight = (int)bqContent.Font.EmSize * 3;
