@@ -401,7 +401,7 @@ namespace LabelPrinterV3.Api
             // The barcode is read from the data row under the placeholder key, and an empty or
             // missing value draws nothing.
             var barcodeStr = Convert.ToString(dataMap[key]);
-            string fStrVal = defaultBarcodeTypeStr;
+            string barcodeTypeStr = defaultBarcodeTypeStr;
             if (!string.IsNullOrEmpty(barcodeStr))
             {
                 // The length picks the symbology: 8 characters use the EAN-8 setting, 13 use the
@@ -409,20 +409,20 @@ namespace LabelPrinterV3.Api
                 switch (barcodeStr.Length)
                 {
                     case 8:
-                        fStrVal = barcode8TypeStr;
+                        barcodeTypeStr = barcode8TypeStr;
                         break;
                     case 13:
-                        fStrVal = barcode13TypeStr;
+                        barcodeTypeStr = barcode13TypeStr;
                         break;
                     default:
-                        fStrVal = defaultBarcodeTypeStr;
+                        barcodeTypeStr = defaultBarcodeTypeStr;
                         break;
                 }
                 // 24 is added to the configured height before the conversion.
                 int bHeight = DpiUtils.DotsToPixels((int)(barcodeHeight + 24), printerDpi);
                 // The same line width is passed as both the narrow and wide module width, and 'B'
                 // is passed as the text option.
-                ZMPCL.ZM_DrawBarcode(Convert.ToUInt32(temX), Convert.ToUInt32(temY), bqDirec, fStrVal, Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(bHeight), 'B', barcodeStr);
+                ZMPCL.ZM_DrawBarcode(Convert.ToUInt32(temX), Convert.ToUInt32(temY), bqDirec, barcodeTypeStr, Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(bHeight), 'B', barcodeStr);
             }
         }
 
