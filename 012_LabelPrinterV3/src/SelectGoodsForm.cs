@@ -122,10 +122,10 @@ namespace LabelPrinterV3
                 {
                     if (productList.Count > 0)
                     {
-                        var finfProduct = productList.Where((x) => { return x.BarCode == this.txtKeyword.Text.Trim() || x.AllCode.Split(',').Contains(this.txtKeyword.Text.Trim()); }).ToList();
+                        var matchedProducts = productList.Where((x) => { return x.BarCode == this.txtKeyword.Text.Trim() || x.AllCode.Split(',').Contains(this.txtKeyword.Text.Trim()); }).ToList();
                         // When the scanned code matches more than one row, nothing is ticked or
                         // accepted, and the keyword stays so the user can pick a row.
-                        if (finfProduct != null && finfProduct.Count > 1)
+                        if (matchedProducts != null && matchedProducts.Count > 1)
                         {
                             return;
                         }
