@@ -608,11 +608,11 @@ namespace LabelPrinterV3
                                             }
                                         }
                                         int length = ctlLeft.Text.Split('.')[0].Length;
-                                        int textLeftPoizedaSize = (int)ctlLeft.Font.EmSize;
-                                        int textRightX = acLeft + (textLeftPoizedaSize * (length + 1) * 2 - textLeftPoizedaSize) + (ctlRight.X - ctlLeft.Width - ctlLeft.X);
+                                        int leftEmSize = (int)ctlLeft.Font.EmSize;
+                                        int textRightX = acLeft + (leftEmSize * (length + 1) * 2 - leftEmSize) + (ctlRight.X - ctlLeft.Width - ctlLeft.X);
                                         if (length == 1)
                                         {
-                                            textRightX = textRightX + (textLeftPoizedaSize / 4);
+                                            textRightX = textRightX + (leftEmSize / 4);
                                         }
                                         // The decimals are cut to labelDigmCom digits without
                                         // rounding. Example: "12.567" with 2 digits gives "56". A
