@@ -107,7 +107,7 @@ namespace LabelPrinterV3
                     // printer dpi keeps the physical size when it is printed.
                     Bitmap printImg = new Bitmap(paperWidthPixel, paperHeightPixel);
                     printImg.SetResolution(dpi, dpi);
-                    Graphics point = Graphics.FromImage(printImg);
+                    Graphics graphics = Graphics.FromImage(printImg);
                     if (printBorder)
                     {
                         col = 1;
@@ -121,7 +121,7 @@ namespace LabelPrinterV3
                             // its own cell.
                             using (Pen pen = new Pen(Color.Black))
                             {
-                                point.DrawRectangle(pen, new Rectangle(realleft, realtop, bqWidthPixelI - 1, bqHeightPixelI - 1));
+                                graphics.DrawRectangle(pen, new Rectangle(realleft, realtop, bqWidthPixelI - 1, bqHeightPixelI - 1));
                             }
                             if (col == colNum)
                             {
@@ -146,16 +146,16 @@ namespace LabelPrinterV3
                         switch (bqxz)
                         {
                             case 90:
-                                point.TranslateTransform(bqWidthPixelI, 0);
+                                graphics.TranslateTransform(bqWidthPixelI, 0);
                                 break;
                             case 180:
-                                point.TranslateTransform(bqWidthPixelI, bqHeightPixelI);
+                                graphics.TranslateTransform(bqWidthPixelI, bqHeightPixelI);
                                 break;
                             case 270:
-                                point.TranslateTransform(0, bqHeightPixelI);
+                                graphics.TranslateTransform(0, bqHeightPixelI);
                                 break;
                         }
-                        point.RotateTransform(bqxz);
+                        graphics.RotateTransform(bqxz);
                     }
                     // Each page's content starts again at the top-left cell.
                     col = 1;
@@ -304,8 +304,8 @@ namespace LabelPrinterV3
                                                 {
                                                     //将二维码叠加生成在背景上
                                                     Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
-                                                    point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                    point.DrawImage(img, rect);
+                                                    graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                    graphics.DrawImage(img, rect);
                                                 }
                                             }
                                             catch (Exception ex)
@@ -360,8 +360,8 @@ namespace LabelPrinterV3
                                                 int pictureWidthPixel = tem.Width;
                                                 int pictureHeightPixel = tem.Height;
                                                 Rectangle rect = new Rectangle(actX, actY, pictureWidthPixel, pictureHeightPixel);
-                                                point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                point.DrawImage(img, rect);
+                                                graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                graphics.DrawImage(img, rect);
                                             }
                                         }
 
@@ -389,8 +389,8 @@ namespace LabelPrinterV3
                                                 {
                                                     //将二维码叠加生成在背景上
                                                     Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
-                                                    point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                    point.DrawImage(img, rect);
+                                                    graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                    graphics.DrawImage(img, rect);
                                                 }
                                             }
                                             catch (Exception ex)
@@ -433,8 +433,8 @@ namespace LabelPrinterV3
                                                 int pictureWidthPixel = tem.Width;
                                                 int pictureHeightPixel = tem.Height;
                                                 Rectangle rect = new Rectangle(actX, actY, pictureWidthPixel, pictureHeightPixel);
-                                                point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                point.DrawImage(img, rect);
+                                                graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                graphics.DrawImage(img, rect);
                                             }
                                         }
 
@@ -462,8 +462,8 @@ namespace LabelPrinterV3
                                                 {
                                                     //将二维码叠加生成在背景上
                                                     Rectangle rect = new Rectangle(actX, actY, tem.Height, tem.Height);
-                                                    point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                    point.DrawImage(img, rect);
+                                                    graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                    graphics.DrawImage(img, rect);
                                                 }
                                             }
                                             catch (Exception ex)
@@ -506,8 +506,8 @@ namespace LabelPrinterV3
                                                 int pictureWidthPixel = tem.Width;
                                                 int pictureHeightPixel = tem.Height;
                                                 Rectangle rect = new Rectangle(actX, actY, pictureWidthPixel, pictureHeightPixel);
-                                                point.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                                                point.DrawImage(img, rect);
+                                                graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                                                graphics.DrawImage(img, rect);
                                             }
                                         }
 
@@ -565,11 +565,11 @@ namespace LabelPrinterV3
                                     Rectangle realRec = new Rectangle(actX, actY, tem.Width, tem.Height);
                                     using (SolidBrush sb = new SolidBrush(tem.BackColor))
                                     {
-                                        point.FillRectangle(sb, realRec);
+                                        graphics.FillRectangle(sb, realRec);
                                     }
                                     using (SolidBrush sb = new SolidBrush(tem.ForeColor))
                                     {
-                                        point.DrawString(text, font, sb, realRec, point1);
+                                        graphics.DrawString(text, font, sb, realRec, point1);
                                     }
                                     font.Dispose();
                                 }
@@ -630,11 +630,11 @@ namespace LabelPrinterV3
                                         Rectangle realRec = new Rectangle(actX, actY, tem.Width, tem.Height);
                                         using (SolidBrush sb = new SolidBrush(tem.BackColor))
                                         {
-                                            point.FillRectangle(sb, realRec);
+                                            graphics.FillRectangle(sb, realRec);
                                         }
                                         using (SolidBrush sb = new SolidBrush(tem.ForeColor))
                                         {
-                                            point.DrawString(splitText[1], font, sb, realRec, point1);
+                                            graphics.DrawString(splitText[1], font, sb, realRec, point1);
                                         }
                                     }
                                     font.Dispose();
@@ -652,7 +652,7 @@ namespace LabelPrinterV3
                                 // From here on bqWidth holds the label width in dots rather than
                                 // millimetres, for the rest of the export.
                                 bqWidth = bqWidthPixelI;
-                                WordBreak(point, dpi, bqWidth, leftPadding, tem, overPix, actX, actY, size, point1, 4, chxProNameNewLine.Checked);
+                                WordBreak(graphics, dpi, bqWidth, leftPadding, tem, overPix, actX, actY, size, point1, 4, chxProNameNewLine.Checked);
                             }
                         }
                         #endregion
@@ -672,7 +672,7 @@ namespace LabelPrinterV3
                         }
                     }
                     // Only the Graphics is released. The bitmap goes to the caller undisposed.
-                    point.Dispose();
+                    graphics.Dispose();
                     result.Add(printImg);
                 }
             }
