@@ -265,15 +265,15 @@ namespace LabelPrinterV3
                             int topPixel_current = DpiUtils.DotsToPixels(tem.Height, dpi);
                             // The StringFormat alignment defaults to Near, so left-aligned fields
                             // need no branch.
-                            StringFormat point1 = new StringFormat();
+                            StringFormat format = new StringFormat();
                             //水平对齐
                             if (tem.Align == System.Windows.Forms.HorizontalAlignment.Center)
                             {
-                                point1.Alignment = StringAlignment.Center;
+                                format.Alignment = StringAlignment.Center;
                             }
                             else if (tem.Align == System.Windows.Forms.HorizontalAlignment.Right)
                             {
-                                point1.Alignment = StringAlignment.Far;
+                                format.Alignment = StringAlignment.Far;
                             }
                             // The stored size is divided by 4, treated as millimetres and
                             // converted to dots. Example: Height 80 becomes 20 mm, about 160 dots
@@ -569,7 +569,7 @@ namespace LabelPrinterV3
                                     }
                                     using (SolidBrush sb = new SolidBrush(tem.ForeColor))
                                     {
-                                        graphics.DrawString(text, font, sb, realRec, point1);
+                                        graphics.DrawString(text, font, sb, realRec, format);
                                     }
                                     font.Dispose();
                                 }
@@ -634,7 +634,7 @@ namespace LabelPrinterV3
                                         }
                                         using (SolidBrush sb = new SolidBrush(tem.ForeColor))
                                         {
-                                            graphics.DrawString(splitText[1], font, sb, realRec, point1);
+                                            graphics.DrawString(splitText[1], font, sb, realRec, format);
                                         }
                                     }
                                     font.Dispose();
@@ -652,7 +652,7 @@ namespace LabelPrinterV3
                                 // From here on bqWidth holds the label width in dots rather than
                                 // millimetres, for the rest of the export.
                                 bqWidth = bqWidthPixelI;
-                                WordBreak(graphics, dpi, bqWidth, leftPadding, tem, overPix, actX, actY, size, point1, 4, chxProNameNewLine.Checked);
+                                WordBreak(graphics, dpi, bqWidth, leftPadding, tem, overPix, actX, actY, size, format, 4, chxProNameNewLine.Checked);
                             }
                         }
                         #endregion
