@@ -657,8 +657,8 @@ namespace LabelPrinterV3
                             FontEntity fontEntity = floatContent.Font;
                             Font font = new Font(fontEntity.FamilyName, fontEntity.EmSize, fontEntity.Style,
                                 fontEntity.Unit, fontEntity.GdiCharSet, fontEntity.GdiVerticalFont);
-                            var point = floatContent.Text.Split('.');
-                            if (point.Length > 1)
+                            var priceParts = floatContent.Text.Split('.');
+                            if (priceParts.Length > 1)
                             {
                                 int integerX = (int)(integerContent.X * ratio) + (bqWidthInch + internalWidth) * (labelColumnNum - 1);
                                 int integerY = (int)(integerContent.Y * ratio) + (bqHeightInch + internalHeight) * (labelRow - 1);
@@ -705,13 +705,13 @@ namespace LabelPrinterV3
                                 // digits. For example, "345" with 2 digits drops 3 - 2 = 1
                                 // character and gives "34". A single-digit decimal part is left as
                                 // it is.
-                                if (point[1].Length > 1)
+                                if (priceParts[1].Length > 1)
                                 {
 
-                                    var length = point[1].Length;
+                                    var length = priceParts[1].Length;
                                     if (length > labelDigmCom.Value)
                                     {
-                                        point[1] = point[1].Substring(0, point[1].Length - (length - (int)labelDigmCom.Value));
+                                        priceParts[1] = priceParts[1].Substring(0, priceParts[1].Length - (length - (int)labelDigmCom.Value));
                                     }
                                 }
                                 Rectangle rect1 = new Rectangle(pntX, pntY, content.Width, content.Height);
@@ -721,7 +721,7 @@ namespace LabelPrinterV3
                                 }
                                 using (SolidBrush sb = new SolidBrush(content.ForeColor))
                                 {
-                                    graphics.DrawString(point[1], font, sb, rect1, format);
+                                    graphics.DrawString(priceParts[1], font, sb, rect1, format);
                                 }
                                 font.Dispose();
                             }
