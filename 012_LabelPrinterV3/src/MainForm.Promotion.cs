@@ -113,13 +113,13 @@ namespace LabelPrinterV3
                                                 // lowered price. A separate object is found only
                                                 // when productList has two entries with the same
                                                 // SpecId.
-                                                var product2 = list.FirstOrDefault(x => x.SpecId == product.SpecId);
-                                                if (product2 != null)
+                                                var listedProduct = list.FirstOrDefault(x => x.SpecId == product.SpecId);
+                                                if (listedProduct != null)
                                                 {
-                                                    if (product2.SpecialPrice > specialPrice)
+                                                    if (listedProduct.SpecialPrice > specialPrice)
                                                     {
-                                                        product2.SpecialPrice = specialPrice;
-                                                        product2.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
+                                                        listedProduct.SpecialPrice = specialPrice;
+                                                        listedProduct.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
                                                     }
                                                 }
                                                 else
@@ -157,13 +157,13 @@ namespace LabelPrinterV3
 
                                                     product.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
 
-                                                    var product2 = list.FirstOrDefault(x => x.SpecId == product.SpecId);
-                                                    if (product2 != null)
+                                                    var listedProduct = list.FirstOrDefault(x => x.SpecId == product.SpecId);
+                                                    if (listedProduct != null)
                                                     {
-                                                        if (product2.SpecialPrice > specialPrice)
+                                                        if (listedProduct.SpecialPrice > specialPrice)
                                                         {
-                                                            product2.SpecialPrice = specialPrice;
-                                                            product2.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
+                                                            listedProduct.SpecialPrice = specialPrice;
+                                                            listedProduct.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
                                                         }
                                                     }
                                                     else
@@ -201,13 +201,13 @@ namespace LabelPrinterV3
 
                                                     product.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
 
-                                                    var product2 = list.FirstOrDefault(x => x.SpecId == product.SpecId);
-                                                    if (product2 != null)
+                                                    var listedProduct = list.FirstOrDefault(x => x.SpecId == product.SpecId);
+                                                    if (listedProduct != null)
                                                     {
-                                                        if (product2.SpecialPrice > specialPrice)
+                                                        if (listedProduct.SpecialPrice > specialPrice)
                                                         {
-                                                            product2.SpecialPrice = specialPrice;
-                                                            product2.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
+                                                            listedProduct.SpecialPrice = specialPrice;
+                                                            listedProduct.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
                                                         }
                                                     }
                                                     else
@@ -243,13 +243,13 @@ namespace LabelPrinterV3
 
                                             product.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
 
-                                            var product2 = list.FirstOrDefault(x => x.SpecId == product.SpecId);
-                                            if (product2 != null)
+                                            var listedProduct = list.FirstOrDefault(x => x.SpecId == product.SpecId);
+                                            if (listedProduct != null)
                                             {
-                                                if (product2.SpecialPrice > specialPrice)
+                                                if (listedProduct.SpecialPrice > specialPrice)
                                                 {
-                                                    product2.SpecialPrice = specialPrice;
-                                                    product2.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
+                                                    listedProduct.SpecialPrice = specialPrice;
+                                                    listedProduct.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
                                                 }
                                             }
                                             else
@@ -285,13 +285,13 @@ namespace LabelPrinterV3
 
                                                 product.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
 
-                                                var product2 = list.FirstOrDefault(x => x.SpecId == product.SpecId);
-                                                if (product2 != null)
+                                                var listedProduct = list.FirstOrDefault(x => x.SpecId == product.SpecId);
+                                                if (listedProduct != null)
                                                 {
-                                                    if (product2.SpecialPrice > specialPrice)
+                                                    if (listedProduct.SpecialPrice > specialPrice)
                                                     {
-                                                        product2.SpecialPrice = specialPrice;
-                                                        product2.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
+                                                        listedProduct.SpecialPrice = specialPrice;
+                                                        listedProduct.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
                                                     }
                                                 }
                                                 else
@@ -336,13 +336,13 @@ namespace LabelPrinterV3
 
                                                         product.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
 
-                                                        var product2 = list.FirstOrDefault(x => x.SpecId == product.SpecId);
-                                                        if (product2 != null)
+                                                        var listedProduct = list.FirstOrDefault(x => x.SpecId == product.SpecId);
+                                                        if (listedProduct != null)
                                                         {
-                                                            if (product2.SpecialPrice > specialPrice)
+                                                            if (listedProduct.SpecialPrice > specialPrice)
                                                             {
-                                                                product2.SpecialPrice = specialPrice;
-                                                                product2.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
+                                                                listedProduct.SpecialPrice = specialPrice;
+                                                                listedProduct.SpecialPriceLimitDateDesc = promotionTicket.ValidDateDesc;
                                                             }
                                                         }
                                                         else
