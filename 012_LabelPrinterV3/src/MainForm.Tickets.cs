@@ -40,7 +40,7 @@ namespace LabelPrinterV3
                     }
 
                     var sourceProducts = products.Item3;
-                    var products1 = new List<ProductExt>();
+                    var ticketProducts = new List<ProductExt>();
 
                     foreach (var detail in details)
                     {
@@ -54,21 +54,21 @@ namespace LabelPrinterV3
                             product.StockQuantity = detail.Quantity;
                         }
 
-                        products1.Add(product);
+                        ticketProducts.Add(product);
                     }
 
                     // With the checkbox ticked, the ticket quantity stands in for stock and no
                     // stock lookup is made. Unticked, stock is fetched for every collected item.
                     if (!cbxSelectTicketQuantity.Checked)
                     {
-                        GetStockQuantity(products1);
+                        GetStockQuantity(ticketProducts);
                     }
 
                     // Promotion runs on the source items before any copy is taken at line 75. Each
                     // copy therefore starts from the item after stock and promotion were applied.
-                    CalculatePromotionProducts(products1, selectedStoreId);
+                    CalculatePromotionProducts(ticketProducts, selectedStoreId);
 
-                    // Detail lines are walked a second time rather than reusing products1. This
+                    // Detail lines are walked a second time rather than reusing ticketProducts. This
                     // way a missing product is reported once per detail line, in ticket order.
                     foreach (var detail in details)
                     {
@@ -262,21 +262,21 @@ namespace LabelPrinterV3
                     }
 
                     var sourceProducts = products.Item3;
-                    var products1 = new List<ProductExt>();
+                    var ticketProducts = new List<ProductExt>();
 
                     foreach (var detail in details)
                     {
                         var product = sourceProducts.FirstOrDefault(x => x.SpecId == detail.SpecId);
-                        products1.Add(product);
+                        ticketProducts.Add(product);
                     }
 
                     // Here stock is always looked up. The ticket-quantity checkbox plays no part
                     // in adjustment orders.
-                    GetStockQuantity(products1);
+                    GetStockQuantity(ticketProducts);
 
                     // Promotion is calculated on the current prices. The new prices from the order
                     // are set afterwards, and only on the copies.
-                    CalculatePromotionProducts(products1, selectedStoreId);
+                    CalculatePromotionProducts(ticketProducts, selectedStoreId);
 
                     // Type is a comma list. Empty entries, as from a trailing comma, are dropped
                     // before matching.
