@@ -78,12 +78,12 @@ namespace LabelPrinterV3
                         {
                             // The ticket id is set on a copy, so the source item never carries it.
                             // A SpecId listed on two lines gives two separate rows.
-                            var product1 = ObjectUtils.Copy(product);
-                            product1.ProductPriceLabelTicket = order.Id;
+                            var rowProduct = ObjectUtils.Copy(product);
+                            rowProduct.ProductPriceLabelTicket = order.Id;
 
                             // The row quantity is the ticket line's quantity whether or not the
                             // checkbox is ticked.
-                            AddProduct2Grid(product1, detail.Quantity, true);
+                            AddProduct2Grid(rowProduct, detail.Quantity, true);
                         }
                         else
                         {
@@ -290,65 +290,65 @@ namespace LabelPrinterV3
                         {
                             // New prices go onto a copy only, so the item in the store list keeps
                             // its current prices.
-                            var product1 = ObjectUtils.Copy(product);
+                            var rowProduct = ObjectUtils.Copy(product);
 
                             if (order.Type.Contains("salePrice"))
                             {
-                                product1.SalePrice = detail.NewSalePrice;
+                                rowProduct.SalePrice = detail.NewSalePrice;
                             }
 
                             if (priceTypes.Contains("vipPrice"))
                             {
-                                product1.VipPrice = detail.NewVipPrice;
+                                rowProduct.VipPrice = detail.NewVipPrice;
                             }
 
                             if (priceTypes.Contains("vipPrice2"))
                             {
-                                product1.VipPrice2 = detail.NewVipPrice2;
+                                rowProduct.VipPrice2 = detail.NewVipPrice2;
                             }
 
                             if (priceTypes.Contains("vipPrice3"))
                             {
-                                product1.VipPrice3 = detail.NewVipPrice3;
+                                rowProduct.VipPrice3 = detail.NewVipPrice3;
                             }
 
                             if (priceTypes.Contains("vipPrice4"))
                             {
-                                product1.VipPrice4 = detail.NewVipPrice4;
+                                rowProduct.VipPrice4 = detail.NewVipPrice4;
                             }
 
                             if (priceTypes.Contains("batchPrice"))
                             {
-                                product1.BatchPrice = detail.NewBatchPrice;
+                                rowProduct.BatchPrice = detail.NewBatchPrice;
                             }
 
                             if (priceTypes.Contains("batchPrice2"))
                             {
-                                product1.BatchPrice2 = detail.BatchPrice2;
+                                rowProduct.BatchPrice2 = detail.BatchPrice2;
                             }
 
                             if (priceTypes.Contains("batchPrice3"))
                             {
-                                product1.BatchPrice3 = detail.BatchPrice3;
+                                rowProduct.BatchPrice3 = detail.BatchPrice3;
                             }
 
                             if (priceTypes.Contains("batchPrice4"))
                             {
-                                product1.BatchPrice4 = detail.BatchPrice4;
+                                rowProduct.BatchPrice4 = detail.BatchPrice4;
                             }
 
                             if (priceTypes.Contains("batchPrice5"))
                             {
-                                product1.BatchPrice5 = detail.BatchPrice5;
+                                rowProduct.BatchPrice5 = detail.BatchPrice5;
                             }
 
                             if (priceTypes.Contains("batchPrice6"))
                             {
-                                product1.BatchPrice6 = detail.BatchPrice6;
+                                rowProduct.BatchPrice6 = detail.BatchPrice6;
                             }
 
                             // An adjustment line always yields one row with quantity 1.
-                            AddProduct2Grid(product1, 1, true);
+                            AddProduct2Grid(rowProduct, 1, true);
                         }
                         else
                         {
@@ -439,8 +439,8 @@ namespace LabelPrinterV3
                                 continue;
                             }
 
-                            var product1 = ObjectUtils.Copy(product);
-                            AddProduct2Grid(product1);
+                            var rowProduct = ObjectUtils.Copy(product);
+                            AddProduct2Grid(rowProduct);
                         }
                         else
                         {
