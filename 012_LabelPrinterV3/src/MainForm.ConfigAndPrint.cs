@@ -272,8 +272,8 @@ namespace LabelPrinterV3
                         {
                             cmbUnit.Enabled = cbxWeightJinPrice.Checked;
                             var weight_jin_price_unit = printer.ConfigData[WEIGHT_JIN_PRICE_UNIT];
-                            int index2 = cmbUnit.FindString(weight_jin_price_unit);
-                            cmbUnit.SelectedIndex = index2 < 0 ? 0 : index2;
+                            int unitIndex = cmbUnit.FindString(weight_jin_price_unit);
+                            cmbUnit.SelectedIndex = unitIndex < 0 ? 0 : unitIndex;
                         }
                         // An empty path makes ApplyTemplateFromFile do nothing, because
                         // File.Exists returns false for it. The default template for the label
