@@ -419,13 +419,13 @@ namespace LabelPrinterV3
         {
             GridPanel panel = this.gridProduct.PrimaryGrid;
             // Reuse the first blank row so there is at most one empty entry row.
-            var newRowEm0 = panel.Rows.FirstOrDefault(x => x.Tag == null);
-            if (newRowEm0 != null)
+            var emptyRow = panel.Rows.FirstOrDefault(x => x.Tag == null);
+            if (emptyRow != null)
             {
-                panel.SetActiveRow(newRowEm0 as GridRow);
+                panel.SetActiveRow(emptyRow as GridRow);
                 this.ScrollButtom(panel);
 
-                (newRowEm0 as GridRow).Cells[0].BeginEdit(true);
+                (emptyRow as GridRow).Cells[0].BeginEdit(true);
                 return;
             }
             GridRow newRow = new GridRow(string.Empty, string.Empty, string.Empty, "1", string.Empty, string.Empty, string.Empty, string.Empty,
