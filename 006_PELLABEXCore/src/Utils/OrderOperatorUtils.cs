@@ -83,7 +83,7 @@ namespace PELLABEX.Core.Utils
                 }
                 // The refund's pays were added after it was calculated: its received amount is theirs.
                 OrderUtils.Instance.CalculateOrderPays(refundOrder);
-                // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.5.cs reads it).
+                // SaveRefundOrderObject answers true when the save failed (as RefundDialogForm.Refund.cs reads it).
                 var saved = !OrderUtils.Instance.SaveRefundOrderObject(orgOrder, refundOrder);
                 return new OperatorResult { Result = saved ? SubmitResult.正常 : SubmitResult.异常 };
             }
