@@ -59,7 +59,7 @@ namespace PELLABEX.Template.Forms
 				// Order numbers shorter than six characters are rejected before any lookup.
 				if (text.Length < 6)
 				{
-					base.ShowToastNotify((Control)this, "退货单号至少输入6位！");
+					base.ShowToastNotify(this, "退货单号至少输入6位！");
 					return;
 				}
 				_orderObject = OrderUtils.Instance.BuilderOrderObject((string)null, text);
@@ -72,7 +72,7 @@ namespace PELLABEX.Template.Forms
 				{
 					if (_orderObject.OrderSource == OrderSource.Micropay || _orderObject.OrderSource == OrderSource.GcbTaobao)
 					{
-						base.ShowToastNotify((Control)this, $"当前为{_orderObject.OrderSource.Name()}订单，暂不支持换货操作");
+						base.ShowToastNotify(this, $"当前为{_orderObject.OrderSource.Name()}订单，暂不支持换货操作");
 					}
 					else if (_orderObject.OrderStatus == OrderStatus.Paid)
 					{
@@ -111,12 +111,12 @@ namespace PELLABEX.Template.Forms
 					}
 					else if (_orderObject.OrderStatus == OrderStatus.Refund)
 					{
-						base.ShowToastNotify((Control)this, "已退单不能再次进行退单，请确认！");
+						base.ShowToastNotify(this, "已退单不能再次进行退单，请确认！");
 					}
 				}
 				else
 				{
-					base.ShowToastNotify((Control)this, "找不到该订单");
+					base.ShowToastNotify(this, "找不到该订单");
 				}
 			}
 			catch (Exception ex2)
@@ -160,14 +160,14 @@ namespace PELLABEX.Template.Forms
 		{
 			if (exchangeGoods.Count == 0)
 			{
-				base.ShowToastNotify((Control)this, "请选择要退货的商品");
+				base.ShowToastNotify(this, "请选择要退货的商品");
 				return false;
 			}
 			// Cell 4 is the quantity column. A selection whose total quantity is zero has nothing
 			// to return.
 			if (exchangeGoods.Sum((GridRow x) => TryConvertUtil.ToDecimal(((CustomCollection<GridCell>)(object)x.Cells)[4].Value)) <= 0)
 			{
-				base.ShowToastNotify((Control)this, "没有需要退货的商品");
+				base.ShowToastNotify(this, "没有需要退货的商品");
 				return false;
 			}
 			return true;
