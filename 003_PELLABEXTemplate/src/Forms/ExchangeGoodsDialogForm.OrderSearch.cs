@@ -187,7 +187,7 @@ namespace PELLABEX.Template.Forms
 					// The refund line holds a negative receivable, so negating it gives the
 					// positive amount still to allocate.
 					decimal num = 0m - item.TotalReceivableAmonut;
-					OrderItem orderItem = orgOrderObject.Items.FirstOrDefault((OrderItem x) => ((BaseEntity)x).Id == item.OrgItemId);
+					OrderItem orderItem = orgOrderObject.Items.FirstOrDefault((OrderItem x) => x.Id == item.OrgItemId);
 					if (orderItem != null && orderItem.ItemPayList != null && orderItem.ItemPayList.Count > 0)
 					{
 						bool flag = false;
@@ -239,7 +239,7 @@ namespace PELLABEX.Template.Forms
 								TenantId = item.TenantId,
 								OrderId = item.OrderId,
 								TradeNo = item.TradeNo,
-								ItemId = ((BaseEntity)item).Id,
+								ItemId = item.Id,
 								No = itemPay.No,
 								Name = itemPay.Name,
 								ProductId = item.ProductId,
@@ -255,7 +255,7 @@ namespace PELLABEX.Template.Forms
 							};
 							orderPay.PaidAmount += 0m - num3;
 							list.Find((OrderPay x) => x.No == itemPay.No);
-							orderItemPay.PayId = ((BaseEntity)orderPay).Id;
+							orderItemPay.PayId = orderPay.Id;
 							list.Add(orderPay);
 							item.ItemPayList.Add(orderItemPay);
 							// This is recorded on the original item payment so that a later
