@@ -119,10 +119,9 @@ namespace PELLABEX.Template.Forms
 					base.ShowToastNotify(this, "找不到该订单");
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				Exception ex3 = ex2;
-				base.LOGGER.Error(ex3, "查询订单发生异常");
+				base.LOGGER.Error(ex, "查询订单发生异常");
 				return;
 			}
 			finally
