@@ -178,47 +178,47 @@ namespace PELLABEX.Template.Forms
 		/// </summary>
 		private List<OrderPay> CalculatePay(OrderObject refundOrderObject, OrderObject orgOrderObject)
 		{
-			List<OrderPay> list = new List<OrderPay>();
+			List<OrderPay> refundPayList = new List<OrderPay>();
 			foreach (OrderItem item in refundOrderObject.Items)
 			{
 				if (item.RowType != OrderRowType.SoldWeight)
 				{
 					// The refund line holds a negative receivable, so negating it gives the
 					// positive amount still to allocate.
-					decimal num = 0m - item.TotalReceivableAmonut;
+					decimal itemAmount = 0m - item.TotalReceivableAmonut;
 					OrderItem orderItem = orgOrderObject.Items.FirstOrDefault((OrderItem x) => x.Id == item.OrgItemId);
 					if (orderItem != null && orderItem.ItemPayList != null && orderItem.ItemPayList.Count > 0)
 					{
-						bool flag = false;
+						bool isLast = false;
 						// When the whole original quantity has been refunded, every payment
-						// returns its full unrefunded share. This holds whatever remains in num,
+						// returns its full unrefunded share. This holds whatever remains in itemAmount,
 						// so residues from rounding are cleared too.
 						if (orderItem.Quantity == orderItem.RefundQuantity)
 						{
-							flag = true;
+							isLast = true;
 						}
 						foreach (OrderItemPay itemPay in orderItem.ItemPayList)
 						{
 							// This is the part of the payment's share not yet refunded. Payments
 							// already fully refunded are skipped.
-							decimal num2 = itemPay.ShareAmount - itemPay.RefundAmount;
-							if (num2 == 0)
+							decimal canRefundAmount = itemPay.ShareAmount - itemPay.RefundAmount;
+							if (canRefundAmount == 0)
 							{
 								continue;
 							}
 							// Each payment takes the smaller of its remaining share and the amount
 							// still owed. For example, with 30 owed and shares of 20 and 50, the
 							// first payment takes 20 and the second takes 10, leaving 0.
-							decimal num3 = num;
-							if (num2 < num)
+							decimal refundAmount = itemAmount;
+							if (canRefundAmount < itemAmount)
 							{
-								num3 = num2;
+								refundAmount = canRefundAmount;
 							}
-							if (flag)
+							if (isLast)
 							{
-								num3 = num2;
+								refundAmount = canRefundAmount;
 							}
-							num -= num3;
+							itemAmount -= refundAmount;
 							OrderPay orderPay = new OrderPay
 							{
 								Id = IdWorkerUtils.Instance.NextId(),
@@ -248,21 +248,21 @@ namespace PELLABEX.Template.Forms
 								SourceSign = orderPay.SourceSign,
 								CouponName = orderPay.CouponName,
 								FaceAmount = orderPay.FaceAmount,
-								ShareAmount = 0m - num3,
+								ShareAmount = 0m - refundAmount,
 								ShareCouponLeastCost = orderPay.CouponLeastCost,
 								RefundAmount = 0m
 							};
-							orderPay.PaidAmount += 0m - num3;
-							list.Find((OrderPay x) => x.No == itemPay.No);
+							orderPay.PaidAmount += 0m - refundAmount;
+							refundPayList.Find((OrderPay x) => x.No == itemPay.No);
 							orderItemPay.PayId = orderPay.Id;
-							list.Add(orderPay);
+							refundPayList.Add(orderPay);
 							item.ItemPayList.Add(orderItemPay);
 							// This is recorded on the original item payment so that a later
 							// exchange of the same item draws only on what is left.
-							itemPay.RefundAmount += num3;
+							itemPay.RefundAmount += refundAmount;
 							// A partial refund stops once the amount is fully allocated. A full
 							// refund keeps going through every payment.
-							if (!flag && num <= 0)
+							if (!isLast && itemAmount <= 0)
 							{
 								break;
 							}
@@ -270,18 +270,18 @@ namespace PELLABEX.Template.Forms
 					}
 				}
 			}
-			List<OrderPay> list2 = new List<OrderPay>();
+			List<OrderPay> result = new List<OrderPay>();
 			// Allocations from different items that used the same original payment are summed into
 			// one cloned OrderPay.
-			foreach (IGrouping<string, OrderPay> item2 in from x in list
+			foreach (IGrouping<string, OrderPay> payGroup in from x in refundPayList
 														  group x by x.OrgPayId)
 			{
-				List<OrderPay> source = item2.ToList();
-				OrderPay orderPay2 = ObjectUtils.DeepCloneByEmit(source.FirstOrDefault());
-				orderPay2.PaidAmount = source.Sum((OrderPay x) => x.PaidAmount);
-				list2.Add(orderPay2);
+				List<OrderPay> source = payGroup.ToList();
+				OrderPay mergedPay = ObjectUtils.DeepCloneByEmit(source.FirstOrDefault());
+				mergedPay.PaidAmount = source.Sum((OrderPay x) => x.PaidAmount);
+				result.Add(mergedPay);
 			}
-			return list2;
+			return result;
 		}
 	}
 }
