@@ -272,10 +272,10 @@ namespace PELLABEX.Template.Forms
 			}
 			else if (exceptionOrderType == ExceptionOrderType.MemberRecharge)
 			{
-				GridContainer activeRow2 = gridRecharge.PrimaryGrid.ActiveRow;
-				if (activeRow2 is GridRow gridRow2)
+				GridContainer activeRow = gridRecharge.PrimaryGrid.ActiveRow;
+				if (activeRow is GridRow gridRow)
 				{
-					object value = gridRow2.GetCell("OrderJson").Value;
+					object value = gridRow.GetCell("OrderJson").Value;
 					if (value != null && !string.IsNullOrWhiteSpace(value.ToString()))
 					{
 						CardRechargeOrder cardRechargeOrder = JsonUtils.Deserialize<CardRechargeOrder>(value.ToString());
@@ -293,31 +293,31 @@ namespace PELLABEX.Template.Forms
 								LOGGER.Info("充值订单[{0}]开始核销", cardRechargeOrder.TradeNo);
 								if (!string.IsNullOrWhiteSpace(cardRechargeOrder.OnlinePayLogId))
 								{
-									OnLinePayLogExt onLinePayLogExt2 = QueryOnlinePayLog(cardRechargeOrder.OnlinePayLogId);
-									if (onLinePayLogExt2 != null)
+									OnLinePayLogExt onLinePayLogExt = QueryOnlinePayLog(cardRechargeOrder.OnlinePayLogId);
+									if (onLinePayLogExt != null)
 									{
-										LOGGER.Info("订单[{0}]开始核销", onLinePayLogExt2.TradeNo);
-										ScanPayResult scanPayResult3 = null;
+										LOGGER.Info("订单[{0}]开始核销", onLinePayLogExt.TradeNo);
+										ScanPayResult scanPayResult = null;
 										// Unlike sales, a failed top-up log is never re-queried.
-										switch (onLinePayLogExt2.PayStatus)
+										switch (onLinePayLogExt.PayStatus)
 										{
 										case OnLinePayPayStatusEnum.New:
-											scanPayResult3 = PayReQuery(onLinePayLogExt2, scanPayResult3, null);
+											scanPayResult = PayReQuery(onLinePayLogExt, scanPayResult, null);
 											break;
 										case OnLinePayPayStatusEnum.paySuccess:
-											if (onLinePayLogExt2.PayTypeNo == "05" || onLinePayLogExt2.PayTypeNo == "12" || onLinePayLogExt2.PayTypeNo == "09" || onLinePayLogExt2.PayTypeNo == "13" || onLinePayLogExt2.PayTypeNo == "04")
+											if (onLinePayLogExt.PayTypeNo == "05" || onLinePayLogExt.PayTypeNo == "12" || onLinePayLogExt.PayTypeNo == "09" || onLinePayLogExt.PayTypeNo == "13" || onLinePayLogExt.PayTypeNo == "04")
 											{
-												scanPayResult3 = PayReQuery(onLinePayLogExt2, scanPayResult3, null);
+												scanPayResult = PayReQuery(onLinePayLogExt, scanPayResult, null);
 											}
-											else if (onLinePayLogExt2.PayTypeNo == "02")
+											else if (onLinePayLogExt.PayTypeNo == "02")
 											{
-												var rechargeReQueryResult = OnLinePayLogUtils.ReQueryPayStatus(onLinePayLogExt2, null);
+												var rechargeReQueryResult = OnLinePayLogUtils.ReQueryPayStatus(onLinePayLogExt, null);
 												if (rechargeReQueryResult != null)
 												{
 													if (rechargeReQueryResult.Item1)
 													{
-														scanPayResult3 = rechargeReQueryResult.Item3;
-														scanPayResult3.VoucherNo = onLinePayLogExt2.VoucheNo;
+														scanPayResult = rechargeReQueryResult.Item3;
+														scanPayResult.VoucherNo = onLinePayLogExt.VoucheNo;
 													}
 													else
 													{
@@ -325,23 +325,23 @@ namespace PELLABEX.Template.Forms
 													}
 												}
 											}
-											else if (onLinePayLogExt2.PayTypeNo == "02" || onLinePayLogExt2.PayTypeNo == "08")
+											else if (onLinePayLogExt.PayTypeNo == "02" || onLinePayLogExt.PayTypeNo == "08")
 											{
-												scanPayResult3 = OnLinePayLogUtils.TransPaylog2ScanPay(onLinePayLogExt2);
+												scanPayResult = OnLinePayLogUtils.TransPaylog2ScanPay(onLinePayLogExt);
 											}
 											break;
 										case OnLinePayPayStatusEnum.Payfail:
 											ShowToastNotify(this, "订单交易未完成,顾客未完成支付", eToastPosition.MiddleCenter);
 											return;
 										}
-										if (scanPayResult3 != null)
+										if (scanPayResult != null)
 										{
-											LOGGER.Info("充值订单[{0}]核销成功", onLinePayLogExt2.TradeNo);
+											LOGGER.Info("充值订单[{0}]核销成功", onLinePayLogExt.TradeNo);
 											// The stored request is rewritten with the confirmed
 											// pay type before the pay status changes, so a later
 											// retry sends the right pay type.
 											MemberCardRechargeRequest request = JsonUtils.Deserialize<MemberCardRechargeRequest>(cardRechargeOrder.RequestMessage);
-											request.PayTypeNo = scanPayResult3.PayType;
+											request.PayTypeNo = scanPayResult.PayType;
 											string requestMessage = JsonUtils.Serialize(request);
 											lock (Global.Instance.SyncLock)
 											{
@@ -360,7 +360,7 @@ namespace PELLABEX.Template.Forms
 											}
 											// If the paid status cannot be written, the log is
 											// left unquoted and the card is not credited.
-											var updateResult = CardRechargeOrderUtils.UpdateCardRechargePayStatus4Scan(tradeNo, OrderPaymentStatus.Paid, scanPayResult3);
+											var updateResult = CardRechargeOrderUtils.UpdateCardRechargePayStatus4Scan(tradeNo, OrderPaymentStatus.Paid, scanPayResult);
 											if (!updateResult.Item1)
 											{
 												NewFailDialogForm.ShowAlert(this, "操作提示", updateResult.Item2);
@@ -368,8 +368,8 @@ namespace PELLABEX.Template.Forms
 											}
 											// The log is marked as used only after the top-up
 											// order is marked as paid.
-											OnLinePayLogUtils.UpdatePayLogQuoteStatus(scanPayResult3.PayNo, scanPayResult3.VoucherNo, OnlinePayQuoteStatusEnum.Quoted, scanPayResult3.TradeNo, scanPayResult3.PayNo);
-											PayMode payMode = OrderUtils.GetPayMode(scanPayResult3.PayType, false);
+											OnLinePayLogUtils.UpdatePayLogQuoteStatus(scanPayResult.PayNo, scanPayResult.VoucherNo, OnlinePayQuoteStatusEnum.Quoted, scanPayResult.TradeNo, scanPayResult.PayNo);
+											PayMode payMode = OrderUtils.GetPayMode(scanPayResult.PayType, false);
 											if (payMode != null)
 											{
 												request.PayTypeName = payMode.Name;
@@ -420,11 +420,11 @@ namespace PELLABEX.Template.Forms
 									ShowToastNotify(this, "订单交易未完成,顾客未完成支付", eToastPosition.MiddleCenter);
 								}
 							}
-							catch (Exception ex2)
+							catch (Exception ex)
 							{
-								ShowToastNotify(this, "核销异常," + ex2.Message, eToastPosition.MiddleCenter);
-								LOGGER.Error(ex2, string.Format("订单[{0}]核销异常,{1}", cardRechargeOrder.TradeNo, ex2.Message));
-								Global.Instance.BugReport(ex2, "核销异常");
+								ShowToastNotify(this, "核销异常," + ex.Message, eToastPosition.MiddleCenter);
+								LOGGER.Error(ex, string.Format("订单[{0}]核销异常,{1}", cardRechargeOrder.TradeNo, ex.Message));
+								Global.Instance.BugReport(ex, "核销异常");
 							}
 						}
 					}
