@@ -375,11 +375,11 @@ namespace PELLABEX.Template.Forms
 												request.PayTypeName = payMode.Name;
 												request.PayTypeNo = payMode.No;
 											}
-											using (Database database2 = Global.Instance.OpenDataBase)
+											using (Database database = Global.Instance.OpenDataBase)
 											{
 												// A missing channel number becomes an empty string,
 												// not null.
-												request.ChannelNo = (database2.Single<string>("select channelNo from pos_card_recharge_order_pay where tradeNo=@0;", cardRechargeOrder.TradeNo) ?? "");
+												request.ChannelNo = (database.Single<string>("select channelNo from pos_card_recharge_order_pay where tradeNo=@0;", cardRechargeOrder.TradeNo) ?? "");
 											}
 											var queryResult = MemberUtils.Instance.MemberCardRechargeQuery(tradeNo);
 											// If the server already has the top-up, it is only
