@@ -318,15 +318,15 @@ namespace PELLABEX.Template.Forms
                 {
                     case "数量":
                         {
-                            bool flag = true;
-                            if (flag && null == _gridProduct)
+                            bool hasProduct = true;
+                            if (hasProduct && null == _gridProduct)
                             {
-                                flag = false;
+                                hasProduct = false;
                                 ShowToastNotify(this, "您没有选择要操作的商品", eToastPosition.MiddleCenter, "0,0,0", "255,255,255", eToastGlowColor.Red);
                             }
 
                             //3、打开数量框
-                            if (flag)
+                            if (hasProduct)
                             {
                                 OpenQuantityDialog(_gridProduct);
                             }
@@ -334,15 +334,15 @@ namespace PELLABEX.Template.Forms
                         }
                     case "删除":
                         {
-                            bool flag2 = true;
-                            if (flag2 && null == _gridProduct)
+                            bool hasProduct = true;
+                            if (hasProduct && null == _gridProduct)
                             {
-                                flag2 = false;
+                                hasProduct = false;
                                 ShowToastNotify(this, "您没有选择要操作的商品", eToastPosition.MiddleCenter, "0,0,0", "255,255,255", eToastGlowColor.Red);
                             }
 
                             //删除选中的商品
-                            if (flag2)
+                            if (hasProduct)
                             {
                                 RemoveOrderItem();
                             }
