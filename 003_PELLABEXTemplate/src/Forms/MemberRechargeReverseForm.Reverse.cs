@@ -151,17 +151,17 @@ namespace PELLABEX.Template.Forms
                         // re-top-up.
                         doRecharge = new Action(() =>
                         {
-                            CardRechargeOrderPay payResult1 = null;
-                            CardRechargeOrder orderResult1 = null;
+                            CardRechargeOrderPay newPayResult = null;
+                            CardRechargeOrder newOrderResult = null;
                             using (var db = Global.Instance.OpenDataBase)
                             {
                                 // The records are read again by the trade number that
                                 // SaveOrderInfoWithRefundFirst returned, so the re-top-up is tied
                                 // to the newly saved order rather than the original one.
-                                payResult1 = db.FirstOrDefault<CardRechargeOrderPay>("where tradeNo = @0", tradeNo);
-                                orderResult1 = db.FirstOrDefault<CardRechargeOrder>("where tradeNo = @0", tradeNo);
+                                newPayResult = db.FirstOrDefault<CardRechargeOrderPay>("where tradeNo = @0", tradeNo);
+                                newOrderResult = db.FirstOrDefault<CardRechargeOrder>("where tradeNo = @0", tradeNo);
                             }
-                            if (payResult1 == null || orderResult1 == null)
+                            if (newPayResult == null || newOrderResult == null)
                             {
                                 base.ShowToastNotify(this, "储值错冲数据异常");
                                 return;
@@ -171,7 +171,7 @@ namespace PELLABEX.Template.Forms
                             // original pay type otherwise.
                             Action<string, PayMode, bool, MemberCard> action = new Action<string, PayMode, bool, MemberCard> ((ordId, model, isRFirst, curMemberCard) =>
                             {
-                                DoRechargeReverseEx(actualAmount, orderResult1.VoucherNo, giftAmount, model != null ? model.Name : payTypeName, model != null ? model.No : payTypeNo, orderResult1, payResult1, ordId, isRFirst, curMemberCard);
+                                DoRechargeReverseEx(actualAmount, newOrderResult.VoucherNo, giftAmount, model != null ? model.Name : payTypeName, model != null ? model.No : payTypeNo, newOrderResult, newPayResult, ordId, isRFirst, curMemberCard);
                             });
                             // Amounts are sent as whole cents. For example, 12.34 becomes 1234.
                             // Convert.ToInt32 rounds to even, so 0.005 becomes 0 cents.
