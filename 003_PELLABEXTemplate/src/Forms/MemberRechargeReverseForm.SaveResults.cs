@@ -181,10 +181,10 @@ namespace PELLABEX.Template.Forms
                 isComplate = true;
                 // An await-pay form that is already open is reused instead of creating a second
                 // one.
-                AwaitPayForm f1 = (AwaitPayForm)Application.OpenForms["AwaitPayForm"];
-                if (f1 == null)
+                AwaitPayForm awaitPayForm = (AwaitPayForm)Application.OpenForms["AwaitPayForm"];
+                if (awaitPayForm == null)
                 {
-                    f1 = new AwaitPayForm();
+                    awaitPayForm = new AwaitPayForm();
                 }
                 Action<TransparentEventArgs> paySuccessHandler = new Action<TransparentEventArgs>(args =>
                 {
@@ -196,9 +196,9 @@ namespace PELLABEX.Template.Forms
                         SaveRecharge(tradeNo, request, data);
                     }
                 });
-                TransparentForm.CreateInstrance().ShowForm(this, FindForm(), this.FindForm(), f1, 0.8f, paySuccessHandler, null, null, null, "#000000");
+                TransparentForm.CreateInstrance().ShowForm(this, FindForm(), this.FindForm(), awaitPayForm, 0.8f, paySuccessHandler, null, null, null, "#000000");
                 // The request amount is in fen and is shown in yuan.
-                f1.BindUi(PELLABEX.Entity.OnLinePayBusTypeEnum.CardRecharge, tradeNo, DecimalUtils.Fen2Yuan(request.ActualAmount), request.PayTypeName, request.PayTypeNo, _member, _memberCard, cardRechargeOrder, onlinePayLogId);
+                awaitPayForm.BindUi(PELLABEX.Entity.OnLinePayBusTypeEnum.CardRecharge, tradeNo, DecimalUtils.Fen2Yuan(request.ActualAmount), request.PayTypeName, request.PayTypeNo, _member, _memberCard, cardRechargeOrder, onlinePayLogId);
 
             }
         }
