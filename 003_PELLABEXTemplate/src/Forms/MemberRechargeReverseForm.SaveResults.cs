@@ -205,20 +205,20 @@ namespace PELLABEX.Template.Forms
 
         private void SaveRecharge(string tradeNo, MemberCardRechargeRequest request, MemberCardRechargeResponse data)
         {
-            Tuple<bool, string, CardRechargeOrder> t1 = CardRechargeOrderUtils.UpdateRechargeStatus(tradeNo, data);
+            Tuple<bool, string, CardRechargeOrder> updateResult = CardRechargeOrderUtils.UpdateRechargeStatus(tradeNo, data);
             this.CloseToastNotify(this);
-            if (!t1.Item1)
+            if (!updateResult.Item1)
             {
                 // If the local status update fails, the order is kept as an exception record so it
                 // can be followed up.
-                SaveExceptionOrder(t1.Item3);
+                SaveExceptionOrder(updateResult.Item3);
                 isComplate = true;
-                PELLABEX.Component.NewFailDialogForm.ShowAlert(this, "操作提示", t1.Item2);
+                PELLABEX.Component.NewFailDialogForm.ShowAlert(this, "操作提示", updateResult.Item2);
             }
             else
             {
                 isComplate = true;
-                CardRechargeOrder tempCardRechargeOrder = t1.Item3;
+                CardRechargeOrder tempCardRechargeOrder = updateResult.Item3;
                 string cont = string.Format("门店:{0},[{1}]执行了[会员卡充值]操作,会员手机号为[{2}],充值卡号为[{3}],充值金额为[{4}]",
                     Global.Instance.Store.Name,
                     Global.Instance.Worker.Name,
