@@ -463,10 +463,10 @@ namespace PELLABEX.Template.Forms
 
                     try
                     {
-                        var flag1 = PrintHelper.PrintShiftOver(ticket, title);
+                        var printOk = PrintHelper.PrintShiftOver(ticket, title);
                         var printerStatus = PrintHelper.GetPrinter4B(EmPrinterName.SHIFT_OVER_PRINTER);
                         logger.Info($"交班打印机-打印状态={printerStatus.Status}");
-                        if (flag1)
+                        if (printOk)
                         {
                             //关闭交班窗体
                             this.UIControlSafeInvoke(() =>
