@@ -112,10 +112,10 @@ namespace PELLABEX.Template.Forms
                     {
                         for (var i = 0; i < Order.AttendPromotions.Count; i++)
                         {
-                            var order1 = Order.AttendPromotions[i];
-                            order1.Id = IdWorkerUtils.Instance.NextId();
-                            order1.OrderId = Order.Id;
-                            order1.TradeNo = Order.TradeNo;
+                            var promotion = Order.AttendPromotions[i];
+                            promotion.Id = IdWorkerUtils.Instance.NextId();
+                            promotion.OrderId = Order.Id;
+                            promotion.TradeNo = Order.TradeNo;
                         }
                     }
                 }
