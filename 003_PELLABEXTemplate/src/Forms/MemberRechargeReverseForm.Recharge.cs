@@ -44,11 +44,11 @@ namespace PELLABEX.Template.Forms
 
             // Gift balance is projected the same way. A gift balance of 20, an old gift of 20 and
             // a new gift of 10 give 10.
-            var giftAmount2 = memberCard.GiftAmount - orderResult.GiftAmount + giftAmount;
+            var giftBalance = memberCard.GiftAmount - orderResult.GiftAmount + giftAmount;
 
             // The check is on the combined stored and gift balance, so one part may go negative as
             // long as the sum does not. A sum of exactly 0 is allowed.
-            if (globalAmount + giftAmount2 < 0)
+            if (globalAmount + giftBalance < 0)
             {
                 this.ShowToastNotify(this, "金额不足，不能操作");
                 return false;
