@@ -320,7 +320,7 @@ namespace PELLABEX.Template.Forms
             var name = _member.Name;
             var cardNo = _cardNo;
             var amout = txtAmount.DecimalValue;
-            var giftAmount1 = txtGiftAmount.DecimalValue;
+            var giftAmount = txtGiftAmount.DecimalValue;
             // The summary always shows 0 points, whatever the scheme worked out.
             var giftPoint = 0;
 
@@ -348,7 +348,7 @@ namespace PELLABEX.Template.Forms
             row += 18;
             e.Graphics.DrawString($"充值金额：{amout}\n", font1, brush1, new PointF() { X = left + 10 - amout.ToString().Length, Y = row });
             row += 18;
-            e.Graphics.DrawString($"赠送金额：{giftAmount1}   赠送积分：{giftPoint}\n", font1, brush1, new PointF() { X = left - (giftAmount1.ToString().Length + giftPoint.ToString().Length) - 18, Y = row });
+            e.Graphics.DrawString($"赠送金额：{giftAmount}   赠送积分：{giftPoint}\n", font1, brush1, new PointF() { X = left - (giftAmount.ToString().Length + giftPoint.ToString().Length) - 18, Y = row });
             row += 18;
             e.Graphics.DrawString($"账户余额：{totalAmount}   剩余积分：{remainPoint}\n", font1, brush1, new PointF() { X = left - (totalAmount.ToString().Length + remainPoint.ToString().Length) - 50, Y = row });
 
