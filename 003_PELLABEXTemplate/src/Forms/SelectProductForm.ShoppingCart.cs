@@ -59,9 +59,9 @@ namespace PELLABEX.Template.Forms
                                 // purprice for purchases and postprice for the rest. A customer id
                                 // overrides all of these with batchprice. The amount column below
                                 // has no customer override.
-                                string noAuthzSourceTypeCode2 = ((!_otherStorageFlag) ? ((_purchaseProductFlag ? "purprice" : "postprice")) : "costprice");
-                                if (_customerId > 0) noAuthzSourceTypeCode2 = "batchprice";
-                                if (Global.Instance.WorkerPriceAuth(noAuthzSourceTypeCode2, "select", "price"))
+                                string noAuthzSourceTypeCode = ((!_otherStorageFlag) ? ((_purchaseProductFlag ? "purprice" : "postprice")) : "costprice");
+                                if (_customerId > 0) noAuthzSourceTypeCode = "batchprice";
+                                if (Global.Instance.WorkerPriceAuth(noAuthzSourceTypeCode, "select", "price"))
                                 {
                                     row.Display = true;
                                 }
