@@ -197,10 +197,9 @@ namespace PELLABEX.Template.Forms
 
         private void AddGridRowGetWeight(ProductExt product, decimal quantity, OrderItemJoinType joinType, decimal labelAmount = 0m)
         {
-            decimal d = quantity;
             // Only weighed products with no quantity given consult the scale. Everything else is
             // added with the given quantity, and 0 later becomes 1.
-            if (product.WeightFlag == 1 && d == 0m)
+            if (product.WeightFlag == 1 && quantity == 0m)
             {
                 if (product.WeightWay == 1)
                 {
@@ -273,25 +272,25 @@ namespace PELLABEX.Template.Forms
                     {
                         // Negative readings fail, and zero asks for goods to be placed. Only a
                         // positive weight is added.
-                        d = WeightUtils.Instance.Weight;
-                        if (d < 0m)
+                        quantity = WeightUtils.Instance.Weight;
+                        if (quantity < 0m)
                         {
-                            ShowToastNotify(this, $"失败！当前秤重量：{d}", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
+                            ShowToastNotify(this, $"失败！当前秤重量：{quantity}", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
                             return;
                         }
-                        if (d == 0m)
+                        if (quantity == 0m)
                         {
                             ShowToastNotify(this, "请放称重商品", eToastPosition.MiddleCenter, "0,0,0", "255,255,255");
                             return;
                         }
-                        AddGridRow(product, d);
+                        AddGridRow(product, quantity);
                     }
                     return;
                 }
-                AddGridRow(product, d);
+                AddGridRow(product, quantity);
                 return;
             }
-            AddGridRow(product, d);
+            AddGridRow(product, quantity);
         }
 
         /// <summary>
