@@ -243,10 +243,9 @@ namespace PELLABEX.Template.Forms
             // The outward trade number is the store code joined to tradeNo, for example "S01_"
             // followed by the trade number.
             var outTradeNo = $"{Global.Instance.Store.Code}_{tradeNo}";
-            var amount = actualAmount;
             // BindUi runs after ShowForm. Recharge is used as the business type when refunding
             // first, and RechargeError otherwise.
-            scanPayForm.BindUi(isRefundFirst ? OnLinePayBusTypeEnum.Recharge : OnLinePayBusTypeEnum.RechargeError, tradeNo, outTradeNo, OrderUtils.ToRound(amount, 2), null, null, true, saveOrderResult.Item3);
+            scanPayForm.BindUi(isRefundFirst ? OnLinePayBusTypeEnum.Recharge : OnLinePayBusTypeEnum.RechargeError, tradeNo, outTradeNo, OrderUtils.ToRound(actualAmount, 2), null, null, true, saveOrderResult.Item3);
         }
 
         /// <summary>
