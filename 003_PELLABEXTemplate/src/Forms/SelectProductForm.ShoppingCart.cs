@@ -126,8 +126,8 @@ namespace PELLABEX.Template.Forms
                 // Summed once the loop above has rewritten Display on the price and amount rows, so
                 // the width uses the final flags. Example: displayed widths 120, 80 and 80 plus a
                 // hidden 60 give 280.
-                decimal num = Enumerable.Sum(Enumerable.Where(orderedEnumerable, (ShoppingCartRow x) => x.Display), (ShoppingCartRow m) => m.Width);
-                gridControl.Width = Convert.ToInt32(num);
+                decimal totalWidth = Enumerable.Sum(Enumerable.Where(orderedEnumerable, (ShoppingCartRow x) => x.Display), (ShoppingCartRow m) => m.Width);
+                gridControl.Width = Convert.ToInt32(totalWidth);
                 gridControl.HScrollBarVisible = false;
                 gridControl.VScrollBarVisible = true;
                 // The bar stays enabled for scrolling but takes no width, so the summed column
@@ -135,7 +135,7 @@ namespace PELLABEX.Template.Forms
                 gridControl.VScrollBar.Width = 0;
                 if (container != null)
                 {
-                    container.Width = Convert.ToInt32(num);
+                    container.Width = Convert.ToInt32(totalWidth);
                     container.Invalidate();
                 }
             }
@@ -309,8 +309,8 @@ namespace PELLABEX.Template.Forms
                     object data = args.Data;
                     if (data is decimal)
                     {
-                        decimal num = (decimal)data;
-                        AddGridRow(product, num);
+                        decimal quantity = (decimal)data;
+                        AddGridRow(product, quantity);
                     }
                 };
                 TransparentForm.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), dialog, 0.8f, action, null, null, null, "#000000");
@@ -462,8 +462,8 @@ namespace PELLABEX.Template.Forms
                 // Pumps messages so the new row has a size before the scroll offset is computed.
                 // The new row ends up visible at the bottom.
                 Application.DoEvents();
-                int num = Enumerable.Sum(primaryGrid.Rows, (GridElement p) => p.Size.Height);
-                gridControl.VScrollOffset = num;
+                int totalHeight = Enumerable.Sum(primaryGrid.Rows, (GridElement p) => p.Size.Height);
+                gridControl.VScrollOffset = totalHeight;
             }
             catch (Exception exception)
             {
