@@ -298,7 +298,7 @@ namespace PELLABEX.Template.Forms
         /// </summary>
         private bool OpenWeightQuantityDialog(ProductExt product, OrderItemJoinType joinType)
         {
-            bool flag = false;
+            bool hasError = false;
             try
             {
                 QuantityDialogForm dialog = new QuantityDialogForm();
@@ -318,10 +318,10 @@ namespace PELLABEX.Template.Forms
             }
             catch (Exception exception)
             {
-                flag = true;
+                hasError = true;
                 base.LOGGER.Error(exception, "数量更改异常");
             }
-            return flag;
+            return hasError;
         }
 
         private void AddGridRow(ProductExt product, decimal quantity)
@@ -445,7 +445,7 @@ namespace PELLABEX.Template.Forms
         /// </summary>
         private bool AddGridRowEx(ProductExt product, GridProduct master)
         {
-            bool flag = false;
+            bool hasError = false;
             try
             {
                 GridPanel primaryGrid = gridControl.PrimaryGrid;
@@ -467,7 +467,7 @@ namespace PELLABEX.Template.Forms
             }
             catch (Exception exception)
             {
-                flag = true;
+                hasError = true;
                 base.LOGGER.Error(exception, "单品加入购物车异常");
             }
             finally
@@ -476,7 +476,7 @@ namespace PELLABEX.Template.Forms
                 RefreshRow(master);
                 RefreshSummary();
             }
-            return flag;
+            return hasError;
         }
     }
 }
