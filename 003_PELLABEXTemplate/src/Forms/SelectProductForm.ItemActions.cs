@@ -369,7 +369,7 @@ namespace PELLABEX.Template.Forms
         /// </summary>
         private bool RemoveOrderItem()
         {
-            bool flag = false;
+            bool hasError = false;
             try
             {
                 GridPanel primaryGrid = gridControl.PrimaryGrid;
@@ -403,13 +403,13 @@ namespace PELLABEX.Template.Forms
                         _gridProduct = null;
                     }
                 }
-                return flag;
+                return hasError;
             }
             catch (Exception ex)
             {
-                flag = true;
+                hasError = true;
                 LOGGER.Error(ex, "删除单品异常");
-                return flag;
+                return hasError;
             }
             finally
             {
@@ -425,7 +425,7 @@ namespace PELLABEX.Template.Forms
         private bool OpenQuantityDialog(GridProduct gridProduct)
         {
             // Returns true only when an exception was caught.
-            bool flag = false;
+            bool hasError = false;
             try
             {
                 // An already open QuantityDialogForm is reused, so only one instance exists at a
@@ -454,10 +454,10 @@ namespace PELLABEX.Template.Forms
             }
             catch (Exception ex)
             {
-                flag = true;
+                hasError = true;
                 LOGGER.Error(ex, "数量更改异常");
             }
-            return flag;
+            return hasError;
         }
 
         /// <summary>
