@@ -55,8 +55,8 @@ namespace PELLABEX.Template.Forms
             {
                 // Convert.ToBoolean turns a null cell into false, so an unset row becomes checked
                 // on its first toggle.
-                bool flag = Convert.ToBoolean(row["Checked"].Value);
-                row["Checked"].Value = !flag;
+                bool isChecked = Convert.ToBoolean(row["Checked"].Value);
+                row["Checked"].Value = !isChecked;
                 row["Checked"].AllowSelection = false;
             }
         }
