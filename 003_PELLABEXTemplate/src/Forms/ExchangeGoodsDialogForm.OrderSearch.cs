@@ -135,12 +135,12 @@ namespace PELLABEX.Template.Forms
 		{
 			foreach (GridRow row in ((CustomCollection<GridElement>)((GridContainer)gridControl.PrimaryGrid).Rows))
 			{
-				bool flag = !TryConvertUtil.ToBool(row["Checked"].Value);
-				row["Checked"].Value = flag;
+				bool isChecked = !TryConvertUtil.ToBool(row["Checked"].Value);
+				row["Checked"].Value = isChecked;
 				// Rows are matched by the id in cell 0 rather than by reference, so a row is never
 				// added twice.
 				GridRow gridRow = exchangeGoods.Find((GridRow f) => ((object)((CustomCollection<GridCell>)(object)f.Cells)[0].Value).ToString() == ((object)((CustomCollection<GridCell>)(object)row.Cells)[0].Value).ToString());
-				if (flag)
+				if (isChecked)
 				{
 					if (gridRow == null)
 					{
