@@ -62,7 +62,7 @@ namespace PELLABEX.Template.Forms
 					base.ShowToastNotify(this, "退货单号至少输入6位！");
 					return;
 				}
-				_orderObject = OrderUtils.Instance.BuilderOrderObject((string)null, text);
+				_orderObject = OrderUtils.Instance.BuilderOrderObject(null, text);
 				// The previous results and selection are cleared before any outcome is shown, so a
 				// failed search leaves an empty list.
 				exchangeGoods.Clear();
