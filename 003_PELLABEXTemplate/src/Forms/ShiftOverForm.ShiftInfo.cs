@@ -121,13 +121,13 @@ namespace PELLABEX.Template.Forms
                                         r.orderStatus as ext1, (case when r.orderSource = @1 then 0 else 1 end) as businessType
                                         from pos_order_pay p left join pos_order r on p.orderId = r.id
                                         where r.orderStatus in (2, 4) and r.shiftId = @0 and r.orderSource != @2 group by p.[no], r.orderStatus, businessType";
-                    var orderPays = db.Fetch<ShiftOverTicketPay>(sqlOrderPay, shiftId, 0, 20);
+                    var orderPays = db.Fetch<ShiftOverTicketPay>(sqlOrderPay, shiftId, (int)OrderSource.收银台, (int)OrderSource.网店);
                     _orderPayList = orderPays.FindAll(x => x.BusinessType == 0);
                     _takeoutPayList = orderPays.FindAll(x => x.BusinessType == 1);
 
                     var sqlCount = @"select count(1) as quantity from pos_order_pay p left join pos_order r on p.orderId = r.id
                                         where r.orderStatus in (2, 4) and r.shiftId = @0 and r.orderSource != @1 group by p.no";
-                    _saleCount = db.Fetch<ShiftOverTicketPay>(sqlCount, shiftId, 20).Sum(x => x.Quantity);
+                    _saleCount = db.Fetch<ShiftOverTicketPay>(sqlCount, shiftId, (int)OrderSource.网店).Sum(x => x.Quantity);
 
                     // 首单时间与尾单时间: the first and last finished order of the shift.
                     _shift.FirstDealTime = db.ExecuteScalar<string>("select min(finishDate) from pos_order where orderStatus in (2, 4) and shiftId = @0", shiftId);
@@ -150,7 +150,7 @@ namespace PELLABEX.Template.Forms
 
                     var sqlSmallChange = @"select '01' as payModeNo, '存入人民币' as payModeName, sum(smallChangeAmount) as amount, count(1) as quantity
                                         from pos_order where orderStatus in (2, 4) and shiftId = @0 and orderSource = @1 and smallChangeAmount > 0";
-                    _smallChangeAmountList = db.Fetch<ShiftOverTicketPay>(sqlSmallChange, shiftId, 0).FindAll(x => x.Quantity > 0);
+                    _smallChangeAmountList = db.Fetch<ShiftOverTicketPay>(sqlSmallChange, shiftId, (int)OrderSource.收银台).FindAll(x => x.Quantity > 0);
 
                     _saleProductList = db.Fetch<Dictionary<string, object>>(@"SELECT oi.productId, oi.displayName, oi.salePrice as price, SUM(oi.quantity) AS quantity, SUM(oi.totalReceivableAmount) AS totalReceivableAmount
                                         from pos_order_item oi left join pos_order r on oi.orderId = r.id where r.shiftId = @0 and oi.rowType<>3 group by oi.productId, oi.specId", shiftId);
