@@ -69,7 +69,7 @@ namespace PELLABEX.Template.Forms
                                         where r.orderStatus in (2, 4) and r.shiftId = @0 and r.orderSource != @1 group by p.no";
 
                     // @0 is the shift id and @1 is the excluded orderSource 20.
-                    var saleCount = db.Fetch<ShiftOverTicketPay>(sql, _shift.Id, 20)
+                    var saleCount = db.Fetch<ShiftOverTicketPay>(sql, _shift.Id, (int)OrderSource.网店)
                         .Sum(x => x.Quantity);
 
                     // _saleCount was taken when the shift info was shown. If orders arrived since
