@@ -169,9 +169,9 @@ namespace PELLABEX.Template.Report
 			{
 				// The dates are sent as text with second precision. The end bound is inclusive,
 				// which covers a range ending at 23:59:59.
-				string text = dpFinishDate.Start.ToString("yyyy-MM-dd HH:mm:ss");
-				string text2 = dpFinishDate.End.ToString("yyyy-MM-dd HH:mm:ss");
-				string text3 = "";
+				string startDate = dpFinishDate.Start.ToString("yyyy-MM-dd HH:mm:ss");
+				string endDate = dpFinishDate.End.ToString("yyyy-MM-dd HH:mm:ss");
+				string categoryIds = "";
 				if (treeCategory.SelectedNode != null)
 				{
 					ProductCategory productCategory = treeCategory.SelectedNode.Tag as ProductCategory;
@@ -195,15 +195,15 @@ namespace PELLABEX.Template.Report
 									ids.Add("'" + (x.Id ?? string.Empty).Replace("'", "''") + "'");
 								}
 							});
-							text3 = string.Join(",", ids.ToArray());
+							categoryIds = string.Join(",", ids.ToArray());
 						}
 					}
 				}
-				string text4 = cbxBrand.SelectedValue as string;
-				string text5 = cbxSupplier.SelectedValue as string;
-				string text6 = txtBarCode.Text.Trim();
-				string text7 = txtSubNo.Text.Trim();
-				string text8 = txtProductName.Text.Trim();
+				string brandId = cbxBrand.SelectedValue as string;
+				string supplierId = cbxSupplier.SelectedValue as string;
+				string barCodeKeyword = txtBarCode.Text.Trim();
+				string subNoKeyword = txtSubNo.Text.Trim();
+				string productNameKeyword = txtProductName.Text.Trim();
 				List<object> args = new List<object>();
 				var sb = new StringBuilder();
 				// The @n placeholders are numbered by args.Count at the moment each condition is
@@ -212,39 +212,39 @@ namespace PELLABEX.Template.Report
 				// pattern takes @4.
 				sb.Append(" AND oi.tenantId = @0 AND oi.finishDate >= @1 AND oi.finishDate <= @2 ");
 				args.Add(Global.Instance.Store.TenantId);
-				args.Add(text);
-				args.Add(text2);
-				if (!string.IsNullOrEmpty(text3))
+				args.Add(startDate);
+				args.Add(endDate);
+				if (!string.IsNullOrEmpty(categoryIds))
 				{
-					// text3 stays empty when no category is chosen, when the root node (which has
+					// categoryIds stays empty when no category is chosen, when the root node (which has
 					// no Tag) is chosen, or when the cache is null. In those cases no category
 					// condition is added.
-					sb.Append($" And oi.categoryId in ({text3}) ");
+					sb.Append($" And oi.categoryId in ({categoryIds}) ");
 				}
-				if (!string.IsNullOrEmpty(text4))
+				if (!string.IsNullOrEmpty(brandId))
 				{
 					sb.Append(" And oi.brandId = @" + args.Count + " ");
-					args.Add(text4);
+					args.Add(brandId);
 				}
-				if (!string.IsNullOrEmpty(text5))
+				if (!string.IsNullOrEmpty(supplierId))
 				{
 					sb.Append(" And oi.supplierId = @" + args.Count + " ");
-					args.Add(text5);
+					args.Add(supplierId);
 				}
-				if (!string.IsNullOrEmpty(text6))
+				if (!string.IsNullOrEmpty(barCodeKeyword))
 				{
 					sb.Append(" And oi.barCode like @" + args.Count);
-					args.Add("%" + text6 + "%");
+					args.Add("%" + barCodeKeyword + "%");
 				}
-				if (!string.IsNullOrEmpty(text7))
+				if (!string.IsNullOrEmpty(subNoKeyword))
 				{
 					sb.Append(" And oi.subNo like @" + args.Count + " ");
-					args.Add("%" + text7 + "%");
+					args.Add("%" + subNoKeyword + "%");
 				}
-				if (!string.IsNullOrEmpty(text8))
+				if (!string.IsNullOrEmpty(productNameKeyword))
 				{
 					sb.Append(" And oi.productName like @" + args.Count + " ");
-					args.Add("%" + text8 + "%");
+					args.Add("%" + productNameKeyword + "%");
 				}
 				// Gift row types are left out of both the page query and the totals query. The
 				// enum is inlined as its integer value.
