@@ -280,38 +280,38 @@ namespace PELLABEX.Template.Report
 					List<object> transList = new List<object>();
 					page.Items.ForEach(delegate(Dictionary<string, object> x)
 					{
-						decimal num = x["quantity"].GetDecimal();
-						decimal num2 = x["giftQuantity"].GetDecimal();
-						decimal num3 = x["returnQuantity"].GetDecimal();
-						decimal num4 = x["baseTotalAmount"].GetDecimal();
-						decimal num5 = x["totalReceivableAmount"].GetDecimal();
-						decimal num6 = x["totalDiscountAmount"].GetDecimal();
-						decimal num7 = x["returnAmount"].GetDecimal();
-						decimal item = x["costgiftAmount"].GetDecimal();
+						decimal quantity = x["quantity"].GetDecimal();
+						decimal giftQuantity = x["giftQuantity"].GetDecimal();
+						decimal returnQuantity = x["returnQuantity"].GetDecimal();
+						decimal baseTotalAmount = x["baseTotalAmount"].GetDecimal();
+						decimal totalReceivableAmount = x["totalReceivableAmount"].GetDecimal();
+						decimal totalDiscountAmount = x["totalDiscountAmount"].GetDecimal();
+						decimal returnAmount = x["returnAmount"].GetDecimal();
+						decimal costgiftAmount = x["costgiftAmount"].GetDecimal();
 						// Return quantities come from rows with negative quantity, so they are
 						// negative and reduce the subtotal. For example, 10 sold + 2 gifted + (-3)
 						// returned = 9.
-						decimal item2 = num + num2 + num3;
+						decimal subQuantity = quantity + giftQuantity + returnQuantity;
 						// returnAmount is a sum of negative receivable amounts. For example, 100
 						// receivable + (-30) returned gives a subtotal of 70.
-						decimal item3 = num5 + num7;
-						object item4 = new
+						decimal subAmount = totalReceivableAmount + returnAmount;
+						object row = new
 						{
 							barCode = x["barCode"].GetString(),
 							subNo = x["subNo"].GetString(),
 							productName = x["productName"].GetString(),
-							quantity = num,
-							giftQuantity = num2,
-							returnQuantity = num3,
-							subQuantity = item2,
-							baseTotalAmount = num4,
-							totalReceivableAmount = num5,
-							totalDiscountAmount = num6,
-							returnAmount = num7,
-							subAmount = item3,
-							costgiftAmount = item
+							quantity = quantity,
+							giftQuantity = giftQuantity,
+							returnQuantity = returnQuantity,
+							subQuantity = subQuantity,
+							baseTotalAmount = baseTotalAmount,
+							totalReceivableAmount = totalReceivableAmount,
+							totalDiscountAmount = totalDiscountAmount,
+							returnAmount = returnAmount,
+							subAmount = subAmount,
+							costgiftAmount = costgiftAmount
 						};
-						transList.Add(item4);
+						transList.Add(row);
 					});
 					// The totals row is appended after the page rows, so it appears at the bottom
 					// of every page. It is added only when the totals query returns exactly one
@@ -319,7 +319,7 @@ namespace PELLABEX.Template.Report
 					if (source != null && source.Count == 1)
 					{
 						Dictionary<string, object> dictionary = source[0];
-						object item5 = new
+						object totalRow = new
 						{
 							barCode = "合计",
 							subNo = string.Empty,
@@ -335,7 +335,7 @@ namespace PELLABEX.Template.Report
 							subAmount = dictionary["totalReceivableAmount"].GetDecimal() + dictionary["returnAmount"].GetDecimal(),
 							costgiftAmount = dictionary["costgiftAmount"].GetDecimal()
 						};
-						transList.Add(item5);
+						transList.Add(totalRow);
 					}
 					primaryGrid.DataSource = transList;
 					// The pager is updated from what the database reports, so its page and row
