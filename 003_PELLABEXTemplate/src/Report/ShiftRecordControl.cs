@@ -211,32 +211,32 @@ namespace PELLABEX.Template.Report
 			List<ShiftOverTicket> list = null;
 			try
 			{
-				string text = txtShiftNo.Text.ToString();
-				string obj = ((ListControl)cbxWorker).SelectedValue as string;
+				string shiftNo = txtShiftNo.Text.ToString();
+				string workerNo = ((ListControl)cbxWorker).SelectedValue as string;
 				// The "all cashiers" entry is inserted with a null Id, so its selected value is
 				// normally null. The text check also covers a value equal to the entry's display
 				// name.
-				if (string.IsNullOrEmpty(obj) || "全部收银员".Equals(obj))
+				if (string.IsNullOrEmpty(workerNo) || "全部收银员".Equals(workerNo))
 				{
-					obj = null;
+					workerNo = null;
 				}
 				// Both bounds are formatted as "yyyy-MM-dd HH:mm:ss" strings and compared against
 				// datetimeShift, so the range includes both ends.
-				string text2 = dpFinishDate.Start.ToString("yyyy-MM-dd HH:mm:ss");
-				string text3 = dpFinishDate.End.ToString("yyyy-MM-dd HH:mm:ss");
+				string startDate = dpFinishDate.Start.ToString("yyyy-MM-dd HH:mm:ss");
+				string endDate = dpFinishDate.End.ToString("yyyy-MM-dd HH:mm:ss");
 				StringBuilder stringBuilder = new StringBuilder();
 				// Sums every pay row joined to each handover; the LEFT JOIN keeps a handover with
 				// no pay rows, and its shiftAmount comes back null. The grouping is by t.id only,
 				// so each handover appears once.
 				stringBuilder.Append("select sum(p.amount) as shiftAmount,t.id, t.tenantId,t.[no],t.storeId,t.storeNo,\r\n                                   t.storeName, t.workId, t.workNo, t.workName, t.shiftId, t.shiftNo,\r\n                                   t.shiftName, t.datetimeBegin, t.firstDealTime, t.endDealTime, t.datetimeShift, t.acceptWorkerNo, t.posNo,\r\n                                   t.memo, t.imprest, t.shiftBlindFlag, t.handsMoney, t.diffMoney, t.deviceName,\r\n                                   t.deviceMac, t.deviceIp, t.uploadStatus, t.uploadErrors, t.uploadCode, t.uploadMessage, t.uploadTime, t.serverId, t.ext1, t.ext2,\r\n                                   t.ext3, t.createDate, t.createUser, t.modifyUser, t.modifyDate FROM[pos_shiftover_ticket] t \r\n                                   LEFT JOIN [pos_shiftover_ticket_pay] p on p.ticketId = t.id ");
 				stringBuilder.Append(" where t.datetimeShift >= @0 and t.datetimeShift <= @1 ");
-				if (!string.IsNullOrEmpty(obj))
+				if (!string.IsNullOrEmpty(workerNo))
 				{
 					// This clause only appears when a specific cashier is chosen. A null or empty
 					// value, or the "all cashiers" entry, leaves the query open to every cashier.
 					stringBuilder.Append(" and t.workNo = @3 ");
 				}
-				if (!string.IsNullOrEmpty(text))
+				if (!string.IsNullOrEmpty(shiftNo))
 				{
 					stringBuilder.Append(" and t.`no` like @2 ");
 				}
@@ -247,7 +247,7 @@ namespace PELLABEX.Template.Report
 					// the handover number wrapped in % for a contains-match, and @3 is the cashier
 					// number. All four are always passed, even when their clauses were not added
 					// to the SQL.
-					list = database.Query<ShiftOverTicket>(stringBuilder.ToString(), text2, text3, "%" + text + "%", obj).ToList();
+					list = database.Query<ShiftOverTicket>(stringBuilder.ToString(), startDate, endDate, "%" + shiftNo + "%", workerNo).ToList();
 				}
 				((SuperGridControl)reportGrid1).PrimaryGrid.DataSource = list;
 			}
@@ -267,18 +267,18 @@ namespace PELLABEX.Template.Report
 		/// </summary>
 		public Tuple<bool, string> SmallChangeAmountSum(string shiftId)
 		{
-			string text = "会员零钱存入汇总";
-			ShiftRecordControl.logger.Info(text + " ");
+			string actionName = "会员零钱存入汇总";
+			ShiftRecordControl.logger.Info(actionName + " ");
 			Tuple<bool, string> result = null;
 			try
 			{
 				using (Database database = Global.Instance.OpenDataBase)
 				{
-					string text2 = "select '01' as payModeNo,";
+					string sql = "select '01' as payModeNo,";
 					// sum() with no matching orders still returns a single row, with a null amount
 					// and a quantity of 0.
-					text2 += "'存入人民币' as payModeName, sum(smallChangeAmount) as amount, count(1) as quantity \r\n                                        from pos_order where orderStatus in (2, 4) and shiftId = @0 and orderSource = @1 and smallChangeAmount > 0";
-					_smallChangeAmountList = database.Fetch<ShiftOverTicketPay>(text2, shiftId, 0);
+					sql += "'存入人民币' as payModeName, sum(smallChangeAmount) as amount, count(1) as quantity \r\n                                        from pos_order where orderStatus in (2, 4) and shiftId = @0 and orderSource = @1 and smallChangeAmount > 0";
+					_smallChangeAmountList = database.Fetch<ShiftOverTicketPay>(sql, shiftId, 0);
 				}
 				// Takes the single aggregate row's amount and copies it into the cash detail. For
 				// example, three orders with 0.5, 0.3 and 0.2 give an amount of 1.0 and a quantity
@@ -292,8 +292,8 @@ namespace PELLABEX.Template.Report
 			}
 			catch (Exception ex)
 			{
-				ShiftRecordControl.logger.Error(ex, text + "时发生异常");
-				result = new Tuple<bool, string>(item1: true, text + "异常");
+				ShiftRecordControl.logger.Error(ex, actionName + "时发生异常");
+				result = new Tuple<bool, string>(item1: true, actionName + "异常");
 			}
 			return result;
 		}
