@@ -151,9 +151,9 @@ namespace PELLABEX.Template.Report
 			InitializeComponent();
 			reportTopControl.Title = "交班记录";
 			base.Name = "ShiftRecordControl";
-			((SuperGridControl)reportGrid1).PostRenderRow -= OnReportGridPostRenderRow;
-			((SuperGridControl)reportGrid1).PostRenderRow += OnReportGridPostRenderRow;
-			((SuperGridControl)reportGrid1).RowActivated += OnOrderGridActivated;
+			reportGrid1.PostRenderRow -= OnReportGridPostRenderRow;
+			reportGrid1.PostRenderRow += OnReportGridPostRenderRow;
+			reportGrid1.RowActivated += OnOrderGridActivated;
 			reportTopControl.BackToClick += BackToTouchClick;
 			RenderingBackColor();
 			// When the theme changes, the colours are painted again. The same colouring also runs
@@ -170,7 +170,7 @@ namespace PELLABEX.Template.Report
 		{
 			RenderingBackColor(this, panelFilter, reportGrid1);
 			RenderingReportLeft(panelLeft, panelLeftTop, panelDetail, panelDetailbox, panelDetailBottom);
-			((Control)touchButtonX2).ForeColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TouchButton, "font_white_color");
+			touchButtonX2.ForeColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TouchButton, "font_white_color");
 			touchButtonX2.BackColor1 = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TouchButton, "btn_accept_color");
 			touchButtonX2.BackColor2 = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TouchButton, "btn_accept_color2");
 		}
@@ -191,15 +191,15 @@ namespace PELLABEX.Template.Report
 					// list that OrderUtils returned.
 					list = ObjectUtils.Copy(list);
 					Worker worker = new Worker();
-					((BaseEntity)worker).Id = null;
+					worker.Id = null;
 					worker.Name = "全部收银员";
 					// At index 0, this entry is the first item and the default selection in the
 					// cashier box.
 					list.Insert(0, worker);
 				}
-				((ListControl)cbxWorker).DataSource = list;
-				((ListControl)cbxWorker).DisplayMember = "name";
-				((ListControl)cbxWorker).ValueMember = "no";
+				cbxWorker.DataSource = list;
+				cbxWorker.DisplayMember = "name";
+				cbxWorker.ValueMember = "no";
 				txtShiftNo.ButtonCustomClick += OnTxtKeyBoardClick;
 				txtShiftNo.CommandKeyDown += OnTxtValueCommandKeyDown;
 			}
@@ -212,7 +212,7 @@ namespace PELLABEX.Template.Report
 			try
 			{
 				string shiftNo = txtShiftNo.Text.ToString();
-				string workerNo = ((ListControl)cbxWorker).SelectedValue as string;
+				string workerNo = cbxWorker.SelectedValue as string;
 				// The "all cashiers" entry is inserted with a null Id, so its selected value is
 				// normally null. The text check also covers a value equal to the entry's display
 				// name.
@@ -249,13 +249,13 @@ namespace PELLABEX.Template.Report
 					// to the SQL.
 					list = database.Query<ShiftOverTicket>(stringBuilder.ToString(), startDate, endDate, "%" + shiftNo + "%", workerNo).ToList();
 				}
-				((SuperGridControl)reportGrid1).PrimaryGrid.DataSource = list;
+				reportGrid1.PrimaryGrid.DataSource = list;
 			}
 			catch (Exception ex)
 			{
 				// If the query fails, the error is logged, the grid is cleared and the user is told.
 				ShiftRecordControl.logger.Error(ex, "查询销售流水异常");
-				((SuperGridControl)reportGrid1).PrimaryGrid.DataSource = null;
+				reportGrid1.PrimaryGrid.DataSource = null;
 				DialogForm.ShowAlert(this, "操作提示", "查询交班记录异常");
 			}
 		}
