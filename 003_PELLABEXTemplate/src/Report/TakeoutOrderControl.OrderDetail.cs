@@ -49,18 +49,18 @@ partial class TakeoutOrderControl
                 num += sizeF.Height;
                 graphics.DrawString(string.Format("【微店订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
-                string str1 = takeoutOrder.OrderStatus.Name();
+                string statusName = takeoutOrder.OrderStatus.Name();
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
-                    str1 = takeoutOrder.ReturnStatus.Name();
-                graphics.DrawString(string.Format("--{0}--", (object)str1), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                    statusName = takeoutOrder.ReturnStatus.Name();
+                graphics.DrawString(string.Format("--{0}--", (object)statusName), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                 num += defaultHeight;
                 this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
                 graphics.DrawString(string.Format("订单编号：{0}", (object)takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                string str2 = takeoutOrder.CreateDate;
+                string createDate = takeoutOrder.CreateDate;
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
-                    str2 = PELLABEX.Common.Utils.DateTimeUtils.GetFormatDateTime(takeoutOrder.CreateDate, (string)null);
-                graphics.DrawString(string.Format("下单时间：{0}", (object)str2), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    createDate = PELLABEX.Common.Utils.DateTimeUtils.GetFormatDateTime(takeoutOrder.CreateDate, (string)null);
+                graphics.DrawString(string.Format("下单时间：{0}", (object)createDate), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 if (takeoutOrder.PostWay == PELLABEX.Entity.PostWay.HuangBaoWaiMai && !string.IsNullOrEmpty(takeoutOrder.ExpressName) && takeoutOrder.ExpressName == "达达快送")
                 {
@@ -120,12 +120,12 @@ partial class TakeoutOrderControl
                     orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
                     if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
                         orderItem.TotalReceivableAmonut = orderItem.ReceivableAmount;
-                    string s1 = orderItem.ProductName;
+                    string productName = orderItem.ProductName;
                     if (!string.IsNullOrWhiteSpace(orderItem.SpecName))
-                        s1 = s1 + "(" + orderItem.SpecName + ")";
-                    SizeF sizeF2 = (SizeF)graphics.MeasureString(s1, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                        productName = productName + "(" + orderItem.SpecName + ")";
+                    SizeF sizeF2 = (SizeF)graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
                     float height = sizeF2.Height;
-                    graphics.DrawString(s1, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
+                    graphics.DrawString(productName, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
                     graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
                     graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
                     graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
@@ -152,8 +152,8 @@ partial class TakeoutOrderControl
                 this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
                 graphics.DrawString(string.Format("姓名：{0}", (object)takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                string str3 = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
-                graphics.DrawString(string.Format("电话：{0}", (object)str3), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                string phone = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
+                graphics.DrawString(string.Format("电话：{0}", (object)phone), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
                 graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
@@ -206,8 +206,8 @@ partial class TakeoutOrderControl
                     orderItem.Price = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Price, 2);
                     orderItem.Amount = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Amount, 2);
                     orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
-                    string s1 = orderItem.ProductName;
-                    SizeF sizeF2 = (SizeF)graphics.MeasureString(s1, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    string productName = orderItem.ProductName;
+                    SizeF sizeF2 = (SizeF)graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
                     float height = sizeF2.Height;
                     graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
                     graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
@@ -228,8 +228,8 @@ partial class TakeoutOrderControl
                 this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
                 graphics.DrawString(string.Format("姓名：{0}", (object)takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                string str3 = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
-                graphics.DrawString(string.Format("电话：{0}", (object)str3), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                string phone = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
+                graphics.DrawString(string.Format("电话：{0}", (object)phone), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
                 graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
