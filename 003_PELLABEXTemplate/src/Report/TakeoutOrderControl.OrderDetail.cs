@@ -45,30 +45,30 @@ partial class TakeoutOrderControl
                 SolidBrush redBrush = new SolidBrush(Color.Gray);
                 num += 10f;
                 SizeF sizeF = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
+                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
                 num += sizeF.Height;
-                graphics.DrawString(string.Format("【微店订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
+                graphics.DrawString(string.Format("【微店订单】 {0}", ""), PELLABEX.Common.Constant.BIG_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
                 string statusName = takeoutOrder.OrderStatus.Name();
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
                     statusName = takeoutOrder.ReturnStatus.Name();
-                graphics.DrawString(string.Format("--{0}--", (object)statusName), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                graphics.DrawString(string.Format("--{0}--", statusName), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                 num += defaultHeight;
-                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
-                graphics.DrawString(string.Format("订单编号：{0}", (object)takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("订单编号：{0}", takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 string createDate = takeoutOrder.CreateDate;
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
                     createDate = PELLABEX.Common.Utils.DateTimeUtils.GetFormatDateTime(takeoutOrder.CreateDate, (string)null);
-                graphics.DrawString(string.Format("下单时间：{0}", (object)createDate), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                graphics.DrawString(string.Format("下单时间：{0}", createDate), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 if (takeoutOrder.PostWay == PELLABEX.Entity.PostWay.HuangBaoWaiMai && !string.IsNullOrEmpty(takeoutOrder.ExpressName) && takeoutOrder.ExpressName == "达达快送")
                 {
-                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.ExpressName.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送方式：{0}", takeoutOrder.ExpressName.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
-                    graphics.DrawString(string.Format("配送状态：{0}", (object)takeoutOrder.DeliveryStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送状态：{0}", takeoutOrder.DeliveryStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
-                    graphics.DrawString(string.Format("配送单号：{0}", (object)takeoutOrder.ExpressNo.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送单号：{0}", takeoutOrder.ExpressNo.ToString()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                 }
                 else if (takeoutOrder.PostWay == PELLABEX.Entity.PostWay.StoreDelivery)
@@ -77,40 +77,40 @@ partial class TakeoutOrderControl
                     string strDeliveryWorkerNo = takeoutOrder.DeliveryWorkerNo;
                     if (!string.IsNullOrWhiteSpace(strDeliveryWorkerNo))
                     {
-                        Worker worker = DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WORKER, false).FirstOrDefault<Worker>((Func<Worker, bool>)(x => x.No == takeoutOrder.DeliveryWorkerNo));
+                        Worker worker = DataCacheManager.GetCacheList<Worker>(DataCacheEnum.WORKER, false).FirstOrDefault(x => x.No == takeoutOrder.DeliveryWorkerNo);
                         if (worker != null)
                             strName = worker.Name;
                     }
-                    graphics.DrawString(string.Format("配送方式：{0}", (object)"商家自配送"), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送方式：{0}", "商家自配送"), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                     if (!string.IsNullOrWhiteSpace(strName))
                     {
-                        graphics.DrawString(string.Format("配送员：{0}", (object)strName), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                        graphics.DrawString(string.Format("配送员：{0}", strName), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                         num += defaultHeight;
                     }
                 }
                 else
                 {
-                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送方式：{0}", takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                 }
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
                 {
-                    SizeF sizeF2 = graphics.MeasureString(string.Format("退货原因：{0}", (object)takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                    graphics.DrawString(string.Format("退货原因：{0}", (object)takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF2.Height), formatLV);
+                    SizeF sizeF2 = graphics.MeasureString(string.Format("退货原因：{0}", takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                    graphics.DrawString(string.Format("退货原因：{0}", takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF2.Height), formatLV);
                     num += sizeF2.Height;
                 }
-                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
-                graphics.DrawString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
+                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
+                graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
                 num += sizeF3.Height;
                 float[] array = new float[4]{ 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
-                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
+                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
-                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
-                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
-                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
-                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
+                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
+                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
+                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
+                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
                 num += defaultHeight;
                 foreach (PELLABEX.Core.Order.OrderItem orderItem in takeoutOrder.Items)
                 {
@@ -123,40 +123,40 @@ partial class TakeoutOrderControl
                     string productName = orderItem.ProductName;
                     if (!string.IsNullOrWhiteSpace(orderItem.SpecName))
                         productName = productName + "(" + orderItem.SpecName + ")";
-                    SizeF sizeF2 = (SizeF)graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
                     float height = sizeF2.Height;
-                    graphics.DrawString(productName, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
-                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
-                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
-                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
+                    graphics.DrawString(productName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
+                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
+                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
+                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
                     num += height;
                     if (orderItem.Flavors != null && orderItem.Flavors.Count > 0)
                     {
                         orderItem.FlavorNames = string.Join(",", orderItem.Flavors.ConvertAll<string>((Converter<FlavorItem, string>)(m => m.ToString())).ToArray());
                         SizeF flavorSize = graphics.MeasureString(orderItem.FlavorNames, PELLABEX.Common.Constant.SMALL_FONT, this.panelOrderDetail.Width);
                         float height2 = flavorSize.Height;
-                        graphics.DrawString(orderItem.FlavorNames, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)redBrush, new RectangleF(leftOffSet, num, (float)this.panelOrderDetail.Width, height2), formatLV);
+                        graphics.DrawString(orderItem.FlavorNames, PELLABEX.Common.Constant.SMALL_FONT, redBrush, new RectangleF(leftOffSet, num, this.panelOrderDetail.Width, height2), formatLV);
                         num += height2;
                     }
-                    this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                    this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
                 }
-                graphics.DrawString(string.Format("原价金额：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.Amount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString(string.Format("原价金额：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.Amount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                graphics.DrawString(string.Format("优惠合计：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DiscountAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString(string.Format("优惠合计：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DiscountAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                graphics.DrawString(string.Format("配送费用：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.FreightAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString(string.Format("配送费用：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.FreightAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
-                graphics.DrawString(string.Format("本单预计收入：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.ReceivableAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("本单预计收入：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.ReceivableAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
-                graphics.DrawString(string.Format("姓名：{0}", (object)takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("姓名：{0}", takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                string phone = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
-                graphics.DrawString(string.Format("电话：{0}", (object)phone), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                string phone = PELLABEX.Common.Utils.StringUtils.GetString(takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
+                graphics.DrawString(string.Format("电话：{0}", phone), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
+                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
                 num += sizeF4.Height + 3f;
                 redBrush.Dispose();
                 solidBrush.Dispose();
@@ -173,32 +173,32 @@ partial class TakeoutOrderControl
             {
                 num += 10f;
                 SizeF sizeF = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
+                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
                 num += sizeF.Height;
-                graphics.DrawString(string.Format("【拼团订单】 {0}", (object)""), PELLABEX.Common.Constant.BIG_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
+                graphics.DrawString(string.Format("【拼团订单】 {0}", ""), PELLABEX.Common.Constant.BIG_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
-                graphics.DrawString(string.Format("--{0}--", (object)takeoutOrder.GroupOrderStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                graphics.DrawString(string.Format("--{0}--", takeoutOrder.GroupOrderStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                 num += defaultHeight;
-                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
-                graphics.DrawString(string.Format("订单编号：{0}", (object)takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("订单编号：{0}", takeoutOrder.TradeNo), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                graphics.DrawString(string.Format("下单时间：{0}", (object)takeoutOrder.CreateDate), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                graphics.DrawString(string.Format("下单时间：{0}", takeoutOrder.CreateDate), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
                 
-                    graphics.DrawString(string.Format("配送方式：{0}", (object)takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                    graphics.DrawString(string.Format("配送方式：{0}", takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                 
-                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
-                graphics.DrawString(string.Format("备注：{0}", (object)takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
+                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
+                graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
                 num += sizeF3.Height;
                 float[] array = new float[4] { 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
-                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, (float)this.panelOrderDetail.Width, defaultHeight);
+                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
-                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
-                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
-                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
-                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
+                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
+                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
+                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
+                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
                 num += defaultHeight;
                 foreach (PELLABEX.Core.Order.OrderItem orderItem in takeoutOrder.Items)
                 {
@@ -207,32 +207,32 @@ partial class TakeoutOrderControl
                     orderItem.Amount = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Amount, 2);
                     orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
                     string productName = orderItem.ProductName;
-                    SizeF sizeF2 = (SizeF)graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
                     float height = sizeF2.Height;
-                    graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
-                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
-                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
-                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
+                    graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
+                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
+                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
+                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
                     num += height;
-                    this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
+                    this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
                 }
-                graphics.DrawString(string.Format("原价金额：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.Amount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString(string.Format("原价金额：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.Amount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                graphics.DrawString(string.Format("优惠合计：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DiscountAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString(string.Format("优惠合计：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DiscountAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                graphics.DrawString(string.Format("配送费用：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DeliverFee, 2)), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString(string.Format("配送费用：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.DeliverFee, 2)), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
-                graphics.DrawString(string.Format("本单预计收入：{0}", (object)PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.ReceivableAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("本单预计收入：{0}", PELLABEX.Core.Utils.OrderUtils.ToRound(takeoutOrder.ReceivableAmount, 2)), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
-                this.DrawLine(graphics, 0.0f, num, (float)this.panelOrderDetail.Width, true);
-                graphics.DrawString(string.Format("姓名：{0}", (object)takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
+                graphics.DrawString(string.Format("姓名：{0}", takeoutOrder.Name), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                string phone = PELLABEX.Common.Utils.StringUtils.GetString((object)takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
-                graphics.DrawString(string.Format("电话：{0}", (object)phone), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
+                string phone = PELLABEX.Common.Utils.StringUtils.GetString(takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
+                graphics.DrawString(string.Format("电话：{0}", phone), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(string.Format("地址：{0}", (object)takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (System.Drawing.Brush)brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
+                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
                 num += sizeF4.Height + 3f;
                 solidBrush.Dispose();
             }
