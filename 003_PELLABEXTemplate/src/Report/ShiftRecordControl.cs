@@ -207,7 +207,6 @@ namespace PELLABEX.Template.Report
 
 		private void QueryOrder()
 		{
-			_ = string.Empty;
 			List<ShiftOverTicket> list = null;
 			try
 			{
