@@ -283,12 +283,12 @@ namespace PELLABEX.Template.Report
         /// </summary>
         private string GetStringFixLength(string str, int length)
         {
-            string str1 = str;
+            string padded = str;
             if (GetPrintStringLength(str) < length)
             {
-                str1 = str.PadRight(str.Length + length - GetPrintStringLength(str), ' ');
+                padded = str.PadRight(str.Length + length - GetPrintStringLength(str), ' ');
             }
-            return str1;
+            return padded;
         }
 
         private int GetPrintStringLength(string str)
