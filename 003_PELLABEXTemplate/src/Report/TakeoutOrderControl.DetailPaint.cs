@@ -459,23 +459,23 @@ namespace PELLABEX.Template.Report
 
                 // Baskets are drawn in dictionary key order. The shown code does not sort them, so
                 // the order follows the first appearance of each cart id in Details.
-                foreach (var item in cardInfo.Keys)
+                foreach (var basketNo in cardInfo.Keys)
                 {
-                    graphics.DrawString("---" + item.ToString() + "号篮子" + "---", Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
+                    graphics.DrawString("---" + basketNo.ToString() + "号篮子" + "---", Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                     num += defaultHeight;
 
-                    foreach (MeiTuanOrderListDetail item1 in cardInfo[item])
+                    foreach (MeiTuanOrderListDetail detail in cardInfo[basketNo])
                     {
-                        var name = item1.Food_name;
+                        var name = detail.Food_name;
                         var nameSize = graphics.MeasureString(name, Constant.SMALL_FONT, (int)itemColWidths[0]);
                         var txtHeight = nameSize.Height;
                         // Meituan items carry no line total, so it is computed as price times
                         // quantity rounded to 2 places. For example, 12.5 × 3 gives 37.50.
-                        var itemTotal = OrderUtils.ToRound(item1.Price * item1.Quantity, 2);
+                        var itemTotal = OrderUtils.ToRound(detail.Price * detail.Quantity, 2);
 
                         graphics.DrawString(name, Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, itemColWidths[0], txtHeight), formatLV);
-                        graphics.DrawString(item1.Price.ToString(), Constant.SMALL_FONT, brush, new RectangleF(itemColWidths[0] + itemColWidths[1] + leftOffSet, num, itemColWidths[2], txtHeight), formatRV);
-                        graphics.DrawString(item1.Quantity.ToString(), Constant.SMALL_FONT, brush, new RectangleF(itemColWidths[0] + leftOffSet, num, itemColWidths[1], txtHeight), formatRV);
+                        graphics.DrawString(detail.Price.ToString(), Constant.SMALL_FONT, brush, new RectangleF(itemColWidths[0] + itemColWidths[1] + leftOffSet, num, itemColWidths[2], txtHeight), formatRV);
+                        graphics.DrawString(detail.Quantity.ToString(), Constant.SMALL_FONT, brush, new RectangleF(itemColWidths[0] + leftOffSet, num, itemColWidths[1], txtHeight), formatRV);
                         graphics.DrawString(itemTotal.ToString(), Constant.SMALL_FONT, brush, new RectangleF(itemColWidths[0] + itemColWidths[1] + itemColWidths[2] + leftOffSet, num, itemColWidths[3], txtHeight), formatRV);
                         num += txtHeight;
 
