@@ -437,34 +437,34 @@ namespace PELLABEX.Template.Report
                 num += defaultHeight;
 
                 //菜品
-                Dictionary<int, List<MeiTuanOrderListDetail>> cardInfo = new Dictionary<int, List<MeiTuanOrderListDetail>>();
+                Dictionary<int, List<MeiTuanOrderListDetail>> basketDetails = new Dictionary<int, List<MeiTuanOrderListDetail>>();
                 order.Details.ForEach(x =>
                 {
                     // Meituan cart ids are shown one-based, so the basket label reads "1号篮子" for
                     // cart id 0. Items sharing a cart id are grouped under one basket heading.
                     int key = x.Cart_id + 1;
-                    if (cardInfo.ContainsKey(key))
+                    if (basketDetails.ContainsKey(key))
                     {
                         //说明此key存在，所以直接添加数据
-                        cardInfo[key].Add(x);
+                        basketDetails[key].Add(x);
                     }
                     else
                     {
                         //说明此key不存，所以先增加key,再添加数据
                         List<MeiTuanOrderListDetail> meiTuanOrderListDetails = new List<MeiTuanOrderListDetail>();
                         meiTuanOrderListDetails.Add(x);
-                        cardInfo[key] = meiTuanOrderListDetails;
+                        basketDetails[key] = meiTuanOrderListDetails;
                     }
                 });
 
                 // Baskets are drawn in dictionary key order. The shown code does not sort them, so
                 // the order follows the first appearance of each cart id in Details.
-                foreach (var basketNo in cardInfo.Keys)
+                foreach (var basketNo in basketDetails.Keys)
                 {
                     graphics.DrawString("---" + basketNo.ToString() + "号篮子" + "---", Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
                     num += defaultHeight;
 
-                    foreach (MeiTuanOrderListDetail detail in cardInfo[basketNo])
+                    foreach (MeiTuanOrderListDetail detail in basketDetails[basketNo])
                     {
                         var name = detail.Food_name;
                         var nameSize = graphics.MeasureString(name, Constant.SMALL_FONT, (int)itemColWidths[0]);
