@@ -245,15 +245,15 @@ GROUP BY  oi.supplierId
                 // twice and be counted twice by the pager.
                 sbSql.Append(string.Format(" group by oi.supplierId"));
 
-                NPoco.Page<Dictionary<String, Object>> data1 = null;
+                NPoco.Page<Dictionary<String, Object>> page = null;
                 List<Dictionary<String, Object>> totaldata = null;
                 using (NPoco.Database deb = Common.Global.Instance.OpenDataBase)
                 {
-                    data1 = deb.Page<Dictionary<String, Object>>(pageNum, pageSize, sbSql.ToString(), queryArgs);
+                    page = deb.Page<Dictionary<String, Object>>(pageNum, pageSize, sbSql.ToString(), queryArgs);
                     totaldata = deb.Fetch<Dictionary<String, Object>>(total_sql, queryArgs);
                 }
 
-                if (data1 != null)
+                if (page != null)
                 {
                     List<Supplier> supplierList = DataCacheManager.GetCacheList<Supplier>(DataCacheEnum.COMMON_SUPPLIER_CACHE);
                     Dictionary<string, string> supplierDic = new Dictionary<string, string>();
@@ -261,7 +261,7 @@ GROUP BY  oi.supplierId
                     // cache holds the same id twice.
                     supplierList.ForEach(x => { supplierDic.Add(x.Id, x.No); });
 
-                    List<Dictionary<String, Object>> rows = data1.Items;
+                    List<Dictionary<String, Object>> rows = page.Items;
                     List<Object> transList = new List<object>();
                     rows.ForEach(x =>
                     {
@@ -340,10 +340,10 @@ GROUP BY  oi.supplierId
 
                     // The pager is taken from the paged result, so page counts include only
                     // supplier rows and never the appended totals row.
-                    pagerControl1.TotalPage = Convert.ToInt32(data1.TotalPages);
-                    pagerControl1.CurrentPage = Convert.ToInt32(data1.CurrentPage);
-                    pagerControl1.RecordCount = Convert.ToInt32(data1.TotalItems);
-                    pagerControl1.RowsPerPage = Convert.ToInt32(data1.ItemsPerPage);
+                    pagerControl1.TotalPage = Convert.ToInt32(page.TotalPages);
+                    pagerControl1.CurrentPage = Convert.ToInt32(page.CurrentPage);
+                    pagerControl1.RecordCount = Convert.ToInt32(page.TotalItems);
+                    pagerControl1.RowsPerPage = Convert.ToInt32(page.ItemsPerPage);
                 }
 
             }
