@@ -12,8 +12,7 @@ partial class TakeoutOrderControl
 
         public float TakeoutOrderDetail(System.Drawing.Graphics graphics, System.Drawing.SolidBrush brush, ref float num, float defaultHeight, float leftOffSet, float rowWidth, System.Drawing.StringFormat formatMV, System.Drawing.StringFormat formatLV, System.Drawing.StringFormat formatRV)
         {
-            object obj = this._currentOrderObject;
-            PELLABEX.Core.Order.TakeoutOrder.TakeoutOrder takeoutOrder = obj as PELLABEX.Core.Order.TakeoutOrder.TakeoutOrder;
+            PELLABEX.Core.Order.TakeoutOrder.TakeoutOrder takeoutOrder = this._currentOrderObject as PELLABEX.Core.Order.TakeoutOrder.TakeoutOrder;
             if (takeoutOrder != null)
             {
                 if (this.transportList != null && this.transportList.Count > 0)
@@ -167,8 +166,7 @@ partial class TakeoutOrderControl
 
         public void GroupbyOrderDetail(System.Drawing.Graphics graphics, System.Drawing.SolidBrush brush, ref float num, float defaultHeight, float leftOffSet, float rowWidth, System.Drawing.StringFormat formatMV, System.Drawing.StringFormat formatLV, System.Drawing.StringFormat formatRV)
         {
-            object obj = this._currentOrderObject;
-            var takeoutOrder = obj as PELLABEX.Core.Order.TakeoutOrder.GroupbyOrder;
+            var takeoutOrder = this._currentOrderObject as PELLABEX.Core.Order.TakeoutOrder.GroupbyOrder;
             if (takeoutOrder != null)
             {
                 num += 10f;
