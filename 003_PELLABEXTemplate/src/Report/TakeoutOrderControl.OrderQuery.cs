@@ -230,8 +230,8 @@ namespace PELLABEX.Template.Report
                 // list, the status tab is also switched so the UI matches the query.
                 if (sender != null)
                 {
-                    var obj = sender.ToString();
-                    if (obj.Names(TakeoutTypeEnum.微店退款单))
+                    var typeName = sender.ToString();
+                    if (typeName.Names(TakeoutTypeEnum.微店退款单))
                     {
                         this.statusItemControl.SetSelectedItem(TakeoutTypeEnum.微店退款单.Name());
                     }
