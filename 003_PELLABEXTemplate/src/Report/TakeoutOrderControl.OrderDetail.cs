@@ -102,14 +102,14 @@ partial class TakeoutOrderControl
                 SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
                 graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
                 num += sizeF3.Height;
-                float[] array = new float[4]{ 120f, 60f, 50f, 50f };
+                float[] itemColWidths = new float[4]{ 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
                     graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
-                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
-                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
-                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
-                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
+                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, itemColWidths[0], defaultHeight), formatLV);
+                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], defaultHeight), formatRV);
+                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], defaultHeight), formatRV);
+                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1] + itemColWidths[2], num, itemColWidths[3], defaultHeight), formatRV);
                 num += defaultHeight;
                 foreach (PELLABEX.Core.Order.OrderItem orderItem in takeoutOrder.Items)
                 {
@@ -122,12 +122,12 @@ partial class TakeoutOrderControl
                     string productName = orderItem.ProductName;
                     if (!string.IsNullOrWhiteSpace(orderItem.SpecName))
                         productName = productName + "(" + orderItem.SpecName + ")";
-                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)itemColWidths[0]);
                     float height = sizeF2.Height;
-                    graphics.DrawString(productName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
-                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
-                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
-                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
+                    graphics.DrawString(productName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, itemColWidths[0], height), formatLV);
+                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], height), formatRV);
+                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], height), formatRV);
+                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1] + itemColWidths[2], num, itemColWidths[3], height), formatRV);
                     num += height;
                     if (orderItem.Flavors != null && orderItem.Flavors.Count > 0)
                     {
@@ -189,14 +189,14 @@ partial class TakeoutOrderControl
                 SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
                 graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
                 num += sizeF3.Height;
-                float[] array = new float[4] { 120f, 60f, 50f, 50f };
+                float[] itemColWidths = new float[4] { 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
                     graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
-                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
-                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
-                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
-                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], defaultHeight), formatRV);
+                graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, itemColWidths[0], defaultHeight), formatLV);
+                graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], defaultHeight), formatRV);
+                graphics.DrawString("数量", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], defaultHeight), formatRV);
+                graphics.DrawString("小计", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1] + itemColWidths[2], num, itemColWidths[3], defaultHeight), formatRV);
                 num += defaultHeight;
                 foreach (PELLABEX.Core.Order.OrderItem orderItem in takeoutOrder.Items)
                 {
@@ -205,12 +205,12 @@ partial class TakeoutOrderControl
                     orderItem.Amount = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Amount, 2);
                     orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
                     string productName = orderItem.ProductName;
-                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)array[0]);
+                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)itemColWidths[0]);
                     float height = sizeF2.Height;
-                    graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, array[0], height), formatLV);
-                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], height), formatRV);
-                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0], num, array[1], height), formatRV);
-                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1] + array[2], num, array[3], height), formatRV);
+                    graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, itemColWidths[0], height), formatLV);
+                    graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], height), formatRV);
+                    graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], height), formatRV);
+                    graphics.DrawString(orderItem.TotalReceivableAmonut.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1] + itemColWidths[2], num, itemColWidths[3], height), formatRV);
                     num += height;
                     this.DrawLine(graphics, 0.0f, num, this.panelOrderDetail.Width, true);
                 }
