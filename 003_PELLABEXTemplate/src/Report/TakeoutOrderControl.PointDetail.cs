@@ -71,7 +71,7 @@ namespace PELLABEX.Template.Report
                 // Quantity starts at leftOffSet + 160 and points at leftOffSet + 160 + 50 =
                 // leftOffSet + 210. The header and each row must use the same offsets to stay
                 // aligned.
-                float[] array = new float[3] { 160f, 50f, 90f };
+                float[] itemColWidths = new float[3] { 160f, 50f, 90f };
                 // Header strip filled with the theme's title colour across the full panel width;
                 // header text is drawn in white on top of it.
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.TapePage, "title_color")))
@@ -79,9 +79,9 @@ namespace PELLABEX.Template.Report
                     graphics.FillRectangle(titleBrush, 0, num, panelOrderDetail.Width, defaultHeight);
                 }
                 SolidBrush myBrush = new SolidBrush(Color.White);
-                graphics.DrawString("商品", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet, num, array[0], defaultHeight), formatLV);
-                graphics.DrawString("数量", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet + array[0], num, array[1], defaultHeight), formatRV);
-                graphics.DrawString("积分", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], defaultHeight), formatRV);
+                graphics.DrawString("商品", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet, num, itemColWidths[0], defaultHeight), formatLV);
+                graphics.DrawString("数量", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], defaultHeight), formatRV);
+                graphics.DrawString("积分", Constant.SMALL_FONT, myBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], defaultHeight), formatRV);
                 myBrush.Dispose();
                 num += defaultHeight;
                 foreach (TakeoutPointOrderItem orderItem in order.Items)
@@ -90,11 +90,11 @@ namespace PELLABEX.Template.Report
                     // The name is measured wrapped to the name column width, so a long name takes
                     // several lines. That height is used for the whole row, which keeps quantity
                     // and points on the same band as the name.
-                    SizeF sizeF10Normal = graphics.MeasureString(productName, Constant.SMALL_FONT, (int)array[0]);
+                    SizeF sizeF10Normal = graphics.MeasureString(productName, Constant.SMALL_FONT, (int)itemColWidths[0]);
                     float itemHeight = sizeF10Normal.Height;
-                    graphics.DrawString(orderItem.ProductName, Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, array[0], itemHeight), formatLV);
-                    graphics.DrawString(orderItem.Num.ToString(), Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0], num, array[1], itemHeight), formatRV);
-                    graphics.DrawString(orderItem.ExchangePoint.ToString(), Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + array[0] + array[1], num, array[2], itemHeight), formatRV);
+                    graphics.DrawString(orderItem.ProductName, Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, itemColWidths[0], itemHeight), formatLV);
+                    graphics.DrawString(orderItem.Num.ToString(), Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], itemHeight), formatRV);
+                    graphics.DrawString(orderItem.ExchangePoint.ToString(), Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], itemHeight), formatRV);
                     num += itemHeight;
                     DrawLine(graphics, 0, num, panelOrderDetail.Width, true);
                 }
