@@ -43,9 +43,9 @@ partial class TakeoutOrderControl
                     this.panelTransport.Visible = false;
                 SolidBrush redBrush = new SolidBrush(Color.Gray);
                 num += 10f;
-                SizeF sizeF = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
-                num += sizeF.Height;
+                SizeF storeNameSize = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, storeNameSize.Height), formatMV);
+                num += storeNameSize.Height;
                 graphics.DrawString(string.Format("【微店订单】 {0}", ""), PELLABEX.Common.Constant.BIG_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
                 string statusName = takeoutOrder.OrderStatus.Name();
@@ -95,13 +95,13 @@ partial class TakeoutOrderControl
                 }
                 if (takeoutOrder.ReturnStatus != PELLABEX.Entity.TakeoutOrderReturnStatus.All)
                 {
-                    SizeF sizeF2 = graphics.MeasureString(string.Format("退货原因：{0}", takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                    graphics.DrawString(string.Format("退货原因：{0}", takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF2.Height), formatLV);
-                    num += sizeF2.Height;
+                    SizeF refundCauseSize = graphics.MeasureString(string.Format("退货原因：{0}", takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                    graphics.DrawString(string.Format("退货原因：{0}", takeoutOrder.RefundCause), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, refundCauseSize.Height), formatLV);
+                    num += refundCauseSize.Height;
                 }
-                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
-                graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
-                num += sizeF3.Height;
+                SizeF remarkSize = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
+                graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, remarkSize.Height), formatLV);
+                num += remarkSize.Height;
                 float[] itemColWidths = new float[4]{ 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
                     graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
@@ -122,8 +122,8 @@ partial class TakeoutOrderControl
                     string productName = orderItem.ProductName;
                     if (!string.IsNullOrWhiteSpace(orderItem.SpecName))
                         productName = productName + "(" + orderItem.SpecName + ")";
-                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)itemColWidths[0]);
-                    float height = sizeF2.Height;
+                    SizeF productNameSize = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)itemColWidths[0]);
+                    float height = productNameSize.Height;
                     graphics.DrawString(productName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, itemColWidths[0], height), formatLV);
                     graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], height), formatRV);
                     graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], height), formatRV);
@@ -154,9 +154,9 @@ partial class TakeoutOrderControl
                 string phone = PELLABEX.Common.Utils.StringUtils.GetString(takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
                 graphics.DrawString(string.Format("电话：{0}", phone), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
-                num += sizeF4.Height + 3f;
+                SizeF addressSize = graphics.MeasureString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, addressSize.Height + 3f), formatLV);
+                num += addressSize.Height + 3f;
                 redBrush.Dispose();
                 solidBrush.Dispose();
             }
@@ -170,9 +170,9 @@ partial class TakeoutOrderControl
             if (takeoutOrder != null)
             {
                 num += 10f;
-                SizeF sizeF = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF.Height), formatMV);
-                num += sizeF.Height;
+                SizeF storeNameSize = graphics.MeasureString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(takeoutOrder.StoreName, PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, storeNameSize.Height), formatMV);
+                num += storeNameSize.Height;
                 graphics.DrawString(string.Format("【拼团订单】 {0}", ""), PELLABEX.Common.Constant.BIG_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, 40f), formatMV);
                 num += 40f;
                 graphics.DrawString(string.Format("--{0}--", takeoutOrder.GroupOrderStatus.Name()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatMV);
@@ -186,9 +186,9 @@ partial class TakeoutOrderControl
                     graphics.DrawString(string.Format("配送方式：{0}", takeoutOrder.PostWay.Name()), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                     num += defaultHeight;
                 
-                SizeF sizeF3 = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
-                graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF3.Height), formatLV);
-                num += sizeF3.Height;
+                SizeF remarkSize = graphics.MeasureString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, (int)rowWidth);
+                graphics.DrawString(string.Format("备注：{0}", takeoutOrder.Remark), PELLABEX.Common.Constant.NORMAL_FONT_BOLD, brush, new RectangleF(leftOffSet, num, rowWidth, remarkSize.Height), formatLV);
+                num += remarkSize.Height;
                 float[] itemColWidths = new float[4] { 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
                     graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
@@ -205,8 +205,8 @@ partial class TakeoutOrderControl
                     orderItem.Amount = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.Amount, 2);
                     orderItem.TotalReceivableAmonut = PELLABEX.Core.Utils.OrderUtils.ToRound(orderItem.TotalReceivableAmonut, 2);
                     string productName = orderItem.ProductName;
-                    SizeF sizeF2 = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)itemColWidths[0]);
-                    float height = sizeF2.Height;
+                    SizeF productNameSize = graphics.MeasureString(productName, PELLABEX.Common.Constant.SMALL_FONT, (int)itemColWidths[0]);
+                    float height = productNameSize.Height;
                     graphics.DrawString(orderItem.ProductName, PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet, num, itemColWidths[0], height), formatLV);
                     graphics.DrawString(orderItem.Price.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], height), formatRV);
                     graphics.DrawString(orderItem.Quantity.ToString(), PELLABEX.Common.Constant.SMALL_FONT, brush, new RectangleF(leftOffSet + itemColWidths[0], num, itemColWidths[1], height), formatRV);
@@ -229,9 +229,9 @@ partial class TakeoutOrderControl
                 string phone = PELLABEX.Common.Utils.StringUtils.GetString(takeoutOrder.Phone).Replace("[", "").Replace("]", "").Replace("\r", "").Replace("\n", "").Replace("\"", "");
                 graphics.DrawString(string.Format("电话：{0}", phone), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatLV);
                 num += defaultHeight;
-                SizeF sizeF4 = graphics.MeasureString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
-                graphics.DrawString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, sizeF4.Height + 3f), formatLV);
-                num += sizeF4.Height + 3f;
+                SizeF addressSize = graphics.MeasureString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, (int)rowWidth);
+                graphics.DrawString(string.Format("地址：{0}", takeoutOrder.ReceiptAddress), PELLABEX.Common.Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, addressSize.Height + 3f), formatLV);
+                num += addressSize.Height + 3f;
                 solidBrush.Dispose();
             }
         }
