@@ -88,7 +88,7 @@ namespace PELLABEX.Template.Report
                                         where r.payStatus in (1, 2, 4, 5) and r.rechargeStatus in ('1','3') and r.shiftId = @0 group by p.[no],r.[rechargeStatus]  ";
 
                             //销售数据------------------begin结构：[商品Id, 商品分类，商品名称，销售价，销售量，销售金额]
-                            string sql5 = @"
+                            string sqlSaleProduct = @"
 SELECT oi.productId,r.id,oi.displayName, oi.salePrice as price, SUM(oi.quantity) AS quantity, SUM(oi.totalReceivableAmount) AS totalReceivableAmount
 from pos_order_item oi left join pos_order r on oi.orderId = r.id where shiftId = @0 AND oi.id not in (
 select oi2.id from pos_order_item oi1 
@@ -98,7 +98,7 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
 )  group by oi.productId, oi.specId";
                             //销售数据------------------end
                             //折扣数据------------------begin
-                            string sql6 = @"SELECT ip.promotionType as type, count(distinct o.Id) as quantity, 
+                            string sqlDiscount = @"SELECT ip.promotionType as type, count(distinct o.Id) as quantity, 
                                                    (CASE WHEN ip.promotionType == 50 THEN sum(distinct o.discountAmount)
                                                     ELSE sum(ip.discountAmount)
                                                     END) as amount 
@@ -110,7 +110,7 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                             List<Dictionary<string, object>> categoryList = new List<Dictionary<string, object>>();
                             // Rows with rowType 3 are left out, and one row is produced per
                             // category. Merging these up to top-level categories happens below.
-                            string sql8 = @"SELECT pc.name, oi.categoryid, pc.path, sum(oi.quantity) as quantity, sum(oi.totalReceivableAmount) as amount from pos_order_item oi left join pos_product_category pc on oi.categoryId = pc.Id 
+                            string sqlCategory = @"SELECT pc.name, oi.categoryid, pc.path, sum(oi.quantity) as quantity, sum(oi.totalReceivableAmount) as amount from pos_order_item oi left join pos_product_category pc on oi.categoryId = pc.Id 
                                           left join pos_order o on o.id = oi.orderId where o.shiftId = @0 and oi.rowType<>3 group by pc.id";
                             //分类统计-----------------end
 
@@ -122,28 +122,28 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                             Dictionary<string, object> returnMap = new Dictionary<string, object>();  //商品退货
                             // Product sales cover only non-gift item rows (giftQuantity = 0) on
                             // orders with orderStatus 4, and quantity counts orders, not items.
-                            string sql9 = @"SELECT count(distinct o.Id) as quantity, sum(oi.totalReceivableAmount) as amount from pos_order o left join pos_order_item oi on o.id = oi.orderId where oi.rowType<>3 and  oi.giftQuantity = 0 and o.orderStatus = 4 and shiftId = @0";
+                            string sqlSale = @"SELECT count(distinct o.Id) as quantity, sum(oi.totalReceivableAmount) as amount from pos_order o left join pos_order_item oi on o.id = oi.orderId where oi.rowType<>3 and  oi.giftQuantity = 0 and o.orderStatus = 4 and shiftId = @0";
                             // Gift rows use totalAmount rather than totalReceivableAmount for
                             // their amount, and they are limited to orders with orderStatus 4 as
                             // well.
-                            string sql10 = @"SELECT count(distinct o.Id) as quantity, sum(oi.totalAmount) as amount from pos_order o left join pos_order_item oi on o.id = oi.orderId where oi.rowType<>3 and oi.giftQuantity > 0 and o.orderStatus = 4 and shiftId = @0";
+                            string sqlPresent = @"SELECT count(distinct o.Id) as quantity, sum(oi.totalAmount) as amount from pos_order o left join pos_order_item oi on o.id = oi.orderId where oi.rowType<>3 and oi.giftQuantity > 0 and o.orderStatus = 4 and shiftId = @0";
                             // Returns are counted per order with orderStatus 2, and the amount is
                             // taken from the order's receivableAmount rather than from item rows.
-                            string sql11 = @"SELECT count(o.Id) as quantity, sum(o.receivableAmount) as amount from pos_order o where o.orderStatus = 2 and shiftId = @0";
+                            string sqlReturn = @"SELECT count(o.Id) as quantity, sum(o.receivableAmount) as amount from pos_order o where o.orderStatus = 2 and shiftId = @0";
 
                             using (var db = Global.Instance.OpenDataBase)
                             {
                                 _timeRechargeList = db.Fetch<ShiftOverTicketPay>(sqlTimeRecharge, shiftId);
-                                _saleProductList = db.Fetch<Dictionary<string, object>>(sql5, shiftId);
-                                _orderDiscountList = db.Fetch<Dictionary<string, object>>(sql6, shiftId);//除规格商品外的折扣
-                                categoryList = db.Fetch<Dictionary<string, object>>(sql8, shiftId);
+                                _saleProductList = db.Fetch<Dictionary<string, object>>(sqlSaleProduct, shiftId);
+                                _orderDiscountList = db.Fetch<Dictionary<string, object>>(sqlDiscount, shiftId);//除规格商品外的折扣
+                                categoryList = db.Fetch<Dictionary<string, object>>(sqlCategory, shiftId);
 
                                 // These are aggregate queries without grouping, so each returns a
                                 // single row. When nothing matches, quantity is 0 and amount can
                                 // be null.
-                                saleMap = db.FirstOrDefault<Dictionary<string, object>>(sql9, shiftId);
-                                presentMap = db.FirstOrDefault<Dictionary<string, object>>(sql10, shiftId);
-                                returnMap = db.FirstOrDefault<Dictionary<string, object>>(sql11, shiftId);
+                                saleMap = db.FirstOrDefault<Dictionary<string, object>>(sqlSale, shiftId);
+                                presentMap = db.FirstOrDefault<Dictionary<string, object>>(sqlPresent, shiftId);
+                                returnMap = db.FirstOrDefault<Dictionary<string, object>>(sqlReturn, shiftId);
 
                             }
                             //重构分类统计
