@@ -176,7 +176,7 @@ namespace PELLABEX.Template.Report
                                         orderObject.PaidAmount = 0 - orderObject.PaidAmount;
                                         // ReceivedAmount is cast to decimal before negation
                                         // because its type differs from the other amounts.
-                                        orderObject.ReceivedAmount = 0 - (decimal)orderObject.ReceivedAmount;
+                                        orderObject.ReceivedAmount = 0 - orderObject.ReceivedAmount;
                                         // A return earns no points, so AddPoint is zeroed on the
                                         // header, while item AddPoint is negated below.
                                         orderObject.AddPoint = 0;
