@@ -183,8 +183,8 @@ namespace PELLABEX.Template.Report
         }
         private void OnQueryPageChangeWithObject(object obj)
         {
-            int pageNum = (int)this.pagerControl1.CurrentPage;
-            int pageSize = (int)this.pagerControl1.RowsPerPage;
+            int pageNum = this.pagerControl1.CurrentPage;
+            int pageSize = this.pagerControl1.RowsPerPage;
             this.DoQuery(pageNum, pageSize);
         }
 
