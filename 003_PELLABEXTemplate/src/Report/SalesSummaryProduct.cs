@@ -272,7 +272,7 @@ namespace PELLABEX.Template.Report
 				{
 					// Page takes a 1-based page number. It runs a count query as well as the paged
 					// query. Both queries run on the same connection before it is closed.
-					page = db.Page<Dictionary<string, object>>((long)pageNum, (long)pageSize, stringBuilder.ToString(), args.ToArray());
+					page = db.Page<Dictionary<string, object>>(pageNum, pageSize, stringBuilder.ToString(), args.ToArray());
 					source = db.Fetch<Dictionary<string, object>>(sql2, args.ToArray());
 				}
 				if (page != null)
