@@ -110,9 +110,9 @@ namespace PELLABEX.Template.Report
                 y += top_margin;
                 DrawLine(graphics, left_margin, y, rowWidth);
 
-                // xxx is reused as the running total for each section below and reset to zero
+                // sectionTotal is reused as the running total for each section below and reset to zero
                 // before each one.
-                var xxx = 0M;
+                var sectionTotal = 0M;
                 if (_shiftPayList != null && _shiftPayList.Count > 0)
                 {
                     foreach (ShiftOverTicketPay item in _shiftPayList)
@@ -420,7 +420,7 @@ namespace PELLABEX.Template.Report
                     y += top_margin;
                     DrawLine(graphics, left_margin, y, rowWidth);
 
-                    xxx = 0M;
+                    sectionTotal = 0M;
                     if (_takeoutPayList != null && _takeoutPayList.Count > 0)
                     {
                         foreach (ShiftOverTicketPay item in _takeoutPayList)
@@ -431,11 +431,11 @@ namespace PELLABEX.Template.Report
                             y += top_margin;
                         }
 
-                        xxx = _takeoutPayList.Sum(x => x.Amount).ToRound(2);
+                        sectionTotal = _takeoutPayList.Sum(x => x.Amount).ToRound(2);
                         DrawLine(graphics, left_margin, y, rowWidth);
                         graphics.DrawString("线上合计：", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin, y, pay_values[0], top_margin), sfLeft);
                         graphics.DrawString("", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0], y, pay_values[1], top_margin), sfRight);
-                        graphics.DrawString(xxx.ToString(), Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0] + pay_values[1], y, pay_values[2], top_margin), sfRight);
+                        graphics.DrawString(sectionTotal.ToString(), Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0] + pay_values[1], y, pay_values[2], top_margin), sfRight);
                         DrawLine(graphics, left_margin, y, rowWidth);
                         y += top_margin;
 
@@ -457,7 +457,7 @@ namespace PELLABEX.Template.Report
                     y += top_margin;
                     DrawLine(graphics, left_margin, y, rowWidth);
 
-                    xxx = 0M;
+                    sectionTotal = 0M;
                     if (_orderPayList_item != null && _orderPayList_item.Count > 0)
                     {
                         foreach (ShiftOverTicketPay pay in _orderPayList_item)
@@ -495,11 +495,11 @@ namespace PELLABEX.Template.Report
                             DrawLine(graphics, left_margin, y, rowWidth);
                         }
 
-                        xxx = _orderPayList_item.Sum(x => x.Amount).ToRound(2);
+                        sectionTotal = _orderPayList_item.Sum(x => x.Amount).ToRound(2);
                         DrawLine(graphics, left_margin, y, rowWidth);
                         graphics.DrawString("POS合计：", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin, y, pay_values[0], top_margin), sfLeft);
                         graphics.DrawString("", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0], y, pay_values[1], top_margin), sfRight);
-                        graphics.DrawString(xxx.ToString(), Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0] + pay_values[1], y, pay_values[2], top_margin), sfRight);
+                        graphics.DrawString(sectionTotal.ToString(), Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0] + pay_values[1], y, pay_values[2], top_margin), sfRight);
                         y += top_margin;
                     }
                     else
@@ -693,7 +693,7 @@ namespace PELLABEX.Template.Report
                     y += top_margin;
                     DrawLine(graphics, left_margin, y, rowWidth);
                     
-                    var xxs = 0M;
+                    var giftCardSaleTotal = 0M;
                     if (_giftCardSaleList != null && _giftCardSaleList.Count > 0)
                     {
                         foreach (ShiftOverTicketPay item in _giftCardSaleList)
@@ -704,11 +704,11 @@ namespace PELLABEX.Template.Report
                             y += top_margin;
                         }
 
-                        xxs = _giftCardSaleList.Sum(x => x.Amount).ToRound(2);
+                        giftCardSaleTotal = _giftCardSaleList.Sum(x => x.Amount).ToRound(2);
                         DrawLine(graphics, left_margin, y, rowWidth);
                         graphics.DrawString("POS合计：", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin, y, pay_values[0], top_margin), sfLeft);
                         graphics.DrawString("", Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0], y, pay_values[1], top_margin), sfRight);
-                        graphics.DrawString(xxs.ToString(), Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0] + pay_values[1], y, pay_values[2], top_margin), sfRight);
+                        graphics.DrawString(giftCardSaleTotal.ToString(), Constant.NORMAL_FONT_BOLD, blackBrush, new RectangleF(left_margin + pay_values[0] + pay_values[1], y, pay_values[2], top_margin), sfRight);
                         y += top_margin;
                     }
                     else
