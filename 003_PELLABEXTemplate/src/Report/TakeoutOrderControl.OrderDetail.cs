@@ -104,7 +104,7 @@ partial class TakeoutOrderControl
                 num += remarkSize.Height;
                 float[] itemColWidths = new float[4]{ 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
-                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
+                    graphics.FillRectangle(titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
                 graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, itemColWidths[0], defaultHeight), formatLV);
                 graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], defaultHeight), formatRV);
@@ -191,7 +191,7 @@ partial class TakeoutOrderControl
                 num += remarkSize.Height;
                 float[] itemColWidths = new float[4] { 120f, 60f, 50f, 50f };
                 using (SolidBrush titleBrush = new SolidBrush(SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.ResturantTop, "title_color")))
-                    graphics.FillRectangle((Brush)titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
+                    graphics.FillRectangle(titleBrush, 0.0f, num, this.panelOrderDetail.Width, defaultHeight);
                 SolidBrush solidBrush = new SolidBrush(Color.White);
                 graphics.DrawString("商品", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet, num, itemColWidths[0], defaultHeight), formatLV);
                 graphics.DrawString("单价", PELLABEX.Common.Constant.SMALL_FONT, solidBrush, new RectangleF(leftOffSet + itemColWidths[0] + itemColWidths[1], num, itemColWidths[2], defaultHeight), formatRV);
