@@ -401,23 +401,23 @@ namespace PELLABEX.Template.Report
                                 discount = StringUtils.GetDecimal(x["proDiscountRate"]).ToString();
                             }
                             decimal quantity = StringUtils.GetDecimal(x["quantity"]);
-                            string str = "";
+                            string rowSaleType = "";
                             // The type shown per row is checked in this order: promotion type 0
                             // first, then the sign of the quantity. A zero quantity is shown as
                             // 销售.
                             if (x["promotionType"] != null && x["promotionType"].ToString() == "0")
                             {
-                                str = "赠送";
+                                rowSaleType = "赠送";
                             }
                             else if (quantity >= 0)
                             {
-                                str = "销售";
+                                rowSaleType = "销售";
                             }
-                            else str = "退货";
+                            else rowSaleType = "退货";
                             // Missing optional keys are shown as empty strings. The store code and
                             // name come from the current store, not from the row.
                             var unitPrice = StringUtils.GetDecimal(x["salePrice"]);//单价
-                            var row = new { tradeNo = x["tradeNo"], finishDate = x["finishDate"], saleType=str, barCode = x["barCode"], productName = x["productName"],
+                            var row = new { tradeNo = x["tradeNo"], finishDate = x["finishDate"], saleType=rowSaleType, barCode = x["barCode"], productName = x["productName"],
                                 subNo = x["subNo"], productUnitName = x["productUnitName"], specName = x["specName"], salePrice = StringUtils.GetDecimal(x["salePrice"])
                                 , discountPrice = StringUtils.GetDecimal(x["discountPrice"]), quantity=quantity, totalAmount = StringUtils.GetDecimal(x["totalAmount"])
                                 , totalReceivableAmount = StringUtils.GetDecimal(x["totalReceivableAmount"]), totalDiscountAmount = StringUtils.GetDecimal(x["totalDiscountAmount"])
