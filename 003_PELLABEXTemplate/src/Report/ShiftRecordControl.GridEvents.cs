@@ -461,8 +461,8 @@ where oi1.productType in (2,8) and  r1.shiftId = @0 and r1.shiftId = @0
                 #region 交接班设置值
                 // Section switches are read from the store's JSON configuration on each reprint,
                 // so changes apply without reselecting a row.
-                string str = Global.Instance.GlobalConfigStringValue("shiftover_option_parameter");
-                _shiftOverValues = JsonUtils.Deserialize<ShiftOverTicket>(str);
+                string optionJson = Global.Instance.GlobalConfigStringValue("shiftover_option_parameter");
+                _shiftOverValues = JsonUtils.Deserialize<ShiftOverTicket>(optionJson);
                 // When there is no configuration, defaults are used: the product, category, sale
                 // type and discount sections stay off, and the rest are turned on.
                 if (_shiftOverValues == null)
