@@ -360,11 +360,11 @@ namespace PELLABEX.Template.Tabs
                         }
                         // The delete, forward and backward buttons are enabled only while this
                         // panel has a selection.
-                        bool flag = null != shortcutItemPanel.SelectedItems && shortcutItemPanel.SelectedItems.Count > 0;
+                        bool hasSelection = null != shortcutItemPanel.SelectedItems && shortcutItemPanel.SelectedItems.Count > 0;
                         ButtonDelete.Text = "移除";
-                        ButtonDelete.Enabled = flag;
-                        ButtonForward.Enabled = flag;
-                        ButtonBackward.Enabled = flag;
+                        ButtonDelete.Enabled = hasSelection;
+                        ButtonForward.Enabled = hasSelection;
+                        ButtonBackward.Enabled = hasSelection;
                         break;
                     }
                 case ModuleArea.Function:
@@ -386,11 +386,11 @@ namespace PELLABEX.Template.Tabs
                         {
                             ((MetroTileItem)payStyleItemPanel.SelectedItems[0]).Checked = false;
                         }
-                        bool flag = null != otherItemPanel.SelectedItems && otherItemPanel.SelectedItems.Count > 0;
+                        bool hasSelection = null != otherItemPanel.SelectedItems && otherItemPanel.SelectedItems.Count > 0;
                         ButtonDelete.Text = "移除";
-                        ButtonDelete.Enabled = flag;
-                        ButtonForward.Enabled = flag;
-                        ButtonBackward.Enabled = flag;
+                        ButtonDelete.Enabled = hasSelection;
+                        ButtonForward.Enabled = hasSelection;
+                        ButtonBackward.Enabled = hasSelection;
                         break;
                     }
                 case ModuleArea.Pay:
@@ -412,11 +412,11 @@ namespace PELLABEX.Template.Tabs
                         {
                             ((MetroTileItem)payStyleItemPanel.SelectedItems[0]).Checked = false;
                         }
-                        bool flag = null != payModeItemPanel.SelectedItems && payModeItemPanel.SelectedItems.Count > 0;
+                        bool hasSelection = null != payModeItemPanel.SelectedItems && payModeItemPanel.SelectedItems.Count > 0;
                         ButtonDelete.Text = "移除";
-                        ButtonDelete.Enabled = flag;
-                        ButtonForward.Enabled = flag;
-                        ButtonBackward.Enabled = flag;
+                        ButtonDelete.Enabled = hasSelection;
+                        ButtonForward.Enabled = hasSelection;
+                        ButtonBackward.Enabled = hasSelection;
                         break;
                     }
                 case ModuleArea.Moreover:
@@ -438,11 +438,11 @@ namespace PELLABEX.Template.Tabs
                         {
                             ((MetroTileItem)payStyleItemPanel.SelectedItems[0]).Checked = false;
                         }
-                        bool flag = null != moreItemPanel.SelectedItems && moreItemPanel.SelectedItems.Count > 0;
+                        bool hasSelection = null != moreItemPanel.SelectedItems && moreItemPanel.SelectedItems.Count > 0;
                         ButtonDelete.Text = "添加";
-                        ButtonDelete.Enabled = flag;
-                        ButtonForward.Enabled = flag;
-                        ButtonBackward.Enabled = flag;
+                        ButtonDelete.Enabled = hasSelection;
+                        ButtonForward.Enabled = hasSelection;
+                        ButtonBackward.Enabled = hasSelection;
                         break;
                     }
                 case ModuleArea.State:
@@ -463,11 +463,11 @@ namespace PELLABEX.Template.Tabs
                     {
                         ((MetroTileItem)payModeItemPanel.SelectedItems[0]).Checked = false;
                     }
-                    bool flag2 = null != payStyleItemPanel.SelectedItems && payStyleItemPanel.SelectedItems.Count > 0;
+                    bool hasPayStyleSelection = null != payStyleItemPanel.SelectedItems && payStyleItemPanel.SelectedItems.Count > 0;
                     ButtonDelete.Text = "添加";
-                    ButtonDelete.Enabled = flag2;
-                    ButtonForward.Enabled = flag2;
-                    ButtonBackward.Enabled = flag2;
+                    ButtonDelete.Enabled = hasPayStyleSelection;
+                    ButtonForward.Enabled = hasPayStyleSelection;
+                    ButtonBackward.Enabled = hasPayStyleSelection;
                     break;
             }
         }
