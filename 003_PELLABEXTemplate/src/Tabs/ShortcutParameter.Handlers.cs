@@ -144,7 +144,7 @@ namespace PELLABEX.Template.Tabs
         private void OnButtonDeleteClick(object sender, EventArgs e)
         {
             ButtonX button = (ButtonX)sender;
-            bool flag = false;
+            bool failed = false;
             try
             {
                 if (null != _itemPanel && null != _itemPanel.SelectedItems && _itemPanel.SelectedItems.Count > 0)
@@ -310,12 +310,12 @@ namespace PELLABEX.Template.Tabs
             {
                 // On error the refresh and the change message are skipped, so other screens are
                 // not told of a change that was not saved.
-                flag = true;
+                failed = true;
                 LOGGER.Error(ex, "添加或移除模块发生异常");
             }
             finally
             {
-                if (!flag)
+                if (!failed)
                 {
                     RefreshUi();
                     // Other screens listen for "menu:changed" to rebuild their buttons; it is sent
@@ -485,7 +485,7 @@ namespace PELLABEX.Template.Tabs
 
         private void OnButtonForwardClick(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool failed = false;
             try
             {
                 if (null != _itemPanel && null != _itemPanel.SelectedItems && _itemPanel.SelectedItems.Count > 0)
@@ -531,12 +531,12 @@ namespace PELLABEX.Template.Tabs
             }
             catch (Exception ex)
             {
-                flag = true;
+                failed = true;
                 LOGGER.Error(ex, "左移模块发生异常");
             }
             finally
             {
-                if (!flag)
+                if (!failed)
                 {
                     RefreshUi();
                     MsgEvent.Send("menu:changed", _moduleArea, null);
@@ -546,7 +546,7 @@ namespace PELLABEX.Template.Tabs
 
         private void OnButtonBackwardClick(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool failed = false;
             try
             {
                 if (null != _itemPanel && null != _itemPanel.SelectedItems && _itemPanel.SelectedItems.Count > 0)
@@ -590,12 +590,12 @@ namespace PELLABEX.Template.Tabs
             }
             catch (Exception ex)
             {
-                flag = true;
+                failed = true;
                 LOGGER.Error(ex, "右移模块发生异常");
             }
             finally
             {
-                if (!flag)
+                if (!failed)
                 {
                     RefreshUi();
                     MsgEvent.Send("menu:changed", _moduleArea, null);
