@@ -53,10 +53,10 @@ namespace PELLABEX.Template.Tabs
                 var item = orderItem;
                 Rectangle cell = Rectangle.Empty;
                 TextFormatFlags flags = TextFormatFlags.WordBreak;
-                Rectangle bounds2 = row.FirstVisibleCell.ContentBounds;
-                Rectangle bounds3 = row.LastVisibleCell.ContentBounds;
-                int num3 = bounds3.Right;
-                int left = bounds2.Left;
+                Rectangle firstCellBounds = row.FirstVisibleCell.ContentBounds;
+                Rectangle lastCellBounds = row.LastVisibleCell.ContentBounds;
+                int right = lastCellBounds.Right;
+                int left = firstCellBounds.Left;
 
                 // Name and barcode start 8 pixels below the row's top edge.
                 int y = e.Bounds.Top + 8;
@@ -465,19 +465,19 @@ namespace PELLABEX.Template.Tabs
                 // whatever detail height the lines above left over.
                 if (item.Flavors != null && item.Flavors.Count > 0)
                 {
-                    var bounds_91 = new Rectangle(left, bounds2.Y, num3 - left - Dpi.Width6, row.EffectivePostDetailRowHeight - totalHeight);
-                    bounds_91.Height = row.EffectivePostDetailRowHeight - totalHeight;
+                    var flavorBounds = new Rectangle(left, firstCellBounds.Y, right - left - Dpi.Width6, row.EffectivePostDetailRowHeight - totalHeight);
+                    flavorBounds.Height = row.EffectivePostDetailRowHeight - totalHeight;
                     // Places the flavour text from the top of the detail area, below the height
                     // already used, lifted by Dpi.Height2.
-                    bounds_91.Y = (e.Bounds.Bottom - row.EffectivePostDetailRowHeight) + totalHeight - Dpi.Height2;
+                    flavorBounds.Y = (e.Bounds.Bottom - row.EffectivePostDetailRowHeight) + totalHeight - Dpi.Height2;
                     // Shrinks the rectangle 2 pixels on each side and grows it 1 pixel vertically.
-                    bounds_91.Inflate(-2, 1);
+                    flavorBounds.Inflate(-2, 1);
                     string text = item.FlavorNames;
 
                     TextRenderer.DrawText(e.Graphics, text, Constant.SMALL_FONT,
-                        bounds_91, (row.IsSelected) ? Color.DimGray : Color.DimGray,
+                        flavorBounds, (row.IsSelected) ? Color.DimGray : Color.DimGray,
                         flags | TextFormatFlags.Default);
-                    totalHeight += TextRenderer.MeasureText(text, Constant.SMALL_FONT, new Size(bounds_91.Width, bounds_91.Height), flags).Height;
+                    totalHeight += TextRenderer.MeasureText(text, Constant.SMALL_FONT, new Size(flavorBounds.Width, flavorBounds.Height), flags).Height;
                 }
                 #endregion
 
@@ -488,7 +488,7 @@ namespace PELLABEX.Template.Tabs
                     var pen = new Pen(GetThemeColor("left_grid_line_color"));
                     // The separator sits at the bottom of the detail area, spanning the first to
                     // last visible cell.
-                    e.Graphics.DrawLine(pen, new Point(left, bounds3.Bottom + row.EffectivePostDetailRowHeight), new Point(num3, bounds3.Bottom + row.EffectivePostDetailRowHeight));
+                    e.Graphics.DrawLine(pen, new Point(left, lastCellBounds.Bottom + row.EffectivePostDetailRowHeight), new Point(right, lastCellBounds.Bottom + row.EffectivePostDetailRowHeight));
                     pen.Dispose();
                 }
 
