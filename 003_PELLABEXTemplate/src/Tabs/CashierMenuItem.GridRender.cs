@@ -226,10 +226,10 @@ namespace PELLABEX.Template.Tabs
                             rectangle.Y = e.Bounds.Top + cell.Height - Dpi.Height5 + totalHeight;
 
                             //促销折扣
-                            string text2 = "原{0}";
+                            string originalPriceFormat = "原{0}";
                             // Shows the promotion's own Price, rounded, as the original price.
                             var realSalePrice = OrderUtils.ToRound(tempItem.Price);
-                            string priceText = string.Format(text2, realSalePrice.ToString(), 2);
+                            string priceText = string.Format(originalPriceFormat, realSalePrice.ToString(), 2);
                             // The Price > 0 check keeps the fallback ratio from dividing by zero.
                             if (!string.IsNullOrEmpty(tempItem.PromotionPlan) && tempItem.PromotionPlan.Contains("zjzk") && tempItem.Price>0)
                             {
