@@ -48,7 +48,7 @@ namespace PELLABEX.Template.Tabs
                 // y is the running offset below the row's own content. Each drawn line adds its
                 // measured height, so the next line lands beneath it.
                 int y = 0;
-                int rowHour = cart.RowHeight;
+                int rowHeight = cart.RowHeight;
 
                 TextFormatFlags flag = TextFormatFlags.WordBreak | TextFormatFlags.NoPadding;
                 Rectangle rect = Rectangle.Empty;
@@ -57,7 +57,7 @@ namespace PELLABEX.Template.Tabs
                 Rectangle firstRect = row.FirstVisibleCell.ContentBounds;
                 Rectangle endRect = row.LastVisibleCell.ContentBounds;
                 int xEnd = endRect.Right;
-                int str = firstRect.Left;
+                int left = firstRect.Left;
                 int margin = Dpi.Width6;
 
                 // Gift, promotion, member, sales assistant, rounding, discount and
@@ -128,15 +128,15 @@ namespace PELLABEX.Template.Tabs
                                 string priceText = "原{0}";
                                 // The format has a single placeholder, so the extra argument 2 is
                                 // not shown.
-                                string text1 = string.Format(priceText, OrderUtils.ToRound(item.Price).ToString(), 2);
+                                string originalPriceText = string.Format(priceText, OrderUtils.ToRound(item.Price).ToString(), 2);
                                 // The discount in tenths is printed only for plans containing
                                 // "zjzk". The Price > 0 guard avoids dividing by zero. For
                                 // example, BargainPrice 8 over Price 10, times 10, gives "(8折)".
                                 if (!string.IsNullOrEmpty(item.PromotionPlan) && item.PromotionPlan.Contains("zjzk") && item.Price > 0)
                                 {
-                                    text1 += string.Format("({0}折)", DecimalUtils.ToRound(item.BargainPrice / item.Price * 10, 1));
+                                    originalPriceText += string.Format("({0}折)", DecimalUtils.ToRound(item.BargainPrice / item.Price * 10, 1));
                                 }
-                                TextRenderer.DrawText(e.Graphics, string.Format("{0}", text1), Constant.DEFAULT_FONT, _rect, row.IsSelected ? WHITE : ORANGE, flag | TextFormatFlags.HorizontalCenter);
+                                TextRenderer.DrawText(e.Graphics, string.Format("{0}", originalPriceText), Constant.DEFAULT_FONT, _rect, row.IsSelected ? WHITE : ORANGE, flag | TextFormatFlags.HorizontalCenter);
                                 y += MeasureSize.Height;
                             }
                         }
@@ -255,15 +255,15 @@ namespace PELLABEX.Template.Tabs
                                 _rect.Height = MeasureSize.Height;
                                 _rect.Y = e.Bounds.Top + rect.Height - Dpi.Height5 + y;
 
-                                decimal til = item.DiscountRate;
+                                decimal discountRate = item.DiscountRate;
                                 // The price text is widened by 20 px beyond the price column so
                                 // the appended discount text fits.
                                 _rect.Width += 20;
                                 // DiscountRate is scaled by 10 for display. A rate of 0.85 shows
                                 // as 8.5 after OrderUtils.ToRound.
-                                string text2 = string.Format("{0}{1}折{2}", Global.Instance.Additional.Item1, OrderUtils.ToRound((til * 10)), Global.Instance.Additional.Item2);
+                                string discountText = string.Format("{0}{1}折{2}", Global.Instance.Additional.Item1, OrderUtils.ToRound((discountRate * 10)), Global.Instance.Additional.Item2);
                                 string price = string.Format("原{0}", OrderUtils.ToRound(val.SalePrice, 2));
-                                TextRenderer.DrawText(e.Graphics, price + text2, Constant.DEFAULT_FONT, _rect, row.IsSelected ? WHITE : ORANGE, flag | TextFormatFlags.HorizontalCenter);
+                                TextRenderer.DrawText(e.Graphics, price + discountText, Constant.DEFAULT_FONT, _rect, row.IsSelected ? WHITE : ORANGE, flag | TextFormatFlags.HorizontalCenter);
                                 y += MeasureSize.Height;
                             }
                         }
@@ -299,14 +299,14 @@ namespace PELLABEX.Template.Tabs
                     // The width runs from the first visible cell's left edge to the last's right
                     // edge, minus Dpi.Width6. The height shrinks by y, so a tall stack of lines
                     // leaves less room, possibly none.
-                    Rectangle rect2 = new Rectangle(firstRect.X, firstRect.Y, xEnd - str - Dpi.Width6, row.EffectivePostDetailRowHeight - y);
-                    rect2.Height = row.EffectivePostDetailRowHeight - y;
+                    Rectangle flavorRect = new Rectangle(firstRect.X, firstRect.Y, xEnd - left - Dpi.Width6, row.EffectivePostDetailRowHeight - y);
+                    flavorRect.Height = row.EffectivePostDetailRowHeight - y;
                     // This is anchored to the row's bottom edge, then moved down by y and up by
                     // Dpi.Height2.
-                    rect2.Y = e.Bounds.Bottom - row.EffectivePostDetailRowHeight + y - Dpi.Height2;
-                    rect2.Inflate(-2, 1);
-                    string text2 = val.FlavorNames;
-                    TextRenderer.DrawText(e.Graphics, text2, Constant.DEFAULT_FONT, rect2, row.IsSelected ? WHITE : ORANGE, flag | TextFormatFlags.HorizontalCenter);
+                    flavorRect.Y = e.Bounds.Bottom - row.EffectivePostDetailRowHeight + y - Dpi.Height2;
+                    flavorRect.Inflate(-2, 1);
+                    string flavorText = val.FlavorNames;
+                    TextRenderer.DrawText(e.Graphics, flavorText, Constant.DEFAULT_FONT, flavorRect, row.IsSelected ? WHITE : ORANGE, flag | TextFormatFlags.HorizontalCenter);
                 }
                 // The cast assumes the underline cell value is a boxed int. Any other type throws
                 // at paint time.
