@@ -231,12 +231,12 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
                         this.OnQueryTouchClick(this, null);
                     };
                     var transparentParam = TransparentFormExt.CreateInstrance();
-                    transparentParam.ShowForm(this, this.FindForm(), (Control)this.FindForm(), obj, 0.8,
+                    transparentParam.ShowForm(this, this.FindForm(), this.FindForm(), obj, 0.8,
                         onDialogResult, null, null, "#000000");
                 };
                 // The action runs only if the permission check passes. An exception thrown inside
                 // it may not reach the catch below.
-                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), (Control)this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_ADD, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_ADD), null, action, null);
+                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_ADD, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_ADD), null, action, null);
             }
             catch (Exception ex)
             {
@@ -313,7 +313,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
                         this.ShowToastNotify(this, "请先选中操作数据");
                     }
                 };
-                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), (Control)this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_CALLNUMBER, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_CALLNUMBER), null, action, null);
+                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_CALLNUMBER, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_CALLNUMBER), null, action, null);
 
             }
             catch (Exception ex)
@@ -376,7 +376,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
                         this.ShowToastNotify(this, "请先选中操作数据");
                     }
                 };
-                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), (Control)this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_SERVE, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_SERVE), null, action, null);
+                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_SERVE, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_SERVE), null, action, null);
 
             }
             catch (Exception ex)
@@ -444,7 +444,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
                         this.ShowToastNotify(this, "请先选中操作数据");
                     }
                 };
-                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), (Control)this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_PASSNO, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_PASSNO), null, action, null);
+                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_PASSNO, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_PASSNO), null, action, null);
 
             }
             catch (Exception ex)
@@ -519,7 +519,7 @@ namespace PELLABEX.Template.Tabs.BrowserTab.DepositTab
                         this.ShowToastNotify(this, "请先选中操作数据");
                     }
                 };
-                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), (Control)this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_RETURN, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_RETURN), null, action, null);
+                AuthzUtils.Instance.CheckAuthz(this, this.FindForm(), this.FindForm(), ModuleKeyCode.BESPEAK_TIMES_RETURN, PermissionUtils.GetModulePermission(ModuleKeyCode.BESPEAK_TIMES_RETURN), null, action, null);
 
             }
             catch (Exception ex)
