@@ -512,7 +512,7 @@ namespace PELLABEX.Template.Tabs
 
         private void SelectRow(OrderItem item)
         {
-            var row = item.GridRow as GridRow;
+            var row = item.GridRow;
             if (row == null || _gridControl == null)
             {
                 return;
@@ -639,7 +639,7 @@ namespace PELLABEX.Template.Tabs
             }
             Order.Items.Remove(item);
             Order.WeightContinueItems.Remove(item);
-            var row = item.GridRow as GridRow;
+            var row = item.GridRow;
             if (row != null && _gridControl != null)
             {
                 _gridControl.PrimaryGrid.Rows.Remove(row);
