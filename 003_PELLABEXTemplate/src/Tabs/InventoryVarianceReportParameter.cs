@@ -84,7 +84,7 @@ namespace PELLABEX.Template.Tabs
 
         private void OnTabItemClick(object sender, TabItemEventArgs e)
         {
-            TabItem args = e.Data as TabItem;
+            TabItem args = e.Data;
             if (args != null)
             {
                 string key = args.Key;
