@@ -94,7 +94,7 @@ namespace PELLABEX.Template.Tabs {
 		/// </summary>
 		public override void Reload(object args = null) {
 			base.Reload(args);
-			string action = (string)(args as String);
+			string action = args as String;
 			if (action != null && !string.IsNullOrEmpty(action)) {
 				this.RefreshUi();
 			}
