@@ -521,7 +521,7 @@ namespace PELLABEX.Template.Tabs
 
         private void OnReportGridPostRenderRow(object sender, GridPostRenderRowEventArgs e)
         {
-            GridRow currentRow = ((GridRowEventArgs)e).GridRow as GridRow;
+            GridRow currentRow = e.GridRow as GridRow;
             if (currentRow != null)
             {
                 // The line is drawn at the bottom of the row plus the detail row height, so it
