@@ -284,7 +284,7 @@ namespace PELLABEX.Template.Tabs
                 case ModuleKeyCode.SETTING_STORE_PRODUCT: //商品档案
                     // Some pages are fetched and then given RefreshUi so that they show current
                     // data each time they are opened.
-                    StoreProductParameter storeProduct = CacheManager.ShowOtherItem<StoreProductParameter>(this, MainMenuItem.Setting, null) as StoreProductParameter;
+                    StoreProductParameter storeProduct = CacheManager.ShowOtherItem<StoreProductParameter>(this, MainMenuItem.Setting, null);
                     storeProduct.RefreshUi();
                     break;
                 case ModuleKeyCode.SETTING_NEW_PRODUCT://新品申请
@@ -300,7 +300,7 @@ namespace PELLABEX.Template.Tabs
                     TransparentFormExt.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), form, 0.30, null);
                     break;
                 case ModuleKeyCode.SETTING_PRINT:
-                    PrinterListParameter parameter = CacheManager.ShowOtherItem<PrinterListParameter>(this, MainMenuItem.Setting, null) as PrinterListParameter;
+                    PrinterListParameter parameter = CacheManager.ShowOtherItem<PrinterListParameter>(this, MainMenuItem.Setting, null);
                     parameter.RefreshUi();
                     break;
 
@@ -308,31 +308,31 @@ namespace PELLABEX.Template.Tabs
                     CacheManager.ShowOtherItem<ShortcutParameter>(this);
                     break;
                 case ModuleKeyCode.SETTING_PERIPHERAL:
-                    PeripheralParameter p = CacheManager.ShowOtherItem<PeripheralParameter>(this) as PeripheralParameter;
+                    PeripheralParameter p = CacheManager.ShowOtherItem<PeripheralParameter>(this);
                     p.RefreshUi();
                     break;
                 case ModuleKeyCode.SETTING_ORDER_PARAM_SHORT_CUT_STYLE:
-                    StyleParameter sp = CacheManager.ShowOtherItem<StyleParameter>(this) as StyleParameter;
+                    StyleParameter sp = CacheManager.ShowOtherItem<StyleParameter>(this);
                     break;
 
                 case ModuleKeyCode.SETTING_MALING:
-                    MalingParameter ml = CacheManager.ShowOtherItem<MalingParameter>(this) as MalingParameter;
+                    MalingParameter ml = CacheManager.ShowOtherItem<MalingParameter>(this);
                     break;
                 case ModuleKeyCode.SETTING_CASHIER_PARAM:
-                    CashierParameter cp = CacheManager.ShowOtherItem<CashierParameter>(this) as CashierParameter;
+                    CashierParameter cp = CacheManager.ShowOtherItem<CashierParameter>(this);
                     break;
                 case ModuleKeyCode.SETTING_HOTKEY:
-                    HotKeyParameter hp = CacheManager.ShowOtherItem<HotKeyParameter>(this) as HotKeyParameter;
+                    HotKeyParameter hp = CacheManager.ShowOtherItem<HotKeyParameter>(this);
                     break;
 
                 case ModuleKeyCode.SETTING_PAGENT_PRINT_TEMPLATE:
                     // The toast appears before the template page is built, so the user sees
                     // feedback while it loads.
                     ShowToastNotify(this, "加载打印模板中");
-                    Ticket4SalesDesignExtend ticket4Sales = CacheManager.ShowOtherItem<Ticket4SalesDesignExtend>(this) as Ticket4SalesDesignExtend;
+                    Ticket4SalesDesignExtend ticket4Sales = CacheManager.ShowOtherItem<Ticket4SalesDesignExtend>(this);
                     break;
                 case ModuleKeyCode.SETTING_LABEL_PRINTER_MANAGER:
-                    Ticket4LabelDesignParameter ticket4Label = CacheManager.ShowOtherItem<Ticket4LabelDesignParameter>(this) as Ticket4LabelDesignParameter;
+                    Ticket4LabelDesignParameter ticket4Label = CacheManager.ShowOtherItem<Ticket4LabelDesignParameter>(this);
                     break;
                 case ModuleKeyCode.LABEL_PRINT:
                     // GetProcessesByName takes the name without the ".exe" extension, while the
@@ -377,18 +377,18 @@ namespace PELLABEX.Template.Tabs
                     TransparentForm.CreateInstrance().ShowForm(this, this.FindForm(), this.FindForm(), epf, 0.8f);
                     break;
                 case ModuleKeyCode.SETTING_PAYMENT:
-                    PaymentParamParameter pp = CacheManager.ShowOtherItem<PaymentParamParameter>(this) as PaymentParamParameter;
+                    PaymentParamParameter pp = CacheManager.ShowOtherItem<PaymentParamParameter>(this);
                     break;
 
                 case ModuleKeyCode.SETTING_BARCODE_SCALE: //条码称
                     // The barcode scale page is registered under its own menu entry,
                     // SettingBarcodeScale, rather than Setting.
-                    BarcodeScaleListParameter barcodeScale = CacheManager.ShowOtherItem<BarcodeScaleListParameter>(this, MainMenuItem.SettingBarcodeScale, null) as BarcodeScaleListParameter;
+                    BarcodeScaleListParameter barcodeScale = CacheManager.ShowOtherItem<BarcodeScaleListParameter>(this, MainMenuItem.SettingBarcodeScale, null);
                     barcodeScale.RefreshUi();
                     break;
 
                 case ModuleKeyCode.SETTING_HOT_SELLING_PRODUCT://热卖商品
-                    HotSellingProductParameter temp = CacheManager.ShowOtherItem<HotSellingProductParameter>(this) as HotSellingProductParameter;
+                    HotSellingProductParameter temp = CacheManager.ShowOtherItem<HotSellingProductParameter>(this);
                     break;
                 case ModuleKeyCode.SETTING_DOWNLOAD: //数据下载
                     DownloadForm df = new DownloadForm();
@@ -396,7 +396,7 @@ namespace PELLABEX.Template.Tabs
                     break;
                 
                 case ModuleKeyCode.SETTING_BAK_RESTORE://参数备份
-                    ConfigBakAndRestore cbar = CacheManager.ShowOtherItem<ConfigBakAndRestore>(this) as ConfigBakAndRestore;
+                    ConfigBakAndRestore cbar = CacheManager.ShowOtherItem<ConfigBakAndRestore>(this);
                     break;
             }
         }
