@@ -289,7 +289,7 @@ namespace PELLABEX.Template.Tabs
 
                     // Item1 is the success flag, Item4 is the paged data on success, and Item2 and
                     // Item3 are the code and message shown on failure.
-                    var response = res.Result as Tuple<bool, int, string, BasePagerResponseData<object>>;
+                    var response = res.Result;
                     if (response.Item1)
                     {
                         BasePagerResponseData<object> data = response.Item4;
