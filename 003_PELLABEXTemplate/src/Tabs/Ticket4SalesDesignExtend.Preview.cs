@@ -136,7 +136,7 @@ namespace PELLABEX.Template.Tabs
                 // Drawn as text, so an amount shows its title as the others do.
                 var items = areas.OrderBy(x => x.SortIndex).SelectMany(x => x.Items).Select(x => x.DeepCloneByEmit()).ToList();
                 items.ForEach(x => x.ItemType = PrintItemType.Text);
-                var values = items.Select(x => x.DefaultValue ?? (object)x.Title).ToList();
+                var values = items.Select(x => x.DefaultValue ?? x.Title).ToList();
                 var grid = new PGridUtil().GetPrintGrid(items, values);
                 PrintPreview.ShowPreview(e.Graphics, panelShow, grid);
             }
