@@ -71,7 +71,7 @@ namespace PELLABEX.Template.Tabs
         /// </summary>
         private void OnReportGridPostRenderRow(object sender, GridPostRenderRowEventArgs e)
         {
-            GridRow gridRow = ((GridRowEventArgs)e).GridRow as GridRow;
+            GridRow gridRow = e.GridRow as GridRow;
             if (gridRow != null)
             {
                 Rectangle bounds = gridRow.FirstVisibleCell.ContentBounds;
