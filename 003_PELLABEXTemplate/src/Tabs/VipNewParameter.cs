@@ -330,7 +330,7 @@ namespace PELLABEX.Template.Tabs
             int height = 10;
             // The layout is centred on half the panel width. The image sits 25 px left of centre,
             // and the body text starts 155 px left of centre (width minus 180, plus 25).
-            int width = (int)senders.Width / 2;
+            int width = senders.Width / 2;
             e.Graphics.Clear(Color.FromArgb(239, 244, 247));
             e.Graphics.DrawImage(Resources.警告_2x, width - 25, 50, 60, 56);
             height += 105;
