@@ -214,22 +214,22 @@ namespace PELLABEX.Template.Tabs
                     item.BackgroundStyle.BorderColor = ColorTranslator.FromHtml("#D1D1D1");
                     item.BackgroundStyle.BorderColor2 = ColorTranslator.FromHtml("#D1D1D1");
                 }
-                DoubleBufferPanelX item1 = ctl as DoubleBufferPanelX;
-                if (item1 != null)
+                DoubleBufferPanelX nestedPanel = ctl as DoubleBufferPanelX;
+                if (nestedPanel != null)
                 {
-                    foreach (var con in item1.Controls)
+                    foreach (var con in nestedPanel.Controls)
                     {
-                        TouchLabelX item2 = con as TouchLabelX;
-                        if (item2 != null)
+                        TouchLabelX nestedButton = con as TouchLabelX;
+                        if (nestedButton != null)
                         {
-                            item2.BackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.BESPEAK, "module_back_color");
-                            item2.BackColor1 = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.BESPEAK, "module_back_color");
-                            item2.BackColor2 = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.BESPEAK, "module_back_color");
+                            nestedButton.BackColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.BESPEAK, "module_back_color");
+                            nestedButton.BackColor1 = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.BESPEAK, "module_back_color");
+                            nestedButton.BackColor2 = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.BESPEAK, "module_back_color");
                             // Nested buttons get the plain dark text colour instead of the accent
                             // colour, which matches the else branch of RecoverUi.
-                            item2.ForeColor = ColorTranslator.FromHtml("#254C76");
-                            item2.BackgroundStyle.BorderColor = ColorTranslator.FromHtml("#D1D1D1");
-                            item2.BackgroundStyle.BorderColor2 = ColorTranslator.FromHtml("#D1D1D1");
+                            nestedButton.ForeColor = ColorTranslator.FromHtml("#254C76");
+                            nestedButton.BackgroundStyle.BorderColor = ColorTranslator.FromHtml("#D1D1D1");
+                            nestedButton.BackgroundStyle.BorderColor2 = ColorTranslator.FromHtml("#D1D1D1");
                         }
                     }
                 }
