@@ -55,19 +55,19 @@ namespace PELLABEX.Template.Tabs
                                     var specId = productSpec.Id;
                                     // Duplicates are matched by SpecId alone, so the same spec can
                                     // never appear twice on one write-off document.
-                                    var orderItem2 = this.Order.Items.FirstOrDefault(x => x.SpecId == specId);
-                                    if (orderItem2 != null)
+                                    var existingItem = this.Order.Items.FirstOrDefault(x => x.SpecId == specId);
+                                    if (existingItem != null)
                                     {
-                                        string displayString1 = string.Empty;
-                                        if (!string.IsNullOrEmpty(orderItem2.SpecName))
+                                        string alertText = string.Empty;
+                                        if (!string.IsNullOrEmpty(existingItem.SpecName))
                                         {
-                                            displayString1 = string.Format("商品[ {0} ]({1})已存在，不允许重复输入！", orderItem2.ProductName, orderItem2.SpecName);
+                                            alertText = string.Format("商品[ {0} ]({1})已存在，不允许重复输入！", existingItem.ProductName, existingItem.SpecName);
                                         }
                                         else
                                         {
-                                            displayString1 = string.Format("商品[ {0} ]已存在，不允许重复输入！", orderItem2.ProductName);
+                                            alertText = string.Format("商品[ {0} ]已存在，不允许重复输入！", existingItem.ProductName);
                                         }
-                                        DialogForm.ShowAlert(this, "操作提示", displayString1, MessageBoxButtons.OK);
+                                        DialogForm.ShowAlert(this, "操作提示", alertText, MessageBoxButtons.OK);
                                         // This return leaves the whole method, not just this
                                         // product, so any lines already gathered in sums are
                                         // dropped and never added.
@@ -92,16 +92,16 @@ namespace PELLABEX.Template.Tabs
                                     return;
                                 }
 
-                                string displayString1 = string.Empty;
+                                string alertText = string.Empty;
                                 if (!string.IsNullOrEmpty(orderItem.SpecName))
                                 {
-                                    displayString1 = string.Format("商品[ {0} ]({1})已存在，不允许重复输入！", orderItem.ProductName, orderItem.SpecName);
+                                    alertText = string.Format("商品[ {0} ]({1})已存在，不允许重复输入！", orderItem.ProductName, orderItem.SpecName);
                                 }
                                 else
                                 {
-                                    displayString1 = string.Format("商品[ {0} ]已存在，不允许重复输入！", orderItem.ProductName);
+                                    alertText = string.Format("商品[ {0} ]已存在，不允许重复输入！", orderItem.ProductName);
                                 }
-                                DialogForm.ShowAlert(this, "操作提示", displayString1, MessageBoxButtons.OK);
+                                DialogForm.ShowAlert(this, "操作提示", alertText, MessageBoxButtons.OK);
                                 return;
                             }
                         }
