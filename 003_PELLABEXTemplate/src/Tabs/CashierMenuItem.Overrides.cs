@@ -407,20 +407,20 @@ namespace PELLABEX.Template.Tabs
                 }
                 Action<TransparentEventArgs> readAction = (args) =>
                 {
-                    OrderItem orderItem1 = args.Data as OrderItem;
-                    if (orderItem1 != null)
+                    OrderItem returnedItem = args.Data as OrderItem;
+                    if (returnedItem != null)
                     {
                         // In edit mode the returned item is added again through its product with
                         // quantity 0; otherwise its existing row is updated and its label is
                         // printed.
                         if (editSwitch)
                         {
-                            AddGridRowWithQuantity(orderItem1.ProductExt, 0, OrderItemJoinType.Salesman,0);
+                            AddGridRowWithQuantity(returnedItem.ProductExt, 0, OrderItemJoinType.Salesman,0);
                         }
                         else
                         {
-                            UpdateGridRow(orderItem1, true, false, true);
-                            OrderUtils.Instance.PrintItemLabel(this.Order, orderItem1, false);
+                            UpdateGridRow(returnedItem, true, false, true);
+                            OrderUtils.Instance.PrintItemLabel(this.Order, returnedItem, false);
                         }
                     }
                 };
