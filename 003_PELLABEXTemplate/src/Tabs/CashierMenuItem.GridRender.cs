@@ -338,20 +338,20 @@ namespace PELLABEX.Template.Tabs
                         {
                             var amount = item.TotalReceivableAmonut;
 
-                            decimal m2 = 0;
+                            decimal malingAmount = 0;
                             // For a return with no original trade number, rounding is taken on the
                             // absolute amount and added as is. In every other case the result is
                             // negated before it is added.
                             if (this.Order.CashierAction == CashierAction.Return && string.IsNullOrEmpty(this.Order.OrgTradeNo))
                             {
-                                m2 = OrderUtils.Instance.CalculateMaling(
+                                malingAmount = OrderUtils.Instance.CalculateMaling(
                                         Math.Abs(amount),
                                         "malingSingleRule",
                                         "malingSignleEnable");
                             }
                             else
                             {
-                                m2 = OrderUtils.Instance.CalculateMaling(
+                                malingAmount = OrderUtils.Instance.CalculateMaling(
                                         amount,
                                         "malingSingleRule",
                                         "malingSignleEnable") * -1;
@@ -360,9 +360,9 @@ namespace PELLABEX.Template.Tabs
                             // The rounding is not applied when the order holds a CollectSign or
                             // PlusRowDiscount promotion. A null order promotion list makes Find
                             // yield null, so rounding is then applied.
-                            if (m2 != 0 && (this.Order.Promotions?.Find(p => p.PromotionType == PromotionType.CollectSign || p.PromotionType == PromotionType.PlusRowDiscount) == null))
+                            if (malingAmount != 0 && (this.Order.Promotions?.Find(p => p.PromotionType == PromotionType.CollectSign || p.PromotionType == PromotionType.PlusRowDiscount) == null))
                             {
-                                amount += m2;
+                                amount += malingAmount;
                             }
                             // Writes the amount cell during painting, so the displayed amount is
                             // replaced on every repaint of this row.
