@@ -505,13 +505,13 @@ namespace PELLABEX.Template.Tabs
                             // relies on OrderNo within an area being 0..Count-1 with no gaps or
                             // duplicates; a gap would pick the wrong neighbour or throw out of
                             // range.
-                            Module current_1 = lists[current.OrderNo - 1];
-                            current_1.OrderNo += 1;
+                            Module previous = lists[current.OrderNo - 1];
+                            previous.OrderNo += 1;
                             current.OrderNo -= 1;
                             // Writing back by the new OrderNo values keeps the local list in step
                             // with the swap. Only the two swapped modules are saved, so the rest
                             // of the area keeps its numbers unchanged.
-                            lists[current_1.OrderNo] = current_1;
+                            lists[previous.OrderNo] = previous;
                             lists[current.OrderNo] = current;
                             lock (Global.Instance.SyncLock)
                             {
@@ -520,7 +520,7 @@ namespace PELLABEX.Template.Tabs
                                     using (ITransaction transaction = db.GetTransaction())
                                     {
                                         db.Save(current);
-                                        db.Save(current_1);
+                                        db.Save(previous);
                                         transaction.Complete();
                                     }
                                 }
@@ -565,12 +565,12 @@ namespace PELLABEX.Template.Tabs
                             // As with moving left, OrderNo must equal the module's index in the
                             // sorted area list; the bound check above only guards the upper end,
                             // so an OrderNo past the list would skip the move silently.
-                            Module current_1 = lists[current.OrderNo + 1];
-                            current_1.OrderNo -= 1;
+                            Module next = lists[current.OrderNo + 1];
+                            next.OrderNo -= 1;
                             current.OrderNo += 1;
                             // Mirrors the left move: the neighbour drops one place and the current
                             // tile rises one, e.g. OrderNo 2 and 3 become 3 and 2.
-                            lists[current_1.OrderNo] = current_1;
+                            lists[next.OrderNo] = next;
                             lists[current.OrderNo] = current;
                             lock (Global.Instance.SyncLock)
                             {
@@ -579,7 +579,7 @@ namespace PELLABEX.Template.Tabs
                                     using (ITransaction transaction = db.GetTransaction())
                                     {
                                         db.Save(current);
-                                        db.Save(current_1);
+                                        db.Save(next);
                                         transaction.Complete();
                                     }
                                 }
