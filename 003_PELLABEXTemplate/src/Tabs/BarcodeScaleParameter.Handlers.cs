@@ -251,7 +251,7 @@ namespace PELLABEX.Template.Tabs
                         {
                             // With no earlier scales, the filter comes from the categories chosen
                             // in this session.
-                            details[i].FilterCategorys = JsonUtils.Serialize(_dic);
+                            details[i].FilterCategorys = JsonUtils.Serialize(_filterCategories);
                         }
                     }
 
@@ -419,7 +419,7 @@ namespace PELLABEX.Template.Tabs
                     var details = args.Data as Dictionary<string, string>;
                     if (details != null)
                     {
-                        _dic = details;
+                        _filterCategories = details;
                         if (itemDataSource != null)
                         {
                             if (itemDataSource.Count > 0)

@@ -45,7 +45,7 @@ namespace PELLABEX.Template.Tabs
         /// <summary>Specs that already carry a scale code (from the archive or typed by hand); auto-fill leaves them.</summary>
         private List<string> originSteelyardCodeBySpecIds = new List<string>();
         /// <summary>The categories chosen for the scales (id, name).</summary>
-        private Dictionary<string, string> _dic = new Dictionary<string, string>();
+        private Dictionary<string, string> _filterCategories = new Dictionary<string, string>();
         /// <summary>True once the group has been saved: later changes need the edit permission.</summary>
         private bool _isEdit;
         /// <summary>True while the double-price setting was set by hand and is kept.</summary>
@@ -75,7 +75,7 @@ namespace PELLABEX.Template.Tabs
             removeScaleItem.Clear();
             removeProducts.Clear();
             _beforeitemProductList = new List<BarcodeScaleItemProduct>();
-            _dic = new Dictionary<string, string>();
+            _filterCategories = new Dictionary<string, string>();
             reportGrid.PrimaryGrid.Rows.Clear();
             handSearch = false;
             LoadUiByItem(false, false, "updateTime", false, true, false);
@@ -107,8 +107,8 @@ namespace PELLABEX.Template.Tabs
                 cbxEnabledAutoTransfer.Checked = first?.EnabledAutoTransfer == 1;
                 lblAutoTransferTime.Value = Math.Max(lblAutoTransferTime.Minimum, Math.Min(lblAutoTransferTime.Maximum, first?.AutoTransferTime ?? 5));
                 chkDownDoublePrice.Checked = first?.EnableDownloadDoublePrice == 1;
-                _dic = string.IsNullOrWhiteSpace(first?.FilterCategorys) ? new Dictionary<string, string>() : (JsonUtils.Deserialize<Dictionary<string, string>>(first.FilterCategorys) ?? new Dictionary<string, string>());
-                txtCategory.Text = string.Join(";", _dic.Select(s => s.Value));
+                _filterCategories = string.IsNullOrWhiteSpace(first?.FilterCategorys) ? new Dictionary<string, string>() : (JsonUtils.Deserialize<Dictionary<string, string>>(first.FilterCategorys) ?? new Dictionary<string, string>());
+                txtCategory.Text = string.Join(";", _filterCategories.Select(s => s.Value));
                 itemProductList = first == null ? new List<BarcodeScaleItemProduct>() : BarcodeScaleUtils.LoadItems(first);
                 _beforeitemProductList = itemProductList.DeepCloneByEmit() ?? new List<BarcodeScaleItemProduct>();
             }
