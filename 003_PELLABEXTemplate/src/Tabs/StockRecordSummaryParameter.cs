@@ -200,8 +200,7 @@ namespace PELLABEX.Template.Tabs
                     base.ShowToastNotify(this, "查询中", 1000 * 10);
                     try
                     {
-                        var response = StockUtils.Instance.StockRecordSummary(ticketType, ticketNo, categoryId, brandId, supplierId, productNo, subNo, startDate, endDate, pageNum, pageSize);
-                        return response;
+                        return StockUtils.Instance.StockRecordSummary(ticketType, ticketNo, categoryId, brandId, supplierId, productNo, subNo, startDate, endDate, pageNum, pageSize);
                     }
                     finally
                     {
