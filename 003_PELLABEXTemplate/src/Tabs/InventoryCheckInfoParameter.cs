@@ -237,8 +237,7 @@ namespace PELLABEX.Template.Tabs
                         // The first argument is always null here. Empty text boxes pass empty
                         // strings, not null. Choosing the "all brands" entry (Id null) or the root
                         // category node (no Tag) sends null, so that filter is not applied.
-                        var response = StockUtils.Instance.InventoryCheckInfo(null, ticketNo, categoryId, brandId, productNo, subNo, startDate, endDate, pageNum, pageSize);
-                        return response;
+                        return StockUtils.Instance.InventoryCheckInfo(null, ticketNo, categoryId, brandId, productNo, subNo, startDate, endDate, pageNum, pageSize);
                     }
                     finally
                     {
