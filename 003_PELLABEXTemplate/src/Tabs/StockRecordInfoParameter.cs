@@ -257,8 +257,7 @@ namespace PELLABEX.Template.Tabs
                     base.ShowToastNotify(this, "查询中",10000);
                     try
                     {
-                        var response = StockUtils.Instance.StockRecordInfo(ticketType, ticketNo, categoryId, brandId, supplierId, productNo, subNo, startDate, endDate, pageNum, pageSize);
-                        return response;
+                        return StockUtils.Instance.StockRecordInfo(ticketType, ticketNo, categoryId, brandId, supplierId, productNo, subNo, startDate, endDate, pageNum, pageSize);
                     }
                     finally
                     {
