@@ -139,10 +139,10 @@ namespace PELLABEX.Template.Tabs
                         // Every slot is hidden and its Tag cleared before new results are applied,
                         // so a slot left over from an earlier, longer result list cannot still
                         // show an old product.
-                        var aiMsit = pnlAiItems.Controls[i];
-                        aiMsit.Visible = false;
+                        var slot = pnlAiItems.Controls[i];
+                        slot.Visible = false;
                         //恢复为最原始的空值
-                        aiMsit.Tag = null;
+                        slot.Tag = null;
                     }
                     catch (Exception ex)
                     {
