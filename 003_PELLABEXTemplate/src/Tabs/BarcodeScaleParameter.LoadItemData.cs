@@ -228,36 +228,36 @@ namespace PELLABEX.Template.Tabs
                             productExt.WeightWay
 
                         );
-                        int rowHeight = 1;
-                        var rowHeight22 = 22;
-                        var itemRowHeight2 = 1;
-                        var itemRowHeight1 = 1;
+                        int lineCount = 1;
+                        var lineHeight = 22;
+                        var successIpLines = 1;
+                        var failedIpLines = 1;
                         if (!string.IsNullOrWhiteSpace(filterItem?.TransSuccessIp))
                         {
                             // The trailing newline is trimmed first so that "a\nb\n" counts as 2
                             // lines rather than 3.
-                            itemRowHeight2 = filterItem.TransSuccessIp.TrimEnd('\n').Split('\n').Length;
+                            successIpLines = filterItem.TransSuccessIp.TrimEnd('\n').Split('\n').Length;
                         }
                         if (!string.IsNullOrWhiteSpace(filterItem?.TransFailedIp))
                         {
-                            itemRowHeight1 = filterItem.TransFailedIp.TrimEnd('\n').Split('\n').Length;
+                            failedIpLines = filterItem.TransFailedIp.TrimEnd('\n').Split('\n').Length;
                         }
                         // Row height follows the longer of the success and failed IP lists, one
                         // line per IP. For example, 3 success IPs and 1 failed IP give 3 × 22 = 66
                         // pixels.
-                        rowHeight = (itemRowHeight2 > itemRowHeight1 ? itemRowHeight2 : itemRowHeight1);
-                        if (rowHeight <= 0)
+                        lineCount = (successIpLines > failedIpLines ? successIpLines : failedIpLines);
+                        if (lineCount <= 0)
                         {
-                            rowHeight = 1;
+                            lineCount = 1;
                         }
 
                         // The update description sets the height only when neither IP list needs
                         // more than one line; otherwise it may be clipped.
-                        if (rowHeight == 1 && !string.IsNullOrWhiteSpace(updateDescription))
+                        if (lineCount == 1 && !string.IsNullOrWhiteSpace(updateDescription))
                         {
-                            rowHeight = updateDescription.TrimEnd('\n').Split('\n').Length;
+                            lineCount = updateDescription.TrimEnd('\n').Split('\n').Length;
                         }
-                        grid.RowHeight = rowHeight22 * rowHeight;
+                        grid.RowHeight = lineHeight * lineCount;
                         gridRowList.Add(grid);
                     }
                 }
