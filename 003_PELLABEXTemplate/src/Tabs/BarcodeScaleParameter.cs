@@ -418,8 +418,8 @@ namespace PELLABEX.Template.Tabs
             GridRow row = e.GridRow as GridRow;
             if (row != null)
             {
-                Rectangle rectangle1 = row.FirstVisibleCell.ContentBounds;
-                Rectangle rectangle2 = row.LastVisibleCell.ContentBounds;
+                Rectangle firstCellBounds = row.FirstVisibleCell.ContentBounds;
+                Rectangle lastCellBounds = row.LastVisibleCell.ContentBounds;
 
                 Pen p = new Pen(Color.DarkGray);
 
@@ -429,8 +429,8 @@ namespace PELLABEX.Template.Tabs
                 // and runs from the first visible cell's left edge to the last visible cell's
                 // right edge.
                 e.Graphics.DrawLine(p,
-                    new Point(rectangle1.Left, rectangle2.Bottom + row.EffectivePostDetailRowHeight),
-                    new Point(rectangle2.Right, rectangle2.Bottom + row.EffectivePostDetailRowHeight)
+                    new Point(firstCellBounds.Left, lastCellBounds.Bottom + row.EffectivePostDetailRowHeight),
+                    new Point(lastCellBounds.Right, lastCellBounds.Bottom + row.EffectivePostDetailRowHeight)
                 );
                 // A new pen is created for each row, so it must be disposed here or GDI handles
                 // build up while scrolling.
