@@ -54,11 +54,11 @@ namespace PELLABEX.Template.Tabs
                     break;
                 case ModuleKeyCode.REPORT_SUMMARY_FORM:
                     SalesSummaryControl control = CacheManager.ShowOtherItem<SalesSummaryControl>(this, MainMenuItem.Report);
-                    SalesSummaryEnum type1 = SalesSummaryEnum.NONE;
+                    SalesSummaryEnum summaryType = SalesSummaryEnum.NONE;
                     // As with the pay flow view, the summary sub-type is parsed from the menu
                     // text, and unmatched text passes the enum default to RefreshUi.
-                    Enum.TryParse(text, out type1);
-                    control.RefreshUi(type1);
+                    Enum.TryParse(text, out summaryType);
+                    control.RefreshUi(summaryType);
                     break;
                 case ModuleKeyCode.REPORT_SHIFT_RECORD_FORM:
                     CacheManager.ShowOtherItem<ShiftRecordControl>(this, MainMenuItem.Report);
