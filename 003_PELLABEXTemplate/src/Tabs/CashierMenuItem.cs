@@ -319,13 +319,13 @@ namespace PELLABEX.Template.Tabs
 
         private void LeftContainer_MouseUp(object sender, MouseEventArgs e)
         {
-            // The width is applied only on release, from the net drag distance p1.X - p.X, then
+            // The width is applied only on release, from the net drag distance dragCurrent.X - dragStart.X, then
             // clamped to minWidth..maxWidth.
             if (m_MousePointPosition == EnumMousePointPosition.MouseSizeRight)
             {
                 toolTip1.Hide(this.middleContainer);
                 // E.g. width 400 dragged from 398 to 460 gives 462.
-                int width = this.leftContainer.Width + this.p1.X - this.p.X;
+                int width = this.leftContainer.Width + this.dragCurrent.X - this.dragStart.X;
                 if (width < minWidth)
                 {
                     this.leftContainer.Width = minWidth;
@@ -378,13 +378,13 @@ namespace PELLABEX.Template.Tabs
             // the last unpressed move.
             if (m_MousePointPosition == EnumMousePointPosition.MouseSizeRight)
             {
-                this.p.X = e.X;
-                this.p.Y = e.Y;
+                this.dragStart.X = e.X;
+                this.dragStart.Y = e.Y;
                 //防止单击的时候也会触发拖动操作
-                this.p1.X = e.X;
-                this.p1.Y = e.Y;
+                this.dragCurrent.X = e.X;
+                this.dragCurrent.Y = e.Y;
 
-                toolTip1.Show(string.Format("当前宽度{0}", this.leftContainer.Width + e.X - p.X), this.middleContainer);
+                toolTip1.Show(string.Format("当前宽度{0}", this.leftContainer.Width + e.X - dragStart.X), this.middleContainer);
             }
         }
 
@@ -399,10 +399,10 @@ namespace PELLABEX.Template.Tabs
                 {
                     // The tooltip previews the width before clamping, so it may show values
                     // outside the allowed range.
-                    toolTip1.SetToolTip(this.middleContainer, string.Format("当前宽度{0}", leftContainer.Width + e.X - p.X));
-                    // 鼠标移动的时候不断获得点p1
-                    this.p1.X = e.X;
-                    this.p1.Y = e.Y;
+                    toolTip1.SetToolTip(this.middleContainer, string.Format("当前宽度{0}", leftContainer.Width + e.X - dragStart.X));
+                    // 鼠标移动的时候不断获得点dragCurrent
+                    this.dragCurrent.X = e.X;
+                    this.dragCurrent.Y = e.Y;
                 }
             }
             else
@@ -462,7 +462,7 @@ namespace PELLABEX.Template.Tabs
         }
 
         //记录鼠标位置坐标点
-        private Point p, p1;
+        private Point dragStart, dragCurrent;
 
         //鼠标的5像素内可以拖拽
         private const int band = 5;
