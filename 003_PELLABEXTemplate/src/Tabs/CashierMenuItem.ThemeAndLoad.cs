@@ -22,7 +22,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Web;
-using PELLABEX.Entity;
 
 using PELLABEX.Printer;
 
