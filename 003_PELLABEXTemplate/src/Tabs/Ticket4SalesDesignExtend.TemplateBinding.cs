@@ -655,8 +655,8 @@ namespace PELLABEX.Template.Tabs
             private void Reflection(Control control)
             {
                 string displayName = string.Empty;
-                PropertyInfo[] poc = tickParamer.GetType().GetProperties();
-                foreach (var item in poc)
+                PropertyInfo[] properties = tickParamer.GetType().GetProperties();
+                foreach (var item in properties)
                 {
                     foreach (var temp in item.GetCustomAttributes(typeof(DisplayNameAttribute), false))
                     {
