@@ -338,7 +338,7 @@ namespace PELLABEX.Template.Tabs
                 // attaches the same handler twice and never raises a double event.
                 numberCharLength.ValueChanged -= Number_ValueChanged;
                 numberCharLength.ValueChanged += Number_ValueChanged;
-                PropertyInfo[] poc = tickParamer.GetType().GetProperties();
+                PropertyInfo[] properties = tickParamer.GetType().GetProperties();
                 Dictionary<string, Control> dict = new Dictionary<string, Control>();
                 // Only the direct children of ExpandablePanel controls in panelSetting are
                 // collected. The panels are expanded so that every control is visible. A control
@@ -360,7 +360,7 @@ namespace PELLABEX.Template.Tabs
                         }
                     }
                 }
-                foreach (var item in poc)
+                foreach (var item in properties)
                 {
                     string displayName = string.Empty;
                     object value = null;
