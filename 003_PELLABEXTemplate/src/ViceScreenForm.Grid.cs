@@ -180,26 +180,26 @@ namespace PELLABEX.Template
 
         private void RefreshSummary()
         {
-            decimal num;
+            decimal receivableAmount;
             try
             {
                 if (_orderObject != null)
                 {
-                    decimal num2 = 0;
+                    decimal discountAmount = 0;
                     // Only a positive discount is shown; zero or negative values display as 0.
                     if (_orderObject.DiscountAmount > 0m)
                     {
-                        num2 = _orderObject.DiscountAmount;
+                        discountAmount = _orderObject.DiscountAmount;
                     }
                     lblTotalQuantity.Text = string.Format(lblTotalQuantity.Tag.ToString(), OrderUtils.ToRound(_orderObject.TotalQuantity));
-                    lblDiscountAmount.Text = string.Format(lblDiscountAmount.Tag.ToString(), OrderUtils.ToRound(num2, 2));
+                    lblDiscountAmount.Text = string.Format(lblDiscountAmount.Tag.ToString(), OrderUtils.ToRound(discountAmount, 2));
                     //标准品应收价格 &订制品显示为当初加入时的价格
                     bool isSingleMaling = Global.Instance.GlobalConfigBoolValue("cart_show_single_maling", false);
                     bool singleMalingEnable = Global.Instance.GlobalConfigBoolValue("malingSignleEnable", false);
                     // Default amount due is the order's receivable amount; it is replaced only
                     // when both single-item rounding settings are on and no order-level rounding
                     // promotion exists.
-                    num = _orderObject.ReceivableAmount;
+                    receivableAmount = _orderObject.ReceivableAmount;
                     if (isSingleMaling && singleMalingEnable)//当应收款(总的)显示为单品抹零后的金额时
                     {
                         //判断是否有订单级优惠活动(活动抹零优先于单品抹零)
@@ -207,7 +207,7 @@ namespace PELLABEX.Template
                         {
                             // Amount due is rebuilt from scratch as the sum of each non-child
                             // item's rounded receivable amount after its own rounding-off.
-                            num = 0.0M;
+                            receivableAmount = 0.0M;
                             _orderObject?.Items.ForEach(item =>
                             {
                                 if (item.RowType != OrderRowType.SuitChildProduct)//排除套餐加料数据
@@ -241,25 +241,25 @@ namespace PELLABEX.Template
                                     }
                                     // Each item is rounded before being added, so the total equals
                                     // the sum of the displayed item amounts.
-                                    num += OrderUtils.ToRound(itemAmount);
+                                    receivableAmount += OrderUtils.ToRound(itemAmount);
                                 }
                             });
                         }
                     }
-                    lblPaidAmount.Text = string.Format(lblPaidAmount.Tag.ToString(), num);
+                    lblPaidAmount.Text = string.Format(lblPaidAmount.Tag.ToString(), receivableAmount);
                     //副屏参数判断是否显示抹零
                     if (settingParam != null && settingParam.ViceDisplayMalingType == 1)
                     {
                         // With ViceDisplayMalingType 1 the screen instead shows paid amount, and
                         // the discount label includes the order's rounding amount.
                         lblPaidAmount.Text = string.Format(lblPaidAmount.Tag.ToString(), _orderObject.PaidAmount);
-                        lblDiscountAmount.Text = string.Format(lblDiscountAmount.Tag.ToString(), OrderUtils.ToRound(num2 + _orderObject.MalingAmount, 2));
+                        lblDiscountAmount.Text = string.Format(lblDiscountAmount.Tag.ToString(), OrderUtils.ToRound(discountAmount + _orderObject.MalingAmount, 2));
                     }
                     // The settled marker is hidden first and shown only for PAID or CONFIRMED
                     // orders.
                     checkoutControl1.Visible = false;
                     checkoutControl1.ShowText = "已结账";
-                    decimal num3 = num;
+                    decimal paidAmount = receivableAmount;
                     if (_orderObject.OrderStatus == OrderStatus.PAID || _orderObject.OrderStatus == OrderStatus.CONFIRMED)
                     {
                         //当没有明细数据时，备品退货做全额退货时已付金额和应付金额可能不一致，调整一下已付金额和应付金额
@@ -267,8 +267,8 @@ namespace PELLABEX.Template
                         {
                             // This writes back into the order itself, not just the display.
                             _orderObject.PaidAmount = _orderObject.ReceivedAmount;
-                            num3 = _orderObject.ReceivedAmount;
-                            lblPaidAmount.Text = string.Format(lblPaidAmount.Tag.ToString(), num3);
+                            paidAmount = _orderObject.ReceivedAmount;
+                            lblPaidAmount.Text = string.Format(lblPaidAmount.Tag.ToString(), paidAmount);
                         }
                         checkoutControl1.Visible = true;
                     }
