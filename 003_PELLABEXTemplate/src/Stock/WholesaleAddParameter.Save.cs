@@ -98,28 +98,28 @@ namespace PELLABEX.Template.Stock
             }
             // Negative inputs are reset to 0 in the cells. The switch and the totals below read
             // the cells again rather than these locals, so they see the reset values.
-            decimal num1 = TryConvertUtil.ToDecimal(qtyCell.Value, 0);
-            if (num1 < 0)
+            decimal qtyValue = TryConvertUtil.ToDecimal(qtyCell.Value, 0);
+            if (qtyValue < 0)
             {
                 qtyCell.Value = 0;
             }
-            decimal num2 = TryConvertUtil.ToDecimal(outQuantityCell.Value, 0);
-            if (num2 < 0)
+            decimal outQuantityValue = TryConvertUtil.ToDecimal(outQuantityCell.Value, 0);
+            if (outQuantityValue < 0)
             {
                 outQuantityCell.Value = 0;
             }
-            decimal num3 = TryConvertUtil.ToDecimal(priceCell.Value, 0);
-            if (num3 < 0)
+            decimal priceValue = TryConvertUtil.ToDecimal(priceCell.Value, 0);
+            if (priceValue < 0)
             {
                 priceCell.Value = 0;
             }
-            decimal num4 = TryConvertUtil.ToDecimal(amountCell.Value, 0);
-            if (num4 < 0)
+            decimal amountValue = TryConvertUtil.ToDecimal(amountCell.Value, 0);
+            if (amountValue < 0)
             {
                 amountCell.Value = 0;
             }
-            decimal num5 = TryConvertUtil.ToDecimal(giftOutQuantityCell.Value, 0);
-            if (num5 < 0)
+            decimal giftOutQuantityValue = TryConvertUtil.ToDecimal(giftOutQuantityCell.Value, 0);
+            if (giftOutQuantityValue < 0)
             {
                 giftOutQuantityCell.Value = 0;
             }
@@ -162,23 +162,23 @@ namespace PELLABEX.Template.Stock
             decimal outQuantity = TryConvertUtil.ToDecimal(outQuantityCell.Value);
             decimal saleTax = TryConvertUtil.ToDecimal(saleTaxCell.Value);
             decimal salePrice = TryConvertUtil.ToDecimal(salePriceCell.Value);
-            decimal result1 = NumMulti(price, outQuantity);
+            decimal amount = NumMulti(price, outQuantity);
             // The price includes tax, so the net price is price / (1 + rate/100). For example,
             // 11.30 at 13 gives 10.00, so the tax per unit is 1.30, and that times outQuantity is
             // rounded to 2 places.
-            decimal num6 = NumDiv(price, 1 + saleTax / 100);
-            decimal result2 = NumMulti(basePrice, outQuantity);
-            saleTaxAmountCell.Value = OrderUtils.ToRound((price - num6) * outQuantity, 2);
-            baseAmountCell.Value = result2;
+            decimal netPrice = NumDiv(price, 1 + saleTax / 100);
+            decimal baseAmount = NumMulti(basePrice, outQuantity);
+            saleTaxAmountCell.Value = OrderUtils.ToRound((price - netPrice) * outQuantity, 2);
+            baseAmountCell.Value = baseAmount;
             // The amount is always recomputed as price * outQuantity, so an amount typed in the
             // "amount" case is replaced by the rounded price times quantity.
-            amountCell.Value = result1;
+            amountCell.Value = amount;
             saleAmountCell.Value = NumMulti(salePrice, outQuantity);
-            decimal result3 = NumSub(result2, result1);
+            decimal baseLessAmount = NumSub(baseAmount, amount);
             // The discount is the percentage amount / baseAmount rounded to 4 places. For example,
             // 40 / 50 gives 80. When amount is not below baseAmount, including when baseAmount is
             // 0, it is stored as the text "100".
-            discountCell.Value = ((result3 > 0) ? NumMulti(OrderUtils.ToRound(NumDiv(result1, result2), 4), 100).ToString() : "100");
+            discountCell.Value = ((baseLessAmount > 0) ? NumMulti(OrderUtils.ToRound(NumDiv(amount, baseAmount), 4), 100).ToString() : "100");
             SetFooter();
         }
         /// <summary>
