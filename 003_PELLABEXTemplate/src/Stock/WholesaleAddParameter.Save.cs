@@ -63,9 +63,9 @@ namespace PELLABEX.Template.Stock
             // Both operands are divided as whole numbers with the decimal point removed, then
             // scaled back by 10^(divisor digits - dividend digits). For example, 1.5 / 0.25
             // becomes 15 / 25 = 0.6, times 10^(2-1), which gives 6.
-            var num3 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""));
-            var num4 = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
-            return num3 / num4 * TryConvertUtil.ToDecimal(Math.Pow(10, index2 - index1), 4);
+            var wholeNum1 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""));
+            var wholeNum2 = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
+            return wholeNum1 / wholeNum2 * TryConvertUtil.ToDecimal(Math.Pow(10, index2 - index1), 4);
         }
         /// <summary>
         /// Recalculates one row after a cell edit. The edited column decides which value is derived
