@@ -122,7 +122,7 @@ namespace PELLABEX.Template.Stock
                             // These start values are overwritten for each matched row before the
                             // price is computed.
                             decimal? basePrice = 0;
-                            decimal discountTemp = (decimal)100;
+                            decimal discountTemp = 100;
 
                             for (var i = 0; i < productList.Count; i++)
                             {
@@ -148,7 +148,7 @@ namespace PELLABEX.Template.Stock
                                         decimal quantity = TryConvertUtil.ToDecimal(((GridRow)gr).Cells["outQuantity"].Value);
                                         // 批发或会员价
                                         basePrice = product.BatchPrice;
-                                        discountTemp = (decimal)100;
+                                        discountTemp = 100;
                                         // 是否加载
                                         if (!isRef)
                                         {
@@ -212,7 +212,7 @@ namespace PELLABEX.Template.Stock
                                                 // price.
                                                 if (!string.IsNullOrWhiteSpace(_specIds.ToString()) && Regex.Split(_specIds.ToString(), @"\D+").Contains(item.specId.ToString()))
                                                 {
-                                                    discountTemp = (decimal)100;
+                                                    discountTemp = 100;
                                                 }
                                                 else
                                                 {
@@ -286,7 +286,7 @@ namespace PELLABEX.Template.Stock
                                         // The price is the base price times the discount percent,
                                         // rounded to 4 places. For example, base 10 at discount 85
                                         // gives 10 × 85 / 100 = 8.5.
-                                        decimal price = OrderUtils.ToRound(NumDiv(NumMulti(TryConvertUtil.ToDecimal(basePrice), discountTemp), (decimal)100), 4);
+                                        decimal price = OrderUtils.ToRound(NumDiv(NumMulti(TryConvertUtil.ToDecimal(basePrice), discountTemp), 100), 4);
 
                                         // Products with a shelf life get today as the production
                                         // date and today plus ValidDays as expiry. For example, 30
@@ -602,9 +602,9 @@ namespace PELLABEX.Template.Stock
 
             try
             {
-                decimal r1 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), (decimal)4);
+                decimal r1 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), 4);
                 decimal r2 = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
-                decimal jiedu = TryConvertUtil.ToDecimal(Math.Pow(10, pointlen), (decimal)4);
+                decimal jiedu = TryConvertUtil.ToDecimal(Math.Pow(10, pointlen), 4);
                 return r1 * r2 / jiedu;
             }
             catch (Exception)
@@ -643,7 +643,7 @@ namespace PELLABEX.Template.Stock
             {
                 pointlen2 = 0;
             }
-            decimal nn = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), (decimal)4);
+            decimal nn = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), 4);
             // Rounding the scaled sum to a whole number removes any digits past the longer number
             // of decimal places.
             return Math.Round(num1 * nn + num2 * nn) / nn;
@@ -677,7 +677,7 @@ namespace PELLABEX.Template.Stock
             {
                 pointlen2 = 0;
             }
-            decimal nn = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), (decimal)4);
+            decimal nn = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), 4);
             return Math.Round(num1 * nn - num2 * nn) / nn;
         }
     }
