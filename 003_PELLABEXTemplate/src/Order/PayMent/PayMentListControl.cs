@@ -121,7 +121,7 @@ namespace PELLABEX.Template.Order.PayMent
                 }
                 Action<string> callback = key =>
                 {
-                    switch ((string)key)
+                    switch (key)
                     {
                         case "clear":
                             // "clear" sets the text to "0" rather than empty. An empty box would
