@@ -241,7 +241,7 @@ namespace PELLABEX.Template.Business
                                 // Percent from the dialog becomes a two-decimal rate, e.g. 85
                                 // gives 0.85; DiscountAmount is then the part of Amount taken off,
                                 // so an Amount of 200.00 gives 30.00.
-                                promotionOrder.DiscountRate = OrderUtils.ToRound((decimal)discount / 100, 2);
+                                promotionOrder.DiscountRate = OrderUtils.ToRound(discount / 100, 2);
                                 promotionOrder.DiscountAmount = OrderUtils.ToRound(orderObject.Amount - orderObject.Amount * promotionOrder.DiscountRate, 2);
                                 // Enabled is set to false before the promotion is recalculated
                                 // onto the order.
@@ -359,7 +359,7 @@ namespace PELLABEX.Template.Business
                                 {
                                     // Rate is the agreed price over Amount, rounded to two places,
                                     // e.g. 90 over 100 gives 0.90.
-                                    promotionOrder.DiscountRate = OrderUtils.ToRound((decimal)bargainPrice / orderObject.Amount, 2);
+                                    promotionOrder.DiscountRate = OrderUtils.ToRound(bargainPrice / orderObject.Amount, 2);
                                 }
                                 // The amount taken off is Amount less the Maling amount less the
                                 // agreed price, e.g. Amount 100.00, MalingAmount 0.50 and a price
