@@ -74,7 +74,7 @@ namespace PELLABEX.Template
                     }
 
                     Font systemFont = Global.Instance.GetSystemFont(item.TitleFont);
-                    column1.HeaderStyles.Default.Font = new Font(systemFont.FontFamily, (float)systemFont.Size, FontStyle.Bold, systemFont.Unit, systemFont.GdiCharSet);
+                    column1.HeaderStyles.Default.Font = new Font(systemFont.FontFamily, systemFont.Size, FontStyle.Bold, systemFont.Unit, systemFont.GdiCharSet);
                     column1.HeaderStyles.Default.Alignment = Alignment.MiddleCenter;
                     column1.HeaderStyles.Default.Background.Color1 = ColorTranslator.FromHtml(item.TitleColor);
                     column1.HeaderStyles.Default.Background.Color2 = ColorTranslator.FromHtml(item.TitleColor);
