@@ -585,11 +585,11 @@ namespace PELLABEX.Template.Business
         {
             // The payment with No "01" takes whatever is left after all other payments. For
             // example, paid 100 with another payment of 30 sets its amount to 70.
-            var obj1 = _orderObject.Pays.Find(x => x.No == "01");
-            if (obj1 != null)
+            var cashPay = _orderObject.Pays.Find(x => x.No == "01");
+            if (cashPay != null)
             {
                 var amount = _orderObject.PaidAmount - _orderObject.Pays.FindAll(x => x.No != "01").Sum(x => x.PaidAmount);
-                obj1.Amount = amount;
+                cashPay.Amount = amount;
             }
             _orderObject.CouponList = payMemberControl1._elecCoupons;
             // Coupons and the print flag are copied onto the order before checking, so the later
