@@ -184,8 +184,8 @@ namespace PELLABEX.Template.Bill
                 //保存
                 if (coupon.Selected)
                 {
-                    var item1 = _selectCoupons.Find(x => x.CouponNo.Equals(coupon.CouponNo));
-                    if (item1 == null)
+                    var selectedCoupon = _selectCoupons.Find(x => x.CouponNo.Equals(coupon.CouponNo));
+                    if (selectedCoupon == null)
                     {
                         _selectCoupons.Add(coupon);
                     }
