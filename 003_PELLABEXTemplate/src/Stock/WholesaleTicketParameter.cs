@@ -142,9 +142,9 @@ namespace PELLABEX.Template.Stock
             btnAudit.Enabled = true;
             // Refreshing keeps the current page and page size. Date and status changes therefore
             // stay on that page number.
-            int i = pagerControl1.CurrentPage;
-            int i1 = pagerControl1.RowsPerPage;
-            DoQuery(i, i1);
+            int pageNum = pagerControl1.CurrentPage;
+            int pageSize = pagerControl1.RowsPerPage;
+            DoQuery(pageNum, pageSize);
         }
         public override void Reload(object args = null)
         {
@@ -161,8 +161,8 @@ namespace PELLABEX.Template.Stock
         {
             // A new search starts at page 1, so changed filters do not ask for a page beyond the
             // new total.
-            int i1 = pagerControl1.RowsPerPage;
-            DoQuery(1, i1);
+            int pageSize = pagerControl1.RowsPerPage;
+            DoQuery(1, pageSize);
         }
         private void DoQuery(int pageNum, int pageSize)
         {
@@ -751,9 +751,9 @@ namespace PELLABEX.Template.Stock
             {
                 // Pressing Enter queries the current page. The search button instead always goes
                 // back to page 1.
-                int i = pagerControl1.CurrentPage;
-                int i1 = pagerControl1.RowsPerPage;
-                DoQuery(i, i1);
+                int pageNum = pagerControl1.CurrentPage;
+                int pageSize = pagerControl1.RowsPerPage;
+                DoQuery(pageNum, pageSize);
             }
         }
 
