@@ -946,13 +946,11 @@ namespace PELLABEX.Template.Stock
                 // reach this point because Save is disabled there.
                 if (_aduq == ADUQEnum.EDIT)
                 {
-                    var res = PurchaseReceiptUtils.TicketEdit(dic);
-                    return res;
+                    return PurchaseReceiptUtils.TicketEdit(dic);
                 }
                 else
                 {
-                    var res = PurchaseReceiptUtils.TicketAdd(dic);
-                    return res;
+                    return PurchaseReceiptUtils.TicketAdd(dic);
                 }
             }).ContinueWith((res) =>
             {
