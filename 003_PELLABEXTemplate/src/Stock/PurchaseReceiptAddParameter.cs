@@ -755,7 +755,7 @@ namespace PELLABEX.Template.Stock
             a = TryConvertUtil.ToInt(num1.ToString().Replace(".", ""));
             b = TryConvertUtil.ToInt(num2.ToString().Replace(".", ""));
 
-            return OrderUtils.ToRound(a / b * TryConvertUtil.ToDecimal(Math.Pow((double)10, (num2_decimalnum * 1f) - num1_decimalnum)), 4);
+            return OrderUtils.ToRound(a / b * TryConvertUtil.ToDecimal(Math.Pow(10, (num2_decimalnum * 1f) - num1_decimalnum)), 4);
         }
 
         //处理金额的计算（消除计算是产生的多余小数点）
@@ -779,7 +779,7 @@ namespace PELLABEX.Template.Stock
             catch (Exception)
             {
             }
-            return TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), 4M) * TryConvertUtil.ToDecimal(num2.ToString().Replace(".", "")) / TryConvertUtil.ToDecimal(Math.Pow((double)10, decimalNum), 4M);
+            return TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), 4M) * TryConvertUtil.ToDecimal(num2.ToString().Replace(".", "")) / TryConvertUtil.ToDecimal(Math.Pow(10, decimalNum), 4M);
         }
         /// <summary>
         /// Divides num1 by num2 the same way: the digits without points are divided and scaled by
@@ -813,7 +813,7 @@ namespace PELLABEX.Template.Stock
             decimal a, b;
             a = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""));
             b = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
-            return (a / b * TryConvertUtil.ToDecimal(Math.Pow((double)10, num2_decimalnum - num1_decimalnum), 4M));
+            return (a / b * TryConvertUtil.ToDecimal(Math.Pow(10, num2_decimalnum - num1_decimalnum), 4M));
 
         }
 
