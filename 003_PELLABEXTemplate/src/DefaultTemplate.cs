@@ -398,7 +398,7 @@ namespace PELLABEX.Template
                             }
                             else
                             {
-                                Global.Instance.Theme = 0;
+                                Global.Instance.Theme = ThemeEnum.Classic;
                             }
                         }
                     }
