@@ -664,27 +664,27 @@ namespace PELLABEX.Template
             ModuleKeyCode moduleKeyCode = (item == MainMenuItem.QuickReturnMenuItem ? ModuleKeyCode.快速退货 : ModuleKeyCode.快速减品);
             CacheManager.RemoveHistory(item);
             AbstractTabItem iat = null;
-            // Surface types are compared as raw integers here: 1 is scan, 2 white, 3 blend and 0
+            // Surface types are compared as integers here: 1 is scan, 2 white, 3 blend and 0
             // normal. For 1, the later else-if chain is also evaluated but matches nothing.
-            if(cashierSurfaceType == 1)
+            if(cashierSurfaceType == (int)CashierSurfaceTypeEnum.NewCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierScanMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierScanMenuItem;
                 o.MenuAction(moduleKeyCode, "", false, null);
             }
-            if (cashierSurfaceType == 2)
+            if (cashierSurfaceType == (int)CashierSurfaceTypeEnum.LeisureCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierWhiteMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierWhiteMenuItem;
                 o.MenuAction(moduleKeyCode, "", false, null);
             }
-            else if (cashierSurfaceType == 3)
+            else if (cashierSurfaceType == (int)CashierSurfaceTypeEnum.BlendCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierBlendMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierBlendMenuItem;
                 o.MenuAction(moduleKeyCode, "", false, null);
             }
-            else if (cashierSurfaceType == 0)
+            else if (cashierSurfaceType == (int)CashierSurfaceTypeEnum.NormalCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierMenuItem;
