@@ -139,7 +139,7 @@ namespace PELLABEX.Template.Bill
                 // Only pay lines with Status 0 are still pending. Lines already settled elsewhere
                 // (Status 1) are left untouched, so a second run does not charge them again.
                 var waitDealPayPays = _orderObject.Pays
-                    .FindAll(x => x.Status == 0).ToList();
+                    .FindAll(x => x.Status == (int)PayStatus.Waitting).ToList();
                 if (waitDealPayPays != null
                     && waitDealPayPays.Count > 0)//有待支付项
                 {
@@ -170,7 +170,7 @@ namespace PELLABEX.Template.Bill
                             case "07":
                                 // The list holds only Status 0 lines, so the else branch is not
                                 // reached within this loop.
-                                if (item.Status == 0)//需要核销优惠券
+                                if (item.Status == (int)PayStatus.Waitting)//需要核销优惠券
                                 {
                                     dealResult = VerificationCoupone(_orderObject, item);
                                 }
@@ -180,7 +180,7 @@ namespace PELLABEX.Template.Bill
                                 }
                                 break;
                             case "16":
-                                if (item.Status == 0)//需要核销优惠券
+                                if (item.Status == (int)PayStatus.Waitting)//需要核销优惠券
                                 {
                                     dealResult = VerificationDouyinCoupone(_orderObject, item,ref onlinePayLogId);
                                 }
