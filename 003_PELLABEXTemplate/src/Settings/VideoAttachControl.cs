@@ -151,9 +151,9 @@ namespace PELLABEX.Template.Settings
             // The ranges are inclusive. X and Y allow 0-100. Rows allow 1-16, or 1-20 for the
             // model at index 2; for example, 18 rows fails unless index 2 is selected.
             int selectedIndex = cmbVideoAttachBrand.SelectedIndex;
-            int max1 = 100;
-            int max2 = 100;
-            int maxz = 16;
+            int maxPointX = 100;
+            int maxPointY = 100;
+            int maxRowNum = 16;
 
             string pattern = @"^((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))$";
             var ipaddrText = txtIp.Text.Trim();
@@ -173,27 +173,27 @@ namespace PELLABEX.Template.Settings
 
             if (selectedIndex == 2)
             {
-                maxz = 20;
+                maxRowNum = 20;
             }
 
             // The empty-text check runs first, so a blank field is reported as empty rather than
             // judged by its DecimalValue.
-            if (string.IsNullOrWhiteSpace(txtPointX.Text) || txtPointX.DecimalValue < 0 || txtPointX.DecimalValue > max1)
+            if (string.IsNullOrWhiteSpace(txtPointX.Text) || txtPointX.DecimalValue < 0 || txtPointX.DecimalValue > maxPointX)
             {
                 txtPointX.Focus();
-                return Tuple.Create(false, string.Format("X坐标为空或填写范围错误（范围[0-{0}]）", max1));
+                return Tuple.Create(false, string.Format("X坐标为空或填写范围错误（范围[0-{0}]）", maxPointX));
             }
 
-            if (string.IsNullOrWhiteSpace(txtPointY.Text) || txtPointY.DecimalValue < 0 || txtPointY.DecimalValue > max2)
+            if (string.IsNullOrWhiteSpace(txtPointY.Text) || txtPointY.DecimalValue < 0 || txtPointY.DecimalValue > maxPointY)
             {
                 txtPointY.Focus();
-                return Tuple.Create(false, string.Format("Y坐标为空或填写范围错误（范围[0-{0}]）", max2));
+                return Tuple.Create(false, string.Format("Y坐标为空或填写范围错误（范围[0-{0}]）", maxPointY));
             }
 
-            if (string.IsNullOrWhiteSpace(txtRowNum.Text) || txtRowNum.DecimalValue < 1 || txtRowNum.DecimalValue > maxz)
+            if (string.IsNullOrWhiteSpace(txtRowNum.Text) || txtRowNum.DecimalValue < 1 || txtRowNum.DecimalValue > maxRowNum)
             {
                 txtRowNum.Focus();
-                return Tuple.Create(false, string.Format("行数为空或填写范围错误（范围[1-{0}]）", maxz));
+                return Tuple.Create(false, string.Format("行数为空或填写范围错误（范围[1-{0}]）", maxRowNum));
             }
             return Tuple.Create(true, "");
         }
