@@ -565,8 +565,8 @@ namespace PELLABEX.Template.Settings
                     var rst = cbxFont.FindString(param.Font.Name());
                     cbxFont.SelectedIndex = rst < 0 ? 0 : rst;
 
-                    var rst2 = cbxShowType.FindString(param.ShowPictureType.Name());
-                    cbxShowType.SelectedIndex = rst2 < 0 ? 0 : rst2;
+                    var showTypeIndex = cbxShowType.FindString(param.ShowPictureType.Name());
+                    cbxShowType.SelectedIndex = showTypeIndex < 0 ? 0 : showTypeIndex;
                     txtColumns.Text = param.Columns.ToString();
                     txtRows.Text = param.Rows.ToString();
                     cbxHidePrice.Checked = param.HidePrice == 1;
@@ -577,10 +577,10 @@ namespace PELLABEX.Template.Settings
                     cbxShowPicture.Checked = param.ShowPicture == 1;
                     chkShowStock.Checked = param.ShowStock == 1;
                     cbxShowWeightBadge.Checked = param.ShowWeightBadge == 1;
-                    var rst3 = cmbSaleDetailsFont.FindString(param.SaleDetailFont.Name());
-                    cmbSaleDetailsFont.SelectedIndex = rst3 < 0 ? 0 : rst3;
-                    var rst5 = cmbWeightShowStyle.FindString(param.WeightStyleType.Name());
-                    cmbWeightShowStyle.SelectedIndex = rst5 < 0 ? 0 : rst5;
+                    var saleDetailsFontIndex = cmbSaleDetailsFont.FindString(param.SaleDetailFont.Name());
+                    cmbSaleDetailsFont.SelectedIndex = saleDetailsFontIndex < 0 ? 0 : saleDetailsFontIndex;
+                    var weightShowStyleIndex = cmbWeightShowStyle.FindString(param.WeightStyleType.Name());
+                    cmbWeightShowStyle.SelectedIndex = weightShowStyleIndex < 0 ? 0 : weightShowStyleIndex;
                     btnDownload.Visible = cbxShowPicture.Checked;
                     // If TryParse fails, option is the enum's default value, and its integer is
                     // used directly as the list index, because the list is filled from
