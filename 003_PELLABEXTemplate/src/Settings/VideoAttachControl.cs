@@ -121,20 +121,20 @@ namespace PELLABEX.Template.Settings
             string param = PELLABEX.Common.Global.Instance.GlobalConfigStringValue("VideoAttachDeviceParameter");
             if (!string.IsNullOrEmpty(param))
             {
-                var param1 = JsonUtils.Deserialize<VideoAttachParam>(param);
-                if (param1 != null)
+                var videoAttachParam = JsonUtils.Deserialize<VideoAttachParam>(param);
+                if (videoAttachParam != null)
                 {
                     // FindString matches by prefix. A stored name missing from the list falls back
                     // to the first model instead of leaving no selection.
-                    var index = cmbVideoAttachBrand.FindString(param1.Name.ToString());
+                    var index = cmbVideoAttachBrand.FindString(videoAttachParam.Name.ToString());
                     cmbVideoAttachBrand.SelectedIndex = index < 0 ? 0 : index;
-                    txtIp.Text = param1.IP;
-                    txtPointX.Text = param1.PointX;
-                    txtPointY.Text = param1.PointY;
-                    txtPort.Text = param1.Port;
-                    txtRowNum.Text = param1.RowNum;
+                    txtIp.Text = videoAttachParam.IP;
+                    txtPointX.Text = videoAttachParam.PointX;
+                    txtPointY.Text = videoAttachParam.PointY;
+                    txtPort.Text = videoAttachParam.Port;
+                    txtRowNum.Text = videoAttachParam.RowNum;
                     // SocketBinding is stored as 1 or 0. Any other value shows as unchecked.
-                    chkSocket.Checked = param1.SocketBinding == 1;
+                    chkSocket.Checked = videoAttachParam.SocketBinding == 1;
                 }
             }
         }
