@@ -253,7 +253,7 @@ namespace PELLABEX.Template.Purchase
                         }
                         this.UIControlSafeInvoke(() =>
                         {
-                            DialogForm.ShowAlert((IWin32Window)this, "操作提示", "加载采购退货单明细异常", MessageBoxButtons.OK);
+                            DialogForm.ShowAlert(this, "操作提示", "加载采购退货单明细异常", MessageBoxButtons.OK);
                         });
                     }
                     else
@@ -269,7 +269,7 @@ namespace PELLABEX.Template.Purchase
                             }
                             this.UIControlSafeInvoke(() =>
                             {
-                                DialogForm.ShowAlert((IWin32Window)this, "操作提示", string.Format("<{0}>{1}", res.Item2, res.Item3), MessageBoxButtons.OK);
+                                DialogForm.ShowAlert(this, "操作提示", string.Format("<{0}>{1}", res.Item2, res.Item3), MessageBoxButtons.OK);
                             });
                         }
                     }
