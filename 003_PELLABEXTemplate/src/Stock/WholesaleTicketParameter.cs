@@ -155,7 +155,7 @@ namespace PELLABEX.Template.Stock
         }
         private void OnAddTouchClick(object sender, TouchButtonXEventArgs e)
         {
-            CacheManager.ShowOtherItem<WholesaleAddParameter>((AbstractTabItem)this, MainMenuItem.批发出库).RefreshUi(ADUQEnum.添加, (WholesaleListResponse)null, model);
+            CacheManager.ShowOtherItem<WholesaleAddParameter>(this, MainMenuItem.批发出库).RefreshUi(ADUQEnum.添加, null, model);
         }
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
         {
@@ -527,7 +527,7 @@ namespace PELLABEX.Template.Stock
                             aduqEnum = ADUQEnum.修改;
                         }
 
-                        CacheManager.ShowOtherItem<WholesaleAddParameter>((AbstractTabItem)this, MainMenuItem.销售出库修改).RefreshUi(aduqEnum, ad, model);
+                        CacheManager.ShowOtherItem<WholesaleAddParameter>(this, MainMenuItem.销售出库修改).RefreshUi(aduqEnum, ad, model);
                     }
                 }
             }
