@@ -1588,13 +1588,13 @@ namespace PELLABEX.Template
                         {
                             if (!sc[i].Primary)
                             {
-                                ViceScreenForm form2 = new ViceScreenForm();
-                                form2.FormBorderStyle = FormBorderStyle.None;
-                                form2.StartPosition = FormStartPosition.Manual;
+                                ViceScreenForm viceScreenForm = new ViceScreenForm();
+                                viceScreenForm.FormBorderStyle = FormBorderStyle.None;
+                                viceScreenForm.StartPosition = FormStartPosition.Manual;
                                 Point point = new Point(sc[i].Bounds.Location.X, sc[i].Bounds.Location.Y);
-                                form2.Location = point;
-                                form2.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-                                form2.Show();
+                                viceScreenForm.Location = point;
+                                viceScreenForm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+                                viceScreenForm.Show();
                                 break;
                             }
                         }
