@@ -271,7 +271,7 @@ namespace PELLABEX.Template.Stock
         private void OnGridControlCellValueChanged(object sender, GridCellValueChangedEventArgs e)
         {
             GridRow row = e.GridCell.GridRow;
-            string cname = e.GridCell.GridColumn.Name as string;
+            string cname = e.GridCell.GridColumn.Name;
             if (cname == "receiveQuantity" || cname == "price")
             {
                 // Quantity and price are rounded to 3 decimals and written back into the cell.
@@ -731,7 +731,7 @@ namespace PELLABEX.Template.Stock
 
         private void OnCellValueChanged(object sender, GridCellValueChangedEventArgs e)
         {
-            string cname = e.GridCell.GridColumn.Name as string;
+            string cname = e.GridCell.GridColumn.Name;
             GridRow row = e.GridCell.GridRow;
             if (cname == "receiveQuantity" || cname == "price")
             {
