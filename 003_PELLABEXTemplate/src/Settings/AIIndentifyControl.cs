@@ -313,8 +313,7 @@ namespace PELLABEX.Template.Settings
                         for (var i = 0; i < tupleList.Count; i++)
                         {
                             var o = tupleList[i];
-                            var victem = new Tuple<string, string>(o.Item1, o.Item2);
-                            var matchRes = new Regex(@"[\u4e00-\u9fa5_a-zA-Z0-9.—]+").Matches(victem.Item1);
+                            var matchRes = new Regex(@"[\u4e00-\u9fa5_a-zA-Z0-9.—]+").Matches(o.Item1);
                             if (matchRes != null && matchRes.Count > 0)
                             {
                                 var s = string.Empty;
@@ -323,7 +322,7 @@ namespace PELLABEX.Template.Settings
                                     s += matchRes[j]?.ToString();
                                 }
 
-                                tupleList[i] = new Tuple<string, string>(s, victem.Item2);
+                                tupleList[i] = new Tuple<string, string>(s, o.Item2);
                             }
                         }
 
