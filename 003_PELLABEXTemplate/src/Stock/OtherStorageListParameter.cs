@@ -350,21 +350,21 @@ namespace PELLABEX.Template.Stock
                 if (lists != null)
                 {
                     var id = row.Cells["id"].Value as string;
-                    var lite = lists.Where(x => x.Id.Equals(id)).FirstOrDefault();
-                    if (lite != null)
+                    var ticket = lists.Where(x => x.Id.Equals(id)).FirstOrDefault();
+                    if (ticket != null)
                     {
                         // Editing in both directions opens the screen under the stock-out add menu
                         // item; the ticket type is passed separately through RefreshUi.
                         OtherStorageAddParameter next = CacheManager.ShowOtherItem<OtherStorageAddParameter>(this, MainMenuItem.StockReportPanel_OtherStorageOut_Add);
                         // Only tickets with status 0 (unreviewed) open in Update mode; any other
                         // status opens read-only in Query mode.
-                        if (lite.Status != 0)
+                        if (ticket.Status != 0)
                         {
-                            next.RefreshUi(ADUQEnum.Query, _ticketType, lite);
+                            next.RefreshUi(ADUQEnum.Query, _ticketType, ticket);
                         }
                         else
                         {
-                            next.RefreshUi(ADUQEnum.Update, _ticketType, lite);
+                            next.RefreshUi(ADUQEnum.Update, _ticketType, ticket);
                         }
                     }
                 }
@@ -397,12 +397,12 @@ namespace PELLABEX.Template.Stock
                 {
                     var id = row.Cells["id"].Value as string;
                     var no = row.Cells["no"].Value as string;
-                    var lite = lists.Where(x => x.Id.Equals(id)).FirstOrDefault();
-                    if (lite != null)
+                    var ticket = lists.Where(x => x.Id.Equals(id)).FirstOrDefault();
+                    if (ticket != null)
                     {
                         // Deleting is allowed only when status is 0; reviewed tickets stop here
                         // before any confirmation is asked for.
-                        if (lite.Status != 0)
+                        if (ticket.Status != 0)
                         {
                             this.ShowToastNotify(this, "只有新建状态的单据才可以删除");
                             return;
@@ -460,11 +460,11 @@ namespace PELLABEX.Template.Stock
                     {
                         var id = row.Cells["id"].Value as string;
                         var no = row.Cells["no"].Value as string;
-                        var lite = lists.Where(x => x.Id.Equals(id)).FirstOrDefault();
-                        if (lite != null)
+                        var ticket = lists.Where(x => x.Id.Equals(id)).FirstOrDefault();
+                        if (ticket != null)
                         {
                             // As with delete, only status 0 tickets can be reviewed.
-                            if (lite.Status != 0)
+                            if (ticket.Status != 0)
                             {
                                 this.ShowToastNotify(this, "只有新建状态的单据才可以审核");
                                 return;
