@@ -153,12 +153,12 @@ namespace PELLABEX.Template.Business
             {
                 // Each setting counts as enabled only when it equals "1". A missing setting falls
                 // back to "0".
-                var d = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_discount") ?? "0";
-                var df = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_discount_product") ?? "0";
-                var cb = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_bargin") ?? "0";
-                var lv = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_vip") ?? "0";
-                var lm = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_member") ?? "0";
-                var pr = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_promotion") ?? "0";
+                var allowForDiscount = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_discount") ?? "0";
+                var allowForDiscountProduct = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_discount_product") ?? "0";
+                var allowForBargain = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_bargin") ?? "0";
+                var allowForVip = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_vip") ?? "0";
+                var allowForMember = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_member") ?? "0";
+                var allowForPromotion = PELLABEX.Common.DataCacheManager.GetLineSalesSetting("allow_full_promotion_for_promotion") ?? "0";
                 var flag = false;
                 List<PromotionOrder> removes = new List<PromotionOrder>();
                 for (int i = 0; i < promotionOrderList.Count; i++)
@@ -178,22 +178,22 @@ namespace PELLABEX.Template.Business
                                     flag = true;
                                 else
                                 {
-                                    var pf = item.Promotions.FirstOrDefault();
-                                    if (pf != null)
+                                    var firstPromotion = item.Promotions.FirstOrDefault();
+                                    if (firstPromotion != null)
                                     {
-                                        switch (pf.PromotionType)
+                                        switch (firstPromotion.PromotionType)
                                         {
                                             case PromotionType.ProductDiscount://商品让价
-                                                flag = d == "1";
+                                                flag = allowForDiscount == "1";
                                                 break;
                                             case PromotionType.BuyGiftProduct://买赠促销
-                                                flag = cb == "1";
+                                                flag = allowForBargain == "1";
                                                 break;
                                             case PromotionType.MemberPromotion://会员促销
-                                                flag = lv == "1" || lm == "1";
+                                                flag = allowForVip == "1" || allowForMember == "1";
                                                 break;
                                             case PromotionType.OrderDiscount:
-                                                flag = pr == "1";
+                                                flag = allowForPromotion == "1";
                                                 break;
                                             default:
                                                 flag = true;
@@ -205,7 +205,7 @@ namespace PELLABEX.Template.Business
                                         // With allow_full_promotion_for_discount_product off,
                                         // every gift plan that has an item already promoted is
                                         // dropped, whatever the per-type settings say.
-                                        if (!flag || df == "0")
+                                        if (!flag || allowForDiscountProduct == "0")
                                         {
                                             removes.Add(promotionOrder);
                                         }
@@ -222,7 +222,7 @@ namespace PELLABEX.Template.Business
                             removes.Add(promotionOrder);
                     }
                     //将去除的促销单剔除
-                    if (!flag || df == "0")
+                    if (!flag || allowForDiscountProduct == "0")
                     {
                         var next = i + 1 < promotionOrderList.Count ? promotionOrderList[i + 1] : null;
                         removes.ForEach(x => promotionOrderList.Remove(x));
