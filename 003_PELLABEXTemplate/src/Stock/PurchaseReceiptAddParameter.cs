@@ -346,7 +346,7 @@ namespace PELLABEX.Template.Stock
                         txtDescription.Text = _ticket.Description;
                         lblSetDate.Text = string.Format(lblSetDate.Tag.ToString(), _ticket.SetDate);
                         // A status other than 1 shows the creation date in red.
-                        lblSetDate.ForeColor = _ticket.Status == 1 ? Color.Black : Color.Red;
+                        lblSetDate.ForeColor = _ticket.Status == (int)DoodStatusEnum.Audited ? Color.Black : Color.Red;
                         txtSn.Text = _ticket.Sn;
                         lblSetMan.Text = string.Format(lblSetMan.Tag.ToString(), _ticket.SetMan);
                         // Assigned after the supplier, so the stored deadline replaces any one
