@@ -602,10 +602,10 @@ namespace PELLABEX.Template.Stock
 
             try
             {
-                decimal r1 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), 4);
-                decimal r2 = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
+                decimal wholeNum1 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), 4);
+                decimal wholeNum2 = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
                 decimal jiedu = TryConvertUtil.ToDecimal(Math.Pow(10, pointlen), 4);
-                return r1 * r2 / jiedu;
+                return wholeNum1 * wholeNum2 / jiedu;
             }
             catch (Exception)
             {
