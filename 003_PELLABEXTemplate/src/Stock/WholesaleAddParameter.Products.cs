@@ -643,10 +643,10 @@ namespace PELLABEX.Template.Stock
             {
                 pointlen2 = 0;
             }
-            decimal nn = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), 4);
+            decimal scale = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), 4);
             // Rounding the scaled sum to a whole number removes any digits past the longer number
             // of decimal places.
-            return Math.Round(num1 * nn + num2 * nn) / nn;
+            return Math.Round(num1 * scale + num2 * scale) / scale;
         }
 
         /// <summary>
@@ -677,8 +677,8 @@ namespace PELLABEX.Template.Stock
             {
                 pointlen2 = 0;
             }
-            decimal nn = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), 4);
-            return Math.Round(num1 * nn - num2 * nn) / nn;
+            decimal scale = TryConvertUtil.ToDecimal(Math.Pow(10, Math.Max(pointlen1, pointlen2)), 4);
+            return Math.Round(num1 * scale - num2 * scale) / scale;
         }
     }
 }
