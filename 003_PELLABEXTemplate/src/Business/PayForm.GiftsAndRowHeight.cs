@@ -334,7 +334,7 @@ namespace PELLABEX.Template.Business
                         // This estimates characters per line as width divided by font size. For
                         // example, a width of 200 and a size of 9 give floor(22.2) = 22, so a
                         // 30-character name takes 2 lines.
-                        double size = Math.Floor((double)(sizeNeeded.Width / font.Size));
+                        double size = Math.Floor(sizeNeeded.Width / font.Size);
                         int number = (int)Math.Ceiling(displayName.Length / (size));
                         // A measured name always takes at least one line.
                         number = (number == 0 ? 1 : number);
