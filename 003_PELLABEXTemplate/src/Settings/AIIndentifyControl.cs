@@ -232,7 +232,7 @@ namespace PELLABEX.Template.Settings
                             int i = index;
                             ++index;
 
-                            decimal downloadCount = index >= count ? 100 : (decimal)index * d >= 100 ? 100 : d * index;
+                            decimal downloadCount = index >= count ? 100 : index * d >= 100 ? 100 : d * index;
                             this.UIControlSafeInvoke(() =>
                             {
                                 this.btnDownPic.Text = $"进度{downloadCount}%";
@@ -353,7 +353,7 @@ namespace PELLABEX.Template.Settings
                             int i = index;
                             ++index;
 
-                            decimal downloadCount = index >= count ? 100 : (decimal)index * d >= 100 ? 100 : d * index;
+                            decimal downloadCount = index >= count ? 100 : index * d >= 100 ? 100 : d * index;
                             this.UIControlSafeInvoke(() =>
                             {
                                 this.btnDownPic.Text = $"进度{downloadCount}%";
