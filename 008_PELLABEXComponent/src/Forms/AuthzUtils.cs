@@ -73,7 +73,7 @@ namespace PELLABEX.Component.Forms {
                                             , decimal expectFreeAmount = decimal.MaxValue
                                             , Worker worker = null) {
             var flag = true;
-            var flag1 = "权限校验成功";
+            var message = "权限校验成功";
 
             // The "CheckAuthz" hook is removed while the check runs. It is registered again only
             // on the direct path; on the dialog path it stays removed.
@@ -87,7 +87,7 @@ namespace PELLABEX.Component.Forms {
             }
             var hasPermission = true;
             if (flag && !hasPermission) {
-                flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                message = "您没有操作[" + keyCode.Name() + "]的权限!";
                 flag = false;
             }
             // With no worker given, the logged-in worker is checked against the limits.
@@ -120,7 +120,7 @@ namespace PELLABEX.Component.Forms {
                     #region 弹出授权窗口
 
                     flag = false;
-                    flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                    message = "您没有操作[" + keyCode.Name() + "]的权限!";
                     AuthDialogForm form = new AuthDialogForm(keyCode.Name());
                     form.ExpectValidate(keyCode, permissionCode, expectDiscountRate, expectFreeAmount);
 
@@ -152,7 +152,7 @@ namespace PELLABEX.Component.Forms {
 
                 #endregion
             }
-            return new Tuple<bool, string>(flag, flag1);
+            return new Tuple<bool, string>(flag, message);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace PELLABEX.Component.Forms {
                            , Action<Tuple<decimal, decimal, List<string>, Worker>> callback
                            , Action errback = null) {
             var flag = true;
-            var flag1 = "权限校验成功";
+            var message = "权限校验成功";
             if (sourceControl != null) {
                 if (sourceControl is BaseControl) {
                     (sourceControl as BaseControl).UnRegisterHook("CheckAuthz");
@@ -179,7 +179,7 @@ namespace PELLABEX.Component.Forms {
             }
             var hasAction = true;
             if (flag && !hasAction) {
-                flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                message = "您没有操作[" + keyCode.Name() + "]的权限!";
                 flag = false;
             }
             if (flag) {
@@ -230,7 +230,7 @@ namespace PELLABEX.Component.Forms {
 
                 #endregion
             }
-            return new Tuple<bool, string>(flag, flag1);
+            return new Tuple<bool, string>(flag, message);
         }
     }
 }
