@@ -388,9 +388,9 @@ namespace PELLABEX.Component
                 // character or dash counts 18 px and each matched ASCII digit, lowercase letter
                 // (uppercase too, since Match ignores case) or listed symbol counts 10 px. For
                 // example, four CJK characters and three digits give 4*18 + 3*10 = 102.
-                var matesA = Match("[\\u4e00-\\u9fa5——]+").Length*18;
-                var matesB = Match("[0-9a-z%&*()（）【】_+￥#\":“”~！^]+").Length * 10;
-                var index = matesA + matesB;
+                var cjkWidth = Match("[\\u4e00-\\u9fa5——]+").Length*18;
+                var otherWidth = Match("[0-9a-z%&*()（）【】_+￥#\":“”~！^]+").Length * 10;
+                var index = cjkWidth + otherWidth;
                 // Offsets under 100 are raised to 126, so a short or empty store text still puts
                 // the arrow at x = 126 rather than over the text. Characters matched by neither
                 // pattern (spaces, for one) add nothing to the estimate.
