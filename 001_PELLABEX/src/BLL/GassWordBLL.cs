@@ -318,8 +318,8 @@ namespace PELLABEX.BLL
         // found in the random string selected
         void UpdateString(int fPos, string updateStr)
         {
-            string str1;
-            string str2;
+            string prefix;
+            string suffix;
 
             // Inner positions splice the letter between a prefix and a suffix; the first and last
             // positions are handled below.
@@ -328,25 +328,25 @@ namespace PELLABEX.BLL
                 // Both branches take the same prefix, since Substring(0, 1) equals Substring(0,
                 // fPos) when fPos is 1.
                 if (fPos == 1)
-                    str1 = userString.Substring(0, 1);
+                    prefix = userString.Substring(0, 1);
                 else
-                    str1 = userString.Substring(0, fPos);
-                str2 = userString.Substring(fPos + 1, dataLength - (fPos + 1));
-                userString = str1 + updateStr + str2;
+                    prefix = userString.Substring(0, fPos);
+                suffix = userString.Substring(fPos + 1, dataLength - (fPos + 1));
+                userString = prefix + updateStr + suffix;
             }
 
             if (fPos == 0)
             {
-                str2 = userString.Substring(fPos + 1, dataLength - (fPos + 1));
-                userString = updateStr + str2;
+                suffix = userString.Substring(fPos + 1, dataLength - (fPos + 1));
+                userString = updateStr + suffix;
             }
 
             // For a one letter word, fPos 0 is also dataLength - 1, so both this block and the one
             // above run.
             if (fPos == (dataLength - 1))
             {
-                str1 = userString.Substring(0, (fPos));
-                userString = str1 + updateStr;
+                prefix = userString.Substring(0, (fPos));
+                userString = prefix + updateStr;
             }
         }
 
