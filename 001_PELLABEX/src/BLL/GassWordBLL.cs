@@ -353,8 +353,8 @@ namespace PELLABEX.BLL
         // This routine will be used to Initialize the unput string
         public void InitializeUserString()
         {
-            string char1 = "";
-            string char2 = "";
+            string lastLetter = "";
+            string firstLetter = "";
 
             userString = "";
             // Words shorter than two letters make this loop empty, and the Substring calls below
@@ -363,10 +363,10 @@ namespace PELLABEX.BLL
             {
                 userString = userString.Insert(i, "*");
             }
-            char1 = randomString.Substring((dataLength - 1), 1);
-            char2 = randomString.Substring(0, 1);
+            lastLetter = randomString.Substring((dataLength - 1), 1);
+            firstLetter = randomString.Substring(0, 1);
             // The first and last letters are shown from the start, so "apple" begins as "a***e".
-            userString = char2 + userString + char1;
+            userString = firstLetter + userString + lastLetter;
         }
 
         // This routine shows the user the string that hs been Discovered
