@@ -66,10 +66,10 @@ namespace PELLABEX.BLL
         /// <summary>
         /// Removal is by cashier name; the freed slot can be reused by a later Add.
         /// </summary>
-        public bool Delete(string goodsCode)
+        public bool Delete(string name)
         {
             bool r = false;
-            Cashier g = Load(goodsCode);
+            Cashier g = Load(name);
             if (g != null)
             {
                 for (int i = 0; i < 10; i++)
