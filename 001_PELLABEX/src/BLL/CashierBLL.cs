@@ -27,16 +27,16 @@ namespace PELLABEX.BLL
         /// <summary>
         /// Fails when the name is taken or all ten slots are filled.
         /// </summary>
-        public bool Add(Cashier g)
+        public bool Add(Cashier cashier)
         {
             bool r = false;
-            if (Load(g.Name) == null)
+            if (Load(cashier.Name) == null)
             {
                 for (int i = 0; i < 10;i++ )
                 {
                     if (cashierColleciton[i] == null)
                     {
-                        cashierColleciton[i] = g;
+                        cashierColleciton[i] = cashier;
                         r = true;
                         break;
                     }
@@ -48,16 +48,16 @@ namespace PELLABEX.BLL
         /// <summary>
         /// Copies gender and password onto the stored entry matched by name; true when one matched.
         /// </summary>
-        public bool Update(Cashier g)
+        public bool Update(Cashier cashier)
         {
             bool r = false;
             for (int i = 0; i < 10;i++ )
             {
                 Cashier c = cashierColleciton[i];
-                if (c != null && c.Name == g.Name)
+                if (c != null && c.Name == cashier.Name)
                 {
-                    c.Gender = g.Gender;
-                    c.Password = g.Password;
+                    c.Gender = cashier.Gender;
+                    c.Password = cashier.Password;
                     r = true;
                 }
             }
@@ -69,12 +69,12 @@ namespace PELLABEX.BLL
         public bool Delete(string name)
         {
             bool r = false;
-            Cashier g = Load(name);
-            if (g != null)
+            Cashier cashier = Load(name);
+            if (cashier != null)
             {
                 for (int i = 0; i < 10; i++)
                 {
-                    if (cashierColleciton[i] == g)
+                    if (cashierColleciton[i] == cashier)
                     {
                         cashierColleciton[i] = null;
                         break;
