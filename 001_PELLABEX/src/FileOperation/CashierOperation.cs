@@ -95,9 +95,9 @@ namespace PELLABEX.FileOperation
                         while (true)
                         {
                             string name = br.ReadString();
-                            string g = br.ReadString();
+                            string gender = br.ReadString();
                             string pwd = br.ReadString();
-                            Cashier item = new Cashier(name, g, pwd);
+                            Cashier item = new Cashier(name, gender, pwd);
                             list.Add(item);
                         }
                     }
