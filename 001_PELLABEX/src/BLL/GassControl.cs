@@ -35,8 +35,8 @@ namespace PELLABEX.BLL
         /// </summary>
         public static void Display()
         {
-            DateTime A;
-            A = Convert.ToDateTime(DateTime.Now.ToLongTimeString());
+            DateTime currentTime;
+            currentTime = Convert.ToDateTime(DateTime.Now.ToLongTimeString());
             // Zero is checked before drawing, so the program exits on the tick after 1 is shown,
             // about 300 seconds after start.
             if (Seconds == 0)
