@@ -24,10 +24,10 @@ namespace PELLABEX.FileOperation
             // file.
             using (FileStream fs = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.Read))
             {
-                using (StreamReader sw = new StreamReader(fs, Encoding.Default))
+                using (StreamReader sr = new StreamReader(fs, Encoding.Default))
                 {
                     string temp;
-                    while ((temp = sw.ReadLine()) != null)
+                    while ((temp = sr.ReadLine()) != null)
                     {
                         string[] info = temp.Split(':');
                         // Lines without exactly four fields, such as a field containing a colon,
