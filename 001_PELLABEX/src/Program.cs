@@ -353,15 +353,15 @@ namespace PELLABEX
             {
                 //获取当前版本
                 string[] vers = Application.ProductVersion.Split('.');
-                int tVers = 0;
-                int.TryParse(vers[0], out tVers);
+                int major = 0;
+                int.TryParse(vers[0], out major);
 
-                int tVer = 0;
-                int.TryParse(vers[1], out tVer);
+                int minor = 0;
+                int.TryParse(vers[1], out minor);
                 // Builds a decimal from the product version: major times 100 plus minor, with the
                 // third part as the fraction. Example: 1.2.3 becomes 102.3. The fourth part is
                 // ignored.
-                registryVersion = tVers * 100 + tVer;
+                registryVersion = major * 100 + minor;
                 if (vers.Length >= 3)
                 {
                     // A third part of 10 reads as .10 and compares equal to .1, so the check
