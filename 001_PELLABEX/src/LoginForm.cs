@@ -79,15 +79,15 @@ namespace PELLABEX
             this.loginControl.doubleBufferPanelX1.Visible = false;
         }
 
-        private StringBuilder bs=new StringBuilder();
+        private StringBuilder typedKeys=new StringBuilder();
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            bs.Append(keyData.ToString());
+            typedKeys.Append(keyData.ToString());
 
-            if (bs.ToString().Contains("SYSTEMSETKEYS"))
+            if (typedKeys.ToString().Contains("SYSTEMSETKEYS"))
             {
-                bs.Clear();
+                typedKeys.Clear();
                 SystemSetForm sf = new SystemSetForm();
                 sf.ShowDialog(this);
             }
