@@ -22,7 +22,7 @@ namespace PELLABEX.Payment.GzNongxin
         /// <returns></returns>
         public static Tuple<bool, string, GzNongxinPaymentResult> GzNongxinPayment(Dictionary<string, string> parameters, string url)
         {
-            Tuple<bool, string, GzNongxinPaymentResult> flag = null;
+            Tuple<bool, string, GzNongxinPaymentResult> result = null;
             string req = JsonUtils.Serialize(parameters);
             logger.Info("贵州农信支付(被扫)请求参数=======>" + req);
             StringBuilder sb = new StringBuilder("");
@@ -34,19 +34,19 @@ namespace PELLABEX.Payment.GzNongxin
                 string pay_status = gzNongxin.Pay_status;
                 if ("P".Equals(pay_status) || "S".Equals(pay_status) || "W".Equals(pay_status))
                 {
-                    flag = new Tuple<bool, string, GzNongxinPaymentResult>(true, gzNongxin.Msg?.ToString(), gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinPaymentResult>(true, gzNongxin.Msg?.ToString(), gzNongxin);
                 }
                 else if ("F".Equals(pay_status))
                 {
-                    flag = new Tuple<bool, string, GzNongxinPaymentResult>(false, "支付失败!" + gzNongxin.Msg?.ToString(), gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinPaymentResult>(false, "支付失败!" + gzNongxin.Msg?.ToString(), gzNongxin);
                 }
             }
             else
             {
-                flag = new Tuple<bool, string, GzNongxinPaymentResult>(false, gzNongxin.Msg?.ToString(), null);
+                result = new Tuple<bool, string, GzNongxinPaymentResult>(false, gzNongxin.Msg?.ToString(), null);
             }
 
-            return flag;
+            return result;
         }
         /// <summary>
         /// 贵州农信支付(主扫)
@@ -56,7 +56,7 @@ namespace PELLABEX.Payment.GzNongxin
         /// <returns></returns>
         public static Tuple<bool, string, GzNongxinPaymentResult> GzNongxinMainPayment(Dictionary<string, string> parameters, string url)
         {
-            Tuple<bool, string, GzNongxinPaymentResult> flag = null;
+            Tuple<bool, string, GzNongxinPaymentResult> result = null;
             string req = JsonUtils.Serialize(parameters);
             logger.Info("贵州农信支付(主扫)请求参数=======>" + req);
             StringBuilder sb = new StringBuilder("");
@@ -66,14 +66,14 @@ namespace PELLABEX.Payment.GzNongxin
 
             if ("0".Equals(gzNongxin.Code) && !string.IsNullOrEmpty(gzNongxin.PayUrl))
             {
-                flag = new Tuple<bool, string, GzNongxinPaymentResult>(true, gzNongxin.Msg?.ToString(), gzNongxin);
+                result = new Tuple<bool, string, GzNongxinPaymentResult>(true, gzNongxin.Msg?.ToString(), gzNongxin);
             }
             else
             {
-                flag = new Tuple<bool, string, GzNongxinPaymentResult>(false, gzNongxin.Msg?.ToString(), null);
+                result = new Tuple<bool, string, GzNongxinPaymentResult>(false, gzNongxin.Msg?.ToString(), null);
             }
 
-            return flag;
+            return result;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace PELLABEX.Payment.GzNongxin
         /// <returns></returns>
         public static Tuple<bool, string, GzNongxinQueryResult> GzNongxinQuery(Dictionary<string, string> parameters, string url)
         {
-            Tuple<bool, string, GzNongxinQueryResult> flag = null;
+            Tuple<bool, string, GzNongxinQueryResult> result = null;
             string req = JsonUtils.Serialize(parameters);
             logger.Info("贵州农信支付查询请求参数=======>" + req);
             StringBuilder sb = new StringBuilder("");
@@ -101,7 +101,7 @@ namespace PELLABEX.Payment.GzNongxin
                         gzNongxin.PayInfo = payInfo;
                     }
 
-                    flag = new Tuple<bool, string, GzNongxinQueryResult>(true, gzNongxin.Msg, gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinQueryResult>(true, gzNongxin.Msg, gzNongxin);
                 }
                 else if ("F".Equals(pay_status))
                 {
@@ -118,15 +118,15 @@ namespace PELLABEX.Payment.GzNongxin
                             orderStatusStr = gzNongxin.OrderStatus;
                             break;
                     }
-                    flag = new Tuple<bool, string, GzNongxinQueryResult>(false, "支付失败!" + orderStatusStr, gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinQueryResult>(false, "支付失败!" + orderStatusStr, gzNongxin);
                 }
             }
             else {
-                flag = new Tuple<bool, string, GzNongxinQueryResult>(false, gzNongxin.Code + gzNongxin.Msg, null);
+                result = new Tuple<bool, string, GzNongxinQueryResult>(false, gzNongxin.Code + gzNongxin.Msg, null);
             }
 
 
-            return flag;
+            return result;
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace PELLABEX.Payment.GzNongxin
         /// <returns></returns>
         public static Tuple<bool, string, GzNongxinRefundResult> GzNongxinRefund(Dictionary<string, string> parameters, string url)
         {
-            Tuple<bool, string, GzNongxinRefundResult> flag = null;
+            Tuple<bool, string, GzNongxinRefundResult> result = null;
             string req = JsonUtils.Serialize(parameters);
             logger.Info("贵州农信退款请求参数=======>" + req);
             StringBuilder sb = new StringBuilder("");
@@ -149,18 +149,18 @@ namespace PELLABEX.Payment.GzNongxin
             {
                 if ("S".Equals(gzNongxin.Refund_status) || "P".Equals(gzNongxin.Refund_status) || "W".Equals(gzNongxin.Refund_status))
                 {
-                    flag = new Tuple<bool, string, GzNongxinRefundResult>(true, gzNongxin.Refund_status + "退款成功!", gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinRefundResult>(true, gzNongxin.Refund_status + "退款成功!", gzNongxin);
                 }
                 else
                 {
-                    flag = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Refund_status + "退款失败!", gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Refund_status + "退款失败!", gzNongxin);
                 }
             }
             else {
-                flag = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Code + gzNongxin.Msg, null);
+                result = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Code + gzNongxin.Msg, null);
             }
 
-            return flag;
+            return result;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace PELLABEX.Payment.GzNongxin
         /// <returns></returns>
         public static Tuple<bool, string, GzNongxinRefundResult> GzNongxinRefundQuery(Dictionary<string, string> parameters, string url)
         {
-            Tuple<bool, string, GzNongxinRefundResult> flag = null;
+            Tuple<bool, string, GzNongxinRefundResult> result = null;
             logger.Info("贵州农信退款查询请求参数=======>" + JsonUtils.Serialize(parameters));
             var gzRespone = HttpWebUtils.SendHttpRequest(url + "/payment/api/refundQuery", parameters);
             GzNongxinRefundResult gzNongxin = JsonUtils.Deserialize<GzNongxinRefundResult>(gzRespone);
@@ -180,18 +180,18 @@ namespace PELLABEX.Payment.GzNongxin
             {
                 if ("S".Equals(gzNongxin.Refund_status) || "P".Equals(gzNongxin.Refund_status) || "W".Equals(gzNongxin.Refund_status))
                 {
-                    flag = new Tuple<bool, string, GzNongxinRefundResult>(true, gzNongxin.Refund_status + "退款查询成功!", gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinRefundResult>(true, gzNongxin.Refund_status + "退款查询成功!", gzNongxin);
                 }
                 else
                 {
-                    flag = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Refund_status + "退款查询失败!", gzNongxin);
+                    result = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Refund_status + "退款查询失败!", gzNongxin);
                 }
             }
             else {
-                flag = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Code + gzNongxin.Msg, null);
+                result = new Tuple<bool, string, GzNongxinRefundResult>(false, gzNongxin.Code + gzNongxin.Msg, null);
             }
 
-            return flag;
+            return result;
         }
     }
 }
