@@ -158,21 +158,21 @@ namespace PELLABEX.Component
                     _datePicker.Text = v.ToString();
                     // Going back seven days lands in last week, and the same Monday-to-Sunday rule
                     // then gives its bounds.
-                    var tIme = DateTime.Now.AddDays(-7);
-                    var lastWeekStartDate = GetWeekFirstDayMon(tIme);
+                    var weekAgo = DateTime.Now.AddDays(-7);
+                    var lastWeekStartDate = GetWeekFirstDayMon(weekAgo);
                     var lastWeekFirstDate = new DateTime(lastWeekStartDate.Year, lastWeekStartDate.Month, lastWeekStartDate.Day);
                     _datePicker.Start = lastWeekFirstDate;
-                    var lastWeekLastDate = GetWeekLastDaySun(tIme);
+                    var lastWeekLastDate = GetWeekLastDaySun(weekAgo);
                     var lastWeekEndDate = new DateTime(lastWeekLastDate.Year, lastWeekLastDate.Month, lastWeekLastDate.Day);
                     _datePicker.End = lastWeekEndDate;
                     _datePicker.PublishChanged();
                     break;
                 case NewQueryRangeType.本月:
                     _datePicker.Text = v.ToString();
-                    var tIme3 = DateTime.Now;
+                    var now = DateTime.Now;
                     // AddDays(1 - Day) moves to the 1st while keeping the month. For example, the
                     // 17th minus 16 days is the 1st.
-                    var monthStartDate = tIme3.AddDays(1 - tIme3.Day);
+                    var monthStartDate = now.AddDays(1 - now.Day);
                     var nowMonthFirstDate = new DateTime(monthStartDate.Year, monthStartDate.Month, monthStartDate.Day);
                     _datePicker.Start = nowMonthFirstDate;
                     // Adding one month to the 1st and subtracting a day gives the month's last day
@@ -187,8 +187,8 @@ namespace PELLABEX.Component
                     // AddMonths clamps the day to the target month, so 31 March becomes 29
                     // February 2024. The date stays inside last month before being moved to its
                     // first day.
-                    var tIme2 = DateTime.Now.AddMonths(-1);
-                    var lastMonthStartDate = tIme2.AddDays(1 - tIme2.Day);
+                    var monthAgo = DateTime.Now.AddMonths(-1);
+                    var lastMonthStartDate = monthAgo.AddDays(1 - monthAgo.Day);
                     var lastMonthFirstDate = new DateTime(lastMonthStartDate.Year, lastMonthStartDate.Month, lastMonthStartDate.Day);
                     _datePicker.Start = lastMonthFirstDate;
                     var lastMonthEndDate = lastMonthFirstDate.AddMonths(1).AddDays(-1);
