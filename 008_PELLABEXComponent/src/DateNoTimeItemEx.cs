@@ -133,11 +133,11 @@ namespace PELLABEX.Component
                     _datePicker.Text = v.ToString();
                     // This counts two days back from today, so every tap gives the same day
                     // whatever range was shown before.
-                    var p = DateTime.Now.AddDays(-2);
-                    var threeDaysAgoStartDate = new DateTime(p.Year, p.Month, p.Day);
-                    _datePicker.Start = threeDaysAgoStartDate;
-                    var threeDaysAgoEndDate = new DateTime(p.Year, p.Month, p.Day);
-                    _datePicker.End = threeDaysAgoEndDate;
+                    var dayBeforeYesterday = DateTime.Now.AddDays(-2);
+                    var dayBeforeYesterdayStartDate = new DateTime(dayBeforeYesterday.Year, dayBeforeYesterday.Month, dayBeforeYesterday.Day);
+                    _datePicker.Start = dayBeforeYesterdayStartDate;
+                    var dayBeforeYesterdayEndDate = new DateTime(dayBeforeYesterday.Year, dayBeforeYesterday.Month, dayBeforeYesterday.Day);
+                    _datePicker.End = dayBeforeYesterdayEndDate;
                     _datePicker.PublishChanged();
                     break;
                 case NewQueryRangeType.本周:
