@@ -125,10 +125,10 @@ namespace PELLABEX.Component
           break;
         case NewQueryRangeType.前天:
           _datePicker.Text = newType.ToString();
-          var yesterday1 = DateTime.Now.AddDays(-2);
-          var yStart1 = new DateTime(yesterday1.Year, yesterday1.Month, yesterday1.Day, 0, 0, 0);
+          var dayBeforeYesterday = DateTime.Now.AddDays(-2);
+          var yStart1 = new DateTime(dayBeforeYesterday.Year, dayBeforeYesterday.Month, dayBeforeYesterday.Day, 0, 0, 0);
           _datePicker.Start = yStart1;
-          var yEnd1 = new DateTime(yesterday1.Year, yesterday1.Month, yesterday1.Day, 23, 59, 59);
+          var yEnd1 = new DateTime(dayBeforeYesterday.Year, dayBeforeYesterday.Month, dayBeforeYesterday.Day, 23, 59, 59);
           _datePicker.End = yEnd1;
           _datePicker.PublishChanged();
           break;
