@@ -134,12 +134,12 @@ namespace PELLABEX.Component
           break;
         case NewQueryRangeType.本周:
           _datePicker.Text = newType.ToString();
-          var lastweek = DateTime.Now;
-          var monday = GetWeekFirstDayMon(lastweek);
+          var thisWeek = DateTime.Now;
+          var monday = GetWeekFirstDayMon(thisWeek);
           var wStart = new DateTime(monday.Year, monday.Month, monday.Day, 0, 0, 0);
 
           _datePicker.Start = wStart;
-          var sunday = GetWeekLastDaySun(lastweek);
+          var sunday = GetWeekLastDaySun(thisWeek);
           var wEnd = new DateTime(sunday.Year, sunday.Month, sunday.Day, 23, 59, 59);
           _datePicker.End = wEnd;
           _datePicker.PublishChanged();
@@ -159,9 +159,9 @@ namespace PELLABEX.Component
           break;
         case NewQueryRangeType.本月:
           _datePicker.Text = newType.ToString();
-          var lastmonth1 = DateTime.Now;
+          var thisMonth = DateTime.Now;
           // Steps back Day-1 days to reach the 1st of the month; e.g. the 17th subtracts 16.
-          var dt1 = lastmonth1.AddDays(1 - lastmonth1.Day);
+          var dt1 = thisMonth.AddDays(1 - thisMonth.Day);
           var mStart = new DateTime(dt1.Year, dt1.Month, dt1.Day, 0, 0, 0);
           _datePicker.Start = mStart;
           // Adding one month to the 1st and subtracting a day gives the month's last day whatever
