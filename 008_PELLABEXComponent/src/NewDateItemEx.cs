@@ -208,8 +208,7 @@ namespace PELLABEX.Component
 
       // Formatting to "yyyy-MM-dd" and parsing back drops the time of day, so the result is
       // midnight of that date.
-      var firstimes = Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周第一天的日期
-      return firstimes;
+      return Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周第一天的日期
     }
 
     /// <summary>
@@ -225,8 +224,7 @@ namespace PELLABEX.Component
       weeknow = (weeknow == 0 ? 7 : weeknow);
       var daydiff = (7 - weeknow);  //本周最后一天的时间(周日)
 
-      var lasttimes = Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周最后一天的日期
-      return lasttimes;
+      return Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周最后一天的日期
     }
 
 
