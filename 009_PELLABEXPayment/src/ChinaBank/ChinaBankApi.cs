@@ -43,8 +43,7 @@ namespace PELLABEX.Payment.ChinaBank
         {
             try
             {
-                var exists= File.Exists(Path.Combine("C:\\bmp", "libmpos.dll"));
-                return exists;
+                return File.Exists(Path.Combine("C:\\bmp", "libmpos.dll"));
             }
             catch (Exception ex)
             {
