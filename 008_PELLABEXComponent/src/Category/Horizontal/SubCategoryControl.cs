@@ -190,8 +190,7 @@ namespace PELLABEX.Component.Category.Horizontal
         /// <returns></returns>
         public ProductCategory GetMainSelectedCategory()
         {
-            ProductCategory result = null;
-            return result;
+            return null;
         }
 
         /// <summary>
