@@ -388,7 +388,7 @@ namespace PELLABEX.Component
                 if ((showStock || ShowOutOfStockFlag) && product.StockFlag == 1)
                 {
                     int imgHeight = 22;
-                    int imgWidth = (int)(Width - 2);
+                    int imgWidth = Width - 2;
                     Color _bgColor = SkinConfig.Instance.GetColor(Global.Instance.Theme, ThemeGroupEnum.Window, "right_product_stock_back_color");
                     using (var bitmap = new Bitmap(imgWidth, imgHeight, PixelFormat.Format32bppArgb))
                     {
