@@ -379,7 +379,7 @@ namespace PELLABEX.Component
                 // With an on-screen keyboard, Rows becomes the number of whole tiles that fit in
                 // the keyboard height, less one. For example, a keyboard 400 high with tiles 100
                 // high gives Rows = 3. Rows is at least 1.
-                Rows = (Int32)Math.Round((decimal)(keyBoardHeight - ItemHeight * 1M) / ItemHeight);
+                Rows = (Int32)Math.Round((keyBoardHeight - ItemHeight * 1M) / ItemHeight);
                 if (Rows <= 0)
                 {
                     Rows = 1;
