@@ -160,8 +160,8 @@ namespace PELLABEX.Component
             Point currentPointToScreen = target.PointToScreen(target.Location);
             // Centres the pad under the target: the 256-wide pad over a 100-wide field gives 128 -
             // 50 = 78, so the pad starts 78 pixels left of the field.
-            int deltaSubmitX = (this.Width / 2) - (target.Width / 2);
-            int keyX = currentPointToScreen.X - target.Location.X - deltaSubmitX;
+            int centerOffsetX = (this.Width / 2) - (target.Width / 2);
+            int keyX = currentPointToScreen.X - target.Location.X - centerOffsetX;
             int keyY = currentPointToScreen.Y - target.Location.Y + (target.Height);
             Rectangle bounds = Screen.GetBounds(this);
             // If the pad would run past the bottom of the screen it is moved up, so that it sits
