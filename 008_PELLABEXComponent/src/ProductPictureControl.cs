@@ -563,13 +563,13 @@ namespace PELLABEX.Component
                     var item = _itemList[i];
                     if (dt.Count > i)
                     {
-                        var s1 = dt[i];
+                        var product = dt[i];
                         item.Visible = true;
-                        item.Tag = s1;
+                        item.Tag = product;
 
                         item.PriceType = _priceType;
                         item.ShowOutOfStockFlag = ShowOutOfStockFlag;
-                        item.Init(s1, day, TileFont, showPriceType);
+                        item.Init(product, day, TileFont, showPriceType);
                         // The old picture is detached before the new one loads, so a tile with no
                         // photo file never shows the previous product's image.
                         if (item.ProductImage != null)
@@ -580,11 +580,11 @@ namespace PELLABEX.Component
                         }
                         if (item.Tag != null)
                         {
-                            var s2 = (ProductExt)item.Tag;
+                            var tagProduct = (ProductExt)item.Tag;
 
-                            if (s2 != null && !string.IsNullOrWhiteSpace(s2.StorageAddress))
+                            if (tagProduct != null && !string.IsNullOrWhiteSpace(tagProduct.StorageAddress))
                             {
-                                string storageAddress = s2.StorageAddress;
+                                string storageAddress = tagProduct.StorageAddress;
                                 string installFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images\\productImg");
                                 string fileName = string.Empty;
                                 // The file name is the part after the last '/'. With no '/' the
@@ -610,7 +610,7 @@ namespace PELLABEX.Component
                                                 // picture already on the tile is disposed first.
                                                 this.UIControlSafeInvoke(() =>
                                                 {
-                                                    if (!ReferenceEquals(item.Tag, s2))
+                                                    if (!ReferenceEquals(item.Tag, tagProduct))
                                                     {
                                                         img?.Dispose();
                                                         return;
