@@ -574,9 +574,9 @@ namespace PELLABEX.Component
                         // photo file never shows the previous product's image.
                         if (item.ProductImage != null)
                         {
-                            var value2 = item.ProductImage;
+                            var oldImage = item.ProductImage;
                             item.ProductImage = null;
-                            value2?.Dispose();
+                            oldImage?.Dispose();
                         }
                         if (item.Tag != null)
                         {
