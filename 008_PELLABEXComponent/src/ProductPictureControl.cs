@@ -555,7 +555,7 @@ namespace PELLABEX.Component
 
             try
             {
-                List<Task> taks = new List<Task>();
+                List<Task> tasks = new List<Task>();
                 for (int i = 0; i < _itemList.Count; i++)
                 {
                     Stopwatch wth2 = new Stopwatch();
@@ -600,7 +600,7 @@ namespace PELLABEX.Component
                                 {
                                     try
                                     {
-                                        taks.Add(Task.Run(() =>
+                                        tasks.Add(Task.Run(() =>
                                         {
                                             var path = targetFileName;
                                             Action<Image> loadImage = (img) =>
@@ -644,7 +644,7 @@ namespace PELLABEX.Component
                 }
                 // Task.WaitAny waits only until one load has finished. The rest complete later
                 // through UIControlSafeInvoke.
-                Task.WaitAny(taks.ToArray());
+                Task.WaitAny(tasks.ToArray());
             }
             catch (Exception ex)
             {
