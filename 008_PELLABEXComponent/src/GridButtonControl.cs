@@ -125,7 +125,7 @@ namespace PELLABEX.Component
 
                 // Each branch overwrites this text, and later switches in the same branch
                 // overwrite it again. Only the last assignment reaches the label.
-                string s = string.Empty;
+                string statusText = string.Empty;
 
                 #region 3.1.饿了么
                 ElemeOrder elemeOrder = _Row.Tag as ElemeOrder;
@@ -136,7 +136,7 @@ namespace PELLABEX.Component
 
                         #region 冻结单
                         case "pending":
-                            s = "未生效";
+                            statusText = "未生效";
                             RefreshOneUi("拒单", "拒单", true);
                             RefreshTwoUi("接单", "接单", true);
                             break;
@@ -144,14 +144,14 @@ namespace PELLABEX.Component
 
                         #region 未处理订单
                         case "unprocessed":
-                            s = "未处理";
+                            statusText = "未处理";
                             RefreshOneUi("拒单", "拒单", true);
                             RefreshTwoUi("接单", "接单", true);
                             break;
                         #endregion
                         #region 退单中
                         case "refunding":
-                            s = "退单中";
+                            statusText = "退单中";
                             RefreshOneUi("拒单", "拒单", false);
                             RefreshTwoUi("接单", "接单", false);
                             break;
@@ -159,7 +159,7 @@ namespace PELLABEX.Component
 
                         #region 已处理订单
                         case "valid":
-                            s = "已处理";
+                            statusText = "已处理";
                             RefreshOneUi("拒单", "拒单", false);
                             RefreshTwoUi("接单", "接单", false);
                             break;
@@ -167,7 +167,7 @@ namespace PELLABEX.Component
 
                         #region 无效订单
                         case "invalid":
-                            s = "无效单";
+                            statusText = "无效单";
                             RefreshOneUi("拒单", "拒单", false);
                             RefreshTwoUi("接单", "接单", false);
                             break;
@@ -175,12 +175,12 @@ namespace PELLABEX.Component
 
                         #region 已完成订单
                         case "settled":
-                            s = "已完成";
+                            statusText = "已完成";
                             RefreshOneUi("拒单", "拒单", false);
                             RefreshTwoUi("接单", "接单", false);
                             break;
                         #endregion
-                        default: s = "其他";
+                        default: statusText = "其他";
                             RefreshOneUi("拒单", "拒单", false);
                             RefreshTwoUi("接单", "接单", false);
                             break;
@@ -193,12 +193,12 @@ namespace PELLABEX.Component
                     switch (elemeOrder.RefundStatus)
                     {
                         case "applied":
-                            s = "申请退单";
+                            statusText = "申请退单";
                             RefreshOneUi("拒绝", "拒绝", true);
                             RefreshTwoUi("同意", "同意", true);
                             break;
                         case "successful":
-                            s = "已退单";
+                            statusText = "已退单";
                             RefreshOneUi("拒绝", "拒绝", false);
                             RefreshTwoUi("同意", "同意", false);
                             break;
@@ -213,7 +213,7 @@ namespace PELLABEX.Component
                     {
                         // This text is the default label for statuses that no case below replaces.
                         // It is the enum name, so it appears in that form, not as localized text.
-                        s = takeoutOrder.OrderStatus.Name();
+                        statusText = takeoutOrder.OrderStatus.Name();
 
                         // 颜色须重置
                         this.lblStatusDes.ForeColor = Color.Black;
@@ -249,7 +249,7 @@ namespace PELLABEX.Component
                                 }
                                 else
                                 {
-                                    s = "已接单";
+                                    statusText = "已接单";
                                     this.RefreshOneUi("发货", "发货", false);
                                     this.RefreshTwoUi("拒单", "拒单", false);
                                 }
@@ -281,7 +281,7 @@ namespace PELLABEX.Component
                             #region 退货
                             case TakeoutOrderReturnStatus.Ask:
                                 this.lblStatusDes.ForeColor = Color.Black;
-                                s = "退货申请";
+                                statusText = "退货申请";
                                 this.RefreshOneUi("同意", "同意", true);
                                 this.RefreshTwoUi("拒绝", "拒绝", true);
                                 break;
@@ -291,7 +291,7 @@ namespace PELLABEX.Component
                                 // enum member changes which branch runs.
                                 if (takeoutOrder.PostWay == PostWay.自提)
                                 {
-                                    s = "待退回";
+                                    statusText = "待退回";
                                     this.RefreshOneUi("确认", "确认", true);
                                     this.RefreshTwoUi("取消", "取消", false);
                                 }
@@ -299,7 +299,7 @@ namespace PELLABEX.Component
                                 #region 其他
                                 else
                                 {
-                                    s = "待退回";
+                                    statusText = "待退回";
                                     this.RefreshOneUi("确认", "确认", false);
                                     this.RefreshTwoUi("取消", "取消", false);
                                 }
@@ -313,7 +313,7 @@ namespace PELLABEX.Component
                                 if (takeoutOrder.PostWay == PostWay.快递)
                                 {
                                     this.lblStatusDes.ForeColor = Color.Black;
-                                    s = "已退回,待处理";
+                                    statusText = "已退回,待处理";
                                     this.RefreshOneUi("确认", "确认", true);
                                     this.RefreshTwoUi("取消", "取消", false);
                                 }
@@ -322,7 +322,7 @@ namespace PELLABEX.Component
                                     // This branch does not touch the buttons, so it keeps whatever
                                     // the order-status switch set.
                                     this.lblStatusDes.ForeColor = Color.Red;
-                                    s= takeoutOrder.ReturnStatus.Name();
+                                    statusText= takeoutOrder.ReturnStatus.Name();
                                 }
                                 
                                 break;
@@ -332,7 +332,7 @@ namespace PELLABEX.Component
                                 this.RefreshOneUi("确认", "确认", false);
                                 this.RefreshTwoUi("取消", "取消", false);
                                 this.lblStatusDes.ForeColor = Color.Red;
-                                s = takeoutOrder.ReturnStatus.Name();
+                                statusText = takeoutOrder.ReturnStatus.Name();
                                 break;
                             default:
                                 break;
@@ -347,7 +347,7 @@ namespace PELLABEX.Component
 
                         if (groupbyorder != null)
                         {
-                            s = groupbyorder.GroupOrderStatus.Name();
+                            statusText = groupbyorder.GroupOrderStatus.Name();
 
                             // 颜色须重置
                             this.lblStatusDes.ForeColor = Color.Black;
@@ -361,38 +361,38 @@ namespace PELLABEX.Component
                                     if (groupbyorder.PostWay == PostWay.外送 ||
                                         groupbyorder.PostWay == PostWay.跑腿)
                                     {
-                                        s = "";
+                                        statusText = "";
                                         this.RefreshOneUi("发货", "发货", true);
                                         this.RefreshTwoUi("拒单", "拒单", false);
                                     }
                                     else if (groupbyorder.PostWay == PostWay.自提)
                                     {
-                                        s = "";
+                                        statusText = "";
                                         this.RefreshOneUi("提货", "提货", true);
                                         this.RefreshTwoUi("拒单", "拒单", false);
                                     }
                                     break;
 
                                 case GroupbyOrderStatus.AlreadyDeliverd:
-                                    s = "已发货";
+                                    statusText = "已发货";
                                     this.RefreshOneUi("接单", "接单", false);
                                     this.RefreshTwoUi("拒单", "拒单", false);
                                     break;
 
                                 case GroupbyOrderStatus.Consigneed:
-                                    s = "已收货";
+                                    statusText = "已收货";
                                     this.RefreshOneUi("接单", "接单", false);
                                     this.RefreshTwoUi("拒单", "拒单", false);
                                     break;
 
                                 case GroupbyOrderStatus.Invalidate:
-                                    s = "";
+                                    statusText = "";
                                     this.RefreshOneUi("接单", "接单", false);
                                     this.RefreshTwoUi("拒单", "拒单", false);
                                     break;
 
                                 case GroupbyOrderStatus.Refund:
-                                    s = "已退款";
+                                    statusText = "已退款";
                                     this.RefreshOneUi("接单", "接单", false);
                                     this.RefreshTwoUi("拒单", "拒单", false);
                                     break;
@@ -405,7 +405,7 @@ namespace PELLABEX.Component
                             TakeoutPointOrder takeoutpointorder = _Row.Tag as TakeoutPointOrder;
                             if (takeoutpointorder != null)
                             {
-                                s = takeoutpointorder.OrderStatus.Name();
+                                statusText = takeoutpointorder.OrderStatus.Name();
 
                                 // 颜色须重置
                                 this.lblStatusDes.ForeColor = Color.Black;
@@ -415,19 +415,19 @@ namespace PELLABEX.Component
                                 switch (takeoutpointorder.OrderStatus)
                                 {
                                     case TakeoutOrderStatus.ACCEPTED:
-                                        s = "";
+                                        statusText = "";
                                         RefreshOneUi("发货", "发货", true);
                                         RefreshTwoUi("拒单", "拒单", false);
                                         break;
 
                                     case TakeoutOrderStatus.COMPLETED:
-                                        s = "已完成";
+                                        statusText = "已完成";
                                         RefreshOneUi("接单", "接单", false);
                                         RefreshTwoUi("拒单", "拒单", false);
                                         break;
 
                                     case TakeoutOrderStatus.READYOFGOODS:
-                                        s = "";
+                                        statusText = "";
                                         RefreshOneUi("提货", "提货", true);
                                         RefreshTwoUi("拒单", "拒单", false);
                                         break;
@@ -444,14 +444,14 @@ namespace PELLABEX.Component
                                     {
                                         #region 已提交
                                         case (int)MeiTuanOrderStatus.BeCommit:
-                                            s = "已提交";
+                                            statusText = "已提交";
                                             RefreshOneUi("拒单", "拒单", false);
                                             RefreshTwoUi("接单", "接单", false);
                                             break;
                                         #endregion
                                         #region 免支付未生效
                                         case (int)MeiTuanOrderStatus.BeNoStatus:
-                                            s = "未生效";
+                                            statusText = "未生效";
                                             // In these cases the second button is set before the
                                             // first. Each slot keeps its own key no matter which
                                             // call runs first.
@@ -461,48 +461,48 @@ namespace PELLABEX.Component
                                         #endregion
                                         #region 生效待接单
                                         case (int)MeiTuanOrderStatus.BeAccept:
-                                            s = "待接单";
+                                            statusText = "待接单";
                                             RefreshTwoUi("拒单", "拒单", true);
                                             RefreshOneUi("接单", "接单", true);
                                             break;
                                         #endregion
                                         #region 已接单
                                         case (int)MeiTuanOrderStatus.BeAcceptAndNoFinish:
-                                            s = "已接单";
+                                            statusText = "已接单";
                                             RefreshOneUi("出餐", "出餐", false);
                                             RefreshTwoUi("出餐", "出餐", false);
                                             break;
                                         #endregion
                                         #region 已配送
                                         case (int)MeiTuanOrderStatus.BeDispatch:
-                                            s = "已配送";
+                                            statusText = "已配送";
                                             RefreshOneUi("拒单", "拒单", false);
                                             RefreshTwoUi("接单", "接单", false);
                                             break;
                                         #endregion
                                         #region 已送达
                                         case (int)MeiTuanOrderStatus.BeReceive:
-                                            s = "已送达";
+                                            statusText = "已送达";
                                             RefreshOneUi("拒单", "拒单", false);
                                             RefreshTwoUi("接单", "接单", false);
                                             break;
                                         #endregion
                                         #region 订单完成
                                         case (int)MeiTuanOrderStatus.BeFinish:
-                                            s = "已完成";
+                                            statusText = "已完成";
                                             RefreshOneUi("出餐", "出餐", false);
                                             RefreshTwoUi("出餐", "出餐", false);
                                             break;
                                         #endregion
                                         #region 订单取消
                                         case (int)MeiTuanOrderStatus.BeCancel:
-                                            s = "已取消";
+                                            statusText = "已取消";
                                             RefreshOneUi("拒单", "拒单", false);
                                             RefreshTwoUi("接单", "接单", false);
                                             break;
                                         #endregion
                                         default:
-                                            s = "其他";
+                                            statusText = "其他";
                                             RefreshOneUi("拒单", "拒单", false);
                                             RefreshTwoUi("接单", "接单", false);
                                             break;
@@ -516,7 +516,7 @@ namespace PELLABEX.Component
                                         {
                                             case MeituanRefundStatus.Noapplies:
                                             case MeituanRefundStatus.Applied:
-                                                s = "申请退单";
+                                                statusText = "申请退单";
                                                 RefreshTwoUi("拒绝", "拒绝", true);
                                                 RefreshOneUi("同意", "同意", true);
                                                 break;
@@ -532,7 +532,7 @@ namespace PELLABEX.Component
                 #endregion
 
                 #region 设置状态文本
-                this.lblStatusDes.Text = s;
+                this.lblStatusDes.Text = statusText;
 
                 // With both buttons hidden, the label is moved to the horizontal centre of the
                 // control. For example, a width of 222 and a label width of 66 give X = 78.
