@@ -245,8 +245,8 @@ namespace PELLABEX.Component
             }
             // Only 正功能 modules, in ascending OrderNo. List.Sort is not stable, so modules with
             // equal OrderNo may swap.
-            var list2 = _dataSource.FindAll(x => x.Area.Names(ModuleArea.正功能));
-            list2.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
+            var modules = _dataSource.FindAll(x => x.Area.Names(ModuleArea.正功能));
+            modules.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
 
             int cnt = 1;
             // Uses the primary screen's height, not the screen the form is on.
@@ -258,26 +258,26 @@ namespace PELLABEX.Component
             // With the default count of 10 on a screen 800 px or taller, modules 1 to 9 are left
             // out and this panel starts at the tenth. After a resize the skip follows the
             // recounted value, and a result of zero or less skips nothing.
-            list2 = list2.Skip(ShortcutMaxCount - cnt).ToList();
+            modules = modules.Skip(ShortcutMaxCount - cnt).ToList();
             // Runs after the skip, so hiding the AI tiles never changes which modules are skipped.
             // They are matched by Name, not Alias.
             if (!Global.Instance.GlobalConfigBoolValue("aiIndentifyenabled"))
             {
-                list2.RemoveAll(x => x.Name == "AI识别" || x.Name == "AI学习");
+                modules.RemoveAll(x => x.Name == "AI识别" || x.Name == "AI学习");
             }
             // With more modules left than tiles fit, a 更多 tile takes the last slot. Example: 12
             // left and ShortcutMaxCount 10 gives 9 real tiles, then 更多, and the other 3 are not
             // shown.
-            if (ShortcutMaxCount > 0 && list2.Count > ShortcutMaxCount)
+            if (ShortcutMaxCount > 0 && modules.Count > ShortcutMaxCount)
             {
                 //保留前9个
                 var m = BuildNewModule(ModuleKeyCode.支付, "更多", null, null, ShortcutMaxCount);
                 // The inserted module's KeyCode is 支付, so a click on 更多 reaches the host with that
                 // key code and with OrderNo equal to ShortcutMaxCount.
-                list2.Insert(ShortcutMaxCount - 1, m);
+                modules.Insert(ShortcutMaxCount - 1, m);
             }
             int num = 0;
-            foreach (var item in list2)
+            foreach (var item in modules)
             {
                 num++;
                 if (num > ShortcutMaxCount)
