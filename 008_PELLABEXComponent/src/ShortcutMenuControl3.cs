@@ -426,18 +426,18 @@ namespace PELLABEX.Component
             }
             // The area filter runs after the extra module is added, so that module is kept only if
             // its Area is 支付方式.
-            var list2 = datasource.FindAll(x => x.Area.Names(ModuleArea.支付方式));
+            var payModules = datasource.FindAll(x => x.Area.Names(ModuleArea.支付方式));
             // With no pay modules the show_paymode_enable setting is saved as "0" and no tile is
             // built.
-            if (list2.Count == 0)
+            if (payModules.Count == 0)
             {
                 ConfigUtils.SaveConfig("cashier_parameter_high", "show_paymode_enable", "0");
                 return;
             }
 
-            list2.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
+            payModules.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             int num = 0;
-            foreach (var item in list2)
+            foreach (var item in payModules)
             {
                 num++;
                 // Only the first PayModeMaxCount pay modes by OrderNo get tiles.
