@@ -451,8 +451,8 @@ namespace PELLABEX.Component
 
                     // Limit 98 leaves the remaining 2 percent for the finish tick.
                     SetPg(98);
-                    long d1 = downTime.ElapsedMilliseconds;
-                    LOGGER.Info("下载完成，耗时<{0}>", d1);
+                    long downloadMs = downTime.ElapsedMilliseconds;
+                    LOGGER.Info("下载完成，耗时<{0}>", downloadMs);
                     downTime.Restart();
                     // With no errors this writes all cached data. With errors it waits 3 seconds
                     // and asks for a retry, or gives up after three retries.
@@ -490,12 +490,12 @@ namespace PELLABEX.Component
                                 LOGGER.Info("本地数据版本已更新");
                             }
 
-                            long d2 = downTime.ElapsedMilliseconds;
-                            LOGGER.Info("保存完成，耗时<{0}>", d2);
+                            long saveMs = downTime.ElapsedMilliseconds;
+                            LOGGER.Info("保存完成，耗时<{0}>", saveMs);
 
                             // Total seconds for download plus save. For example, 4200 ms and 1300
                             // ms give 5.5 seconds.
-                            ShowMsg(string.Format("下载完成，共耗时：{0}秒", ((d1 + d2) / 1000.0)));
+                            ShowMsg(string.Format("下载完成，共耗时：{0}秒", ((downloadMs + saveMs) / 1000.0)));
                             isFinished = true;
                         }
                     }
