@@ -456,10 +456,10 @@ namespace PELLABEX.Component
                     downTime.Restart();
                     // With no errors this writes all cached data. With errors it waits 3 seconds
                     // and asks for a retry, or gives up after three retries.
-                    var r1 = EndDownload();
+                    var endResult = EndDownload();
 
                     //完成下载，退出
-                    if (r1.Item2)
+                    if (endResult.Item2)
                     {
                         isDownloading = false;
                         return;
@@ -470,7 +470,7 @@ namespace PELLABEX.Component
                         // failed. An entry is forced into downloadError so the finish tick shows
                         // the failure dialog even when the download itself succeeded and only
                         // saving failed.
-                        if (r1.Item1)
+                        if (endResult.Item1)
                         {
                             LOGGER.Info("下载失败");
                             AddDownloadError("下载失败", new DownloadNotify());
