@@ -502,7 +502,7 @@ namespace PELLABEX.Component.Forms
                         {
                             // In weighed mode, only rows with WeightFlag equal to 1 are kept.
                             // Otherwise weight plays no part.
-                            if (this.weightFlag && p.WeightFlag != 1)
+                            if (this.weightFlag && p.WeightFlag != (int)WeightProductStaus.Weigh)
                             {
                                 return false;
                             }
