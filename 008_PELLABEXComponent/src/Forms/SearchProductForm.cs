@@ -280,7 +280,7 @@ namespace PELLABEX.Component.Forms
                     if (OrderUtils.Instance.GetProductSetting()?.ShowWeight == 1)
                     {
                         //筛选称重商品
-                        listPros = listPros?.FindAll(x => x.WeightFlag == 1);
+                        listPros = listPros?.FindAll(x => x.WeightFlag == (int)WeightProductStaus.Weigh);
                     }
 
                     //分页展示
