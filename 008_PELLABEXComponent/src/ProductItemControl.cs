@@ -253,7 +253,7 @@ namespace PELLABEX.Component
                     //是否斤
                     if (showUsejin)
                     {
-                        if (showUsejin && product.WeightFlag == 1 && product.WeightWay == 1)
+                        if (showUsejin && product.WeightFlag == (int)WeightProductStaus.Weigh && product.WeightWay == 1)
                         {
                             displayPrice = (displayPrice / 2).ToRound();
                         }
@@ -282,7 +282,7 @@ namespace PELLABEX.Component
                     {
                         if (showUnit && !string.IsNullOrEmpty(unitName))
                         {
-                            if (showUsejin && product.WeightFlag == 1 && product.WeightWay == 1)
+                            if (showUsejin && product.WeightFlag == (int)WeightProductStaus.Weigh && product.WeightWay == 1)
                             {
                                 unitName = "市斤";
                             }
@@ -338,7 +338,7 @@ namespace PELLABEX.Component
 
                     // The scanned amount badge needs a positive Amount, the aiShowAmount setting
                     // at "1" and a weighed product.
-                    if (Amount > 0 && Global.Instance.GlobalConfigStringValue("aiShowAmount", "0") == "1" && product.WeightFlag == 1)
+                    if (Amount > 0 && Global.Instance.GlobalConfigStringValue("aiShowAmount", "0") == "1" && product.WeightFlag == (int)WeightProductStaus.Weigh)
                     {
                         #region 识别物品金额
                         if (Amount > 0)
@@ -421,7 +421,7 @@ namespace PELLABEX.Component
                 createTime = createTime.AddDays(_newProductDay);
                 bool isNow = createTime.CompareTo(DateTime.Now) >= 0;
                 bool isPromotion = product.PromotionNow;
-                bool isWeight = product.WeightFlag == 1 && showWeightBadge;
+                bool isWeight = product.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge;
 
                 // Anti-aliasing is only needed for the badge shapes; the earlier mode is put back
                 // afterwards.
