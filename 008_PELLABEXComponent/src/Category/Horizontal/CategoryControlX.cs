@@ -161,7 +161,7 @@ namespace PELLABEX.Component.Category.Horizontal
             {
                 // With the weighing style on, only products with WeightFlag 1 keep a category
                 // visible.
-                products = products.FindAll(x => x.WeightFlag == 1);
+                products = products.FindAll(x => x.WeightFlag == (int)WeightProductStaus.Weigh);
             }
             // A null or empty list leaves nothing to filter, and nothing is removed.
             if (categoryList != null && categoryList.Count > 0)
