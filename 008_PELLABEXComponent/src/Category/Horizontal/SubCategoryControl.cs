@@ -146,7 +146,7 @@ namespace PELLABEX.Component.Category.Horizontal
             // Categories holding no weighed products then drop out.
             if (ShowWeight()) // 勾选了 "Show weight-needed products only"
             {
-                haveProductCategory = haveProductCategory.FindAll(x => x.WeightFlag == 1);
+                haveProductCategory = haveProductCategory.FindAll(x => x.WeightFlag == (int)WeightProductStaus.Weigh);
             }
 
             if (categoryList != null && categoryList.Count > 0)
