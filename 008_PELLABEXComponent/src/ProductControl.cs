@@ -685,7 +685,7 @@ namespace PELLABEX.Component
             {
                 // For items weighed in the first weight mode, a per-kilogram price is halved to a
                 // per-jin price when jin display is on; e.g. 12.00 becomes 6.00.
-                if (showUsejin && tempProduct.WeightFlag == 1 && tempProduct.WeightWay == 1)
+                if (showUsejin && tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && tempProduct.WeightWay == 1)
                 {
                     choosePrice = choosePrice / 2M;
                     choosePrice = DecimalUtils.ToRound(choosePrice);
@@ -709,7 +709,7 @@ namespace PELLABEX.Component
             var unitName = ObjectUtils.DeepCloneByEmit(tempProduct.UnitName);
             if (showUnit && !string.IsNullOrEmpty(unitName))
             {
-                if (showUsejin && tempProduct.WeightFlag == 1 && tempProduct.WeightWay == 1)
+                if (showUsejin && tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && tempProduct.WeightWay == 1)
                 {
                     unitName = "市斤";
                 }
@@ -829,22 +829,22 @@ namespace PELLABEX.Component
                 {
                     if (tempProduct.PromotionNow)
                     {
-                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _newPromotionZhongImage : _newPromotionImage;
+                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _newPromotionZhongImage : _newPromotionImage;
                     }
                     else
                     {
-                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _newZhongImage : _newImage;
+                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _newZhongImage : _newImage;
                     }
                 }
                 else
                 {
                     if (tempProduct.PromotionNow)
                     {
-                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _promotionZhongImage : _promotionImage;
+                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _promotionZhongImage : _promotionImage;
                     }
                     else
                     {
-                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _zhongImage : _blackImage;
+                        container.BackgroundStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _zhongImage : _blackImage;
                     }
                 }
             }
@@ -859,22 +859,22 @@ namespace PELLABEX.Component
                 {
                     if (tempProduct.PromotionNow)
                     {
-                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _newPromotionZhongImage : _newPromotionImage;
+                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _newPromotionZhongImage : _newPromotionImage;
                     }
                     else
                     {
-                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _newZhongImage : _newImage;
+                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _newZhongImage : _newImage;
                     }
                 }
                 else
                 {
                     if (tempProduct.PromotionNow)
                     {
-                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _promotionZhongImage : _promotionImage;
+                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _promotionZhongImage : _promotionImage;
                     }
                     else
                     {
-                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == 1 && showWeightBadge ? _zhongImage : _blackImage;
+                        productNameItem.TileStyle.BackgroundImage = tempProduct.WeightFlag == (int)WeightProductStaus.Weigh && showWeightBadge ? _zhongImage : _blackImage;
                     }
                 }
             }
