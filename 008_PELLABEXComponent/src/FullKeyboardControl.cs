@@ -250,17 +250,17 @@ namespace PELLABEX.Component
             base.OnVisibleChanged(e);
             // The layout follows the system Caps Lock state each time visibility changes. IsCaps
             // can only force uppercase; when it is false, Caps Lock decides.
-            bool flag = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CapsLock);
+            bool upperCase = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CapsLock);
             if (IsCaps)
             {
-                if (!flag)
+                if (!upperCase)
                 {
                     InputSimulatorUtils.SetState(InputSimulatorUtils.VirtualKeys.CapsLock, true);
                 }
-                flag = IsCaps;
+                upperCase = IsCaps;
             }
 
-            if(flag)
+            if(upperCase)
             {
                 // Index 1 is upperLinear and 0 is linear, in the order CreateFullKeyboard adds
                 // them.
