@@ -389,12 +389,12 @@ namespace PELLABEX.Component
         {
             base.OnVisibleChanged(e);
 
-            var tmp = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CAPITAL);
+            var upperCase = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CAPITAL);
             // IsCaps true forces the upper-case layout. When it is false, the system caps lock
             // state decides.
             if (IsCaps)
-                tmp = IsCaps;
-            this.Keyboard.CurrentLayoutIndex = (tmp ? 1 : 0);
+                upperCase = IsCaps;
+            this.Keyboard.CurrentLayoutIndex = (upperCase ? 1 : 0);
         }
     }
 }
