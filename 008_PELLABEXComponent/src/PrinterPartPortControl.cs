@@ -392,11 +392,11 @@ namespace PELLABEX.Component
             {
                 // FindString takes the first item that starts with the text, ignoring case, rather
                 // than an exact match.
-                int num = this.cbxCom.FindString(value);
+                int index = this.cbxCom.FindString(value);
                 if (this.cbxCom.Items.Count > 0)
                 {
                     // A value not in the list selects the first entry.
-                    this.cbxCom.SelectedIndex = (num < 0) ? 0 : num;
+                    this.cbxCom.SelectedIndex = (index < 0) ? 0 : index;
                     this.cbxCom.Invalidate();
                 }
             }
@@ -412,10 +412,10 @@ namespace PELLABEX.Component
             }
             set
             {
-                int num = this.cbxBaudRate.FindString(value.ToString());
+                int index = this.cbxBaudRate.FindString(value.ToString());
                 if (this.cbxBaudRate.Items.Count > 0)
                 {
-                    this.cbxBaudRate.SelectedIndex = (num < 0) ? 0 : num;
+                    this.cbxBaudRate.SelectedIndex = (index < 0) ? 0 : index;
                     this.cbxBaudRate.Invalidate();
                 }
             }
@@ -429,10 +429,10 @@ namespace PELLABEX.Component
             }
             set
             {
-                int num = this.cbxLpt.FindString(value);
+                int index = this.cbxLpt.FindString(value);
                 if (this.cbxLpt.Items.Count > 0)
                 {
-                    this.cbxLpt.SelectedIndex = (num < 0) ? 0 : num;
+                    this.cbxLpt.SelectedIndex = (index < 0) ? 0 : index;
                     this.cbxLpt.Invalidate();
                 }
             }
@@ -446,13 +446,13 @@ namespace PELLABEX.Component
             }
             set
             {
-                int num = this.cbxDriver.FindString(value);
+                int index = this.cbxDriver.FindString(value);
                 if (this.cbxDriver.Items.Count > 0)
                 {
                     // FindString gives -1 for an unknown driver name, and that index clears the
                     // selection instead of falling back to the first entry, so Driver then reads
                     // null.
-                    this.cbxDriver.SelectedIndex = num;
+                    this.cbxDriver.SelectedIndex = index;
                     this.cbxDriver.Invalidate();
                 }
             }
