@@ -395,26 +395,26 @@ namespace PELLABEX.Component
                 }
             }
             member.CreditAmount = txtCreditAmount.DecimalValue;
-            var objc = lblSalesClerk.Tag;
-            if (objc != null)
+            var salesClerkTag = lblSalesClerk.Tag;
+            if (salesClerkTag != null)
             {
-                var worker = objc as Worker;
+                var worker = salesClerkTag as Worker;
                 if (worker != null)
                 {
                     member.SalesClerk = worker.No;
                 }
             }
-            var objcx = lblReferMember.Tag;
-            if (objcx != null)
+            var referMemberTag = lblReferMember.Tag;
+            if (referMemberTag != null)
             {
-                var referMember = objcx as Member;
+                var referMember = referMemberTag as Member;
                 if (referMember != null)
                 {
                     member.ReferMemberId = referMember.Id;
                 }
-                else if (objcx is string)
+                else if (referMemberTag is string)
                 {
-                    member.ReferMemberId = (string)objcx;
+                    member.ReferMemberId = (string)referMemberTag;
                 }
             }
             member.CryTypeNo = cbxCryTypeNo.SelectedValue as string;
