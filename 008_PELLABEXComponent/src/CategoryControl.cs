@@ -123,12 +123,12 @@ namespace PELLABEX.Component
     private void SelectProductCategory(List<ProductCategory> categoryList)
     {
       var removeCate = new List<ProductCategory>();
-      var productss = OrderUtils.GetPosCanSaleProduct(true);
+      var products = OrderUtils.GetPosCanSaleProduct(true);
       if (this.ShowWeight())
       {
         // When the product style setting asks to show weighed goods only, categories with no
         // weighed product are dropped as well.
-        productss = productss.FindAll(x => x.WeightFlag == (int)WeightProductStaus.Weigh);
+        products = products.FindAll(x => x.WeightFlag == (int)WeightProductStaus.Weigh);
       }
 
       if (categoryList != null && categoryList.Count > 0)
@@ -137,7 +137,7 @@ namespace PELLABEX.Component
         {
           // A category is kept only if some sellable product's CategoryPath contains its Id, as a
           // plain substring test, so an Id that occurs inside a longer Id also counts as a match.
-          if (!productss.Exists(x => x.CategoryPath.Contains(cate.Id)))
+          if (!products.Exists(x => x.CategoryPath.Contains(cate.Id)))
           {
             removeCate.Add(cate);
           }
