@@ -92,7 +92,7 @@ namespace PELLABEX.Component
         private ConcurrentDictionary<string, DownloadNotify> downloadSuccess;
 
         //sqlite
-        private List<DataVersion> lv;
+        private List<DataVersion> localVersions;
 
         //下载完成回调
         private Action _action;
@@ -614,10 +614,10 @@ namespace PELLABEX.Component
                     //加载本地的数据版本
                     using (var db = Global.Instance.OpenDataBase)
                     {
-                        // Stored in the field lv so that DownloadMember can later send the local
-                        // member version. In full mode lv keeps whatever an earlier incremental
+                        // Stored in the field localVersions so that DownloadMember can later send the local
+                        // member version. In full mode localVersions keeps whatever an earlier incremental
                         // comparison loaded.
-                        lv = db.Fetch<DataVersion>();
+                        localVersions = db.Fetch<DataVersion>();
                     }
 
                     if (sv != null)
@@ -641,12 +641,12 @@ namespace PELLABEX.Component
                             {
 
                                 //应用内是否包含版本记录
-                                if (lv != null)
+                                if (localVersions != null)
                                 {
                                     // No early exit, so every local row is checked. Duplicate
                                     // local rows for one type are harmless, because any one exact
                                     // match clears the flag.
-                                    foreach (var version in lv)
+                                    foreach (var version in localVersions)
                                     {
                                         //如果该数据类型的版本已经下载到本地，则不用下载
                                         //只下载数据的版本与本地不一致的数据
@@ -3625,7 +3625,7 @@ namespace PELLABEX.Component
 
         /// <summary>
         /// Sends the local member version so the server can return only the changes since that
-        /// version. Uses pages of 1000 rather than 2000. lv is the list loaded by the last
+        /// version. Uses pages of 1000 rather than 2000. localVersions is the list loaded by the last
         /// incremental CompareDataVersion.
         /// </summary>
         private void DownloadMember(DownloadCacheName type)
@@ -3633,7 +3633,7 @@ namespace PELLABEX.Component
             string cn = "会员信息";
             try
             {
-                var ldv = lv?.FirstOrDefault(x => x.DataType == type.ToString());
+                var ldv = localVersions?.FirstOrDefault(x => x.DataType == type.ToString());
                 // With no local row the version sent is an empty string.
                 string localVersion = ldv?.Version ?? "";
 
