@@ -126,7 +126,7 @@ namespace PELLABEX.Component.Forms {
 
                     // The action runs only on Done with a tuple payload. Cancel just returns focus
                     // to the source control.
-                    Action<TransparentEventArgs> action2 = args => {
+                    Action<TransparentEventArgs> onDialogClose = args => {
                         switch (args.Action) {
                             case TransparentAction.Cancel:
                                 if (sourceControl is BaseControl) (sourceControl as BaseControl).Focus();
@@ -145,7 +145,7 @@ namespace PELLABEX.Component.Forms {
                         }
                     };
                     // 0.6 is the opacity of the dimming overlay behind the dialog.
-                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.6, action2, null, null, null);
+                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.6, onDialogClose, null, null, null);
 
                     #endregion
                 }
@@ -212,7 +212,7 @@ namespace PELLABEX.Component.Forms {
 
                     AuthDialogForm form = new AuthDialogForm(keyCode.Name(), orderObject);
                     form.ExpectValidate(keyCode, permissionCode, decimal.MaxValue, decimal.MaxValue);
-                    Action<TransparentEventArgs> action2 = args => {
+                    Action<TransparentEventArgs> onDialogClose = args => {
                         // Any tuple payload runs the action, whatever args.Action is. Cancel
                         // without a tuple calls the optional errback.
                         if (args.Data is Tuple<decimal, decimal, List<string>, Worker>) {
@@ -224,7 +224,7 @@ namespace PELLABEX.Component.Forms {
                         }
                     };
                     // The overlay is darker than in the first overload (0.8, black).
-                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.8f, action2, null, null, null, "#000000");
+                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.8f, onDialogClose, null, null, null, "#000000");
                     #endregion
                 }
 
