@@ -135,8 +135,8 @@ namespace PELLABEX.Component.Forms {
 
                             case TransparentAction.Done:
                                 if (args.Data is Tuple<decimal, decimal, List<string>, Worker>) {
-                                    var checkResult2 = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
-                                    action(checkResult2);
+                                    var approvedResult = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
+                                    action(approvedResult);
                                 }
                                 break;
 
@@ -216,8 +216,8 @@ namespace PELLABEX.Component.Forms {
                         // Any tuple payload runs the action, whatever args.Action is. Cancel
                         // without a tuple calls the optional errback.
                         if (args.Data is Tuple<decimal, decimal, List<string>, Worker>) {
-                            var checkResult2 = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
-                            callback(checkResult2);
+                            var approvedResult = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
+                            callback(approvedResult);
                         }
                         else if (args.Action == TransparentAction.Cancel) {
                             errback?.Invoke();
