@@ -113,8 +113,8 @@ namespace PELLABEX.Component
                 client.DownloadFileAsync(new Uri(downloadUrl), downloadFileName);
                 client.DownloadProgressChanged += (s, args) =>
                 {
-                    var timeSpan = (DateTime.Now - startTime).TotalSeconds;
-                    int speed = (int)(args.BytesReceived / timeSpan);
+                    var elapsedSeconds = (DateTime.Now - startTime).TotalSeconds;
+                    int speed = (int)(args.BytesReceived / elapsedSeconds);
                     this.progressBar.Value = args.ProgressPercentage;
                     this.progressBar.Text = ConverBytesToString(args.BytesReceived) + "/" + ConverBytesToString(args.TotalBytesToReceive);
                     this.lblInfo.Text = $"已完成{args.ProgressPercentage}%";
