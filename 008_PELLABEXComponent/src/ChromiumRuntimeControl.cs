@@ -248,10 +248,10 @@ namespace PELLABEX.Component
                 File.SetAttributes(fileName, FileAttributes.Normal);
 
 
-                var extName = Path.GetFileName(fileName);
+                var shortName = Path.GetFileName(fileName);
 
 
-                if (extName.EndsWith(".zip"))
+                if (shortName.EndsWith(".zip"))
                 {
                     lblTips.Text = $"运行环境安装中.....";
                     lblTips.Invalidate();
