@@ -201,8 +201,8 @@ namespace PELLABEX.Component
                 if (!bo)
                     return;
 
-                Tuple<bool, string> task = PrintHelper.RefreshChuDaPlan();
-                if (task.Item1)
+                Tuple<bool, string> result = PrintHelper.RefreshChuDaPlan();
+                if (result.Item1)
                 {
                     // Reloads plans and the current printer's ticks so plans removed in the back
                     // office drop out of the list.
@@ -211,7 +211,7 @@ namespace PELLABEX.Component
                 }
                 else
                 {
-                    DialogForm.ShowAlert(this, "操作提示", task.Item2, MessageBoxButtons.OK, null);
+                    DialogForm.ShowAlert(this, "操作提示", result.Item2, MessageBoxButtons.OK, null);
                 }
             }
             catch (Exception exception)
