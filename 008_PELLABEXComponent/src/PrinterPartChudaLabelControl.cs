@@ -197,8 +197,8 @@ namespace PELLABEX.Component
         {
             try
             {
-                var bo = DialogForm.ShowConfirm(this, "操作提示", "刷新后会重新加载厨打方案，后台删除的方案将会被删除！", null);
-                if (!bo)
+                var confirmed = DialogForm.ShowConfirm(this, "操作提示", "刷新后会重新加载厨打方案，后台删除的方案将会被删除！", null);
+                if (!confirmed)
                     return;
 
                 Tuple<bool, string> result = PrintHelper.RefreshChuDaPlan();
