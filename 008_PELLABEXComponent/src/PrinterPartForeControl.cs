@@ -163,7 +163,7 @@ namespace PELLABEX.Component
         {
             try
             {
-                bool flag = false;
+                bool allChecked = false;
                 foreach (var ctl in this.Controls)
                 {
                     if (ctl is CheckBoxX)
@@ -175,10 +175,10 @@ namespace PELLABEX.Component
                         if (checkBox.Name != "cbxSelectAll")
                         {
                             if (checkBox.Checked)
-                                flag = true;
+                                allChecked = true;
                             else
                             {
-                                flag = false;
+                                allChecked = false;
                                 return;
                             }
                         }
@@ -186,7 +186,7 @@ namespace PELLABEX.Component
                 }
                 // Setting true raises SelectAllCheckedChanged, which rechecks boxes that are
                 // already all checked, so nothing changes.
-                this.cbxSelectAll.Checked = flag;
+                this.cbxSelectAll.Checked = allChecked;
             }
             catch (Exception ex)
             {
