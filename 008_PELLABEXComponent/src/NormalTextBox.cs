@@ -64,7 +64,7 @@ namespace PELLABEX.Component
             {
                 IDataObject iData = Clipboard.GetDataObject();
                 //您可以检测文本数据是否可用于这个 data对象是否可检索。
-                bool flag = iData.GetDataPresent(DataFormats.Text);
+                bool hasText = iData.GetDataPresent(DataFormats.Text);
             }
             //Enter 事件
             if (e.KeyCode == Keys.Enter && this.OnEnterClick != null)
