@@ -10,7 +10,7 @@ namespace PELLABEX.Core.OutsideMarket
     /// </summary>
     [Serializable]
     [JsonObject(MemberSerialization.OptIn)]
-    public class IxveLioMarketOpenApiUtils<T>
+    public class IxveLioMarketResponse<T>
     {
         [JsonProperty(PropertyName = "status")]
         public int Status { get; set; }
