@@ -608,28 +608,28 @@ namespace PELLABEX.Core.Helper
             var memberNo = orderObject.Member?.No;
 
             //订单宝营销活动变价商品不变价小票
-            var items = orderObject.Items.Where(f => f.Promotions.Count > 0).Sum(s => s.TotalReceivableAmonut);
+            var discountTotal = orderObject.Items.Where(f => f.Promotions.Count > 0).Sum(s => s.TotalReceivableAmonut);
             // CalculateMaling is negated before being added, so it is added with the opposite
             // sign.
-            var maling = OrderUtils.Instance.CalculateMaling(items, "malingSingleRule", "malingSignleEnable") * -1;
+            var discountMaling = OrderUtils.Instance.CalculateMaling(discountTotal, "malingSingleRule", "malingSignleEnable") * -1;
             if (orderObject.Promotions?.Find(s => s.PromotionType == PromotionType.BuyVipVoucher || s.PromotionType == PromotionType.Percent || !string.IsNullOrWhiteSpace(s.PromotionPlan) && s.PromotionPlan.Contains("ryx")) != null)
             {
-                items = items.ToRound(2);
+                discountTotal = discountTotal.ToRound(2);
             }
             else
             {
-                items += maling;
+                discountTotal += discountMaling;
             }
 
-            var item1 = orderObject.Items.Where(f => f.Promotions.Count == 0).Sum(s => s.TotalReceivableAmonut);
-            var maling1 = OrderUtils.Instance.CalculateMaling(item1, "malingSingleRule", "malingSignleEnable") * -1;
+            var normalTotal = orderObject.Items.Where(f => f.Promotions.Count == 0).Sum(s => s.TotalReceivableAmonut);
+            var normalMaling = OrderUtils.Instance.CalculateMaling(normalTotal, "malingSingleRule", "malingSignleEnable") * -1;
             if (orderObject.Promotions?.Find(s => s.PromotionType == PromotionType.BuyVipVoucher || s.PromotionType == PromotionType.Percent || !string.IsNullOrWhiteSpace(s.PromotionPlan) && s.PromotionPlan.Contains("ryx")) != null)
             {
-                item1 = item1.ToRound(2);
+                normalTotal = normalTotal.ToRound(2);
             }
             else
             {
-                item1 += maling1;
+                normalTotal += normalMaling;
             }
 
             var checkoutDataSource = new CheckoutDataSource()
@@ -650,9 +650,9 @@ namespace PELLABEX.Core.Helper
                 ConsumeAmount = orderObject.DiscountAmount > 0 ? orderObject.DiscountAmount : 0,
                 TotalAmount = checkoutProductItems.Sum(x => x.Total),
                 //特价合计
-                DiscountTotalAmount = items,
+                DiscountTotalAmount = discountTotal,
                 //正价合计
-                NormalTotalAmount = item1,
+                NormalTotalAmount = normalTotal,
                 Flow = orderObject.OrderNo,
                 HeadStoreName = tickParamer.HeadStoreName,
                 OrderNo = orderObject.TradeNo,
