@@ -53,9 +53,9 @@ namespace PELLABEX.Core.Job
                     // example 22 to 6 runs from today 22:00 to tomorrow 06:00.
                     if (t.UploadStartTime.CompareTo(t.UploadEndTime) > 0)
                     {
-                        var b1 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {sd}");
-                        var b2 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {ed}");
-                        if (now.CompareTo(b1) < 0 && now.CompareTo(b2) > 0)
+                        var windowStart = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {sd}");
+                        var windowEnd = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {ed}");
+                        if (now.CompareTo(windowStart) < 0 && now.CompareTo(windowEnd) > 0)
                         {
                             logger.Error($"客易捷线下或离线订单不在上传时段，忽略上传");
                             return;
@@ -63,10 +63,10 @@ namespace PELLABEX.Core.Job
                     }
                     else
                     {
-                        var b1 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {sd}");
-                        var b2 = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {ed}");
+                        var windowStart = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {sd}");
+                        var windowEnd = Convert.ToDateTime($"{now.ToString("yyyy-MM-dd")} {ed}");
 
-                        if (now.CompareTo(b1) < 0 || now.CompareTo(b2) > 0)
+                        if (now.CompareTo(windowStart) < 0 || now.CompareTo(windowEnd) > 0)
                         {
                             logger.Error($"客易捷线下或离线订单不在上传时段，忽略上传");
                             return;
