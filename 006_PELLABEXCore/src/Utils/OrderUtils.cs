@@ -73,16 +73,16 @@ namespace PELLABEX.Core.Utils
                         item.FinishDate = finishDate;
                         if (item.Flavors != null && item.Flavors.Count > 0)
                         {
-                            foreach (var item2 in item.Flavors)
+                            foreach (var flavor in item.Flavors)
                             {
-                                item2.FinishDate = finishDate;
+                                flavor.FinishDate = finishDate;
                             }
                         }
                         if (item.Promotions != null && item.Promotions.Count > 0)
                         {
-                            foreach (var item2 in item.Promotions)
+                            foreach (var promotion in item.Promotions)
                             {
-                                item2.FinishDate = finishDate;
+                                promotion.FinishDate = finishDate;
                             }
                         }
                         if (item.ItemPayList != null && item.ItemPayList.Count > 0)
