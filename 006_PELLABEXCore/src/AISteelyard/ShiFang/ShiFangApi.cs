@@ -350,12 +350,12 @@ namespace PELLABEX.Core.AISteelyard.ShiFang
                             });
                             // Recognition frames in the same batch are merged into one list
                             // without duplicate codes, and the order of first appearance is kept.
-                            foreach (var item1 in resList1)
+                            foreach (var code in resList1)
                             {
-                                if (resList.Contains(item1) == false)
+                                if (resList.Contains(code) == false)
                                 {
                                     //重复的数据，不加载
-                                    resList.Add(item1);
+                                    resList.Add(code);
                                 }
                             }
                         }
