@@ -308,12 +308,12 @@ namespace PELLABEX.Core.CardOperateApi
           MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
-        string str1 = tuple1.Item2;
+        string rereadCardNo = tuple1.Item2;
         DateTime now5 = DateTime.Now;
-        MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str1, (object) (int) (now4 - now3).TotalMilliseconds, (object) (int) (now5 - now4).TotalMilliseconds, (object) (int) (now5 - now3).TotalMilliseconds);
-        if (!(cardNo.Trim() == str1))
+        MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) rereadCardNo, (object) (int) (now4 - now3).TotalMilliseconds, (object) (int) (now5 - now4).TotalMilliseconds, (object) (int) (now5 - now3).TotalMilliseconds);
+        if (!(cardNo.Trim() == rereadCardNo))
         {
-          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str1));
+          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) rereadCardNo));
           return new Tuple<bool, string>(false, "写卡失败");
         }
         return new Tuple<bool, string>(true, "写卡成功");
