@@ -78,7 +78,7 @@ namespace PELLABEX.Core.CardOperateApi
         this._mifare_handle = MifareCardUtils.Init(port, baud);
         if (this._mifare_handle > 0)
           return new Tuple<bool, string>(true, "读卡器初始化成功");
-        MHCardOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", (object) this._mifare_handle);
+        MHCardOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", this._mifare_handle);
         return new Tuple<bool, string>(false, "读卡器初始化失败");
       }
       return new Tuple<bool, string>(true, "读卡器已初始化成功");
@@ -160,7 +160,7 @@ namespace PELLABEX.Core.CardOperateApi
               if (tuple2.Item1 == 0)
               {
                 string str = tuple2.Item2;
-                MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", (object) str);
+                MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
                 MifareCustomCardUtils.Beep(this._mifare_handle, (sbyte) 25);
                 MifareCustomCardUtils.Halt(this._mifare_handle);
                 return new Tuple<bool, string>(true, str.Replace("\0", ""));
@@ -182,7 +182,7 @@ namespace PELLABEX.Core.CardOperateApi
             if (tuple1_1.Item1 == 0 && tuple1_2.Item1 == 0 && tuple1_3.Item1 == 0)
             {
               string str = tuple1_2.Item2 + tuple1_3.Item2;
-              MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", (object) str);
+              MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
               MifareCardUtils.Beep(this._mifare_handle, (sbyte) 25);
               MifareCardUtils.Halt(this._mifare_handle);
               return new Tuple<bool, string>(true, str.Replace("\0", ""));
@@ -269,18 +269,18 @@ namespace PELLABEX.Core.CardOperateApi
               {
                 string str = cardNo1.Item2;
                 DateTime now2 = DateTime.Now;
-                MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str, (object) (int) (now1 - now).TotalMilliseconds, (object) (int) (now2 - now1).TotalMilliseconds, (object) (int) (now2 - now).TotalMilliseconds);
+                MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", str, (int) (now1 - now).TotalMilliseconds, (int) (now2 - now1).TotalMilliseconds, (int) (now2 - now).TotalMilliseconds);
                 if (!(cardNo.Trim() == str))
                 {
-                  LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str));
+                  LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", cardNo, str));
                   return new Tuple<bool, string>(false, "写卡失败");
                 }
                 return new Tuple<bool, string>(true, "写卡成功");
               }
-              MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
+              MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
               return new Tuple<bool, string>(false, "写卡失败");
             }
-            MHCardOperateApi.logger.Error("写卡[{0}]失败", (object) cardNo);
+            MHCardOperateApi.logger.Error("写卡[{0}]失败", cardNo);
             return new Tuple<bool, string>(false, "写卡失败");
           }
           MHCardOperateApi.logger.Error("连接读卡器失败");
@@ -299,28 +299,28 @@ namespace PELLABEX.Core.CardOperateApi
         DateTime now4 = DateTime.Now;
         if (emptyCard.Item1 != 0)
         {
-          MHCardOperateApi.logger.Error("写卡[{0}]失败", (object) cardNo);
+          MHCardOperateApi.logger.Error("写卡[{0}]失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
         Tuple<bool, string> tuple1 = this.ReadCardNo(false);
         if (!tuple1.Item1)
         {
-          MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
+          MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
         string rereadCardNo = tuple1.Item2;
         DateTime now5 = DateTime.Now;
-        MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) rereadCardNo, (object) (int) (now4 - now3).TotalMilliseconds, (object) (int) (now5 - now4).TotalMilliseconds, (object) (int) (now5 - now3).TotalMilliseconds);
+        MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", rereadCardNo, (int) (now4 - now3).TotalMilliseconds, (int) (now5 - now4).TotalMilliseconds, (int) (now5 - now3).TotalMilliseconds);
         if (!(cardNo.Trim() == rereadCardNo))
         {
-          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) rereadCardNo));
+          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", cardNo, rereadCardNo));
           return new Tuple<bool, string>(false, "写卡失败");
         }
         return new Tuple<bool, string>(true, "写卡成功");
       }
       catch (Exception ex)
       {
-        MHCardOperateApi.logger.Error(ex, "写卡[{0}]发生异常", (object) cardNo);
+        MHCardOperateApi.logger.Error(ex, "写卡[{0}]发生异常", cardNo);
         Common.Global.Instance.BugReport(ex, "写卡发生异常");
         return new Tuple<bool, string>(false, "写卡发生异常");
       }
@@ -341,7 +341,7 @@ namespace PELLABEX.Core.CardOperateApi
           if (num == 0)
             MHCardOperateApi.logger.Info("断开读卡器连接!");
           else
-            MHCardOperateApi.logger.Info("读卡器连接断开失败:{0}", (object) num);
+            MHCardOperateApi.logger.Info("读卡器连接断开失败:{0}", num);
         }
         else
           MHCardOperateApi.logger.Info("没有连接读卡器");
