@@ -53,7 +53,7 @@ namespace PELLABEX.Core.CardOperateApi
         this._mifare_handle = Mwic.ic_init(port, baud);
         if (this._mifare_handle > 0)
           return new Tuple<bool, string>(true, "读卡器初始化成功");
-        MwicOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", (object) this._mifare_handle);
+        MwicOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", this._mifare_handle);
         return new Tuple<bool, string>(false, "读卡器初始化失败");
       }
       return new Tuple<bool, string>(true, "读卡器已初始化成功");
@@ -81,7 +81,7 @@ namespace PELLABEX.Core.CardOperateApi
               string str = tuple.Item2.ToUpper().Replace("F", "");
               if (string.IsNullOrWhiteSpace(str))
                 return new Tuple<bool, string>(false, "卡片信息为空");
-              MwicOperateApi.logger.Info("读卡成功！卡号为[{0}]", (object) str);
+              MwicOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
               Mwic.dv_beep(this._mifare_handle, 25);
               return new Tuple<bool, string>(true, str.Replace("\0", ""));
             }
@@ -114,7 +114,7 @@ namespace PELLABEX.Core.CardOperateApi
           if (num == 0)
             MwicOperateApi.logger.Info("断开读卡器连接!");
           else
-            MwicOperateApi.logger.Info("读卡器连接断开失败:{0}", (object) num);
+            MwicOperateApi.logger.Info("读卡器连接断开失败:{0}", num);
         }
         else
           MwicOperateApi.logger.Info("没有连接读卡器");
@@ -203,21 +203,21 @@ namespace PELLABEX.Core.CardOperateApi
         DateTime now1 = DateTime.Now;
         if (emptyCard.Item1 != 0)
         {
-          MwicOperateApi.logger.Error("写卡[{0}]失败", (object) cardNo);
+          MwicOperateApi.logger.Error("写卡[{0}]失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
         Tuple<bool, string> tuple = this.ReadCardNo(false);
         if (!tuple.Item1)
         {
-          MwicOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
+          MwicOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
         string str = tuple.Item2.ToUpper().Replace("F", "");
         DateTime now2 = DateTime.Now;
-        MwicOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str, (object) (int) (now1 - now).TotalMilliseconds, (object) (int) (now2 - now1).TotalMilliseconds, (object) (int) (now2 - now).TotalMilliseconds);
+        MwicOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", str, (int) (now1 - now).TotalMilliseconds, (int) (now2 - now1).TotalMilliseconds, (int) (now2 - now).TotalMilliseconds);
         if (!(cardNo.Trim().ToUpper().Replace("F", "") == str))
         {
-          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str));
+          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", cardNo, str));
           return new Tuple<bool, string>(false, "写卡失败");
         }
         return new Tuple<bool, string>(true, "写卡成功");
