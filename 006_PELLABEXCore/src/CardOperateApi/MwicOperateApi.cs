@@ -302,9 +302,9 @@ namespace PELLABEX.Core.CardOperateApi
       byte[] cardBytes = Encoding.Default.GetBytes(card);
       if (cardBytes.Length > 32)
         return new Tuple<int, string>(-1, "卡号不能超过32位");
-      Array.Copy((Array) cardBytes, 0, (Array) array1, 0, cardBytes.Length);
+      Array.Copy(cardBytes, 0, array1, 0, cardBytes.Length);
       byte[] array2 = Enumerable.Repeat<byte>((byte) 0, 16).ToArray<byte>();
-      Array.Copy((Array) array1, 0, (Array) array2, 0, 16);
+      Array.Copy(array1, 0, array2, 0, 16);
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
       int num1 = MwicOperateApi.CardAesKey.Length / 8;
