@@ -253,9 +253,9 @@ namespace PELLABEX.Core.CardOperateApi
       }
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
-      int num1 = MwicOperateApi.CardAesKey.Length / 8;
-      int nr = num1 + 6;
-      byte[][] w = Aes.ExpandKey(key, num1);
+      int nk = MwicOperateApi.CardAesKey.Length / 8;
+      int nr = nk + 6;
+      byte[][] w = Aes.ExpandKey(key, nk);
       byte[,] numArray = Aes.InvCipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(bytes1)), w, nr)[nr];
       byte[] bytes2 = new byte[16];
       for (int index1 = 0; index1 < 4; ++index1)
@@ -307,9 +307,9 @@ namespace PELLABEX.Core.CardOperateApi
       Array.Copy(array1, 0, array2, 0, 16);
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
-      int num1 = MwicOperateApi.CardAesKey.Length / 8;
-      int nr = num1 + 6;
-      byte[][] w = Aes.ExpandKey(key, num1);
+      int nk = MwicOperateApi.CardAesKey.Length / 8;
+      int nr = nk + 6;
+      byte[][] w = Aes.ExpandKey(key, nk);
       byte[,] numArray = Aes.Cipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(array2)), w, nr)[nr];
       byte[] array3 = new byte[16];
       for (int index1 = 0; index1 < 4; ++index1)
