@@ -337,8 +337,7 @@ namespace PELLABEX.Core.RFCard
         private static string AsciiToHex(string str)
         {
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(str);
-            string hex = BitConverter.ToString(bytes).Replace("-", " ");
-            return hex;
+            return BitConverter.ToString(bytes).Replace("-", " ");
         }
 
         /// <summary>
