@@ -54,8 +54,7 @@ namespace PELLABEX.Core.NFC.Ali
         // 库路径目录 依赖
         private string PathFolderSysDepends()
         {
-            string binDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory);
-            return binDir;
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory);
         }
 
         // 回调接口定义
