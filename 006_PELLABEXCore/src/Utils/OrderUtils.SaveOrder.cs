@@ -575,7 +575,7 @@ namespace PELLABEX.Core.Utils
             Stopwatch sw = Stopwatch.StartNew();
             // While another write is in progress this call returns at once and that order's file
             // is not written, except for the fail copy, which waits for the lock.
-            if (isWriteCompelete2 && !isFail)
+            if (isWritingOrderFile && !isFail)
             {
                 return false;
             }
@@ -588,7 +588,7 @@ namespace PELLABEX.Core.Utils
                 {
                     lock (syncObj)
                     {
-                        isWriteCompelete2 = true;
+                        isWritingOrderFile = true;
                         string dirPath = Path.Combine(Global.Instance.OrderFileDataPath, DateTime.Now.ToString("yyyy-MM-dd"));
                         if (!Directory.Exists(dirPath))
                         {
@@ -612,7 +612,7 @@ namespace PELLABEX.Core.Utils
                 }
                 finally
                 {
-                    isWriteCompelete2 = false;
+                    isWritingOrderFile = false;
                     sw.Stop();
                     logger.Info("订单<{0}>写入文件系统耗时<{1}>", orderId, sw.ElapsedMilliseconds);
                 }

@@ -52,7 +52,7 @@ namespace PELLABEX.Core.Utils
 
         private static bool isWriteCompelete = false;
 
-        private static bool isWriteCompelete2 = false;
+        private static bool isWritingOrderFile = false;
         public static OrderObject Order = null;
         public static bool IsLastOne = true;
         public static bool IsTryActivated = false;
