@@ -361,7 +361,7 @@ namespace PELLABEX.Core.CardOperateApi
       string mode = CustomSettingUtils.Instance.GetValue("m1card", "mode");
       if (string.IsNullOrEmpty(mode))
         return new Tuple<bool, string, byte[], byte[], int, int, string>(false, "m1card-mode未配置", (byte[]) null, (byte[]) null, 0, 0, string.Empty);
-      byte[] numArray1 = new byte[6]
+      byte[] keyA = new byte[6]
       {
         byte.MaxValue,
         byte.MaxValue,
@@ -370,7 +370,7 @@ namespace PELLABEX.Core.CardOperateApi
         byte.MaxValue,
         byte.MaxValue
       };
-      byte[] numArray2 = new byte[6]
+      byte[] keyB = new byte[6]
       {
         byte.MaxValue,
         byte.MaxValue,
@@ -379,11 +379,11 @@ namespace PELLABEX.Core.CardOperateApi
         byte.MaxValue,
         byte.MaxValue
       };
-      int num1 = 1;
-      int num2 = 0;
+      int blockNo = 1;
+      int secNo = 0;
       if (mode == "1000")
       {
-        numArray1 = new byte[6]
+        keyA = new byte[6]
         {
           byte.MaxValue,
           byte.MaxValue,
@@ -392,7 +392,7 @@ namespace PELLABEX.Core.CardOperateApi
           byte.MaxValue,
           byte.MaxValue
         };
-        numArray2 = new byte[6]
+        keyB = new byte[6]
         {
           byte.MaxValue,
           byte.MaxValue,
@@ -401,10 +401,10 @@ namespace PELLABEX.Core.CardOperateApi
           byte.MaxValue,
           byte.MaxValue
         };
-        num1 = 2;
-        num2 = 0;
+        blockNo = 2;
+        secNo = 0;
       }
-      return new Tuple<bool, string, byte[], byte[], int, int, string>(true, string.Empty, numArray1, numArray2, num1, num2, mode);
+      return new Tuple<bool, string, byte[], byte[], int, int, string>(true, string.Empty, keyA, keyB, blockNo, secNo, mode);
     }
 
     public static short TransPort2MH(string port)
