@@ -156,7 +156,7 @@ namespace PELLABEX.Core.CardOperateApi
               byte[] keyA = customerCardInfo.Item3;
               int blockNo = customerCardInfo.Item5;
               int secNo = customerCardInfo.Item6;
-              Tuple<int, string> tuple2 = MifareCustomCardUtils.Read(this._mifare_handle, 0, StringUtils.GetInt((object) blockNo), StringUtils.GetInt((object) secNo), keyA);
+              Tuple<int, string> tuple2 = MifareCustomCardUtils.Read(this._mifare_handle, 0, StringUtils.GetInt(blockNo), StringUtils.GetInt(secNo), keyA);
               if (tuple2.Item1 == 0)
               {
                 string str = tuple2.Item2;
@@ -260,7 +260,7 @@ namespace PELLABEX.Core.CardOperateApi
           this.InitReader();
           if (this._mifare_handle > 0)
           {
-            Tuple<int, string> tuple = MifareCustomCardUtils.InitEmptyCard(keyA, keyB, this._mifare_handle, cardNo.Trim(), tenantId, StringUtils.GetInt((object) blockNo), StringUtils.GetInt((object) secNo));
+            Tuple<int, string> tuple = MifareCustomCardUtils.InitEmptyCard(keyA, keyB, this._mifare_handle, cardNo.Trim(), tenantId, StringUtils.GetInt(blockNo), StringUtils.GetInt(secNo));
             DateTime now1 = DateTime.Now;
             if (tuple.Item1 == 0)
             {
