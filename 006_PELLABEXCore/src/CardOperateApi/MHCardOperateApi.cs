@@ -360,7 +360,7 @@ namespace PELLABEX.Core.CardOperateApi
     {
       string mode = CustomSettingUtils.Instance.GetValue("m1card", "mode");
       if (string.IsNullOrEmpty(mode))
-        return new Tuple<bool, string, byte[], byte[], int, int, string>(false, "m1card-mode未配置", (byte[]) null, (byte[]) null, 0, 0, string.Empty);
+        return new Tuple<bool, string, byte[], byte[], int, int, string>(false, "m1card-mode未配置", null, null, 0, 0, string.Empty);
       byte[] keyA = new byte[6]
       {
         byte.MaxValue,
