@@ -15,7 +15,7 @@ namespace PELLABEX.Core.Bean
     {
       if (other == null)
         return false;
-      return JsonUtils.Serialize((object) this).Equals(JsonUtils.Serialize((object) other));
+      return JsonUtils.Serialize(this).Equals(JsonUtils.Serialize(other));
     }
   }
 }
