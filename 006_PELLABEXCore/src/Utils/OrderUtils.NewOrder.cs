@@ -410,7 +410,7 @@ namespace PELLABEX.Core.Utils
         public static void BindMember(OrderObject order)
         {
             order.MemberId = order.Member.Id;
-            order.IsMember = 1;
+            order.IsMember = (int)YN.Yes;
             order.MemberName = order.Member.Name;
             order.MemberMobileNo = order.Member.Mobile;
             order.MemberNo = order.Member.DefaultCard?.CardNo ?? order.Member.CardNo;
