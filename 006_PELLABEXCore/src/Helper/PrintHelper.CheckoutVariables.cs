@@ -232,7 +232,7 @@ namespace PELLABEX.Core.Helper
                 div = new Dictionary<string, string>();
                 // Member fields are filled only when IsMember == 1. Every other value only sets
                 // the member flag to false.
-                if (orderObject.IsMember == 1)
+                if (orderObject.IsMember == (int)YN.Yes)
                 {
                     div.Add("@会员号@",
                         MemberUtils.Instance.GetMemberCardNoShow(orderObject.CardFaceNo,
