@@ -416,7 +416,7 @@ namespace PELLABEX.Core.Helper
             variableValue.Key = "会员卡信息";
             variableValue.DataType = DataType.OBJECT;
             defaultData = new Dictionary<string, string>();
-            if (orderObject.IsMember == 1)
+            if (orderObject.IsMember == (int)YN.Yes)
             {
                 defaultData.Add("@会员号@", MemberUtils.Instance.GetMemberCardNoShow(orderObject.CardFaceNo, orderObject.MemberNo, orderObject.MemberMobileNo, null));
                 defaultData.Add("@消费前积分@", OrderUtils.ToRound(orderObject.PrePoint).ToString());
