@@ -244,8 +244,8 @@ namespace PELLABEX.Core.CardOperateApi
         LogManager.GetCurrentClassLogger().Debug("加载密钥失败!");
         return new Tuple<int, string>(num, string.Empty);
       }
-      byte[] bytes1 = new byte[16];
-      int errOut = Mwic.srd_4442(handle, (sbyte) 64, (sbyte) 16, bytes1);
+      byte[] cipherBlock = new byte[16];
+      int errOut = Mwic.srd_4442(handle, (sbyte) 64, (sbyte) 16, cipherBlock);
       if (errOut != 0)
       {
         LogManager.GetCurrentClassLogger().Debug("读取卡数据失败!");
@@ -256,14 +256,14 @@ namespace PELLABEX.Core.CardOperateApi
       int nk = MwicOperateApi.CardAesKey.Length / 8;
       int nr = nk + 6;
       byte[][] w = Aes.ExpandKey(key, nk);
-      byte[,] numArray = Aes.InvCipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(bytes1)), w, nr)[nr];
-      byte[] bytes2 = new byte[16];
+      byte[,] numArray = Aes.InvCipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(cipherBlock)), w, nr)[nr];
+      byte[] plainBlock = new byte[16];
       for (int index1 = 0; index1 < 4; ++index1)
       {
         for (int index2 = 0; index2 < 4; ++index2)
-          bytes2[index1 * 4 + index2] = numArray[index1, index2];
+          plainBlock[index1 * 4 + index2] = numArray[index1, index2];
       }
-      return new Tuple<int, string>(errOut, new string(new ASCIIEncoding().GetChars(bytes2)));
+      return new Tuple<int, string>(errOut, new string(new ASCIIEncoding().GetChars(plainBlock)));
     }
 
     public static Tuple<int, string> ResetToEmptyCard(int handle, string tenantId)
