@@ -298,26 +298,26 @@ namespace PELLABEX.Core.CardOperateApi
     {
       if (Mwic.csc_4442(this._mifare_handle, (sbyte) 3, MwicOperateApi.key_a) != 0)
         return new Tuple<int, string>(-1, "密码核对错误！");
-      byte[] array1 = Enumerable.Repeat<byte>((byte) 0, 32).ToArray<byte>();
+      byte[] cardBuffer = Enumerable.Repeat<byte>((byte) 0, 32).ToArray<byte>();
       byte[] cardBytes = Encoding.Default.GetBytes(card);
       if (cardBytes.Length > 32)
         return new Tuple<int, string>(-1, "卡号不能超过32位");
-      Array.Copy(cardBytes, 0, array1, 0, cardBytes.Length);
-      byte[] array2 = Enumerable.Repeat<byte>((byte) 0, 16).ToArray<byte>();
-      Array.Copy(array1, 0, array2, 0, 16);
+      Array.Copy(cardBytes, 0, cardBuffer, 0, cardBytes.Length);
+      byte[] plainBlock = Enumerable.Repeat<byte>((byte) 0, 16).ToArray<byte>();
+      Array.Copy(cardBuffer, 0, plainBlock, 0, 16);
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
       int nk = MwicOperateApi.CardAesKey.Length / 8;
       int nr = nk + 6;
       byte[][] w = Aes.ExpandKey(key, nk);
-      byte[,] numArray = Aes.Cipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(array2)), w, nr)[nr];
-      byte[] array3 = new byte[16];
+      byte[,] numArray = Aes.Cipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(plainBlock)), w, nr)[nr];
+      byte[] cipherBlock = new byte[16];
       for (int index1 = 0; index1 < 4; ++index1)
       {
         for (int index2 = 0; index2 < 4; ++index2)
-          array3[index1 * 4 + index2] = numArray[index1, index2];
+          cipherBlock[index1 * 4 + index2] = numArray[index1, index2];
       }
-      return Mwic.swr_4442(this._mifare_handle, (sbyte) 64, (sbyte) 16, array3) != 0 ? new Tuple<int, string>(-1, "写数据失败！") : new Tuple<int, string>(0, "写卡成功");
+      return Mwic.swr_4442(this._mifare_handle, (sbyte) 64, (sbyte) 16, cipherBlock) != 0 ? new Tuple<int, string>(-1, "写数据失败！") : new Tuple<int, string>(0, "写卡成功");
     }
 
     private static Tuple<int, string> InitEmptyCard(int handle, string card)
