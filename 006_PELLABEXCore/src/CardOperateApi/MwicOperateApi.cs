@@ -298,12 +298,12 @@ namespace PELLABEX.Core.CardOperateApi
     {
       if (Mwic.csc_4442(this._mifare_handle, (sbyte) 3, MwicOperateApi.key_a) != 0)
         return new Tuple<int, string>(-1, "密码核对错误！");
-      byte[] cardBuffer = Enumerable.Repeat<byte>((byte) 0, 32).ToArray<byte>();
+      byte[] cardBuffer = Enumerable.Repeat<byte>(0, 32).ToArray<byte>();
       byte[] cardBytes = Encoding.Default.GetBytes(card);
       if (cardBytes.Length > 32)
         return new Tuple<int, string>(-1, "卡号不能超过32位");
       Array.Copy(cardBytes, 0, cardBuffer, 0, cardBytes.Length);
-      byte[] plainBlock = Enumerable.Repeat<byte>((byte) 0, 16).ToArray<byte>();
+      byte[] plainBlock = Enumerable.Repeat<byte>(0, 16).ToArray<byte>();
       Array.Copy(cardBuffer, 0, plainBlock, 0, 16);
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
