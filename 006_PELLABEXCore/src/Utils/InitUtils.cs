@@ -290,12 +290,12 @@ namespace PELLABEX.Core.Utils
             // The format drops the time of day, so cutoffs fall at midnight. Stored dates are
             // compared as text, which orders correctly only when they use the same yyyy-MM-dd
             // layout.
-            var month1 = DateTime.Now.AddMonths((totalOrderMonths)).ToString("yyyy-MM-dd 00:00:00");
+            var orderCutoff = DateTime.Now.AddMonths((totalOrderMonths)).ToString("yyyy-MM-dd 00:00:00");
             // Shift records and card records both keep twelve months, but through separate
             // variables, so either can change alone.
-            var month2 = DateTime.Now.AddMonths(-12).ToString("yyyy-MM-dd 00:00:00");
-            var month3 = DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd 00:00:00");
-            var month4 = DateTime.Now.AddMonths(-12).ToString("yyyy-MM-dd 00:00:00");
+            var shiftCutoff = DateTime.Now.AddMonths(-12).ToString("yyyy-MM-dd 00:00:00");
+            var logCutoff = DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd 00:00:00");
+            var cardCutoff = DateTime.Now.AddMonths(-12).ToString("yyyy-MM-dd 00:00:00");
 
             var watch = Stopwatch.StartNew();
             logger.Info("开始清理历史数据...");
@@ -307,59 +307,59 @@ namespace PELLABEX.Core.Utils
                 if (totalOrderMonths < 0)
                 {
                     //订单清理
-                    lists.Enqueue($"delete from [pos_order_item] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{month1}');");
+                    lists.Enqueue($"delete from [pos_order_item] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}');");
 
-                    lists.Enqueue($"delete from [pos_order_item_make] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{month1}');");
+                    lists.Enqueue($"delete from [pos_order_item_make] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}');");
 
-                    lists.Enqueue($"delete from [pos_order_item_promotion] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{month1}');");
+                    lists.Enqueue($"delete from [pos_order_item_promotion] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}');");
 
-                    lists.Enqueue($"delete from [pos_order_pay] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{month1}');");
+                    lists.Enqueue($"delete from [pos_order_pay] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}');");
 
-                    lists.Enqueue($"delete from [pos_order_promotion] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{month1}');");
+                    lists.Enqueue($"delete from [pos_order_promotion] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}');");
 
-                    lists.Enqueue($"delete from [pos_order_item_pay] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{month1}');");
+                    lists.Enqueue($"delete from [pos_order_item_pay] where orderId in (select id from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}');");
 
-                    lists.Enqueue($"delete from [pos_order] where uploadStatus = 1 and finishDate < '{month1}';");
+                    lists.Enqueue($"delete from [pos_order] where uploadStatus = 1 and finishDate < '{orderCutoff}';");
 
                     // Online payment logs have no upload filter; age alone decides.
-                    lists.Enqueue($"delete from [pos_online_pay_log] where createDate < '{month1}';");
+                    lists.Enqueue($"delete from [pos_online_pay_log] where createDate < '{orderCutoff}';");
                 }
 
                 // Logs keep one month, and only rows already uploaded (uploadStatus 1) are
                 // removed.
-                lists.Enqueue($"delete from [pos_log] where uploadStatus = 1 and createDate < '{month3}';");
+                lists.Enqueue($"delete from [pos_log] where uploadStatus = 1 and createDate < '{logCutoff}';");
 
-                lists.Enqueue($"delete from [pos_shift_log] where status = 1 and shiftTime < '{month2}';");
+                lists.Enqueue($"delete from [pos_shift_log] where status = 1 and shiftTime < '{shiftCutoff}';");
 
                 //交班数据清理，至少保留近一年
-                lists.Enqueue($"delete from [pos_shiftover_ticket_cash] where shiftId in (select id from [pos_shiftover_ticket] where uploadStatus = 1 and datetimeShift < '{month2}');");
+                lists.Enqueue($"delete from [pos_shiftover_ticket_cash] where shiftId in (select id from [pos_shiftover_ticket] where uploadStatus = 1 and datetimeShift < '{shiftCutoff}');");
                 // Cash and pay rows go before their ticket for the same reason as the order
                 // tables.
-                lists.Enqueue($"delete from [pos_shiftover_ticket_pay] where shiftId in (select id from [pos_shiftover_ticket] where uploadStatus = 1 and datetimeShift < '{month2}');");
+                lists.Enqueue($"delete from [pos_shiftover_ticket_pay] where shiftId in (select id from [pos_shiftover_ticket] where uploadStatus = 1 and datetimeShift < '{shiftCutoff}');");
  
                 // Only tickets already uploaded are deleted. Un-uploaded shifts are kept however
                 // old they are.
-                lists.Enqueue($"delete from [pos_shiftover_ticket] where uploadStatus = 1 and datetimeShift < '{month2}';");
+                lists.Enqueue($"delete from [pos_shiftover_ticket] where uploadStatus = 1 and datetimeShift < '{shiftCutoff}';");
 
                 //卡交易记录清理
-                lists.Enqueue($"delete from [pos_card_recharge_order] where finishDate < '{month4}';");
+                lists.Enqueue($"delete from [pos_card_recharge_order] where finishDate < '{cardCutoff}';");
 
                 // Pay rows are filtered by their own finishDate, not through the parent order.
-                lists.Enqueue($"delete from [pos_card_recharge_order_pay] where finishDate < '{month4}';");
+                lists.Enqueue($"delete from [pos_card_recharge_order_pay] where finishDate < '{cardCutoff}';");
 
-                lists.Enqueue($"delete from [pos_member_times_recharge_order] where finishDate < '{month4}';");
+                lists.Enqueue($"delete from [pos_member_times_recharge_order] where finishDate < '{cardCutoff}';");
 
-                lists.Enqueue($"delete from [pos_member_times_recharge_order_pay] where finishDate < '{month4}';");
+                lists.Enqueue($"delete from [pos_member_times_recharge_order_pay] where finishDate < '{cardCutoff}';");
 
-                lists.Enqueue($"delete from [pos_deposit_order] where uploadStatus = 1 and createDate < '{month4}';");
+                lists.Enqueue($"delete from [pos_deposit_order] where uploadStatus = 1 and createDate < '{cardCutoff}';");
 
                 //客如云订单
-                var month5 = DateTime.Now.AddMonths(-3).ToString("yyyy-MM-dd 00:00:00");
+                var privilinCutoff = DateTime.Now.AddMonths(-3).ToString("yyyy-MM-dd 00:00:00");
                 // Items are deleted first because the subquery looks up parents that the next line
                 // deletes.
-                lists.Enqueue($"delete from [privilin_saas_order_item] where orderId in (select orderId from [privilin_saas_order] where uploadFlag = 1 and createDate < '{month5}');");
-                lists.Enqueue($"delete from [privilin_saas_order] where uploadFlag = 1 and createDate < '{month5}';");
-                lists.Enqueue($"delete from [privilin_order] where uploadFlag = 1 and createDate < '{month5}';");
+                lists.Enqueue($"delete from [privilin_saas_order_item] where orderId in (select orderId from [privilin_saas_order] where uploadFlag = 1 and createDate < '{privilinCutoff}');");
+                lists.Enqueue($"delete from [privilin_saas_order] where uploadFlag = 1 and createDate < '{privilinCutoff}';");
+                lists.Enqueue($"delete from [privilin_order] where uploadFlag = 1 and createDate < '{privilinCutoff}';");
 
                 // Runs under the shared lock so no other database work interleaves with the purge.
                 // The pause also holds the lock.
@@ -383,10 +383,10 @@ namespace PELLABEX.Core.Utils
             {
                 watch.Stop();
                 // These lines run in finally, so they are logged even when the purge failed.
-                logger.Info($"完成清理[{month1}]之前的历史销售数据");
-                logger.Info($"完成清理[{month2}]之前的历史交班数据");
-                logger.Info($"完成清理[{month3}]之前的历史日志数据");
-                logger.Info($"完成清理[{month4}]之前的历史卡务数据");
+                logger.Info($"完成清理[{orderCutoff}]之前的历史销售数据");
+                logger.Info($"完成清理[{shiftCutoff}]之前的历史交班数据");
+                logger.Info($"完成清理[{logCutoff}]之前的历史日志数据");
+                logger.Info($"完成清理[{cardCutoff}]之前的历史卡务数据");
                 logger.Info($"完成全部清理，耗时[{watch.ElapsedMilliseconds}]");
             }
 
