@@ -667,8 +667,7 @@ namespace PELLABEX.Core.Utils
         /// <returns></returns>
         public Tuple<bool, int, string, BasePagerResponseData<DepositRecordInfo>> DepositRecordRpt(DepositRecordParam param)
         {
-            // Pages through deposit records. The request dictionary is named param1 because the
-            // name param is taken by the argument.
+            // Pages through deposit records.
             string functionName = "寄存查询-寄存记录";
 
             Tuple<bool, int, string, BasePagerResponseData<DepositRecordInfo>> result = null;
@@ -678,10 +677,10 @@ namespace PELLABEX.Core.Utils
                 var api = Common.Utils.OpenApiUtils.Instance.NextApi(ApiType.Eleven);
 
                 //初始化请求参数
-                SortedList<string, string> param1 = Common.Utils.OpenApiUtils.Instance.NewParameters(api);
+                SortedList<string, string> parameters = Common.Utils.OpenApiUtils.Instance.NewParameters(api);
 
                 //业务请求参数
-                param1.Add("name", "deposit.record.rpt");
+                parameters.Add("name", "deposit.record.rpt");
 
 
                 Dictionary<string, object> data = new Dictionary<string, object>();
@@ -699,13 +698,13 @@ namespace PELLABEX.Core.Utils
                 data["tradeNo"] = param.TradeNo;
                 data["workerNo"] = param.WorkerNo;
                 data["depositType"] = param.DepositType;
-                param1.Add("data", JsonUtils.Serialize(data));
+                parameters.Add("data", JsonUtils.Serialize(data));
 
                 //添加签名
-                param1.Add("sign", Common.Utils.OpenApiUtils.Instance.Sign(api, param1));
+                parameters.Add("sign", Common.Utils.OpenApiUtils.Instance.Sign(api, parameters));
 
                 //调用API
-                string response = HttpClientUtils.PostAsync(api, api.Url, param1, 20);
+                string response = HttpClientUtils.PostAsync(api, api.Url, parameters, 20);
                 logger.Info(functionName + "返回结果：{0}", response);
 
                 //解析响应结果
