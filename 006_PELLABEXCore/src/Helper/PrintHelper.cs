@@ -425,8 +425,8 @@ namespace PELLABEX.Core.Helper
                                 // first content carries the bitmap file.
                                 if (containsWxPay && i == 0)
                                 {
-                                    List<PrintContent> ticketContents1 = GetPrintContents(orderObject, PrintTicketEnum.结账单, ConvertPrinterObject(printTicket), 1);
-                                    var imgFile = ticketContents1.FirstOrDefault()?.BitmapFile;
+                                    List<PrintContent> imageContents = GetPrintContents(orderObject, PrintTicketEnum.结账单, ConvertPrinterObject(printTicket), 1);
+                                    var imgFile = imageContents.FirstOrDefault()?.BitmapFile;
                                     if (containsWxPay && i == 0 && !string.IsNullOrWhiteSpace(imgFile) && File.Exists(imgFile))
                                     {
                                         // Reading and encoding the image runs off the calling
