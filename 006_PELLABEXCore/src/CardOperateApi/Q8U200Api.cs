@@ -486,14 +486,14 @@ namespace PELLABEX.Core.CardOperateApi
         {
             int num = 0;
             byte[] snr = new byte[16];
-            byte[] snr1 = new byte[32];
+            byte[] hexSnr = new byte[32];
             for (num = 0; num < 16; num++)
             {
                 snr[num] = 0;
             }
             for (num = 0; num < 32; num++)
             {
-                snr1[num] = 0;
+                hexSnr[num] = 0;
             }
 
             // Block 5 equals sec*4+1 for sector 1, which InitReader authenticated. Reading without
@@ -503,8 +503,8 @@ namespace PELLABEX.Core.CardOperateApi
             {
                 // Expands the 16 raw bytes into 32 ASCII hex characters, which HexStringToString
                 // then turns back into the original bytes as text.
-                QTRF32.hex_a(snr, snr1, 16);
-                string val = HexStringToString(Encoding.ASCII.GetString(snr1), Encoding.ASCII);
+                QTRF32.hex_a(snr, hexSnr, 16);
+                string val = HexStringToString(Encoding.ASCII.GetString(hexSnr), Encoding.ASCII);
                 return new Tuple<int, string>(0, val);
             }
             else
