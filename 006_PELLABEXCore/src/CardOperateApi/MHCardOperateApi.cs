@@ -145,9 +145,9 @@ namespace PELLABEX.Core.CardOperateApi
           if (this._customSettingFlag)
           {
             MHCardOperateApi.logger.Info("独立设置读卡器连接成功! 开始寻找会员卡!");
-            Tuple<int, string> tuple1 = MifareCustomCardUtils.Card(this._mifare_handle);
-            MHCardOperateApi.logger.Error<int, string>("独立设置读卡器读卡结果：[{0}][{1}]", tuple1.Item1, tuple1.Item2);
-            if (tuple1.Item1 == 0)
+            Tuple<int, string> customSearch = MifareCustomCardUtils.Card(this._mifare_handle);
+            MHCardOperateApi.logger.Error<int, string>("独立设置读卡器读卡结果：[{0}][{1}]", customSearch.Item1, customSearch.Item2);
+            if (customSearch.Item1 == 0)
             {
               MHCardOperateApi.logger.Info("检测到会员卡");
               Tuple<bool, string, byte[], byte[], int, int, string> customerCardInfo = this.GetCustomerCardInfo();
@@ -156,10 +156,10 @@ namespace PELLABEX.Core.CardOperateApi
               byte[] keyA = customerCardInfo.Item3;
               int blockNo = customerCardInfo.Item5;
               int secNo = customerCardInfo.Item6;
-              Tuple<int, string> tuple2 = MifareCustomCardUtils.Read(this._mifare_handle, 0, StringUtils.GetInt(blockNo), StringUtils.GetInt(secNo), keyA);
-              if (tuple2.Item1 == 0)
+              Tuple<int, string> customRead = MifareCustomCardUtils.Read(this._mifare_handle, 0, StringUtils.GetInt(blockNo), StringUtils.GetInt(secNo), keyA);
+              if (customRead.Item1 == 0)
               {
-                string str = tuple2.Item2;
+                string str = customRead.Item2;
                 MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
                 MifareCustomCardUtils.Beep(this._mifare_handle, (sbyte) 25);
                 MifareCustomCardUtils.Halt(this._mifare_handle);
@@ -171,17 +171,17 @@ namespace PELLABEX.Core.CardOperateApi
             return new Tuple<bool, string>(false, "请将会员卡放置在读卡区");
           }
           MHCardOperateApi.logger.Info("读卡器连接成功! 开始寻找会员卡!");
-          Tuple<int, string> tuple3 = MifareCardUtils.Card(this._mifare_handle);
-          MHCardOperateApi.logger.Error<int, string>("读卡器读卡结果：[{0}][{1}]", tuple3.Item1, tuple3.Item2);
-          if (tuple3.Item1 == 0)
+          Tuple<int, string> search = MifareCardUtils.Card(this._mifare_handle);
+          MHCardOperateApi.logger.Error<int, string>("读卡器读卡结果：[{0}][{1}]", search.Item1, search.Item2);
+          if (search.Item1 == 0)
           {
             MHCardOperateApi.logger.Info("检测到会员卡");
-            Tuple<int, string> tuple1_1 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 0, 1);
-            Tuple<int, string> tuple1_2 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 0);
-            Tuple<int, string> tuple1_3 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 1);
-            if (tuple1_1.Item1 == 0 && tuple1_2.Item1 == 0 && tuple1_3.Item1 == 0)
+            Tuple<int, string> sector0Block1 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 0, 1);
+            Tuple<int, string> sector1Block0 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 0);
+            Tuple<int, string> sector1Block1 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 1);
+            if (sector0Block1.Item1 == 0 && sector1Block0.Item1 == 0 && sector1Block1.Item1 == 0)
             {
-              string str = tuple1_2.Item2 + tuple1_3.Item2;
+              string str = sector1Block0.Item2 + sector1Block1.Item2;
               MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
               MifareCardUtils.Beep(this._mifare_handle, (sbyte) 25);
               MifareCardUtils.Halt(this._mifare_handle);
