@@ -264,10 +264,10 @@ namespace PELLABEX.Core.CardOperateApi
             DateTime now1 = DateTime.Now;
             if (tuple.Item1 == 0)
             {
-              Tuple<bool, string> cardNo1 = this.ReadCardNo(false);
-              if (cardNo1.Item1)
+              Tuple<bool, string> customReread = this.ReadCardNo(false);
+              if (customReread.Item1)
               {
-                string str = cardNo1.Item2;
+                string str = customReread.Item2;
                 DateTime now2 = DateTime.Now;
                 MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", str, (int) (now1 - now).TotalMilliseconds, (int) (now2 - now1).TotalMilliseconds, (int) (now2 - now).TotalMilliseconds);
                 if (!(cardNo.Trim() == str))
@@ -302,13 +302,13 @@ namespace PELLABEX.Core.CardOperateApi
           MHCardOperateApi.logger.Error("写卡[{0}]失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
-        Tuple<bool, string> tuple1 = this.ReadCardNo(false);
-        if (!tuple1.Item1)
+        Tuple<bool, string> reread = this.ReadCardNo(false);
+        if (!reread.Item1)
         {
           MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
-        string rereadCardNo = tuple1.Item2;
+        string rereadCardNo = reread.Item2;
         DateTime now5 = DateTime.Now;
         MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", rereadCardNo, (int) (now4 - now3).TotalMilliseconds, (int) (now5 - now4).TotalMilliseconds, (int) (now5 - now3).TotalMilliseconds);
         if (!(cardNo.Trim() == rereadCardNo))
