@@ -212,7 +212,6 @@ namespace PELLABEX.Core.CardOperateApi
       {
         if (Common.Global.Instance.card_key_a == null || Common.Global.Instance.card_key_b == null)
           return new Tuple<bool, string>(false, "卡密码不能为空，请在总部后台设置");
-        DateTime now = DateTime.Now;
         this.InitReader();
         if (this._mifare_handle <= 0)
         {
@@ -221,7 +220,6 @@ namespace PELLABEX.Core.CardOperateApi
         }
         Tuple<int, string> tuple = MifareCardUtils.ResetToEmptyCard(this._mifare_handle, tenantId);
         MHCardOperateApi.logger.Error<int, string>("读卡器还原结果：[{0}][{1}]", tuple.Item1, tuple.Item2);
-        DateTime.Now.Subtract(now);
         return tuple.Item1 != 0 ? new Tuple<bool, string>(false, "还原失败") : new Tuple<bool, string>(true, "还原成功");
       }
       catch (Exception ex)
