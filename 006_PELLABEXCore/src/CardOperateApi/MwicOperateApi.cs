@@ -138,7 +138,6 @@ namespace PELLABEX.Core.CardOperateApi
     {
       try
       {
-        DateTime now = DateTime.Now;
         this.InitReader();
         if (this._mifare_handle <= 0)
         {
@@ -147,7 +146,6 @@ namespace PELLABEX.Core.CardOperateApi
         }
         Tuple<int, string> tuple = MwicOperateApi.ResetToEmptyCard(this._mifare_handle, tenantId);
         MwicOperateApi.logger.Error<int, string>("读卡器还原结果：[{0}][{1}]", tuple.Item1, tuple.Item2);
-        DateTime.Now.Subtract(now);
         return tuple.Item1 != 0 ? new Tuple<bool, string>(false, "还原失败") : new Tuple<bool, string>(true, "还原成功");
       }
       catch (Exception ex)
