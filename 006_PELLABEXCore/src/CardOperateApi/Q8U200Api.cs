@@ -325,8 +325,6 @@ namespace PELLABEX.Core.CardOperateApi
         {
             try
             {
-                DateTime executeTime2 = DateTime.Now;
-
                 InitReader();
 
                 if (_mifare_handle > 0)
@@ -334,7 +332,6 @@ namespace PELLABEX.Core.CardOperateApi
                     Tuple<int, string> regets = ResetToEmptyCard(_mifare_handle, tenantId);
                     logger.Error("读卡器还原结果：[{0}][{1}]", regets.Item1, regets.Item2);
 
-                    DateTime executeTime3 = DateTime.Now;
                     if (regets.Item1 == 0)
                         return new Tuple<bool, string>(true, "还原成功");
                     else
