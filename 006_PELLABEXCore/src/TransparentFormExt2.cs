@@ -8,7 +8,7 @@ namespace PELLABEX.Core
         /// <summary>
         /// Overlay opacity 0.8.
         /// </summary>
-        public const double CONST_Bittans_ZeroPoint8 = 0.8;
+        public const double CONST_Opacity_ZeroPoint8 = 0.8;
 
         public static new TransparentFormExt2 CreateInstrance()
         {

@@ -212,7 +212,7 @@ namespace PELLABEX.Template.Bill
                                             };
                                             TransparentFormExt2.CreateInstrance().ShowForm(this,
                                                                                         FindForm(), FindForm().Owner,
-                                                                                        form, TransparentFormExt2.CONST_Bittans_ZeroPoint8, formShowCallBack,
+                                                                                        form, TransparentFormExt2.CONST_Opacity_ZeroPoint8, formShowCallBack,
                                                                                         null, formClosedCallBack, "#000000");
                                             // BindUi is called after ShowForm, so the dialog is
                                             // already on screen when it receives the order and the
@@ -234,7 +234,7 @@ namespace PELLABEX.Template.Bill
                                             };
                                             TransparentFormExt2.CreateInstrance().ShowForm(this,
                                                                                         FindForm(), FindForm().Owner,
-                                                                                        formA, TransparentFormExt2.CONST_Bittans_ZeroPoint8, A903formShowCallBack,
+                                                                                        formA, TransparentFormExt2.CONST_Opacity_ZeroPoint8, A903formShowCallBack,
                                                                                         null, A903formClosedCallBack, "#000000");
                                             formA.BindUi(_orderObject, _unReceivedAmount);
                                             break;
@@ -253,7 +253,7 @@ namespace PELLABEX.Template.Bill
                                             };
                                             TransparentFormExt2.CreateInstrance().ShowForm(this,
                                                                                         FindForm(), FindForm().Owner,
-                                                                                        krsjPayForm, TransparentFormExt2.CONST_Bittans_ZeroPoint8, krsjFormShowCallBack,
+                                                                                        krsjPayForm, TransparentFormExt2.CONST_Opacity_ZeroPoint8, krsjFormShowCallBack,
                                                                                         null,krsjFormClosedCallBack, "#000000");
                                             krsjPayForm.BindUi(_orderObject, _unReceivedAmount);
                                             break;
@@ -293,7 +293,7 @@ namespace PELLABEX.Template.Bill
 
                                             TransparentFormExt2.CreateInstrance().ShowForm(this,
                                             FindForm(), FindForm().Owner,
-                                            priviLinForm, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                                            priviLinForm, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                                             null, ClosedCallBack, "#000000");
 
                                             // The out trade number is built as store code,
@@ -567,7 +567,7 @@ namespace PELLABEX.Template.Bill
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,
-                            cardPay, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                            cardPay, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                             null, ClosedCallBack, null, "#000000");
 
                             var outTradeNo = string.Format("{0}_{1}", Global.Instance.Store.Code, _orderObject.TradeNo);
@@ -627,7 +627,7 @@ namespace PELLABEX.Template.Bill
                             };
                             TransparentFormExt2.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,
-                            scanFrom, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                            scanFrom, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                             null, ClosedCallBack, "#000000");
 
                             var outTradeNo = string.Format("{0}_{1}", Global.Instance.Store.Code, _orderObject.TradeNo);
@@ -680,7 +680,7 @@ namespace PELLABEX.Template.Bill
                                 };
                                 TransparentForm.CreateInstrance().ShowForm(this,
                                 FindForm(), FindForm().Owner,
-                                pointForm, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                                pointForm, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                                 null, null, null, "#000000");
 
                                 var outTradeNo = $"{Global.Instance.Store.Code}_{_orderObject.TradeNo}";
@@ -726,7 +726,7 @@ namespace PELLABEX.Template.Bill
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,
-                            giftCardForm, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                            giftCardForm, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                             null, ClosedCallBack, null, "#000000");
 
                             var outTradeNo = string.Format("{0}_{1}", Global.Instance.Store.Code, _orderObject.TradeNo);
@@ -800,7 +800,7 @@ namespace PELLABEX.Template.Bill
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,
-                            electricVoucher, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                            electricVoucher, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                             null, null, null, "#000000");
 
                             //支付方式绑定数据
@@ -824,7 +824,7 @@ namespace PELLABEX.Template.Bill
                             };
                             TransparentForm.CreateInstrance().ShowForm(this,
                             FindForm(), FindForm().Owner,
-                            douyinForm, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                            douyinForm, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                             null, null, null, "#000000");
 
                             //支付方式绑定数据
@@ -894,7 +894,7 @@ namespace PELLABEX.Template.Bill
                                 };
                                 TransparentForm.CreateInstrance().ShowForm(this,
                                 FindForm(), FindForm().Owner,
-                                memberSmallChangePayForm, TransparentFormExt2.CONST_Bittans_ZeroPoint8, ShowCallBack,
+                                memberSmallChangePayForm, TransparentFormExt2.CONST_Opacity_ZeroPoint8, ShowCallBack,
                                 null, null, null, "#000000");
 
                                 var outTradeNo = $"{Global.Instance.Store.Code}_{_orderObject.TradeNo}";
