@@ -226,11 +226,11 @@ namespace PELLABEX.Core.Utils
                     // total. For example, with quantity 2, Price 9.00, SalePrice 10 and bargain 8:
                     // Amount is 18, discount is 4, so 18 - 4 = 14, but the new total is 16. The
                     // discount then becomes master.Amount - 16.
-                    var temp1 = (rQuantity4 * promotion.BargainPrice).ToRound(2);
-                    var temp2 = promotion.Amount - promotion.DiscountAmount;
-                    if (temp1 != temp2)
+                    var levelTotal = (rQuantity4 * promotion.BargainPrice).ToRound(2);
+                    var levelReceivable = promotion.Amount - promotion.DiscountAmount;
+                    if (levelTotal != levelReceivable)
                     {
-                        promotion.DiscountAmount = (master.Amount - temp1);
+                        promotion.DiscountAmount = (master.Amount - levelTotal);
                     }
                     //实收
                     promotion.ReceivableAmount = (promotion.Amount - promotion.DiscountAmount);
@@ -256,11 +256,11 @@ namespace PELLABEX.Core.Utils
                     promotion.DiscountAmount = ((master.SalePrice - promotion.BargainPrice) * rQuantity5).ToRound(2);
                     // This applies the same rounding reconciliation as level discounts. It
                     // compares the new total with the amount less the rounded per-unit discount.
-                    var temp3 = (rQuantity5 * promotion.BargainPrice).ToRound(2);
-                    var temp4 = promotion.Amount - promotion.DiscountAmount;
-                    if (temp3 != temp4)
+                    var plusTotal = (rQuantity5 * promotion.BargainPrice).ToRound(2);
+                    var plusReceivable = promotion.Amount - promotion.DiscountAmount;
+                    if (plusTotal != plusReceivable)
                     {
-                        promotion.DiscountAmount = (master.Amount - temp3);
+                        promotion.DiscountAmount = (master.Amount - plusTotal);
                     }
                     //实收
                     if (master.SalePrice == 0)
