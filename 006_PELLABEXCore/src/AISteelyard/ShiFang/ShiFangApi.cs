@@ -340,17 +340,17 @@ namespace PELLABEX.Core.AISteelyard.ShiFang
                                 _requestId = resultObj.requestId;
                             }
                             _logger.Info("响应结果:" + data);
-                            List<string> resList1 = new List<string>();
+                            List<string> frameCodes = new List<string>();
                             // Codes at or below 0.05 confidence are dropped, and the rest are
                             // ordered best first. For example, scores 0.9, 0.04 and 0.3 give codes
                             // in the order 0.9, then 0.3.
                             resultObj.data.Where(t => t.confidence > 0.05f).OrderByDescending(t => t.confidence).ToList().ForEach(f =>
                             {
-                                resList1.Add(f.code);
+                                frameCodes.Add(f.code);
                             });
                             // Recognition frames in the same batch are merged into one list
                             // without duplicate codes, and the order of first appearance is kept.
-                            foreach (var code in resList1)
+                            foreach (var code in frameCodes)
                             {
                                 if (resList.Contains(code) == false)
                                 {
