@@ -398,7 +398,7 @@ namespace PELLABEX.Template
                             }
                             else
                             {
-                                Global.Instance.Theme = 0;
+                                Global.Instance.Theme = ThemeEnum.Classic;
                             }
                         }
                     }
@@ -664,27 +664,27 @@ namespace PELLABEX.Template
             ModuleKeyCode moduleKeyCode = (item == MainMenuItem.QuickReturnMenuItem ? ModuleKeyCode.快速退货 : ModuleKeyCode.快速减品);
             CacheManager.RemoveHistory(item);
             AbstractTabItem iat = null;
-            // Surface types are compared as raw integers here: 1 is scan, 2 white, 3 blend and 0
+            // Surface types are compared as integers here: 1 is scan, 2 white, 3 blend and 0
             // normal. For 1, the later else-if chain is also evaluated but matches nothing.
-            if(cashierSurfaceType == 1)
+            if(cashierSurfaceType == (int)CashierSurfaceTypeEnum.NewCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierScanMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierScanMenuItem;
                 o.MenuAction(moduleKeyCode, "", false, null);
             }
-            if (cashierSurfaceType == 2)
+            if (cashierSurfaceType == (int)CashierSurfaceTypeEnum.LeisureCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierWhiteMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierWhiteMenuItem;
                 o.MenuAction(moduleKeyCode, "", false, null);
             }
-            else if (cashierSurfaceType == 3)
+            else if (cashierSurfaceType == (int)CashierSurfaceTypeEnum.BlendCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierBlendMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierBlendMenuItem;
                 o.MenuAction(moduleKeyCode, "", false, null);
             }
-            else if (cashierSurfaceType == 0)
+            else if (cashierSurfaceType == (int)CashierSurfaceTypeEnum.NormalCashierSurface)
             {
                 iat = CacheManager.ShowMainMenuItem<CashierMenuItem>(this.mainContainer, item, false, args);
                 var o = iat as CashierMenuItem;
@@ -1588,13 +1588,13 @@ namespace PELLABEX.Template
                         {
                             if (!sc[i].Primary)
                             {
-                                ViceScreenForm form2 = new ViceScreenForm();
-                                form2.FormBorderStyle = FormBorderStyle.None;
-                                form2.StartPosition = FormStartPosition.Manual;
+                                ViceScreenForm viceScreenForm = new ViceScreenForm();
+                                viceScreenForm.FormBorderStyle = FormBorderStyle.None;
+                                viceScreenForm.StartPosition = FormStartPosition.Manual;
                                 Point point = new Point(sc[i].Bounds.Location.X, sc[i].Bounds.Location.Y);
-                                form2.Location = point;
-                                form2.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-                                form2.Show();
+                                viceScreenForm.Location = point;
+                                viceScreenForm.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+                                viceScreenForm.Show();
                                 break;
                             }
                         }

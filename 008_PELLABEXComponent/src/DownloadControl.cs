@@ -92,7 +92,7 @@ namespace PELLABEX.Component
         private ConcurrentDictionary<string, DownloadNotify> downloadSuccess;
 
         //sqlite
-        private List<DataVersion> lv;
+        private List<DataVersion> localVersions;
 
         //下载完成回调
         private Action _action;
@@ -451,15 +451,15 @@ namespace PELLABEX.Component
 
                     // Limit 98 leaves the remaining 2 percent for the finish tick.
                     SetPg(98);
-                    long d1 = downTime.ElapsedMilliseconds;
-                    LOGGER.Info("下载完成，耗时<{0}>", d1);
+                    long downloadMs = downTime.ElapsedMilliseconds;
+                    LOGGER.Info("下载完成，耗时<{0}>", downloadMs);
                     downTime.Restart();
                     // With no errors this writes all cached data. With errors it waits 3 seconds
                     // and asks for a retry, or gives up after three retries.
-                    var r1 = EndDownload();
+                    var endResult = EndDownload();
 
                     //完成下载，退出
-                    if (r1.Item2)
+                    if (endResult.Item2)
                     {
                         isDownloading = false;
                         return;
@@ -470,7 +470,7 @@ namespace PELLABEX.Component
                         // failed. An entry is forced into downloadError so the finish tick shows
                         // the failure dialog even when the download itself succeeded and only
                         // saving failed.
-                        if (r1.Item1)
+                        if (endResult.Item1)
                         {
                             LOGGER.Info("下载失败");
                             AddDownloadError("下载失败", new DownloadNotify());
@@ -490,12 +490,12 @@ namespace PELLABEX.Component
                                 LOGGER.Info("本地数据版本已更新");
                             }
 
-                            long d2 = downTime.ElapsedMilliseconds;
-                            LOGGER.Info("保存完成，耗时<{0}>", d2);
+                            long saveMs = downTime.ElapsedMilliseconds;
+                            LOGGER.Info("保存完成，耗时<{0}>", saveMs);
 
                             // Total seconds for download plus save. For example, 4200 ms and 1300
                             // ms give 5.5 seconds.
-                            ShowMsg(string.Format("下载完成，共耗时：{0}秒", ((d1 + d2) / 1000.0)));
+                            ShowMsg(string.Format("下载完成，共耗时：{0}秒", ((downloadMs + saveMs) / 1000.0)));
                             isFinished = true;
                         }
                     }
@@ -614,10 +614,10 @@ namespace PELLABEX.Component
                     //加载本地的数据版本
                     using (var db = Global.Instance.OpenDataBase)
                     {
-                        // Stored in the field lv so that DownloadMember can later send the local
-                        // member version. In full mode lv keeps whatever an earlier incremental
+                        // Stored in the field localVersions so that DownloadMember can later send the local
+                        // member version. In full mode localVersions keeps whatever an earlier incremental
                         // comparison loaded.
-                        lv = db.Fetch<DataVersion>();
+                        localVersions = db.Fetch<DataVersion>();
                     }
 
                     if (sv != null)
@@ -641,12 +641,12 @@ namespace PELLABEX.Component
                             {
 
                                 //应用内是否包含版本记录
-                                if (lv != null)
+                                if (localVersions != null)
                                 {
                                     // No early exit, so every local row is checked. Duplicate
                                     // local rows for one type are harmless, because any one exact
                                     // match clears the flag.
-                                    foreach (var version in lv)
+                                    foreach (var version in localVersions)
                                     {
                                         //如果该数据类型的版本已经下载到本地，则不用下载
                                         //只下载数据的版本与本地不一致的数据
@@ -3625,7 +3625,7 @@ namespace PELLABEX.Component
 
         /// <summary>
         /// Sends the local member version so the server can return only the changes since that
-        /// version. Uses pages of 1000 rather than 2000. lv is the list loaded by the last
+        /// version. Uses pages of 1000 rather than 2000. localVersions is the list loaded by the last
         /// incremental CompareDataVersion.
         /// </summary>
         private void DownloadMember(DownloadCacheName type)
@@ -3633,7 +3633,7 @@ namespace PELLABEX.Component
             string cn = "会员信息";
             try
             {
-                var ldv = lv?.FirstOrDefault(x => x.DataType == type.ToString());
+                var ldv = localVersions?.FirstOrDefault(x => x.DataType == type.ToString());
                 // With no local row the version sent is an empty string.
                 string localVersion = ldv?.Version ?? "";
 

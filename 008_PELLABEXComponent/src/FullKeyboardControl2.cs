@@ -147,130 +147,130 @@ namespace PELLABEX.Component
         private Keyboard CreateFullKeyboard()
         {
             Keyboard keyboard = new Keyboard();
-            LinearKeyboardLayout item = new LinearKeyboardLayout();
-            keyboard.Layouts.Add(item);
-            item.AddKey("1", null, "");
-            item.AddKey("2", null, "");
-            item.AddKey("3", null, "");
-            item.AddKey("4", null, "");
-            item.AddKey("5", null, "");
-            item.AddKey("6", null, "");
-            item.AddKey("7", null, "");
-            item.AddKey("8", null, "");
-            item.AddKey("9", null, "");
-            item.AddKey("0", null, "");
+            LinearKeyboardLayout lowerCaseLayout = new LinearKeyboardLayout();
+            keyboard.Layouts.Add(lowerCaseLayout);
+            lowerCaseLayout.AddKey("1", null, "");
+            lowerCaseLayout.AddKey("2", null, "");
+            lowerCaseLayout.AddKey("3", null, "");
+            lowerCaseLayout.AddKey("4", null, "");
+            lowerCaseLayout.AddKey("5", null, "");
+            lowerCaseLayout.AddKey("6", null, "");
+            lowerCaseLayout.AddKey("7", null, "");
+            lowerCaseLayout.AddKey("8", null, "");
+            lowerCaseLayout.AddKey("9", null, "");
+            lowerCaseLayout.AddKey("0", null, "");
 
-            item.AddLine();
-            item.AddKey("q", null, "");
-            item.AddKey("w", null, "");
-            item.AddKey("e", null, "");
-            item.AddKey("r", null, "");
-            item.AddKey("t", null, "");
-            item.AddKey("y", null, "");
-            item.AddKey("u", null, "");
-            item.AddKey("i", null, "");
-            item.AddKey("o", null, "");
-            item.AddKey("p", null, "");
+            lowerCaseLayout.AddLine();
+            lowerCaseLayout.AddKey("q", null, "");
+            lowerCaseLayout.AddKey("w", null, "");
+            lowerCaseLayout.AddKey("e", null, "");
+            lowerCaseLayout.AddKey("r", null, "");
+            lowerCaseLayout.AddKey("t", null, "");
+            lowerCaseLayout.AddKey("y", null, "");
+            lowerCaseLayout.AddKey("u", null, "");
+            lowerCaseLayout.AddKey("i", null, "");
+            lowerCaseLayout.AddKey("o", null, "");
+            lowerCaseLayout.AddKey("p", null, "");
 
-            item.AddLine();
-            item.AddKey("a", null, "");
-            item.AddKey("s", null, "");
-            item.AddKey("d", null, "");
-            item.AddKey("f", null, "");
-            item.AddKey("g", null, "");
-            item.AddKey("h", null, "");
-            item.AddKey("j", null, "");
-            item.AddKey("k", null, "");
-            item.AddKey("l", null, "");
-            item.AddKey("退格", null, "");
+            lowerCaseLayout.AddLine();
+            lowerCaseLayout.AddKey("a", null, "");
+            lowerCaseLayout.AddKey("s", null, "");
+            lowerCaseLayout.AddKey("d", null, "");
+            lowerCaseLayout.AddKey("f", null, "");
+            lowerCaseLayout.AddKey("g", null, "");
+            lowerCaseLayout.AddKey("h", null, "");
+            lowerCaseLayout.AddKey("j", null, "");
+            lowerCaseLayout.AddKey("k", null, "");
+            lowerCaseLayout.AddKey("l", null, "");
+            lowerCaseLayout.AddKey("退格", null, "");
 
-            item.AddLine();
-            item.AddKey("z", null, "");
-            item.AddKey("x", null, "");
-            item.AddKey("c", null, "");
-            item.AddKey("v", null, "");
-            item.AddKey("b", null, "");
-            item.AddKey("n", null, "");
-            item.AddKey("m", null, "");
-            item.AddKey(",", null, "");
-            item.AddKey(".", null, "");
-            item.AddKey("清除", null, "");
+            lowerCaseLayout.AddLine();
+            lowerCaseLayout.AddKey("z", null, "");
+            lowerCaseLayout.AddKey("x", null, "");
+            lowerCaseLayout.AddKey("c", null, "");
+            lowerCaseLayout.AddKey("v", null, "");
+            lowerCaseLayout.AddKey("b", null, "");
+            lowerCaseLayout.AddKey("n", null, "");
+            lowerCaseLayout.AddKey("m", null, "");
+            lowerCaseLayout.AddKey(",", null, "");
+            lowerCaseLayout.AddKey(".", null, "");
+            lowerCaseLayout.AddKey("清除", null, "");
 
-            item.AddLine();
+            lowerCaseLayout.AddLine();
             // The last argument differs between layouts: 1 here and 0 in the upper-case layout.
             // These match the layout indexes chosen in OnVisibleChanged. The widths in this row
             // (10, 30, 13, 13, 17) set how much of the row each key takes.
-            item.AddKey("Caps", null, "", 10, 10, KeyStyle.Normal, 1);
+            lowerCaseLayout.AddKey("Caps", null, "", 10, 10, KeyStyle.Normal, 1);
             // OnSendingKey matches "{LEFT}" and "{RIGHT}", not "<" and ">", so the second argument
             // is the text that must stay in step with the switch.
-            item.AddKey("<", "{LEFT}", "");
-            item.AddKey(">", "{RIGHT}", "");
-            item.AddKey("空格", null, "", 30);
-            item.AddKey("输入法", null, "", 13);
-            item.AddKey("关闭", null, "", 13);
-            item.AddKey("确定", "{ENTER}", "", 17, 10, KeyStyle.Pressed);
-            item.AddLine();
+            lowerCaseLayout.AddKey("<", "{LEFT}", "");
+            lowerCaseLayout.AddKey(">", "{RIGHT}", "");
+            lowerCaseLayout.AddKey("空格", null, "", 30);
+            lowerCaseLayout.AddKey("输入法", null, "", 13);
+            lowerCaseLayout.AddKey("关闭", null, "", 13);
+            lowerCaseLayout.AddKey("确定", "{ENTER}", "", 17, 10, KeyStyle.Pressed);
+            lowerCaseLayout.AddLine();
 
             //大写
-            LinearKeyboardLayout item2 = new LinearKeyboardLayout();
-            keyboard.Layouts.Add(item2);
-            item2.AddKey("1", null, "");
-            item2.AddKey("2", null, "");
-            item2.AddKey("3", null, "");
-            item2.AddKey("4", null, "");
-            item2.AddKey("5", null, "");
-            item2.AddKey("6", null, "");
-            item2.AddKey("7", null, "");
-            item2.AddKey("8", null, "");
-            item2.AddKey("9", null, "");
-            item2.AddKey("0", null, "");
+            LinearKeyboardLayout upperCaseLayout = new LinearKeyboardLayout();
+            keyboard.Layouts.Add(upperCaseLayout);
+            upperCaseLayout.AddKey("1", null, "");
+            upperCaseLayout.AddKey("2", null, "");
+            upperCaseLayout.AddKey("3", null, "");
+            upperCaseLayout.AddKey("4", null, "");
+            upperCaseLayout.AddKey("5", null, "");
+            upperCaseLayout.AddKey("6", null, "");
+            upperCaseLayout.AddKey("7", null, "");
+            upperCaseLayout.AddKey("8", null, "");
+            upperCaseLayout.AddKey("9", null, "");
+            upperCaseLayout.AddKey("0", null, "");
 
-            item2.AddLine();
-            item2.AddKey("Q", null, "");
-            item2.AddKey("W", null, "");
-            item2.AddKey("E", null, "");
-            item2.AddKey("R", null, "");
-            item2.AddKey("T", null, "");
-            item2.AddKey("Y", null, "");
-            item2.AddKey("U", null, "");
-            item2.AddKey("I", null, "");
-            item2.AddKey("O", null, "");
-            item2.AddKey("P", null, "");
+            upperCaseLayout.AddLine();
+            upperCaseLayout.AddKey("Q", null, "");
+            upperCaseLayout.AddKey("W", null, "");
+            upperCaseLayout.AddKey("E", null, "");
+            upperCaseLayout.AddKey("R", null, "");
+            upperCaseLayout.AddKey("T", null, "");
+            upperCaseLayout.AddKey("Y", null, "");
+            upperCaseLayout.AddKey("U", null, "");
+            upperCaseLayout.AddKey("I", null, "");
+            upperCaseLayout.AddKey("O", null, "");
+            upperCaseLayout.AddKey("P", null, "");
 
-            item2.AddLine();
-            item2.AddKey("A", null, "");
-            item2.AddKey("S", null, "");
-            item2.AddKey("D", null, "");
-            item2.AddKey("F", null, "");
-            item2.AddKey("G", null, "");
-            item2.AddKey("H", null, "");
-            item2.AddKey("J", null, "");
-            item2.AddKey("K", null, "");
-            item2.AddKey("L", null, "");
-            item2.AddKey("退格", null, "");
+            upperCaseLayout.AddLine();
+            upperCaseLayout.AddKey("A", null, "");
+            upperCaseLayout.AddKey("S", null, "");
+            upperCaseLayout.AddKey("D", null, "");
+            upperCaseLayout.AddKey("F", null, "");
+            upperCaseLayout.AddKey("G", null, "");
+            upperCaseLayout.AddKey("H", null, "");
+            upperCaseLayout.AddKey("J", null, "");
+            upperCaseLayout.AddKey("K", null, "");
+            upperCaseLayout.AddKey("L", null, "");
+            upperCaseLayout.AddKey("退格", null, "");
 
-            item2.AddLine();
-            item2.AddKey("Z", null, "");
-            item2.AddKey("X", null, "");
-            item2.AddKey("C", null, "");
-            item2.AddKey("V", null, "");
-            item2.AddKey("B", null, "");
-            item2.AddKey("N", null, "");
-            item2.AddKey("M", null, "");
-            item2.AddKey(",", null, "");
-            item2.AddKey(".", null, "");
-            item2.AddKey("清除", null, "");
+            upperCaseLayout.AddLine();
+            upperCaseLayout.AddKey("Z", null, "");
+            upperCaseLayout.AddKey("X", null, "");
+            upperCaseLayout.AddKey("C", null, "");
+            upperCaseLayout.AddKey("V", null, "");
+            upperCaseLayout.AddKey("B", null, "");
+            upperCaseLayout.AddKey("N", null, "");
+            upperCaseLayout.AddKey("M", null, "");
+            upperCaseLayout.AddKey(",", null, "");
+            upperCaseLayout.AddKey(".", null, "");
+            upperCaseLayout.AddKey("清除", null, "");
 
-            item2.AddLine();
-            item2.AddKey("Caps", null, "", 10, 10, KeyStyle.Pressed, 0);
-            item2.AddKey("<", "{LEFT}", "");
-            item2.AddKey(">", "{RIGHT}", "");
-            item2.AddKey("空格", null, "", 30);
-            item2.AddKey("输入法", null, "", 13);
-            item2.AddKey("关闭", null, "", 13);
-            item2.AddKey("确定", "{ENTER}", "", 17, 10, KeyStyle.Pressed);
+            upperCaseLayout.AddLine();
+            upperCaseLayout.AddKey("Caps", null, "", 10, 10, KeyStyle.Pressed, 0);
+            upperCaseLayout.AddKey("<", "{LEFT}", "");
+            upperCaseLayout.AddKey(">", "{RIGHT}", "");
+            upperCaseLayout.AddKey("空格", null, "", 30);
+            upperCaseLayout.AddKey("输入法", null, "", 13);
+            upperCaseLayout.AddKey("关闭", null, "", 13);
+            upperCaseLayout.AddKey("确定", "{ENTER}", "", 17, 10, KeyStyle.Pressed);
 
-            item2.AddLine();
+            upperCaseLayout.AddLine();
             return keyboard;
         }
 
@@ -389,12 +389,12 @@ namespace PELLABEX.Component
         {
             base.OnVisibleChanged(e);
 
-            var tmp = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CAPITAL);
+            var upperCase = InputSimulatorUtils.GetState(InputSimulatorUtils.VirtualKeys.CAPITAL);
             // IsCaps true forces the upper-case layout. When it is false, the system caps lock
             // state decides.
             if (IsCaps)
-                tmp = IsCaps;
-            this.Keyboard.CurrentLayoutIndex = (tmp ? 1 : 0);
+                upperCase = IsCaps;
+            this.Keyboard.CurrentLayoutIndex = (upperCase ? 1 : 0);
         }
     }
 }

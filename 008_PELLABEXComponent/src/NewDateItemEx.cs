@@ -125,21 +125,21 @@ namespace PELLABEX.Component
           break;
         case NewQueryRangeType.前天:
           _datePicker.Text = newType.ToString();
-          var yesterday1 = DateTime.Now.AddDays(-2);
-          var yStart1 = new DateTime(yesterday1.Year, yesterday1.Month, yesterday1.Day, 0, 0, 0);
+          var dayBeforeYesterday = DateTime.Now.AddDays(-2);
+          var yStart1 = new DateTime(dayBeforeYesterday.Year, dayBeforeYesterday.Month, dayBeforeYesterday.Day, 0, 0, 0);
           _datePicker.Start = yStart1;
-          var yEnd1 = new DateTime(yesterday1.Year, yesterday1.Month, yesterday1.Day, 23, 59, 59);
+          var yEnd1 = new DateTime(dayBeforeYesterday.Year, dayBeforeYesterday.Month, dayBeforeYesterday.Day, 23, 59, 59);
           _datePicker.End = yEnd1;
           _datePicker.PublishChanged();
           break;
         case NewQueryRangeType.本周:
           _datePicker.Text = newType.ToString();
-          var lastweek = DateTime.Now;
-          var monday = GetWeekFirstDayMon(lastweek);
+          var thisWeek = DateTime.Now;
+          var monday = GetWeekFirstDayMon(thisWeek);
           var wStart = new DateTime(monday.Year, monday.Month, monday.Day, 0, 0, 0);
 
           _datePicker.Start = wStart;
-          var sunday = GetWeekLastDaySun(lastweek);
+          var sunday = GetWeekLastDaySun(thisWeek);
           var wEnd = new DateTime(sunday.Year, sunday.Month, sunday.Day, 23, 59, 59);
           _datePicker.End = wEnd;
           _datePicker.PublishChanged();
@@ -159,9 +159,9 @@ namespace PELLABEX.Component
           break;
         case NewQueryRangeType.本月:
           _datePicker.Text = newType.ToString();
-          var lastmonth1 = DateTime.Now;
+          var thisMonth = DateTime.Now;
           // Steps back Day-1 days to reach the 1st of the month; e.g. the 17th subtracts 16.
-          var dt1 = lastmonth1.AddDays(1 - lastmonth1.Day);
+          var dt1 = thisMonth.AddDays(1 - thisMonth.Day);
           var mStart = new DateTime(dt1.Year, dt1.Month, dt1.Day, 0, 0, 0);
           _datePicker.Start = mStart;
           // Adding one month to the 1st and subtracting a day gives the month's last day whatever
@@ -208,8 +208,7 @@ namespace PELLABEX.Component
 
       // Formatting to "yyyy-MM-dd" and parsing back drops the time of day, so the result is
       // midnight of that date.
-      var firstimes = Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周第一天的日期
-      return firstimes;
+      return Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周第一天的日期
     }
 
     /// <summary>
@@ -225,8 +224,7 @@ namespace PELLABEX.Component
       weeknow = (weeknow == 0 ? 7 : weeknow);
       var daydiff = (7 - weeknow);  //本周最后一天的时间(周日)
 
-      var lasttimes = Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周最后一天的日期
-      return lasttimes;
+      return Convert.ToDateTime(datetime.AddDays(daydiff).ToString("yyyy-MM-dd")); //本周最后一天的日期
     }
 
 

@@ -379,7 +379,7 @@ namespace PELLABEX.Component
                 // With an on-screen keyboard, Rows becomes the number of whole tiles that fit in
                 // the keyboard height, less one. For example, a keyboard 400 high with tiles 100
                 // high gives Rows = 3. Rows is at least 1.
-                Rows = (Int32)Math.Round((decimal)(keyBoardHeight - ItemHeight * 1M) / ItemHeight);
+                Rows = (Int32)Math.Round((keyBoardHeight - ItemHeight * 1M) / ItemHeight);
                 if (Rows <= 0)
                 {
                     Rows = 1;
@@ -555,7 +555,7 @@ namespace PELLABEX.Component
 
             try
             {
-                List<Task> taks = new List<Task>();
+                List<Task> tasks = new List<Task>();
                 for (int i = 0; i < _itemList.Count; i++)
                 {
                     Stopwatch wth2 = new Stopwatch();
@@ -563,28 +563,28 @@ namespace PELLABEX.Component
                     var item = _itemList[i];
                     if (dt.Count > i)
                     {
-                        var s1 = dt[i];
+                        var product = dt[i];
                         item.Visible = true;
-                        item.Tag = s1;
+                        item.Tag = product;
 
                         item.PriceType = _priceType;
                         item.ShowOutOfStockFlag = ShowOutOfStockFlag;
-                        item.Init(s1, day, TileFont, showPriceType);
+                        item.Init(product, day, TileFont, showPriceType);
                         // The old picture is detached before the new one loads, so a tile with no
                         // photo file never shows the previous product's image.
                         if (item.ProductImage != null)
                         {
-                            var value2 = item.ProductImage;
+                            var oldImage = item.ProductImage;
                             item.ProductImage = null;
-                            value2?.Dispose();
+                            oldImage?.Dispose();
                         }
                         if (item.Tag != null)
                         {
-                            var s2 = (ProductExt)item.Tag;
+                            var tagProduct = (ProductExt)item.Tag;
 
-                            if (s2 != null && !string.IsNullOrWhiteSpace(s2.StorageAddress))
+                            if (tagProduct != null && !string.IsNullOrWhiteSpace(tagProduct.StorageAddress))
                             {
-                                string storageAddress = s2.StorageAddress;
+                                string storageAddress = tagProduct.StorageAddress;
                                 string installFolderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images\\productImg");
                                 string fileName = string.Empty;
                                 // The file name is the part after the last '/'. With no '/' the
@@ -600,7 +600,7 @@ namespace PELLABEX.Component
                                 {
                                     try
                                     {
-                                        taks.Add(Task.Run(() =>
+                                        tasks.Add(Task.Run(() =>
                                         {
                                             var path = targetFileName;
                                             Action<Image> loadImage = (img) =>
@@ -610,7 +610,7 @@ namespace PELLABEX.Component
                                                 // picture already on the tile is disposed first.
                                                 this.UIControlSafeInvoke(() =>
                                                 {
-                                                    if (!ReferenceEquals(item.Tag, s2))
+                                                    if (!ReferenceEquals(item.Tag, tagProduct))
                                                     {
                                                         img?.Dispose();
                                                         return;
@@ -644,7 +644,7 @@ namespace PELLABEX.Component
                 }
                 // Task.WaitAny waits only until one load has finished. The rest complete later
                 // through UIControlSafeInvoke.
-                Task.WaitAny(taks.ToArray());
+                Task.WaitAny(tasks.ToArray());
             }
             catch (Exception ex)
             {

@@ -318,8 +318,8 @@ namespace PELLABEX.BLL
         // found in the random string selected
         void UpdateString(int fPos, string updateStr)
         {
-            string str1;
-            string str2;
+            string prefix;
+            string suffix;
 
             // Inner positions splice the letter between a prefix and a suffix; the first and last
             // positions are handled below.
@@ -328,33 +328,33 @@ namespace PELLABEX.BLL
                 // Both branches take the same prefix, since Substring(0, 1) equals Substring(0,
                 // fPos) when fPos is 1.
                 if (fPos == 1)
-                    str1 = userString.Substring(0, 1);
+                    prefix = userString.Substring(0, 1);
                 else
-                    str1 = userString.Substring(0, fPos);
-                str2 = userString.Substring(fPos + 1, dataLength - (fPos + 1));
-                userString = str1 + updateStr + str2;
+                    prefix = userString.Substring(0, fPos);
+                suffix = userString.Substring(fPos + 1, dataLength - (fPos + 1));
+                userString = prefix + updateStr + suffix;
             }
 
             if (fPos == 0)
             {
-                str2 = userString.Substring(fPos + 1, dataLength - (fPos + 1));
-                userString = updateStr + str2;
+                suffix = userString.Substring(fPos + 1, dataLength - (fPos + 1));
+                userString = updateStr + suffix;
             }
 
             // For a one letter word, fPos 0 is also dataLength - 1, so both this block and the one
             // above run.
             if (fPos == (dataLength - 1))
             {
-                str1 = userString.Substring(0, (fPos));
-                userString = str1 + updateStr;
+                prefix = userString.Substring(0, (fPos));
+                userString = prefix + updateStr;
             }
         }
 
         // This routine will be used to Initialize the unput string
         public void InitializeUserString()
         {
-            string char1 = "";
-            string char2 = "";
+            string lastLetter = "";
+            string firstLetter = "";
 
             userString = "";
             // Words shorter than two letters make this loop empty, and the Substring calls below
@@ -363,10 +363,10 @@ namespace PELLABEX.BLL
             {
                 userString = userString.Insert(i, "*");
             }
-            char1 = randomString.Substring((dataLength - 1), 1);
-            char2 = randomString.Substring(0, 1);
+            lastLetter = randomString.Substring((dataLength - 1), 1);
+            firstLetter = randomString.Substring(0, 1);
             // The first and last letters are shown from the start, so "apple" begins as "a***e".
-            userString = char2 + userString + char1;
+            userString = firstLetter + userString + lastLetter;
         }
 
         // This routine shows the user the string that hs been Discovered

@@ -169,9 +169,9 @@ namespace PELLABEX.Template.Report
 			{
 				// The dates are sent as text with second precision. The end bound is inclusive,
 				// which covers a range ending at 23:59:59.
-				string text = dpFinishDate.Start.ToString("yyyy-MM-dd HH:mm:ss");
-				string text2 = dpFinishDate.End.ToString("yyyy-MM-dd HH:mm:ss");
-				string text3 = "";
+				string startDate = dpFinishDate.Start.ToString("yyyy-MM-dd HH:mm:ss");
+				string endDate = dpFinishDate.End.ToString("yyyy-MM-dd HH:mm:ss");
+				string categoryIds = "";
 				if (treeCategory.SelectedNode != null)
 				{
 					ProductCategory productCategory = treeCategory.SelectedNode.Tag as ProductCategory;
@@ -195,15 +195,15 @@ namespace PELLABEX.Template.Report
 									ids.Add("'" + (x.Id ?? string.Empty).Replace("'", "''") + "'");
 								}
 							});
-							text3 = string.Join(",", ids.ToArray());
+							categoryIds = string.Join(",", ids.ToArray());
 						}
 					}
 				}
-				string text4 = cbxBrand.SelectedValue as string;
-				string text5 = cbxSupplier.SelectedValue as string;
-				string text6 = txtBarCode.Text.Trim();
-				string text7 = txtSubNo.Text.Trim();
-				string text8 = txtProductName.Text.Trim();
+				string brandId = cbxBrand.SelectedValue as string;
+				string supplierId = cbxSupplier.SelectedValue as string;
+				string barCodeKeyword = txtBarCode.Text.Trim();
+				string subNoKeyword = txtSubNo.Text.Trim();
+				string productNameKeyword = txtProductName.Text.Trim();
 				List<object> args = new List<object>();
 				var sb = new StringBuilder();
 				// The @n placeholders are numbered by args.Count at the moment each condition is
@@ -212,39 +212,39 @@ namespace PELLABEX.Template.Report
 				// pattern takes @4.
 				sb.Append(" AND oi.tenantId = @0 AND oi.finishDate >= @1 AND oi.finishDate <= @2 ");
 				args.Add(Global.Instance.Store.TenantId);
-				args.Add(text);
-				args.Add(text2);
-				if (!string.IsNullOrEmpty(text3))
+				args.Add(startDate);
+				args.Add(endDate);
+				if (!string.IsNullOrEmpty(categoryIds))
 				{
-					// text3 stays empty when no category is chosen, when the root node (which has
+					// categoryIds stays empty when no category is chosen, when the root node (which has
 					// no Tag) is chosen, or when the cache is null. In those cases no category
 					// condition is added.
-					sb.Append($" And oi.categoryId in ({text3}) ");
+					sb.Append($" And oi.categoryId in ({categoryIds}) ");
 				}
-				if (!string.IsNullOrEmpty(text4))
+				if (!string.IsNullOrEmpty(brandId))
 				{
 					sb.Append(" And oi.brandId = @" + args.Count + " ");
-					args.Add(text4);
+					args.Add(brandId);
 				}
-				if (!string.IsNullOrEmpty(text5))
+				if (!string.IsNullOrEmpty(supplierId))
 				{
 					sb.Append(" And oi.supplierId = @" + args.Count + " ");
-					args.Add(text5);
+					args.Add(supplierId);
 				}
-				if (!string.IsNullOrEmpty(text6))
+				if (!string.IsNullOrEmpty(barCodeKeyword))
 				{
 					sb.Append(" And oi.barCode like @" + args.Count);
-					args.Add("%" + text6 + "%");
+					args.Add("%" + barCodeKeyword + "%");
 				}
-				if (!string.IsNullOrEmpty(text7))
+				if (!string.IsNullOrEmpty(subNoKeyword))
 				{
 					sb.Append(" And oi.subNo like @" + args.Count + " ");
-					args.Add("%" + text7 + "%");
+					args.Add("%" + subNoKeyword + "%");
 				}
-				if (!string.IsNullOrEmpty(text8))
+				if (!string.IsNullOrEmpty(productNameKeyword))
 				{
 					sb.Append(" And oi.productName like @" + args.Count + " ");
-					args.Add("%" + text8 + "%");
+					args.Add("%" + productNameKeyword + "%");
 				}
 				// Gift row types are left out of both the page query and the totals query. The
 				// enum is inlined as its integer value.
@@ -272,7 +272,7 @@ namespace PELLABEX.Template.Report
 				{
 					// Page takes a 1-based page number. It runs a count query as well as the paged
 					// query. Both queries run on the same connection before it is closed.
-					page = db.Page<Dictionary<string, object>>((long)pageNum, (long)pageSize, stringBuilder.ToString(), args.ToArray());
+					page = db.Page<Dictionary<string, object>>(pageNum, pageSize, stringBuilder.ToString(), args.ToArray());
 					source = db.Fetch<Dictionary<string, object>>(sql2, args.ToArray());
 				}
 				if (page != null)
@@ -280,38 +280,38 @@ namespace PELLABEX.Template.Report
 					List<object> transList = new List<object>();
 					page.Items.ForEach(delegate(Dictionary<string, object> x)
 					{
-						decimal num = x["quantity"].GetDecimal();
-						decimal num2 = x["giftQuantity"].GetDecimal();
-						decimal num3 = x["returnQuantity"].GetDecimal();
-						decimal num4 = x["baseTotalAmount"].GetDecimal();
-						decimal num5 = x["totalReceivableAmount"].GetDecimal();
-						decimal num6 = x["totalDiscountAmount"].GetDecimal();
-						decimal num7 = x["returnAmount"].GetDecimal();
-						decimal item = x["costgiftAmount"].GetDecimal();
+						decimal quantity = x["quantity"].GetDecimal();
+						decimal giftQuantity = x["giftQuantity"].GetDecimal();
+						decimal returnQuantity = x["returnQuantity"].GetDecimal();
+						decimal baseTotalAmount = x["baseTotalAmount"].GetDecimal();
+						decimal totalReceivableAmount = x["totalReceivableAmount"].GetDecimal();
+						decimal totalDiscountAmount = x["totalDiscountAmount"].GetDecimal();
+						decimal returnAmount = x["returnAmount"].GetDecimal();
+						decimal costgiftAmount = x["costgiftAmount"].GetDecimal();
 						// Return quantities come from rows with negative quantity, so they are
 						// negative and reduce the subtotal. For example, 10 sold + 2 gifted + (-3)
 						// returned = 9.
-						decimal item2 = num + num2 + num3;
+						decimal subQuantity = quantity + giftQuantity + returnQuantity;
 						// returnAmount is a sum of negative receivable amounts. For example, 100
 						// receivable + (-30) returned gives a subtotal of 70.
-						decimal item3 = num5 + num7;
-						object item4 = new
+						decimal subAmount = totalReceivableAmount + returnAmount;
+						object row = new
 						{
 							barCode = x["barCode"].GetString(),
 							subNo = x["subNo"].GetString(),
 							productName = x["productName"].GetString(),
-							quantity = num,
-							giftQuantity = num2,
-							returnQuantity = num3,
-							subQuantity = item2,
-							baseTotalAmount = num4,
-							totalReceivableAmount = num5,
-							totalDiscountAmount = num6,
-							returnAmount = num7,
-							subAmount = item3,
-							costgiftAmount = item
+							quantity = quantity,
+							giftQuantity = giftQuantity,
+							returnQuantity = returnQuantity,
+							subQuantity = subQuantity,
+							baseTotalAmount = baseTotalAmount,
+							totalReceivableAmount = totalReceivableAmount,
+							totalDiscountAmount = totalDiscountAmount,
+							returnAmount = returnAmount,
+							subAmount = subAmount,
+							costgiftAmount = costgiftAmount
 						};
-						transList.Add(item4);
+						transList.Add(row);
 					});
 					// The totals row is appended after the page rows, so it appears at the bottom
 					// of every page. It is added only when the totals query returns exactly one
@@ -319,7 +319,7 @@ namespace PELLABEX.Template.Report
 					if (source != null && source.Count == 1)
 					{
 						Dictionary<string, object> dictionary = source[0];
-						object item5 = new
+						object totalRow = new
 						{
 							barCode = "合计",
 							subNo = string.Empty,
@@ -335,7 +335,7 @@ namespace PELLABEX.Template.Report
 							subAmount = dictionary["totalReceivableAmount"].GetDecimal() + dictionary["returnAmount"].GetDecimal(),
 							costgiftAmount = dictionary["costgiftAmount"].GetDecimal()
 						};
-						transList.Add(item5);
+						transList.Add(totalRow);
 					}
 					primaryGrid.DataSource = transList;
 					// The pager is updated from what the database reports, so its page and row

@@ -232,7 +232,7 @@ namespace PELLABEX.Template.Settings
                             int i = index;
                             ++index;
 
-                            decimal downloadCount = index >= count ? 100 : (decimal)index * d >= 100 ? 100 : d * index;
+                            decimal downloadCount = index >= count ? 100 : index * d >= 100 ? 100 : d * index;
                             this.UIControlSafeInvoke(() =>
                             {
                                 this.btnDownPic.Text = $"进度{downloadCount}%";
@@ -313,8 +313,7 @@ namespace PELLABEX.Template.Settings
                         for (var i = 0; i < tupleList.Count; i++)
                         {
                             var o = tupleList[i];
-                            var victem = new Tuple<string, string>(o.Item1, o.Item2);
-                            var matchRes = new Regex(@"[\u4e00-\u9fa5_a-zA-Z0-9.—]+").Matches(victem.Item1);
+                            var matchRes = new Regex(@"[\u4e00-\u9fa5_a-zA-Z0-9.—]+").Matches(o.Item1);
                             if (matchRes != null && matchRes.Count > 0)
                             {
                                 var s = string.Empty;
@@ -323,7 +322,7 @@ namespace PELLABEX.Template.Settings
                                     s += matchRes[j]?.ToString();
                                 }
 
-                                tupleList[i] = new Tuple<string, string>(s, victem.Item2);
+                                tupleList[i] = new Tuple<string, string>(s, o.Item2);
                             }
                         }
 
@@ -354,7 +353,7 @@ namespace PELLABEX.Template.Settings
                             int i = index;
                             ++index;
 
-                            decimal downloadCount = index >= count ? 100 : (decimal)index * d >= 100 ? 100 : d * index;
+                            decimal downloadCount = index >= count ? 100 : index * d >= 100 ? 100 : d * index;
                             this.UIControlSafeInvoke(() =>
                             {
                                 this.btnDownPic.Text = $"进度{downloadCount}%";

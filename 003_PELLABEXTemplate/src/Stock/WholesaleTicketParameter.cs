@@ -142,9 +142,9 @@ namespace PELLABEX.Template.Stock
             btnAudit.Enabled = true;
             // Refreshing keeps the current page and page size. Date and status changes therefore
             // stay on that page number.
-            int i = pagerControl1.CurrentPage;
-            int i1 = pagerControl1.RowsPerPage;
-            DoQuery(i, i1);
+            int pageNum = pagerControl1.CurrentPage;
+            int pageSize = pagerControl1.RowsPerPage;
+            DoQuery(pageNum, pageSize);
         }
         public override void Reload(object args = null)
         {
@@ -155,14 +155,14 @@ namespace PELLABEX.Template.Stock
         }
         private void OnAddTouchClick(object sender, TouchButtonXEventArgs e)
         {
-            CacheManager.ShowOtherItem<WholesaleAddParameter>((AbstractTabItem)this, MainMenuItem.批发出库).RefreshUi(ADUQEnum.添加, (WholesaleListResponse)null, model);
+            CacheManager.ShowOtherItem<WholesaleAddParameter>(this, MainMenuItem.批发出库).RefreshUi(ADUQEnum.添加, null, model);
         }
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
         {
             // A new search starts at page 1, so changed filters do not ask for a page beyond the
             // new total.
-            int i1 = pagerControl1.RowsPerPage;
-            DoQuery(1, i1);
+            int pageSize = pagerControl1.RowsPerPage;
+            DoQuery(1, pageSize);
         }
         private void DoQuery(int pageNum, int pageSize)
         {
@@ -527,7 +527,7 @@ namespace PELLABEX.Template.Stock
                             aduqEnum = ADUQEnum.修改;
                         }
 
-                        CacheManager.ShowOtherItem<WholesaleAddParameter>((AbstractTabItem)this, MainMenuItem.销售出库修改).RefreshUi(aduqEnum, ad, model);
+                        CacheManager.ShowOtherItem<WholesaleAddParameter>(this, MainMenuItem.销售出库修改).RefreshUi(aduqEnum, ad, model);
                     }
                 }
             }
@@ -751,9 +751,9 @@ namespace PELLABEX.Template.Stock
             {
                 // Pressing Enter queries the current page. The search button instead always goes
                 // back to page 1.
-                int i = pagerControl1.CurrentPage;
-                int i1 = pagerControl1.RowsPerPage;
-                DoQuery(i, i1);
+                int pageNum = pagerControl1.CurrentPage;
+                int pageSize = pagerControl1.RowsPerPage;
+                DoQuery(pageNum, pageSize);
             }
         }
 

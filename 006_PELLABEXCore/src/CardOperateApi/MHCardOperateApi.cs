@@ -78,7 +78,7 @@ namespace PELLABEX.Core.CardOperateApi
         this._mifare_handle = MifareCardUtils.Init(port, baud);
         if (this._mifare_handle > 0)
           return new Tuple<bool, string>(true, "读卡器初始化成功");
-        MHCardOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", (object) this._mifare_handle);
+        MHCardOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", this._mifare_handle);
         return new Tuple<bool, string>(false, "读卡器初始化失败");
       }
       return new Tuple<bool, string>(true, "读卡器已初始化成功");
@@ -145,9 +145,9 @@ namespace PELLABEX.Core.CardOperateApi
           if (this._customSettingFlag)
           {
             MHCardOperateApi.logger.Info("独立设置读卡器连接成功! 开始寻找会员卡!");
-            Tuple<int, string> tuple1 = MifareCustomCardUtils.Card(this._mifare_handle);
-            MHCardOperateApi.logger.Error<int, string>("独立设置读卡器读卡结果：[{0}][{1}]", tuple1.Item1, tuple1.Item2);
-            if (tuple1.Item1 == 0)
+            Tuple<int, string> customSearch = MifareCustomCardUtils.Card(this._mifare_handle);
+            MHCardOperateApi.logger.Error<int, string>("独立设置读卡器读卡结果：[{0}][{1}]", customSearch.Item1, customSearch.Item2);
+            if (customSearch.Item1 == 0)
             {
               MHCardOperateApi.logger.Info("检测到会员卡");
               Tuple<bool, string, byte[], byte[], int, int, string> customerCardInfo = this.GetCustomerCardInfo();
@@ -156,11 +156,11 @@ namespace PELLABEX.Core.CardOperateApi
               byte[] keyA = customerCardInfo.Item3;
               int blockNo = customerCardInfo.Item5;
               int secNo = customerCardInfo.Item6;
-              Tuple<int, string> tuple2 = MifareCustomCardUtils.Read(this._mifare_handle, 0, StringUtils.GetInt((object) blockNo), StringUtils.GetInt((object) secNo), keyA);
-              if (tuple2.Item1 == 0)
+              Tuple<int, string> customRead = MifareCustomCardUtils.Read(this._mifare_handle, 0, StringUtils.GetInt(blockNo), StringUtils.GetInt(secNo), keyA);
+              if (customRead.Item1 == 0)
               {
-                string str = tuple2.Item2;
-                MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", (object) str);
+                string str = customRead.Item2;
+                MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
                 MifareCustomCardUtils.Beep(this._mifare_handle, (sbyte) 25);
                 MifareCustomCardUtils.Halt(this._mifare_handle);
                 return new Tuple<bool, string>(true, str.Replace("\0", ""));
@@ -171,18 +171,18 @@ namespace PELLABEX.Core.CardOperateApi
             return new Tuple<bool, string>(false, "请将会员卡放置在读卡区");
           }
           MHCardOperateApi.logger.Info("读卡器连接成功! 开始寻找会员卡!");
-          Tuple<int, string> tuple3 = MifareCardUtils.Card(this._mifare_handle);
-          MHCardOperateApi.logger.Error<int, string>("读卡器读卡结果：[{0}][{1}]", tuple3.Item1, tuple3.Item2);
-          if (tuple3.Item1 == 0)
+          Tuple<int, string> search = MifareCardUtils.Card(this._mifare_handle);
+          MHCardOperateApi.logger.Error<int, string>("读卡器读卡结果：[{0}][{1}]", search.Item1, search.Item2);
+          if (search.Item1 == 0)
           {
             MHCardOperateApi.logger.Info("检测到会员卡");
-            Tuple<int, string> tuple1_1 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 0, 1);
-            Tuple<int, string> tuple1_2 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 0);
-            Tuple<int, string> tuple1_3 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 1);
-            if (tuple1_1.Item1 == 0 && tuple1_2.Item1 == 0 && tuple1_3.Item1 == 0)
+            Tuple<int, string> sector0Block1 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 0, 1);
+            Tuple<int, string> sector1Block0 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 0);
+            Tuple<int, string> sector1Block1 = MifareCardUtils.Read(this._mifare_handle, (sbyte) 0, 1, 1);
+            if (sector0Block1.Item1 == 0 && sector1Block0.Item1 == 0 && sector1Block1.Item1 == 0)
             {
-              string str = tuple1_2.Item2 + tuple1_3.Item2;
-              MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", (object) str);
+              string str = sector1Block0.Item2 + sector1Block1.Item2;
+              MHCardOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
               MifareCardUtils.Beep(this._mifare_handle, (sbyte) 25);
               MifareCardUtils.Halt(this._mifare_handle);
               return new Tuple<bool, string>(true, str.Replace("\0", ""));
@@ -212,7 +212,6 @@ namespace PELLABEX.Core.CardOperateApi
       {
         if (Common.Global.Instance.card_key_a == null || Common.Global.Instance.card_key_b == null)
           return new Tuple<bool, string>(false, "卡密码不能为空，请在总部后台设置");
-        DateTime now = DateTime.Now;
         this.InitReader();
         if (this._mifare_handle <= 0)
         {
@@ -221,7 +220,6 @@ namespace PELLABEX.Core.CardOperateApi
         }
         Tuple<int, string> tuple = MifareCardUtils.ResetToEmptyCard(this._mifare_handle, tenantId);
         MHCardOperateApi.logger.Error<int, string>("读卡器还原结果：[{0}][{1}]", tuple.Item1, tuple.Item2);
-        DateTime.Now.Subtract(now);
         return tuple.Item1 != 0 ? new Tuple<bool, string>(false, "还原失败") : new Tuple<bool, string>(true, "还原成功");
       }
       catch (Exception ex)
@@ -260,27 +258,27 @@ namespace PELLABEX.Core.CardOperateApi
           this.InitReader();
           if (this._mifare_handle > 0)
           {
-            Tuple<int, string> tuple = MifareCustomCardUtils.InitEmptyCard(keyA, keyB, this._mifare_handle, cardNo.Trim(), tenantId, StringUtils.GetInt((object) blockNo), StringUtils.GetInt((object) secNo));
+            Tuple<int, string> tuple = MifareCustomCardUtils.InitEmptyCard(keyA, keyB, this._mifare_handle, cardNo.Trim(), tenantId, StringUtils.GetInt(blockNo), StringUtils.GetInt(secNo));
             DateTime now1 = DateTime.Now;
             if (tuple.Item1 == 0)
             {
-              Tuple<bool, string> cardNo1 = this.ReadCardNo(false);
-              if (cardNo1.Item1)
+              Tuple<bool, string> customReread = this.ReadCardNo(false);
+              if (customReread.Item1)
               {
-                string str = cardNo1.Item2;
+                string str = customReread.Item2;
                 DateTime now2 = DateTime.Now;
-                MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str, (object) (int) (now1 - now).TotalMilliseconds, (object) (int) (now2 - now1).TotalMilliseconds, (object) (int) (now2 - now).TotalMilliseconds);
+                MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", str, (int) (now1 - now).TotalMilliseconds, (int) (now2 - now1).TotalMilliseconds, (int) (now2 - now).TotalMilliseconds);
                 if (!(cardNo.Trim() == str))
                 {
-                  LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str));
+                  LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", cardNo, str));
                   return new Tuple<bool, string>(false, "写卡失败");
                 }
                 return new Tuple<bool, string>(true, "写卡成功");
               }
-              MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
+              MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
               return new Tuple<bool, string>(false, "写卡失败");
             }
-            MHCardOperateApi.logger.Error("写卡[{0}]失败", (object) cardNo);
+            MHCardOperateApi.logger.Error("写卡[{0}]失败", cardNo);
             return new Tuple<bool, string>(false, "写卡失败");
           }
           MHCardOperateApi.logger.Error("连接读卡器失败");
@@ -299,28 +297,28 @@ namespace PELLABEX.Core.CardOperateApi
         DateTime now4 = DateTime.Now;
         if (emptyCard.Item1 != 0)
         {
-          MHCardOperateApi.logger.Error("写卡[{0}]失败", (object) cardNo);
+          MHCardOperateApi.logger.Error("写卡[{0}]失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
-        Tuple<bool, string> tuple1 = this.ReadCardNo(false);
-        if (!tuple1.Item1)
+        Tuple<bool, string> reread = this.ReadCardNo(false);
+        if (!reread.Item1)
         {
-          MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
+          MHCardOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
-        string str1 = tuple1.Item2;
+        string rereadCardNo = reread.Item2;
         DateTime now5 = DateTime.Now;
-        MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str1, (object) (int) (now4 - now3).TotalMilliseconds, (object) (int) (now5 - now4).TotalMilliseconds, (object) (int) (now5 - now3).TotalMilliseconds);
-        if (!(cardNo.Trim() == str1))
+        MHCardOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", rereadCardNo, (int) (now4 - now3).TotalMilliseconds, (int) (now5 - now4).TotalMilliseconds, (int) (now5 - now3).TotalMilliseconds);
+        if (!(cardNo.Trim() == rereadCardNo))
         {
-          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str1));
+          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", cardNo, rereadCardNo));
           return new Tuple<bool, string>(false, "写卡失败");
         }
         return new Tuple<bool, string>(true, "写卡成功");
       }
       catch (Exception ex)
       {
-        MHCardOperateApi.logger.Error(ex, "写卡[{0}]发生异常", (object) cardNo);
+        MHCardOperateApi.logger.Error(ex, "写卡[{0}]发生异常", cardNo);
         Common.Global.Instance.BugReport(ex, "写卡发生异常");
         return new Tuple<bool, string>(false, "写卡发生异常");
       }
@@ -341,7 +339,7 @@ namespace PELLABEX.Core.CardOperateApi
           if (num == 0)
             MHCardOperateApi.logger.Info("断开读卡器连接!");
           else
-            MHCardOperateApi.logger.Info("读卡器连接断开失败:{0}", (object) num);
+            MHCardOperateApi.logger.Info("读卡器连接断开失败:{0}", num);
         }
         else
           MHCardOperateApi.logger.Info("没有连接读卡器");
@@ -360,8 +358,8 @@ namespace PELLABEX.Core.CardOperateApi
     {
       string mode = CustomSettingUtils.Instance.GetValue("m1card", "mode");
       if (string.IsNullOrEmpty(mode))
-        return new Tuple<bool, string, byte[], byte[], int, int, string>(false, "m1card-mode未配置", (byte[]) null, (byte[]) null, 0, 0, string.Empty);
-      byte[] numArray1 = new byte[6]
+        return new Tuple<bool, string, byte[], byte[], int, int, string>(false, "m1card-mode未配置", null, null, 0, 0, string.Empty);
+      byte[] keyA = new byte[6]
       {
         byte.MaxValue,
         byte.MaxValue,
@@ -370,7 +368,7 @@ namespace PELLABEX.Core.CardOperateApi
         byte.MaxValue,
         byte.MaxValue
       };
-      byte[] numArray2 = new byte[6]
+      byte[] keyB = new byte[6]
       {
         byte.MaxValue,
         byte.MaxValue,
@@ -379,11 +377,11 @@ namespace PELLABEX.Core.CardOperateApi
         byte.MaxValue,
         byte.MaxValue
       };
-      int num1 = 1;
-      int num2 = 0;
+      int blockNo = 1;
+      int secNo = 0;
       if (mode == "1000")
       {
-        numArray1 = new byte[6]
+        keyA = new byte[6]
         {
           byte.MaxValue,
           byte.MaxValue,
@@ -392,7 +390,7 @@ namespace PELLABEX.Core.CardOperateApi
           byte.MaxValue,
           byte.MaxValue
         };
-        numArray2 = new byte[6]
+        keyB = new byte[6]
         {
           byte.MaxValue,
           byte.MaxValue,
@@ -401,10 +399,10 @@ namespace PELLABEX.Core.CardOperateApi
           byte.MaxValue,
           byte.MaxValue
         };
-        num1 = 2;
-        num2 = 0;
+        blockNo = 2;
+        secNo = 0;
       }
-      return new Tuple<bool, string, byte[], byte[], int, int, string>(true, string.Empty, numArray1, numArray2, num1, num2, mode);
+      return new Tuple<bool, string, byte[], byte[], int, int, string>(true, string.Empty, keyA, keyB, blockNo, secNo, mode);
     }
 
     public static short TransPort2MH(string port)

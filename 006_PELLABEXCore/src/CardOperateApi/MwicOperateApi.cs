@@ -53,7 +53,7 @@ namespace PELLABEX.Core.CardOperateApi
         this._mifare_handle = Mwic.ic_init(port, baud);
         if (this._mifare_handle > 0)
           return new Tuple<bool, string>(true, "读卡器初始化成功");
-        MwicOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", (object) this._mifare_handle);
+        MwicOperateApi.logger.Error("读卡器初始化失败，返回结果：<{0}>", this._mifare_handle);
         return new Tuple<bool, string>(false, "读卡器初始化失败");
       }
       return new Tuple<bool, string>(true, "读卡器已初始化成功");
@@ -81,7 +81,7 @@ namespace PELLABEX.Core.CardOperateApi
               string str = tuple.Item2.ToUpper().Replace("F", "");
               if (string.IsNullOrWhiteSpace(str))
                 return new Tuple<bool, string>(false, "卡片信息为空");
-              MwicOperateApi.logger.Info("读卡成功！卡号为[{0}]", (object) str);
+              MwicOperateApi.logger.Info("读卡成功！卡号为[{0}]", str);
               Mwic.dv_beep(this._mifare_handle, 25);
               return new Tuple<bool, string>(true, str.Replace("\0", ""));
             }
@@ -114,7 +114,7 @@ namespace PELLABEX.Core.CardOperateApi
           if (num == 0)
             MwicOperateApi.logger.Info("断开读卡器连接!");
           else
-            MwicOperateApi.logger.Info("读卡器连接断开失败:{0}", (object) num);
+            MwicOperateApi.logger.Info("读卡器连接断开失败:{0}", num);
         }
         else
           MwicOperateApi.logger.Info("没有连接读卡器");
@@ -138,7 +138,6 @@ namespace PELLABEX.Core.CardOperateApi
     {
       try
       {
-        DateTime now = DateTime.Now;
         this.InitReader();
         if (this._mifare_handle <= 0)
         {
@@ -147,7 +146,6 @@ namespace PELLABEX.Core.CardOperateApi
         }
         Tuple<int, string> tuple = MwicOperateApi.ResetToEmptyCard(this._mifare_handle, tenantId);
         MwicOperateApi.logger.Error<int, string>("读卡器还原结果：[{0}][{1}]", tuple.Item1, tuple.Item2);
-        DateTime.Now.Subtract(now);
         return tuple.Item1 != 0 ? new Tuple<bool, string>(false, "还原失败") : new Tuple<bool, string>(true, "还原成功");
       }
       catch (Exception ex)
@@ -203,21 +201,21 @@ namespace PELLABEX.Core.CardOperateApi
         DateTime now1 = DateTime.Now;
         if (emptyCard.Item1 != 0)
         {
-          MwicOperateApi.logger.Error("写卡[{0}]失败", (object) cardNo);
+          MwicOperateApi.logger.Error("写卡[{0}]失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
         Tuple<bool, string> tuple = this.ReadCardNo(false);
         if (!tuple.Item1)
         {
-          MwicOperateApi.logger.Error("写卡[{0}]成功，读卡失败", (object) cardNo);
+          MwicOperateApi.logger.Error("写卡[{0}]成功，读卡失败", cardNo);
           return new Tuple<bool, string>(false, "写卡失败");
         }
         string str = tuple.Item2.ToUpper().Replace("F", "");
         DateTime now2 = DateTime.Now;
-        MwicOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", (object) str, (object) (int) (now1 - now).TotalMilliseconds, (object) (int) (now2 - now1).TotalMilliseconds, (object) (int) (now2 - now).TotalMilliseconds);
+        MwicOperateApi.logger.Info("卡号[{0}],耗时统计，写卡[{1}],重复读卡确认[{2}],总耗时[{3}]", str, (int) (now1 - now).TotalMilliseconds, (int) (now2 - now1).TotalMilliseconds, (int) (now2 - now).TotalMilliseconds);
         if (!(cardNo.Trim().ToUpper().Replace("F", "") == str))
         {
-          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", (object) cardNo, (object) str));
+          LogManager.GetCurrentClassLogger().Error(string.Format("写入卡号[{0}]与重读卡号[{1}]不一致，请检查!!!!!!", cardNo, str));
           return new Tuple<bool, string>(false, "写卡失败");
         }
         return new Tuple<bool, string>(true, "写卡成功");
@@ -244,8 +242,8 @@ namespace PELLABEX.Core.CardOperateApi
         LogManager.GetCurrentClassLogger().Debug("加载密钥失败!");
         return new Tuple<int, string>(num, string.Empty);
       }
-      byte[] bytes1 = new byte[16];
-      int errOut = Mwic.srd_4442(handle, (sbyte) 64, (sbyte) 16, bytes1);
+      byte[] cipherBlock = new byte[16];
+      int errOut = Mwic.srd_4442(handle, (sbyte) 64, (sbyte) 16, cipherBlock);
       if (errOut != 0)
       {
         LogManager.GetCurrentClassLogger().Debug("读取卡数据失败!");
@@ -253,17 +251,17 @@ namespace PELLABEX.Core.CardOperateApi
       }
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
-      int num1 = MwicOperateApi.CardAesKey.Length / 8;
-      int nr = num1 + 6;
-      byte[][] w = Aes.ExpandKey(key, num1);
-      byte[,] numArray = Aes.InvCipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(bytes1)), w, nr)[nr];
-      byte[] bytes2 = new byte[16];
+      int nk = MwicOperateApi.CardAesKey.Length / 8;
+      int nr = nk + 6;
+      byte[][] w = Aes.ExpandKey(key, nk);
+      byte[,] numArray = Aes.InvCipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(cipherBlock)), w, nr)[nr];
+      byte[] plainBlock = new byte[16];
       for (int index1 = 0; index1 < 4; ++index1)
       {
         for (int index2 = 0; index2 < 4; ++index2)
-          bytes2[index1 * 4 + index2] = numArray[index1, index2];
+          plainBlock[index1 * 4 + index2] = numArray[index1, index2];
       }
-      return new Tuple<int, string>(errOut, new string(new ASCIIEncoding().GetChars(bytes2)));
+      return new Tuple<int, string>(errOut, new string(new ASCIIEncoding().GetChars(plainBlock)));
     }
 
     public static Tuple<int, string> ResetToEmptyCard(int handle, string tenantId)
@@ -298,26 +296,26 @@ namespace PELLABEX.Core.CardOperateApi
     {
       if (Mwic.csc_4442(this._mifare_handle, (sbyte) 3, MwicOperateApi.key_a) != 0)
         return new Tuple<int, string>(-1, "密码核对错误！");
-      byte[] array1 = Enumerable.Repeat<byte>((byte) 0, 32).ToArray<byte>();
+      byte[] cardBuffer = Enumerable.Repeat<byte>(0, 32).ToArray<byte>();
       byte[] cardBytes = Encoding.Default.GetBytes(card);
       if (cardBytes.Length > 32)
         return new Tuple<int, string>(-1, "卡号不能超过32位");
-      Array.Copy((Array) cardBytes, 0, (Array) array1, 0, cardBytes.Length);
-      byte[] array2 = Enumerable.Repeat<byte>((byte) 0, 16).ToArray<byte>();
-      Array.Copy((Array) array1, 0, (Array) array2, 0, 16);
+      Array.Copy(cardBytes, 0, cardBuffer, 0, cardBytes.Length);
+      byte[] plainBlock = Enumerable.Repeat<byte>(0, 16).ToArray<byte>();
+      Array.Copy(cardBuffer, 0, plainBlock, 0, 16);
       AesParser aesParser = new AesParser();
       byte[] key = aesParser.ParseKey(MwicOperateApi.CardAesKey);
-      int num1 = MwicOperateApi.CardAesKey.Length / 8;
-      int nr = num1 + 6;
-      byte[][] w = Aes.ExpandKey(key, num1);
-      byte[,] numArray = Aes.Cipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(array2)), w, nr)[nr];
-      byte[] array3 = new byte[16];
+      int nk = MwicOperateApi.CardAesKey.Length / 8;
+      int nr = nk + 6;
+      byte[][] w = Aes.ExpandKey(key, nk);
+      byte[,] numArray = Aes.Cipher(aesParser.ParseHexString(MwicOperateApi.ByteArrayToHexString(plainBlock)), w, nr)[nr];
+      byte[] cipherBlock = new byte[16];
       for (int index1 = 0; index1 < 4; ++index1)
       {
         for (int index2 = 0; index2 < 4; ++index2)
-          array3[index1 * 4 + index2] = numArray[index1, index2];
+          cipherBlock[index1 * 4 + index2] = numArray[index1, index2];
       }
-      return Mwic.swr_4442(this._mifare_handle, (sbyte) 64, (sbyte) 16, array3) != 0 ? new Tuple<int, string>(-1, "写数据失败！") : new Tuple<int, string>(0, "写卡成功");
+      return Mwic.swr_4442(this._mifare_handle, (sbyte) 64, (sbyte) 16, cipherBlock) != 0 ? new Tuple<int, string>(-1, "写数据失败！") : new Tuple<int, string>(0, "写卡成功");
     }
 
     private static Tuple<int, string> InitEmptyCard(int handle, string card)

@@ -169,23 +169,23 @@ namespace PELLABEX.Core.CardOperateApi
             }
             else
             {
-                short st2 = QTRF32.rf_request(_mifare_handle, 1, out Ctype);
-                if (st2 != 0)
+                short st = QTRF32.rf_request(_mifare_handle, 1, out Ctype);
+                if (st != 0)
                 {
                     return "0";
                 }
                 else
                 {
-                    st2 = QTRF32.rf_anticoll(_mifare_handle, 0, out Snr);
-                    if (st2 != 0)
+                    st = QTRF32.rf_anticoll(_mifare_handle, 0, out Snr);
+                    if (st != 0)
                     {
                         logger.Error("寻卡失败！原因：调用 rf_anticoll 失败！");
                         return "0";
                     }
                     else
                     {
-                        st2 = QTRF32.rf_select(_mifare_handle, Snr, out Size);
-                        if (st2 != 0)
+                        st = QTRF32.rf_select(_mifare_handle, Snr, out Size);
+                        if (st != 0)
                         {
                             logger.Error("寻卡失败！原因：调用 rf_select 失败！");
                             return "0";
@@ -325,8 +325,6 @@ namespace PELLABEX.Core.CardOperateApi
         {
             try
             {
-                DateTime executeTime2 = DateTime.Now;
-
                 InitReader();
 
                 if (_mifare_handle > 0)
@@ -334,7 +332,6 @@ namespace PELLABEX.Core.CardOperateApi
                     Tuple<int, string> regets = ResetToEmptyCard(_mifare_handle, tenantId);
                     logger.Error("读卡器还原结果：[{0}][{1}]", regets.Item1, regets.Item2);
 
-                    DateTime executeTime3 = DateTime.Now;
                     if (regets.Item1 == 0)
                         return new Tuple<bool, string>(true, "还原成功");
                     else
@@ -486,14 +483,14 @@ namespace PELLABEX.Core.CardOperateApi
         {
             int num = 0;
             byte[] snr = new byte[16];
-            byte[] snr1 = new byte[32];
+            byte[] hexSnr = new byte[32];
             for (num = 0; num < 16; num++)
             {
                 snr[num] = 0;
             }
             for (num = 0; num < 32; num++)
             {
-                snr1[num] = 0;
+                hexSnr[num] = 0;
             }
 
             // Block 5 equals sec*4+1 for sector 1, which InitReader authenticated. Reading without
@@ -503,8 +500,8 @@ namespace PELLABEX.Core.CardOperateApi
             {
                 // Expands the 16 raw bytes into 32 ASCII hex characters, which HexStringToString
                 // then turns back into the original bytes as text.
-                QTRF32.hex_a(snr, snr1, 16);
-                string val = HexStringToString(Encoding.ASCII.GetString(snr1), Encoding.ASCII);
+                QTRF32.hex_a(snr, hexSnr, 16);
+                string val = HexStringToString(Encoding.ASCII.GetString(hexSnr), Encoding.ASCII);
                 return new Tuple<int, string>(0, val);
             }
             else

@@ -73,7 +73,7 @@ namespace PELLABEX.Component.Forms {
                                             , decimal expectFreeAmount = decimal.MaxValue
                                             , Worker worker = null) {
             var flag = true;
-            var flag1 = "权限校验成功";
+            var message = "权限校验成功";
 
             // The "CheckAuthz" hook is removed while the check runs. It is registered again only
             // on the direct path; on the dialog path it stays removed.
@@ -87,7 +87,7 @@ namespace PELLABEX.Component.Forms {
             }
             var hasPermission = true;
             if (flag && !hasPermission) {
-                flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                message = "您没有操作[" + keyCode.Name() + "]的权限!";
                 flag = false;
             }
             // With no worker given, the logged-in worker is checked against the limits.
@@ -120,13 +120,13 @@ namespace PELLABEX.Component.Forms {
                     #region 弹出授权窗口
 
                     flag = false;
-                    flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                    message = "您没有操作[" + keyCode.Name() + "]的权限!";
                     AuthDialogForm form = new AuthDialogForm(keyCode.Name());
                     form.ExpectValidate(keyCode, permissionCode, expectDiscountRate, expectFreeAmount);
 
                     // The action runs only on Done with a tuple payload. Cancel just returns focus
                     // to the source control.
-                    Action<TransparentEventArgs> action2 = args => {
+                    Action<TransparentEventArgs> onDialogClose = args => {
                         switch (args.Action) {
                             case TransparentAction.Cancel:
                                 if (sourceControl is BaseControl) (sourceControl as BaseControl).Focus();
@@ -135,8 +135,8 @@ namespace PELLABEX.Component.Forms {
 
                             case TransparentAction.Done:
                                 if (args.Data is Tuple<decimal, decimal, List<string>, Worker>) {
-                                    var checkResult2 = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
-                                    action(checkResult2);
+                                    var approvedResult = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
+                                    action(approvedResult);
                                 }
                                 break;
 
@@ -145,14 +145,14 @@ namespace PELLABEX.Component.Forms {
                         }
                     };
                     // 0.6 is the opacity of the dimming overlay behind the dialog.
-                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.6, action2, null, null, null);
+                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.6, onDialogClose, null, null, null);
 
                     #endregion
                 }
 
                 #endregion
             }
-            return new Tuple<bool, string>(flag, flag1);
+            return new Tuple<bool, string>(flag, message);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace PELLABEX.Component.Forms {
                            , Action<Tuple<decimal, decimal, List<string>, Worker>> callback
                            , Action errback = null) {
             var flag = true;
-            var flag1 = "权限校验成功";
+            var message = "权限校验成功";
             if (sourceControl != null) {
                 if (sourceControl is BaseControl) {
                     (sourceControl as BaseControl).UnRegisterHook("CheckAuthz");
@@ -179,7 +179,7 @@ namespace PELLABEX.Component.Forms {
             }
             var hasAction = true;
             if (flag && !hasAction) {
-                flag1 = "您没有操作[" + keyCode.Name() + "]的权限!";
+                message = "您没有操作[" + keyCode.Name() + "]的权限!";
                 flag = false;
             }
             if (flag) {
@@ -212,25 +212,25 @@ namespace PELLABEX.Component.Forms {
 
                     AuthDialogForm form = new AuthDialogForm(keyCode.Name(), orderObject);
                     form.ExpectValidate(keyCode, permissionCode, decimal.MaxValue, decimal.MaxValue);
-                    Action<TransparentEventArgs> action2 = args => {
+                    Action<TransparentEventArgs> onDialogClose = args => {
                         // Any tuple payload runs the action, whatever args.Action is. Cancel
                         // without a tuple calls the optional errback.
                         if (args.Data is Tuple<decimal, decimal, List<string>, Worker>) {
-                            var checkResult2 = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
-                            callback(checkResult2);
+                            var approvedResult = args.Data as Tuple<decimal, decimal, List<string>, Worker>;
+                            callback(approvedResult);
                         }
                         else if (args.Action == TransparentAction.Cancel) {
                             errback?.Invoke();
                         }
                     };
                     // The overlay is darker than in the first overload (0.8, black).
-                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.8f, action2, null, null, null, "#000000");
+                    TransparentForm.CreateInstrance().ShowForm(sourceControl, owner, overlay, form, 0.8f, onDialogClose, null, null, null, "#000000");
                     #endregion
                 }
 
                 #endregion
             }
-            return new Tuple<bool, string>(flag, flag1);
+            return new Tuple<bool, string>(flag, message);
         }
     }
 }

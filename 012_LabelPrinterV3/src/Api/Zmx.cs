@@ -114,8 +114,8 @@ namespace LabelPrinterV3.Api
                 decimal w = bqWidth * bqColNum + bqGap * (bqColNum - 1);
 
                 // The port number comes from the mapping in Trans2PrinterPort.
-                var p1 = (int)Trans2PrinterPort(printer);
-                int i = ZMPCL.OpenPort(p1);
+                var port = (int)Trans2PrinterPort(printer);
+                int i = ZMPCL.OpenPort(port);
                 // OpenPort returns 0 on success; any other code stops the job before the buffer is
                 // touched and is shown to the caller.
                 if (i != 0)
@@ -308,10 +308,10 @@ namespace LabelPrinterV3.Api
                                 var font3PointStrNumOneRow = DpiUtils.GetStrNumOneRow(printerDpi, Convert.ToDouble(bqWidth - leftPadding)) - 1;  // 一行三号字符数量
                                 if (StringUtils.GetPrintStringLength(bqContent.Text) > font3PointStrNumOneRow)
                                 {
-                                    var holeStr = StringUtils.GetStringSplit(bqContent.Text, font3PointStrNumOneRow);
+                                    var splitLines = StringUtils.GetStringSplit(bqContent.Text, font3PointStrNumOneRow);
                                     n = 0;
                                     font3PointSizeHeight = (int)bqContent.Font.EmSize * 3;// 文字高度， 取3倍
-                                    string printStr = holeStr[0];
+                                    string printStr = splitLines[0];
                                     backFHeight = Convert.ToInt32(x);
                                     backFWidth = Convert.ToInt32(y + font3PointSizeHeight * n);
                                     int FHeight = (int)bqContent.Font.EmSize * 3;
@@ -401,7 +401,7 @@ namespace LabelPrinterV3.Api
             // The barcode is read from the data row under the placeholder key, and an empty or
             // missing value draws nothing.
             var barcodeStr = Convert.ToString(dataMap[key]);
-            string fStrVal = defaultBarcodeTypeStr;
+            string barcodeTypeStr = defaultBarcodeTypeStr;
             if (!string.IsNullOrEmpty(barcodeStr))
             {
                 // The length picks the symbology: 8 characters use the EAN-8 setting, 13 use the
@@ -409,20 +409,20 @@ namespace LabelPrinterV3.Api
                 switch (barcodeStr.Length)
                 {
                     case 8:
-                        fStrVal = barcode8TypeStr;
+                        barcodeTypeStr = barcode8TypeStr;
                         break;
                     case 13:
-                        fStrVal = barcode13TypeStr;
+                        barcodeTypeStr = barcode13TypeStr;
                         break;
                     default:
-                        fStrVal = defaultBarcodeTypeStr;
+                        barcodeTypeStr = defaultBarcodeTypeStr;
                         break;
                 }
                 // 24 is added to the configured height before the conversion.
                 int bHeight = DpiUtils.DotsToPixels((int)(barcodeHeight + 24), printerDpi);
                 // The same line width is passed as both the narrow and wide module width, and 'B'
                 // is passed as the text option.
-                ZMPCL.ZM_DrawBarcode(Convert.ToUInt32(temX), Convert.ToUInt32(temY), bqDirec, fStrVal, Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(bHeight), 'B', barcodeStr);
+                ZMPCL.ZM_DrawBarcode(Convert.ToUInt32(temX), Convert.ToUInt32(temY), bqDirec, barcodeTypeStr, Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(barcodeLineWidth), Convert.ToUInt32(bHeight), 'B', barcodeStr);
             }
         }
 
@@ -478,8 +478,8 @@ namespace LabelPrinterV3.Api
             switch (printer.PortType)
             {
                 case PortType.串口:
-                    string prort = printer.Data["port"];
-                    switch (prort)
+                    string portName = printer.Data["port"];
+                    switch (portName)
                     {
                         case "COM1":
                             portVal = 4;
