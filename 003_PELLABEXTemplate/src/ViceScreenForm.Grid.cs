@@ -121,8 +121,8 @@ namespace PELLABEX.Template
                 // resized to the width of the displayed rows as they stand after the loop, whose
                 // switch overwrites widths for name, quantity, amount and price. Example: displayed
                 // widths 130, 55, 80 give a 265-pixel grid.
-                long num = source.Where(ite => ite.Display).Sum(m => m.Width);
-                gridControl.Width = Convert.ToInt32(num);
+                long totalWidth = source.Where(ite => ite.Display).Sum(m => m.Width);
+                gridControl.Width = Convert.ToInt32(totalWidth);
                 gridControl.HScrollBarVisible = false;
                 gridControl.VScrollBarVisible = true;
                 // The vertical scrollbar stays enabled for scrolling but takes no width, so it
@@ -130,7 +130,7 @@ namespace PELLABEX.Template
                 gridControl.VScrollBar.Width = 0;
                 if (container != null)
                 {
-                    container.Width = Convert.ToInt32(num);
+                    container.Width = Convert.ToInt32(totalWidth);
                     container.Invalidate();
                 }
             }
