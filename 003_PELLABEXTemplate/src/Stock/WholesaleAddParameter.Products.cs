@@ -604,8 +604,8 @@ namespace PELLABEX.Template.Stock
             {
                 decimal wholeNum1 = TryConvertUtil.ToDecimal(num1.ToString().Replace(".", ""), 4);
                 decimal wholeNum2 = TryConvertUtil.ToDecimal(num2.ToString().Replace(".", ""));
-                decimal jiedu = TryConvertUtil.ToDecimal(Math.Pow(10, pointlen), 4);
-                return wholeNum1 * wholeNum2 / jiedu;
+                decimal scale = TryConvertUtil.ToDecimal(Math.Pow(10, pointlen), 4);
+                return wholeNum1 * wholeNum2 / scale;
             }
             catch (Exception)
             {
