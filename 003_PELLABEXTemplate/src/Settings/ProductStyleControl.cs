@@ -524,8 +524,8 @@ namespace PELLABEX.Template.Settings
             doubleBufferPanelX1.Visible = false;
             // Defaults are applied before BindUi, so any value missing from the stored config
             // keeps the default; a font name not found gives -1 and falls back to the first item.
-            var rst = cbxFont.FindString(SystemFont.楷体_GB2312.ToString());
-            cbxFont.SelectedIndex = rst < 0 ? 0 : rst;
+            var fontIndex = cbxFont.FindString(SystemFont.楷体_GB2312.ToString());
+            cbxFont.SelectedIndex = fontIndex < 0 ? 0 : fontIndex;
             cbxShowType.SelectedIndex = 0;
             txtColumns.Text = "5";
             txtRows.Text = "5";
@@ -562,8 +562,8 @@ namespace PELLABEX.Template.Settings
                 var param = JsonUtils.Deserialize<ProductStyleParam>(productStyleParameter);
                 if (param != null)
                 {
-                    var rst = cbxFont.FindString(param.Font.Name());
-                    cbxFont.SelectedIndex = rst < 0 ? 0 : rst;
+                    var fontIndex = cbxFont.FindString(param.Font.Name());
+                    cbxFont.SelectedIndex = fontIndex < 0 ? 0 : fontIndex;
 
                     var showTypeIndex = cbxShowType.FindString(param.ShowPictureType.Name());
                     cbxShowType.SelectedIndex = showTypeIndex < 0 ? 0 : showTypeIndex;
@@ -598,8 +598,8 @@ namespace PELLABEX.Template.Settings
             productStyleParameter = Global.Instance.GlobalConfigStringValue("KeyboardStyleParameter");
             if (!string.IsNullOrEmpty(productStyleParameter))
             {
-                var rst = cbxKeyBoardFont.FindString(productStyleParameter);
-                cbxKeyBoardFont.SelectedIndex = rst < 0 ? 0 : rst;
+                var keyBoardFontIndex = cbxKeyBoardFont.FindString(productStyleParameter);
+                cbxKeyBoardFont.SelectedIndex = keyBoardFontIndex < 0 ? 0 : keyBoardFontIndex;
             }
             else
             {
