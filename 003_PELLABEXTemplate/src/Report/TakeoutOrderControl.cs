@@ -174,8 +174,6 @@ namespace PELLABEX.Template.Report
                                         orderObject.DiscountAmount = 0 - orderObject.DiscountAmount;
                                         orderObject.ReceivableAmount = 0 - (orderObject.Items.Sum(x => x.ReceivableAmount) + orderObject.FreightAmount);
                                         orderObject.PaidAmount = 0 - orderObject.PaidAmount;
-                                        // ReceivedAmount is cast to decimal before negation
-                                        // because its type differs from the other amounts.
                                         orderObject.ReceivedAmount = 0 - orderObject.ReceivedAmount;
                                         // A return earns no points, so AddPoint is zeroed on the
                                         // header, while item AddPoint is negated below.
