@@ -169,23 +169,23 @@ namespace PELLABEX.Core.CardOperateApi
             }
             else
             {
-                short st = QTRF32.rf_request(_mifare_handle, 1, out Ctype);
-                if (st != 0)
+                short st2 = QTRF32.rf_request(_mifare_handle, 1, out Ctype);
+                if (st2 != 0)
                 {
                     return "0";
                 }
                 else
                 {
-                    st = QTRF32.rf_anticoll(_mifare_handle, 0, out Snr);
-                    if (st != 0)
+                    st2 = QTRF32.rf_anticoll(_mifare_handle, 0, out Snr);
+                    if (st2 != 0)
                     {
                         logger.Error("寻卡失败！原因：调用 rf_anticoll 失败！");
                         return "0";
                     }
                     else
                     {
-                        st = QTRF32.rf_select(_mifare_handle, Snr, out Size);
-                        if (st != 0)
+                        st2 = QTRF32.rf_select(_mifare_handle, Snr, out Size);
+                        if (st2 != 0)
                         {
                             logger.Error("寻卡失败！原因：调用 rf_select 失败！");
                             return "0";
