@@ -37,8 +37,8 @@ namespace PELLABEX
 
        
         /// <summary>
-        /// A new Cashier is built from the typed input and checked on its own, not looked up in the
-        /// cashier list.
+        /// A new Cashier is built from the typed input and checked by Validate against the cashier
+        /// list.
         /// </summary>
         private static void LoginDisplay()
         {

@@ -51,13 +51,14 @@ namespace PELLABEX
         }
 
         /// <summary>
-        /// Accepts only the fixed pair admin/admin; names added through the cashier list cannot log
-        /// in.
+        /// A name in the cashier list needs its stored password; any other name is accepted only as
+        /// the built-in pair admin/admin.
         /// </summary>
         public bool Validate()//验证
         {
             bool result = false;
-            if (name == "admin" && password == "admin")
+            Cashier stored = new BLL.CashierBLL().Load(name);
+            if (stored != null ? stored.Password == password : name == "admin" && password == "admin")
             {
                 result = true;            
             }

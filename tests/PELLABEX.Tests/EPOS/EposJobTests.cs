@@ -26,6 +26,17 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void AnAddedCashierLogsInWithItsOwnPasswordOnly()
+        {
+            string input = Login + "1\n5\ncl1\nM\npw1\n9\n5\n" + "1\ncl1\nbad\n" + "1\ncl1\npw1\n" + Leave;
+            string output = EposConsole.Run(input, EposConsole.Main);
+            new CashierBLL().Delete("cl1");
+
+            Assert.Equal(3, EposConsole.Count(output, "1:基础信息维护"));
+            Assert.Equal("cl1", Cashier.currentCashier.Name);
+        }
+
+        [Fact]
         public void GoodsAreAddedEditedDeletedAndQueriedAndKeptInGoodsInfo()
         {
             string input = Login + "1\n"
