@@ -154,6 +154,7 @@ namespace PELLABEX.Template.Forms
                         if (itemJson != null && !string.IsNullOrWhiteSpace(itemJson.ToString()))
                         {
                             var items = JsonUtils.Deserialize<List<OrderItem>>(itemJson.ToString());
+                            var order = JsonUtils.Deserialize<OrderObject>(row.Cells["OrderJson"].Value.ToString());
 
                             // Per-item rounding applies only when both settings are on. Otherwise
                             // items are bound exactly as stored.
@@ -176,10 +177,10 @@ namespace PELLABEX.Template.Forms
                                                     "malingSignleEnable") * -1; //抹零金额
                                         if (malingAmount != 0)
                                         {
-                                            // If the loaded order already has a Ling or MALING
+                                            // If the row's order already has a Ling or MALING
                                             // promotion, the item is not rounded a second time.
                                             // Only the plain rounding below is applied.
-                                            var hasMaling = Order.Promotions?.Find(p => p.PromotionType == PromotionType.Ling || p.PromotionType==PromotionType.MALING); //判断是否已抹零
+                                            var hasMaling = order.Promotions?.Find(p => p.PromotionType == PromotionType.Ling || p.PromotionType==PromotionType.MALING); //判断是否已抹零
                                             if (hasMaling == null)
                                             {
                                                 itemAmount = itemAmount + malingAmount;
@@ -248,9 +249,7 @@ namespace PELLABEX.Template.Forms
                             if (order != null)
                             {
                                 // Order ends up holding the last order in the list that parsed,
-                                // which is the oldest because of the createDate desc sort. Row
-                                // activation reads its Promotions rather than the clicked row's
-                                // order.
+                                // which is the oldest because of the createDate desc sort.
                                 this.Order = order;
 
                                 if (order.Pays != null && order.Pays.Count > 0)

@@ -30,9 +30,11 @@ namespace PELLABEX.Tests.Till
     public class TillOrderJobsTests
     {
         private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+        private readonly CoreDatabase _db;
 
         public TillOrderJobsTests(CoreDatabase db)
         {
+            _db = db;
             db.UseStore();
             Global.Instance.CashierMenuItemMode = CashierMenuItemModeEnum.MENU;
         }
@@ -278,6 +280,52 @@ namespace PELLABEX.Tests.Till
 
                 var row = Assert.Single(grid.PrimaryGrid.Rows.OfType<GridRow>());
                 Assert.Equal(order.TradeNo, row.Cells[2].Value);
+            }
+        }
+
+        [Fact]
+        public void AnExceptionOrdersLinesAreRoundedByItsOwnRoundingNotByAnotherListedOrders()
+        {
+            _db.SetConfig("cart_show_single_maling", "1");
+            _db.SetConfig("malingSignleEnable", "1");
+            _db.SetConfig("malingSingleRule", "四舍五入到元");
+            var orders = new List<OrderObject>();
+            foreach (var rounded in new[] { false, true })
+            {
+                var order = CoreDatabase.NewOrder();
+                CoreDatabase.Line(order, "t-exc-r", 12.35m, 1);
+                OrderUtils.Calculate(order);
+                if (rounded)
+                {
+                    // the whole order was rounded already: its lines are shown as they are
+                    order.Promotions.Add(new PromotionOrder { PromotionType = PromotionType.MALING });
+                }
+                order.OnlinePayLogId = OnLinePayLogUtils.SaveNewPayLog(OnLinePayBusTypeEnum.Sale, order.TradeNo, "P" + order.TradeNo, 12.35m, 0, null,
+                    PayChannelEnum.MemberCardAmount, "02", "储值卡", null, null);
+                Assert.True(OrderUtils.Instance.UpdateAndSaveOrderException(order).Item1);
+                orders.Add(order);
+            }
+            try
+            {
+                using (var form = new ExceptionOrderDialogForm())
+                {
+                    form.Show();
+                    var grid = (SuperGridControl)typeof(ExceptionOrderDialogForm).GetField("gridControl", Hidden).GetValue(form);
+                    var detail = (SuperGridControl)typeof(ExceptionOrderDialogForm).GetField("gridDetail", Hidden).GetValue(form);
+                    var shown = orders.Select(order =>
+                    {
+                        grid.PrimaryGrid.SetActiveRow(grid.PrimaryGrid.Rows.OfType<GridRow>().Single(x => Equals(x.Cells[2].Value, order.TradeNo)));
+                        return Assert.Single((List<OrderItem>)detail.PrimaryGrid.DataSource).TotalAmount;
+                    });
+                    Assert.Equal(new[] { 12.00m, 12.35m }, shown.ToArray());
+                }
+            }
+            finally
+            {
+                orders.ForEach(x => OnLinePayLogUtils.UpdatePayLogPayStatus(x.OnlinePayLogId, OnLinePayPayStatusEnum.成功));
+                _db.SetConfig("cart_show_single_maling", null);
+                _db.SetConfig("malingSignleEnable", null);
+                _db.SetConfig("malingSingleRule", null);
             }
         }
 
