@@ -79,6 +79,7 @@ namespace PELLABEX.Template.Forms
             _payType = payType;
             _busType = busType;
             _amount = amount;
+            _isRefund = isRefund;
             _tradeNo = tradeNo;
             OnQueryTouchClick(this, null);
         }

@@ -206,5 +206,26 @@ namespace PELLABEX.Tests.Pay
             Assert.Equal(OnLinePayPayStatusEnum.成功, Log(order.TradeNo).PayStatus);
             Assert.Equal(OnlinePayQuoteStatusEnum.Used, Log(order.TradeNo).QuoteStatus);
         }
+
+        [Fact]
+        public void APayCheckedForARefundIsTakenThoughItsAmountDiffers()
+        {
+            var tradeNo = "T" + DateTime.Now.Ticks;
+            var log = new OnLinePayLog { Id = IdWorkerUtils.Instance.NextId(), StoreId = Global.Instance.Store.Id, BusType = OnLinePayBusTypeEnum.SalseOrderPay, TradeNo = tradeNo,
+                PayNo = "P" + tradeNo, VoucheNo = "V" + tradeNo, PayTypeNo = "05", PayAmount = 6m, PayStatus = OnLinePayPayStatusEnum.Success, QuoteStatus = OnlinePayQuoteStatusEnum.Doing };
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(log);
+                db.Insert(new OrderPay { Id = IdWorkerUtils.Instance.NextId(), TradeNo = tradeNo, No = "05", VoucherNo = log.VoucheNo, PayNo = "Q" + tradeNo });
+            }
+            using (TillPage.Confirming())
+            using (var form = new PrivilinPayCheckForm<object>(null))
+            {
+                form.BindUi(OnLinePayBusTypeEnum.SalseOrderPay, 10m, "", true);
+                typeof(PrivilinPayCheckForm<object>).GetMethod("DoCheck", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { log, null });
+            }
+            // the amount check is the sale's, so the refund's record goes on to be matched to its order pay
+            Assert.Equal(OnlinePayQuoteStatusEnum.Completed, OnLinePayLogUtils.QueryPayLogRecord(OnLinePayBusTypeEnum.SalseOrderPay, tradeNo).Single().QuoteStatus);
+        }
     }
 }
