@@ -116,7 +116,7 @@ namespace PELLABEX.Template.Report
                 Task.Factory.StartNew(() =>
                 {
                     ShowToastNotify(this, "查询中", 10000);
-                    return PromotionUtils.PromotionScheduleQuery(no);
+                    return PromotionUtils.PromotionScheduleQuery(no, pageNum, pageSize);
                 }).ContinueWith((res) =>
                 {
                     // The toast is closed before any outcome is checked, so it disappears on

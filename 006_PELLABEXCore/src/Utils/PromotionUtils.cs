@@ -188,12 +188,12 @@ namespace PELLABEX.Core.Utils
         }
 
         /// <summary>
-        /// 促销档期查询: the store's promotion schedules whose number or name holds the keyword (all
-        /// of them when it is empty). Returns (succeeded, code, message, the page).
+        /// 促销档期查询: the page asked of the store's promotion schedules whose number or name holds
+        /// the keyword (all of them when it is empty). Returns (succeeded, code, message, the page).
         /// </summary>
-        public static Tuple<bool, int, string, BasePagerResponseData<PELLABEX.Entity.Promotion.PromotionScheduleInfo>> PromotionScheduleQuery(string keyword)
+        public static Tuple<bool, int, string, BasePagerResponseData<PELLABEX.Entity.Promotion.PromotionScheduleInfo>> PromotionScheduleQuery(string keyword, int pageNumber, int pageSize)
         {
-            var data = new Dictionary<string, object> { ["storeId"] = Global.Instance.Store?.Id, ["keyword"] = keyword };
+            var data = new Dictionary<string, object> { ["storeId"] = Global.Instance.Store?.Id, ["keyword"] = keyword, ["pageNumber"] = pageNumber, ["pageSize"] = pageSize };
             return ApiCallUtils.Call<BasePagerResponseData<PELLABEX.Entity.Promotion.PromotionScheduleInfo>>("促销档期查询", "promotion.schedule.list", data, ApiType.Business);
         }
     }

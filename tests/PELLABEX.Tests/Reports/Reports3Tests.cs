@@ -88,6 +88,26 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
+        public void ThePromotionSchedulesNextPageShowsTheSchedulesAfterTheFirstPage()
+        {
+            using (new StandIn("Promotion/promotion.schedule.json", "[{\"id\":\"d1\",\"sn\":\"DQ1\"},{\"id\":\"d2\",\"sn\":\"DQ2\"},{\"id\":\"d3\",\"sn\":\"DQ3\"}]"))
+            using (var closer = new System.Windows.Forms.Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) => Application.OpenForms.OfType<DialogForm2>().ToList().ForEach(x => x.Close());
+                var screen = Open(new ReportPromotionScheduleList());
+                var pager = Field<PagerControl>(screen, "pagerControl1");
+                var grid = Field<ReportGrid>(screen, "reportGrid");
+                pager.RowsPerPage = 2;
+                Click(Field<TouchButtonX>(screen, "btnQuery"));
+                BackOffice.StockDocumentTests.PumpUntil(() => pager.TotalPage == 2);
+                typeof(PagerControl).GetMethod("bindingNavigatorMoveNextItem_Click", Hidden).Invoke(pager, new object[] { pager, EventArgs.Empty });
+                BackOffice.StockDocumentTests.PumpUntil(() => Rows(grid) == 1);
+
+                Assert.Equal("DQ3", ((PELLABEX.Entity.Promotion.PromotionScheduleInfo)((IList)grid.PrimaryGrid.DataSource)[0]).SN);
+            }
+        }
+
+        [Fact]
         public void TheShiftRecordsOpenedAgainShowANewShiftsFirstAndLastOrderTimes()
         {
             var screen = Open(new ShiftRecordControl());
