@@ -184,6 +184,11 @@ namespace PELLABEX.Template.Report
         private bool isSearch = false;
 
         /// <summary>
+        /// The text filters (name, remark, barcode, sub no) of the search the pager pages through.
+        /// </summary>
+        private string[] searchTexts = { "", "", "", "" };
+
+        /// <summary>
         /// A new search always starts at page 1. Only the pager keeps the current page.
         /// </summary>
         private void OnQueryTouchClick(object sender, TouchButtonXEventArgs e)
@@ -192,7 +197,7 @@ namespace PELLABEX.Template.Report
             DoQuery(1, pageSize);
         }
 
-        private void DoQuery(int pageNum, int pageSize)
+        private void DoQuery(int pageNum, int pageSize, bool newSearch = true)
         {
             // While a query is running, a new request is dropped rather than queued. The flag is
             // set before the background task starts and cleared inside it.
@@ -210,6 +215,19 @@ namespace PELLABEX.Template.Report
                 var rem = this.txtRem.Text.Trim();
                 var barCode = this.txtBarCode.Text.Trim();
                 var subNo = this.txtSubNo.Text.Trim();
+                // The text boxes are emptied after each query, so a page change queries with the
+                // text filters of the search it pages through.
+                if (newSearch)
+                {
+                    searchTexts = new[] { productName, rem, barCode, subNo };
+                }
+                else
+                {
+                    productName = searchTexts[0];
+                    rem = searchTexts[1];
+                    barCode = searchTexts[2];
+                    subNo = searchTexts[3];
+                }
                 var start = this.numStart.Text;
                 var end = this.numEnd.Text;
                 int isNonzero = chkIsNonzero.Checked ? 1 : 0;
@@ -239,8 +257,7 @@ namespace PELLABEX.Template.Report
                     finally
                     {
                         // This clears the four text filters after every query, whether it succeeds
-                        // or fails. A later page change therefore queries with only the category,
-                        // brand, store, range and checkbox filters.
+                        // or fails. A later page change keeps them from searchTexts.
                         ControlExtensions.UIControlSafeInvoke(this, () =>
                         {
                             this.txtBarCode.Text = string.Empty;
@@ -334,7 +351,7 @@ namespace PELLABEX.Template.Report
             // Page changes reuse the page and size the pager already holds.
             int pageNum = pagerControl1.CurrentPage;
             int pageSize = pagerControl1.RowsPerPage;
-            DoQuery(pageNum, pageSize);
+            DoQuery(pageNum, pageSize, false);
         }
         #endregion
 

@@ -101,5 +101,39 @@ namespace PELLABEX.Tests.Component
                 }
             }
         }
+
+        [Fact]
+        public void TheStockQuerySearchedByANameKeepsItOnTheNextPage()
+        {
+            using (new StandIn(
+                "Product/product.json", "[{\"id\":\"30003\",\"barCode\":\"6901234500003\",\"name\":\"全麦面包\"},{\"id\":\"30001\",\"barCode\":\"6901234500001\",\"name\":\"纯牛奶\"},{\"id\":\"30002\",\"barCode\":\"6901234500002\",\"name\":\"纯牛奶\"}]",
+                "Stock/stock.record.json", "[{\"id\":1,\"storeId\":\"9001\",\"productId\":\"30003\",\"specId\":\"31003\",\"quantity\":20},{\"id\":2,\"storeId\":\"9001\",\"productId\":\"30001\",\"specId\":\"31001\",\"quantity\":50},{\"id\":3,\"storeId\":\"9001\",\"productId\":\"30002\",\"specId\":\"31002\",\"quantity\":40}]"))
+            using (var host = new Form { Width = 1366, Height = 768 })
+            {
+                bool online = Global.Instance.Online;
+                Global.Instance.Online = true;
+                try
+                {
+                    // 库存查询, 纯牛奶 searched a row a page, then its next page.
+                    var page = new StockSummaryProductControl { Dock = DockStyle.Fill };
+                    host.Controls.Add(page);
+                    host.Show();
+                    var grid = (SuperGridControl)typeof(StockSummaryProductControl).GetField("reportGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                    var pager = (global::PELLABEX.Component.PagerControl)typeof(StockSummaryProductControl).GetField("pagerControl1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+                    ((Control)typeof(StockSummaryProductControl).GetField("txtProductName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page)).Text = "纯牛奶";
+                    pager.RowsPerPage = 1;
+                    page.RefreshUi();
+                    StockDocumentTests.PumpUntil(() => pager.TotalPage > 1);
+                    typeof(global::PELLABEX.Component.PagerControl).GetMethod("bindingNavigatorMoveNextItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pager, new object[] { pager, EventArgs.Empty });
+                    StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Cast<GridRow>().Any(x => x["productNo"].Value.ToString() != "6901234500001" && x["productNo"].Value.ToString() != "合计"));
+
+                    Assert.Equal(new[] { "6901234500002", "合计" }, grid.PrimaryGrid.Rows.Cast<GridRow>().Select(x => x["productNo"].Value.ToString()));
+                }
+                finally
+                {
+                    Global.Instance.Online = online;
+                }
+            }
+        }
     }
 }
