@@ -483,7 +483,9 @@ namespace PELLABEX.Template.Report
                     }
                 }
 
-                int originalPrice = 0;
+                // The discount is the original price less the total paid, as the till's order of
+                // it takes it.
+                decimal discount = order.OriginalPrice - order.Total;
                 decimal income = 0;
                 if (!string.IsNullOrEmpty(order.PoiReceiveDetail))
                 {
@@ -496,9 +498,7 @@ namespace PELLABEX.Template.Report
                 graphics.DrawString("原价金额：" + OrderUtils.ToRound(order.OriginalPrice, 2), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
 
-                // The discount total is always drawn from originalPrice, which this method sets to
-                // 0 and never changes.
-                graphics.DrawString("优惠合计：" + OrderUtils.ToRound(originalPrice, 2), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
+                graphics.DrawString("优惠合计：" + OrderUtils.ToRound(discount, 2), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
                 num += defaultHeight;
 
                 graphics.DrawString("配送费用：" + OrderUtils.ToRound(order.ShippingFee, 2), Constant.NORMAL_FONT, brush, new RectangleF(leftOffSet, num, rowWidth, defaultHeight), formatRV);
