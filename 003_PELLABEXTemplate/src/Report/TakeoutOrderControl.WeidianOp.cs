@@ -104,14 +104,17 @@ namespace PELLABEX.Template.Report
                             if (this.IsDisposed || !this.IsHandleCreated) {
                                 return;
                             }
-                            if (order.PostWay == PostWay.POST)
+                            this.UIControlSafeInvoke(() =>
                             {
-                                statusItemControl.SetSelectedItem(TakeoutTypeEnum.POST.Name());
-                            }
-                            if (order.PostWay == PostWay.DOOR)
-                            {
-                                statusItemControl.SetSelectedItem(TakeoutTypeEnum.DOOR.Name());
-                            }
+                                if (order.PostWay == PostWay.POST)
+                                {
+                                    statusItemControl.SetSelectedItem(TakeoutTypeEnum.POST.Name());
+                                }
+                                if (order.PostWay == PostWay.DOOR)
+                                {
+                                    statusItemControl.SetSelectedItem(TakeoutTypeEnum.DOOR.Name());
+                                }
+                            }, true, true);
                             //貌似订单已存入数据库,添加订单重复问题
                             if (OrderUtils.Instance.GetOrderByTradeNo(order.TradeNo).Count == 0)
                             {

@@ -167,6 +167,25 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AnExpressOrderAcceptedPicksItsTabOnTheWindowsThread()
+        {
+            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("\"postWay\":4", "\"postWay\":5")))
+            using (var form = new Form())
+            using (var closer = new Timer { Interval = 200, Enabled = true })
+            {
+                closer.Tick += (s, e) => Application.OpenForms.OfType<NewFailDialogForm>().ToList().ForEach(x => x.Close());
+                var control = Shown(new TakeoutOrderControl(), form);
+                bool? onWindowsThread = null;
+                Field<SimpleItemControl>(control, "statusItemControl").SimpleItemClick += (s, e) => onWindowsThread = e.Data.Key == "待发货" ? !control.InvokeRequired : onWindowsThread;
+                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData.Single());
+                StockDocumentTests.PumpUntil(() => onWindowsThread != null);
+                form.Hide();
+
+                Assert.True(onWindowsThread);
+            }
+        }
+
+        [Fact]
         public void AMeituanOrderAcceptedAtThePageIsStoredAsAnOrderOfTheTill()
         {
             using (var printer = new Devices.DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
