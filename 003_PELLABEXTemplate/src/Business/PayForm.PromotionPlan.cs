@@ -60,12 +60,11 @@ namespace PELLABEX.Template.Business
                         if (dic.ContainsKey(item.ProductId))
                         {
                             var currentItem = dic[item.ProductId];
-                            // The comparison uses the quantity summed over all ticket lines, not
-                            // only lines of this product. Only the first addRow that is missing,
-                            // or whose quantity check fails, adds the whole addRows list, and the
-                            // break keeps it from being added twice.
-                            var sumQty = _orderObject.Items.Sum(x => x.Quantity);
-                            if (sumQty < quantity)
+                            // The fetched line of this product is compared with the plan
+                            // quantity. Only the first addRow that is missing, or whose line falls
+                            // short, adds the whole addRows list, and the break keeps it from
+                            // being added twice.
+                            if (currentItem.Quantity < quantity)
                             {
                                 _orderObject.Items.AddRange(promotionPlan.addRows);
                                 break;

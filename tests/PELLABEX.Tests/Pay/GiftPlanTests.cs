@@ -1,7 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using PELLABEX.Common;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
+using PELLABEX.Template.Business;
 using PELLABEX.Tests.Core;
 using Xunit;
 
@@ -53,6 +58,27 @@ namespace PELLABEX.Tests.Pay
                 }
                 promotions.Clear();
             }
+        }
+
+        /// <summary>A plan that covers two of a line of three splits it, though the ticket holds another line of that product.</summary>
+        [Fact]
+        public void APlansSplitRowsJoinTheTicketBesideAnotherLineOfTheirProduct()
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            var order = CoreDatabase.NewOrder();
+            var line = CoreDatabase.Line(order, "A", 10m, 3);
+            CoreDatabase.Line(order, "A", 10m, 1);
+            CoreDatabase.Line(order, "B", 5m, 5);
+            var pro = new PromotionOrder { SplitList = new List<Tuple<decimal, PromotionEntity>> { Tuple.Create(2m, (PromotionEntity)null) } };
+            using (var form = new PayForm())
+            {
+                typeof(PayForm).GetField("_orderObject", hidden).SetValue(form, order);
+                var plan = typeof(PayForm).GetMethod("ExecPromotionPlan", hidden).Invoke(form, new object[] { pro, new List<OrderItem> { line } });
+                typeof(PayForm).GetMethod("ApplyPromotionPlan", hidden, null, new[] { typeof(ApplyPromotionResult), typeof(List<PromotionOrder>), typeof(PromotionOrder), typeof(decimal), typeof(decimal), typeof(decimal) }, null)
+                    .Invoke(form, new object[] { plan, new List<PromotionOrder>(), pro, 5m, 30m, 3m });
+            }
+            Assert.DoesNotContain(line, order.Items);
+            Assert.Equal(4m, order.Items.Where(x => x.SpecId == "A").Sum(x => x.Quantity));
         }
     }
 }
