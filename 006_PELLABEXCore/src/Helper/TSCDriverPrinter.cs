@@ -41,30 +41,31 @@ namespace PELLABEX.Core.Helper
                 {
                     if (!string.IsNullOrEmpty(pc.Text) && pc.PrintFlag)
                     {
-                        // Positions are mirrored or shifted here, and pc is a shared template
-                        // item, so the change is written back into the template and accumulates if
-                        // the same template is printed again.
+                        // Positions are mirrored or shifted in locals, as pc is a shared template
+                        // item that a later print of the same template reads again.
+                        int pcX = pc.X;
+                        int pcY = pc.Y;
                         if (pobj.Rotation == 180)
                         {
                             // For 180 degrees both axes are mirrored about the label size; the
                             // height is also converted with the width conversion helper.
-                            pc.X = DpiUtils.MillimetersToPixelsWidth(width) - pc.X;
-                            pc.Y = DpiUtils.MillimetersToPixelsWidth(height) - pc.Y;
+                            pcX = DpiUtils.MillimetersToPixelsWidth(width) - pc.X;
+                            pcY = DpiUtils.MillimetersToPixelsWidth(height) - pc.Y;
                         }
                         else if (pobj.Rotation == 90)
                         {
                             // For 90 and 270 degrees only Y moves, about half the label height; X
                             // stays as designed.
-                            pc.Y = (DpiUtils.MillimetersToPixelsWidth(height) / 2) - pc.Y;
+                            pcY = (DpiUtils.MillimetersToPixelsWidth(height) / 2) - pc.Y;
                         }
                         else if (pobj.Rotation == 270)
                         {
-                            pc.Y = pc.Y + (DpiUtils.MillimetersToPixelsWidth(height) / 2);
+                            pcY = pc.Y + (DpiUtils.MillimetersToPixelsWidth(height) / 2);
                         }
                         // Padding is in millimetres and item positions are in pixels, so both are
                         // converted to printer dots at the printer's DPI before being added.
-                        double x = DpiUtils.PixelsToDots(pc.X, dpi) + DpiUtils.MillimetersToDots(dpi, px);
-                        double y = DpiUtils.PixelsToDots(pc.Y, dpi) + DpiUtils.MillimetersToDots(dpi, py);
+                        double x = DpiUtils.PixelsToDots(pcX, dpi) + DpiUtils.MillimetersToDots(dpi, px);
+                        double y = DpiUtils.PixelsToDots(pcY, dpi) + DpiUtils.MillimetersToDots(dpi, py);
                         if (pc.Text == "#条形码#")
                         {
                             // Throws KeyNotFoundException if args has no barcode entry; the catch

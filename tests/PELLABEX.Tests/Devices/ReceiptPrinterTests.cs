@@ -47,5 +47,28 @@ namespace PELLABEX.Tests.Devices
                 Assert.Contains(order.TradeNo, text);
             }
         }
+
+        [Fact]
+        public void A_label_template_printed_twice_on_a_turned_tsc_printer_puts_its_text_in_the_same_place()
+        {
+            var template = new PrintLabelTemplate();
+            template.Control.BqWidth = 40;
+            template.Control.BqHeight = 30;
+            template.ContentList.Add(new PrinterContent { Text = "#品名#", X = 10, Y = 20 });
+            var args = new System.Collections.Generic.Dictionary<string, string> { { "#品名#", "苹果" } };
+            var texts = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                using (var listener = new DeviceListener { Encoding = System.Text.Encoding.GetEncoding("GBK") })
+                {
+                    var printer = new PELLABEX.Printer.PrinterObject { PortType = PELLABEX.Printer.PortType.驱动, Dpi = 203, Rotation = 180 };
+                    printer.Data["drive"] = listener.Address;
+                    TSCDriverPrinter.Print(printer, args, template);
+                    texts[i] = System.Array.Find(listener.WaitForText("苹果", "PRINT 1,1").Split('\n'), line => line.StartsWith("TEXT"));
+                }
+            }
+            Assert.NotNull(texts[0]);
+            Assert.Equal(texts[0], texts[1]);
+        }
     }
 }
