@@ -98,8 +98,14 @@ namespace PELLABEX.Core.Order
                 }
                 #endregion
 
+                // With membership cancelled the member-only tickets are left out, so the loop
+                // below does not give back what was stripped above.
                 allPromotions.ForEach(promotion =>
                 {
+                    if (isCancelMember && promotion.Ticket.OnlyMemberFlag == 1)
+                    {
+                        return;
+                    }
                     newAllPromotions.Add(promotion);
                 });
 

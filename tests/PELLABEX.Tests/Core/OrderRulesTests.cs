@@ -140,6 +140,37 @@ namespace PELLABEX.Tests.Core
         }
 
         [Fact]
+        public void CancellingTheMembershipTakesTheMemberOnlyDiscountOffTheLine()
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_d_s_zjzk", OnlyMemberFlag = 1 });
+                db.Insert(new PromotionProduct { Id = "pp1", PromotionId = "t1", SpecId = "S1", Discount = 80 });
+            }
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+            try
+            {
+                var order = CoreDatabase.NewOrder();
+                var a = CoreDatabase.Line(order, "S1", 10m, 2);
+                Assert.True(PromotionEngine.Calculate(order, a).Item1);
+
+                Assert.False(PromotionEngine.Calculate(order, a, true).Item1);
+                OrderUtils.Calculate(a);
+                Assert.Equal(10m, a.Price);
+                Assert.Equal(0m, a.DiscountAmount);
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_promotion_ticket");
+                    db.Execute("delete from pos_promotion_product");
+                }
+                promotions.Clear();
+            }
+        }
+
+        [Fact]
         public void TheWholeOrderEngineOffersOnlyTheValidPlansThatGiveADiscount()
         {
             // Two of B for 12 today, and an expired plan that would give more.
