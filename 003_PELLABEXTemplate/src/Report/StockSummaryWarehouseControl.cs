@@ -26,6 +26,11 @@ namespace PELLABEX.Template.Report
 
         private bool isSearch = false;
 
+        /// <summary>
+        /// The text filters (name, remark, barcode, sub no) of the search the pager pages through.
+        /// </summary>
+        private string[] searchTexts = { "", "", "", "" };
+
         public StockSummaryWarehouseControl()
         {
             InitializeComponent();
@@ -156,7 +161,7 @@ namespace PELLABEX.Template.Report
         /// is true and further requests return without effect, so a page change or Enter pressed
         /// mid-query is dropped rather than queued.
         /// </summary>
-        private void DoQuery(int pageNum, int pageSize)
+        private void DoQuery(int pageNum, int pageSize, bool newSearch = true)
         {
             if (isSearch)
             { return; }
@@ -169,6 +174,19 @@ namespace PELLABEX.Template.Report
                 string rem = this.txtRem.Text.Trim();
                 string barCode = this.txtBarCode.Text.Trim();
                 string subNo = this.txtSubNo.Text.Trim();
+                // The text boxes are emptied after each query, so a page change queries with the
+                // text filters of the search it pages through.
+                if (newSearch)
+                {
+                    searchTexts = new[] { productName, rem, barCode, subNo };
+                }
+                else
+                {
+                    productName = searchTexts[0];
+                    rem = searchTexts[1];
+                    barCode = searchTexts[2];
+                    subNo = searchTexts[3];
+                }
                 string start = this.numStart.Text;
                 string end = this.numEnd.Text;
                 int isNonzero = this.chkIsNonzero.Checked ? 1 : 0;
@@ -299,7 +317,7 @@ namespace PELLABEX.Template.Report
         {
             var pageNum = pagerControl1.CurrentPage;
             var pageSize = pagerControl1.RowsPerPage;
-            DoQuery(pageNum, pageSize);
+            DoQuery(pageNum, pageSize, false);
         }
 
         /// <summary>
