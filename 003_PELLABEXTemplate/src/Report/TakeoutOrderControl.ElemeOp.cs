@@ -329,7 +329,7 @@ namespace PELLABEX.Template.Report
                     {
                         var SourceOrder = OrderUtils.Instance.BuilderOrderObject(mtSourceOrder.Id, null);
                         var RefundOrder = OrderUtils.Instance.InstallCommonOrderRefund(SourceOrder, "饿了么退单");
-                        if (OrderUtils.Instance.SaveRefundOrderObject(SourceOrder, RefundOrder))
+                        if (!OrderUtils.Instance.SaveRefundOrderObject(SourceOrder, RefundOrder))
                         {
                             ShowToastNotify(this, "已转本地退单");
                         }
