@@ -19,11 +19,11 @@ namespace PELLABEX.Entity
         复制销售单=3,
         // 调用方使用的重载目标名：同一目标取原值
         查询扫描会员码 = 4,
-        AccountRecharge = 充值,
+        AccountRecharge = 开户会员,
         RETURN = 复制销售单,
         Cashier = 应用会员,
         收银查询会员 = 应用会员,
-        Other = 开户会员,
+        Other = 充值,
         查询会员 = 开户会员,
     }
 }

@@ -376,8 +376,8 @@ namespace PELLABEX.Template.Tabs
                     if (args.Action == TransparentAction.Keyboard)
                     {
                         // "cashier" moves to checkout with the card number, and "recharge" reloads
-                        // the membership menu with ReloadTarget.Other. Any other key reloads it
-                        // with AccountRecharge, which is the same target used after a card write.
+                        // the membership menu with AccountRecharge, the same target used after a
+                        // card write. Any other key reloads it with ReloadTarget.Other.
                         switch (args.KeyCode)
                         {
                             case "cashier":
@@ -389,12 +389,12 @@ namespace PELLABEX.Template.Tabs
                                 break;
                             case "recharge":
                                 base.BackToTouchClick(this, null);
-                                CacheManager.ShowMainMenuItem<VipMenuItem>(this.Parent as DoubleBufferPanelX, MainMenuItem.Vip, false, new Tuple<ReloadTarget, object>(ReloadTarget.Other, cardNo));
+                                CacheManager.ShowMainMenuItem<VipMenuItem>(this.Parent as DoubleBufferPanelX, MainMenuItem.Vip, false, new Tuple<ReloadTarget, object>(ReloadTarget.AccountRecharge, cardNo));
 
                                 break;
                             default:
                                 base.BackToTouchClick(this, null);
-                                CacheManager.ShowMainMenuItem<VipMenuItem>(this.Parent as DoubleBufferPanelX, MainMenuItem.Vip, false, new Tuple<ReloadTarget, object>(ReloadTarget.AccountRecharge, cardNo));
+                                CacheManager.ShowMainMenuItem<VipMenuItem>(this.Parent as DoubleBufferPanelX, MainMenuItem.Vip, false, new Tuple<ReloadTarget, object>(ReloadTarget.Other, cardNo));
 
                                 break;
                         }
