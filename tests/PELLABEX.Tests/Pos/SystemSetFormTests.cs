@@ -27,7 +27,7 @@ namespace PELLABEX.Tests.Pos
         }
 
         [Fact]
-        public void Load_shows_the_business_and_the_takeout_address_of_their_own_rows()
+        public void Load_shows_each_address_of_its_own_row_and_save_writes_the_edited_takeout_one()
         {
             using (var db = Global.Instance.OpenDataBase)
             {
@@ -42,22 +42,7 @@ namespace PELLABEX.Tests.Pos
 
                 Assert.Equal("127.0.0.1:8080", Text(form, "txtServerUrl"));
                 Assert.Equal("127.0.0.1:8081", Text(form, "txtWMServerUrl"));
-            }
-        }
 
-        [Fact]
-        public void Save_writes_the_edited_takeout_address_to_its_own_row()
-        {
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                db.Execute("delete from pos_urls");
-                db.Insert(new Urls { Id = "1", ApiType = "Business", Url = "127.0.0.1:8080", Enable = 1 });
-                db.Insert(new Urls { Id = "2", ApiType = "WaiMai", Url = "127.0.0.1:8081", Enable = 1 });
-            }
-
-            using (var form = new SystemSetForm())
-            {
-                typeof(Form).GetMethod("OnLoad", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
                 ((Control)form.GetType().GetField("txtWMServerUrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "127.0.0.1:9091";
                 var closer = new Timer { Interval = 200 };
                 closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
