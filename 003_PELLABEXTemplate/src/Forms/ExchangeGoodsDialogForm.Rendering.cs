@@ -262,9 +262,9 @@ namespace PELLABEX.Template.Forms
 
         private void gridControl_CellClick(object sender, GridCellClickEventArgs e)
         {
-            // Column 7 is flipped here before CheckRow runs, and CheckRow flips the row's
-            // "Checked" cell again, reading its value after this click's change. Any edit to
-            // either toggle changes which branch CheckRow takes.
+            // The grid's check box has ticked column 7 already; it is flipped back here so that
+            // CheckRow, which flips the row's "Checked" cell itself, reads the value from before
+            // the click. Any edit to either toggle changes which branch CheckRow takes.
             if (e.GridCell.ColumnIndex == 7)
             {
                 // TryConvertUtil is used here, while the other toggles use Convert.ToBoolean.
