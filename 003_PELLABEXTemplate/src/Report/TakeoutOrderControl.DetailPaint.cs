@@ -483,8 +483,8 @@ namespace PELLABEX.Template.Report
                     }
                 }
 
-                // The discount is the original price less the total paid, as the till's order of
-                // it takes it.
+                // The discount is the original price less the total paid, as the till's own copy
+                // of the order records it.
                 decimal discount = order.OriginalPrice - order.Total;
                 decimal income = 0;
                 if (!string.IsNullOrEmpty(order.PoiReceiveDetail))
