@@ -20,7 +20,8 @@ namespace PELLABEX.Tests.Server
 {
     /// <summary>
     /// The store's own bookkeeping in the OpenAPI stand-in, through the till's own code: a member
-    /// card password changed only with the right old one and a new member without a number.
+    /// card password changed only with the right old one, a new member without a number, and a new
+    /// member's card written at its opening.
     /// </summary>
     [Collection("Core database")]
     public class Server4Tests : IDisposable
@@ -111,6 +112,59 @@ namespace PELLABEX.Tests.Server
                 var member = Member("13900000006");
                 Assert.False(string.IsNullOrEmpty(member.No));
                 Assert.Equal("金卡会员", member.MemberLevelName);
+            }
+        }
+
+        [Fact]
+        public void ANewMembersWrittenCardOpensItsRecharge()
+        {
+            string card = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports", "M1CARD-COM1");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(card));
+            System.IO.File.WriteAllBytes(card, new byte[0]);
+            Global.Instance.card_key_a = System.Text.Encoding.UTF8.GetBytes("a1b2c3");
+            Global.Instance.card_key_b = System.Text.Encoding.UTF8.GetBytes("3c2b1a");
+            Global.Instance.Worker.Permission = PermissionUtils.PermissionDic.Values.Select(x => x.Code).Where(x => x != null).ToList();
+            using (new StandIn("Member_CardType/member.card.type.json", "[{\"id\":\"ct3\",\"no\":\"03\",\"name\":\"IC卡\",\"cardMedium\":3,\"isStoredValue\":1}]"))
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_member_card_type");
+                    db.Insert(new MemberCardType { Id = "ct3", No = "03", Name = "IC卡", IsStoredValue = 1 });
+                    db.Execute("delete from pos_member_level");
+                    db.Insert(new MemberLevel { Id = "lv2", No = "02", Name = "金卡会员" });
+                }
+                DataCacheManager.GetCacheList<MemberCardType>(DataCacheEnum.MEMBER_CARD_TYPE, true);
+                DataCacheManager.GetCacheList<MemberLevel>(DataCacheEnum.MEMBER_LEVEL, true);
+                var seen = new HashSet<string>();
+                var closer = new Timer { Interval = 200 };
+                closer.Tick += (s, e) => { seen.UnionWith(Application.OpenForms.OfType<Form>().Select(x => (x is PELLABEX.Core.TransparentForm ? typeof(PELLABEX.Core.TransparentForm).GetField("_form", Hidden).GetValue(x) ?? x : x).GetType().Name)); Application.OpenForms.OfType<Form>().FirstOrDefault(x => x.Modal)?.Close(); };
+                closer.Start();
+                try
+                {
+                    using (var host = new Form { Width = 1000, Height = 700 })
+                    {
+                        // 新增会员 with an IC card type: 开户, the card written, then its 储值充值.
+                        var panel = new DoubleBufferPanelX { Dock = DockStyle.Fill };
+                        var page = new VipNewParameter { Dock = DockStyle.Fill };
+                        host.Controls.Add(panel);
+                        panel.Controls.Add(page);
+                        host.Show();
+                        page.Reload("13900000007");
+                        var info = typeof(VipNewParameter).GetField("vipBaseInfoControl1", Hidden).GetValue(page);
+                        Set(info, "txtName", "周七");
+                        Set(info, "txtPassword", "111111");
+                        Set(info, "txtRePassword", "111111");
+                        typeof(VipNewParameter).GetMethod("OnButtonSaveTouchClick", Hidden).Invoke(page, new object[] { null, null });
+                        StockDocumentTests.PumpUntil(() => seen.Contains("VipRechargeForm2"));
+                    }
+                }
+                finally
+                {
+                    closer.Stop();
+                    System.IO.File.Delete(card);
+                }
+
+                Assert.Contains("VipRechargeForm2", seen);
             }
         }
     }
