@@ -162,6 +162,9 @@ namespace PELLABEX.Tests.Server
                 {
                     closer.Stop();
                     System.IO.File.Delete(card);
+                    // The member page the card write opened is cached on this test's panel.
+                    PELLABEX.Template.CacheManager.RemoveTabItemCache(typeof(VipMenuItem));
+                    PELLABEX.Template.CacheManager.RemoveHistory(PELLABEX.Core.MainMenuItem.Vip);
                 }
 
                 Assert.Contains("VipRechargeForm2", seen);
