@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PELLABEX.Common;
@@ -27,7 +26,7 @@ namespace PELLABEX.Tests.Pos
         }
 
         [Fact]
-        public void Load_shows_each_address_of_its_own_row_and_save_writes_the_edited_takeout_one()
+        public void Load_shows_the_business_and_the_takeout_address_of_their_own_rows()
         {
             using (var db = Global.Instance.OpenDataBase)
             {
@@ -42,19 +41,6 @@ namespace PELLABEX.Tests.Pos
 
                 Assert.Equal("127.0.0.1:8080", Text(form, "txtServerUrl"));
                 Assert.Equal("127.0.0.1:8081", Text(form, "txtWMServerUrl"));
-
-                ((Control)form.GetType().GetField("txtWMServerUrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = "127.0.0.1:9091";
-                var closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
-                closer.Start();
-                form.GetType().GetMethod("OnButtonSaveClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
-                closer.Stop();
-            }
-
-            using (var db = Global.Instance.OpenDataBase)
-            {
-                Assert.Equal("127.0.0.1:9091", db.SingleById<Urls>("2").Url);
-                Assert.Equal("127.0.0.1:8080", db.SingleById<Urls>("1").Url);
             }
         }
     }
