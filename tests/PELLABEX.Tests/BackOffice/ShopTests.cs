@@ -169,7 +169,7 @@ namespace PELLABEX.Tests.BackOffice
         [Fact]
         public void AnExpressOrderAcceptedPicksItsTabOnTheWindowsThread()
         {
-            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("\"postWay\":4", "\"postWay\":5")))
+            using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("7", "6").Replace("\"postWay\":4", "\"postWay\":5")))
             using (var form = new Form())
             using (var closer = new Timer { Interval = 200, Enabled = true })
             {
@@ -177,7 +177,7 @@ namespace PELLABEX.Tests.BackOffice
                 var control = Shown(new TakeoutOrderControl(), form);
                 bool? onWindowsThread = null;
                 Field<SimpleItemControl>(control, "statusItemControl").SimpleItemClick += (s, e) => onWindowsThread = e.Data.Key == "待发货" ? !control.InvokeRequired : onWindowsThread;
-                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-7").Item4.ListData.Single());
+                control.WeidianAcceptOrder(TakeoutOrderUtils.Instance.TakeoutOrderList("to-6").Item4.ListData.Single());
                 StockDocumentTests.PumpUntil(() => onWindowsThread != null);
                 form.Hide();
 
