@@ -30,9 +30,8 @@ namespace PELLABEX.Template.Forms
 		/// <summary>卡退款</summary>
 		private void Refund(OrderObject orgOrderObject, OrderObject refundOrderObject, bool refundRmb, decimal refundAmount, List<OrderPay> newPayList, Action callback = null)
 		{
-			// This is a new list, but it holds the same OrderPay objects as orgOrderObject.Pays,
-			// so the edits below also change the original order's payments.
-			List<OrderPay> sourcePays = orgOrderObject.Pays.ToList();
+			// A deep copy, so the edits below leave the original order's payments as they are.
+			List<OrderPay> sourcePays = ObjectUtils.Copy<List<OrderPay>>(orgOrderObject.Pays);
 			// 合并现金
 			var sumRefundMoneyDict = sourcePays.Where(x => onlinePayList.Contains(x.No)).ToList();
 			if (sumRefundMoneyDict != null && sumRefundMoneyDict.Any())

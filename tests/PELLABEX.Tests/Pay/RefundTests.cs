@@ -100,6 +100,25 @@ namespace PELLABEX.Tests.Pay
             }
         }
 
+        /// <summary>The dialog's card refund reads the sale's pays: the sale keeps them as they were.</summary>
+        [Fact]
+        public void ACardRefundLeavesTheSalesTwoCashPaysAndItsScanPayAsTheyWere()
+        {
+            var sale = CoreDatabase.NewOrder();
+            CoreDatabase.Line(sale, "rf-3", 10m, 1);
+            OrderUtils.Calculate(sale);
+            CoreDatabase.Cash(sale, 3m);
+            CoreDatabase.Cash(sale, 5m);
+            CoreDatabase.Cash(sale, 2m).No = "04";
+            using (var form = new RefundDialogForm())
+            {
+                typeof(RefundDialogForm).GetMethod("Refund", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { sale, CoreDatabase.NewOrder(), false, 0m, null, null });
+            }
+            Assert.Equal(new[] { "01", "01", "04" }, sale.Pays.Select(x => x.No));
+            Assert.Equal(new[] { 3m, 5m, 2m }, sale.Pays.Select(x => x.Amount));
+        }
+
         /// <summary>A sale of 8.80 ×2 paid by the stand-in member's 储值卡 (the card amount, charged as the sale
         /// settles) and the rest by scan with the pay code, which the gateway takes as paid; finished and uploaded.</summary>
         private OrderObject ScanPaidSale(string product, string payCode, decimal card = 0)
