@@ -437,11 +437,8 @@ namespace PELLABEX.Template.Business
                                                         if (categorys != null && categorys.Count > 0)
                                                         {
                                                             var category = categorys[0];
-                                                            // gifts is reassigned to this promotion's gifts
-                                                            // only; the foreach keeps enumerating the list it
-                                                            // started with.
-                                                            gifts = gifts.FindAll(x => x.PromotionSn == promotionEntity.Ticket.Sn);
-                                                            giftAmount = CalculatePromotionGiftAmount(gifts, item, promotionEntity, category.Amount);
+                                                            // Only this promotion's gifts share its amount.
+                                                            giftAmount = CalculatePromotionGiftAmount(gifts.FindAll(x => x.PromotionSn == promotionEntity.Ticket.Sn), item, promotionEntity, category.Amount);
                                                         }
                                                         break;
                                                     case "B":
@@ -449,8 +446,7 @@ namespace PELLABEX.Template.Business
                                                         if (brands != null && brands.Count > 0)
                                                         {
                                                             var brand = brands[0];
-                                                            gifts = gifts.FindAll(x => x.PromotionSn == promotionEntity.Ticket.Sn);
-                                                            giftAmount = CalculatePromotionGiftAmount(gifts, item, promotionEntity, brand.Amount);
+                                                            giftAmount = CalculatePromotionGiftAmount(gifts.FindAll(x => x.PromotionSn == promotionEntity.Ticket.Sn), item, promotionEntity, brand.Amount);
                                                         }
                                                         break;
                                                     case "P":
@@ -458,8 +454,7 @@ namespace PELLABEX.Template.Business
                                                         if (products != null && products.Count > 0)
                                                         {
                                                             var promotionProduct = products[0];
-                                                            gifts = gifts.FindAll(x => x.PromotionSn == promotionEntity.Ticket.Sn);
-                                                            giftAmount = CalculatePromotionGiftAmount(gifts, item, promotionEntity, promotionProduct.Amount);
+                                                            giftAmount = CalculatePromotionGiftAmount(gifts.FindAll(x => x.PromotionSn == promotionEntity.Ticket.Sn), item, promotionEntity, promotionProduct.Amount);
                                                         }
                                                         break;
                                                 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using PELLABEX.Common;
+using PELLABEX.Core;
 using PELLABEX.Core.Order;
 using PELLABEX.Core.Utils;
 using PELLABEX.Entity;
@@ -79,6 +80,26 @@ namespace PELLABEX.Tests.Pay
             }
             Assert.DoesNotContain(line, order.Items);
             Assert.Equal(4m, order.Items.Where(x => x.SpecId == "A").Sum(x => x.Quantity));
+        }
+
+        /// <summary>Gifts picked from two product plans: the later plan's 100 is shared by its two gifts' prices.</summary>
+        [Fact]
+        public void AGiftOfTheLaterOfTwoPlansTakesItsShareOfThatPlansAmount()
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            Func<string, decimal, PromotionGiftProduct> gift = (sn, price) => new PromotionGiftProduct { PromotionSn = sn, ProductId = "p" + price, Quantity = 1, Product = new ProductExt { Id = "p" + price, SpecId = "s" + price, SalePrice = price } };
+            Func<string, decimal, PromotionGiftProduct[], PromotionOrder> plan = (sn, amount, gifts) => new PromotionOrder { PromotionSn = sn, PromotionPlan = "p_f_s_npmgiftproduct", ScopeType = "P",
+                PromotionEntity = new PromotionEntity { Ticket = new PromotionTicket { Sn = sn }, Products = new List<PromotionProduct> { new PromotionProduct { Amount = amount } }, GiftProducts = gifts.ToList() } };
+            var picked = new[] { gift("G1", 3m), gift("G2", 6m), gift("G2", 4m) };
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "A", 50m, 2);
+            typeof(PayForm).GetField("promotionTotal", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, 0m);
+            using (var form = new PayForm())
+            {
+                typeof(PayForm).GetField("_orderObject", hidden).SetValue(form, order);
+                typeof(PayForm).GetMethod("OnGiftProductsSelected", hidden).Invoke(form, new object[] { new List<PromotionOrder> { plan("G1", 10m, picked.Take(1).ToArray()), plan("G2", 100m, picked.Skip(1).ToArray()) }, 0, new TransparentEventArgs(TransparentAction.Confirm, null, picked.ToList()) });
+            }
+            Assert.Equal(60m, order.Items.Single(x => x.SpecId == "s6").Promotions.Single().BargainPrice);
         }
     }
 }
