@@ -843,6 +843,7 @@ namespace PELLABEX.Template.Forms
                                 }
                             }
 
+                            cardPayList.Add(entity);
                             var _entity = PELLABEX.Common.Utils.ObjectUtils.DeepCloneByEmit(entity);
                             if (_orderObject != null)
                             {
