@@ -644,11 +644,14 @@ namespace PELLABEX.Template.Stock
                                     orderId = id,
                                     workerNo = Global.Instance.Worker.No
                                 });
-                                // A failed audit shows no message and leaves the list unchanged.
                                 if (result.Item1)
                                 {
                                     NewDialogForm.ShowAlert(this, "操作成功", $"单据<{ad.no}>审核成功!");
                                     RefreshUi();
+                                }
+                                else
+                                {
+                                    NewFailDialogForm.ShowAlert(this, "操作失败", result.Item2);
                                 }
                             }
                         }

@@ -154,6 +154,39 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
+        public void AWholesaleAuditTheServerDoesNotTakeIsToldAsFailed()
+        {
+            using (new StandIn(
+                "Wholesale/wholesale.customer.json", "[{\"id\":7052,\"code\":\"C052\",\"name\":\"批发客户\"}]",
+                "Wholesale/wholesale.sell.json", "[{\"id\":5202,\"no\":\"PF5202\",\"wholesaleSellInfo\":{\"customerId\":7052,\"storeId\":9001,\"status\":0,\"refStatus\":0,\"balanceStatus\":0,\"paymentStatus\":0,\"paidAmount\":0,\"printNum\":0,\"setDate\":\"" + Now + "\"},\"productList\":[]}]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var closer = new Timer { Interval = 100 })
+            {
+                var list = BackOfficeEntryTests.Hosted(new WholesaleTicketParameter { Dock = DockStyle.Fill });
+                list.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(list.Parent);
+                form.Show();
+                list.Reload(WholesaleTicketTypeEnum.Wholesale.Name());
+                var grid = (SuperGridControl)typeof(WholesaleTicketParameter).GetField("superGridControl1", Hidden).GetValue(list);
+                StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.DataSource != null);
+                grid.PrimaryGrid.SetActiveRow((GridRow)grid.PrimaryGrid.Rows[0]);
+                // The server is out of reach when 审核 is confirmed.
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_urls set url = '127.0.0.1:1'");
+                }
+                OpenApiUtils.Instance.Refresh();
+                bool told = false;
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => { told |= x is NewFailDialogForm; x.DialogResult = DialogResult.OK; });
+                closer.Start();
+                BackOfficeEntryTests.Invoke(list, "OnConfirmTouchClick", null, null);
+                form.Hide();
+
+                Assert.True(told);
+            }
+        }
+
+        [Fact]
         public void TodaysStockMovesListOnlyTodaysMoves()
         {
             using (new StandIn("Stock/stock.record.json",
