@@ -262,11 +262,12 @@ namespace PELLABEX.Template.Stock
                     if (DialogForm.ShowConfirm(this, "操作提示", string.Format("确认要审核批发出库单<{0}>?", this._ticket.no), null, true))
                     {
                         // The request records the logged-in worker's number as the approver.
-                        if (WholesableUtils.WholesaleSellAudit(new WholesaleCustomerDetailParam
+                        var result = WholesableUtils.WholesaleSellAudit(new WholesaleCustomerDetailParam
                         {
                             orderId = this._ticket.id,
                             workerNo = Global.Instance.Worker.No
-                        }).Item1)
+                        });
+                        if (result.Item1)
                         {
                             this.btnAudit.Enabled = false;
                             NewDialogForm.ShowAlert(this, "操作成功", string.Format("单据<{0}>审核成功!", new object[]
@@ -278,6 +279,7 @@ namespace PELLABEX.Template.Stock
                             this.BackToTouchClick(null, null);
                             return;
                         }
+                        NewFailDialogForm.ShowAlert(this, "操作失败", result.Item2);
                         this.btnAudit.Enabled = true;
                         return;
                     }

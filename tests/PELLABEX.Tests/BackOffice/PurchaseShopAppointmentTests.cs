@@ -248,6 +248,33 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void AWholesaleAuditInTheEditorThatTheServerDoesNotTakeIsToldAsFailed()
+        {
+            using (new StandIn())
+            using (var form = new Form { Width = 1366, Height = 768 })
+            using (var closer = new Timer { Interval = 100 })
+            {
+                var add = BackOfficeEntryTests.Hosted(new WholesaleAddParameter { Dock = DockStyle.Fill });
+                form.Controls.Add(add.Parent);
+                form.Show();
+                // An unaudited ticket open in the editor, the server out of reach when 审核 is confirmed.
+                typeof(WholesaleAddParameter).GetField("_ticket", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(add, new PELLABEX.Entity.Wholesale.WholesaleListResponse { id = "5203", no = "PF5203" });
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_urls set url = '127.0.0.1:1'");
+                }
+                OpenApiUtils.Instance.Refresh();
+                bool told = false;
+                closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList().ForEach(x => { told |= x is PELLABEX.Component.NewFailDialogForm; x.DialogResult = DialogResult.OK; });
+                closer.Start();
+                BackOfficeEntryTests.Invoke(add, "btnAudit_Click", null, null);
+                form.Hide();
+
+                Assert.True(told);
+            }
+        }
+
+        [Fact]
         public void AnAmountTypedOnAWholesaleLineIsPricedPerUnitNotPerPack()
         {
             using (var add = new WholesaleAddParameter())
