@@ -178,10 +178,10 @@ namespace PELLABEX.Core.Order
                                     var sp = totalSpecialPrice;
                                     // The price is raised to MinPrice if it falls below. An entry
                                     // is made only if the result is still below SalePrice.
-                                    if (sp < item.MinPrice) sp = item.MinPrice;
-                                    if (sp < item.SalePrice)
+                                    if (sp < x.MinPrice) sp = x.MinPrice;
+                                    if (sp < x.SalePrice)
                                     {
-                                        var promotionItem = PromotionUtils.NewPromotion(item, PromotionType.Promotion);
+                                        var promotionItem = PromotionUtils.NewPromotion(x, PromotionType.Promotion);
                                         promotionItem.Enabled = true;
                                         promotionItem.PromotionId = promotionId;
                                         promotionItem.PromotionMode = ticket.Mode;

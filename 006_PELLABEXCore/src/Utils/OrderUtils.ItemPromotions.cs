@@ -457,7 +457,7 @@ namespace PELLABEX.Core.Utils
                                 // price times the quantity that takes part.
                                 promotion.DiscountAmount = ((master.SalePrice - promotion.BargainPrice) * rQuantity8).ToRound(2);
                             }
-                            if (master.SalePrice == 0)
+                            if (master.Price == 0)
                             {
                                 promotion.DiscountRate = 0;
                             }

@@ -851,13 +851,10 @@ namespace PELLABEX.Core.Utils
                                             item.RefundPoint = sourceItem.RefundPoint;
                                             db.Update(item, new string[] { "rquantity", "ramount", "refundPoint" });
                                         }
-                                        if (item.ItemPayList != null && item.ItemPayList.Count > 0)
+                                        if (sourceItem != null && item.ItemPayList != null && item.ItemPayList.Count > 0)
                                         {
                                             foreach (var itemPay in item.ItemPayList)
                                             {
-                                                // sourceItem can be null here if no source item
-                                                // matched, so ItemPayList access requires every
-                                                // stored item to have a match in source.
                                                 var sourceItemPay = sourceItem.ItemPayList.FirstOrDefault(f => f.SpecId == itemPay.SpecId && f.No == itemPay.No);
                                                 if (sourceItemPay != null)
                                                 {

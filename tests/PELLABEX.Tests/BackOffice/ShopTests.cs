@@ -135,6 +135,17 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void PointAndGroupBuyOrdersDescribeTheirDeliveryByTheirWay()
+        {
+            using (new StandIn("Takeout/point.order.json", "[{\"id\":\"po-1\",\"storeId\":\"9001\",\"tradeNo\":\"JF1\",\"postWay\":5}]",
+                "Takeout/groupby.order.json", WebOrder.Replace("\"orderStatus\":2,\"postWay\":4", "\"groupOrderStatus\":1,\"postWay\":5")))
+            {
+                Assert.Equal("快递", TakeoutPointOrderUtils.Instance.PointOrderList("po-1", null, null, 0, null, null, 1, 15).Item4.ListData.Single().PostWayDes);
+                Assert.Equal("快递", TakeoutGroupbyOrderUtils.Instance.UnDealGroupByOrderList(null, 1, 15).Item4.ListData.Single().PostWayDes);
+            }
+        }
+
+        [Fact]
         public void AnAcceptedExpressOrderShowsAcceptedWithNoShipping()
         {
             using (new StandIn("Takeout/takeout.order.json", WebOrder.Replace("\"orderStatus\":2,\"postWay\":4", "\"orderStatus\":3,\"postWay\":5")))

@@ -171,6 +171,40 @@ namespace PELLABEX.Tests.Core
         }
 
         [Fact]
+        public void AnNItemsForNTierPricesEachLineByItsOwnFloorAndPrice()
+        {
+            // Any three units for 5 each.
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_t_s_fullquantity" });
+                db.Insert(new PromotionProduct { Id = "pp1", PromotionId = "t1", SpecId = "S1", LowerQuantityLimit = 3, SpecialPrice = 5m });
+            }
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+            try
+            {
+                var order = CoreDatabase.NewOrder();
+                var a = CoreDatabase.Line(order, "S1", 10m, 1);
+                var b = CoreDatabase.Line(order, "S2", 4m, 1);
+                var c = CoreDatabase.Line(order, "S3", 8m, 1);
+
+                Assert.True(PromotionEngine.Calculate(order, a).Item1);
+
+                // B already sells below 5; C's price is C's own.
+                Assert.Empty(b.AttendPromotions);
+                Assert.Equal(c.Id, Assert.Single(c.AttendPromotions).ItemId);
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_promotion_ticket");
+                    db.Execute("delete from pos_promotion_product");
+                }
+                promotions.Clear();
+            }
+        }
+
+        [Fact]
         public void TheWholeOrderEngineOffersOnlyTheValidPlansThatGiveADiscount()
         {
             // Two of B for 12 today, and an expired plan that would give more.
@@ -234,6 +268,20 @@ namespace PELLABEX.Tests.Core
         }
 
         [Fact]
+        public void AnOnlinePromotionOnALineAnEarlierOneBroughtToNothingIsPriced()
+        {
+            var order = CoreDatabase.NewOrder();
+            var line = CoreDatabase.Line(order, "G", 6m, 1);
+            line.Promotions.Add(new PromotionItem { PromotionType = PromotionType.ONLINE_PROMOTION, PromotionPlan = "p_f_s_singlensm", BargainPrice = 0m, CreateDate = "2026-01-01 10:00:00" });
+            line.Promotions.Add(new PromotionItem { PromotionType = PromotionType.ONLINE_PROMOTION, PromotionPlan = "p_t_s_ryx", BargainPrice = 0m, CreateDate = "2026-01-01 10:00:01" });
+
+            OrderUtils.Calculate(line);
+
+            Assert.Equal(0m, line.Price);
+            Assert.Equal(0m, line.Promotions[1].DiscountRate);
+        }
+
+        [Fact]
         public void WholeOrderRefundMirrorsTheSaleAndPassesTheSettleCheck()
         {
             var sale = CoreDatabase.NewOrder();
@@ -259,6 +307,29 @@ namespace PELLABEX.Tests.Core
             Assert.Equal(34.99m, sale.Amount);
             var check = OrderUtils.Instance.OrderObjectCheckBeforSettle(refund);
             Assert.True(check.Item1, check.Item2);
+        }
+
+        [Fact]
+        public void ARefundIsSavedWhenAStoredLineOfTheSaleIsNotInTheSourceOrder()
+        {
+            var sale = CoreDatabase.NewOrder();
+            var a = CoreDatabase.Line(sale, "RA", 4m, 1);
+            var b = CoreDatabase.Line(sale, "RB", 6m, 1);
+            OrderUtils.Calculate(sale);
+            CoreDatabase.Cash(sale, 10m);
+            Assert.True(OrderUtils.Instance.OrderObjectFinished(sale, false).Item1);
+            var refund = OrderUtils.Instance.InstallCommonOrderRefund(sale, "整单退货");
+            // The source holds line A, refunded, and not line B.
+            a.RefundQuantity = 1m;
+            a.RefundAmount = 4m;
+            sale.Items.Remove(b);
+
+            Assert.False(OrderUtils.Instance.SaveRefundOrderObject(sale, refund));
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                Assert.Equal(1, db.ExecuteScalar<int>("select count(1) from pos_order where orgTradeNo = @0", sale.TradeNo));
+                Assert.Equal(4m, db.ExecuteScalar<decimal>("select ramount from pos_order_item where id = @0", a.Id));
+            }
         }
 
         [Fact]

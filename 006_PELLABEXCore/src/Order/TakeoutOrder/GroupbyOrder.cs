@@ -451,16 +451,13 @@ namespace PELLABEX.Core.Order.TakeoutOrder
         {
             get
             {
-                // Stays empty until something assigns PostWayDes. Changing PostWay later does not
-                // update this text.
-                return _postWay;
+                // The PostWay name as it stands now, whatever was set here and in which order.
+                return this.PostWay.Name();
             }
             set
             {
-                // The setter ignores the incoming value and copies the current PostWay name
-                // instead. Whatever JSON supplies for postWayDes is discarded, and the text
-                // reflects PostWay as it stands at the time the setter runs, so PostWay must be
-                // set first.
+                // The setter ignores the incoming value; whatever JSON supplies for postWayDes is
+                // discarded.
                 _postWay = this.PostWay.Name();
             }
         }

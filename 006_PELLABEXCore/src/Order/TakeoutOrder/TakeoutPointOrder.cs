@@ -301,8 +301,7 @@ namespace PELLABEX.Core.Order.TakeoutOrder
         }
 
         /// <summary>
-        /// Backing field for PostWayDes; it starts empty, so the description is blank until the
-        /// setter runs.
+        /// Backing field for PostWayDes; the description itself is read from PostWay.
         /// </summary>
         private string _postWay = "";
         /// <summary>
@@ -311,11 +310,9 @@ namespace PELLABEX.Core.Order.TakeoutOrder
         [JsonProperty(PropertyName = "postWayDes")]
         public string PostWayDes
         {
-            // Returns the stored text, not a live view of PostWay; later changes to PostWay are
-            // not reflected until the setter runs again.
-            get { return _postWay; }
-            // The incoming value is discarded and the current PostWay enum name is stored instead,
-            // so PostWay must be set before this setter runs to get the right text.
+            // The PostWay enum name as it stands now, whatever was set here and in which order.
+            get { return PostWay.Name(); }
+            // The incoming value is discarded.
             set { _postWay = PostWay.Name(); }
         }
 
