@@ -230,9 +230,9 @@ namespace PELLABEX.BLL
                 Console.WriteLine("          | ----------------------------------------------------------");
             }
             n = 0;
-            // Play continues while j is at most dataLength + 2 or n equals dataLength, so a five
-            // letter word allows seven rounds, while the screen promises eight.
-            for (j = 1; j <= (dataLength + 2)
+            // Play continues while j is at most dataLength + 3 or n equals dataLength, so a five
+            // letter word allows the eight rounds the screen promises.
+            for (j = 1; j <= (dataLength + 3)
               || n == (dataLength); j++)
             {
                 // Rounds stop early once the count of correct guesses, or the count of misses,

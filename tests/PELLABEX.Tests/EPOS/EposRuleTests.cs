@@ -134,6 +134,17 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void WordGameTakesAsManyGuessesAsTheScreenPromises()
+        {
+            string output = EposConsole.Run("P\nx\ny\nz\na\nb\nb\nl\nq\n", GassWordMenu.StartMenu,
+                "Text.txt", "P:ball:a round toy\n");
+
+            Assert.Contains("您可以猜的次数为: 7", output);
+            Assert.Equal(7, EposConsole.Count(output, "Enter the word"));
+            Assert.Contains("恭喜您获胜", output);
+        }
+
+        [Fact]
         public void CountdownShowsTheMarksAndTheSecondsLeft()
         {
             int before = GassControl.Seconds;
