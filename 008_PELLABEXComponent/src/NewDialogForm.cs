@@ -15,10 +15,6 @@ namespace PELLABEX.Component
         {
             InitializeComponent();
 
-            // OnEnterClick is also wired to TouchClick in InitializeComponent. With this caption,
-            // this handler sets Cancel.
-            this.btnAccept.TouchClick += this.OnEscapeClick;
-
             EventsManager.MsgEvent.Receive(Constant.THEME_CHANGE, ThemeChangeEventNotify);
 
             // Same theme colour on both gradient ends keeps the button flat. It is reapplied on

@@ -32,7 +32,7 @@ namespace PELLABEX.Tests.Component
     /// <summary>
     /// Screens whose jobs rest on the DotNetBar controls as their code uses them: 网店 and
     /// 网店管理 load from a pool thread, the pay screen's 其他 opens its flyout, the exchange
-    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, 缴款单's lines show the pay mode picked and keep an amount's decimals, and a reason list's Down picks its first reason when none is picked.
+    /// dialog takes the lines ticked in its grid, 其他更多's captions and 参数备份's boxes are drawn, 管理设置's addresses show after their captions, 缴款单's lines show the pay mode picked and keep an amount's decimals, a reason list's Down picks its first reason when none is picked, and a click on the success dialog's 确定 answers OK.
     /// </summary>
     [Collection("Core database")]
     public class DotNetBarCallersTests
@@ -312,6 +312,18 @@ namespace PELLABEX.Tests.Component
                 box.Text = "127.0.0.1:18440";
 
                 Assert.InRange(box.GetPositionFromCharIndex(0).X, box.Border.PaddingLeft, box.Width);
+            }
+        }
+
+        [Fact]
+        public void AClickOnTheSuccessDialogsAcceptAnswersOK()
+        {
+            using (var dialog = new NewDialogForm("操作提示", "保存成功"))
+            {
+                var accept = (TouchButtonX)Field(dialog, "btnAccept");
+                typeof(TouchButtonX).GetMethod("OnTouchClick", Hidden).Invoke(accept, new object[] { new TouchButtonXEventArgs(accept.KeyCode) });
+
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
         }
 
