@@ -66,7 +66,7 @@ namespace PELLABEX.Entity
         /// <summary>
         /// 门店ID
         /// </summary>
-        [ColumnAttribute("storeId"), JsonProperty("StoreId")]
+        [ColumnAttribute("storeId"), JsonProperty("storeId")]
         public string StoreId { get; set; }
 
         /// <summary>

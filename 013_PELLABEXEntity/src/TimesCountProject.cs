@@ -108,7 +108,7 @@ namespace PELLABEX.Entity
         /// </summary>
         [JsonProperty(PropertyName = "details")]
         [Ignore]
-        public List<TimesCountProject> Details { get; set; }
+        public List<TimesCountProjectDetail> Details { get; set; }
     }
 
     /// <summary>

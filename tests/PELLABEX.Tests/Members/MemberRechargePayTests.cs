@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using PELLABEX.Common;
+using PELLABEX.Common.Utils;
 using PELLABEX.Component;
 using PELLABEX.Core.CardOperateApi;
 using PELLABEX.Core.Utils;
@@ -84,6 +85,8 @@ namespace PELLABEX.Tests.Members
             {
                 // The PLUS purchase with its pay, as the shift records count it.
                 Assert.Equal("02", db.Single<string>("select p.[no] from pos_member_plus_recharge_order_pay p inner join pos_member_plus_recharge_order o on o.id = p.orderId where o.memberId = @0 and o.paidAmount = 99", "m1"));
+                // Its pay sent on carries the store under the key the order and other pays use.
+                Assert.Contains("\"storeId\":\"9001\"", JsonUtils.Serialize(db.Single<PlusMemberRechargePays>("where paidAmount = 99")));
                 Assert.Equal("02", db.Single<string>("select [no] from pos_member_times_recharge_order_pay where paidAmount = 25"));
             }
         }
