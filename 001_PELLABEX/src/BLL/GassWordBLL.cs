@@ -235,9 +235,10 @@ namespace PELLABEX.BLL
             for (j = 1; j <= (dataLength + 3)
               || n == (dataLength); j++)
             {
-                // Rounds stop early once the count of correct guesses, or the count of misses,
-                // reaches the word length; a word of length 4 ends after four misses.
-                if (correctCnt == dataLength || inCorrectCnt == dataLength)
+                // Rounds stop once the count of correct guesses, or the count of misses, uses up
+                // the word length + 3 guesses the screen promises; a word of length 4 allows
+                // seven misses.
+                if (correctCnt == (dataLength + 3) || inCorrectCnt == (dataLength + 3))
                     break;
                 Console.WriteLine("          |Enter the word： ");
                 try

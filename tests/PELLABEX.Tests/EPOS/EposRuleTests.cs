@@ -121,13 +121,13 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
-        public void WordGameCanBePlayedAgainAndIsLostAfterAsManyMissesAsLetters()
+        public void WordGameCanBePlayedAgainAndIsLostWhenThePromisedGuessesAreMissed()
         {
-            string output = EposConsole.Run("P\na\nl\nP\nx\ny\nz\nw\nq\n", GassWordMenu.StartMenu,
+            string output = EposConsole.Run("P\na\nl\nP\nx\ny\nz\nw\nv\nu\nt\nq\n", GassWordMenu.StartMenu,
                 "Text.txt", "P:ball:a round toy\n");
 
             Assert.Equal(1, EposConsole.Count(output, "恭喜您获胜"));
-            Assert.Contains("您输入错误的次数是: 4", output);
+            Assert.Contains("您输入错误的次数是: 7", output);
             Assert.Contains("答案为 ball", output);
             Assert.Contains("SORRY您输了", output);
             Assert.Equal(0, GassWordBLL.marks);
