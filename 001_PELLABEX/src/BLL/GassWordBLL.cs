@@ -229,7 +229,8 @@ namespace PELLABEX.BLL
                 Console.WriteLine("          |    您可以猜的次数为: {0}", (randomString.Length + 3));
                 Console.WriteLine("          | ----------------------------------------------------------");
             }
-            n = 0;
+            // n counts the revealed positions, starting with the first and last letters shown.
+            n = 2;
             // Play continues while j is at most dataLength + 3 or n equals dataLength, so a five
             // letter word allows the eight rounds the screen promises.
             for (j = 1; j <= (dataLength + 3)
@@ -259,8 +260,11 @@ namespace PELLABEX.BLL
                     // more than one to n but only one to correctCnt.
                     if (istr == cin)
                     {
+                        // Only a position still hidden adds to n, so guessing a letter already
+                        // shown adds nothing.
+                        if (userString[i] == '*')
+                            n++;
                         UpdateString(i, cin.ToString());
-                        n++;
                         correct = 1;
                     }
                     i++;
@@ -285,8 +289,7 @@ namespace PELLABEX.BLL
                 Console.WriteLine("          |您输入错误的次数是: {0}\n", inCorrectCnt);
                 Console.WriteLine("          | ----------------------------------------------------------");
 
-                // n counts revealed positions, including the two ends if they are guessed again,
-                // so it can reach dataLength before every star is gone.
+                // n reaches dataLength once every star is gone.
                 if (n == (dataLength))
                     break;
 

@@ -145,6 +145,17 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void WordGameIsWonAfterGuessingLettersAlreadyShown()
+        {
+            string output = EposConsole.Run("P\nb\nb\nb\nb\nl\nl\na\nq\n", GassWordMenu.StartMenu,
+                "Text.txt", "P:ball:a round toy\n");
+
+            Assert.Equal(7, EposConsole.Count(output, "Enter the word"));
+            Assert.Contains("恭喜您获胜", output);
+            Assert.DoesNotContain("SORRY您输了", output);
+        }
+
+        [Fact]
         public void CountdownShowsTheMarksAndTheSecondsLeft()
         {
             int before = GassControl.Seconds;
