@@ -162,7 +162,7 @@ namespace PELLABEX.BLL
             if (Category == "P")
             {
                 // With no words for the level, Next(0, 0) returns 0 and randomString becomes null,
-                // so StartGame then fails.
+                // which StartGame reports instead of starting a game.
                 Rnd = rd.Next(0, PrimaryCount);
                 randomString = PrimaryData[Rnd];
             }
@@ -182,6 +182,11 @@ namespace PELLABEX.BLL
 
         public void StartGame()
         {
+            if (randomString == null)
+            {
+                Console.WriteLine("          |Text.txt中没有此级别的单词，无法开始游戏");
+                return;
+            }
             dataLength = randomString.Length;
             char cin = 'A';
             int j;

@@ -156,6 +156,15 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void WordGameWithoutWordsForTheLevelSaysSoAndOffersTheLevelsAgain()
+        {
+            string output = EposConsole.Run("M\nq\n", GassWordMenu.StartMenu, "Text.txt", "P:ball:a round toy\n");
+
+            Assert.Contains("Text.txt中没有此级别的单词，无法开始游戏", output);
+            Assert.Equal(2, EposConsole.Count(output, "请输入您所玩的级别"));
+        }
+
+        [Fact]
         public void CountdownShowsTheMarksAndTheSecondsLeft()
         {
             int before = GassControl.Seconds;
