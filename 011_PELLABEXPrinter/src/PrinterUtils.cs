@@ -24,8 +24,8 @@ namespace PELLABEX.Printer
 
         /// <summary>
         /// Serial printing through SerialPortExtension. It makes a second open attempt one second
-        /// later, but only when the first one throws. If Open returns false, nothing is printed and
-        /// no retry is made.
+        /// later, but only when the first one throws. If Open returns false, nothing is printed, no
+        /// retry is made and the print fails.
         /// </summary>
         static void OpenSerialPort2(PrinterObject pobj, List<PrintContent> content)
         {
@@ -59,6 +59,7 @@ namespace PELLABEX.Printer
                 if (!ok)
                 {
                     logger.Error("串口打开失败!");
+                    throw new IOException("串口打开失败:" + port);
                 }
                 if (ok && (content != null && content.Count > 0))
                 {
@@ -125,6 +126,7 @@ namespace PELLABEX.Printer
             catch (Exception ex)
             {
                 logger.Error(ex, "串口打印异常");
+                throw;
             }
             finally
             {
@@ -194,6 +196,7 @@ namespace PELLABEX.Printer
                                 catch
                                 {
                                     logger.Error("打印：串口打开失败");
+                                    throw;
                                 }
                             }
                         }
@@ -203,6 +206,7 @@ namespace PELLABEX.Printer
                 if (handle == (IntPtr)(-1))
                 {
                     logger.Error("串口打开失败!");
+                    throw new IOException("串口打开失败:" + port);
                 }
                 if (handle != (IntPtr)(-1) && (content != null && content.Count > 0))
                 {
@@ -272,6 +276,7 @@ namespace PELLABEX.Printer
             catch (Exception ex)
             {
                 logger.Error(ex, "串口打印异常");
+                throw;
             }
             finally
             {
@@ -754,9 +759,9 @@ namespace PELLABEX.Printer
                         default:
                             break;
                     }
-                    // Success is reported whenever no exception escapes. Every port routine logs
-                    // open failures or swallows them instead of throwing, so a printer that could
-                    // not be opened still returns true.
+                    // Success is reported whenever no exception escapes. The serial routines throw
+                    // when the port cannot be opened or a row fails; the other port routines log
+                    // open failures instead of throwing, so such a printer still returns true.
                     result = new Tuple<bool, string>(true, "打印成功");
                 }
                 catch (Exception ex)

@@ -49,6 +49,28 @@ namespace PELLABEX.Tests.Devices
         }
 
         [Fact]
+        public void A_serial_printer_that_cannot_be_opened_or_fails_mid_receipt_reports_the_print_failed()
+        {
+            // A port the printer library cannot open: a folder of its name where its file would be.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ports", "COM7"));
+            var printer = new PELLABEX.Printer.PrinterObject { PortType = PELLABEX.Printer.PortType.串口 };
+            printer.Data["port"] = "COM7";
+            printer.Data["baud"] = "9600";
+            var rows = new System.Collections.Generic.List<PELLABEX.Printer.PrintContent> { new PELLABEX.Printer.PrintContent { Format = PELLABEX.Printer.RowFormat.字符, Content = new System.Text.StringBuilder("小票\n") } };
+            Assert.False(PELLABEX.Printer.PrinterUtils.PrintContent(printer, rows).Item1);
+
+            // The same port through the serial library of the 耐克斯ADSP printers.
+            printer.BrandName = "耐克斯ADSP";
+            Assert.False(PELLABEX.Printer.PrinterUtils.PrintContent(printer, rows).Item1);
+
+            // A port that opens, and an image row whose file is gone.
+            printer.BrandName = null;
+            printer.Data["port"] = "COM8";
+            rows.Add(new PELLABEX.Printer.PrintContent { Format = PELLABEX.Printer.RowFormat.Bitmap, BitmapFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N") + ".bmp") });
+            Assert.False(PELLABEX.Printer.PrinterUtils.PrintContent(printer, rows).Item1);
+        }
+
+        [Fact]
         public void A_label_template_printed_twice_on_a_turned_tsc_printer_puts_its_text_in_the_same_place()
         {
             var template = new PrintLabelTemplate();
