@@ -89,23 +89,27 @@ namespace PELLABEX.BLL
             while (line != null)
             {
                 // Each line has the form level:word:meaning; a line with fewer than three parts,
-                // or an empty line, throws here.
+                // such as an empty line, is skipped.
                 string[] fName = line.Split(':');
-                if (fName[0].Substring(0, 1) == "P")
+                if (fName.Length < 3)
                 {
-                    // Each level holds ten entries, so an eleventh line for the same level
-                    // overflows the array.
+                    line = sr.ReadLine();
+                    continue;
+                }
+                // Each level holds ten entries, so an eleventh line for the same level is skipped.
+                if (fName[0].Substring(0, 1) == "P" && PrimaryCount < PrimaryData.Length)
+                {
                     PrimaryData[PrimaryCount] = fName[1];
                     py[PrimaryCount] = fName[2];
                     PrimaryCount++;
                 }
-                else if (fName[0].Substring(0, 1) == "M")
+                else if (fName[0].Substring(0, 1) == "M" && MiddleCount < MiddleData.Length)
                 {
                     MiddleData[MiddleCount] = fName[1];
                     my[MiddleCount] = fName[2];
                     MiddleCount++;
                 }
-                else if (fName[0].Substring(0, 1) == "H")
+                else if (fName[0].Substring(0, 1) == "H" && HighCount < HighData.Length)
                 {
                     HighData[HighCount] = fName[1];
                     hy[HighCount] = fName[2];

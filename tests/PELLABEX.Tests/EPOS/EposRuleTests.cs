@@ -165,6 +165,17 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
+        public void WordListWithABlankLineAndAnEleventhWordOfALevelStillStartsTheGame()
+        {
+            string words = "P:ball:a round toy\n\n";
+            for (int i = 0; i < 10; i++)
+                words += "P:ball:a round toy\n";
+            string output = EposConsole.Run("P\na\nl\nq\n", GassWordMenu.StartMenu, "Text.txt", words);
+
+            Assert.Contains("恭喜您获胜", output);
+        }
+
+        [Fact]
         public void CountdownShowsTheMarksAndTheSecondsLeft()
         {
             int before = GassControl.Seconds;
