@@ -147,8 +147,8 @@ namespace PELLABEX.Core.Order
                             continue;
                         }
                         // The tier threshold is compared against the quantity summed over every
-                        // promotion-flagged line in the order, not only over item.
-                        var items = order.Items.FindAll(x => { return x.PromotionFlag > 0; });
+                        // promotion-flagged line of a listed spec in the order, not only over item.
+                        var items = order.Items.FindAll(x => { return x.PromotionFlag > 0 && whiteSpecIds.Contains(x.SpecId); });
                         var totalQuantity = items.Sum<OrderItem>(x => x.Quantity);
 
                         var whiteProducts = promotionProducts.FindAll(x => { return whiteSpecIds.Contains(x.SpecId); });
@@ -210,8 +210,8 @@ namespace PELLABEX.Core.Order
                             else
                             {
                                 // When no tier is reached, Promotion-type entries are cleared on
-                                // all flagged lines, so a tier reached earlier does not linger
-                                // after quantities drop.
+                                // all listed flagged lines, so a tier reached earlier does not
+                                // linger after quantities drop.
                                 foreach (var x in items)
                                 {
                                     if (x.AttendPromotions != null)

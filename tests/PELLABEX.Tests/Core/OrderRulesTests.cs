@@ -173,11 +173,13 @@ namespace PELLABEX.Tests.Core
         [Fact]
         public void AnNItemsForNTierPricesEachLineByItsOwnFloorAndPrice()
         {
-            // Any three units for 5 each.
+            // Any three units of S1, S2 and S3 for 5 each.
             using (var db = Global.Instance.OpenDataBase)
             {
                 db.Insert(new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_t_s_fullquantity" });
                 db.Insert(new PromotionProduct { Id = "pp1", PromotionId = "t1", SpecId = "S1", LowerQuantityLimit = 3, SpecialPrice = 5m });
+                db.Insert(new PromotionProduct { Id = "pp2", PromotionId = "t1", SpecId = "S2", LowerQuantityLimit = 3, SpecialPrice = 5m });
+                db.Insert(new PromotionProduct { Id = "pp3", PromotionId = "t1", SpecId = "S3", LowerQuantityLimit = 3, SpecialPrice = 5m });
             }
             var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
             try
@@ -186,12 +188,19 @@ namespace PELLABEX.Tests.Core
                 var a = CoreDatabase.Line(order, "S1", 10m, 1);
                 var b = CoreDatabase.Line(order, "S2", 4m, 1);
                 var c = CoreDatabase.Line(order, "S3", 8m, 1);
+                var d = CoreDatabase.Line(order, "S4", 9m, 1);
 
                 Assert.True(PromotionEngine.Calculate(order, a).Item1);
 
                 // B already sells below 5; C's price is C's own.
                 Assert.Empty(b.AttendPromotions);
                 Assert.Equal(c.Id, Assert.Single(c.AttendPromotions).ItemId);
+                // S4 is not listed: it keeps its price, and without B it makes no third unit.
+                OrderUtils.Calculate(d);
+                Assert.Equal(9m, d.Price);
+                order.Items.Remove(b);
+                PromotionEngine.Calculate(order, a);
+                Assert.Empty(c.AttendPromotions);
             }
             finally
             {
