@@ -597,16 +597,16 @@ namespace PELLABEX.Core.Order
                                     }
                                     else if (twoItemInOne.Quantity > singlePrice)
                                     {
-                                        twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                         var productExt = twoItemInOne.ProductExt;
                                         var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                         tempOrderItem.Quantity = singlePrice;
                                         var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
-                                        // If the new line cannot be generated, the old line has
-                                        // already been shortened and nothing is discounted for
+                                        // The old line is shortened only once the new line is
+                                        // generated; if it cannot be, nothing is discounted for
                                         // this spec.
                                         if (tuple.Item1)
                                         {
+                                            twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                             foreach (var generateOrderItem in tuple.Item3)
                                             {
                                                 OrderUtils.Calculate(generateOrderItem, false);
@@ -636,12 +636,12 @@ namespace PELLABEX.Core.Order
                                             }
                                             else
                                             {
-                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 var productExt = orderItems[i].ProductExt;
                                                 var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                                 tempOrderItem.Quantity = singlePrice;
                                                 var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                                 if (!tuple.Item1) break;
+                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 foreach (var generateOrderItem in tuple.Item3)
                                                 {
                                                     OrderUtils.Calculate(generateOrderItem, false);
@@ -766,13 +766,13 @@ namespace PELLABEX.Core.Order
                                     }
                                     else if (twoItemInOne.Quantity > singlePrice)
                                     {
-                                        twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                         var productExt = twoItemInOne.ProductExt;
                                         var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                         tempOrderItem.Quantity = singlePrice;
                                         var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                         if (tuple.Item1)
                                         {
+                                            twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                             foreach (var generateOrderItem in tuple.Item3)
                                             {
                                                 OrderUtils.Calculate(generateOrderItem, false);
@@ -799,12 +799,12 @@ namespace PELLABEX.Core.Order
                                             }
                                             else
                                             {
-                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 var productExt = orderItems[i].ProductExt;
                                                 var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                                 tempOrderItem.Quantity = singlePrice;
                                                 var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                                 if (!tuple.Item1) break;
+                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 foreach (var generateOrderItem in tuple.Item3)
                                                 {
                                                     OrderUtils.Calculate(generateOrderItem, false);
@@ -919,13 +919,13 @@ namespace PELLABEX.Core.Order
                                     }
                                     else if (twoItemInOne.Quantity > singlePrice)
                                     {
-                                        twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                         var productExt = twoItemInOne.ProductExt;
                                         var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                         tempOrderItem.Quantity = singlePrice;
                                         var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                         if (tuple.Item1)
                                         {
+                                            twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                             foreach (var generateOrderItem in tuple.Item3)
                                             {
                                                 OrderUtils.Calculate(generateOrderItem, false);
@@ -952,12 +952,12 @@ namespace PELLABEX.Core.Order
                                             }
                                             else
                                             {
-                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 var productExt = orderItems[i].ProductExt;
                                                 var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                                 tempOrderItem.Quantity = singlePrice;
                                                 var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                                 if (!tuple.Item1) break;
+                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 foreach (var generateOrderItem in tuple.Item3)
                                                 {
                                                     OrderUtils.Calculate(generateOrderItem, false);

@@ -214,6 +214,38 @@ namespace PELLABEX.Tests.Core
         }
 
         [Fact]
+        public void ASecondItemPriceThatCannotSplitItsLineLeavesTheLineWhole()
+        {
+            // The second of two units for 1.
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Insert(new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_t_s_doubleprice" });
+                db.Insert(new PromotionProduct { Id = "pp1", PromotionId = "t1", SpecId = "S1", SpecialPrice = 1m });
+            }
+            var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
+            try
+            {
+                // A line with no sellable product behind it, as an order read back from the
+                // service holds one, cannot give a line to split off.
+                var order = CoreDatabase.NewOrder();
+                var a = CoreDatabase.Line(order, "S1", 10m, 3);
+
+                PromotionEngine.Calculate(order, a);
+
+                Assert.Equal(3m, order.Items.Sum(x => x.Quantity));
+            }
+            finally
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_promotion_ticket");
+                    db.Execute("delete from pos_promotion_product");
+                }
+                promotions.Clear();
+            }
+        }
+
+        [Fact]
         public void TheWholeOrderEngineOffersOnlyTheValidPlansThatGiveADiscount()
         {
             // Two of B for 12 today, and an expired plan that would give more.
