@@ -337,9 +337,10 @@ namespace PELLABEX.Core.Helper
                 //过滤付款一行,没储值
                 if (area.SortIndex == 8)
                 {
-                    // Area 8 is kept only when some payment has No "10". This reads Pays directly,
-                    // before the null check further down.
-                    if (orderObject.Pays.Find(x => x.No == "10") == null)
+                    // Area 8 is kept only when some payment has No "10", or while the payments are
+                    // not loaded: a member's are reloaded from the database further down, and the
+                    // area lists only the "10" payments found.
+                    if (orderObject.Pays != null && orderObject.Pays.Find(x => x.No == "10") == null)
                     {
                         removeAreasList.Add(area);
                     }
@@ -485,7 +486,7 @@ namespace PELLABEX.Core.Helper
             }
 
             var giftCards = new List<GiftCardItems>();
-            if (orderObject.Pays.Exists(x => x.No == "10"))
+            if (orderObject.Pays?.Exists(x => x.No == "10") == true)
             {
                 // Each payment with No "10" becomes a gift card row. A missing card prints as
                 // amount 0, an empty number and end date 0.
@@ -600,7 +601,7 @@ namespace PELLABEX.Core.Helper
             var vipNo = MemberUtils.Instance.GetMemberCardNoShow(orderObject.CardFaceNo, orderObject.MemberNo, orderObject.MemberMobileNo);
             // The last "02" payment's card face number replaces the order's card number in the VIP
             // field.
-            var orderPay = orderObject.Pays.LastOrDefault(x => x.No == "02");
+            var orderPay = orderObject.Pays?.LastOrDefault(x => x.No == "02");
             if (orderPay != null)
             {
                 vipNo = MemberUtils.Instance.GetMemberCardNoShow(orderPay.CardFaceNo, orderObject.MemberNo, orderObject.MemberMobileNo);

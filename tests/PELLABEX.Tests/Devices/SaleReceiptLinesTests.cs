@@ -18,7 +18,9 @@ namespace PELLABEX.Tests.Devices
         }
 
         /// <summary>The order's 结账单 as the 58 mm printer gets it, in a shop that never saved 收银模板.</summary>
-        private static string Printed(OrderObject order, params string[] expected)
+        private static string Printed(OrderObject order, params string[] expected) => Printed(order, true, expected);
+
+        private static string Printed(OrderObject order, bool paysLoaded, params string[] expected)
         {
             using (var printer = new DeviceListener { Encoding = Encoding.GetEncoding("GBK") })
             {
@@ -34,6 +36,10 @@ namespace PELLABEX.Tests.Devices
                 Global.Instance.Store = new StoreInfo { Id = "9001", Code = "0001", Name = "试用门店", PrintName = "试用门店" };
                 OrderUtils.Calculate(order);
                 CoreDatabase.Cash(order, 30m);
+                if (!paysLoaded)
+                {
+                    order.Pays = null;
+                }
 
                 PrintHelper.PrintCheckoutTicket(PrintTicketEnum.结账单, order);
                 return printer.WaitForText(expected);
@@ -55,6 +61,16 @@ namespace PELLABEX.Tests.Devices
             Assert.Contains(lines, line => line.Contains("8.8") && line.TrimEnd().EndsWith("17.60") && !line.Contains("商品"));
             // 原价 and 条码 are unticked on 收银模板, so their columns stay off the ticket.
             Assert.DoesNotContain(lines, line => line.Contains("原价") || line.Contains("条码"));
+        }
+
+        [Fact]
+        public void A_sale_whose_pays_are_not_loaded_still_prints()
+        {
+            var order = CoreDatabase.NewOrder();
+            CoreDatabase.Line(order, "A1", 3.5m, 1);
+
+            // The template's area 8 (礼品卡) asks after the pays.
+            Assert.Contains("商品A1", Printed(order, false, "商品A1"));
         }
 
         [Fact]
