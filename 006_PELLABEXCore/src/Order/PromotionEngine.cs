@@ -91,6 +91,9 @@ namespace PELLABEX.Core.Order
                                 {
                                     existsItem.AttendPromotions.RemoveAll(r => onlyMemberPromotions.Select(s => s.PromotionSn).Contains(r.PromotionSn));
                                     existsItem.Promotions?.RemoveAll(r => onlyMemberPromotions.Select(s => s.PromotionSn).Contains(r.PromotionSn));
+                                    // The entry at i is gone, so the next one has moved into its
+                                    // place and is read on the next pass.
+                                    i--;
                                 }
                             }
                         }

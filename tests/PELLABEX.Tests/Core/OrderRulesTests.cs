@@ -146,6 +146,9 @@ namespace PELLABEX.Tests.Core
             {
                 db.Insert(new PromotionTicket { Id = "t1", Sn = "P1", Type = "p_d_s_zjzk", OnlyMemberFlag = 1 });
                 db.Insert(new PromotionProduct { Id = "pp1", PromotionId = "t1", SpecId = "S1", Discount = 80 });
+                // A second member-only price of the good, listed next to the first on the line.
+                db.Insert(new PromotionTicket { Id = "t2", Sn = "P2", Type = "p_t_s_zjtj", OnlyMemberFlag = 1 });
+                db.Insert(new PromotionProduct { Id = "pp2", PromotionId = "t2", SpecId = "S1", SpecialPrice = 9m });
             }
             var promotions = DataCacheManager.GetCacheList<PromotionEntity>(DataCacheEnum.PromotionEntity, true);
             try
@@ -153,6 +156,8 @@ namespace PELLABEX.Tests.Core
                 var order = CoreDatabase.NewOrder();
                 var a = CoreDatabase.Line(order, "S1", 10m, 2);
                 Assert.True(PromotionEngine.Calculate(order, a).Item1);
+                OrderUtils.Calculate(a);
+                Assert.Equal(8m, a.Price);
 
                 Assert.False(PromotionEngine.Calculate(order, a, true).Item1);
                 OrderUtils.Calculate(a);
