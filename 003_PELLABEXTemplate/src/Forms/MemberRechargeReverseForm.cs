@@ -614,6 +614,7 @@ namespace PELLABEX.Template.Forms
             catch (Exception ex)
             {
                 LOGGER.Error(ex, "保存错充处理后新的充值订单发生异常！");
+                this.UIControlSafeInvoke(() => NewFailDialogForm.ShowAlert(this, "操作提示", "保存错充处理后新的充值订单发生异常！"), true, true);
             }
         }
         #endregion

@@ -141,6 +141,50 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
+        public void AReversalTheTillCannotStoreIsToldToTheCashier()
+        {
+            var member = FindMember();
+            Assert.True(new VipRechargeNewService().Recharge(member, 100m, 10m, null));
+            CardRechargeOrder order;
+            CardRechargeOrderPay pay;
+            using (var database = Global.Instance.OpenDataBase)
+            {
+                order = database.Single<CardRechargeOrder>("where cardNo = @0", "C9");
+                pay = database.Single<CardRechargeOrderPay>("where tradeNo = @0", order.TradeNo);
+                // the till's own store refuses the new order, as a read-only or full disk does
+                database.Execute("create trigger refuse_recharge before insert on pos_card_recharge_order begin select raise(abort, 'read-only'); end");
+            }
+            bool told = false;
+            try
+            {
+                using (var host = new Form())
+                using (var form = new MemberRechargeReverseForm { Dock = DockStyle.Fill })
+                using (var closer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    closer.Tick += (s, e) => Application.OpenForms.OfType<PELLABEX.Component.NewFailDialogForm>().ToList().ForEach(f => { told = true; f.Close(); });
+                    closer.Start();
+                    host.Controls.Add(form);
+                    host.Show();
+                    typeof(MemberRechargeReverseForm).GetField("_member", Hidden).SetValue(form, member);
+                    form.txtSaleMan.Tag = "";
+                    // 储值错冲 of the recharge to 80 in 现金: the service takes it back, the till cannot keep it
+                    typeof(MemberRechargeReverseForm).GetMethod("DoRechargeReverse", Hidden).Invoke(form, new object[] { 80m, order.VoucherNo, 0m, "现金", "01", order, pay });
+                    PELLABEX.Tests.BackOffice.StockDocumentTests.PumpUntil(() => told);
+                }
+            }
+            finally
+            {
+                using (var database = Global.Instance.OpenDataBase)
+                {
+                    database.Execute("drop trigger refuse_recharge");
+                }
+            }
+
+            Assert.Equal(80m, FindMember().DefaultCard.TotalAmount);
+            Assert.True(told);
+        }
+
+        [Fact]
         public void PointsAdjustedThenExchangedForAGiftLeaveTheMembersPoints()
         {
             using (var form = new PointAdjustForm())
