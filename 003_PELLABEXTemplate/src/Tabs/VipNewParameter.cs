@@ -153,15 +153,15 @@ namespace PELLABEX.Template.Tabs
                 // response on the UI thread.
                 string respStr = HttpClientUtils.PostAsync(openApi, openApi.Url, httpParams, 20);
                 // If the response cannot be parsed, the exception ends up in the generic catch
-                // below. It is only logged, and the "正在开户..." toast stays open.
+                // below, which closes the "正在开户..." toast and tells the operator.
                 var resp = JsonUtils.Deserialize<EntityResponse<Dictionary<string, string>>>(respStr);
                 LOGGER.Info("会员卡开户<{0}>返回结果：{1}", member.Mobile, respStr);
                 CloseToastNotify(this);
                 if (resp.Code == UiResponseState.Success)
                 {
                     // The data dictionary is expected to contain "status", "msg", "cardNo" and
-                    // "cardMedium". If any key is missing, a KeyNotFoundException is thrown and it
-                    // is only logged.
+                    // "cardMedium". If any key is missing, a KeyNotFoundException is thrown into
+                    // the generic catch below.
                     string status = resp.Data["status"];
                     string msg = resp.Data["msg"];
                     if ("0".Equals(status))
@@ -292,6 +292,8 @@ namespace PELLABEX.Template.Tabs
             catch (Exception ex)
             {
                 LOGGER.Error(ex, "开户异常");
+                CloseToastNotify(this);
+                NewFailDialogForm.ShowAlert(this, "操作提示", "开户异常");
             }
         }
 

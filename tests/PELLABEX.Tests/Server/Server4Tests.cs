@@ -116,6 +116,42 @@ namespace PELLABEX.Tests.Server
         }
 
         [Fact]
+        public void ANewMemberWhoseOpeningRequestFailsIsToldSo()
+        {
+            var server = new StandIn("MemberServer_Level/member.level.json", "[{\"id\":\"lv2\",\"no\":\"02\",\"name\":\"金卡会员\"}]");
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from pos_member_card_type");
+                db.Execute("delete from pos_member_level");
+                db.Insert(new MemberCardType { Id = "ct1", No = "01", Name = "普通卡", IsStoredValue = 1 });
+                db.Insert(new MemberLevel { Id = "lv2", No = "02", Name = "金卡会员" });
+            }
+            DataCacheManager.GetCacheList<MemberCardType>(DataCacheEnum.MEMBER_CARD_TYPE, true);
+            DataCacheManager.GetCacheList<MemberLevel>(DataCacheEnum.MEMBER_LEVEL, true);
+            bool told = false;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) => Application.OpenForms.OfType<Form>().Where(x => x.Modal).ToList().ForEach(x => { told |= x is NewFailDialogForm; x.Close(); });
+            closer.Start();
+            using (var host = new Form { Width = 1000, Height = 700 })
+            {
+                // 新增会员 typed in full, then 开户 while the member service is down.
+                var page = new VipNewParameter { Dock = DockStyle.Fill };
+                host.Controls.Add(page);
+                host.Show();
+                page.Reload("13900000008");
+                var info = typeof(VipNewParameter).GetField("vipBaseInfoControl1", Hidden).GetValue(page);
+                Set(info, "txtName", "周八");
+                Set(info, "txtPassword", "111111");
+                Set(info, "txtRePassword", "111111");
+                server.Dispose();
+                typeof(VipNewParameter).GetMethod("OnButtonSaveTouchClick", Hidden).Invoke(page, new object[] { null, null });
+            }
+            closer.Stop();
+
+            Assert.True(told);
+        }
+
+        [Fact]
         public void ANewMembersWrittenCardOpensItsRecharge()
         {
             string card = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports", "M1CARD-COM1");
