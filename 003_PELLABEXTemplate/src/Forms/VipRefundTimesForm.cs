@@ -361,10 +361,14 @@ namespace PELLABEX.Template.Forms
                                         // The local records are keyed by the voucher number the
                                         // service returns, not by the trade number sent.
                                         var order = SaveTimesRefundeOrder(data.VoucherNo, projectItems, refundAmount, payMode);
+                                        // The service has already refunded, so the form closes
+                                        // rather than let a second accept refund the same times
+                                        // again under a new trade number.
                                         if (!order.Item1)
                                         {
-                                            base.ShowToastNotify(this, order.Item2);
+                                            NewFailDialogForm.ShowAlert(this, "操作提示", "退次卡成功，" + order.Item2);
                                             isDoing = false;
+                                            this.CloseForm();
                                             return;
                                         }
                                         var mIndex = 0;

@@ -185,6 +185,67 @@ namespace PELLABEX.Tests.Members
         }
 
         [Fact]
+        public void ATimesRefundTheTillCannotStoreIsToldAndNotSentAgain()
+        {
+            var member = FindMember();
+            using (var form = new VipRechargeTimesForm())
+            {
+                form.Show();
+                form.RefreshUi(member);
+                var projects = (ComboBox)typeof(VipRechargeTimesForm).GetField("cbxProject", Hidden).GetValue(form);
+                for (int i = 0; i < 100 && projects.Items.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
+                ((TextBox)typeof(VipRechargeTimesForm).GetField("txtTimes", Hidden).GetValue(form)).Text = "1";
+                typeof(VipRechargeTimesForm).GetMethod("OnOkClick", Hidden).Invoke(form, null);
+            }
+            using (var database = Global.Instance.OpenDataBase)
+            {
+                // the till's own store refuses the refund's records, as a read-only or full disk does
+                database.Execute("create trigger refuse_times before insert on pos_member_times_recharge_order begin select raise(abort, 'read-only'); end");
+            }
+            bool told = false;
+            try
+            {
+                using (var form = new VipRefundTimesForm())
+                using (var closer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { told |= f is PELLABEX.Component.NewFailDialogForm; f.Close(); });
+                    closer.Start();
+                    form.Show();
+                    var rows = ((PELLABEX.Component.VipTimesConsumeContainerControl)typeof(VipRefundTimesForm).GetField("panelDetail", Hidden).GetValue(form)).Items;
+                    form.RefreshUi(member);
+                    for (int i = 0; i < 100 && rows.Count == 0; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                    // 1 of the 2 times of 洗车 refunded in 现金, and 确认 pressed again while the form is still up
+                    rows.Single().ConsumeQuantity = 1;
+                    var payModes = typeof(VipRefundTimesForm).GetField("rechargePayModeControl1", Hidden).GetValue(form);
+                    payModes.GetType().GetField("_selectedItem", Hidden).SetValue(payModes, new DevComponents.DotNetBar.Metro.MetroTileItem { Text = "现金", Tag = new PayMode { No = "01", Name = "现金", FrontFlag = 1 } });
+                    typeof(VipRefundTimesForm).GetMethod("OnAcceptTouchClick", Hidden).Invoke(form, new object[] { null, null });
+                    if (form.Visible)
+                    {
+                        typeof(VipRefundTimesForm).GetMethod("OnAcceptTouchClick", Hidden).Invoke(form, new object[] { null, null });
+                    }
+                }
+            }
+            finally
+            {
+                using (var database = Global.Instance.OpenDataBase)
+                {
+                    database.Execute("drop trigger refuse_times");
+                }
+            }
+
+            Assert.Equal(1, MemberUtils.Instance.MemberTimesCountQuery("m9").Item4.Single().effectiveCount);
+            Assert.True(told);
+        }
+
+        [Fact]
         public void PointsAdjustedThenExchangedForAGiftLeaveTheMembersPoints()
         {
             using (var form = new PointAdjustForm())
