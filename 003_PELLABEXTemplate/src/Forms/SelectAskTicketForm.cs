@@ -343,12 +343,13 @@ namespace PELLABEX.Template.Forms
             var reportPanel = reportGrid2.PrimaryGrid;
             try
             {
+                string ticketNo = txtTicketNo.Text.Trim();
                 Task.Factory.StartNew(() =>
                 {
                     this.ShowToastNotify(this, "查询中");
-                  // Unlike the direct transfer query, this call passes neither the store id nor
-                  // the ticket number box; every refresh asks for the same fixed filter.
-                  return StockUtils.Instance.DispatchVarianceLists(1,1,"over", null, null, pageNum, pageSize, 10, null, null);
+                  // Unlike the direct transfer query, this call passes no store id; the ticket
+                  // number box narrows the list as it does there.
+                  return StockUtils.Instance.DispatchVarianceLists(1,1,"over", null, ticketNo, pageNum, pageSize, 10, null, null);
                 }).ContinueWith(res =>
                 {
                     if (res.IsFaulted)

@@ -436,14 +436,16 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
-        public void TheAskPickersTicketNumberSearchListsOnlyThatAsk()
+        public void TheAskPickersTicketNumberSearchListsOnlyThatTicketInEitherList()
         {
             WithStore(new StoreInfo { Id = "9002", Code = "0002", Name = "二号门店" }, () =>
             {
-                // 0002's asks SQ1 and SQ2 to 0001, both to dispatch
+                // 0002's asks SQ1 and SQ2 to 0001, both to dispatch; its variances CY1 and CY2, over, for 0001 to dispatch
                 using (new StandIn("Store/store.info.json", TwoStores,
                     "Stock/dispatch.askgoods.ticket.json", "[{\"id\":3401,\"no\":\"SQ1\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1},"
-                        + "{\"id\":3402,\"no\":\"SQ2\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1}]"))
+                        + "{\"id\":3402,\"no\":\"SQ2\",\"type\":\"DD\",\"storeId\":\"9002\",\"dispatchStoreNo\":\"0001\",\"status\":1,\"refStatus\":1}]",
+                    "Stock/dispatch.variance.json", "[{\"id\":\"v1\",\"no\":\"CY1\",\"type\":\"over\",\"ticketType\":1,\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":1,\"refStatus\":1},"
+                        + "{\"id\":\"v2\",\"no\":\"CY2\",\"type\":\"over\",\"ticketType\":1,\"storeId\":\"9002\",\"dispatchStoreId\":\"9001\",\"status\":1,\"refStatus\":1}]"))
                 {
                     var picker = AskPicker(ShownMenu(out var form), out _, out var asks);
                     // 单据编号 typed, 搜索: the asks then listed
@@ -457,11 +459,19 @@ namespace PELLABEX.Tests.BackOffice
                     }
                     var second = Searched("SQ2");
                     var unknown = Searched("99999");
+                    // 单据编号 typed, 调拨差异单 chosen (which searches): the variances then listed
+                    ((TextBoxX)typeof(SelectAskTicketForm).GetField("txtTicketNo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).Text = "CY2";
+                    var variances = ((SuperGridControl)typeof(SelectAskTicketForm).GetField("reportGrid2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).PrimaryGrid;
+                    ((CheckBoxX)typeof(SelectAskTicketForm).GetField("chkV", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).Checked = true;
+                    ((CheckBoxX)typeof(SelectAskTicketForm).GetField("chkDD", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker)).Checked = false;
+                    PumpUntil(() => variances.DataSource != null);
+                    var variance = variances.Rows.Cast<GridRow>().Select(x => ((DispatchVarianceLists)x.DataItem).No).ToArray();
                     BackOfficeEntryTests.Invoke(picker, "OnTopCloseClick", null, EventArgs.Empty);
                     form.Hide();
 
                     Assert.Equal(new[] { "SQ2" }, second);
                     Assert.Empty(unknown);
+                    Assert.Equal(new[] { "CY2" }, variance);
                 }
             });
         }
