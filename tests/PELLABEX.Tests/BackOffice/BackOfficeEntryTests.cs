@@ -104,6 +104,15 @@ namespace PELLABEX.Tests.BackOffice
         }
 
         [Fact]
+        public void PromotionQueryOpensUnderItsOwnTitle()
+        {
+            // The page its 促销查询 button opens (where the browser runtime is there), reloaded as it is shown.
+            var query = Hosted(new PELLABEX.Template.Tabs.BrowserTab.PromotionQueryItem());
+            query.Reload();
+            Assert.Equal("促销查询", ((ReportTopControl)typeof(PELLABEX.Template.Tabs.BrowserTab.PromotionQueryItem).GetField("reportTopControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(query)).Title);
+        }
+
+        [Fact]
         public void SupplierBalanceOpensTheSupplierSummary()
         {
             Assert.True(Shown<ReportSupplierSumParameter>(ClickBusiness("供应商往来账款")).Visible);

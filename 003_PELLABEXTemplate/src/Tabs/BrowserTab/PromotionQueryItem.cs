@@ -51,8 +51,8 @@ namespace PELLABEX.Template.Tabs.BrowserTab
             // Code and header title are set before the checks, so the header is right even when
             // the page is not loaded.
             _code = code;
-            _title = _code.Name();
-            this.reportTopControl.Title = _code.Name();
+            _title = "促销查询";
+            this.reportTopControl.Title = _title;
             if (!Global.Instance.Online)
             {
                 this.ShowToastNotify(this, "网络异常，请检查网络");
