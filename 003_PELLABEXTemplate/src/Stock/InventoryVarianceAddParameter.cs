@@ -174,10 +174,20 @@ namespace PELLABEX.Template.Stock
                 Task.Factory.StartNew(() =>
                 {
                     base.ShowToastNotify(this, "查询中...");
-                    // Only the first 500 detail lines of page 1 are requested. A count with more
-                    // lines shows just those 500, and any later lines can never be checked or
-                    // submitted from this screen.
-                    return StockUtils.Instance.InventoryVarianceDetail(ticketId, 1, 500);
+                    // The detail lines come 500 a page: the later pages are added to the first
+                    // page's lines, so a count with more lines shows them all, and a page that
+                    // fails is reported as the whole load failing.
+                    var detail = StockUtils.Instance.InventoryVarianceDetail(ticketId, 1, 500);
+                    for (int page = 2; detail.Item1 && detail.Item4 != null && page <= detail.Item4.PageCount; page++)
+                    {
+                        var next = StockUtils.Instance.InventoryVarianceDetail(ticketId, page, 500);
+                        if (!next.Item1)
+                        {
+                            return next;
+                        }
+                        detail.Item4.ListData.AddRange(next.Item4.ListData);
+                    }
+                    return detail;
                 }).ContinueWith(result =>
                 {
                     base.CloseToastNotify(this);

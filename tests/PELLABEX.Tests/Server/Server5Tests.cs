@@ -320,6 +320,27 @@ namespace PELLABEX.Tests.Server
             }
         }
 
+        [Fact]
+        public void AStocktakesVarianceOfMoreLinesThanAPageShowsEveryLine()
+        {
+            var lines = Enumerable.Range(1, 501).Select(i => "{\"id\":\"v" + i + "\",\"checkId\":\"7052\",\"storeId\":\"9001\",\"productNo\":\"" + (300000 + i) + "\",\"stockQuantity\":2,\"checkQuantity\":1,\"varianceQuantity\":-1}");
+            using (new StandIn("Inventory/inventory.variance.json", "[" + string.Join(",", lines) + "]"))
+            using (var form = new Form { Width = 1366, Height = 768 })
+            {
+                // 盘点差异处理: a stocktake of 501 goods, 审核差异: its lines, past the first 500.
+                var audit = BackOfficeEntryTests.Hosted(new InventoryVarianceAddParameter { Dock = DockStyle.Fill });
+                audit.Parent.Dock = DockStyle.Fill;
+                form.Controls.Add(audit.Parent);
+                form.Show();
+                audit.RefreshUi(ADUQEnum.UPDATE, new InventoryApplyLists { Id = "7052", No = "PD7052", Status = 3 });
+                var grid = (SuperGridControl)typeof(InventoryVarianceAddParameter).GetField("btnAudit", Hidden).GetValue(audit);
+                StockDocumentTests.PumpUntil(() => grid.PrimaryGrid.Rows.Count == 501);
+                form.Hide();
+
+                Assert.Equal("300501", grid.PrimaryGrid.Rows.Cast<GridRow>().Last()["productNo"].Value);
+            }
+        }
+
         private static List<GridRow> Rows(AbstractTabItem list)
         {
             return ((SuperGridControl)BackOfficeEntryTests.Find(list, x => x is SuperGridControl)).PrimaryGrid.Rows.Cast<GridRow>().ToList();
