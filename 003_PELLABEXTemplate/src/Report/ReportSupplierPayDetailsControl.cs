@@ -172,6 +172,9 @@ namespace PELLABEX.Template.Report
             this.cmbBillType.SelectedIndexChanged += this.OnSelectedIndexChanged;
 
             //机构类型
+            // The brand list bound above left its handler on this combo; it is removed first, so
+            // the types' fill starts no query and a change of type runs the query once.
+            this.cmbOrganization.SelectedIndexChanged -= this.OnSelectedIndexChanged;
             this.cmbOrganization.DataSource = new string[] { "全部机构类型", "自营店", "加盟店" };
             this.cmbOrganization.SelectedIndexChanged += this.OnSelectedIndexChanged;
             #endregion

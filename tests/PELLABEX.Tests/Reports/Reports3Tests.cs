@@ -148,6 +148,23 @@ namespace PELLABEX.Tests.Reports
         }
 
         [Fact]
+        public void TheSupplierPayDetailsSearchOnceForTheTypePickedAsTheyOpen()
+        {
+            using (var server = new MemberServer())
+            {
+                server.Answer("supplier.pay.detail.rpt", "{\"pageNumber\":1,\"pageSize\":15,\"list\":[]}");
+                var screen = Open(new ReportSupplierPayDetailsControl());
+
+                // 往来账款明细 as it opens (no search of its own, as 往来账款汇总), 机构类型 自营店 picked: one search, for 自营店.
+                Field<ComboBoxEx>(screen, "cmbOrganization").SelectedIndex = 1;
+                BackOffice.StockDocumentTests.PumpUntil(() => Field<ReportGrid>(screen, "reportGrid").PrimaryGrid.DataSource != null && !Field<bool>(screen, "isSearch"));
+
+                var request = Assert.Single(server.Requests, x => x.Item1 == "supplier.pay.detail.rpt");
+                Assert.Equal("1", JsonUtils.Deserialize<PELLABEX.Entity.Purchase.SupplierDetailsParam>(request.Item2).DealOrgType);
+            }
+        }
+
+        [Fact]
         public void TheStoreRechargeSummarySearchedOnAnotherPageAsksForPageOne()
         {
             using (var server = new MemberServer())
