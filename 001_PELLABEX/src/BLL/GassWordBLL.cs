@@ -89,23 +89,27 @@ namespace PELLABEX.BLL
             while (line != null)
             {
                 // Each line has the form level:word:meaning; a line with fewer than three parts,
-                // or an empty line, throws here.
+                // such as an empty line, is skipped.
                 string[] fName = line.Split(':');
-                if (fName[0].Substring(0, 1) == "P")
+                if (fName.Length < 3)
                 {
-                    // Each level holds ten entries, so an eleventh line for the same level
-                    // overflows the array.
+                    line = sr.ReadLine();
+                    continue;
+                }
+                // Each level holds ten entries, so an eleventh line for the same level is skipped.
+                if (fName[0].Substring(0, 1) == "P" && PrimaryCount < PrimaryData.Length)
+                {
                     PrimaryData[PrimaryCount] = fName[1];
                     py[PrimaryCount] = fName[2];
                     PrimaryCount++;
                 }
-                else if (fName[0].Substring(0, 1) == "M")
+                else if (fName[0].Substring(0, 1) == "M" && MiddleCount < MiddleData.Length)
                 {
                     MiddleData[MiddleCount] = fName[1];
                     my[MiddleCount] = fName[2];
                     MiddleCount++;
                 }
-                else if (fName[0].Substring(0, 1) == "H")
+                else if (fName[0].Substring(0, 1) == "H" && HighCount < HighData.Length)
                 {
                     HighData[HighCount] = fName[1];
                     hy[HighCount] = fName[2];
@@ -162,7 +166,7 @@ namespace PELLABEX.BLL
             if (Category == "P")
             {
                 // With no words for the level, Next(0, 0) returns 0 and randomString becomes null,
-                // so StartGame then fails.
+                // which StartGame reports instead of starting a game.
                 Rnd = rd.Next(0, PrimaryCount);
                 randomString = PrimaryData[Rnd];
             }
@@ -182,6 +186,11 @@ namespace PELLABEX.BLL
 
         public void StartGame()
         {
+            if (randomString == null)
+            {
+                Console.WriteLine("          |Text.txt中没有此级别的单词，无法开始游戏");
+                return;
+            }
             dataLength = randomString.Length;
             char cin = 'A';
             int j;
@@ -229,15 +238,17 @@ namespace PELLABEX.BLL
                 Console.WriteLine("          |    您可以猜的次数为: {0}", (randomString.Length + 3));
                 Console.WriteLine("          | ----------------------------------------------------------");
             }
-            n = 0;
+            // n counts the revealed positions, starting with the first and last letters shown.
+            n = 2;
             // Play continues while j is at most dataLength + 3 or n equals dataLength, so a five
             // letter word allows the eight rounds the screen promises.
             for (j = 1; j <= (dataLength + 3)
               || n == (dataLength); j++)
             {
-                // Rounds stop early once the count of correct guesses, or the count of misses,
-                // reaches the word length; a word of length 4 ends after four misses.
-                if (correctCnt == dataLength || inCorrectCnt == dataLength)
+                // Rounds stop once the count of correct guesses, or the count of misses, uses up
+                // the word length + 3 guesses the screen promises; a word of length 4 allows
+                // seven misses.
+                if (correctCnt == (dataLength + 3) || inCorrectCnt == (dataLength + 3))
                     break;
                 Console.WriteLine("          |Enter the word： ");
                 try
@@ -258,8 +269,11 @@ namespace PELLABEX.BLL
                     // more than one to n but only one to correctCnt.
                     if (istr == cin)
                     {
+                        // Only a position still hidden adds to n, so guessing a letter already
+                        // shown adds nothing.
+                        if (userString[i] == '*')
+                            n++;
                         UpdateString(i, cin.ToString());
-                        n++;
                         correct = 1;
                     }
                     i++;
@@ -284,8 +298,7 @@ namespace PELLABEX.BLL
                 Console.WriteLine("          |您输入错误的次数是: {0}\n", inCorrectCnt);
                 Console.WriteLine("          | ----------------------------------------------------------");
 
-                // n counts revealed positions, including the two ends if they are guessed again,
-                // so it can reach dataLength before every star is gone.
+                // n reaches dataLength once every star is gone.
                 if (n == (dataLength))
                     break;
 

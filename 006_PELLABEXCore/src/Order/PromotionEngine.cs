@@ -91,6 +91,9 @@ namespace PELLABEX.Core.Order
                                 {
                                     existsItem.AttendPromotions.RemoveAll(r => onlyMemberPromotions.Select(s => s.PromotionSn).Contains(r.PromotionSn));
                                     existsItem.Promotions?.RemoveAll(r => onlyMemberPromotions.Select(s => s.PromotionSn).Contains(r.PromotionSn));
+                                    // The entry at i is gone, so the next one has moved into its
+                                    // place and is read on the next pass.
+                                    i--;
                                 }
                             }
                         }
@@ -147,8 +150,8 @@ namespace PELLABEX.Core.Order
                             continue;
                         }
                         // The tier threshold is compared against the quantity summed over every
-                        // promotion-flagged line in the order, not only over item.
-                        var items = order.Items.FindAll(x => { return x.PromotionFlag > 0; });
+                        // promotion-flagged line of a listed spec in the order, not only over item.
+                        var items = order.Items.FindAll(x => { return x.PromotionFlag > 0 && whiteSpecIds.Contains(x.SpecId); });
                         var totalQuantity = items.Sum<OrderItem>(x => x.Quantity);
 
                         var whiteProducts = promotionProducts.FindAll(x => { return whiteSpecIds.Contains(x.SpecId); });
@@ -210,8 +213,8 @@ namespace PELLABEX.Core.Order
                             else
                             {
                                 // When no tier is reached, Promotion-type entries are cleared on
-                                // all flagged lines, so a tier reached earlier does not linger
-                                // after quantities drop.
+                                // all listed flagged lines, so a tier reached earlier does not
+                                // linger after quantities drop.
                                 foreach (var x in items)
                                 {
                                     if (x.AttendPromotions != null)
@@ -597,16 +600,16 @@ namespace PELLABEX.Core.Order
                                     }
                                     else if (twoItemInOne.Quantity > singlePrice)
                                     {
-                                        twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                         var productExt = twoItemInOne.ProductExt;
                                         var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                         tempOrderItem.Quantity = singlePrice;
                                         var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
-                                        // If the new line cannot be generated, the old line has
-                                        // already been shortened and nothing is discounted for
+                                        // The old line is shortened only once the new line is
+                                        // generated; if it cannot be, nothing is discounted for
                                         // this spec.
                                         if (tuple.Item1)
                                         {
+                                            twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                             foreach (var generateOrderItem in tuple.Item3)
                                             {
                                                 OrderUtils.Calculate(generateOrderItem, false);
@@ -636,12 +639,12 @@ namespace PELLABEX.Core.Order
                                             }
                                             else
                                             {
-                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 var productExt = orderItems[i].ProductExt;
                                                 var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                                 tempOrderItem.Quantity = singlePrice;
                                                 var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                                 if (!tuple.Item1) break;
+                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 foreach (var generateOrderItem in tuple.Item3)
                                                 {
                                                     OrderUtils.Calculate(generateOrderItem, false);
@@ -766,13 +769,13 @@ namespace PELLABEX.Core.Order
                                     }
                                     else if (twoItemInOne.Quantity > singlePrice)
                                     {
-                                        twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                         var productExt = twoItemInOne.ProductExt;
                                         var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                         tempOrderItem.Quantity = singlePrice;
                                         var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                         if (tuple.Item1)
                                         {
+                                            twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                             foreach (var generateOrderItem in tuple.Item3)
                                             {
                                                 OrderUtils.Calculate(generateOrderItem, false);
@@ -799,12 +802,12 @@ namespace PELLABEX.Core.Order
                                             }
                                             else
                                             {
-                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 var productExt = orderItems[i].ProductExt;
                                                 var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                                 tempOrderItem.Quantity = singlePrice;
                                                 var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                                 if (!tuple.Item1) break;
+                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 foreach (var generateOrderItem in tuple.Item3)
                                                 {
                                                     OrderUtils.Calculate(generateOrderItem, false);
@@ -919,13 +922,13 @@ namespace PELLABEX.Core.Order
                                     }
                                     else if (twoItemInOne.Quantity > singlePrice)
                                     {
-                                        twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                         var productExt = twoItemInOne.ProductExt;
                                         var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                         tempOrderItem.Quantity = singlePrice;
                                         var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                         if (tuple.Item1)
                                         {
+                                            twoItemInOne.Quantity = twoItemInOne.Quantity - singlePrice;
                                             foreach (var generateOrderItem in tuple.Item3)
                                             {
                                                 OrderUtils.Calculate(generateOrderItem, false);
@@ -952,12 +955,12 @@ namespace PELLABEX.Core.Order
                                             }
                                             else
                                             {
-                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 var productExt = orderItems[i].ProductExt;
                                                 var tempOrderItem = OrderUtils.Instance.NewOrderItem(order, productExt, OrderItemJoinType.EnumGroup);
                                                 tempOrderItem.Quantity = singlePrice;
                                                 var tuple = OrderUtils.Instance.GenerateOrderItem(order, productExt, tempOrderItem, false);
                                                 if (!tuple.Item1) break;
+                                                orderItems[i].Quantity = orderItems[i].Quantity - singlePrice;
                                                 foreach (var generateOrderItem in tuple.Item3)
                                                 {
                                                     OrderUtils.Calculate(generateOrderItem, false);

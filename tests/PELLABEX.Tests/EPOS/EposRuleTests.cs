@@ -121,13 +121,13 @@ namespace PELLABEX.Tests.EPOS
         }
 
         [Fact]
-        public void WordGameCanBePlayedAgainAndIsLostAfterAsManyMissesAsLetters()
+        public void WordGameCanBePlayedAgainAndIsLostWhenThePromisedGuessesAreMissed()
         {
-            string output = EposConsole.Run("P\na\nl\nP\nx\ny\nz\nw\nq\n", GassWordMenu.StartMenu,
+            string output = EposConsole.Run("P\na\nl\nP\nx\ny\nz\nw\nv\nu\nt\nq\n", GassWordMenu.StartMenu,
                 "Text.txt", "P:ball:a round toy\n");
 
             Assert.Equal(1, EposConsole.Count(output, "恭喜您获胜"));
-            Assert.Contains("您输入错误的次数是: 4", output);
+            Assert.Contains("您输入错误的次数是: 7", output);
             Assert.Contains("答案为 ball", output);
             Assert.Contains("SORRY您输了", output);
             Assert.Equal(0, GassWordBLL.marks);
@@ -141,6 +141,37 @@ namespace PELLABEX.Tests.EPOS
 
             Assert.Contains("您可以猜的次数为: 7", output);
             Assert.Equal(7, EposConsole.Count(output, "Enter the word"));
+            Assert.Contains("恭喜您获胜", output);
+        }
+
+        [Fact]
+        public void WordGameIsWonAfterGuessingLettersAlreadyShown()
+        {
+            string output = EposConsole.Run("P\nb\nb\nb\nb\nl\nl\na\nq\n", GassWordMenu.StartMenu,
+                "Text.txt", "P:ball:a round toy\n");
+
+            Assert.Equal(7, EposConsole.Count(output, "Enter the word"));
+            Assert.Contains("恭喜您获胜", output);
+            Assert.DoesNotContain("SORRY您输了", output);
+        }
+
+        [Fact]
+        public void WordGameWithoutWordsForTheLevelSaysSoAndOffersTheLevelsAgain()
+        {
+            string output = EposConsole.Run("M\nq\n", GassWordMenu.StartMenu, "Text.txt", "P:ball:a round toy\n");
+
+            Assert.Contains("Text.txt中没有此级别的单词，无法开始游戏", output);
+            Assert.Equal(2, EposConsole.Count(output, "请输入您所玩的级别"));
+        }
+
+        [Fact]
+        public void WordListWithABlankLineAndAnEleventhWordOfALevelStillStartsTheGame()
+        {
+            string words = "P:ball:a round toy\n\n";
+            for (int i = 0; i < 10; i++)
+                words += "P:ball:a round toy\n";
+            string output = EposConsole.Run("P\na\nl\nq\n", GassWordMenu.StartMenu, "Text.txt", words);
+
             Assert.Contains("恭喜您获胜", output);
         }
 
